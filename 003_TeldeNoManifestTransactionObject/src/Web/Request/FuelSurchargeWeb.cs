@@ -1,0 +1,32 @@
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using TeldeNo.Manifest.TransactionObjects.Core;
+
+namespace TeldeNo.Manifest.TransactionObjects.Web.Request {
+    #region Transaction Objects
+
+    /// <summary>
+    /// POST: api/FuelSurcharge TransmitFuelSurcharge 
+    /// </summary>
+    [DataContract(Name = "FuelSurchargeRequest" , Namespace = "")]
+    public class FuelSurchargeRequest : RequestBase {       
+        /// <summary>
+        /// Record stays null unless the body carries a "Record" element. Namespace "" keeps element
+        /// names unqualified in XML.
+        /// </summary>
+        [DataMember(Name="Record")] public FuelSurchargeType Record { get; set; }
+    }
+
+    /// <summary>
+    /// POST: api/FuelSurcharge TransmitFuelSurcharge
+    /// </summary>
+    [DataContract(Name = "FuelSurchargeResponse" , Namespace = "")]
+    public class FuelSurchargeResponse : BasisResponse {
+        /// <summary>
+        /// Document is created up front so callers can fill it in directly without a null check.
+        /// </summary>
+        [DataMember(Name = "Document")] public ReturnRowType Document { get; set; } = new ReturnRowType();
+    }
+
+    #endregion
+}

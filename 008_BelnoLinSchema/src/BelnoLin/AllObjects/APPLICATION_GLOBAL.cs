@@ -1,0 +1,13 @@
+namespace BelnoLin.AllObjects
+{
+	/// <summary>
+	/// Application-wide settings object; passes null for both base constructor arguments, so the
+	/// base must accept them.
+	/// </summary>
+	public class APPLICATION_GLOBAL : _APPLICATION_GLOBAL
+	{
+		public APPLICATION_GLOBAL() : base(null, null)
+		{
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using BelnoLin.Schema;
+using BelnoLin.AllObjects;
+
+namespace BelnoLin.VE
+{
+	/// <summary>
+	/// Thin wrapper over the generated base with three null keys.
+	/// </summary>
+	public class BANK_ADJ_LINE : _BANK_ADJ_LINE
+	{
+		public BANK_ADJ_LINE(DatabaseConnection db) : base(db,null,null,null) {}
+	}
+}

@@ -1,0 +1,12 @@
+using Synergy.Database;
+
+namespace BelnoLin.VE
+{
+	/// <summary>
+	/// This is a thin wrapper over the generated quote order line row.
+	/// </summary>
+	public class QUOTE_ORDER_LINE : _QUOTE_ORDER_LINE
+	{
+		public QUOTE_ORDER_LINE(DatabaseConnection db) : base(db) { }
+	}
+}

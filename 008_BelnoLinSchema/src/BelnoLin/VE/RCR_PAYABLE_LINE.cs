@@ -1,0 +1,16 @@
+using BelnoLin.AllObjects;
+using BelnoLin.Utility;
+using System.Data.SqlTypes;
+
+namespace BelnoLin.VE
+{
+    /// <summary>
+    /// This is a thin wrapper over the generated payable line row.
+    /// </summary>
+    public class RCR_PAYABLE_LINE : _RCR_PAYABLE_LINE
+    {
+		public RCR_PAYABLE_LINE(Synergy.Database.DatabaseConnection db) : base(db) { }
+		#region Custom Code
+		#endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System.Data.OracleClient;
+
+namespace BelnoLin.VE
+{
+	/// <summary>
+	/// Thin subclass; all columns and persistence come from the base class, so custom behaviour
+	/// belongs here.
+	/// </summary>
+	public class USER_DIM_MAPPING : _USER_DIM_MAPPING
+	{
+		public USER_DIM_MAPPING(DatabaseConnection db) : base(db) { }
+	}
+}

@@ -1,0 +1,12 @@
+#region InternalRefs
+// ReSharper disable once CheckNamespace
+#endregion
+
+namespace BelnoLin.Schema.Framework
+{
+    public partial class velbeMexObjSchemaRepository : velbeMexObjectSchema
+    {
+
+    }
+
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle1000
+{
+	/// <summary>
+	/// Column layout of BANK_ADJ_LINE for 10.0.0 on Oracle. The key is BANK_ACCOUNT_ID,
+	/// ADJUSTMENT_ID and LINE_NO.
+	/// </summary>
+	public class BANK_ADJ_LINE : iTableObjectSchema
+	{
+		#region Schema Fields
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(10, 0, 0, EngineTypeEnum.Oracle);
+			}
+		}
+		public string TableName
+		{
+			get
+			{
+				return "BANK_ADJ_LINE";
+			}
+		}
+		/// <summary>
+		/// This list is shared by all instances and filled once, on the first read of Fields.
+		/// </summary>
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static bool retInit = false;
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						// This second check stops a thread that waited on the lock from adding the
+						// same keys again, which would throw.
+						if (!retInit)
+						{
+							ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), 14, true, 15));
+							ret.Add("ADJUSTMENT_ID", new FieldObjectDefinition("ADJUSTMENT_ID", typeof(string), 14, true, 15));
+							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
+							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 14, false, 30));
+							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 13, false, 22));
+							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 14, false, 80));
+							ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(string), 14, false, 15));
+							ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(string), 14, false, 15));
+							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 14, false, 15));
+							ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE", typeof(string), 14, false, 15));
+							retInit = true;
+						}
+					}
+				}
+				// The entries come back sorted by column name, not in the order they were added.
+				return ret;
+			}
+		}
+		#endregion
+	}
+}

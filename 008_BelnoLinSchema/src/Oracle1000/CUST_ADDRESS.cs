@@ -1,0 +1,167 @@
+using System;
+using System.Data.SqlClient;
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace BelnoLin.Schema.Oracle1000
+{
+	using System;	
+
+
+	/// <summary>
+	/// CUST_ADDRESS Schema Definition Class
+	/// </summary>
+	public class CUST_ADDRESS : iTableObjectSchema
+	{
+		/// <summary>
+		/// CUST_ADDRESS Schema Definition Class - Object Version
+		/// </summary>
+		public ObjectVersion ObjectVersion 
+		{
+			// CUST_ADDRESS has the same version as the other tables, 10.0.0 on Oracle.
+			get { return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
+		}
+
+		/// <summary>
+		/// CUST_ADDRESS Schema Definition Class - Table Name
+		/// </summary>
+		public string TableName
+		{
+			get { return "CUST_ADDRESS"; }
+		}
+		/// <summary>
+		/// This list is static, so every CUST_ADDRESS instance returns the same object. Any caller
+		/// that adds or removes an entry changes it for all callers.
+		/// </summary>
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+
+		/// <summary>
+		/// CUST_ADDRESS Schema Definition Class - Fields Collection
+		/// </summary>
+		public SortedList<string, FieldObjectDefinition> Fields 
+		{
+			get
+			{
+				if (!retInit)
+				{
+					// The list is filled under the lock and checked again inside it. Repeating any
+					// of the 79 Add calls would throw, because SortedList rejects duplicate keys.
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							// The key is CUSTOMER_ID with ADDR_NO, so a customer can have several
+							// numbered addresses.
+							ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String),14, true, 15));
+							// ADDR_NO is a key column that is decimal with size 22, unlike the
+							// string keys used elsewhere in this set.
+							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO", typeof(System.Decimal),13, true, 22));
+							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String),14, false, 50));
+							ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(System.String),14, false, 50));
+							ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(System.String),14, false, 50));
+							ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(System.String),14, false, 50));
+							ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(System.String),14, false, 30));
+							ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(System.String),14, false, 10));
+							ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(System.String),14, false, 10));
+							// COUNTRY is free text of size 50, while COUNTRY_ID and
+							// CUST_ADDR_COUNTRY_ID further down are ids of size 15. The shown code
+							// does not link any of them to the COUNTRY table.
+							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(System.String),14, false, 50));
+							ret.Add("DEF_SLS_TAX_GRP_ID", new FieldObjectDefinition("DEF_SLS_TAX_GRP_ID", typeof(System.String),14, false, 15));
+							ret.Add("TAX_ID_NUMBER", new FieldObjectDefinition("TAX_ID_NUMBER", typeof(System.String),14, false, 25));
+							// One-character flags such as this one pass 11 as the third argument,
+							// where the longer strings pass 14.
+							ret.Add("TAX_EXEMPT", new FieldObjectDefinition("TAX_EXEMPT", typeof(System.String),11, false, 1));
+							ret.Add("SALESREP_ID", new FieldObjectDefinition("SALESREP_ID", typeof(System.String),14, false, 15));
+							ret.Add("TERRITORY", new FieldObjectDefinition("TERRITORY", typeof(System.String),14, false, 15));
+							ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(System.String),14, false, 40));
+							ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(System.String),14, false, 25));
+							ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE", typeof(System.String),14, false, 15));
+							ret.Add("ARRIVAL_CODE", new FieldObjectDefinition("ARRIVAL_CODE", typeof(System.String),14, false, 25));
+							ret.Add("TRANS_CODE", new FieldObjectDefinition("TRANS_CODE", typeof(System.String),14, false, 25));
+							ret.Add("COUNTRY_ID", new FieldObjectDefinition("COUNTRY_ID", typeof(System.String),14, false, 15));
+							ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition("NATURE_OF_TRANS", typeof(System.Decimal),13, false, 22));
+							ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(System.Decimal),13, false, 22));
+							// SIRET_NUMBER is stored as a decimal, not a string, so any leading
+							// zeros would not survive in this column.
+							ret.Add("SIRET_NUMBER", new FieldObjectDefinition("SIRET_NUMBER", typeof(System.Decimal),13, false, 22));
+							ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(System.String),14, false, 20));
+							ret.Add("PRIORITY_CODE", new FieldObjectDefinition("PRIORITY_CODE", typeof(System.String),14, false, 15));
+							ret.Add("FILL_RATE_TYPE", new FieldObjectDefinition("FILL_RATE_TYPE", typeof(System.String),11, false, 1));
+							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String),14, false, 15));
+							ret.Add("COMPLIANCE_LABEL", new FieldObjectDefinition("COMPLIANCE_LABEL", typeof(System.String),11, false, 1));
+							ret.Add("CONSOLIDATE_ORDERS", new FieldObjectDefinition("CONSOLIDATE_ORDERS", typeof(System.String),11, false, 1));
+							ret.Add("VAT_REGISTRATION", new FieldObjectDefinition("VAT_REGISTRATION", typeof(System.String),14, false, 25));
+							ret.Add("DEF_LBL_FORMAT_ID", new FieldObjectDefinition("DEF_LBL_FORMAT_ID", typeof(System.String),14, false, 30));
+							ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(System.String),14, false, 15));
+							ret.Add("ORDER_FILL_RATE", new FieldObjectDefinition("ORDER_FILL_RATE", typeof(System.Decimal),13, false, 22));
+							// LANGUAGE_ID allows only two characters.
+							ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(System.String),14, false, 2));
+							// USER_1 to USER_10 all have size 80. Adding another must use a name
+							// not already present, or Add will throw.
+							ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(System.String),14, false, 80));
+							ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(System.String),14, false, 80));
+							ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(System.String),14, false, 80));
+							ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(System.String),14, false, 80));
+							ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(System.String),14, false, 80));
+							ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(System.String),14, false, 80));
+							ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(System.String),14, false, 80));
+							ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(System.String),14, false, 80));
+							ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(System.String),14, false, 80));
+							ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(System.String),14, false, 80));
+							ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(System.String),14, false, 15));
+							ret.Add("GENERATE_ASN", new FieldObjectDefinition("GENERATE_ASN", typeof(System.String),11, false, 1));
+							ret.Add("HOLD_TRANSFER_ASN", new FieldObjectDefinition("HOLD_TRANSFER_ASN", typeof(System.String),11, false, 1));
+							ret.Add("CUSTOMS_DOC_PRINT", new FieldObjectDefinition("CUSTOMS_DOC_PRINT", typeof(System.String),11, false, 1));
+							ret.Add("SUPPRESS_AR_PRINT", new FieldObjectDefinition("SUPPRESS_AR_PRINT", typeof(System.String),11, false, 1));
+							// ACCEPT_830 and ACCEPT_862 are one-character flags. The digits are
+							// part of the column names.
+							ret.Add("ACCEPT_830", new FieldObjectDefinition("ACCEPT_830", typeof(System.String),11, false, 1));
+							ret.Add("ACCEPT_862", new FieldObjectDefinition("ACCEPT_862", typeof(System.String),11, false, 1));
+							ret.Add("POOL_POINT_ID", new FieldObjectDefinition("POOL_POINT_ID", typeof(System.String),14, false, 20));
+							ret.Add("POOL_CODE", new FieldObjectDefinition("POOL_CODE", typeof(System.String),14, false, 20));
+							ret.Add("SUPPLIER_ID", new FieldObjectDefinition("SUPPLIER_ID", typeof(System.String),14, false, 20));
+							ret.Add("DOCK_CODE_FIELD", new FieldObjectDefinition("DOCK_CODE_FIELD", typeof(System.String),14, false, 20));
+							ret.Add("DUTY_BROKERAGE", new FieldObjectDefinition("DUTY_BROKERAGE", typeof(System.String),14, false, 20));
+							ret.Add("MATERIAL_ISSUER", new FieldObjectDefinition("MATERIAL_ISSUER", typeof(System.String),14, false, 20));
+							ret.Add("TRANS_METHOD_CODE", new FieldObjectDefinition("TRANS_METHOD_CODE", typeof(System.String),14, false, 20));
+							ret.Add("EQUIPMENT_DESCR", new FieldObjectDefinition("EQUIPMENT_DESCR", typeof(System.String),14, false, 20));
+							ret.Add("LADING_CODE", new FieldObjectDefinition("LADING_CODE", typeof(System.String),14, false, 20));
+							ret.Add("MODEL_YEAR", new FieldObjectDefinition("MODEL_YEAR", typeof(System.String),14, false, 20));
+							ret.Add("HANDLING_ID", new FieldObjectDefinition("HANDLING_ID", typeof(System.String),14, false, 20));
+							ret.Add("ALLOW_CHARGE_NO", new FieldObjectDefinition("ALLOW_CHARGE_NO", typeof(System.String),14, false, 20));
+							ret.Add("NON_RETURN_CODE", new FieldObjectDefinition("NON_RETURN_CODE", typeof(System.String),14, false, 20));
+							ret.Add("MIXED_CODE", new FieldObjectDefinition("MIXED_CODE", typeof(System.String),14, false, 20));
+							ret.Add("TRADING_PARTNER", new FieldObjectDefinition("TRADING_PARTNER", typeof(System.String),14, false, 20));
+							ret.Add("TRANSIT_TIME", new FieldObjectDefinition("TRANSIT_TIME", typeof(System.Decimal),13, false, 22));
+							ret.Add("INTER_CONSIGNEE", new FieldObjectDefinition("INTER_CONSIGNEE", typeof(System.String),14, false, 20));
+							ret.Add("CONSOL_SHIP_LINE", new FieldObjectDefinition("CONSOL_SHIP_LINE", typeof(System.String),11, false, 1));
+							ret.Add("VAT_CODE", new FieldObjectDefinition("VAT_CODE", typeof(System.String),14, false, 15));
+							// VAT_OVERRIDE_SEQ has size 1 but passes 14, unlike the flags that
+							// pass 11.
+							ret.Add("VAT_OVERRIDE_SEQ", new FieldObjectDefinition("VAT_OVERRIDE_SEQ", typeof(System.String),14, false, 1));
+							ret.Add("PALLET_DETAILS_REQ", new FieldObjectDefinition("PALLET_DETAILS_REQ", typeof(System.String),11, false, 1));
+							ret.Add("MATCH_INV_TO_PACK", new FieldObjectDefinition("MATCH_INV_TO_PACK", typeof(System.String),11, false, 1));
+							ret.Add("GENERATE_WSA", new FieldObjectDefinition("GENERATE_WSA", typeof(System.String),11, false, 1));
+							ret.Add("HOLD_TRANSFER_WSA", new FieldObjectDefinition("HOLD_TRANSFER_WSA", typeof(System.String),11, false, 1));
+							ret.Add("PRICE_GROUP", new FieldObjectDefinition("PRICE_GROUP", typeof(System.String),14, false, 15));
+							ret.Add("CUST_ADDR_COUNTRY_ID", new FieldObjectDefinition("CUST_ADDR_COUNTRY_ID", typeof(System.String),14, false, 15));
+							// New columns can be added anywhere in this block, because the list
+							// orders entries by key and ignores the order in which they are added.
+							ret.Add("ACTIVE_FLAG", new FieldObjectDefinition("ACTIVE_FLAG", typeof(System.String),11, false, 1));
+
+							// This flag is set only after all 79 columns are added, so a reader
+							// that sees true gets the full layout.
+							retInit = true;
+						}
+					}
+				}
+				
+				// A reader that sees the flag already set returns here without locking.
+				return ret;
+			}
+		}
+	}
+}

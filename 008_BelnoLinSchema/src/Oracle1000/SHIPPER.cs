@@ -1,0 +1,150 @@
+using System;
+using BelnoLin.Schema;
+using System.Collections.Generic;
+
+
+namespace BelnoLin.Schema.Oracle1000
+{
+    /// <summary>
+    /// Schema information for the SHIPPER table
+    /// </summary>
+    /// <seealso cref="BelnoLin.Schema.iTableObjectSchema" />
+    public class SHIPPER : iTableObjectSchema
+    {
+        /// <summary>
+        /// Gets the object version.
+        /// </summary>
+        /// <value>
+        /// The object version.
+        /// </value>
+		public ObjectVersion ObjectVersion
+		{
+			// A new ObjectVersion is built on each read; it ties this schema to Oracle version
+			// 10.0.0.
+			get	{	return new ObjectVersion(10, 0, 0, EngineTypeEnum.Oracle);	}
+		}
+
+        /// <summary>
+        /// Gets the name of the table.
+        /// </summary>
+        /// <value>
+        /// The name of the table.
+        /// </value>
+        public string TableName
+        {
+            get {return "SHIPPER";}
+        }
+
+
+        /// <summary>
+        /// This is shared by all SHIPPER instances and handed out as-is by Fields, so changes made
+        /// through any reader are seen by every other reader.
+        /// </summary>
+        static private System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+        static private bool retInit = false;
+
+        /// <summary>
+        /// Gets the fields.
+        /// </summary>
+        /// <value>
+        /// The fields.
+        /// NOTE:  Access these Field Names using [FieldName], example: Fields["FieldName"]
+        /// </value>
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // The check outside the lock avoids locking once the list has been built.
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        // This is checked again under the lock so that two threads that both saw
+                        // false do not both add entries. A second Add of the same name throws.
+                        if (!retInit)
+                        {
+					    // PACKLIST_ID is the only key column of this table. Other tables in this
+					    // set refer to a pack list by the same name and size, 15.
+					    ret.Add("PACKLIST_ID", new FieldObjectDefinition("PACKLIST_ID",typeof(System.String),14,true,15));
+					    ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID",typeof(System.String),14,false,15));
+					    ret.Add("SHIPPED_DATE", new FieldObjectDefinition("SHIPPED_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID",typeof(System.String),14,false,15));
+					    ret.Add("INVOICED_DATE", new FieldObjectDefinition("INVOICED_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(System.String),14,false,20));
+					    ret.Add("MARKED_FOR_PURGE", new FieldObjectDefinition("MARKED_FOR_PURGE",typeof(System.String),11,false,1));
+					    // Here LONG_DESCRIPTION is a string of size 2000. In SHIPPER_LINE the
+					    // column of the same name is a byte array with size 0, so code must not
+					    // assume one type for it across tables.
+					    ret.Add("LONG_DESCRIPTION", new FieldObjectDefinition("LONG_DESCRIPTION",typeof(System.String),14,false,2000));
+					    ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID",typeof(System.String),14,false,20));
+					    ret.Add("ASN_ID", new FieldObjectDefinition("ASN_ID",typeof(System.String),14,false,20));
+					    ret.Add("PRINTED_DATE", new FieldObjectDefinition("PRINTED_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("STATUS", new FieldObjectDefinition("STATUS",typeof(System.String),11,false,1));
+					    ret.Add("STATUS_USER_ID", new FieldObjectDefinition("STATUS_USER_ID",typeof(System.String),14,false,20));
+					    // This matches ADDR_NO in SHIPTO_ADDRESS by name part, type code and size
+					    // 22.
+					    ret.Add("SHIP_TO_ADDR_NO", new FieldObjectDefinition("SHIP_TO_ADDR_NO",typeof(System.Decimal),13,false,22));
+					    ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD",typeof(System.String),14,false,25));
+					    ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA",typeof(System.String),14,false,40));
+					    ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID",typeof(System.String),14,false,15));
+					    ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),14,false,15));
+					    ret.Add("ESL_REPORT_NO", new FieldObjectDefinition("ESL_REPORT_NO",typeof(System.Decimal),13,false,22));
+					    ret.Add("ESL_FILENAME", new FieldObjectDefinition("ESL_FILENAME",typeof(System.String),14,false,15));
+					    ret.Add("SHIP_REASON_CD", new FieldObjectDefinition("SHIP_REASON_CD",typeof(System.String),14,false,15));
+					    ret.Add("CUSTOMS_DOC_ID", new FieldObjectDefinition("CUSTOMS_DOC_ID",typeof(System.String),14,false,15));
+					    ret.Add("POOL_CODE", new FieldObjectDefinition("POOL_CODE",typeof(System.String),14,false,20));
+					    ret.Add("VEHICLE_NUMBER", new FieldObjectDefinition("VEHICLE_NUMBER",typeof(System.String),14,false,20));
+					    ret.Add("INTER_CONSIGNEE", new FieldObjectDefinition("INTER_CONSIGNEE",typeof(System.String),14,false,20));
+					    ret.Add("TARE_WEIGHT", new FieldObjectDefinition("TARE_WEIGHT",typeof(System.Decimal),13,false,22));
+					    ret.Add("TOTAL_NET_WEIGHT", new FieldObjectDefinition("TOTAL_NET_WEIGHT",typeof(System.Decimal),13,false,22));
+					    ret.Add("TOTAL_GROSS_WEIGHT", new FieldObjectDefinition("TOTAL_GROSS_WEIGHT",typeof(System.Decimal),13,false,22));
+					    // The date and time parts are separate columns with the same DateTime type
+					    // and size 7. The same holds for the expected-delivery and load start and
+					    // complete pairs below.
+					    ret.Add("SHIPPED_TIME", new FieldObjectDefinition("SHIPPED_TIME",typeof(System.DateTime),6,false,7));
+					    ret.Add("EXPECTED_DEL_DATE", new FieldObjectDefinition("EXPECTED_DEL_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("EXPECTED_DEL_TIME", new FieldObjectDefinition("EXPECTED_DEL_TIME",typeof(System.DateTime),6,false,7));
+					    ret.Add("WAYBILL_NUMBER", new FieldObjectDefinition("WAYBILL_NUMBER",typeof(System.String),14,false,20));
+					    ret.Add("WSA_ID", new FieldObjectDefinition("WSA_ID",typeof(System.String),14,false,30));
+					    ret.Add("LOAD_START_DATE", new FieldObjectDefinition("LOAD_START_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("LOAD_START_TIME", new FieldObjectDefinition("LOAD_START_TIME",typeof(System.DateTime),6,false,7));
+					    ret.Add("LOAD_COMPLETE_DATE", new FieldObjectDefinition("LOAD_COMPLETE_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("LOAD_COMPLETE_TIME", new FieldObjectDefinition("LOAD_COMPLETE_TIME",typeof(System.DateTime),6,false,7));
+					    // LOAD_DURATION is defined as a DateTime of size 7 like the other date
+					    // columns, not as a number.
+					    ret.Add("LOAD_DURATION", new FieldObjectDefinition("LOAD_DURATION",typeof(System.DateTime),6,false,7));
+					    ret.Add("SALESREP_ID", new FieldObjectDefinition("SALESREP_ID",typeof(System.String),14,false,15));
+					    // USER_1 to USER_10 are ten string columns of size 80 each, with the same
+					    // layout as in SHIPPER_LINE and SHIPPER_LINE_DEL.
+					    ret.Add("USER_1", new FieldObjectDefinition("USER_1",typeof(System.String),14,false,80));
+					    ret.Add("USER_2", new FieldObjectDefinition("USER_2",typeof(System.String),14,false,80));
+					    ret.Add("USER_3", new FieldObjectDefinition("USER_3",typeof(System.String),14,false,80));
+					    ret.Add("USER_4", new FieldObjectDefinition("USER_4",typeof(System.String),14,false,80));
+					    ret.Add("USER_5", new FieldObjectDefinition("USER_5",typeof(System.String),14,false,80));
+					    ret.Add("USER_6", new FieldObjectDefinition("USER_6",typeof(System.String),14,false,80));
+					    ret.Add("USER_7", new FieldObjectDefinition("USER_7",typeof(System.String),14,false,80));
+					    ret.Add("USER_8", new FieldObjectDefinition("USER_8",typeof(System.String),14,false,80));
+					    ret.Add("USER_9", new FieldObjectDefinition("USER_9",typeof(System.String),14,false,80));
+					    ret.Add("USER_10", new FieldObjectDefinition("USER_10",typeof(System.String),14,false,80));
+					    ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID",typeof(System.String),14,false,15));
+					    ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("ACTUAL_DEL_DATE", new FieldObjectDefinition("ACTUAL_DEL_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("DOC_FILE_PATH", new FieldObjectDefinition("DOC_FILE_PATH",typeof(System.String),14,false,255));
+					    ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),14,false,128));
+					    ret.Add("DISTRIBUTED_DATE", new FieldObjectDefinition("DISTRIBUTED_DATE",typeof(System.DateTime),6,false,7));
+					    ret.Add("DOC_TOTAL_AMOUNT", new FieldObjectDefinition("DOC_TOTAL_AMOUNT",typeof(System.Decimal),13,false,22));
+					    ret.Add("CUST_SHIP_CHG_ACCT_NO", new FieldObjectDefinition("CUST_SHIP_CHG_ACCT_NO",typeof(System.String),14,false,30));
+                        // This is set only after every column has been added, so later readers
+                        // skip the lock and still see the full list.
+                        retInit = true;
+                        }
+                    }
+                }
+                // Enumeration follows sorted key order, so ACTUAL_DEL_DATE comes first, not
+                // PACKLIST_ID.
+                return ret;
+            }
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace BelnoLin.Schema.Oracle1100
+{
+    /// <summary>
+    /// Describes the columns of the CONSOLID_ACCOUNT table for Oracle 11; PARENT_ACCT_ID is the
+    /// only column flagged as a key.
+    /// </summary>
+    public class CONSOLID_ACCOUNT : COModel.BusinessSchema.iTableObjectSchema
+    {
+		private static System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition>();
+		private static bool retInit = false;
+
+		public COModel.BusinessSchema.ObjectVersion ObjectVersion
+		{
+			get { return new COModel.BusinessSchema.ObjectVersion(11, 0, 0, COModel.EngineTypeEnum.Oracle); }
+		}
+
+        public string TableName { get { return "CONSOLID_ACCOUNT"; } }
+
+		public System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> Fields
+		{
+			get
+			{
+				// This check outside the lock avoids locking once the columns are loaded.
+				if (!retInit)
+				{
+					// The shared static list serves as the lock object for filling itself.
+					lock (ret)
+					{
+						// This second check under the lock keeps the list from being filled twice.
+						if (!retInit)
+						{
+                            ret.Add("PARENT_ACCT_ID", new COModel.BusinessSchema.FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("PARENT_ACCT_ID", new COModel.BusinessSchema.FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)30));
+                            ret.Add("PARENT_ACCT_ID", new COModel.BusinessSchema.FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)120));
+                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)120));
+                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)120));
+                            ret.Add("TYPE", new COModel.BusinessSchema.FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("TYPE", new COModel.BusinessSchema.FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
+                            ret.Add("TYPE", new COModel.BusinessSchema.FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+
+							// The flag is set last so the list is seen only when complete.
+							retInit = true;
+						}
+					}
+				}
+
+				// This returns the shared list; callers should treat it as read-only.
+				return ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,55 @@
+namespace BelnoLin.Schema.Oracle1100
+{
+    /// <summary>
+    /// Describes the columns of the CONSOLIDATION table for Oracle 11; ID is the only column
+    /// flagged as a key.
+    /// </summary>
+    public class CONSOLIDATION : COModel.BusinessSchema.iTableObjectSchema
+    {
+		private static System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition>();
+		private static bool retInit = false;
+
+		public COModel.BusinessSchema.ObjectVersion ObjectVersion
+		{
+			get { return new COModel.BusinessSchema.ObjectVersion(11, 0, 0, COModel.EngineTypeEnum.Oracle); }
+		}
+
+        public string TableName { get { return "CONSOLIDATION"; } }
+
+		public System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> Fields
+		{
+			get
+			{
+				// This unlocked check serves every read after the first one.
+				if (!retInit)
+				{
+					// The lock is on the static list, which is shared by all instances and never
+					// replaced.
+					lock (ret)
+					{
+						// This is re-checked inside the lock so that only one thread adds the
+						// columns.
+						if (!retInit)
+						{
+                            ret.Add("ID", new COModel.BusinessSchema.FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("ID", new COModel.BusinessSchema.FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
+                            ret.Add("ID", new COModel.BusinessSchema.FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80));
+                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)80));
+                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80));
+                            ret.Add("CREATE_DATE", new COModel.BusinessSchema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("CREATE_DATE", new COModel.BusinessSchema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("CREATE_DATE", new COModel.BusinessSchema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+
+							// The flag is set only after every column has been added.
+							retInit = true;
+						}
+					}
+				}
+
+				// The same shared list is returned on every call.
+				return ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System.Collections;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle712
+{
+	///<summary>
+	/// This class is for the GPSUMF table.
+	///</summary>
+	public class GPSUMF : iTableObjectSchema
+	{
+		/// <summary>
+		/// Returns a new 7.1.2 Oracle version object on every call.
+		/// </summary>
+		public ObjectVersion ObjectVersion 
+        {
+            get
+            {
+                return new ObjectVersion(7,1,2,EngineTypeEnum.Oracle);
+            }
+        }
+		
+		public string TableName
+        {
+            get
+            {
+                return "GPSUMF";
+            } 
+        }
+
+        /// <summary>
+        /// Shared by all instances and sorted by column name.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+        public SortedList<string, FieldObjectDefinition> Fields 
+        {
+            get
+            {
+                // Thread-safe Singleton implementation with C#
+                if (retInit)
+                    return ret;
+
+                lock(ret)
+                {
+                    // The flag is checked again because repeating the Adds would throw on
+                    // "GUBOID".
+                    if (retInit)
+                        return ret;
+                    
+                    // The first two columns form the key, and GUBODS is the only non-key column.
+                    ret.Add("GUBOID",new FieldObjectDefinition("GUBOID",typeof(string),3,true, 30));
+			        ret.Add("GUBOVL",new FieldObjectDefinition("GUBOVL",typeof(string),3,true, 15));
+			        ret.Add("GUBODS",new FieldObjectDefinition("GUBODS",typeof(string),3,false, 30));
+    
+                    retInit = true;
+                    return ret;
+                }
+            }
+        }
+	}
+}

@@ -1,0 +1,3 @@
+namespace BelnoLin.Schema.Oracle800
+{
+}

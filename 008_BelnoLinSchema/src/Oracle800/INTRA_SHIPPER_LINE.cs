@@ -1,0 +1,77 @@
+namespace BelnoLin.Schema.Oracle800
+{
+	using System.Collections;
+	using System.Collections.Generic;
+	using BelnoLin.DataAccess;
+	
+	#region INTRA_SHIPPER_LINE
+	
+	public class INTRA_SHIPPER_LINE
+		: iTableObjectSchema
+	{
+		#region Fields
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(8, 0, 0, EngineTypeEnum.Oracle);
+			}
+		}
+		
+		public string TableName
+		{
+			get
+			{
+				return "INTRA_SHIPPER_LINE";
+			}
+		}
+		#endregion
+		
+		#region Fields
+		
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		
+		public SortedList<string, FieldObjectDefinition> Fields
+		{	
+			get 
+			{							
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							ret.Add("PACKLIST_ID", new FieldObjectDefinition( "PACKLIST_ID", typeof(string), 14, true, 15));
+							ret.Add("PACKLIST_LINE_NO", new FieldObjectDefinition( "PACKLIST_LINE_NO", typeof(decimal), 13, true, 22));
+							ret.Add("ARRIVAL_CODE", new FieldObjectDefinition( "ARRIVAL_CODE", typeof(string), 14, false, 25));
+							ret.Add("TRANS_CODE", new FieldObjectDefinition( "TRANS_CODE", typeof(string), 14, false, 25));
+							ret.Add("TO_COUNTRY_ID", new FieldObjectDefinition( "TO_COUNTRY_ID", typeof(string), 14, false, 15));
+							ret.Add("FROM_COUNTRY_ID", new FieldObjectDefinition( "FROM_COUNTRY_ID", typeof(string), 14, false, 15));
+							ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition( "ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
+							ret.Add("REGION_ID", new FieldObjectDefinition( "REGION_ID", typeof(string), 14, false, 2));
+							ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition( "NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
+							ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition( "MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
+							ret.Add("EXCISE_PRICE", new FieldObjectDefinition( "EXCISE_PRICE", typeof(decimal), 13, false, 22));
+							ret.Add("TARIFF_CODE", new FieldObjectDefinition( "TARIFF_CODE", typeof(string), 14, false, 15));
+							ret.Add("INTRA_REPORT_NO", new FieldObjectDefinition( "INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
+							ret.Add("INTRA_FILENAME", new FieldObjectDefinition( "INTRA_FILENAME", typeof(string), 14, false, 15));
+							retInit = true;
+						}
+					}
+				}
+				
+				return ret;
+			}
+		}
+		#endregion
+		
+		#region Code.End
+		
+		public INTRA_SHIPPER_LINE()
+		{
+		}
+		#endregion
+	}
+	#endregion
+}

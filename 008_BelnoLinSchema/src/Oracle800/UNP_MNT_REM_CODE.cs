@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Data.OracleClient;
+
+namespace BelnoLin.Schema.Oracle800
+{
+	/// <summary>
+	/// Summary description for Oracle800.UNP_MNT_REM_CODE
+	/// </summary>
+	public class UNP_MNT_REM_CODE : BelnoLin.iTableObjectSchema
+	{
+
+		#region Members
+		/// <summary>
+		/// Column list shared by all instances.
+		/// </summary>
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static bool retInit = false;
+		#endregion
+
+		#region iTableObjectSchema Members
+		public ObjectVersion ObjectVersion
+		{
+				get 
+				{
+					return new ObjectVersion(8, 0, 0, EngineTypeEnum.Oracle);
+				}
+		}
+		
+		public string TableName
+		{
+				get
+				{
+					return "UNP_MNT_REM_CODE";
+				}
+		}
+
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+				get
+				{
+					//do all of this so that we don't run this code over and over again, when in reality it never changes...
+				if( !retInit ) {
+							// The inner check after taking the lock stops a waiting thread from
+							// adding the same columns again.
+							lock( ret ) {
+								if( !retInit ) {
+										// Keyed on ID plus TYPE_ID, so a code ID is unique only
+										// within its type.
+										ret.Add("ID"                        , new FieldObjectDefinition("ID"                        , typeof(String)           , (int)OracleType.NVarChar         , true , 15));
+										ret.Add("TYPE_ID"                   , new FieldObjectDefinition("TYPE_ID"                   , typeof(String)           , (int)OracleType.NVarChar         , true , 15));
+										ret.Add("DESCRIPTION"               , new FieldObjectDefinition("DESCRIPTION"               , typeof(String)           , (int)OracleType.NVarChar         , false, 40));
+									// Flag set after all three columns are added.
+									retInit = true;
+								}
+							}
+					}
+					// Callers share this list and must leave it unchanged.
+					return ret;
+				}
+		}
+		#endregion
+	}
+}

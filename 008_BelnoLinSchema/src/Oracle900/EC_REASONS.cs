@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle900
+{
+    /// <summary>
+    /// Column layout of EC_REASONS, a code list keyed by a 15-character CODE.
+    /// </summary>
+    public class EC_REASONS : iTableObjectSchema
+    {
+        public ObjectVersion ObjectVersion => new ObjectVersion(9, 0, 0, EngineTypeEnum.Oracle);
+        public string TableName => "EC_REASONS";
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            // CODE is the only key; DESCRIPTION is limited to 80 characters.
+                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 80));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 6, false, 7));
+                            // Completion flag, set only after the three columns are in the list.
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+
+
+    }
+
+}

@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle900
+{
+	/// <summary>
+	/// Describes the EMPLOYEE_SITE_VIEW view for 9.0.0 on Oracle. Its columns combine those of
+	/// EMPLOYEE_SITE and EMPLOYEE, with matching types and sizes.
+	/// </summary>
+	public class EMPLOYEE_SITE_VIEW:iTableObjectSchema
+	{
+		private static SortedList<string,FieldObjectDefinition> ret=new SortedList<string,FieldObjectDefinition>();
+		private static bool retInit=false;
+
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(9,0,0,EngineTypeEnum.Oracle);
+			}
+		}
+
+		public string TableName
+		{
+			get
+			{
+				return "EMPLOYEE_SITE_VIEW";
+			}
+		}
+
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						// Rechecked inside the lock to avoid duplicate-key exceptions from a
+						// second fill.
+						if(!retInit)
+						{ret.Add("BASE_PAY_RATE", new FieldObjectDefinition("BASE_PAY_RATE", typeof(decimal), 13, false, 22));
+ret.Add("DEFAULT_SITE", new FieldObjectDefinition("DEFAULT_SITE", typeof(string), 11, false, 1));
+// EMPLOYEE_ID appears here while EMPLOYEE's own ID column does not, so the employee is identified
+// only through this column.
+ret.Add("EMPLOYEE_ID", new FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 14, false, 15));
+ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
+ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(string), 11, false, 1));
+ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(string), 14, false, 50));
+ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(string), 14, false, 50));
+ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(string), 14, false, 50));
+ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(string), 14, false, 30));
+ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 14, false, 15));
+ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), 14, false, 50));
+ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), 14, false, 15));
+ret.Add("EARNING_CODE_ID", new FieldObjectDefinition("EARNING_CODE_ID", typeof(string), 14, false, 15));
+ret.Add("EMAIL_ADDR", new FieldObjectDefinition("EMAIL_ADDR", typeof(string), 14, false, 80));
+ret.Add("FIRST_NAME", new FieldObjectDefinition("FIRST_NAME", typeof(string), 14, false, 30));
+ret.Add("LAST_NAME", new FieldObjectDefinition("LAST_NAME", typeof(string), 14, false, 30));
+ret.Add("MIDDLE_INITIAL", new FieldObjectDefinition("MIDDLE_INITIAL", typeof(string), 11, false, 2));
+ret.Add("PAYROLL_SITE_ID", new FieldObjectDefinition("PAYROLL_SITE_ID", typeof(string), 14, false, 15));
+ret.Add("PHONE", new FieldObjectDefinition("PHONE", typeof(string), 14, false, 20));
+ret.Add("SHIFT_ID", new FieldObjectDefinition("SHIFT_ID", typeof(string), 14, false, 15));
+ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(string), 14, false, 10));
+ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 11, false, 1));
+ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20));
+ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(string), 14, false, 10));
+							// Assigned after all 24 columns are added.
+							retInit=true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using BelnoLin.Events;
+
+namespace BelnoLin.Schema.Oracle900
+{
+    /// <summary>
+    /// Column layout of OPERATION_TYPE. ID and SITE_ID are the key columns.
+    /// </summary>
+    public class OPERATION_TYPE : iTableObjectSchema
+    {
+        #region iTableObjectSchema Members
+        /// <summary>
+        /// Static and shared across instances, filled once on first read of Fields. SortedList
+        /// orders by column name, so SITE_ID being added last does not place it last when
+        /// enumerated.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        /// <summary>
+        /// Becomes true only after the final Add, so a reader that sees true finds all columns
+        /// present.
+        /// </summary>
+        private static bool retInit = false;
+
+        public ObjectVersion ObjectVersion
+        {
+            // Always version 9.0.0 on Oracle; a fresh object on each read.
+            get { return new ObjectVersion(9, 0, 0, EngineTypeEnum.Oracle); }
+        }
+
+        public string TableName
+        {
+            get { return "OPERATION_TYPE"; }
+        }
+
+        /// <summary>
+        /// The same static list goes to every caller, so edits by one caller are seen by all.
+        /// </summary>
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // Fast path: after the first fill, readers return without taking the lock.
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        // Rechecked under the lock because a thread that waited here may find the
+                        // list already filled. Adding again would throw ArgumentException on the
+                        // duplicate "ID" key.
+                        if (!retInit)
+                        {
+                            // Key column. The key has two parts, this one and SITE_ID at the end.
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 40));
+                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), 14, false, 15));
+                            ret.Add("SETUP_HRS", new FieldObjectDefinition("SETUP_HRS", typeof(decimal), 13, false, 22));
+                            ret.Add("RUN", new FieldObjectDefinition("RUN", typeof(decimal), 13, false, 22));
+                            ret.Add("RUN_TYPE", new FieldObjectDefinition("RUN_TYPE", typeof(string), 14, false, 15));
+                            ret.Add("LOAD_SIZE_QTY", new FieldObjectDefinition("LOAD_SIZE_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("MOVE_HRS", new FieldObjectDefinition("MOVE_HRS", typeof(decimal), 13, false, 22));
+                            ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(string), 14, false, 15));
+                            ret.Add("TRANSIT_DAYS", new FieldObjectDefinition("TRANSIT_DAYS", typeof(decimal), 13, false, 22));
+                            ret.Add("SCRAP_YIELD_PCT", new FieldObjectDefinition("SCRAP_YIELD_PCT", typeof(decimal), 13, false, 22));
+                            ret.Add("SCRAP_YIELD_TYPE", new FieldObjectDefinition("SCRAP_YIELD_TYPE", typeof(string), 11, false, 1));
+                            ret.Add("FIXED_SCRAP_UNITS", new FieldObjectDefinition("FIXED_SCRAP_UNITS", typeof(decimal), 13, false, 22));
+                            ret.Add("MINIMUM_MOVE_QTY", new FieldObjectDefinition("MINIMUM_MOVE_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("CALC_START_QTY", new FieldObjectDefinition("CALC_START_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("CALC_END_QTY", new FieldObjectDefinition("CALC_END_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("OVERRIDE_QTYS", new FieldObjectDefinition("OVERRIDE_QTYS", typeof(string), 11, false, 1));
+                            ret.Add("BEGIN_TRACEABILITY", new FieldObjectDefinition("BEGIN_TRACEABILITY", typeof(string), 11, false, 1));
+                            ret.Add("TEST_ID", new FieldObjectDefinition("TEST_ID", typeof(string), 14, false, 15));
+                            ret.Add("SETUP_COST_PER_HR", new FieldObjectDefinition("SETUP_COST_PER_HR", typeof(decimal), 13, false, 22));
+                            ret.Add("RUN_COST_PER_HR", new FieldObjectDefinition("RUN_COST_PER_HR", typeof(decimal), 13, false, 22));
+                            ret.Add("RUN_COST_PER_UNIT", new FieldObjectDefinition("RUN_COST_PER_UNIT", typeof(decimal), 13, false, 22));
+                            ret.Add("BUR_PER_HR_SETUP", new FieldObjectDefinition("BUR_PER_HR_SETUP", typeof(decimal), 13, false, 22));
+                            ret.Add("BUR_PER_HR_RUN", new FieldObjectDefinition("BUR_PER_HR_RUN", typeof(decimal), 13, false, 22));
+                            ret.Add("BUR_PER_UNIT_RUN", new FieldObjectDefinition("BUR_PER_UNIT_RUN", typeof(decimal), 13, false, 22));
+                            ret.Add("SERVICE_BASE_CHG", new FieldObjectDefinition("SERVICE_BASE_CHG", typeof(decimal), 13, false, 22));
+                            ret.Add("BUR_PERCENT_SETUP", new FieldObjectDefinition("BUR_PERCENT_SETUP", typeof(decimal), 13, false, 22));
+                            ret.Add("BUR_PERCENT_RUN", new FieldObjectDefinition("BUR_PERCENT_RUN", typeof(decimal), 13, false, 22));
+                            ret.Add("BUR_PER_OPERATION", new FieldObjectDefinition("BUR_PER_OPERATION", typeof(decimal), 13, false, 22));
+                            ret.Add("CAPACITY_USAGE_MAX", new FieldObjectDefinition("CAPACITY_USAGE_MAX", typeof(decimal), 13, false, 22));
+                            ret.Add("CAPACITY_USAGE_MIN", new FieldObjectDefinition("CAPACITY_USAGE_MIN", typeof(decimal), 13, false, 22));
+                            ret.Add("SCHEDULE_TYPE", new FieldObjectDefinition("SCHEDULE_TYPE", typeof(decimal), 13, false, 22));
+                            ret.Add("MIN_SEGMENT_SIZE", new FieldObjectDefinition("MIN_SEGMENT_SIZE", typeof(decimal), 13, false, 22));
+                            ret.Add("SERVICE_MIN_CHG", new FieldObjectDefinition("SERVICE_MIN_CHG", typeof(decimal), 13, false, 22));
+                            ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 14, false, 15));
+                            ret.Add("VENDOR_SERVICE_ID", new FieldObjectDefinition("VENDOR_SERVICE_ID", typeof(string), 14, false, 15));
+                            ret.Add("SERVICE_PART_ID", new FieldObjectDefinition("SERVICE_PART_ID", typeof(string), 14, false, 30));
+                            // Second key column, so one ID may appear once per SITE_ID. The key
+                            // flag is true here, unlike every column above except ID.
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, true, 15));
+
+                            // Kept after all Adds so the unlocked check above never returns a
+                            // half-built list.
+                            retInit = true;
+                        }
+                    }
+                }
+
+                return ret;
+            }
+        }
+
+        #endregion
+    }
+}

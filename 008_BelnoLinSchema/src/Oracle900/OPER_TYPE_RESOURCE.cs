@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle900
+{
+    /// <summary>
+    /// Schema for OPER_TYPE_RESOURCE on Oracle 9.0.0; keyed on OPERATION_TYPE_ID, RESOURCE_ID and
+    /// SITE_ID.
+    /// </summary>
+    public class OPER_TYPE_RESOURCE : iTableObjectSchema
+    {
+        public ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new ObjectVersion(9, 0, 0, EngineTypeEnum.Oracle);
+            }
+        }
+
+        public string TableName
+        {
+            get
+            {
+                return "OPER_TYPE_RESOURCE";
+            }
+        }
+
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // Filled once under the lock; the inner check stops a second thread from adding
+                // duplicate keys.
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string), (int)FieldTypeEnum.String, true, 15));
+                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), (int)FieldTypeEnum.String, true, 15));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)FieldTypeEnum.Boolean, false, 1));
+                            // Carried as a decimal, so a fractional percentage is kept.
+                            ret.Add("PERCENT_DURATION", new FieldObjectDefinition("PERCENT_DURATION", typeof(decimal), (int)FieldTypeEnum.Int, false, 22));
+                            ret.Add("JUSTIFICATION", new FieldObjectDefinition("JUSTIFICATION", typeof(string), (int)FieldTypeEnum.Boolean, false, 1));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)FieldTypeEnum.String, true, 15));
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.OracleClient;
+
+namespace BelnoLin.Schema.Oracle900
+{
+	/// <summary>
+	/// Schema for UNP_MNT_ESCALATION, a lookup of ID and DESCRIPTION whose ID matches the
+	/// 15-character ESCALATION column on calls.
+	/// </summary>
+	public class UNP_MNT_ESCALATION: iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get { return new ObjectVersion(9, 0, 0, EngineTypeEnum.Oracle); }
+		}
+
+		public  string TableName
+		{
+			get { return "UNP_MNT_ESCALATION"; }
+		}
+		
+		
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						if(!retInit)
+						{
+							// Key column, so it is part of the row identity used by callers of
+							// Fields.
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), OracleType.NVarChar, true, 15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), OracleType.NVarChar, false, 40));
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+		
+		
+	}
+}

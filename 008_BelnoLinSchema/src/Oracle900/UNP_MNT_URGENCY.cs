@@ -1,0 +1,50 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.OracleClient;
+
+namespace BelnoLin.Schema.Oracle900
+{
+	/// <summary>
+	/// Schema for UNP_MNT_URGENCY, a lookup of ID and DESCRIPTION matching the 15-character URGENCY
+	/// column on calls.
+	/// </summary>
+	public class UNP_MNT_URGENCY: iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get { return new ObjectVersion(9, 0, 0, EngineTypeEnum.Oracle); }
+		}
+
+		public  string TableName
+		{
+			get { return "UNP_MNT_URGENCY"; }
+		}
+		
+		
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						if(!retInit)
+						{
+							// Key column, so it is part of the row identity.
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), OracleType.NVarChar, true, 15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), OracleType.NVarChar, false, 40));
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+		
+		
+	}
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle901
+{
+    /// <summary>
+    /// Schema of ECN_CO_PRODUCT. Its five-part key is ECN_ID, LINE_NO, ECN_ENTRY_NO,
+    /// WORKORDER_SUB_ID and PART_ID.
+    /// </summary>
+    public class ECN_CO_PRODUCT : iTableObjectSchema
+    {
+        #region iTableObjectSchema Members
+
+        /// <summary>
+        /// Shared by all instances and sorted by name rather than by key order.
+        /// </summary>
+        static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        static bool retInit = false;
+
+        public ObjectVersion ObjectVersion
+        {
+            get { return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle); }
+        }
+
+        public string TableName
+        {
+            get { return "ECN_CO_PRODUCT"; }
+        }
+
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+            
+
+                if (!(retInit))
+                {
+                    lock (ret)
+                    {
+                        // The re-check under the lock keeps the key columns from being added
+                        // twice.
+                        if (!(retInit))
+                        {
+                            ret.Add("ECN_ID", new FieldObjectDefinition("ECN_ID", typeof(string), 14, true, 15));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("ECN_ENTRY_NO", new FieldObjectDefinition("ECN_ENTRY_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), 14, true, 3));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 14, true, 30));
+                            // The four cost percentages for material, labour, burden and service
+                            // are separate decimal columns, each with code 13 and size 22.
+                            ret.Add("MAT_COST_PERCENT", new FieldObjectDefinition("MAT_COST_PERCENT", typeof(decimal), 13, false, 22));
+                            ret.Add("DESIRED_QTY", new FieldObjectDefinition("DESIRED_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("LAB_COST_PERCENT", new FieldObjectDefinition("LAB_COST_PERCENT", typeof(decimal), 13, false, 22));
+                            ret.Add("BUR_COST_PERCENT", new FieldObjectDefinition("BUR_COST_PERCENT", typeof(decimal), 13, false, 22));
+                            ret.Add("SER_COST_PERCENT", new FieldObjectDefinition("SER_COST_PERCENT", typeof(decimal), 13, false, 22));
+                            // QTY_IS_RATIO is a one-character flag placed next to the decimal
+                            // QTY_PER and DESIRED_QTY.
+                            ret.Add("QTY_IS_RATIO", new FieldObjectDefinition("QTY_IS_RATIO", typeof(string), 11, false, 1));
+                            ret.Add("QTY_PER", new FieldObjectDefinition("QTY_PER", typeof(decimal), 13, false, 22));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 14, false, 15));
+                            ret.Add("WIP_VAS_REQUIRED", new FieldObjectDefinition("WIP_VAS_REQUIRED", typeof(string), 11, false, 1));
+                            retInit = true;
+                        }
+                    }
+                }
+
+                return ret;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+namespace BelnoLin.Schema.Oracle901
+{
+	/// <summary>
+	/// Database Schema for Oracle901
+	/// </summary>
+	public class RCR_RECV_SHARE : iTableObjectSchema
+	{
+		#region iObjectSchema Members
+
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion( 9, 0, 1, EngineTypeEnum.Oracle );
+			}
+
+		}
+		public string TableName
+		{
+			get
+			{
+				return "RCR_RECV_SHARE";
+
+			}
+
+		}
+
+		/// <summary>
+		/// The list is built once under a lock and then shared. The second check inside the lock
+		/// stops the three columns from being added twice, which SortedList.Add would reject as
+		/// duplicate keys.
+		/// </summary>
+		public  System.Collections.Generic.SortedList<string, BelnoLin.Schema.FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if ( ! retInit )
+				{
+					lock ( ret ) 
+					{
+						if ( ! retInit )
+						{
+							// RCR_RECV_ID and SHARE_SALESREP_ID together form the key, so each
+							// sales rep appears at most once for each receivable.
+							ret.Add( "RCR_RECV_ID" , new BelnoLin.Schema.FieldObjectDefinition("RCR_RECV_ID", typeof(string) ,14, true , 15) );
+							ret.Add( "SHARE_SALESREP_ID" , new BelnoLin.Schema.FieldObjectDefinition("SHARE_SALESREP_ID", typeof(string) ,14, true , 15) );
+							ret.Add( "SHARE_PERCENT" , new BelnoLin.Schema.FieldObjectDefinition("SHARE_PERCENT", typeof(decimal) ,13, false , 22) );
+
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}		
+		}
+		#endregion
+		private static System.Collections.Generic.SortedList<string, BelnoLin.Schema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Schema.FieldObjectDefinition>();
+		private static bool retInit = false;
+		public RCR_RECV_SHARE() {}	 
+	
+	}
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+
+
+namespace BelnoLin.Schema.Oracle901
+{
+    /// <summary>
+    /// Schema of SHIP_REASON. The key is the one-character TYPE plus CODE, so the same code may
+    /// repeat under different types.
+    /// </summary>
+    public class SHIP_REASON:iTableObjectSchema
+    {
+        public BusinessObjects.ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+            }
+        }
+
+        public string TableName
+        {
+            get
+            {
+                return "SHIP_REASON";
+            }
+        
+        }
+
+        /// <summary>
+        /// Shared static list, built on first access.
+        /// </summary>
+        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static bool retInit=false;
+
+        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        {
+            get{
+                // The lock and second check keep two first readers from both adding the columns,
+                // which would throw on the duplicate names.
+                if(!retInit)
+                {
+                    lock(ret)
+                    {
+                        if(!retInit)
+                        {
+                            ret.Add("TYPE", new BusinessObjects.FieldObjectDefinition("TYPE",typeof(string),11,true,1));
+                            ret.Add("CODE", new BusinessObjects.FieldObjectDefinition("CODE",typeof(string),14,true,15));
+                            ret.Add("DESCRIPTION", new BusinessObjects.FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,50));
+                            // GL_ACCT_ID and DEFAULT_WHSE_ID are optional, non-key columns.
+                            ret.Add("GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("DEFAULT_WHSE_ID", new BusinessObjects.FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(string),14,false,15));
+                            retInit=true;						
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+
+        public SHIP_REASON()
+        {
+        }
+    }
+}

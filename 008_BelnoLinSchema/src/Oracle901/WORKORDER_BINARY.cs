@@ -1,0 +1,59 @@
+using System; 
+using System.Collections;
+using System.Collections.Generic;
+using Synergy.DataAccess;
+using BelnoLin;
+
+namespace BelnoLin.Schema.Oracle901
+{
+/// <summary>
+/// Binary data keyed by the five work-order columns plus TYPE, giving one blob per order and TYPE.
+/// </summary>
+public class WORKORDER_BINARY : iTableObjectSchema {
+
+#region ObjectVersion
+public ObjectVersion ObjectVersion {
+	get { return new ObjectVersion(9,0,1, EngineTypeEnum.Oracle); }
+}
+#endregion
+
+#region Table
+public string TableName {
+	get { return "WORKORDER_BINARY"; }
+}
+#endregion
+
+#region Fields
+/// <summary>
+/// Shared static list, returned as the same object to every caller.
+/// </summary>
+private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+private static bool retInit = false;
+public SortedList<string, FieldObjectDefinition> Fields
+{
+	get
+	{
+		// Sure, it's slightly slower to have this if in here, but that just keeps this class symmetrical with all the other DataObject_Oracle90 classes.  It could and should just be moved off to a constructor instead the way it is.
+		if (!retInit) { lock (ret) { if (!retInit)
+		{
+			#region Fields
+			ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), 11, true, 1));
+			ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), 14, true, 30));
+			ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), 14, true, 3));
+			ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), 14, true, 3));
+			ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 14, true, 3));
+			ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 11, true, 1));
+			// Binary column with size 0. Its length is held in BITS_LENGTH.
+			ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 2, false, 0));
+			ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 13, false, 22));
+			#endregion
+			// Set last so the list is only marked ready once it is complete.
+			retInit = true;
+		}}}
+		return ret;
+	}
+}
+#endregion
+
+}
+}

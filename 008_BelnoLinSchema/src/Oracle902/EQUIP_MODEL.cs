@@ -1,0 +1,46 @@
+namespace BelnoLin.Schema.Oracle902
+{
+	using System;
+	using System.Collections.Generic;
+	
+	
+	
+	/// <summary>
+	/// There are no comments for BelnoLin.Schema.EQUIP_MODEL in the schema.
+	/// </summary>
+	public class EQUIP_MODEL : iTableObjectSchema
+	{
+		/// <summary>
+		/// Same version for all tables described here.
+		/// </summary>
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 2, EngineTypeEnum.Oracle); } }
+		public string TableName { get { return "EQUIP_MODEL"; } }
+		static private SortedList<String, FieldObjectDefinition> ret = new SortedList<String, FieldObjectDefinition>();
+		static private bool retInit = false;
+		public SortedList<String, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (!retInit)
+				{
+					// One-time fill under lock with recheck to avoid duplicate-key exceptions.
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 14, true, 15));
+							// TYPE_ID is part of the key, so a model ID may repeat under different
+							// types.
+							ret.Add("TYPE_ID", new FieldObjectDefinition("TYPE_ID", typeof(String), 14, true, 15));
+							// DESCRIPTION is size 40 here and in EQUIP_TYPE, but 50 in most other
+							// tables.
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 14, false, 40));
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

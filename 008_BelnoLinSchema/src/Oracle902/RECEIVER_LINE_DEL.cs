@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle902
+{
+	/// <summary>
+	/// Column layout of RECEIVER_LINE_DEL. Its key has three parts: RECEIVER_ID, RECEIVER_LINE_NO
+	/// and LINE_NO.
+	/// </summary>
+	public class RECEIVER_LINE_DEL : iTableObjectSchema
+	{
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		 
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(9,0,2, EngineTypeEnum.Oracle);
+			}
+		}
+		 
+		public string TableName
+		{
+			get
+			{
+				return "RECEIVER_LINE_DEL";
+			}
+		}
+
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				// Lazy fill with a double check, as in the other schema classes. The check inside
+				// the lock keeps SortedList.Add from throwing on duplicate keys.
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, true, 15));
+							// RECEIVER_LINE_NO sits between the two key parts shared with
+							// RECEIVER_LINE, so each receiver line can have several numbered rows
+							// here.
+							ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(decimal), 13, true, 22));
+							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
+							ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), 14, false, 15));
+							ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(decimal), 13, false, 22));
+							ret.Add("PURC_DEL_LINE_NO", new FieldObjectDefinition("PURC_DEL_LINE_NO", typeof(decimal), 13, false, 22));
+							ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), 13, false, 22));
+							ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), 13, false, 22));
+							ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22));
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

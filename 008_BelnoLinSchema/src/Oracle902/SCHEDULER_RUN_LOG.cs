@@ -1,0 +1,73 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using BelnoLin.Schema;
+using BelnoLin.SynergyObjects;
+namespace BelnoLin.Schema.Oracle902
+{
+	/// <summary>
+	/// Provides schema info for the SCHEDULER_RUN_LOG table.
+	/// </summary>
+
+	public class SCHEDULER_RUN_LOG : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{ 
+			get
+			{
+				return new ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle );
+			}
+		}
+
+		public string	TableName
+		{ 
+			get
+			{
+				return "SCHEDULER_RUN_LOG";
+			}
+		}
+
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+        /// <summary>
+        /// The composite key is SCHEDULE_ID plus the decimal COUNT, so each schedule can log many
+        /// runs.
+        /// </summary>
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            ret.Add("SCHEDULE_ID", new FieldObjectDefinition("SCHEDULE_ID", typeof(string), 14, true, 15));
+                            // COUNT is a decimal key column; only the name is quoted by the
+                            // caller.
+                            ret.Add("COUNT", new FieldObjectDefinition("COUNT", typeof(decimal), 13, true, 22));
+                            ret.Add("START_DATE", new FieldObjectDefinition("START_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("END_DATE", new FieldObjectDefinition("END_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("WORK_ORDERS", new FieldObjectDefinition("WORK_ORDERS", typeof(decimal), 13, false, 22));
+                            ret.Add("OPERATIONS", new FieldObjectDefinition("OPERATIONS", typeof(decimal), 13, false, 22));
+                            ret.Add("REQUIREMENTS", new FieldObjectDefinition("REQUIREMENTS", typeof(decimal), 13, false, 22));
+                            ret.Add("ERROR_COUNT", new FieldObjectDefinition("ERROR_COUNT", typeof(decimal), 13, false, 22));
+                            ret.Add("INFINITE_CAPACITY", new FieldObjectDefinition("INFINITE_CAPACITY", typeof(string), 11, false, 1));
+                            ret.Add("MATERIALS_CHECKED", new FieldObjectDefinition("MATERIALS_CHECKED", typeof(string), 11, false, 1));
+                            ret.Add("SERVICES_CHECKED", new FieldObjectDefinition("SERVICES_CHECKED", typeof(string), 11, false, 1));
+                            ret.Add("RUN_ABORTED", new FieldObjectDefinition("RUN_ABORTED", typeof(string), 11, false, 1));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20));
+                            ret.Add("HARD_RELEASE_DATE", new FieldObjectDefinition("HARD_RELEASE_DATE", typeof(string), 11, false, 1));
+                            ret.Add("CCR_ID", new FieldObjectDefinition("CCR_ID", typeof(string), 14, false, 15));
+
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System.Collections;
+using System.Collections.Generic;
+using BelnoLin.Schema;
+using BelnoLin.SynergyObjects;
+namespace BelnoLin.Schema.Oracle902
+{
+	/// <summary>
+	/// Provides schema info for the SELECTED_OPTIONS table.
+	/// </summary>
+
+	public class SELECTED_OPTIONS : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{ 
+			get
+			{
+				return new ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle );
+			}
+		}
+
+		public string	TableName
+		{ 
+			get
+			{
+				return "SELECTED_OPTIONS";
+			}
+		}
+
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+        /// <summary>
+        /// TYPE is a key column in SELECT_OPT_BINARY but not here; the key here is order, line and
+        /// sequence.
+        /// </summary>
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 14, true, 15));
+                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(decimal), 13, true, 22));
+                            // These three-character columns use the fixed-width code 11, like the
+                            // one-character flags.
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 11, false, 3));
+                            ret.Add("RQD_OPT", new FieldObjectDefinition("RQD_OPT", typeof(string), 11, false, 3));
+                            ret.Add("STD_OPT", new FieldObjectDefinition("STD_OPT", typeof(string), 11, false, 3));
+                            ret.Add("SERIES_ID", new FieldObjectDefinition("SERIES_ID", typeof(string), 14, false, 15));
+                            ret.Add("SERIES_DESCR", new FieldObjectDefinition("SERIES_DESCR", typeof(string), 14, false, 40));
+                            ret.Add("MODEL_ID", new FieldObjectDefinition("MODEL_ID", typeof(string), 14, false, 15));
+                            ret.Add("MODEL_DESCR", new FieldObjectDefinition("MODEL_DESCR", typeof(string), 14, false, 40));
+                            ret.Add("SALES_CODE", new FieldObjectDefinition("SALES_CODE", typeof(string), 14, false, 30));
+                            ret.Add("SALES_CODE_DESCR", new FieldObjectDefinition("SALES_CODE_DESCR", typeof(string), 14, false, 40));
+                            ret.Add("CATEGORY_ID", new FieldObjectDefinition("CATEGORY_ID", typeof(string), 14, false, 15));
+                            ret.Add("CATEGORY_DESCR", new FieldObjectDefinition("CATEGORY_DESCR", typeof(string), 14, false, 40));
+                            ret.Add("USER_TEXT", new FieldObjectDefinition("USER_TEXT", typeof(string), 14, false, 80));
+                            // The four dimension pairs, numbered 0 to 3, pair a unit string with a
+                            // decimal value.
+                            ret.Add("DIM_UM_0", new FieldObjectDefinition("DIM_UM_0", typeof(string), 14, false, 15));
+                            ret.Add("DIM_VALUE_0", new FieldObjectDefinition("DIM_VALUE_0", typeof(decimal), 13, false, 22));
+                            ret.Add("DIM_UM_1", new FieldObjectDefinition("DIM_UM_1", typeof(string), 14, false, 15));
+                            ret.Add("DIM_VALUE_1", new FieldObjectDefinition("DIM_VALUE_1", typeof(decimal), 13, false, 22));
+                            ret.Add("DIM_UM_2", new FieldObjectDefinition("DIM_UM_2", typeof(string), 14, false, 15));
+                            ret.Add("DIM_VALUE_2", new FieldObjectDefinition("DIM_VALUE_2", typeof(decimal), 13, false, 22));
+                            ret.Add("DIM_UM_3", new FieldObjectDefinition("DIM_UM_3", typeof(string), 14, false, 15));
+                            ret.Add("DIM_VALUE_3", new FieldObjectDefinition("DIM_VALUE_3", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("TRADE_DISCOUNT", new FieldObjectDefinition("TRADE_DISCOUNT", typeof(decimal), 13, false, 22));
+                            ret.Add("DISCOUNT_TYPE", new FieldObjectDefinition("DISCOUNT_TYPE", typeof(string), 11, false, 1));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 14, false, 30));
+                            ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID", typeof(string), 14, false, 3));
+                            ret.Add("COPY_SEQ_NO", new FieldObjectDefinition("COPY_SEQ_NO", typeof(decimal), 13, false, 22));
+
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+    }
+}

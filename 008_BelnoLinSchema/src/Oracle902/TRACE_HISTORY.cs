@@ -1,0 +1,76 @@
+using System;
+using System.Security.Principal;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+namespace BelnoLin.Schema.Oracle902
+{
+    /// <summary>
+    /// Schema for TRACE_HISTORY. It mirrors most TRACE columns and adds history comments, the user
+    /// and the original trace ID.
+    /// </summary>
+    public class TRACE_HISTORY : iTableObjectSchema
+    {
+		public ObjectVersion ObjectVersion {get{return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);}}
+		public string TableName {get{return "TRACE_HISTORY";}}
+
+
+		/// <summary>
+		/// Static list shared by every instance, filled on first access to Fields.
+		/// </summary>
+		private static SortedList<string,FieldObjectDefinition> ret = new SortedList<string,FieldObjectDefinition>();
+
+        private static bool retInit = false;
+        public SortedList<string,FieldObjectDefinition> Fields 
+		{
+			get {
+			if (!retInit)
+			{
+				lock(ret)
+				{
+					// Inside the lock the flag is checked again, so two first callers cannot both
+					// add the columns and hit a duplicate-key exception.
+					if (!retInit)
+					{
+			// The key is part, trace ID and CREATE_DATE together, so one trace can have many
+			// history rows that differ only by date.
+			ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(string),14,true,30));
+			ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(string),14,true,30));
+			// Same size as TRACE_ID, so any trace ID fits here.
+			ret.Add("ORIG_TRACE_ID",new FieldObjectDefinition("ORIG_TRACE_ID",typeof(string),14,false,30));
+			ret.Add("APROPERTY_1",new FieldObjectDefinition("APROPERTY_1",typeof(string),14,false,80));
+			ret.Add("APROPERTY_2",new FieldObjectDefinition("APROPERTY_2",typeof(string),14,false,80));
+			ret.Add("APROPERTY_3",new FieldObjectDefinition("APROPERTY_3",typeof(string),14,false,80));
+			ret.Add("APROPERTY_4",new FieldObjectDefinition("APROPERTY_4",typeof(string),14,false,80));
+			ret.Add("APROPERTY_5",new FieldObjectDefinition("APROPERTY_5",typeof(string),14,false,80));
+			ret.Add("NPROPERTY_1",new FieldObjectDefinition("NPROPERTY_1",typeof(decimal),13,false,22));
+			ret.Add("NPROPERTY_2",new FieldObjectDefinition("NPROPERTY_2",typeof(decimal),13,false,22));
+			ret.Add("NPROPERTY_3",new FieldObjectDefinition("NPROPERTY_3",typeof(decimal),13,false,22));
+			ret.Add("NPROPERTY_4",new FieldObjectDefinition("NPROPERTY_4",typeof(decimal),13,false,22));
+			ret.Add("NPROPERTY_5",new FieldObjectDefinition("NPROPERTY_5",typeof(decimal),13,false,22));
+			ret.Add("NUMBERING_ID",new FieldObjectDefinition("NUMBERING_ID",typeof(string),14,false,30));
+			ret.Add("REPORTED_QTY",new FieldObjectDefinition("REPORTED_QTY",typeof(decimal),13,false,22));
+			ret.Add("ASSIGNED_QTY",new FieldObjectDefinition("ASSIGNED_QTY",typeof(decimal),13,false,22));
+			ret.Add("COMMENTS",new FieldObjectDefinition("COMMENTS",typeof(string),14,false,250));
+			ret.Add("EXPIRATION_DATE",new FieldObjectDefinition("EXPIRATION_DATE",typeof(DateTime),6,false,7));
+			ret.Add("HIST_COMMENTS",new FieldObjectDefinition("HIST_COMMENTS",typeof(string),14,false,250));
+			// This is the only table here where CREATE_DATE is part of the key. Two history rows
+			// for one trace with the same date value would collide.
+			ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),6,true,7));
+			// Twenty characters, wider than the 15 used for OWNER_ID and SITE_ID.
+			ret.Add("USER_ID",new FieldObjectDefinition("USER_ID",typeof(string),14,false,20));
+			ret.Add("OWNER_ID",new FieldObjectDefinition("OWNER_ID",typeof(string),14,false,15));
+			ret.Add("LOT_ID",new FieldObjectDefinition("LOT_ID",typeof(string),14,false,30));
+			ret.Add("SERIAL_ID",new FieldObjectDefinition("SERIAL_ID",typeof(string),14,false,30));
+			ret.Add("COMMITTED_QTY",new FieldObjectDefinition("COMMITTED_QTY",typeof(decimal),13,false,22));
+			ret.Add("PRODUCTION_DATE",new FieldObjectDefinition("PRODUCTION_DATE",typeof(DateTime),6,false,7));
+			ret.Add("RECEIVE_BY_DATE",new FieldObjectDefinition("RECEIVE_BY_DATE",typeof(DateTime),6,false,7));
+			ret.Add("AVAILABLE_DATE",new FieldObjectDefinition("AVAILABLE_DATE",typeof(DateTime),6,false,7));
+			ret.Add("SHIP_BY_DATE",new FieldObjectDefinition("SHIP_BY_DATE",typeof(DateTime),6,false,7));
+				// Set last so a reader outside the lock never sees a partly filled list as
+				// finished.
+				retInit = true;
+			}}}
+			return ret;}}
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+
+using BelnoLin;
+
+namespace BelnoLin.Schema.Oracle903
+{
+    /// <summary>
+    /// Column layout of IBT_LINE. A line is keyed by IBT_ID plus LINE_NO, and IBT_ID has the same
+    /// 15-character size as IBT.ID.
+    /// </summary>
+    public class IBT_LINE : iTableObjectSchema
+    {
+        #region iTableObjectSchema Members
+        public ObjectVersion ObjectVersion
+        {
+            get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); }
+        }
+
+        public string TableName
+        {
+            get { return "IBT_LINE"; }
+        }
+        static private System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+        static private bool retInit = false;
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // Double-checked fill. The list returned is the static instance that every
+                // IBT_LINE object shares.
+                if (retInit == false) { lock (ret) { if (retInit == false) {
+                  ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(System.String), 14, true, 15));
+                  // LINE_NO is a decimal key, so lookups must pass a decimal, not an int, where
+                  // the type is enforced.
+                  ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
+                  ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 14, false, 30));
+                  // Quantities come in pairs: the USER_ entry alongside the plain one, for
+                  // ordered, shipped, received and returned. Both halves of each pair are defined
+                  // with the same type and size.
+                  ret.Add("USER_ORDER_QTY", new FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("ORDER_QTY", new FieldObjectDefinition("ORDER_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("USER_SHIPPED_QTY", new FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("SHIPPED_QTY", new FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("USER_RECV_QTY", new FieldObjectDefinition("USER_RECV_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), 13, false, 22));
+                  // IBT_UM is 15 characters, the same as WEIGHT_UM and the DIMENSIONS_UM columns.
+                  ret.Add("IBT_UM", new FieldObjectDefinition("IBT_UM", typeof(System.String), 14, false, 15));
+                  ret.Add("RETURNED_QTY", new FieldObjectDefinition("RETURNED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("USER_RETURNED_QTY", new FieldObjectDefinition("USER_RETURNED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 13, false, 22));
+                  ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 13, false, 22));
+                  ret.Add("WEIGHT_UM", new FieldObjectDefinition("WEIGHT_UM", typeof(System.String), 14, false, 15));
+                  ret.Add("CARTON_COUNT", new FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 13, false, 22));
+                  ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(System.String), 14, false, 5));
+                  ret.Add("LINE_STATUS", new FieldObjectDefinition("LINE_STATUS", typeof(System.String), 11, false, 1));
+                  // Allocated and fulfilled quantities are kept separately for the DEM_ and SUP_
+                  // prefixes, all as decimals.
+                  ret.Add("DEM_ALLOCATED_QTY", new FieldObjectDefinition("DEM_ALLOCATED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("DEM_FULFILLED_QTY", new FieldObjectDefinition("DEM_FULFILLED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("SUP_ALLOCATED_QTY", new FieldObjectDefinition("SUP_ALLOCATED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("SUP_FULFILLED_QTY", new FieldObjectDefinition("SUP_FULFILLED_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("TRANSIT_LOC_ID", new FieldObjectDefinition("TRANSIT_LOC_ID", typeof(System.String), 14, false, 15));
+                  ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(System.String), 14, false, 15));
+                  // Ten 80-character user fields, the same set as on IBT.
+                  ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(System.String), 14, false, 80));
+                  ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(System.String), 14, false, 80));
+                  ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(System.String), 14, false, 15));
+                  ret.Add("TRACE_QTY", new FieldObjectDefinition("TRACE_QTY", typeof(decimal), 13, false, 22));
+                  ret.Add("DISPATCHED", new FieldObjectDefinition("DISPATCHED", typeof(System.String), 11, false, 1));
+                  ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
+                  // FROM_ and TO_ sides each carry two 15-character user dimensions and a customer
+                  // order id.
+                  ret.Add("FROM_USER_DIMENSION_1", new FieldObjectDefinition("FROM_USER_DIMENSION_1", typeof(System.String), 14, false, 15));
+                  ret.Add("FROM_USER_DIMENSION_2", new FieldObjectDefinition("FROM_USER_DIMENSION_2", typeof(System.String), 14, false, 15));
+                  ret.Add("FROM_CUST_ORDER_ID", new FieldObjectDefinition("FROM_CUST_ORDER_ID", typeof(System.String), 14, false, 15));
+                  ret.Add("TO_USER_DIMENSION_1", new FieldObjectDefinition("TO_USER_DIMENSION_1", typeof(System.String), 14, false, 15));
+                  ret.Add("TO_USER_DIMENSION_2", new FieldObjectDefinition("TO_USER_DIMENSION_2", typeof(System.String), 14, false, 15));
+                  ret.Add("TO_CUST_ORDER_ID", new FieldObjectDefinition("TO_CUST_ORDER_ID", typeof(System.String), 14, false, 15));
+                  // Piece count and size are held three times: as entered, with the SHPD_ prefix
+                  // and with the RCVD_ prefix. Each set has its own units column.
+                  ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22));
+                  ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 13, false, 22));
+                  ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), 13, false, 22));
+                  ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), 13, false, 22));
+                  ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(System.String), 14, false, 15));
+                  ret.Add("SHPD_PIECE_COUNT", new FieldObjectDefinition("SHPD_PIECE_COUNT", typeof(decimal), 13, false, 22));
+                  ret.Add("SHPD_LENGTH", new FieldObjectDefinition("SHPD_LENGTH", typeof(decimal), 13, false, 22));
+                  ret.Add("SHPD_WIDTH", new FieldObjectDefinition("SHPD_WIDTH", typeof(decimal), 13, false, 22));
+                  ret.Add("SHPD_HEIGHT", new FieldObjectDefinition("SHPD_HEIGHT", typeof(decimal), 13, false, 22));
+                  ret.Add("SHPD_DIMENSIONS_UM", new FieldObjectDefinition("SHPD_DIMENSIONS_UM", typeof(System.String), 14, false, 15));
+                  ret.Add("RCVD_PIECE_COUNT", new FieldObjectDefinition("RCVD_PIECE_COUNT", typeof(decimal), 13, false, 22));
+                  ret.Add("RCVD_LENGTH", new FieldObjectDefinition("RCVD_LENGTH", typeof(decimal), 13, false, 22));
+                  ret.Add("RCVD_WIDTH", new FieldObjectDefinition("RCVD_WIDTH", typeof(decimal), 13, false, 22));
+                  ret.Add("RCVD_HEIGHT", new FieldObjectDefinition("RCVD_HEIGHT", typeof(decimal), 13, false, 22));
+                  ret.Add("RCVD_DIMENSIONS_UM", new FieldObjectDefinition("RCVD_DIMENSIONS_UM", typeof(System.String), 14, false, 15));
+                 // Flag set last, so an exception in any Add above leaves the list to be retried
+                 // on the next read.
+                 retInit = true; } } }
+                return ret;
+            }
+        }
+        #endregion
+
+        public IBT_LINE() { }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using Synergy.Common.Interface;
+using Synergy.Common.BaseClasses;
+using Synergy.Common.Metadata;
+
+namespace BelnoLin.Schema.Oracle903
+{
+    /// <summary>
+    /// Column layout of PASSWORD_CONFIG for 9.0.3 on Oracle. No column is marked as a key, so
+    /// lookups by key get nothing to match on.
+    /// </summary>
+    public class PASSWORD_CONFIG : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
+			}
+		}
+		
+		public string TableName
+		{
+			get
+			{
+				return "PASSWORD_CONFIG";
+			}
+		}
+		
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							// Flags are one-character text, not booleans, so any conversion to
+							// bool depends on the values stored.
+							ret.Add(@"USE_DIFF_PASS", new FieldObjectDefinition(@"USE_DIFF_PASS", typeof(String), 11, false, 1));
+							ret.Add(@"RETIRE_PASSWORD", new FieldObjectDefinition(@"RETIRE_PASSWORD", typeof(String), 11, false, 1));
+							// Counts and limits are stored as decimals, so callers that need an
+							// integer must convert them and may meet fractional values.
+							ret.Add(@"RETIRE_PASS_DAYS", new FieldObjectDefinition(@"RETIRE_PASS_DAYS", typeof(decimal), 13, false, 22));
+							ret.Add(@"REUSE_PASSWORD", new FieldObjectDefinition(@"REUSE_PASSWORD", typeof(String), 11, false, 1));
+							ret.Add(@"REUSE_AFTER", new FieldObjectDefinition(@"REUSE_AFTER", typeof(decimal), 13, false, 22));
+							ret.Add(@"MINIMUM_LENGTH", new FieldObjectDefinition(@"MINIMUM_LENGTH", typeof(decimal), 13, false, 22));
+							ret.Add(@"MINIMUM_DIGITS", new FieldObjectDefinition(@"MINIMUM_DIGITS", typeof(decimal), 13, false, 22));
+							ret.Add(@"MINIMUM_LETTERS", new FieldObjectDefinition(@"MINIMUM_LETTERS", typeof(decimal), 13, false, 22));
+							ret.Add(@"MINIMUM_UPPER", new FieldObjectDefinition(@"MINIMUM_UPPER", typeof(decimal), 13, false, 22));
+							ret.Add(@"MINIMUM_LOWER", new FieldObjectDefinition(@"MINIMUM_LOWER", typeof(decimal), 13, false, 22));
+							ret.Add(@"MINIMUM_SPECIAL", new FieldObjectDefinition(@"MINIMUM_SPECIAL", typeof(decimal), 13, false, 22));
+							ret.Add(@"RETRIES_ALLOWED", new FieldObjectDefinition(@"RETRIES_ALLOWED", typeof(decimal), 13, false, 22));
+							ret.Add(@"MINS_BEFORE_RETRY", new FieldObjectDefinition(@"MINS_BEFORE_RETRY", typeof(decimal), 13, false, 22));
+							ret.Add(@"PASSWORD_RESET", new FieldObjectDefinition(@"PASSWORD_RESET", typeof(String), 11, false, 1));
+							retInit = true;
+						}
+					}
+				}			
+				return ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using BelnoLin;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle903
+{
+
+    #region UNP_MNT_FAULT_CODE
+    /// <summary>
+    /// Class for UNP_MNT_FAULT_CODE Metadata.
+    /// </summary>
+    public class UNP_MNT_FAULT_CODE : iTableObjectSchema
+    {
+       #region static schema properties
+
+       /// <summary>
+       /// Shared column list, built lazily.
+       /// </summary>
+       private static SortedList<string,FieldObjectDefinition> ret = new SortedList<string,FieldObjectDefinition>();
+       private static bool              retInit = false;
+
+       #endregion
+
+       #region iBOMetaDef Members
+
+        public ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
+            }
+        }
+
+		public string TableName
+        {
+			get
+			{
+				return "UNP_MNT_FAULT_CODE";
+			}
+
+		}
+
+    public SortedList<string, FieldObjectDefinition> Fields {
+      get {
+        if (!retInit) {
+          // The inner check inside the lock prevents a duplicate-key throw on a racing first read.
+          lock (ret) {
+            if (!retInit) {
+              ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), (int) DbDataType.VarChar, true, 15));
+              // ID and TYPE_ID are the key together, so the same code ID may appear under
+              // different fault types.
+              ret.Add("TYPE_ID", new FieldObjectDefinition("TYPE_ID", typeof(System.String), (int) DbDataType.VarChar, true, 15));
+              ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int) DbDataType.VarChar, false, 40));
+              retInit = true;
+            }
+          }
+        }
+        return ret;
+      }
+    }
+
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using BelnoLin;
+using BelnoLin.Schema;
+
+namespace BelnoLin.Schema.Oracle904
+{
+	/// <summary>
+	/// Estimate-at-completion rows. Only ID and PROJECT_ID are flagged as keys; every cost, hour,
+	/// percentage and total column is a decimal that is not a key.
+	/// </summary>
+	public class PROJECT_EAC_POC : iTableObjectSchema
+	{
+		#region Schema Definition Information
+
+		private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret	= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
+		private static bool retInit	= false;
+		public ObjectVersion ObjectVersion {	get { return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle); } }
+		public string TableName { get { return "PROJECT_EAC_POC";}}
+		public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15)); 
+							ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), 14, true, 15)); 
+							// The EST group (lines 490-497) holds hours, material, labor, burden
+							// and service amounts, plus a total and a COI value.
+							ret.Add("EAC_EST_LAB_HRS", new FieldObjectDefinition("EAC_EST_LAB_HRS", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_EST_MAT_AMT", new FieldObjectDefinition("EAC_EST_MAT_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_EST_LAB_AMT", new FieldObjectDefinition("EAC_EST_LAB_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_EST_BUR_AMT", new FieldObjectDefinition("EAC_EST_BUR_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_EST_SER_AMT", new FieldObjectDefinition("EAC_EST_SER_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_EST_TOTAL_AMT", new FieldObjectDefinition("EAC_EST_TOTAL_AMT", typeof(decimal), 13, false, 22)); 
+							// EAC_EST_COI sits next to EST_EAC_TOT_AMT. The names differ in word
+							// order only, and each is a separate column.
+							ret.Add("EAC_EST_COI", new FieldObjectDefinition("EAC_EST_COI", typeof(decimal), 13, false, 22)); 
+							ret.Add("EST_EAC_TOT_AMT", new FieldObjectDefinition("EST_EAC_TOT_AMT", typeof(decimal), 13, false, 22)); 
+							// The RES group (lines 498-505) mirrors the EST group column for
+							// column. EAC_RES_TOTAL_AMT and EAC_RES_TOT_AMT are two distinct
+							// columns.
+							ret.Add("EAC_RES_LAB_HRS", new FieldObjectDefinition("EAC_RES_LAB_HRS", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_RES_MAT_AMT", new FieldObjectDefinition("EAC_RES_MAT_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_RES_LAB_AMT", new FieldObjectDefinition("EAC_RES_LAB_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_RES_BUR_AMT", new FieldObjectDefinition("EAC_RES_BUR_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_RES_SER_AMT", new FieldObjectDefinition("EAC_RES_SER_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_RES_TOTAL_AMT", new FieldObjectDefinition("EAC_RES_TOTAL_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_RES_COI", new FieldObjectDefinition("EAC_RES_COI", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_RES_TOT_AMT", new FieldObjectDefinition("EAC_RES_TOT_AMT", typeof(decimal), 13, false, 22)); 
+							// The TOTAL_ columns are stored as separate values. Nothing here
+							// computes them from the EST and RES columns.
+							ret.Add("TOTAL_EAC_LAB_HRS", new FieldObjectDefinition("TOTAL_EAC_LAB_HRS", typeof(decimal), 13, false, 22)); 
+							ret.Add("TOTAL_EAC_LAB_AMT", new FieldObjectDefinition("TOTAL_EAC_LAB_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("TOTAL_EAC_MAT_AMT", new FieldObjectDefinition("TOTAL_EAC_MAT_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("TOTAL_EAC_BUR_AMT", new FieldObjectDefinition("TOTAL_EAC_BUR_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("TOTAL_EAC_SER_AMT", new FieldObjectDefinition("TOTAL_EAC_SER_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("TOTAL_EST_RES_COST", new FieldObjectDefinition("TOTAL_EST_RES_COST", typeof(decimal), 13, false, 22)); 
+							ret.Add("TOTAL_EST_COI_AMT", new FieldObjectDefinition("TOTAL_EST_COI_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("EAC_TOTAL", new FieldObjectDefinition("EAC_TOTAL", typeof(decimal), 13, false, 22)); 
+							// The target cost, price and profit values are stored independently.
+							// Both the profit amount and the profit percentage are kept.
+							ret.Add("TARGET_COST", new FieldObjectDefinition("TARGET_COST", typeof(decimal), 13, false, 22)); 
+							ret.Add("TARGET_PRICE", new FieldObjectDefinition("TARGET_PRICE", typeof(decimal), 13, false, 22)); 
+							ret.Add("TARGET_PROFIT_AMT", new FieldObjectDefinition("TARGET_PROFIT_AMT", typeof(decimal), 13, false, 22)); 
+							ret.Add("TARGET_PROFIT_PCT", new FieldObjectDefinition("TARGET_PROFIT_PCT", typeof(decimal), 13, false, 22)); 
+							// LOCKED, CURRENT_FLAG and BASELINE are single-character flags using
+							// type code 11.
+							ret.Add("LOCKED", new FieldObjectDefinition("LOCKED", typeof(string), 11, false, 1)); 
+							ret.Add("CURRENT_FLAG", new FieldObjectDefinition("CURRENT_FLAG", typeof(string), 11, false, 1)); 
+							ret.Add("BASELINE", new FieldObjectDefinition("BASELINE", typeof(string), 11, false, 1)); 
+							ret.Add("VERSION_DATE", new FieldObjectDefinition("VERSION_DATE", typeof(DateTime), 6, false, 7)); 
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 6, false, 7)); 
+							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20)); 
+							// ETC_VERSION_ID has size 15, matching the key column of the same name
+							// in PROJECT_ETC.
+							ret.Add("ETC_VERSION_ID", new FieldObjectDefinition("ETC_VERSION_ID", typeof(string), 14, false, 15)); 
+							ret.Add("CONTRACT_MOD_ID", new FieldObjectDefinition("CONTRACT_MOD_ID", typeof(string), 14, false, 20)); 
+							retInit = true;
+						}
+					}
+				}
+				return ret; 
+			}
+		}
+		#endregion
+	}
+
+}

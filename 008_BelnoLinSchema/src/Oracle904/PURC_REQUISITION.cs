@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+
+namespace BelnoLin.Schema.Oracle904
+{
+  /// <summary>
+  /// Schema of the PURC_REQUISITION header. ID is its only key, and the line, delivery, currency
+  /// and binary tables refer to it through PURC_REQ_ID.
+  /// </summary>
+  public class PURC_REQUISITION : iTableObjectSchema
+  {
+    public ObjectVersion ObjectVersion
+    {
+      get
+      {
+        return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);
+      }
+    }
+
+    public string TableName
+    {
+      get
+      {
+        return "PURC_REQUISITION";
+      }
+    }
+
+    /// <summary>
+    /// Static list shared across instances, filled once on first access.
+    /// </summary>
+    private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+    private static bool retInit = false;
+    public SortedList<string, FieldObjectDefinition> Fields
+    {
+      get
+      {
+        if (!retInit)
+        {
+          lock (ret)
+          {
+            // The flag is tested again inside the lock so that only one thread adds the columns. A
+            // second pass would throw on the first repeated name.
+            if (!retInit)
+            {
+              ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+              ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 14, false, 15));
+              ret.Add("CONTACT_FIRST_NAME", new FieldObjectDefinition("CONTACT_FIRST_NAME", typeof(string), 14, false, 30));
+              ret.Add("CONTACT_LAST_NAME", new FieldObjectDefinition("CONTACT_LAST_NAME", typeof(string), 14, false, 30));
+              // CONTACT_INITIAL has size 2, far smaller than the other contact name fields.
+              ret.Add("CONTACT_INITIAL", new FieldObjectDefinition("CONTACT_INITIAL", typeof(string), 14, false, 2));
+              ret.Add("CONTACT_POSITION", new FieldObjectDefinition("CONTACT_POSITION", typeof(string), 14, false, 50));
+              ret.Add("CONTACT_HONORIFIC", new FieldObjectDefinition("CONTACT_HONORIFIC", typeof(string), 14, false, 15));
+              ret.Add("CONTACT_SALUTATION", new FieldObjectDefinition("CONTACT_SALUTATION", typeof(string), 14, false, 60));
+              ret.Add("CONTACT_PHONE", new FieldObjectDefinition("CONTACT_PHONE", typeof(string), 14, false, 20));
+              ret.Add("CONTACT_FAX", new FieldObjectDefinition("CONTACT_FAX", typeof(string), 14, false, 20));
+              // The address columns are numbers, not IDs like SHIPTO_ID further down, so both
+              // kinds of ship-to reference exist on this table.
+              ret.Add("PURC_REQ_ADDR_NO", new FieldObjectDefinition("PURC_REQ_ADDR_NO", typeof(decimal), 13, false, 22));
+              ret.Add("SHIPTO_ADDR_NO", new FieldObjectDefinition("SHIPTO_ADDR_NO", typeof(decimal), 13, false, 22));
+              ret.Add("REQUISITION_DATE", new FieldObjectDefinition("REQUISITION_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("DESIRED_RECV_DATE", new FieldObjectDefinition("DESIRED_RECV_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("BUYER", new FieldObjectDefinition("BUYER", typeof(string), 14, false, 20));
+              ret.Add("PREPARER", new FieldObjectDefinition("PREPARER", typeof(string), 14, false, 20));
+              ret.Add("REQUESTOR", new FieldObjectDefinition("REQUESTOR", typeof(string), 14, false, 20));
+              ret.Add("ASSIGNED_TO", new FieldObjectDefinition("ASSIGNED_TO", typeof(string), 14, false, 20));
+              // The approval dates APP1 to APP4 share the date definition used by the other date
+              // columns.
+              ret.Add("APP1_DATE", new FieldObjectDefinition("APP1_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("APP2_DATE", new FieldObjectDefinition("APP2_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("APP3_DATE", new FieldObjectDefinition("APP3_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("APP4_DATE", new FieldObjectDefinition("APP4_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), 14, false, 25));
+              ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), 14, false, 40));
+              ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(string), 14, false, 15));
+              // STATUS and the other one-character flags use a different first type code (11) from
+              // the variable-length text columns (14).
+              ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 11, false, 1));
+              ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 13, false, 22));
+              ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), 13, false, 22));
+              ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
+              ret.Add("TOTAL_AMT_ORDERED", new FieldObjectDefinition("TOTAL_AMT_ORDERED", typeof(decimal), 13, false, 22));
+              ret.Add("MARKED_FOR_PURGE", new FieldObjectDefinition("MARKED_FOR_PURGE", typeof(string), 11, false, 1));
+              ret.Add("EXCH_RATE_FIXED", new FieldObjectDefinition("EXCH_RATE_FIXED", typeof(string), 11, false, 1));
+              ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), 14, false, 20));
+              ret.Add("SHIPFROM_ID", new FieldObjectDefinition("SHIPFROM_ID", typeof(string), 14, false, 20));
+              ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), 14, false, 20));
+              // The terms columns hold a net part (type, days, date), a discount part (days, date,
+              // percent, type) and a description.
+              ret.Add("TERMS_NET_TYPE", new FieldObjectDefinition("TERMS_NET_TYPE", typeof(string), 11, false, 1));
+              ret.Add("TERMS_NET_DAYS", new FieldObjectDefinition("TERMS_NET_DAYS", typeof(decimal), 13, false, 22));
+              ret.Add("TERMS_NET_DATE", new FieldObjectDefinition("TERMS_NET_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("TERMS_DISC_DAYS", new FieldObjectDefinition("TERMS_DISC_DAYS", typeof(decimal), 13, false, 22));
+              ret.Add("TERMS_DISC_DATE", new FieldObjectDefinition("TERMS_DISC_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("TERMS_DISC_PERCENT", new FieldObjectDefinition("TERMS_DISC_PERCENT", typeof(decimal), 13, false, 22));
+              ret.Add("TERMS_DESCRIPTION", new FieldObjectDefinition("TERMS_DESCRIPTION", typeof(string), 14, false, 80));
+              ret.Add("TERMS_DISC_TYPE", new FieldObjectDefinition("TERMS_DISC_TYPE", typeof(string), 11, false, 1));
+              ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 14, false, 15));
+              ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 14, false, 15));
+              ret.Add("CONTACT_EMAIL", new FieldObjectDefinition("CONTACT_EMAIL", typeof(string), 14, false, 50));
+              ret.Add("CONTACT_MOBILE", new FieldObjectDefinition("CONTACT_MOBILE", typeof(string), 14, false, 20));
+              ret.Add("CATEGORY_TYPE", new FieldObjectDefinition("CATEGORY_TYPE", typeof(string), 14, false, 15));
+              ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 14, false, 15));
+              // USER_1 to USER_10 are sized 80, the same as on PURC_REQ_LINE.
+              ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(string), 14, false, 80));
+              ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(string), 14, false, 80));
+              ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(string), 14, false, 80));
+              ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(string), 14, false, 80));
+              ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(string), 14, false, 80));
+              ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(string), 14, false, 80));
+              ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(string), 14, false, 80));
+              ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(string), 14, false, 80));
+              ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(string), 14, false, 80));
+              ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(string), 14, false, 80));
+              ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
+              ret.Add("TERMS_ID", new FieldObjectDefinition("TERMS_ID", typeof(string), 14, false, 15));
+              // CONTACT_ID is sized 25, while the other ID columns on this table are 15 or 20.
+              ret.Add("CONTACT_ID", new FieldObjectDefinition("CONTACT_ID", typeof(string), 14, false, 25));
+              ret.Add("CONTACT_PHONE_EXT", new FieldObjectDefinition("CONTACT_PHONE_EXT", typeof(string), 14, false, 10));
+              // The flag is set after every column, so readers skipping the lock get the complete
+              // list.
+              retInit = true;
+            }
+          }
+        }
+        // The list is ordered by column name, so its iteration order differs from the Add order
+        // above.
+        return ret;
+      }
+    }
+  }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System;
+
+namespace BelnoLin.Schema.Oracle904 {
+    /// <summary>
+    /// Schema for TRACE_LABOR_TRANS. It has the same key shape as TRACE_INV_TRANS: PART_ID,
+    /// TRACE_ID and a numeric TRANSACTION_ID.
+    /// </summary>
+    public class TRACE_LABOR_TRANS : iTableObjectSchema {
+        static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        static bool retInit = false;
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle); } }
+        public string TableName { get { return "TRACE_LABOR_TRANS"; } }
+        public SortedList<string, FieldObjectDefinition> Fields {
+            get {
+                // Same guarded one-time fill. retInit is set only after the last Add.
+                if (!retInit) lock (ret) if (!retInit) {
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 14, true, 30));
+                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 14, true, 30));
+                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 13, true, 22));
+                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 6, false, 7));
+                            retInit = true;
+                        }
+                return ret;
+            }
+        }
+    }
+}

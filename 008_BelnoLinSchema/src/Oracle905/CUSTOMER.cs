@@ -1,0 +1,208 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Synergy.Interface;
+using Synergy.SocketFor;
+namespace BelnoLin.Schema.Oracle905 {
+/// <summary>
+/// Layout for CUSTOMER under the 9.0.5 Oracle schema. This is the largest list here, and it is
+/// built once and shared across all instances and threads.
+/// </summary>
+public class CUSTOMER : iTableObjectSchema {
+    public ObjectVersion ObjectVersion {
+        get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); }
+    }
+    public string TableName { get { return @"CUSTOMER"; } }
+    /// <summary>
+    /// Keys are column names in SortedList order, which is the default string comparer order. That
+    /// means USER_10 sorts before USER_2, and ADDR_1 sorts before BILL_TO_ADDR_1, whatever order
+    /// they are added in.
+    /// </summary>
+    public SortedList<string, FieldObjectDefinition> Fields {
+        get {
+            // Double-checked lock. The whole list is filled inside one lock hold, so a reader that
+            // passes the outer test always sees every column.
+            if (!retInit) {
+                lock (ret) {
+                    if (!retInit) {
+                        // ID is the only column in this table whose fourth argument is true. Every
+                        // other column here passes false.
+                        ret.Add(@"ID", new FieldObjectDefinition(@"ID", typeof(string), 14, true, 15));
+                        ret.Add(@"NAME", new FieldObjectDefinition(@"NAME", typeof(string), 14, false, 50));
+                        ret.Add(@"ADDR_1", new FieldObjectDefinition(@"ADDR_1", typeof(string), 14, false, 50));
+                        ret.Add(@"ADDR_2", new FieldObjectDefinition(@"ADDR_2", typeof(string), 14, false, 50));
+                        ret.Add(@"ADDR_3", new FieldObjectDefinition(@"ADDR_3", typeof(string), 14, false, 50));
+                        ret.Add(@"CITY", new FieldObjectDefinition(@"CITY", typeof(string), 14, false, 30));
+                        ret.Add(@"STATE", new FieldObjectDefinition(@"STATE", typeof(string), 14, false, 10));
+                        ret.Add(@"ZIPCODE", new FieldObjectDefinition(@"ZIPCODE", typeof(string), 14, false, 10));
+                        ret.Add(@"COUNTRY", new FieldObjectDefinition(@"COUNTRY", typeof(string), 14, false, 50));
+                        ret.Add(@"CUSTOMER_COUNTRY_ID", new FieldObjectDefinition(@"CUSTOMER_COUNTRY_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"CONTACT_FIRST_NAME", new FieldObjectDefinition(@"CONTACT_FIRST_NAME", typeof(string), 14, false, 30));
+                        ret.Add(@"CONTACT_LAST_NAME", new FieldObjectDefinition(@"CONTACT_LAST_NAME", typeof(string), 14, false, 30));
+                        ret.Add(@"CONTACT_INITIAL", new FieldObjectDefinition(@"CONTACT_INITIAL", typeof(string), 14, false, 2));
+                        ret.Add(@"CONTACT_POSITION", new FieldObjectDefinition(@"CONTACT_POSITION", typeof(string), 14, false, 50));
+                        ret.Add(@"CONTACT_HONORIFIC", new FieldObjectDefinition(@"CONTACT_HONORIFIC", typeof(string), 14, false, 15));
+                        ret.Add(@"CONTACT_SALUTATION", new FieldObjectDefinition(@"CONTACT_SALUTATION", typeof(string), 14, false, 60));
+                        ret.Add(@"CONTACT_PHONE", new FieldObjectDefinition(@"CONTACT_PHONE", typeof(string), 14, false, 20));
+                        ret.Add(@"CONTACT_FAX", new FieldObjectDefinition(@"CONTACT_FAX", typeof(string), 14, false, 20));
+                        ret.Add(@"BILL_TO_NAME", new FieldObjectDefinition(@"BILL_TO_NAME", typeof(string), 14, false, 50));
+                        ret.Add(@"BILL_TO_ADDR_1", new FieldObjectDefinition(@"BILL_TO_ADDR_1", typeof(string), 14, false, 50));
+                        ret.Add(@"BILL_TO_ADDR_2", new FieldObjectDefinition(@"BILL_TO_ADDR_2", typeof(string), 14, false, 50));
+                        ret.Add(@"BILL_TO_ADDR_3", new FieldObjectDefinition(@"BILL_TO_ADDR_3", typeof(string), 14, false, 50));
+                        ret.Add(@"BILL_TO_CITY", new FieldObjectDefinition(@"BILL_TO_CITY", typeof(string), 14, false, 30));
+                        ret.Add(@"BILL_TO_STATE", new FieldObjectDefinition(@"BILL_TO_STATE", typeof(string), 14, false, 10));
+                        ret.Add(@"BILL_TO_ZIPCODE", new FieldObjectDefinition(@"BILL_TO_ZIPCODE", typeof(string), 14, false, 10));
+                        ret.Add(@"BILL_TO_COUNTRY", new FieldObjectDefinition(@"BILL_TO_COUNTRY", typeof(string), 14, false, 50));
+                        ret.Add(@"BILL_TO_COUNTRY_ID", new FieldObjectDefinition(@"BILL_TO_COUNTRY_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"DISCOUNT_CODE", new FieldObjectDefinition(@"DISCOUNT_CODE", typeof(string), 14, false, 15));
+                        ret.Add(@"FREE_ON_BOARD", new FieldObjectDefinition(@"FREE_ON_BOARD", typeof(string), 14, false, 25));
+                        ret.Add(@"SHIP_VIA", new FieldObjectDefinition(@"SHIP_VIA", typeof(string), 14, false, 40));
+                        ret.Add(@"SALESREP_ID", new FieldObjectDefinition(@"SALESREP_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"TERRITORY", new FieldObjectDefinition(@"TERRITORY", typeof(string), 14, false, 15));
+                        ret.Add(@"CURRENCY_ID", new FieldObjectDefinition(@"CURRENCY_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"DEF_SLS_TAX_GRP_ID", new FieldObjectDefinition(@"DEF_SLS_TAX_GRP_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"SIC_CODE", new FieldObjectDefinition(@"SIC_CODE", typeof(string), 14, false, 15));
+                        ret.Add(@"IND_CODE", new FieldObjectDefinition(@"IND_CODE", typeof(string), 14, false, 15));
+                        ret.Add(@"FINANCE_CHARGE", new FieldObjectDefinition(@"FINANCE_CHARGE", typeof(decimal), 13, false, 22));
+                        // Single-character flag columns such as TAX_EXEMPT use a type code and
+                        // size that differ from the general string columns. A new flag column
+                        // should copy this form, not the general string one.
+                        ret.Add(@"TAX_EXEMPT", new FieldObjectDefinition(@"TAX_EXEMPT", typeof(string), 11, false, 1));
+                        ret.Add(@"TAX_ID_NUMBER", new FieldObjectDefinition(@"TAX_ID_NUMBER", typeof(string), 14, false, 25));
+                        ret.Add(@"BACKORDER_FLAG", new FieldObjectDefinition(@"BACKORDER_FLAG", typeof(string), 11, false, 1));
+                        ret.Add(@"TERMS_NET_TYPE", new FieldObjectDefinition(@"TERMS_NET_TYPE", typeof(string), 11, false, 1));
+                        // TERMS_NET_DAYS, TERMS_NET_DATE, TERMS_DISC_DAYS and TERMS_DISC_DATE each
+                        // pair a day count with a date. They are declared as decimal and DateTime
+                        // respectively, so values read for them must convert to those types.
+                        ret.Add(@"TERMS_NET_DAYS", new FieldObjectDefinition(@"TERMS_NET_DAYS", typeof(decimal), 13, false, 22));
+                        ret.Add(@"TERMS_NET_DATE", new FieldObjectDefinition(@"TERMS_NET_DATE", typeof(DateTime), 6, false, 7));
+                        ret.Add(@"TERMS_DISC_TYPE", new FieldObjectDefinition(@"TERMS_DISC_TYPE", typeof(string), 11, false, 1));
+                        ret.Add(@"TERMS_DISC_DAYS", new FieldObjectDefinition(@"TERMS_DISC_DAYS", typeof(decimal), 13, false, 22));
+                        ret.Add(@"TERMS_DISC_DATE", new FieldObjectDefinition(@"TERMS_DISC_DATE", typeof(DateTime), 6, false, 7));
+                        ret.Add(@"TERMS_DISC_PERCENT", new FieldObjectDefinition(@"TERMS_DISC_PERCENT", typeof(decimal), 13, false, 22));
+                        ret.Add(@"TERMS_DESCRIPTION", new FieldObjectDefinition(@"TERMS_DESCRIPTION", typeof(string), 14, false, 80));
+                        ret.Add(@"FREIGHT_TERMS", new FieldObjectDefinition(@"FREIGHT_TERMS", typeof(string), 11, false, 1));
+                        ret.Add(@"DUNNING_LETTERS", new FieldObjectDefinition(@"DUNNING_LETTERS", typeof(string), 11, false, 1));
+                        ret.Add(@"LAST_ORDER_DATE", new FieldObjectDefinition(@"LAST_ORDER_DATE", typeof(DateTime), 6, false, 7));
+                        ret.Add(@"OPEN_DATE", new FieldObjectDefinition(@"OPEN_DATE", typeof(DateTime), 6, false, 7));
+                        ret.Add(@"MODIFY_DATE", new FieldObjectDefinition(@"MODIFY_DATE", typeof(DateTime), 6, false, 7));
+                        // USER_1 to USER_10 share one definition apart from the name. Keep them
+                        // together so a size change reaches all ten.
+                        ret.Add(@"USER_1", new FieldObjectDefinition(@"USER_1", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_2", new FieldObjectDefinition(@"USER_2", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_3", new FieldObjectDefinition(@"USER_3", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_4", new FieldObjectDefinition(@"USER_4", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_5", new FieldObjectDefinition(@"USER_5", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_6", new FieldObjectDefinition(@"USER_6", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_7", new FieldObjectDefinition(@"USER_7", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_8", new FieldObjectDefinition(@"USER_8", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_9", new FieldObjectDefinition(@"USER_9", typeof(string), 14, false, 80));
+                        ret.Add(@"USER_10", new FieldObjectDefinition(@"USER_10", typeof(string), 14, false, 80));
+                        ret.Add(@"SUPPLIER_ID", new FieldObjectDefinition(@"SUPPLIER_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"CARRIER_ID", new FieldObjectDefinition(@"CARRIER_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"TAX_ON_WHOLESALE", new FieldObjectDefinition(@"TAX_ON_WHOLESALE", typeof(string), 11, false, 1));
+                        ret.Add(@"DEF_RECV_ACCT_ID", new FieldObjectDefinition(@"DEF_RECV_ACCT_ID", typeof(string), 14, false, 30));
+                        ret.Add(@"UDF_LAYOUT_ID", new FieldObjectDefinition(@"UDF_LAYOUT_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"ARRIVAL_CODE", new FieldObjectDefinition(@"ARRIVAL_CODE", typeof(string), 14, false, 25));
+                        ret.Add(@"TRANS_CODE", new FieldObjectDefinition(@"TRANS_CODE", typeof(string), 14, false, 25));
+                        ret.Add(@"COUNTRY_ID", new FieldObjectDefinition(@"COUNTRY_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"NATURE_OF_TRANS", new FieldObjectDefinition(@"NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
+                        ret.Add(@"MODE_OF_TRANSPORT", new FieldObjectDefinition(@"MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
+                        // SIRET_NUMBER is declared as decimal, not string, so values are read and
+                        // written numerically.
+                        ret.Add(@"SIRET_NUMBER", new FieldObjectDefinition(@"SIRET_NUMBER", typeof(decimal), 13, false, 22));
+                        ret.Add(@"VAT_REGISTRATION", new FieldObjectDefinition(@"VAT_REGISTRATION", typeof(string), 14, false, 25));
+                        ret.Add(@"VAT_BOOK_CODE_I", new FieldObjectDefinition(@"VAT_BOOK_CODE_I", typeof(string), 14, false, 5));
+                        ret.Add(@"VAT_BOOK_CODE_M", new FieldObjectDefinition(@"VAT_BOOK_CODE_M", typeof(string), 14, false, 5));
+                        ret.Add(@"VAT_EXEMPT", new FieldObjectDefinition(@"VAT_EXEMPT", typeof(string), 11, false, 1));
+                        ret.Add(@"SHIPTO_ID", new FieldObjectDefinition(@"SHIPTO_ID", typeof(string), 14, false, 20));
+                        ret.Add(@"RMA_REQUIRED", new FieldObjectDefinition(@"RMA_REQUIRED", typeof(string), 11, false, 1));
+                        ret.Add(@"CONTACT_MOBILE", new FieldObjectDefinition(@"CONTACT_MOBILE", typeof(string), 14, false, 20));
+                        ret.Add(@"CONTACT_EMAIL", new FieldObjectDefinition(@"CONTACT_EMAIL", typeof(string), 14, false, 50));
+                        ret.Add(@"DEF_TRANS_CURRENCY", new FieldObjectDefinition(@"DEF_TRANS_CURRENCY", typeof(string), 14, false, 15));
+                        ret.Add(@"DEF_LBL_FORMAT_ID", new FieldObjectDefinition(@"DEF_LBL_FORMAT_ID", typeof(string), 14, false, 30));
+                        ret.Add(@"ACCEPT_EARLY", new FieldObjectDefinition(@"ACCEPT_EARLY", typeof(string), 11, false, 1));
+                        ret.Add(@"DAYS_EARLY", new FieldObjectDefinition(@"DAYS_EARLY", typeof(decimal), 13, false, 22));
+                        ret.Add(@"VAT_DISCOUNTED", new FieldObjectDefinition(@"VAT_DISCOUNTED", typeof(string), 11, false, 1));
+                        ret.Add(@"WEB_USER_ID", new FieldObjectDefinition(@"WEB_USER_ID", typeof(string), 14, false, 20));
+                        ret.Add(@"WEB_PASSWORD", new FieldObjectDefinition(@"WEB_PASSWORD", typeof(string), 14, false, 20));
+                        ret.Add(@"PRIORITY", new FieldObjectDefinition(@"PRIORITY", typeof(decimal), 13, false, 22));
+                        ret.Add(@"LANGUAGE_ID", new FieldObjectDefinition(@"LANGUAGE_ID", typeof(string), 14, false, 2));
+                        ret.Add(@"BILL_LANGUAGE_ID", new FieldObjectDefinition(@"BILL_LANGUAGE_ID", typeof(string), 14, false, 2));
+                        ret.Add(@"DEF_ACK_ID", new FieldObjectDefinition(@"DEF_ACK_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"PRIMARILY_EDI", new FieldObjectDefinition(@"PRIMARILY_EDI", typeof(string), 11, false, 1));
+                        // VAT_ALWAYS_DISC and VAT_OVERRIDE_SEQ have a size of 1 but use the
+                        // general string type code, not the flag code used by columns like
+                        // VAT_EXEMPT. Editing either one means choosing which form to match.
+                        ret.Add(@"VAT_ALWAYS_DISC", new FieldObjectDefinition(@"VAT_ALWAYS_DISC", typeof(string), 14, false, 1));
+                        ret.Add(@"VAT_CODE", new FieldObjectDefinition(@"VAT_CODE", typeof(string), 14, false, 15));
+                        ret.Add(@"VAT_OVERRIDE_SEQ", new FieldObjectDefinition(@"VAT_OVERRIDE_SEQ", typeof(string), 14, false, 1));
+                        ret.Add(@"RETURN_TRANS", new FieldObjectDefinition(@"RETURN_TRANS", typeof(decimal), 13, false, 22));
+                        ret.Add(@"CASH_PERCENT_VAR", new FieldObjectDefinition(@"CASH_PERCENT_VAR", typeof(string), 11, false, 1));
+                        ret.Add(@"CASH_MIN_VAR", new FieldObjectDefinition(@"CASH_MIN_VAR", typeof(decimal), 13, false, 22));
+                        ret.Add(@"CASH_MAX_VAR", new FieldObjectDefinition(@"CASH_MAX_VAR", typeof(decimal), 13, false, 22));
+                        ret.Add(@"TAKE_DISC_DAYS", new FieldObjectDefinition(@"TAKE_DISC_DAYS", typeof(decimal), 13, false, 22));
+                        ret.Add(@"MARKET_ID", new FieldObjectDefinition(@"MARKET_ID", typeof(string), 14, false, 15));
+                        // CREDIT_CARD_ID and WEB_URL, at 250 and 255, are far wider than the other
+                        // string columns. A data layer that pre-sizes buffers from these values
+                        // must allow for that.
+                        ret.Add(@"CREDIT_CARD_ID", new FieldObjectDefinition(@"CREDIT_CARD_ID", typeof(string), 14, false, 250));
+                        ret.Add(@"WEB_URL", new FieldObjectDefinition(@"WEB_URL", typeof(string), 14, false, 255));
+                        ret.Add(@"UPS_ACCOUNT_ID", new FieldObjectDefinition(@"UPS_ACCOUNT_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"GENERATE_ASN", new FieldObjectDefinition(@"GENERATE_ASN", typeof(string), 11, false, 1));
+                        ret.Add(@"HOLD_TRANSFER_ASN", new FieldObjectDefinition(@"HOLD_TRANSFER_ASN", typeof(string), 11, false, 1));
+                        ret.Add(@"CUSTOMS_DOC_PRINT", new FieldObjectDefinition(@"CUSTOMS_DOC_PRINT", typeof(string), 11, false, 1));
+                        ret.Add(@"SUPPRESS_AR_PRINT", new FieldObjectDefinition(@"SUPPRESS_AR_PRINT", typeof(string), 11, false, 1));
+                        // ACCEPT_830 and ACCEPT_862 are ordinary flag columns whose names end in
+                        // digits. Because they are sorted as strings, they fall between
+                        // ACCEPT_EARLY's neighbours by character order.
+                        ret.Add(@"ACCEPT_830", new FieldObjectDefinition(@"ACCEPT_830", typeof(string), 11, false, 1));
+                        ret.Add(@"ACCEPT_862", new FieldObjectDefinition(@"ACCEPT_862", typeof(string), 11, false, 1));
+                        ret.Add(@"POOL_CODE", new FieldObjectDefinition(@"POOL_CODE", typeof(string), 14, false, 20));
+                        ret.Add(@"INTER_CONSIGNEE", new FieldObjectDefinition(@"INTER_CONSIGNEE", typeof(string), 14, false, 20));
+                        ret.Add(@"CONSOL_SHIP_LINE", new FieldObjectDefinition(@"CONSOL_SHIP_LINE", typeof(string), 11, false, 1));
+                        ret.Add(@"PALLET_DETAILS_REQ", new FieldObjectDefinition(@"PALLET_DETAILS_REQ", typeof(string), 11, false, 1));
+                        ret.Add(@"MATCH_INV_TO_PACK", new FieldObjectDefinition(@"MATCH_INV_TO_PACK", typeof(string), 11, false, 1));
+                        ret.Add(@"ALLOW_OVER_PAYMNT", new FieldObjectDefinition(@"ALLOW_OVER_PAYMNT", typeof(string), 11, false, 1));
+                        ret.Add(@"ALLOW_ADJ_INVOICE", new FieldObjectDefinition(@"ALLOW_ADJ_INVOICE", typeof(string), 11, false, 1));
+                        ret.Add(@"DEF_GL_ACCT_ID", new FieldObjectDefinition(@"DEF_GL_ACCT_ID", typeof(string), 14, false, 30));
+                        ret.Add(@"LIQ_GL_ACCT_ID", new FieldObjectDefinition(@"LIQ_GL_ACCT_ID", typeof(string), 14, false, 30));
+                        ret.Add(@"PBC_GL_ACCT_ID", new FieldObjectDefinition(@"PBC_GL_ACCT_ID", typeof(string), 14, false, 30));
+                        ret.Add(@"GENERATE_WSA", new FieldObjectDefinition(@"GENERATE_WSA", typeof(string), 11, false, 1));
+                        ret.Add(@"HOLD_TRANSFER_WSA", new FieldObjectDefinition(@"HOLD_TRANSFER_WSA", typeof(string), 11, false, 1));
+                        ret.Add(@"ACTIVE_FLAG", new FieldObjectDefinition(@"ACTIVE_FLAG", typeof(string), 11, false, 1));
+                        ret.Add(@"SUPPRESS_PRINT_INV_NON_EDI", new FieldObjectDefinition(@"SUPPRESS_PRINT_INV_NON_EDI", typeof(string), 11, false, 1));
+                        // OPEN_OLDEST_RECV is a DateTime, even though its name does not end in
+                        // DATE.
+                        ret.Add(@"OPEN_OLDEST_RECV", new FieldObjectDefinition(@"OPEN_OLDEST_RECV", typeof(DateTime), 6, false, 7));
+                        ret.Add(@"STATUS_EFF_DATE", new FieldObjectDefinition(@"STATUS_EFF_DATE", typeof(DateTime), 6, false, 7));
+                        ret.Add(@"PRICE_GROUP", new FieldObjectDefinition(@"PRICE_GROUP", typeof(string), 14, false, 15));
+                        ret.Add(@"DEF_TERMS_ID", new FieldObjectDefinition(@"DEF_TERMS_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"SUPPRESS_PRINT_CUST_STMT", new FieldObjectDefinition(@"SUPPRESS_PRINT_CUST_STMT", typeof(string), 11, false, 1));
+                        ret.Add(@"CUSTOMER_GROUP_ID", new FieldObjectDefinition(@"CUSTOMER_GROUP_ID", typeof(string), 14, false, 15));
+                        ret.Add(@"INTERNAL_CUSTOMER", new FieldObjectDefinition(@"INTERNAL_CUSTOMER", typeof(string), 11, false, 1));
+                        ret.Add(@"CONTACT_PHONE_EXT", new FieldObjectDefinition(@"CONTACT_PHONE_EXT", typeof(string), 14, false, 10));
+                        // There are seven EMAIL_* flags, three for customers and four for
+                        // employees. Only the employee side has an INV_PAID entry.
+                        ret.Add(@"EMAIL_CUST_ON_NEW_ORDER", new FieldObjectDefinition(@"EMAIL_CUST_ON_NEW_ORDER", typeof(string), 11, false, 1));
+                        ret.Add(@"EMAIL_CUST_ON_CHG_ORDER", new FieldObjectDefinition(@"EMAIL_CUST_ON_CHG_ORDER", typeof(string), 11, false, 1));
+                        ret.Add(@"EMAIL_CUST_ON_SHIPMENT", new FieldObjectDefinition(@"EMAIL_CUST_ON_SHIPMENT", typeof(string), 11, false, 1));
+                        ret.Add(@"EMAIL_EMPL_ON_NEW_ORDER", new FieldObjectDefinition(@"EMAIL_EMPL_ON_NEW_ORDER", typeof(string), 11, false, 1));
+                        ret.Add(@"EMAIL_EMPL_ON_CHG_ORDER", new FieldObjectDefinition(@"EMAIL_EMPL_ON_CHG_ORDER", typeof(string), 11, false, 1));
+                        ret.Add(@"EMAIL_EMPL_ON_SHIPMENT", new FieldObjectDefinition(@"EMAIL_EMPL_ON_SHIPMENT", typeof(string), 11, false, 1));
+                        ret.Add(@"EMAIL_EMPL_ON_INV_PAID", new FieldObjectDefinition(@"EMAIL_EMPL_ON_INV_PAID", typeof(string), 11, false, 1));
+                        // The flag is set only after all columns are added. If any Add above
+                        // throws, the flag stays false and the list is left partly built.
+                        retInit = true;
+                    }
+                }
+            }
+            // This returns the one shared list, not a copy. Any change a caller makes is seen by
+            // every CUSTOMER schema user in the process.
+            return ret;
+        }
+    }
+    private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+    private static bool retInit = false;
+}
+}

@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using System.Data.OleDb;
+using System.Data.OracleClient;
+using System.Xml.Serialization;
+using System.Collections;
+
+namespace BelnoLin.Schema.Oracle905
+{
+    /// <summary>
+    /// Column layout of EMPLOYEE. ID is the only key column.
+    /// </summary>
+    public class EMPLOYEE : iTableObjectSchema
+    {
+        public ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
+            }
+        }
+
+        public string TableName
+        {
+            get
+            {
+                return "EMPLOYEE";
+            }
+        }
+
+        /// <summary>
+        /// This list is static and shared. It is filled once by the Fields getter.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // Double-checked fill, so the list is built once. A repeated Add would throw on
+                // the duplicate name.
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            // ID is 15 characters long. EMPLOYEE_BINARY and EMPLOYEE_SITE declare
+                            // EMPLOYEE_ID with the same length.
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("LAST_NAME", new FieldObjectDefinition("LAST_NAME", typeof(string), 14, false, 30));
+                            ret.Add("FIRST_NAME", new FieldObjectDefinition("FIRST_NAME", typeof(string), 14, false, 30));
+                            // MIDDLE_INITIAL uses the same type code as the one-character flag
+                            // columns but has a size of 2.
+                            ret.Add("MIDDLE_INITIAL", new FieldObjectDefinition("MIDDLE_INITIAL", typeof(string), 11, false, 2));
+                            ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(string), 14, false, 50));
+                            ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(string), 14, false, 50));
+                            ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(string), 14, false, 50));
+                            ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(string), 14, false, 30));
+                            ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(string), 14, false, 10));
+                            ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(string), 14, false, 10));
+                            ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), 14, false, 50));
+                            ret.Add("EMPLOYEE_COUNTRY_ID", new FieldObjectDefinition("EMPLOYEE_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("PHONE", new FieldObjectDefinition("PHONE", typeof(string), 14, false, 20));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 11, false, 1));
+                            ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), 14, false, 15));
+                            ret.Add("EARNING_CODE_ID", new FieldObjectDefinition("EARNING_CODE_ID", typeof(string), 14, false, 15));
+                            ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(string), 11, false, 1));
+                            ret.Add("SHIFT_ID", new FieldObjectDefinition("SHIFT_ID", typeof(string), 14, false, 15));
+                            ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 14, false, 15));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20));
+                            ret.Add("EMAIL_ADDR", new FieldObjectDefinition("EMAIL_ADDR", typeof(string), 14, false, 80));
+                            ret.Add("PAYROLL_SITE_ID", new FieldObjectDefinition("PAYROLL_SITE_ID", typeof(string), 14, false, 15));
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+namespace BelnoLin.Schema.Oracle905 {
+#region Imports
+
+using System;
+using System.Data.OleDb;
+using System.Data.Common;
+using System.Collections.Generic;
+
+
+#endregion
+
+/// <summary>
+/// Column map for OPERATION_SCHED. Its nine key columns are SCHEDULE_ID, the work-order
+/// identifiers, SEQUENCE_NO, RESOURCE_ID and UNIT_ASSIGNED.
+/// </summary>
+public class OPERATION_SCHED: iTableObjectSchema {
+	
+	#region Properties
+	
+	public ObjectVersion ObjectVersion {
+		get {
+			return( new ObjectVersion(9,0,5,EngineTypeEnum.Oracle) );
+		}
+	}
+
+	public string TableName {
+		get {
+			return( "OPERATION_SCHED" );
+		}
+	}
+	
+	/// <summary>
+	/// Lazily fills the one static list behind every instance. Callers get that shared list itself,
+	/// so any change they make to it is seen by all.
+	/// </summary>
+	public SortedList<string,FieldObjectDefinition> Fields {
+		get {
+			if( !retInit ) {
+				// Only one thread runs the Adds. The repeated check inside stops a thread that
+				// waited here from adding the same names again.
+				lock( ret ) {
+					if( !retInit ) {
+						 ret.Add( "SCHEDULE_ID", new FieldObjectDefinition( "SCHEDULE_ID", typeof(string), 14, true, 15 ) );
+						 ret.Add( "WORKORDER_TYPE", new FieldObjectDefinition( "WORKORDER_TYPE", typeof(string), 11, true, 1 ) );
+						 ret.Add( "WORKORDER_BASE_ID", new FieldObjectDefinition( "WORKORDER_BASE_ID", typeof(string), 14, true, 30 ) );
+						 ret.Add( "WORKORDER_LOT_ID", new FieldObjectDefinition( "WORKORDER_LOT_ID", typeof(string), 14, true, 3 ) );
+						 ret.Add( "WORKORDER_SPLIT_ID", new FieldObjectDefinition( "WORKORDER_SPLIT_ID", typeof(string), 14, true, 3 ) );
+						 ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof(string), 14, true, 3 ) );
+						 ret.Add( "SEQUENCE_NO", new FieldObjectDefinition( "SEQUENCE_NO", typeof(decimal), 13, true, 22 ) );
+						 ret.Add( "RESOURCE_ID", new FieldObjectDefinition( "RESOURCE_ID", typeof(string), 14, true, 15 ) );
+						 // UNIT_ASSIGNED is a decimal, yet it is passed true as part of the key,
+						 // alongside the string identifiers.
+						 ret.Add( "UNIT_ASSIGNED", new FieldObjectDefinition( "UNIT_ASSIGNED", typeof(decimal), 13, true, 22 ) );
+						 ret.Add( "START_DATE", new FieldObjectDefinition( "START_DATE", typeof(DateTime), 6, false, 7 ) );
+						 ret.Add( "COULD_START_DATE", new FieldObjectDefinition( "COULD_START_DATE", typeof(DateTime), 6, false, 7 ) );
+						 ret.Add( "FINISH_DATE", new FieldObjectDefinition( "FINISH_DATE", typeof(DateTime), 6, false, 7 ) );
+						 ret.Add( "COULD_FINISH_DATE", new FieldObjectDefinition( "COULD_FINISH_DATE", typeof(DateTime), 6, false, 7 ) );
+						 ret.Add( "ISDETERMINANT", new FieldObjectDefinition( "ISDETERMINANT", typeof(string), 11, false, 1 ) );
+						 ret.Add( "DIRECTION", new FieldObjectDefinition( "DIRECTION", typeof(string), 11, false, 1 ) );
+						 ret.Add( "DELAY_REASON", new FieldObjectDefinition( "DELAY_REASON", typeof(string), 14, false, 60 ) );
+						 ret.Add( "USER_START_DATE", new FieldObjectDefinition( "USER_START_DATE", typeof(DateTime), 6, false, 7 ) );
+						 ret.Add( "USER_FINISH_DATE", new FieldObjectDefinition( "USER_FINISH_DATE", typeof(DateTime), 6, false, 7 ) );
+						 ret.Add( "SCHED_RESOURCE_ID", new FieldObjectDefinition( "SCHED_RESOURCE_ID", typeof(string), 14, false, 15 ) );
+						 ret.Add( "IS_CONCURRENT", new FieldObjectDefinition( "IS_CONCURRENT", typeof(string), 11, false, 1 ) );
+						 ret.Add( "GROUP_RESOURCE_ID", new FieldObjectDefinition( "GROUP_RESOURCE_ID", typeof(string), 14, false, 15 ) );
+						 ret.Add( "ORG_RESOURCE_ID", new FieldObjectDefinition( "ORG_RESOURCE_ID", typeof(string), 14, false, 15 ) );
+						 ret.Add( "ACT_MIN_MOVE_QTY", new FieldObjectDefinition( "ACT_MIN_MOVE_QTY", typeof(decimal), 13, false, 22 ) );
+						 ret.Add( "SETUP_HOURS", new FieldObjectDefinition( "SETUP_HOURS", typeof(decimal), 13, false, 22 ) );
+						 ret.Add( "RUN_HOURS", new FieldObjectDefinition( "RUN_HOURS", typeof(decimal), 13, false, 22 ) );
+						 ret.Add( "PROBLEM_CODE", new FieldObjectDefinition( "PROBLEM_CODE", typeof(decimal), 13, false, 22 ) );						
+						// Marked done only after the last Add, so readers skipping the lock never
+						// see a partly filled list.
+						retInit = true;
+					}
+				}
+			}
+			return( ret );
+		}
+	}
+	#endregion
+
+	#region Fields
+
+	static SortedList<string, FieldObjectDefinition>	ret = new SortedList<string, FieldObjectDefinition>();
+	static bool 					retInit = false;
+
+	#endregion
+}
+}

@@ -1,0 +1,212 @@
+using System;
+
+namespace BelnoLin.Schema.Oracle905
+{
+	/// <summary>
+	/// Column layout of PURC_REQ_LINE, the lines of a requisition. The key is PURC_REQ_ID plus
+	/// LINE_NO. Other tables refer to the line number under the name PURC_REQ_LINE_NO, so matching
+	/// them means mapping between the two names.
+	/// </summary>
+	public class PURC_REQ_LINE : BelnoLin.Schema.iTableObjectSchema
+	{
+		public PURC_REQ_LINE() {}
+
+		public ObjectVersion ObjectVersion 
+		{ 
+		get
+			{
+			return new ObjectVersion(9,0,5,EngineTypeEnum.Oracle);
+			}
+		}
+ 
+		public string TableName 
+		{ 
+		get
+			{
+			return "PURC_REQ_LINE";
+			}
+		}
+
+		/// <summary>
+		/// Shared by all instances, and also shared with any code that changes the returned list.
+		/// </summary>
+		static private System.Collections.Generic.SortedList<string,BelnoLin.Schema.FieldObjectDefinition> ret 
+			= new System.Collections.Generic.SortedList<string,BelnoLin.Schema.FieldObjectDefinition>();
+		static private bool retInit = false;
+
+		public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
+		{
+			get 
+			{
+				// Double-checked fill. Without the inner test, two threads that arrive together
+				// would both add the columns, and the second Add of the same key throws.
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							// Size 15 matches PURC_REQUISITION.ID.
+							ret.Add("PURC_REQ_ID",new FieldObjectDefinition("PURC_REQ_ID",
+								typeof(string),14,true,15)); 
+							ret.Add("LINE_NO",new FieldObjectDefinition("LINE_NO",
+								typeof(decimal),13,true,22)); 
+							// PART_ID, VENDOR_PART_ID and MFG_PART_ID are 30 wide, while VENDOR_ID
+							// and SERVICE_ID are 15. A width change has to be made in the entry
+							// for that particular column.
+							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",
+								typeof(string),14,false,30)); 
+							ret.Add("VENDOR_ID",new FieldObjectDefinition("VENDOR_ID",
+								typeof(string),14,false,15)); 
+							ret.Add("VENDOR_PART_ID",new FieldObjectDefinition("VENDOR_PART_ID",
+								typeof(string),14,false,30)); 
+							ret.Add("SERVICE_ID",new FieldObjectDefinition("SERVICE_ID",
+								typeof(string),14,false,15)); 
+							// USER_ORDER_QTY and ORDER_QTY are separate columns. Both also appear
+							// on PURC_REQ_LINE_DEL, and both tables must keep matching types.
+							ret.Add("USER_ORDER_QTY",new FieldObjectDefinition("USER_ORDER_QTY",
+								typeof(decimal),13,false,22)); 
+							ret.Add("ORDER_QTY",new FieldObjectDefinition("ORDER_QTY",
+								typeof(decimal),13,false,22)); 
+							ret.Add("PURCHASE_UM",new FieldObjectDefinition("PURCHASE_UM",
+								typeof(string),14,false,15)); 
+							ret.Add("UNIT_PRICE",new FieldObjectDefinition("UNIT_PRICE",
+								typeof(decimal),13,false,22)); 
+							ret.Add("TRADE_DISC_PERCENT",new FieldObjectDefinition("TRADE_DISC_PERCENT",
+								typeof(decimal),13,false,22)); 
+							ret.Add("FIXED_CHARGE",new FieldObjectDefinition("FIXED_CHARGE",
+								typeof(decimal),13,false,22)); 
+							ret.Add("EST_FREIGHT",new FieldObjectDefinition("EST_FREIGHT",
+								typeof(decimal),13,false,22)); 
+							ret.Add("GL_EXPENSE_ACCT_ID",new FieldObjectDefinition("GL_EXPENSE_ACCT_ID",
+								typeof(string),14,false,30)); 
+							ret.Add("SALES_TAX_GROUP_ID",new FieldObjectDefinition("SALES_TAX_GROUP_ID",
+								typeof(string),14,false,15)); 
+							ret.Add("PRODUCT_CODE",new FieldObjectDefinition("PRODUCT_CODE",
+								typeof(string),14,false,15)); 
+							ret.Add("COMMODITY_CODE",new FieldObjectDefinition("COMMODITY_CODE",
+								typeof(string),14,false,15)); 
+							// Date columns use type code 6 with size 7 throughout this set.
+							ret.Add("DESIRED_RECV_DATE",new FieldObjectDefinition("DESIRED_RECV_DATE",
+								typeof(System.DateTime),6,false,7)); 
+							// LINE_STATUS is a single character using code 11, unlike the code 14
+							// strings around it.
+							ret.Add("LINE_STATUS",new FieldObjectDefinition("LINE_STATUS",
+								typeof(string),11,false,1)); 
+							ret.Add("TOTAL_AMT_RECVD",new FieldObjectDefinition("TOTAL_AMT_RECVD",
+								typeof(decimal),13,false,22)); 
+							ret.Add("TOTAL_AMT_ORDERED",new FieldObjectDefinition("TOTAL_AMT_ORDERED",
+								typeof(decimal),13,false,22)); 
+							ret.Add("MFG_NAME",new FieldObjectDefinition("MFG_NAME",
+								typeof(string),14,false,30)); 
+							ret.Add("MFG_PART_ID",new FieldObjectDefinition("MFG_PART_ID",
+								typeof(string),14,false,30)); 
+							ret.Add("PIECE_COUNT",new FieldObjectDefinition("PIECE_COUNT",
+								typeof(decimal),13,false,22)); 
+							ret.Add("LENGTH",new FieldObjectDefinition("LENGTH",
+								typeof(decimal),13,false,22)); 
+							ret.Add("WIDTH",new FieldObjectDefinition("WIDTH",
+								typeof(decimal),13,false,22)); 
+							ret.Add("HEIGHT",new FieldObjectDefinition("HEIGHT",
+								typeof(decimal),13,false,22)); 
+							ret.Add("DIMENSIONS_UM",new FieldObjectDefinition("DIMENSIONS_UM",
+								typeof(string),14,false,15)); 
+							ret.Add("VAT_CODE",new FieldObjectDefinition("VAT_CODE",
+								typeof(string),14,false,15)); 
+							ret.Add("MINIMUM_CHARGE",new FieldObjectDefinition("MINIMUM_CHARGE",
+								typeof(decimal),13,false,22)); 
+							// SHIPTO_ID and SHIPFROM_ID are 20 wide here, the same as on the
+							// header and on the delivery schedule table.
+							ret.Add("SHIPTO_ID",new FieldObjectDefinition("SHIPTO_ID",
+								typeof(string),14,false,20)); 
+							ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",
+								typeof(string),14,false,15)); 
+							ret.Add("ALLOCATED_QTY",new FieldObjectDefinition("ALLOCATED_QTY",
+								typeof(decimal),13,false,22)); 
+							ret.Add("FULFILLED_QTY",new FieldObjectDefinition("FULFILLED_QTY",
+								typeof(decimal),13,false,22)); 
+							// The work order reference is split across four string columns (30, 3,
+							// 3 and 3 wide) plus numeric sequence and piece numbers. All of them
+							// must be set together to point at one operation.
+							ret.Add("WORKORDER_BASE_ID",new FieldObjectDefinition("WORKORDER_BASE_ID",
+								typeof(string),14,false,30)); 
+							ret.Add("WORKORDER_LOT_ID",new FieldObjectDefinition("WORKORDER_LOT_ID",
+								typeof(string),14,false,3)); 
+							ret.Add("WORKORDER_SPLIT_ID",new FieldObjectDefinition("WORKORDER_SPLIT_ID",
+								typeof(string),14,false,3)); 
+							ret.Add("WORKORDER_SUB_ID",new FieldObjectDefinition("WORKORDER_SUB_ID",
+								typeof(string),14,false,3)); 
+							ret.Add("WORKORDER_SEQ_NO",new FieldObjectDefinition("WORKORDER_SEQ_NO",
+								typeof(decimal),13,false,22)); 
+							ret.Add("WORKORDER_PIECE_NO",new FieldObjectDefinition("WORKORDER_PIECE_NO",
+								typeof(decimal),13,false,22)); 
+							ret.Add("WBS_CODE",new FieldObjectDefinition("WBS_CODE",
+								typeof(string),14,false,30)); 
+							ret.Add("DEPARTMENT_ID",new FieldObjectDefinition("DEPARTMENT_ID",
+								typeof(string),14,false,15)); 
+							ret.Add("PART_GL_ACCOUNT",new FieldObjectDefinition("PART_GL_ACCOUNT",
+								typeof(string),14,false,30)); 
+							ret.Add("COST_CATEGORY_ID",new FieldObjectDefinition("COST_CATEGORY_ID",
+								typeof(string),14,false,15)); 
+							ret.Add("PROJ_REF_SEQ_NO",new FieldObjectDefinition("PROJ_REF_SEQ_NO",
+								typeof(decimal),13,false,22)); 
+							// PROJ_REF_SUB_ID is 3 wide, like the work order sub ID.
+							ret.Add("PROJ_REF_SUB_ID",new FieldObjectDefinition("PROJ_REF_SUB_ID",
+								typeof(string),14,false,3)); 
+							ret.Add("SHIPFROM_ID",new FieldObjectDefinition("SHIPFROM_ID",
+								typeof(string),14,false,20)); 
+							ret.Add("HTS_CODE",new FieldObjectDefinition("HTS_CODE",
+								typeof(string),14,false,20)); 
+							ret.Add("ORIG_COUNTRY_ID",new FieldObjectDefinition("ORIG_COUNTRY_ID",
+								typeof(string),14,false,15)); 
+							ret.Add("UDF_LAYOUT_ID",new FieldObjectDefinition("UDF_LAYOUT_ID",
+								typeof(string),14,false,15)); 
+							// USER_1 to USER_10 are 80 wide on this table but 30 wide on
+							// PURC_REQ_LINE_DEL. Values are not the same size across the two
+							// tables.
+							ret.Add("USER_1",new FieldObjectDefinition("USER_1",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_2",new FieldObjectDefinition("USER_2",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_3",new FieldObjectDefinition("USER_3",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_4",new FieldObjectDefinition("USER_4",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_5",new FieldObjectDefinition("USER_5",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_6",new FieldObjectDefinition("USER_6",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_7",new FieldObjectDefinition("USER_7",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_8",new FieldObjectDefinition("USER_8",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_9",new FieldObjectDefinition("USER_9",
+								typeof(string),14,false,80)); 
+							ret.Add("USER_10",new FieldObjectDefinition("USER_10",
+								typeof(string),14,false,80)); 
+							ret.Add("VAT_CATEGORY",new FieldObjectDefinition("VAT_CATEGORY",
+								typeof(string),14,false,15)); 
+							ret.Add("VAT_AMOUNT",new FieldObjectDefinition("VAT_AMOUNT",
+								typeof(decimal),13,false,22)); 
+							ret.Add("VAT_RCV_AMOUNT",new FieldObjectDefinition("VAT_RCV_AMOUNT",
+								typeof(decimal),13,false,22)); 
+							// ORIG_STAGE_REVISION_ID has size 24, a width used by no other column
+							// in these tables.
+							ret.Add("ORIG_STAGE_REVISION_ID",new FieldObjectDefinition("ORIG_STAGE_REVISION_ID",
+								typeof(string),14,false,24)); 
+							ret.Add("STATUS_EFF_DATE",new FieldObjectDefinition("STATUS_EFF_DATE",
+								typeof(System.DateTime),6,false,7)); 
+							ret.Add("CONTRACT_ID",new FieldObjectDefinition("CONTRACT_ID",
+								typeof(string),14,false,30)); 
+							ret.Add("CONTRACT_LINE_NO",new FieldObjectDefinition("CONTRACT_LINE_NO",
+								typeof(decimal),13,false,22)); 
+							// Set last so that lock-free readers only see a list that is complete.
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+
+using BelnoLin.Schema;
+
+namespace BelnoLin.Schema.Oracle905
+{
+    /// <summary>	
+    /// Quote FieldObjectDefinition.
+    /// </summary>
+    [Serializable]
+    [DatabaseObjectMapping("QUOTE", EngineTypeEnum.Oracle, 9, 0, 5)]
+    [JavaTypecast(".schema.SchemaTypecast905")]
+    public class QUOTE : iTableObjectSchema 
+    {
+        #region iTableObjectSchema Members
+
+        /// <summary>
+        /// A new ObjectVersion is built on each read. It must match the version in the
+        /// DatabaseObjectMapping attribute above, or the class describes one version while being
+        /// registered under another.
+        /// </summary>
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); } }
+
+        /// <summary>
+        /// The table name must match the first argument of the DatabaseObjectMapping attribute.
+        /// </summary>
+        public string TableName { get { return "QUOTE"; } }
+
+        /// <summary>
+        /// This list is static, so every QUOTE instance shares it. A caller that adds to or removes
+        /// from the returned list changes it for all users of this table.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        /// <summary>
+        /// Stays false until the whole list below has been filled, so one field or the other is
+        /// never read as complete while half built.
+        /// </summary>
+        private static bool retInit = false;
+
+        /// <summary>
+        /// The list is keyed by column name. SortedList enumerates in key order, not in the order
+        /// of the Add calls, so the order of the calls below is not the column order the list
+        /// reports.
+        /// </summary>
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            { 
+        // The first check skips the lock on every read after the first. The second check inside
+        // the lock stops a thread that waited on the lock from adding the same keys again.
+        // SortedList.Add throws on a duplicate key, so that second call would fail.
+        if (!retInit) {
+            lock(ret) {
+              if (!retInit) {
+	  			// ID is the only column flagged as key here, so a QUOTE row is identified by ID
+	  			// alone. The key name must equal the column name passed to FieldObjectDefinition,
+	  			// because lookups go by key.
+	  			ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
+	  			ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 14, false, 50));
+	  			ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(System.String), 14, false, 50));
+	  			ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(System.String), 14, false, 50));
+	  			ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(System.String), 14, false, 50));
+	  			ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(System.String), 14, false, 30));
+	  			ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(System.String), 14, false, 10));
+	  			ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(System.String), 14, false, 10));
+	  			ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(System.String), 14, false, 50));
+	  			ret.Add("QUOTE_COUNTRY_ID", new FieldObjectDefinition("QUOTE_COUNTRY_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("CONTACT_FIRST_NAME", new FieldObjectDefinition("CONTACT_FIRST_NAME", typeof(System.String), 14, false, 30));
+	  			ret.Add("CONTACT_LAST_NAME", new FieldObjectDefinition("CONTACT_LAST_NAME", typeof(System.String), 14, false, 30));
+	  			ret.Add("CONTACT_INITIAL", new FieldObjectDefinition("CONTACT_INITIAL", typeof(System.String), 14, false, 2));
+	  			ret.Add("CONTACT_POSITION", new FieldObjectDefinition("CONTACT_POSITION", typeof(System.String), 14, false, 50));
+	  			ret.Add("CONTACT_HONORIFIC", new FieldObjectDefinition("CONTACT_HONORIFIC", typeof(System.String), 14, false, 15));
+	  			ret.Add("CONTACT_SALUTATION", new FieldObjectDefinition("CONTACT_SALUTATION", typeof(System.String), 14, false, 60));
+	  			ret.Add("CONTACT_PHONE", new FieldObjectDefinition("CONTACT_PHONE", typeof(System.String), 14, false, 20));
+	  			ret.Add("CONTACT_FAX", new FieldObjectDefinition("CONTACT_FAX", typeof(System.String), 14, false, 20));
+	  			ret.Add("CONTACT_EMAIL", new FieldObjectDefinition("CONTACT_EMAIL", typeof(System.String), 14, false, 50));
+	  			ret.Add("SALESREP_ID", new FieldObjectDefinition("SALESREP_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("TERRITORY", new FieldObjectDefinition("TERRITORY", typeof(System.String), 14, false, 15));
+	  			// STATUS and the other single-size flag columns use a different type code from the
+	  			// plain string columns. Keep each code as listed when adding a similar column.
+	  			ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 11, false, 1));
+	  			ret.Add("WON_LOSS_DATE", new FieldObjectDefinition("WON_LOSS_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("WON_LOSS_REASON", new FieldObjectDefinition("WON_LOSS_REASON", typeof(System.String), 14, false, 80));
+	  			ret.Add("QUOTE_DATE", new FieldObjectDefinition("QUOTE_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("EXPIRATION_DATE", new FieldObjectDefinition("EXPIRATION_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("FOLLOWUP_DATE", new FieldObjectDefinition("FOLLOWUP_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("EXPECTED_WIN_DATE", new FieldObjectDefinition("EXPECTED_WIN_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("WIN_PROBABILITY", new FieldObjectDefinition("WIN_PROBABILITY", typeof(System.Decimal), 13, false, 22));
+	  			ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(System.String), 14, false, 40));
+	  			ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(System.String), 14, false, 25));
+	  			ret.Add("TERMS_NET_TYPE", new FieldObjectDefinition("TERMS_NET_TYPE", typeof(System.String), 11, false, 1));
+	  			ret.Add("TERMS_NET_DAYS", new FieldObjectDefinition("TERMS_NET_DAYS", typeof(System.Decimal), 13, false, 22));
+	  			ret.Add("TERMS_NET_DATE", new FieldObjectDefinition("TERMS_NET_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("TERMS_DISC_DAYS", new FieldObjectDefinition("TERMS_DISC_DAYS", typeof(System.Decimal), 13, false, 22));
+	  			ret.Add("TERMS_DISC_TYPE", new FieldObjectDefinition("TERMS_DISC_TYPE", typeof(System.String), 11, false, 1));
+	  			ret.Add("TERMS_DISC_DATE", new FieldObjectDefinition("TERMS_DISC_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("TERMS_DISC_PERCENT", new FieldObjectDefinition("TERMS_DISC_PERCENT", typeof(System.Decimal), 13, false, 22));
+	  			ret.Add("TERMS_DESCRIPTION", new FieldObjectDefinition("TERMS_DESCRIPTION", typeof(System.String), 14, false, 80));
+	  			ret.Add("FREIGHT_TERMS", new FieldObjectDefinition("FREIGHT_TERMS", typeof(System.String), 11, false, 1));
+	  			ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 14, false, 20));
+	  			ret.Add("QUOTED_LEADTIME", new FieldObjectDefinition("QUOTED_LEADTIME", typeof(System.Decimal), 13, false, 22));
+	  			ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE", typeof(System.String), 14, false, 15));
+	  			ret.Add("PRINTED_DATE", new FieldObjectDefinition("PRINTED_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(System.String), 14, false, 80));
+	  			ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(System.String), 14, false, 80));
+	  			ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
+	  			ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("TERMS_ID", new FieldObjectDefinition("TERMS_ID", typeof(System.String), 14, false, 15));
+	  			ret.Add("CONTACT_ID", new FieldObjectDefinition("CONTACT_ID", typeof(System.String), 14, false, 25));
+	  			ret.Add("CONTACT_PHONE_EXT", new FieldObjectDefinition("CONTACT_PHONE_EXT", typeof(System.String), 14, false, 10));
+		  			// Set only after the last Add. Moving it earlier would let a reader that skips
+		  			// the lock see a partial list.
+		  			retInit = true;
+		  }
+            }
+}
+            // Returns the shared instance, not a copy.
+            return ret; }
+        }
+        #endregion
+    }
+}

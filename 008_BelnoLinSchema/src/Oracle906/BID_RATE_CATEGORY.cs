@@ -1,0 +1,48 @@
+using System.Data.OracleClient;
+using System.Collections.Generic;
+using BelnoLin.Schema;
+
+namespace BelnoLin.Schema.Oracle906
+{
+	/// <summary>
+	/// Column layout of BID_RATE_CATEGORY for 9.0.6, with a single key column, ID.
+	/// </summary>
+	public class BID_RATE_CATEGORY : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get { return new ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle); }
+		}
+		public string TableName
+		{
+			get { return "BID_RATE_CATEGORY";}
+		}
+		/// <summary>
+		/// This list is static and shared; it is filled once.
+		/// </summary>
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get 
+			{
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						// The second check under the lock keeps a waiting thread from adding the
+						// columns again.
+						if(!retInit)
+						{
+							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)OracleType.NVarChar, true, 15));
+							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleType.NVarChar, false, 80));
+							// Set last, so readers never see the list half built.
+							retInit=true;
+						}
+					}
+				}
+				return ret;	
+			}
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Odbc;
+
+namespace BelnoLin.Schema.Oracle906 {
+    #region BusinessObject
+    /// <summary>
+    /// <para>Provides methods to get field descriptions for OPERATION_TYPE table on Oracle version 9.0.6.
+    /// </para><para></para>
+    /// </summary>
+    public class OPERATION_TYPE : iTableObjectSchema {
+        #region iTableObjectSchema Members
+        public ObjectVersion ObjectVersion {
+            get { return new ObjectVersion(9,0,6,EngineTypeEnum.Oracle); }
+        }
+
+        public string TableName {
+            get { return "OPERATION_TYPE"; }
+        }
+
+        /// <summary>
+        /// Get a list of field descriptions.
+        /// </summary>
+        public SortedList<string, FieldObjectDefinition> Fields {
+            get {
+                // The list is built once and shared by every instance, and the second flag check
+                // inside the lock prevents a repeated Add.
+                if (!retInit) {
+                    lock(ret) {
+                        if (!retInit) {
+                            // The key is ID together with SITE_ID, even though SITE_ID is added
+                            // last.
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string),14,true,15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),14,false,40));
+                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string),14,false,15));
+                            ret.Add("SETUP_HRS", new FieldObjectDefinition("SETUP_HRS", typeof(decimal),13,false,22));
+                            ret.Add("RUN", new FieldObjectDefinition("RUN", typeof(decimal),13,false,22));
+                            ret.Add("RUN_TYPE", new FieldObjectDefinition("RUN_TYPE", typeof(string),14,false,15));
+                            ret.Add("LOAD_SIZE_QTY", new FieldObjectDefinition("LOAD_SIZE_QTY", typeof(decimal),13,false,22));
+                            ret.Add("MOVE_HRS", new FieldObjectDefinition("MOVE_HRS", typeof(decimal),13,false,22));
+                            ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(string),14,false,15));
+                            ret.Add("TRANSIT_DAYS", new FieldObjectDefinition("TRANSIT_DAYS", typeof(decimal),13,false,22));
+                            ret.Add("SCRAP_YIELD_PCT", new FieldObjectDefinition("SCRAP_YIELD_PCT", typeof(decimal),13,false,22));
+                            ret.Add("SCRAP_YIELD_TYPE", new FieldObjectDefinition("SCRAP_YIELD_TYPE", typeof(string),11,false,1));
+                            ret.Add("FIXED_SCRAP_UNITS", new FieldObjectDefinition("FIXED_SCRAP_UNITS", typeof(decimal),13,false,22));
+                            ret.Add("MINIMUM_MOVE_QTY", new FieldObjectDefinition("MINIMUM_MOVE_QTY", typeof(decimal),13,false,22));
+                            ret.Add("CALC_START_QTY", new FieldObjectDefinition("CALC_START_QTY", typeof(decimal),13,false,22));
+                            ret.Add("CALC_END_QTY", new FieldObjectDefinition("CALC_END_QTY", typeof(decimal),13,false,22));
+                            ret.Add("OVERRIDE_QTYS", new FieldObjectDefinition("OVERRIDE_QTYS", typeof(string),11,false,1));
+                            ret.Add("BEGIN_TRACEABILITY", new FieldObjectDefinition("BEGIN_TRACEABILITY", typeof(string),11,false,1));
+                            ret.Add("TEST_ID", new FieldObjectDefinition("TEST_ID", typeof(string),14,false,15));
+                            ret.Add("SETUP_COST_PER_HR", new FieldObjectDefinition("SETUP_COST_PER_HR", typeof(decimal),13,false,22));
+                            ret.Add("RUN_COST_PER_HR", new FieldObjectDefinition("RUN_COST_PER_HR", typeof(decimal),13,false,22));
+                            ret.Add("RUN_COST_PER_UNIT", new FieldObjectDefinition("RUN_COST_PER_UNIT", typeof(decimal),13,false,22));
+                            ret.Add("BUR_PER_HR_SETUP", new FieldObjectDefinition("BUR_PER_HR_SETUP", typeof(decimal),13,false,22));
+                            ret.Add("BUR_PER_HR_RUN", new FieldObjectDefinition("BUR_PER_HR_RUN", typeof(decimal),13,false,22));
+                            ret.Add("BUR_PER_UNIT_RUN", new FieldObjectDefinition("BUR_PER_UNIT_RUN", typeof(decimal),13,false,22));
+                            ret.Add("SERVICE_BASE_CHG", new FieldObjectDefinition("SERVICE_BASE_CHG", typeof(decimal),13,false,22));
+                            ret.Add("BUR_PERCENT_SETUP", new FieldObjectDefinition("BUR_PERCENT_SETUP", typeof(decimal),13,false,22));
+                            ret.Add("BUR_PERCENT_RUN", new FieldObjectDefinition("BUR_PERCENT_RUN", typeof(decimal),13,false,22));
+                            ret.Add("BUR_PER_OPERATION", new FieldObjectDefinition("BUR_PER_OPERATION", typeof(decimal),13,false,22));
+                            ret.Add("CAPACITY_USAGE_MAX", new FieldObjectDefinition("CAPACITY_USAGE_MAX", typeof(decimal),13,false,22));
+                            ret.Add("CAPACITY_USAGE_MIN", new FieldObjectDefinition("CAPACITY_USAGE_MIN", typeof(decimal),13,false,22));
+                            ret.Add("SCHEDULE_TYPE", new FieldObjectDefinition("SCHEDULE_TYPE", typeof(decimal),13,false,22));
+                            ret.Add("MIN_SEGMENT_SIZE", new FieldObjectDefinition("MIN_SEGMENT_SIZE", typeof(decimal),13,false,22));
+                            ret.Add("SERVICE_MIN_CHG", new FieldObjectDefinition("SERVICE_MIN_CHG", typeof(decimal),13,false,22));
+                            ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string),14,false,15));
+                            ret.Add("VENDOR_SERVICE_ID", new FieldObjectDefinition("VENDOR_SERVICE_ID", typeof(string),14,false,30));
+                            ret.Add("SERVICE_PART_ID", new FieldObjectDefinition("SERVICE_PART_ID", typeof(string),14,false,30));
+                            // SITE_ID is the only key column that is not at the start of the list.
+                            // Because SortedList sorts by key, it does not end up last when the
+                            // list is enumerated.
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),14,true,15));
+                            // The flag is set only after all 38 entries are added, so no caller
+                            // skips the build while the list is incomplete.
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// This static list is returned directly, so any change made by a caller affects every
+        /// later read.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+    }
+    #endregion
+}

@@ -1,0 +1,47 @@
+using System.Data.OracleClient;
+using System.Collections.Generic;
+
+using BelnoLin;
+using BelnoLin.Schema;
+
+
+namespace BelnoLin.Schema.Oracle906 {
+/// <summary>
+/// This class defines the RMA_LINE_DSL schema.
+/// </summary>
+public class RMA_LINE_DSL :  iTableObjectSchema
+{
+    /// <summary>Gets the object version for the schema.</summary>
+    public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle); } }
+    
+    /// <summary>
+    /// Gets the business object name.
+    /// </summary>
+    public string TableName { get { return "RMA_LINE_DSL"; } }
+
+
+    private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+    private static bool retInit = false;
+    /// <summary>
+    /// Gets the fields defined on the schema.  
+    /// </summary>
+    /// <value>A dictionary of fields defined on the schema (the key is the field name).</value>
+    public SortedList<string, FieldObjectDefinition> Fields
+	{
+	    get 
+	    {
+	        if (retInit == false)
+                lock (ret)
+                    if (retInit == false) {
+                        ret.Add("RMA_ID", new FieldObjectDefinition("RMA_ID", typeof(string), (int)OracleType.NVarChar, true, 15));
+                        ret.Add("RMA_LINE_NO", new FieldObjectDefinition("RMA_LINE_NO", typeof(decimal), (int)OracleType.Number, true, 22));
+                        ret.Add("DSL_ID", new FieldObjectDefinition("DSL_ID", typeof(decimal), (int)OracleType.Number, true, 22));
+                        ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), (int)OracleType.Number, false, 22));
+                        retInit = true;
+                    }
+	        return ret;
+	    } 
+	}
+}
+
+}

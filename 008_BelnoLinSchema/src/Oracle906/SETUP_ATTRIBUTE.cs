@@ -1,0 +1,69 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+
+using System.Data.OleDb;
+using System.Data.OracleClient;
+
+
+
+using System.Xml.Serialization;
+
+
+namespace BelnoLin.Schema.Oracle906
+{
+	/// <summary>
+	/// Column schema for SETUP_ATTRIBUTE, keyed on ID.
+	/// </summary>
+	public class SETUP_ATTRIBUTE : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle);
+			}
+		}
+		
+		public string TableName
+		{
+			get
+			{
+				return "SETUP_ATTRIBUTE";
+			}
+		}
+		
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (retInit == false)
+				{
+					lock (ret)
+					{
+						if (retInit == false)
+						{
+						   ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
+						   ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 80));
+						   // DATA_TYPE is a one-character column with type code 11.
+						   ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE", typeof(System.String), 11, false, 1));
+						
+						   // Marks completion; the outer check then skips the lock on later reads.
+						   retInit = true;
+						}
+					}
+				}
+				
+				return ret;
+			}
+		}
+        
+		
+		#region Lazy Load Setup
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static bool retInit = false;
+		#endregion
+		
+	}
+}

@@ -1,0 +1,52 @@
+namespace BelnoLin.Schema.Oracle907
+{
+	/// <summary>
+	/// Schema of EC_HISTORY. The key is EC_ID plus a one-character TYPE, so there is at most one
+	/// history row per type for each change.
+	/// </summary>
+	public class EC_HISTORY : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get { return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle); }
+		}
+	
+		/// <summary>
+		/// EC_HISTORY TableName
+		/// </summary>
+		public string TableName
+		{
+			get{ return "EC_HISTORY";}
+		}
+
+		static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+		static bool retInit = false;
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+		{
+			get 
+			{
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						if(!retInit)
+						{
+							ret.Add( "EC_ID", new FieldObjectDefinition("EC_ID", typeof(string), 14, true, 15 ) );
+							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(string), 11, true, 1 ) );
+							// Binary data uses type code 2 with size 0, meaning no fixed length.
+							// The byte count is stored separately in BITS_LENGTH.
+							ret.Add( "BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 2, false, 0 ) );
+							ret.Add( "BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 13, false, 22 ) );
+							retInit = true;
+						}
+					}
+				}	
+				return ret;
+			}
+		}
+		
+	}
+	
+	
+	
+}

@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using BelnoLin;
+using BelnoLin.Schema;
+namespace BelnoLin.Schema.Oracle907
+{
+
+    /// <summary>
+    /// Schema for INTRA_ARRIVAL_LINE. ID and ARRIVAL_DATE together form the key, so the same ID can
+    /// appear on different dates.
+    /// </summary>
+    public class INTRA_ARRIVAL_LINE:iTableObjectSchema
+    {
+        public ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
+            }
+        }
+
+        public string TableName
+        {
+            get
+            {
+                return "INTRA_ARRIVAL_LINE";
+            }
+        }
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (retInit == false)
+                {
+                    lock (ret)
+                    {
+                    // The date key has type code 6 and size 7, the same values used for every
+                    // DateTime column in these tables.
+                    if (retInit == false)
+                        {
+                        // ID - INTRA_ARRIVAL_LINE.ID
+                        ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 14, true, 15));
+
+
+                        // ARRIVAL_DATE - INTRA_ARRIVAL_LINE.ARRIVAL_DATE
+                        ret.Add("ARRIVAL_DATE", new FieldObjectDefinition("ARRIVAL_DATE", typeof(DateTime), 6, true, 7));
+
+
+                        // TARIFF_CODE - INTRA_ARRIVAL_LINE.TARIFF_CODE
+                        ret.Add("TARIFF_CODE", new FieldObjectDefinition("TARIFF_CODE", typeof(String), 14, false, 15));
+
+
+                        // EXCISE_PRICE - INTRA_ARRIVAL_LINE.EXCISE_PRICE
+                        ret.Add("EXCISE_PRICE", new FieldObjectDefinition("EXCISE_PRICE", typeof(Decimal), 13, false, 22));
+
+
+                        // DELIVERY_TERMS - INTRA_ARRIVAL_LINE.DELIVERY_TERMS
+                        ret.Add("DELIVERY_TERMS", new FieldObjectDefinition("DELIVERY_TERMS", typeof(String), 14, false, 25));
+
+
+                        // NATURE_OF_TRANS - INTRA_ARRIVAL_LINE.NATURE_OF_TRANS
+                        ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition("NATURE_OF_TRANS", typeof(Decimal), 13, false, 22));
+
+
+                        // NET_MASS - INTRA_ARRIVAL_LINE.NET_MASS
+                        ret.Add("NET_MASS", new FieldObjectDefinition("NET_MASS", typeof(Decimal), 13, false, 22));
+
+
+                        // SUPP_UNITS - INTRA_ARRIVAL_LINE.SUPP_UNITS
+                        ret.Add("SUPP_UNITS", new FieldObjectDefinition("SUPP_UNITS", typeof(Decimal), 13, false, 22));
+
+
+                        // TO_COUNTRY_ID - INTRA_ARRIVAL_LINE.TO_COUNTRY_ID
+                        ret.Add("TO_COUNTRY_ID", new FieldObjectDefinition("TO_COUNTRY_ID", typeof(String), 14, false, 15));
+
+
+                        // FROM_COUNTRY_ID - INTRA_ARRIVAL_LINE.FROM_COUNTRY_ID
+                        ret.Add("FROM_COUNTRY_ID", new FieldObjectDefinition("FROM_COUNTRY_ID", typeof(String), 14, false, 15));
+
+
+                        // ORIG_COUNTRY_ID - INTRA_ARRIVAL_LINE.ORIG_COUNTRY_ID
+                        ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(String), 14, false, 15));
+
+
+                        // REGION_ID - INTRA_ARRIVAL_LINE.REGION_ID
+                        ret.Add("REGION_ID", new FieldObjectDefinition("REGION_ID", typeof(String), 14, false, 2));
+
+
+                        // ARRIVAL_CODE - INTRA_ARRIVAL_LINE.ARRIVAL_CODE
+                        ret.Add("ARRIVAL_CODE", new FieldObjectDefinition("ARRIVAL_CODE", typeof(String), 14, false, 25));
+
+
+                        // TRANS_CODE - INTRA_ARRIVAL_LINE.TRANS_CODE
+                        ret.Add("TRANS_CODE", new FieldObjectDefinition("TRANS_CODE", typeof(String), 14, false, 25));
+
+
+                        // MODE_OF_TRANSPORT - INTRA_ARRIVAL_LINE.MODE_OF_TRANSPORT
+                        ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(Decimal), 13, false, 22));
+
+
+                        // NO_OF_CONSIGN - INTRA_ARRIVAL_LINE.NO_OF_CONSIGN
+                        ret.Add("NO_OF_CONSIGN", new FieldObjectDefinition("NO_OF_CONSIGN", typeof(Decimal), 13, false, 22));
+
+
+                        // REFERENCE - INTRA_ARRIVAL_LINE.REFERENCE
+                        ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(String), 14, false, 15));
+
+
+                        // INTRA_REPORT_NO - INTRA_ARRIVAL_LINE.INTRA_REPORT_NO
+                        ret.Add("INTRA_REPORT_NO", new FieldObjectDefinition("INTRA_REPORT_NO", typeof(Decimal), 13, false, 22));
+
+
+                        // INTRA_FILENAME - INTRA_ARRIVAL_LINE.INTRA_FILENAME
+                        ret.Add("INTRA_FILENAME", new FieldObjectDefinition("INTRA_FILENAME", typeof(String), 14, false, 15));
+
+
+                        // SITE_ID - INTRA_ARRIVAL_LINE.SITE_ID
+                        ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(String), 14, false, 15));
+
+
+                        // This is set only after all twenty columns have been added.
+                        retInit = true;
+                        }
+
+                    }
+                }
+
+                // The same shared instance is returned on every call.
+                return ret;
+            }
+        }
+
+        /// <summary>
+        /// Initializes INTRA_ARRIVAL_LINE
+        /// </summary>
+        public INTRA_ARRIVAL_LINE()
+        {
+        }
+    }
+}

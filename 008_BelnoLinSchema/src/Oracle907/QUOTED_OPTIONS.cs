@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using BelnoLin.Schema;
+using BelnoLin;
+using System;
+
+
+namespace BelnoLin.Schema.Oracle907
+{
+	//QUOTED_OPTIONS INNERCLASSSTART
+	public  class QUOTED_OPTIONS:iTableObjectSchema
+	{
+        /// <summary>
+        /// Static, so all instances share one column list and it is built at most once per process.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		#region iTableObjectSchema Members
+
+		public ObjectVersion ObjectVersion
+		{ 
+			get
+			{
+				return new ObjectVersion(9,0,7,EngineTypeEnum.Oracle);
+			}
+		}
+
+		public string TableName
+		{
+			get
+			{
+				return "QUOTED_OPTIONS";
+			}
+		}
+
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				// The outer check keeps later reads lock-free, and the inner check stops a racing
+				// caller from adding the same keys twice, which SortedList rejects with an
+				// exception.
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						if(!retInit)
+						{
+							// The key is QUOTE_ID, QUOTE_LINE_NO and SEQ_NO together, the three
+							// columns flagged true; every other column is flagged false.
+							ret.Add("QUOTE_ID",new FieldObjectDefinition("QUOTE_ID", typeof(System.String), 14,true,15));
+							ret.Add("QUOTE_LINE_NO",new FieldObjectDefinition("QUOTE_LINE_NO", typeof(System.Decimal), 13,true,22));
+							ret.Add("SEQ_NO",new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 13,true,22));
+							ret.Add("TYPE",new FieldObjectDefinition("TYPE", typeof(System.String), 11,false,3));
+							ret.Add("RQD_OPT",new FieldObjectDefinition("RQD_OPT", typeof(System.String), 11,false,3));
+							ret.Add("STD_OPT",new FieldObjectDefinition("STD_OPT", typeof(System.String), 11,false,3));
+							ret.Add("SERIES_ID",new FieldObjectDefinition("SERIES_ID", typeof(System.String), 14,false,15));
+							ret.Add("SERIES_DESCR",new FieldObjectDefinition("SERIES_DESCR", typeof(System.String), 14,false,40));
+							ret.Add("MODEL_ID",new FieldObjectDefinition("MODEL_ID", typeof(System.String), 14,false,15));
+							ret.Add("MODEL_DESCR",new FieldObjectDefinition("MODEL_DESCR", typeof(System.String), 14,false,40));
+							ret.Add("SALES_CODE",new FieldObjectDefinition("SALES_CODE", typeof(System.String), 14,false,30));
+							ret.Add("SALES_CODE_DESCR",new FieldObjectDefinition("SALES_CODE_DESCR", typeof(System.String), 14,false,40));
+							ret.Add("CATEGORY_ID",new FieldObjectDefinition("CATEGORY_ID", typeof(System.String), 14,false,15));
+							ret.Add("CATEGORY_DESCR",new FieldObjectDefinition("CATEGORY_DESCR", typeof(System.String), 14,false,40));
+							ret.Add("USER_TEXT",new FieldObjectDefinition("USER_TEXT", typeof(System.String), 14,false,80));
+							// The dimension columns come in four numbered pairs, 0 to 3, each
+							// pairing a unit code with a decimal value, so a fifth dimension would
+							// need another pair added here.
+							ret.Add("DIM_UM_0",new FieldObjectDefinition("DIM_UM_0", typeof(System.String), 14,false,15));
+							ret.Add("DIM_VALUE_0",new FieldObjectDefinition("DIM_VALUE_0", typeof(System.Decimal), 13,false,22));
+							ret.Add("DIM_UM_1",new FieldObjectDefinition("DIM_UM_1", typeof(System.String), 14,false,15));
+							ret.Add("DIM_VALUE_1",new FieldObjectDefinition("DIM_VALUE_1", typeof(System.Decimal), 13,false,22));
+							ret.Add("DIM_UM_2",new FieldObjectDefinition("DIM_UM_2", typeof(System.String), 14,false,15));
+							ret.Add("DIM_VALUE_2",new FieldObjectDefinition("DIM_VALUE_2", typeof(System.Decimal), 13,false,22));
+							ret.Add("DIM_UM_3",new FieldObjectDefinition("DIM_UM_3", typeof(System.String), 14,false,15));
+							ret.Add("DIM_VALUE_3",new FieldObjectDefinition("DIM_VALUE_3", typeof(System.Decimal), 13,false,22));
+							ret.Add("QTY",new FieldObjectDefinition("QTY", typeof(System.Decimal), 13,false,22));
+							ret.Add("UNIT_PRICE",new FieldObjectDefinition("UNIT_PRICE", typeof(System.Decimal), 13,false,22));
+							ret.Add("TRADE_DISCOUNT",new FieldObjectDefinition("TRADE_DISCOUNT", typeof(System.Decimal), 13,false,22));
+							ret.Add("DISCOUNT_TYPE",new FieldObjectDefinition("DISCOUNT_TYPE", typeof(System.String), 11,false,1));
+							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID", typeof(System.String), 14,false,30));
+							ret.Add("ENG_ID",new FieldObjectDefinition("ENG_ID", typeof(System.String), 14,false,3));
+							ret.Add("COPY_SEQ_NO",new FieldObjectDefinition("COPY_SEQ_NO", typeof(System.Decimal), 13,false,22));
+							// Raised only after the last Add, so readers that pass the outer check
+							// always get the complete list.
+							retInit = true;
+						}
+					}
+				}
+
+				// The shared list itself is returned, so a caller that changes it changes the
+				// schema for every other user of this table.
+				return ret;
+			}
+		}
+
+		#endregion
+	}
+	//QUOTED_OPTIONS INNERCLASSEND
+}

@@ -1,0 +1,36 @@
+namespace BelnoLin.Schema.Oracle907
+{
+	using Synergy;
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Schema for UNP_MNT_FAULT_TYPE at version 9.0.7. This is a lookup whose 15-character ID
+	/// matches UNP_MNT_FAULT_CODE.TYPE_ID.
+	/// </summary>
+	public class UNP_MNT_FAULT_TYPE: iTableObjectSchema
+	{
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+		public ObjectVersion ObjectVersion{get{return new ObjectVersion(9,0,7,EngineTypeEnum.Oracle);}}
+		public string TableName{get{return"UNP_MNT_FAULT_TYPE";}}
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+		{
+			get{
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						// Rechecked inside the lock so the columns are added only once.
+						if(!retInit)
+						{
+							ret.Add("ID",new FieldObjectDefinition("ID",typeof(string),14,true,15));
+							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,40));
+							retInit=true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

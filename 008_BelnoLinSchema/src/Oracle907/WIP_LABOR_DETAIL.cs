@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle907
+{
+	/// <summary>
+	/// Schema for WIP_LABOR_DETAIL at Oracle 9.0.7. Same columns as WIP_ISSUE_DETAIL except it has
+	/// no PART_ID.
+	/// </summary>
+	public class WIP_LABOR_DETAIL : iTableObjectSchema
+	{
+		static private SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static private bool retInit = false;
+		public ObjectVersion ObjectVersion
+		{
+			get {return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);}
+		}
+		public string TableName
+		{
+			get {return "WIP_LABOR_DETAIL";}
+		}
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get 
+			{
+				// Lock-guarded lazy fill; the repeated test inside the lock prevents duplicate Add
+				// calls when threads race here.
+				if(!retInit)
+				{
+					lock(ret)
+					{
+						if(!retInit)
+						{
+							// Key columns: the five work order parts, DIST_NO, TRANSACTION_ID and
+							// CURRENCY_ID.
+							ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), SqlType.Char, true, 1));
+							ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), SqlType.NChar, true, 30));
+							ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), SqlType.NChar, true, 3));
+							ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), SqlType.NChar, true, 3));
+							ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), SqlType.NChar, true, 3));
+							ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), SqlType.Decimal, true, 22));
+							ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), SqlType.Decimal, true, 22));
+							// Each cost bucket (material, labor, burden, service) has DR_ and CR_
+							// GL account columns further down with the same abbreviation.
+							ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(System.Decimal), SqlType.Decimal, false, 22));
+							ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), SqlType.Decimal, false, 22));
+							ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), SqlType.Decimal, false, 22));
+							ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(System.Decimal), SqlType.Decimal, false, 22));
+							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), SqlType.NChar, false, 50));
+							ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), SqlType.NChar, true, 15));
+							ret.Add("DR_MAT_GL_ACCT_ID", new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							ret.Add("DR_LAB_GL_ACCT_ID", new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							ret.Add("DR_BUR_GL_ACCT_ID", new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							ret.Add("DR_SER_GL_ACCT_ID", new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							ret.Add("CR_MAT_GL_ACCT_ID", new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							ret.Add("CR_LAB_GL_ACCT_ID", new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							ret.Add("CR_BUR_GL_ACCT_ID", new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							ret.Add("CR_SER_GL_ACCT_ID", new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(System.String), SqlType.NChar, false, 30));
+							// Marked ready only after the last Add, so the unlocked check never
+							// returns a partial list.
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,167 @@
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle908
+{
+    /// <summary>
+    /// Schema of ACCOUNTING_ENTITY. ID, with 15 characters, is the only key column, and every other
+    /// column is flagged as non-key.
+    /// </summary>
+    public class ACCOUNTING_ENTITY 
+		: iTableObjectSchema
+    {
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,8, EngineTypeEnum.Oracle); } }
+		public string TableName { get { return "ACCOUNTING_ENTITY"; } }
+		public SortedList<string, FieldObjectDefinition> Fields {
+			get {
+				// The list is built once and then shared by every caller and every instance.
+				// SortedList keeps the columns ordered by name, not in the order they are added
+				// below.
+				if (!retInit)
+                {
+					lock(ret) {
+						// Each Add must use a distinct name, or SortedList throws
+						// ArgumentException. If that happens partway, retInit stays false.
+						if (!retInit) {
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15) );
+							ret.Add("ENTITY_NAME", new FieldObjectDefinition("ENTITY_NAME", typeof(string), 14, false, 50) );
+							// The three address lines each allow 50 characters. City allows 30,
+							// and state and zip code allow 10 each.
+							ret.Add("ENTITY_ADDR_1", new FieldObjectDefinition("ENTITY_ADDR_1", typeof(string), 14, false, 50) );
+							ret.Add("ENTITY_ADDR_2", new FieldObjectDefinition("ENTITY_ADDR_2", typeof(string), 14, false, 50) );
+							ret.Add("ENTITY_ADDR_3", new FieldObjectDefinition("ENTITY_ADDR_3", typeof(string), 14, false, 50) );
+							ret.Add("ENTITY_CITY", new FieldObjectDefinition("ENTITY_CITY", typeof(string), 14, false, 30) );
+							ret.Add("ENTITY_STATE", new FieldObjectDefinition("ENTITY_STATE", typeof(string), 14, false, 10) );
+							ret.Add("ENTITY_ZIPCODE", new FieldObjectDefinition("ENTITY_ZIPCODE", typeof(string), 14, false, 10) );
+							// ENTITY_COUNTRY holds up to 50 characters of text, while
+							// ENTITY_COUNTRY_ID further down is a separate 15-character column.
+							// Both are kept in the list.
+							ret.Add("ENTITY_COUNTRY", new FieldObjectDefinition("ENTITY_COUNTRY", typeof(string), 14, false, 50) );
+							ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 11, false, 1) );
+							ret.Add("TAX_ID_NUMBER", new FieldObjectDefinition("TAX_ID_NUMBER", typeof(string), 14, false, 25) );
+							// DEF_LANGUAGE_ID allows only 3 characters, shorter than the 15 used
+							// by the other *_ID columns here.
+							ret.Add("DEF_LANGUAGE_ID", new FieldObjectDefinition("DEF_LANGUAGE_ID", typeof(string), 14, false, 3) );
+							ret.Add("FUNCTIONAL_CURRENCY_ID", new FieldObjectDefinition("FUNCTIONAL_CURRENCY_ID", typeof(string), 14, false, 15) );
+							// XCHG_RATE_DATE is mapped to string with length 1, not to DateTime,
+							// despite its name.
+							ret.Add("XCHG_RATE_DATE", new FieldObjectDefinition("XCHG_RATE_DATE", typeof(string), 11, false, 1) );
+							ret.Add("XCHG_RATE_DEF_RCPT", new FieldObjectDefinition("XCHG_RATE_DEF_RCPT", typeof(string), 11, false, 1) );
+							ret.Add("COSTING_INTERLEVEL", new FieldObjectDefinition("COSTING_INTERLEVEL", typeof(string), 11, false, 1) );
+							ret.Add("COSTING_METHOD", new FieldObjectDefinition("COSTING_METHOD", typeof(string), 11, false, 1) );
+							ret.Add("COSTING_SOURCE", new FieldObjectDefinition("COSTING_SOURCE", typeof(string), 11, false, 1) );
+							ret.Add("COSTING_STD_LABOR", new FieldObjectDefinition("COSTING_STD_LABOR", typeof(string), 11, false, 1) );
+							ret.Add("COSTING_WIP_METHOD", new FieldObjectDefinition("COSTING_WIP_METHOD", typeof(string), 11, false, 1) );
+							ret.Add("COST_BY_TRACE_ID", new FieldObjectDefinition("COST_BY_TRACE_ID", typeof(string), 11, false, 1) );
+							ret.Add("BURDEN_SOURCE", new FieldObjectDefinition("BURDEN_SOURCE", typeof(string), 11, false, 1) );
+							ret.Add("FIFO_BY_LOCATION", new FieldObjectDefinition("FIFO_BY_LOCATION", typeof(string), 11, false, 1) );
+							ret.Add("EARNED_REV_METHOD", new FieldObjectDefinition("EARNED_REV_METHOD", typeof(string), 11, false, 1) );
+							ret.Add("VAT_ENABLED", new FieldObjectDefinition("VAT_ENABLED", typeof(string), 11, false, 1) );
+							ret.Add("VAT_DISCOUNTED", new FieldObjectDefinition("VAT_DISCOUNTED", typeof(string), 11, false, 1) );
+							ret.Add("VAT_REGISTRATION", new FieldObjectDefinition("VAT_REGISTRATION", typeof(string), 14, false, 25) );
+							ret.Add("VAT_PAYB_EXPORT_ID", new FieldObjectDefinition("VAT_PAYB_EXPORT_ID", typeof(string), 14, false, 15) );
+							ret.Add("VAT_RECV_EXPORT_ID", new FieldObjectDefinition("VAT_RECV_EXPORT_ID", typeof(string), 14, false, 15) );
+							// VAT_CATEGORY_REQD and VAT_ON_FREIGHT have length 1 but use code 14,
+							// unlike the other one-character flags, which use 11. Keep each code
+							// as listed.
+							ret.Add("VAT_CATEGORY_REQD", new FieldObjectDefinition("VAT_CATEGORY_REQD", typeof(string), 14, false, 1) );
+							ret.Add("VAT_ON_FREIGHT", new FieldObjectDefinition("VAT_ON_FREIGHT", typeof(string), 14, false, 1) );
+							// The NEXT_*_SEQ columns are decimal with length 22 and map to decimal
+							// in .NET, not to an integer type.
+							ret.Add("NEXT_VAT_SEQ", new FieldObjectDefinition("NEXT_VAT_SEQ", typeof(decimal), 13, false, 22) );
+							// Each export file family has a 5-character prefix, a one-character
+							// ZEROS column and a decimal PLACES column. The same set is repeated
+							// for VAT, INTRA, ESL and PAY.
+							ret.Add("VAT_FILE_PREFIX", new FieldObjectDefinition("VAT_FILE_PREFIX", typeof(string), 14, false, 5) );
+							ret.Add("VAT_FILE_ZEROS", new FieldObjectDefinition("VAT_FILE_ZEROS", typeof(string), 11, false, 1) );
+							ret.Add("VAT_FILE_PLACES", new FieldObjectDefinition("VAT_FILE_PLACES", typeof(decimal), 13, false, 22) );
+							ret.Add("VAT_BOOK_NUM_GEN", new FieldObjectDefinition("VAT_BOOK_NUM_GEN", typeof(string), 11, false, 1) );
+							ret.Add("INTRASTAT_ENABLED", new FieldObjectDefinition("INTRASTAT_ENABLED", typeof(string), 11, false, 1) );
+							// VERIFY_INTRASTAT has length 1 and code 14, like VAT_CATEGORY_REQD.
+							ret.Add("VERIFY_INTRASTAT", new FieldObjectDefinition("VERIFY_INTRASTAT", typeof(string), 14, false, 1) );
+							ret.Add("COUNTRY_ID", new FieldObjectDefinition("COUNTRY_ID", typeof(string), 14, false, 15) );
+							// BRANCH_ID allows 3 characters, not 15 like the other ID columns.
+							ret.Add("BRANCH_ID", new FieldObjectDefinition("BRANCH_ID", typeof(string), 14, false, 3) );
+							ret.Add("NEXT_INTRASTAT_SEQ", new FieldObjectDefinition("NEXT_INTRASTAT_SEQ", typeof(decimal), 13, false, 22) );
+							ret.Add("INTRA_FILE_PREFIX", new FieldObjectDefinition("INTRA_FILE_PREFIX", typeof(string), 14, false, 5) );
+							ret.Add("INTRA_FILE_ZEROS", new FieldObjectDefinition("INTRA_FILE_ZEROS", typeof(string), 11, false, 1) );
+							ret.Add("INTRA_FILE_PLACES", new FieldObjectDefinition("INTRA_FILE_PLACES", typeof(decimal), 13, false, 22) );
+							ret.Add("INTRASTAT_FREQ", new FieldObjectDefinition("INTRASTAT_FREQ", typeof(string), 11, false, 1) );
+							ret.Add("INTRA_ARRV_EXPT_ID", new FieldObjectDefinition("INTRA_ARRV_EXPT_ID", typeof(string), 14, false, 15) );
+							ret.Add("INTRA_DISP_EXPT_ID", new FieldObjectDefinition("INTRA_DISP_EXPT_ID", typeof(string), 14, false, 15) );
+							ret.Add("NEXT_ESL_SEQ", new FieldObjectDefinition("NEXT_ESL_SEQ", typeof(decimal), 13, false, 22) );
+							ret.Add("ESL_FILE_PREFIX", new FieldObjectDefinition("ESL_FILE_PREFIX", typeof(string), 14, false, 5) );
+							ret.Add("ESL_FILE_ZEROS", new FieldObjectDefinition("ESL_FILE_ZEROS", typeof(string), 11, false, 1) );
+							ret.Add("ESL_FILE_PLACES", new FieldObjectDefinition("ESL_FILE_PLACES", typeof(decimal), 13, false, 22) );
+							ret.Add("ESL_FREQ", new FieldObjectDefinition("ESL_FREQ", typeof(string), 11, false, 1) );
+							ret.Add("ESL_EXPORT_ID", new FieldObjectDefinition("ESL_EXPORT_ID", typeof(string), 14, false, 15) );
+							// The A_SHOW_* and D_SHOW_* groups list the same seven suffixes.
+							// Adding one to a group without the other makes them differ.
+							ret.Add("A_SHOW_COUNTRY", new FieldObjectDefinition("A_SHOW_COUNTRY", typeof(string), 11, false, 1) );
+							ret.Add("A_SHOW_EXCISE_PR", new FieldObjectDefinition("A_SHOW_EXCISE_PR", typeof(string), 11, false, 1) );
+							ret.Add("A_SHOW_PORT_ARRVL", new FieldObjectDefinition("A_SHOW_PORT_ARRVL", typeof(string), 11, false, 1) );
+							ret.Add("A_SHOW_PORT_TRANS", new FieldObjectDefinition("A_SHOW_PORT_TRANS", typeof(string), 11, false, 1) );
+							ret.Add("A_SHOW_REGION", new FieldObjectDefinition("A_SHOW_REGION", typeof(string), 11, false, 1) );
+							ret.Add("A_SHOW_SIRET_NO", new FieldObjectDefinition("A_SHOW_SIRET_NO", typeof(string), 11, false, 1) );
+							ret.Add("A_SHOW_TARIFF_CODE", new FieldObjectDefinition("A_SHOW_TARIFF_CODE", typeof(string), 11, false, 1) );
+							ret.Add("D_SHOW_COUNTRY", new FieldObjectDefinition("D_SHOW_COUNTRY", typeof(string), 11, false, 1) );
+							ret.Add("D_SHOW_EXCISE_PR", new FieldObjectDefinition("D_SHOW_EXCISE_PR", typeof(string), 11, false, 1) );
+							ret.Add("D_SHOW_PORT_ARRVL", new FieldObjectDefinition("D_SHOW_PORT_ARRVL", typeof(string), 11, false, 1) );
+							ret.Add("D_SHOW_PORT_TRANS", new FieldObjectDefinition("D_SHOW_PORT_TRANS", typeof(string), 11, false, 1) );
+							ret.Add("D_SHOW_REGION", new FieldObjectDefinition("D_SHOW_REGION", typeof(string), 11, false, 1) );
+							ret.Add("D_SHOW_SIRET_NO", new FieldObjectDefinition("D_SHOW_SIRET_NO", typeof(string), 11, false, 1) );
+							ret.Add("D_SHOW_TARIFF_CODE", new FieldObjectDefinition("D_SHOW_TARIFF_CODE", typeof(string), 11, false, 1) );
+							ret.Add("NEXT_PAY_BATCH_SEQ", new FieldObjectDefinition("NEXT_PAY_BATCH_SEQ", typeof(decimal), 13, false, 22) );
+							ret.Add("PAY_FILE_PREFIX", new FieldObjectDefinition("PAY_FILE_PREFIX", typeof(string), 14, false, 5) );
+							ret.Add("PAY_FILE_ZEROS", new FieldObjectDefinition("PAY_FILE_ZEROS", typeof(string), 11, false, 1) );
+							ret.Add("PAY_FILE_PLACES", new FieldObjectDefinition("PAY_FILE_PLACES", typeof(decimal), 13, false, 22) );
+							ret.Add("WITHHOLD_ENABLED", new FieldObjectDefinition("WITHHOLD_ENABLED", typeof(string), 11, false, 1) );
+							ret.Add("WH_CERTIF_EXPT_ID", new FieldObjectDefinition("WH_CERTIF_EXPT_ID", typeof(string), 14, false, 15) );
+							ret.Add("WH_SUMMARY_EXPT_ID", new FieldObjectDefinition("WH_SUMMARY_EXPT_ID", typeof(string), 14, false, 15) );
+							ret.Add("NEXT_WITHHOLD_SEQ", new FieldObjectDefinition("NEXT_WITHHOLD_SEQ", typeof(decimal), 13, false, 22) );
+							// CASH_PERCENT_VAR is a one-character string, while CASH_MIN_VAR and
+							// CASH_MAX_VAR are decimal.
+							ret.Add("CASH_PERCENT_VAR", new FieldObjectDefinition("CASH_PERCENT_VAR", typeof(string), 11, false, 1) );
+							ret.Add("CASH_MIN_VAR", new FieldObjectDefinition("CASH_MIN_VAR", typeof(decimal), 13, false, 22) );
+							ret.Add("CASH_MAX_VAR", new FieldObjectDefinition("CASH_MAX_VAR", typeof(decimal), 13, false, 22) );
+							ret.Add("COMMISSION_SUPPORT", new FieldObjectDefinition("COMMISSION_SUPPORT", typeof(string), 11, false, 1) );
+							ret.Add("COMM_PAYMENT_METH", new FieldObjectDefinition("COMM_PAYMENT_METH", typeof(string), 11, false, 1) );
+							// SOCIAL_SECURITY_NO is stored as a string of up to 15 characters, so
+							// leading zeros are kept.
+							ret.Add("SOCIAL_SECURITY_NO", new FieldObjectDefinition("SOCIAL_SECURITY_NO", typeof(string), 14, false, 15) );
+							ret.Add("WIPVAS_ENABLED", new FieldObjectDefinition("WIPVAS_ENABLED", typeof(string), 11, false, 1) );
+							ret.Add("DDP_ENABLED", new FieldObjectDefinition("DDP_ENABLED", typeof(string), 11, false, 1) );
+							ret.Add("AUTO_ALLOCATE", new FieldObjectDefinition("AUTO_ALLOCATE", typeof(string), 11, false, 1) );
+							ret.Add("CO_ALLOC_LEVEL", new FieldObjectDefinition("CO_ALLOC_LEVEL", typeof(string), 11, false, 1) );
+							ret.Add("REQ_ALLOC_LEVEL", new FieldObjectDefinition("REQ_ALLOC_LEVEL", typeof(string), 11, false, 1) );
+							ret.Add("DEF_SHIP_WEIGHT_UM", new FieldObjectDefinition("DEF_SHIP_WEIGHT_UM", typeof(string), 14, false, 15) );
+							// BACKORD_FILL_RATE is decimal, like the other numeric columns.
+							ret.Add("BACKORD_FILL_RATE", new FieldObjectDefinition("BACKORD_FILL_RATE", typeof(decimal), 13, false, 22) );
+							ret.Add("PROJ_BURDEN_RULE", new FieldObjectDefinition("PROJ_BURDEN_RULE", typeof(string), 11, false, 1) );
+							// The four REQ_APP*_LABEL columns each allow 10 characters.
+							ret.Add("REQ_APP1_LABEL", new FieldObjectDefinition("REQ_APP1_LABEL", typeof(string), 14, false, 10) );
+							ret.Add("REQ_APP2_LABEL", new FieldObjectDefinition("REQ_APP2_LABEL", typeof(string), 14, false, 10) );
+							ret.Add("REQ_APP3_LABEL", new FieldObjectDefinition("REQ_APP3_LABEL", typeof(string), 14, false, 10) );
+							ret.Add("REQ_APP4_LABEL", new FieldObjectDefinition("REQ_APP4_LABEL", typeof(string), 14, false, 10) );
+							ret.Add("REQ_GEN_ALL_TASKS", new FieldObjectDefinition("REQ_GEN_ALL_TASKS", typeof(string), 11, false, 1) );
+							ret.Add("REQ_CMNT_PWD_REQ", new FieldObjectDefinition("REQ_CMNT_PWD_REQ", typeof(string), 11, false, 1) );
+							// The AR and AP default banks are separate 15-character columns.
+							ret.Add("DEF_CASH_MGT_BANK_AR", new FieldObjectDefinition("DEF_CASH_MGT_BANK_AR", typeof(string), 14, false, 15) );
+							ret.Add("DEF_CASH_MGT_BANK_AP", new FieldObjectDefinition("DEF_CASH_MGT_BANK_AP", typeof(string), 14, false, 15) );
+							ret.Add("CALENDAR_ID", new FieldObjectDefinition("CALENDAR_ID", typeof(string), 14, false, 15) );
+							ret.Add("CUST_BAL_INCL_TYPE", new FieldObjectDefinition("CUST_BAL_INCL_TYPE", typeof(string), 11, false, 1) );
+							ret.Add("ENTITY_COUNTRY_ID", new FieldObjectDefinition("ENTITY_COUNTRY_ID", typeof(string), 14, false, 15) );
+							ret.Add("FIN_BATCH_SINGLE_TRANS", new FieldObjectDefinition("FIN_BATCH_SINGLE_TRANS", typeof(string), 11, false, 1) );
+							// Set last so that readers outside the lock never see a partly filled
+							// list.
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+    }
+}

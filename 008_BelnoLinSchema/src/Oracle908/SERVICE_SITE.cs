@@ -1,0 +1,78 @@
+namespace BelnoLin.Schema.Oracle908
+{
+	using System;
+	using System.Collections;
+	using System.Collections.Generic;
+	using System.Data.OracleClient;
+	using System.Data.SqlTypes;
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Column map for SERVICE_SITE in 9.0.8. SITE_ID and SERVICE_ID are flagged true, the rest
+	/// false.
+	/// </summary>
+	public class SERVICE_SITE : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(9, 0, 8, EngineTypeEnum.Oracle);
+			}
+		}
+		public string TableName{get{return "SERVICE_SITE";}}
+		
+		#region Definitions
+
+		public SortedList<string, FieldObjectDefinition> Fields 
+		{ 
+			get
+			{ 
+				
+  				// Same double-checked pattern: the inner test keeps a racing thread from adding
+  				// the keys twice.
+  				if (!retInit)
+				{			
+					lock (ret)
+					{
+						
+						if (!retInit)
+						{				
+						ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof (System.String), (int)OracleType.NVarChar, true, 15));		
+						ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof (System.String), (int)OracleType.NVarChar, true, 15));		
+						ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof (System.String), (int)OracleType.NVarChar, false, 15));		
+						ret.Add("EST_MIN_CHARGE", new FieldObjectDefinition("EST_MIN_CHARGE", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						ret.Add("EST_BASE_CHARGE", new FieldObjectDefinition("EST_BASE_CHARGE", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						ret.Add("SERVICE_PART_ID", new FieldObjectDefinition("SERVICE_PART_ID", typeof (System.String), (int)OracleType.NVarChar, false, 30));		
+						ret.Add("PLAN_TRANSIT_DAYS", new FieldObjectDefinition("PLAN_TRANSIT_DAYS", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						ret.Add("SCHEDULE_RANK", new FieldObjectDefinition("SCHEDULE_RANK", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						ret.Add("RUN", new FieldObjectDefinition("RUN", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						ret.Add("RUN_TYPE", new FieldObjectDefinition("RUN_TYPE", typeof (System.String), (int)OracleType.NVarChar, false, 15));		
+						ret.Add("LOAD_SIZE_QTY", new FieldObjectDefinition("LOAD_SIZE_QTY", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						ret.Add("MINIMUM_MOVE_QTY", new FieldObjectDefinition("MINIMUM_MOVE_QTY", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						ret.Add("EST_COST_PER_UNIT", new FieldObjectDefinition("EST_COST_PER_UNIT", typeof (System.Decimal), (int)OracleType.Number, false, 22));		
+						// STATUS is NChar of length 1 here, while SERVICE_SITE_VIEW maps STATUS as
+						// NVarChar.
+						ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof (System.String), (int)OracleType.NChar, false, 1));		
+						ret.Add("VAT_CODE", new FieldObjectDefinition("VAT_CODE", typeof (System.String), (int)OracleType.NVarChar, false, 15));		
+						ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof (System.DateTime), (int)OracleType.DateTime, false, 7));		
+						// INTRASTAT_INCLUDE is one character but mapped as NVarChar, not NChar.
+						ret.Add("INTRASTAT_INCLUDE", new FieldObjectDefinition("INTRASTAT_INCLUDE", typeof (System.String), (int)OracleType.NVarChar, false, 1));		
+						ret.Add("BID_RATE_CATEGORY_ID", new FieldObjectDefinition("BID_RATE_CATEGORY_ID", typeof (System.String), (int)OracleType.NVarChar, false, 15));		
+						// Flag goes up only after the list is complete.
+						retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+		/// <summary>
+		/// real fields only
+		/// </summary>
+	    static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+	    static bool retInit = false;
+
+  		#endregion
+	}
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle908
+{
+	/// <summary>
+	/// Column layout of SHIPPER_LINE for the 9.0.8 Oracle schema. A line is keyed by PACKLIST_ID
+	/// and LINE_NO, so line numbers only need to be unique within one packing list.
+	/// </summary>
+	public class SHIPPER_LINE : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,8,EngineTypeEnum.Oracle); } }
+		public string TableName { get { return "SHIPPER_LINE"; } }
+		/// <summary>
+		/// Shared by all instances and handed out directly. Treat the returned list as read-only.
+		/// </summary>
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static bool retInit = false;
+
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						// Inner check under the lock. Without it, two threads racing past the
+						// outer test would both call Add and the second would throw on a duplicate
+						// key.
+						if (!retInit)
+						{
+							ret.Add("PACKLIST_ID", new FieldObjectDefinition("PACKLIST_ID", typeof(System.String),14,true,15));
+							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(System.Decimal),13,true,22));
+							// The customer order reference is not part of the key, so one order
+							// line can appear on several packing lists.
+							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String),14,false,15));
+							ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal),13,false,22));
+							// USER_SHIPPED_QTY and SHIPPED_QTY are separate Decimal columns of the
+							// same size. The layout does not tie either one to the other.
+							ret.Add("USER_SHIPPED_QTY", new FieldObjectDefinition("USER_SHIPPED_QTY", typeof(System.Decimal),13,false,22));
+							ret.Add("SHIPPED_QTY", new FieldObjectDefinition("SHIPPED_QTY", typeof(System.Decimal),13,false,22));
+							ret.Add("ACT_FREIGHT", new FieldObjectDefinition("ACT_FREIGHT", typeof(System.Decimal),13,false,22));
+							ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(System.Decimal),13,false,22));
+							ret.Add("WEIGHT_UM", new FieldObjectDefinition("WEIGHT_UM", typeof(System.String),14,false,15));
+							ret.Add("CARTON_COUNT", new FieldObjectDefinition("CARTON_COUNT", typeof(System.Decimal),13,false,22));
+							ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal),13,false,22));
+							ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(System.String),14,false,15));
+							ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(System.String),14,false,5));
+							ret.Add("PALLET_COUNT", new FieldObjectDefinition("PALLET_COUNT", typeof(System.Decimal),13,false,22));
+							ret.Add("SHIPPING_UM", new FieldObjectDefinition("SHIPPING_UM", typeof(System.String),14,false,15));
+							ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(System.Decimal),13,false,22));
+							ret.Add("TRADE_DISC_PERCENT", new FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(System.Decimal),13,false,22));
+							ret.Add("COMMISSION_PCT", new FieldObjectDefinition("COMMISSION_PCT", typeof(System.Decimal),13,false,22));
+							ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String),14,false,15));
+							ret.Add("GL_REVENUE_ACCT_ID", new FieldObjectDefinition("GL_REVENUE_ACCT_ID", typeof(System.String),14,false,30));
+							// The only Byte[] column in these tables, with type code 2 and size 0.
+							// Its size cannot be used as a length limit the way string sizes are.
+							ret.Add("LONG_DESCRIPTION", new FieldObjectDefinition("LONG_DESCRIPTION", typeof(System.Byte[]),2,false,0));
+							ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(System.Decimal),13,false,22));
+							ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(System.Decimal),13,false,22));
+							ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(System.Decimal),13,false,22));
+							ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(System.Decimal),13,false,22));
+							ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(System.String),14,false,15));
+							ret.Add("SHIP_DIMENSIONS", new FieldObjectDefinition("SHIP_DIMENSIONS", typeof(System.String),14,false,50));
+							ret.Add("SERVICE_CHARGE_ID", new FieldObjectDefinition("SERVICE_CHARGE_ID", typeof(System.String),14,false,15));
+							ret.Add("MISC_REFERENCE", new FieldObjectDefinition("MISC_REFERENCE", typeof(System.String),14,false,120));
+							ret.Add("VAT_CODE", new FieldObjectDefinition("VAT_CODE", typeof(System.String),14,false,15));
+							ret.Add("RMA_ID", new FieldObjectDefinition("RMA_ID", typeof(System.String),14,false,15));
+							ret.Add("RMA_LINE_NO", new FieldObjectDefinition("RMA_LINE_NO", typeof(System.Decimal),13,false,22));
+							ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(System.String),14,false,20));
+							// ORIG_COUNTRY_ID allows 50 characters, while COUNTRY_ID in
+							// SHIPTO_ADDRESS allows 15. Values copied between the two are not
+							// guaranteed to fit.
+							ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(System.String),14,false,50));
+							ret.Add("ITA_SPECIAL_CHARGE", new FieldObjectDefinition("ITA_SPECIAL_CHARGE", typeof(System.String),11,false,1));
+							// NET_SHIP_WEIGHT, TARE_WEIGHT and SHIPPING_WEIGHT are stored
+							// independently. This layout does not hold any total as derived.
+							ret.Add("NET_SHIP_WEIGHT", new FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(System.Decimal),13,false,22));
+							ret.Add("TARE_WEIGHT", new FieldObjectDefinition("TARE_WEIGHT", typeof(System.Decimal),13,false,22));
+							ret.Add("NO_INVOICE", new FieldObjectDefinition("NO_INVOICE", typeof(System.String),11,false,1));
+							ret.Add("REVENUE_STATUS", new FieldObjectDefinition("REVENUE_STATUS", typeof(System.String),11,false,1));
+							ret.Add("RECEIVABLE_AMOUNT", new FieldObjectDefinition("RECEIVABLE_AMOUNT", typeof(System.Decimal),13,false,22));
+							ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(System.String),14,false,80));
+							ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(System.String),14,false,80));
+							ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(System.String),14,false,80));
+							ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(System.String),14,false,80));
+							ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(System.String),14,false,80));
+							ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(System.String),14,false,80));
+							ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(System.String),14,false,80));
+							ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(System.String),14,false,80));
+							ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(System.String),14,false,80));
+							ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(System.String),14,false,80));
+							ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(System.String),14,false,15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String),14,false,120));
+							// SERVICE_CHG_SITE_ID sits beside SERVICE_CHARGE_ID but is added after
+							// the USER columns. Position has no effect, because lookups and
+							// enumeration go by key.
+							ret.Add("SERVICE_CHG_SITE_ID", new FieldObjectDefinition("SERVICE_CHG_SITE_ID", typeof(System.String),14,false,15));
+
+							// Set only after every Add has succeeded.
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

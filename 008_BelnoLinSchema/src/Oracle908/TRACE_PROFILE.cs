@@ -1,0 +1,169 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace BelnoLin.Schema.Oracle908
+{		
+	/// <summary>
+	/// Schema for TRACE_PROFILE at version 9.0.8 on Oracle, built once into a shared static list
+	/// under a double-checked lock.
+	/// </summary>
+	public class TRACE_PROFILE : iTableObjectSchema
+	{
+
+        static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+        public ObjectVersion ObjectVersion
+        {
+            get { return new ObjectVersion(9, 0, 8, EngineTypeEnum.Oracle); }
+        }
+
+
+        public string TableName
+        {
+            get { return @"TRACE_PROFILE"; }
+        }
+
+
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (!retInit)
+                {
+                    // Without the lock, two first callers would add the same column names and the
+                    // second Add would throw on a duplicate key.
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            // PART_ID and SITE_ID form the key, so a part can have a different
+                            // trace profile at each site.
+                            ret.Add(@"PART_ID", new FieldObjectDefinition(@"PART_ID", typeof(string), 14, true, 30));
+                            // Same width as TRACE.NUMBERING_ID and TRACE_NUMBERING.ID, so an id
+                            // from the numbering table fits here.
+                            ret.Add(@"NUMBERING_ID", new FieldObjectDefinition(@"NUMBERING_ID", typeof(string), 14, false, 30));
+                            // Every column passed as 11 with width 1 holds one character; many of
+                            // them come in sets of five, one per property.
+                            ret.Add(@"APPLY_TO_REC", new FieldObjectDefinition(@"APPLY_TO_REC", typeof(string), 11, false, 1));
+                            ret.Add(@"APPLY_TO_ISSUE", new FieldObjectDefinition(@"APPLY_TO_ISSUE", typeof(string), 11, false, 1));
+                            ret.Add(@"APPLY_TO_ADJ", new FieldObjectDefinition(@"APPLY_TO_ADJ", typeof(string), 11, false, 1));
+                            ret.Add(@"APPLY_TO_LABOR", new FieldObjectDefinition(@"APPLY_TO_LABOR", typeof(string), 11, false, 1));
+                            ret.Add(@"PRE_ASSIGN", new FieldObjectDefinition(@"PRE_ASSIGN", typeof(string), 11, false, 1));
+                            ret.Add(@"ASSIGN_METHOD", new FieldObjectDefinition(@"ASSIGN_METHOD", typeof(string), 11, false, 1));
+                            // Label columns are 30 wide, narrower than the 80-character property
+                            // values in TRACE.
+                            ret.Add(@"TRACE_ID_LABEL", new FieldObjectDefinition(@"TRACE_ID_LABEL", typeof(string), 14, false, 30));
+                            ret.Add(@"APROPERTY_LABEL_1", new FieldObjectDefinition(@"APROPERTY_LABEL_1", typeof(string), 14, false, 30));
+                            ret.Add(@"APROPERTY_LABEL_2", new FieldObjectDefinition(@"APROPERTY_LABEL_2", typeof(string), 14, false, 30));
+                            ret.Add(@"APROPERTY_LABEL_3", new FieldObjectDefinition(@"APROPERTY_LABEL_3", typeof(string), 14, false, 30));
+                            ret.Add(@"APROPERTY_LABEL_4", new FieldObjectDefinition(@"APROPERTY_LABEL_4", typeof(string), 14, false, 30));
+                            ret.Add(@"APROPERTY_LABEL_5", new FieldObjectDefinition(@"APROPERTY_LABEL_5", typeof(string), 14, false, 30));
+                            // The property settings come in groups of five, matching the five
+                            // APROPERTY and five NPROPERTY columns in TRACE; a sixth property
+                            // would need a new column in each group.
+                            ret.Add(@"APROPERTY_1_REQD", new FieldObjectDefinition(@"APROPERTY_1_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_2_REQD", new FieldObjectDefinition(@"APROPERTY_2_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_3_REQD", new FieldObjectDefinition(@"APROPERTY_3_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_4_REQD", new FieldObjectDefinition(@"APROPERTY_4_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_5_REQD", new FieldObjectDefinition(@"APROPERTY_5_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_LABEL_1", new FieldObjectDefinition(@"NPROPERTY_LABEL_1", typeof(string), 14, false, 30));
+                            ret.Add(@"NPROPERTY_LABEL_2", new FieldObjectDefinition(@"NPROPERTY_LABEL_2", typeof(string), 14, false, 30));
+                            ret.Add(@"NPROPERTY_LABEL_3", new FieldObjectDefinition(@"NPROPERTY_LABEL_3", typeof(string), 14, false, 30));
+                            ret.Add(@"NPROPERTY_LABEL_4", new FieldObjectDefinition(@"NPROPERTY_LABEL_4", typeof(string), 14, false, 30));
+                            ret.Add(@"NPROPERTY_LABEL_5", new FieldObjectDefinition(@"NPROPERTY_LABEL_5", typeof(string), 14, false, 30));
+                            ret.Add(@"NPROPERTY_1_REQD", new FieldObjectDefinition(@"NPROPERTY_1_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_2_REQD", new FieldObjectDefinition(@"NPROPERTY_2_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_3_REQD", new FieldObjectDefinition(@"NPROPERTY_3_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_4_REQD", new FieldObjectDefinition(@"NPROPERTY_4_REQD", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_5_REQD", new FieldObjectDefinition(@"NPROPERTY_5_REQD", typeof(string), 11, false, 1));
+                            // Quantity and shelf life are decimal columns, passed as 13 with width
+                            // 22 like the trace quantities.
+                            ret.Add(@"MAX_LOT_QTY", new FieldObjectDefinition(@"MAX_LOT_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add(@"SHELF_LIFE", new FieldObjectDefinition(@"SHELF_LIFE", typeof(decimal), 13, false, 22));
+                            ret.Add(@"COMMENTS", new FieldObjectDefinition(@"COMMENTS", typeof(string), 14, false, 250));
+                            ret.Add(@"DEF_LBL_FORMAT_ID", new FieldObjectDefinition(@"DEF_LBL_FORMAT_ID", typeof(string), 14, false, 30));
+                            ret.Add(@"APROPERTY_1_EDIT", new FieldObjectDefinition(@"APROPERTY_1_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_2_EDIT", new FieldObjectDefinition(@"APROPERTY_2_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_3_EDIT", new FieldObjectDefinition(@"APROPERTY_3_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_4_EDIT", new FieldObjectDefinition(@"APROPERTY_4_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_5_EDIT", new FieldObjectDefinition(@"APROPERTY_5_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_1_EDIT", new FieldObjectDefinition(@"NPROPERTY_1_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_2_EDIT", new FieldObjectDefinition(@"NPROPERTY_2_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_3_EDIT", new FieldObjectDefinition(@"NPROPERTY_3_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_4_EDIT", new FieldObjectDefinition(@"NPROPERTY_4_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_5_EDIT", new FieldObjectDefinition(@"NPROPERTY_5_EDIT", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_1_VIS", new FieldObjectDefinition(@"APROPERTY_1_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_2_VIS", new FieldObjectDefinition(@"APROPERTY_2_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_3_VIS", new FieldObjectDefinition(@"APROPERTY_3_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_4_VIS", new FieldObjectDefinition(@"APROPERTY_4_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_5_VIS", new FieldObjectDefinition(@"APROPERTY_5_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_1_VIS", new FieldObjectDefinition(@"NPROPERTY_1_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_2_VIS", new FieldObjectDefinition(@"NPROPERTY_2_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_3_VIS", new FieldObjectDefinition(@"NPROPERTY_3_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_4_VIS", new FieldObjectDefinition(@"NPROPERTY_4_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_5_VIS", new FieldObjectDefinition(@"NPROPERTY_5_VIS", typeof(string), 11, false, 1));
+                            ret.Add(@"EDIT_EXP_DATE", new FieldObjectDefinition(@"EDIT_EXP_DATE", typeof(string), 11, false, 1));
+                            ret.Add(@"AUTO_FILL_TRACE", new FieldObjectDefinition(@"AUTO_FILL_TRACE", typeof(string), 11, false, 1));
+                            ret.Add(@"APPLY_TO_SERVDISP", new FieldObjectDefinition(@"APPLY_TO_SERVDISP", typeof(string), 11, false, 1));
+                            ret.Add(@"APPLY_TO_SERVREC", new FieldObjectDefinition(@"APPLY_TO_SERVREC", typeof(string), 11, false, 1));
+                            // Flags for ownership, lot, serial and expiration; the matching value
+                            // columns are in TRACE.
+                            ret.Add(@"OWNERSHIP", new FieldObjectDefinition(@"OWNERSHIP", typeof(string), 11, false, 1));
+                            ret.Add(@"LOT", new FieldObjectDefinition(@"LOT", typeof(string), 11, false, 1));
+                            ret.Add(@"SERIAL", new FieldObjectDefinition(@"SERIAL", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_OWNERS", new FieldObjectDefinition(@"COLOCATE_OWNERS", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_LOTS", new FieldObjectDefinition(@"COLOCATE_LOTS", typeof(string), 11, false, 1));
+                            ret.Add(@"EXPIRATION", new FieldObjectDefinition(@"EXPIRATION", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_ALPHAS", new FieldObjectDefinition(@"COLOCATE_ALPHAS", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_NUMERICS", new FieldObjectDefinition(@"COLOCATE_NUMERICS", typeof(string), 11, false, 1));
+                            ret.Add(@"ACCEPT_EXPIRED_RCV", new FieldObjectDefinition(@"ACCEPT_EXPIRED_RCV", typeof(string), 11, false, 1));
+                            // Each KNOWN flag pairs with a flag of the same stem above, such as
+                            // LOT with LOT_KNOWN; keep such pairs together when adding columns.
+                            ret.Add(@"OWNERSHIP_KNOWN", new FieldObjectDefinition(@"OWNERSHIP_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"LOT_KNOWN", new FieldObjectDefinition(@"LOT_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"SERIAL_KNOWN", new FieldObjectDefinition(@"SERIAL_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"EXPIRATION_KNOWN", new FieldObjectDefinition(@"EXPIRATION_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_1_KNOWN", new FieldObjectDefinition(@"APROPERTY_1_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_2_KNOWN", new FieldObjectDefinition(@"APROPERTY_2_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_3_KNOWN", new FieldObjectDefinition(@"APROPERTY_3_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_4_KNOWN", new FieldObjectDefinition(@"APROPERTY_4_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"APROPERTY_5_KNOWN", new FieldObjectDefinition(@"APROPERTY_5_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_1_KNOWN", new FieldObjectDefinition(@"NPROPERTY_1_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_2_KNOWN", new FieldObjectDefinition(@"NPROPERTY_2_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_3_KNOWN", new FieldObjectDefinition(@"NPROPERTY_3_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_4_KNOWN", new FieldObjectDefinition(@"NPROPERTY_4_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"NPROPERTY_5_KNOWN", new FieldObjectDefinition(@"NPROPERTY_5_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"COUNT_DETAIL", new FieldObjectDefinition(@"COUNT_DETAIL", typeof(string), 11, false, 1));
+                            // Production, receive-by, available and ship-by each get a flag, a
+                            // KNOWN flag and a COLOCATE flag, matching the four date columns in
+                            // TRACE.
+                            ret.Add(@"PRODUCTION", new FieldObjectDefinition(@"PRODUCTION", typeof(string), 11, false, 1));
+                            ret.Add(@"PRODUCTION_KNOWN", new FieldObjectDefinition(@"PRODUCTION_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_PROD", new FieldObjectDefinition(@"COLOCATE_PROD", typeof(string), 11, false, 1));
+                            ret.Add(@"RECEIVE_BY", new FieldObjectDefinition(@"RECEIVE_BY", typeof(string), 11, false, 1));
+                            ret.Add(@"RECEIVE_BY_KNOWN", new FieldObjectDefinition(@"RECEIVE_BY_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_REC_BY", new FieldObjectDefinition(@"COLOCATE_REC_BY", typeof(string), 11, false, 1));
+                            ret.Add(@"AVAILABLE", new FieldObjectDefinition(@"AVAILABLE", typeof(string), 11, false, 1));
+                            ret.Add(@"AVAILABLE_KNOWN", new FieldObjectDefinition(@"AVAILABLE_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_AVAILABLE", new FieldObjectDefinition(@"COLOCATE_AVAILABLE", typeof(string), 11, false, 1));
+                            ret.Add(@"SHIP_BY", new FieldObjectDefinition(@"SHIP_BY", typeof(string), 11, false, 1));
+                            ret.Add(@"SHIP_BY_KNOWN", new FieldObjectDefinition(@"SHIP_BY_KNOWN", typeof(string), 11, false, 1));
+                            ret.Add(@"COLOCATE_SHIP_BY", new FieldObjectDefinition(@"COLOCATE_SHIP_BY", typeof(string), 11, false, 1));
+                            // SITE_ID is the second key column; it is marked true here but not in
+                            // TRACE or TRACE_DATE.
+                            ret.Add(@"SITE_ID", new FieldObjectDefinition(@"SITE_ID", typeof(string), 14, true, 15));
+                            // Must stay after the last Add, or readers that skip the lock may see
+                            // an incomplete list.
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+
+
+    }
+
+}

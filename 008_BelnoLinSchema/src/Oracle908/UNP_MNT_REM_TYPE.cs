@@ -1,0 +1,44 @@
+namespace BelnoLin.Schema.Oracle908
+{
+	using System;
+	using System.Data.OracleClient;
+	using System.Collections;
+	using System.Collections.Generic;
+	using System.Data.Common;
+	/// <summary>
+	/// Schema of UNP_MNT_REM_TYPE, a lookup keyed by a 15-character ID.
+	/// </summary>
+	public class UNP_MNT_REM_TYPE
+        : iTableObjectSchema
+    {
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 8, EngineTypeEnum.Oracle); } }
+		public string TableName { get { return "UNP_MNT_REM_TYPE"; } }
+
+		#region Business Object internal definitions 
+        static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+        static bool retInit = false;
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+		    {
+                if (!retInit)
+                {
+                    // The check is repeated under the lock because Add throws on a duplicate key.
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), (int)OracleType.NVarChar, true, 15));
+			                ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleType.NVarChar, false, 40));
+                            // The flag is set after both Adds.
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+		#endregion
+
+	}
+}

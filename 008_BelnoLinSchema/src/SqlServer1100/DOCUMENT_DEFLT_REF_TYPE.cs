@@ -1,0 +1,51 @@
+using System.Collections;
+using System.Collections.Generic;
+using Synergy.Util;
+using Search = BelnoLin.Search;
+
+namespace BelnoLin.Schema.SqlServer1100
+{
+	/// <summary>
+	/// Schema of DOCUMENT_DEFLT_REF_TYPE for SqlServer 11.0.0. All three columns form the key.
+	/// </summary>
+	public class DOCUMENT_DEFLT_REF_TYPE : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get
+			{
+				return new ObjectVersion(11, 0, 0, EngineTypeEnum.SqlServer);
+			}
+		}
+		public string TableName
+		{
+			get
+			{
+				return @"DOCUMENT_DEFLT_REF_TYPE";
+			}
+		}
+		public SortedList<string , FieldObjectDefinition> Fields
+		{
+			get
+			{
+				// Double-checked lazy fill of the shared static list.
+				if (!retInit)
+				{
+					lock(ret)
+					{
+					if (!retInit)
+					{
+						ret.Add(@"SITE_ID" , new FieldObjectDefinition(@"SITE_ID" , typeof(string) , 12 , true , 15));
+						ret.Add(@"DOCUMENT_SRC_TYPE" , new FieldObjectDefinition(@"DOCUMENT_SRC_TYPE" , typeof(string) , 10 , true , 1));
+						ret.Add(@"REFERENCE_TYPE" , new FieldObjectDefinition(@"REFERENCE_TYPE" , typeof(string) , 12 , true , 5));
+						retInit = true;
+					}
+					}
+				}
+				return ret;
+			}
+		}
+		private static SortedList<string , FieldObjectDefinition> ret = new SortedList<string , FieldObjectDefinition>();
+		private static bool retInit = false;
+	}
+}

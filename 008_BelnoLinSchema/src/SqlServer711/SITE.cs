@@ -1,0 +1,196 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer711
+{
+    /// <summary>
+    /// Describes the SITE table for schema release 7.1.1 on SQL Server. All instances share one
+    /// field list, which is filled on the first read of Fields.
+    /// </summary>
+    public class SITE : iTableObjectSchema
+    {
+        #region iObjectSchema Members
+
+        /// <summary>
+        /// Each read builds a new ObjectVersion. Compare versions by value, not by reference.
+        /// </summary>
+        public ObjectVersion ObjectVersion
+        {
+            get {return new ObjectVersion(7, 1, 1, EngineTypeEnum.SqlServer); }
+        }
+
+        /// <summary>
+        /// This must match the table name in the database exactly, because it is returned as
+        /// written.
+        /// </summary>
+        public string TableName
+        {
+            get { return "SITE"; }
+        }
+      
+        /// <summary>
+        /// This list is static, so every SITE instance gets the same object. It is also the lock
+        /// target, so it must never be reassigned.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        /// <summary>
+        /// Set to true only after every Add has run, so an unlocked reader never returns a list
+        /// that is still being filled.
+        /// </summary>
+        private static bool retInit = false;
+
+        /// <summary>
+        /// Returns the shared list itself, not a copy. A caller that adds or removes entries
+        /// changes the schema for everyone.
+        /// </summary>
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // This fast check skips the lock once the list has been filled.
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        // Checked again inside the lock, because another thread may have filled
+                        // the list while this one waited. Running the Adds twice would throw,
+                        // since SortedList.Add rejects a duplicate key.
+                        if (!retInit)
+                        {
+                            // Each key must equal the name passed to FieldObjectDefinition, so
+                            // that lookups by column name find the matching definition. ID is the
+                            // only SITE column whose fourth argument is true.
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 22, true, 15));
+                            ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), 22, false, 15));
+                            // DateTime columns use the arguments 4 and 8, as they do in the other
+                            // tables here.
+                            ret.Add("SOFT_ALLOC_DATE", new FieldObjectDefinition("SOFT_ALLOC_DATE", typeof(System.DateTime), 4, false, 8));
+                            ret.Add("SITE_NAME", new FieldObjectDefinition("SITE_NAME", typeof(string), 22, false, 50));
+                            ret.Add("SITE_ADDR_1", new FieldObjectDefinition("SITE_ADDR_1", typeof(string), 22, false, 50));
+                            ret.Add("SITE_ADDR_2", new FieldObjectDefinition("SITE_ADDR_2", typeof(string), 22, false, 50));
+                            ret.Add("SITE_ADDR_3", new FieldObjectDefinition("SITE_ADDR_3", typeof(string), 22, false, 50));
+                            ret.Add("SITE_CITY", new FieldObjectDefinition("SITE_CITY", typeof(string), 22, false, 30));
+                            ret.Add("SITE_STATE", new FieldObjectDefinition("SITE_STATE", typeof(string), 22, false, 10));
+                            ret.Add("SITE_ZIPCODE", new FieldObjectDefinition("SITE_ZIPCODE", typeof(string), 22, false, 10));
+                            ret.Add("SITE_COUNTRY", new FieldObjectDefinition("SITE_COUNTRY", typeof(string), 22, false, 50));
+                            // The many Y/N-style flag columns below all share the arguments 3 and
+                            // length 1. A new flag column should follow the same pattern.
+                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
+                            ret.Add("DEF_SHIPPER_STATUS", new FieldObjectDefinition("DEF_SHIPPER_STATUS", typeof(string), 3, false, 1));
+                            // DEMAND_FENCE_1 and DEMAND_FENCE_2 are decimals with the arguments 8
+                            // and 10. SCH_NOTCH_SIZE and the other day counts use 16 and 5
+                            // instead, so copy the arguments from a column of the same kind.
+                            ret.Add("DEMAND_FENCE_1", new FieldObjectDefinition("DEMAND_FENCE_1", typeof(decimal), 8, false, 10));
+                            ret.Add("DEMAND_FENCE_2", new FieldObjectDefinition("DEMAND_FENCE_2", typeof(decimal), 8, false, 10));
+                            ret.Add("USE_MRP_DMND_FENCE", new FieldObjectDefinition("USE_MRP_DMND_FENCE", typeof(string), 3, false, 1));
+                            ret.Add("SHOW_LOC_MESSAGE", new FieldObjectDefinition("SHOW_LOC_MESSAGE", typeof(string), 3, false, 1));
+                            ret.Add("SHOW_WHS_MESSAGE", new FieldObjectDefinition("SHOW_WHS_MESSAGE", typeof(string), 3, false, 1));
+                            ret.Add("ADD_LOC_ON_FLY", new FieldObjectDefinition("ADD_LOC_ON_FLY", typeof(string), 3, false, 1));
+                            ret.Add("ALLOC_TO_LATER_DEM", new FieldObjectDefinition("ALLOC_TO_LATER_DEM", typeof(string), 3, false, 1));
+                            ret.Add("SCH_NOTCH_SIZE", new FieldObjectDefinition("SCH_NOTCH_SIZE", typeof(decimal), 16, false, 5));
+                            ret.Add("USE_CAL_RLS_CALC", new FieldObjectDefinition("USE_CAL_RLS_CALC", typeof(string), 3, false, 1));
+                            ret.Add("USE_CAL_LT_CALC", new FieldObjectDefinition("USE_CAL_LT_CALC", typeof(string), 3, false, 1));
+                            ret.Add("HARD_RELEASE_DATE", new FieldObjectDefinition("HARD_RELEASE_DATE", typeof(string), 3, false, 1));
+                            ret.Add("USE_SUPPLY_BEF_LT", new FieldObjectDefinition("USE_SUPPLY_BEF_LT", typeof(string), 3, false, 1));
+                            ret.Add("DBR_CAN_DELETE_WO", new FieldObjectDefinition("DBR_CAN_DELETE_WO", typeof(string), 3, false, 1));
+                            ret.Add("FLAG_RES_CCR_PCT", new FieldObjectDefinition("FLAG_RES_CCR_PCT", typeof(decimal), 8, false, 10));
+                            ret.Add("FREE_WO_SHIP_BUF", new FieldObjectDefinition("FREE_WO_SHIP_BUF", typeof(decimal), 8, false, 10));
+                            ret.Add("ALLOCATE_NEGATIVE", new FieldObjectDefinition("ALLOCATE_NEGATIVE", typeof(string), 3, false, 1));
+                            ret.Add("ISSUE_NEGATIVE", new FieldObjectDefinition("ISSUE_NEGATIVE", typeof(string), 3, false, 1));
+                            ret.Add("ISSNEG_LOCATION", new FieldObjectDefinition("ISSNEG_LOCATION", typeof(string), 3, false, 1));
+                            ret.Add("SHIP_TRK_ENABLED", new FieldObjectDefinition("SHIP_TRK_ENABLED", typeof(string), 3, false, 1));
+                            ret.Add("DEF_LBL_FORMAT_ID", new FieldObjectDefinition("DEF_LBL_FORMAT_ID", typeof(string), 22, false, 30));
+                            ret.Add("PARTIAL_SHIP_PREPAY_BAL", new FieldObjectDefinition("PARTIAL_SHIP_PREPAY_BAL", typeof(string), 3, false, 1));
+                            ret.Add("SHP_REASON_CD_REQ", new FieldObjectDefinition("SHP_REASON_CD_REQ", typeof(string), 3, false, 1));
+                            ret.Add("ECN_CHANGE_ON_HOLD", new FieldObjectDefinition("ECN_CHANGE_ON_HOLD", typeof(string), 3, false, 1));
+                            ret.Add("ECN_CMNT_PWD_REQ", new FieldObjectDefinition("ECN_CMNT_PWD_REQ", typeof(string), 3, false, 1));
+                            ret.Add("ECN_GEN_ALL_TASKS", new FieldObjectDefinition("ECN_GEN_ALL_TASKS", typeof(string), 3, false, 1));
+                            ret.Add("ECN_REVISE_ITEMS", new FieldObjectDefinition("ECN_REVISE_ITEMS", typeof(string), 3, false, 1));
+                            ret.Add("ONE_ECN_PER_PART", new FieldObjectDefinition("ONE_ECN_PER_PART", typeof(string), 3, false, 1));
+                            ret.Add("ONE_ECN_PER_DOC", new FieldObjectDefinition("ONE_ECN_PER_DOC", typeof(string), 3, false, 1));
+                            ret.Add("ONE_ECN_PER_WO", new FieldObjectDefinition("ONE_ECN_PER_WO", typeof(string), 3, false, 1));
+                            ret.Add("ONE_ECN_PER_MSTR", new FieldObjectDefinition("ONE_ECN_PER_MSTR", typeof(string), 3, false, 1));
+                            ret.Add("ONE_ECN_PER_PRJ", new FieldObjectDefinition("ONE_ECN_PER_PRJ", typeof(string), 3, false, 1));
+                            ret.Add("ECN_AUTH_LABEL", new FieldObjectDefinition("ECN_AUTH_LABEL", typeof(string), 22, false, 10));
+                            ret.Add("ECN_IMPL_LABEL", new FieldObjectDefinition("ECN_IMPL_LABEL", typeof(string), 22, false, 10));
+                            ret.Add("ECN_APRV_LABEL", new FieldObjectDefinition("ECN_APRV_LABEL", typeof(string), 22, false, 10));
+                            ret.Add("ECN_DIST_LABEL", new FieldObjectDefinition("ECN_DIST_LABEL", typeof(string), 22, false, 10));
+                            ret.Add("APPLY_ECN_INPROCESS_WO", new FieldObjectDefinition("APPLY_ECN_INPROCESS_WO", typeof(string), 3, false, 1));
+                            ret.Add("ECN_REQ_FOR_UPDATE", new FieldObjectDefinition("ECN_REQ_FOR_UPDATE", typeof(string), 3, false, 1));
+                            ret.Add("LOCK_ECNS", new FieldObjectDefinition("LOCK_ECNS", typeof(string), 3, false, 1));
+                            ret.Add("AUTOGEN_LAB_ON_REC", new FieldObjectDefinition("AUTOGEN_LAB_ON_REC", typeof(string), 3, false, 1));
+                            ret.Add("ISS_REAS_REQ_ISS", new FieldObjectDefinition("ISS_REAS_REQ_ISS", typeof(string), 3, false, 1));
+                            ret.Add("ISS_REAS_REQ_ISSRTN", new FieldObjectDefinition("ISS_REAS_REQ_ISSRTN", typeof(string), 3, false, 1));
+                            ret.Add("ADJ_REAS_REQ_ADJIN", new FieldObjectDefinition("ADJ_REAS_REQ_ADJIN", typeof(string), 3, false, 1));
+                            ret.Add("ADJ_REAS_REQ_ADJOUT", new FieldObjectDefinition("ADJ_REAS_REQ_ADJOUT", typeof(string), 3, false, 1));
+                            ret.Add("DEVIATION_REQUIRED", new FieldObjectDefinition("DEVIATION_REQUIRED", typeof(string), 3, false, 1));
+                            ret.Add("DEF_WAREHOUSE_ID", new FieldObjectDefinition("DEF_WAREHOUSE_ID", typeof(string), 22, false, 15));
+                            ret.Add("BACKFLUSH_LABTICK", new FieldObjectDefinition("BACKFLUSH_LABTICK", typeof(string), 3, false, 1));
+                            ret.Add("BACKFLUSH_LABCOST", new FieldObjectDefinition("BACKFLUSH_LABCOST", typeof(string), 3, false, 1));
+                            ret.Add("BACKFLUSH_SUB_IDS", new FieldObjectDefinition("BACKFLUSH_SUB_IDS", typeof(string), 3, false, 1));
+                            ret.Add("DEFAULT_EMPLOYEE", new FieldObjectDefinition("DEFAULT_EMPLOYEE", typeof(string), 22, false, 15));
+                            ret.Add("TRANSFER_REASON_REQ", new FieldObjectDefinition("TRANSFER_REASON_REQ", typeof(string), 3, false, 1));
+                            ret.Add("LAB_TIC_REQ_INSP", new FieldObjectDefinition("LAB_TIC_REQ_INSP", typeof(string), 3, false, 1));
+                            ret.Add("PURC_RECV_REQ_INSP", new FieldObjectDefinition("PURC_RECV_REQ_INSP", typeof(string), 3, false, 1));
+                            ret.Add("APS_DEF_LOC_ID", new FieldObjectDefinition("APS_DEF_LOC_ID", typeof(string), 22, false, 15));
+                            ret.Add("APS_DEF_SERVICE_ID", new FieldObjectDefinition("APS_DEF_SERVICE_ID", typeof(string), 22, false, 15));
+                            ret.Add("APS_DEF_WHSE_ID", new FieldObjectDefinition("APS_DEF_WHSE_ID", typeof(string), 22, false, 15));
+                            ret.Add("APS_DEFAULT_CUST", new FieldObjectDefinition("APS_DEFAULT_CUST", typeof(string), 22, false, 15));
+                            ret.Add("APS_DEFAULT_EMPL", new FieldObjectDefinition("APS_DEFAULT_EMPL", typeof(string), 22, false, 15));
+                            ret.Add("APS_DEFAULT_VENDOR", new FieldObjectDefinition("APS_DEFAULT_VENDOR", typeof(string), 22, false, 15));
+                            ret.Add("APS_IMPLIED_DEC", new FieldObjectDefinition("APS_IMPLIED_DEC", typeof(string), 3, false, 1));
+                            ret.Add("APS_TRIM_STRINGS", new FieldObjectDefinition("APS_TRIM_STRINGS", typeof(string), 3, false, 1));
+                            // The path columns all allow 128 characters. A longer value does not
+                            // fit the length recorded here.
+                            ret.Add("CAL_EXC_DATA_PATH", new FieldObjectDefinition("CAL_EXC_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("CUST_ORD_DATA_PATH", new FieldObjectDefinition("CUST_ORD_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("FROZE_OP_DATA_PATH", new FieldObjectDefinition("FROZE_OP_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("INV_DATA_PATH", new FieldObjectDefinition("INV_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("LABOR_DATA_PATH", new FieldObjectDefinition("LABOR_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("MAST_SCH_DATA_PATH", new FieldObjectDefinition("MAST_SCH_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("PART_DATA_PATH", new FieldObjectDefinition("PART_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("PLANNING_DATA_PATH", new FieldObjectDefinition("PLANNING_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("PURC_ORD_DATA_PATH", new FieldObjectDefinition("PURC_ORD_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("SCHED_DATA_PATH", new FieldObjectDefinition("SCHED_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("SHOP_DATA_PATH", new FieldObjectDefinition("SHOP_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("WORK_ORD_DATA_PATH", new FieldObjectDefinition("WORK_ORD_DATA_PATH", typeof(string), 22, false, 128));
+                            ret.Add("FIELD_DELIMITER", new FieldObjectDefinition("FIELD_DELIMITER", typeof(string), 3, false, 1));
+                            ret.Add("RECORD_DELIMITER", new FieldObjectDefinition("RECORD_DELIMITER", typeof(string), 3, false, 1));
+                            // QUOTED_STRING has length 1 but uses the argument 22, unlike the
+                            // neighbouring delimiter columns, which use 3.
+                            ret.Add("QUOTED_STRING", new FieldObjectDefinition("QUOTED_STRING", typeof(string), 22, false, 1));
+                            ret.Add("STANDARD_SCHED_ID", new FieldObjectDefinition("STANDARD_SCHED_ID", typeof(string), 22, false, 15));
+                            ret.Add("UPS_ACCOUNT_ID", new FieldObjectDefinition("UPS_ACCOUNT_ID", typeof(string), 22, false, 15));
+                            ret.Add("RLS_NEAR_DAYS", new FieldObjectDefinition("RLS_NEAR_DAYS", typeof(decimal), 16, false, 5));
+                            ret.Add("SUGG_RLS_NEAR_DAYS", new FieldObjectDefinition("SUGG_RLS_NEAR_DAYS", typeof(decimal), 16, false, 5));
+                            ret.Add("ENABLED_PRODUCTS", new FieldObjectDefinition("ENABLED_PRODUCTS", typeof(string), 22, false, 8));
+                            ret.Add("PERIODS_PER_YEAR", new FieldObjectDefinition("PERIODS_PER_YEAR", typeof(decimal), 16, false, 5));
+                            ret.Add("PERIOD_TYPE", new FieldObjectDefinition("PERIOD_TYPE", typeof(string), 3, false, 1));
+                            ret.Add("MULT_AP_INV_RCVR", new FieldObjectDefinition("MULT_AP_INV_RCVR", typeof(string), 3, false, 1));
+                            ret.Add("DUP_AP_CHECK_NO", new FieldObjectDefinition("DUP_AP_CHECK_NO", typeof(string), 3, false, 1));
+                            // The UDF label columns allow up to 250 characters each.
+                            ret.Add("PART_UDF_LABELS", new FieldObjectDefinition("PART_UDF_LABELS", typeof(string), 22, false, 250));
+                            ret.Add("PROJ_UDF_LABELS", new FieldObjectDefinition("PROJ_UDF_LABELS", typeof(string), 22, false, 250));
+                            ret.Add("SHOP_UDF_LABELS", new FieldObjectDefinition("SHOP_UDF_LABELS", typeof(string), 22, false, 250));
+                            ret.Add("VQ_ENABLED", new FieldObjectDefinition("VQ_ENABLED", typeof(string), 3, false, 1));
+                            ret.Add("VQ_QUERY_USE", new FieldObjectDefinition("VQ_QUERY_USE", typeof(string), 3, false, 1));
+                            ret.Add("VQ_DIRECTORY", new FieldObjectDefinition("VQ_DIRECTORY", typeof(string), 22, false, 128));
+                            ret.Add("VQ_DBNAME", new FieldObjectDefinition("VQ_DBNAME", typeof(string), 22, false, 80));
+                            ret.Add("DEL_PACK_CLS_PRD", new FieldObjectDefinition("DEL_PACK_CLS_PRD", typeof(string), 3, false, 1));
+                            // Insertion order does not matter. SortedList keeps its keys in sorted
+                            // order, so enumeration does not follow the order of these calls.
+                            ret.Add("INTERNAL_CUST_ID", new FieldObjectDefinition("INTERNAL_CUST_ID", typeof(string), 22, false, 15));
+                            // Must stay the last statement inside the lock. Setting it earlier
+                            // would let other threads read a partly filled list.
+                            retInit = true;
+                        }
+                    }
+                }
+                // Returned whether or not this call did the filling.
+                return ret;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections;
+using System.Data;
+using BelnoLin;
+using BelnoLin.Database;
+using BelnoLin.Schema;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer711
+{
+    /// <summary>
+    /// Column map for UNP_MNT_ESCALATION. It has a single 15-character ID key and a 40-character
+    /// description.
+    /// </summary>
+    public class UNP_MNT_ESCALATION : iTableObjectSchema
+    {
+        public ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new ObjectVersion(7, 1, 1, EngineTypeEnum.SqlServer);
+            }
+        }
+
+        public string TableName
+        {
+            get
+            {
+                return "UNP_MNT_ESCALATION";
+
+            }
+        }
+        /// <summary>
+        /// This static list is shared across instances. It is filled once and returned by
+        /// reference, so changes made by callers persist.
+        /// </summary>
+        static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        static bool retInit = false;
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // The check is repeated inside the lock to stop a second fill. A second fill would
+                // throw on duplicate keys.
+                if (!retInit)
+                {
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.VarChar, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.SqlDbType.VarChar, false, 40));
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+
+using System.Collections.Generic;
+using BelnoLin;
+
+namespace BelnoLin.Schema.SqlServer712
+{
+    /// <summary>
+    ///								*** RCR_PAYABLE ***
+    /// </summary>
+    public class RCR_PAYABLE : iTableObjectSchema
+    {
+
+
+        #region Constructor(s)
+        /// <summary>
+        /// Has no state. The column list is static and shared by all instances.
+        /// </summary>
+        public RCR_PAYABLE()
+        { }
+        #endregion
+
+        #region iTableObjectSchema Members
+
+        /// <summary>
+        /// Reports schema version 7.1.2 for the SQL Server engine. A fresh object is built on every
+        /// read.
+        /// </summary>
+        public ObjectVersion ObjectVersion
+        {
+            get
+            {
+                ObjectVersion ret = new ObjectVersion(7, 1, 2, EngineTypeEnum.SqlServer);
+                return ret;
+            }
+        }
+
+        /// <summary>
+        /// The literal must match the real table name.
+        /// </summary>
+        public string TableName
+        {
+            get { return "RCR_PAYABLE"; }
+        }
+
+        /// <summary>
+        /// This list is shared by every instance. Its keys are kept sorted, so enumerating it does
+        /// not follow the order in which columns were added.
+        /// </summary>
+        static SortedList<string,FieldObjectDefinition> ret = new SortedList<string,FieldObjectDefinition>();
+        /// <summary>
+        /// Becomes true only after the last column has been added.
+        /// </summary>
+        static Boolean retInit = false;
+
+        /// <summary>
+        /// Builds the shared column list once under a lock and returns the same instance on later
+        /// reads. Changes made by a caller are seen by every other user.
+        /// </summary>
+        public SortedList<string,FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (!retInit)
+                {
+                    // The flag is checked again inside the lock so that threads that waited do not
+                    // add the columns a second time.
+                    lock (ret)
+                    {
+                        if (!retInit)
+                        {
+                            // ID is the only column flagged true, so the key is this single
+                            // column.
+                            ret.Add("ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("ID",  typeof(System.String), 22, true, 15));
+                            ret.Add("VENDOR_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VENDOR_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("TYPE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TYPE",  typeof(System.String), 3, false, 1));
+                            ret.Add("CREATE_DATE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("CREATE_DATE",  typeof(System.DateTime), 4, false, 8));
+                            ret.Add("USER_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_ID",  typeof(System.String), 22, false, 20));
+                            ret.Add("PAY_STATUS",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PAY_STATUS",  typeof(System.String), 3, false, 1));
+                            ret.Add("TOTAL_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TOTAL_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("AUTHORIZED_PAYMENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("AUTHORIZED_PAYMENT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("TERMS_NET_TYPE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_NET_TYPE",  typeof(System.String), 3, false, 1));
+                            ret.Add("TERMS_NET_DAYS",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_NET_DAYS",  typeof(System.Decimal), 16, false, 5));
+                            ret.Add("TERMS_NET_DATE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_NET_DATE",  typeof(System.DateTime), 4, false, 8));
+                            ret.Add("TERMS_DISC_TYPE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_DISC_TYPE",  typeof(System.String), 3, false, 1));
+                            ret.Add("TERMS_DISC_DAYS",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_DISC_DAYS",  typeof(System.Decimal), 16, false, 5));
+                            ret.Add("TERMS_DISC_DATE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_DISC_DATE",  typeof(System.DateTime), 4, false, 8));
+                            ret.Add("TERMS_DISC_PERCENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_DISC_PERCENT",  typeof(System.Decimal), 5, false, 5));
+                            ret.Add("TERMS_DESCRIPTION",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_DESCRIPTION",  typeof(System.String), 22, false, 80));
+                            ret.Add("REPORT_1099_MISC",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("REPORT_1099_MISC",  typeof(System.String), 3, false, 1));
+                            ret.Add("SITE_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("SITE_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("PAYB_GL_ACCT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PAYB_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("TRIGGER_FREQ",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TRIGGER_FREQ",  typeof(System.String), 3, false, 1));
+                            ret.Add("TRIGGER_DAY",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TRIGGER_DAY",  typeof(System.Decimal), 16, false, 5));
+                            ret.Add("TRIGGER_COUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TRIGGER_COUNT",  typeof(System.Decimal), 16, false, 5));
+                            ret.Add("TRIGGER_MAX",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TRIGGER_MAX",  typeof(System.Decimal), 16, false, 5));
+                            ret.Add("TRIGGER_LAST_DATE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TRIGGER_LAST_DATE",  typeof(System.DateTime), 4, false, 8));
+                            ret.Add("GROUP_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("GROUP_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("VAT_BOOK_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_BOOK_CODE",  typeof(System.String), 22, false, 5));
+                            ret.Add("WITHHOLDING_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("WITHHOLDING_CODE",  typeof(System.String), 22, false, 15));
+                            ret.Add("REMIT_ADDR_NO",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("REMIT_ADDR_NO",  typeof(System.Decimal), 8, false, 10));
+                            ret.Add("CURRENCY_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("CURRENCY_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("TERMS_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TERMS_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("USER_DIMENSION_1",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_1",  typeof(System.String), 22, false, 15));
+                            ret.Add("USER_DIMENSION_2",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_2",  typeof(System.String), 22, false, 15));
+                            // Set last. Any later read skips the Adds, which would otherwise throw
+                            // on duplicate keys.
+                            retInit = true;
+                        }
+                    }
+                }
+                return ret;
+            }
+        }
+
+        #endregion
+    }
+}

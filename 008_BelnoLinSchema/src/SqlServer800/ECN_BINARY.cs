@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace BelnoLin.Schema.SqlServer800
+{
+  public class ECN_BINARY :
+    iTableObjectSchema
+  {
+    #region Constructor
+
+    static SortedList<string, FieldObjectDefinition> ret = new SortedList<string,FieldObjectDefinition>();
+    static bool retInit = false;
+
+    #endregion
+
+    public ObjectVersion ObjectVersion
+    {
+      get { return new ObjectVersion(8,0,0,EngineTypeEnum.SqlServer); }
+    }
+
+    public string TableName
+    {
+      get { return "ECN_BINARY"; }
+    }
+
+    public SortedList<string, FieldObjectDefinition> Fields
+    {
+      get
+      {
+        // This fills the list once under a lock.
+        if (!retInit)
+        {
+          lock (ret)
+          {
+            if (!retInit)
+            {
+              // The key column is named ECN_ID, not EC_ID. Together with TYPE it forms the key.
+              ret.Add("ECN_ID", new FieldObjectDefinition("ECN_ID", typeof(System.String), (int)SqlDbType.NVarChar, true, 15));
+              ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)SqlDbType.NChar, true, 1));
+              // For an Image column the length is Int32.MaxValue, with no fixed size. BITS_LENGTH
+              // is a separate Int column.
+              ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)SqlDbType.Image, false, Int32.MaxValue));
+              ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)SqlDbType.Int, false, 10));
+              retInit = true;
+            }
+          }
+        }
+        return ret;
+      }
+    }
+  }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer901
+{
+	/// <summary>
+	/// Column layout of REVENUE_DETAIL. REV_DIST_ID, PROJECT_ID and CURRENCY_ID are flagged true.
+	/// The packlist, invoice and order references are not flagged, so a row need not point at any
+	/// of them.
+	/// </summary>
+	public class REVENUE_DETAIL : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion
+		{
+			get { return new ObjectVersion(9, 0, 1, EngineTypeEnum.SqlServer); }
+		}
+
+		public string TableName
+		{
+			get { return @"REVENUE_DETAIL"; }
+		}
+
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				// Double-checked fill. Only the first caller adds the columns, and later callers
+				// return the same shared list.
+				if (!retInit)
+				{
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							ret.Add(@"REV_DIST_ID", new FieldObjectDefinition(@"REV_DIST_ID", typeof(decimal), 8, true, 10));
+							ret.Add(@"PROJECT_ID", new FieldObjectDefinition(@"PROJECT_ID", typeof(string), 12, true, 15));
+							ret.Add(@"EAC_ID", new FieldObjectDefinition(@"EAC_ID", typeof(string), 12, false, 15));
+							ret.Add(@"PACKLIST_ID", new FieldObjectDefinition(@"PACKLIST_ID", typeof(string), 12, false, 15));
+							// The line and sequence numbers take size 5, while REV_DIST_ID takes
+							// size 10.
+							ret.Add(@"PACKLIST_LINE_NO", new FieldObjectDefinition(@"PACKLIST_LINE_NO", typeof(decimal), 16, false, 5));
+							ret.Add(@"INVOICE_ID", new FieldObjectDefinition(@"INVOICE_ID", typeof(string), 12, false, 15));
+							ret.Add(@"CUST_ORDER_ID", new FieldObjectDefinition(@"CUST_ORDER_ID", typeof(string), 12, false, 15));
+							ret.Add(@"CUST_ORDER_LINE_NO", new FieldObjectDefinition(@"CUST_ORDER_LINE_NO", typeof(decimal), 16, false, 5));
+							ret.Add(@"EVENT_SEQ_NO", new FieldObjectDefinition(@"EVENT_SEQ_NO", typeof(decimal), 16, false, 5));
+							// The TRANS_ amounts and percents all share the same decimal
+							// definition with size 15. This includes the percent columns, which
+							// get no narrower width.
+							ret.Add(@"TRANS_POC_REV", new FieldObjectDefinition(@"TRANS_POC_REV", typeof(decimal), 5, false, 15));
+							ret.Add(@"TRANS_COGS_MAT", new FieldObjectDefinition(@"TRANS_COGS_MAT", typeof(decimal), 5, false, 15));
+							ret.Add(@"TRANS_COGS_LAB", new FieldObjectDefinition(@"TRANS_COGS_LAB", typeof(decimal), 5, false, 15));
+							ret.Add(@"TRANS_COGS_BUR", new FieldObjectDefinition(@"TRANS_COGS_BUR", typeof(decimal), 5, false, 15));
+							ret.Add(@"TRANS_COGS_SERV", new FieldObjectDefinition(@"TRANS_COGS_SERV", typeof(decimal), 5, false, 15));
+							ret.Add(@"TRANS_FEE_AMOUNT", new FieldObjectDefinition(@"TRANS_FEE_AMOUNT", typeof(decimal), 5, false, 15));
+							ret.Add(@"TRANS_FEE_PERCENT", new FieldObjectDefinition(@"TRANS_FEE_PERCENT", typeof(decimal), 5, false, 15));
+							// CURRENCY_ID is flagged true here as in the revaluation tables, so
+							// the same distribution can hold separate rows per currency.
+							ret.Add(@"CURRENCY_ID", new FieldObjectDefinition(@"CURRENCY_ID", typeof(string), 12, true, 15));
+							ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(string), 12, false, 80));
+							ret.Add(@"POC_PERCENT", new FieldObjectDefinition(@"POC_PERCENT", typeof(decimal), 5, false, 15));
+							ret.Add(@"POC_USER_PERCENT", new FieldObjectDefinition(@"POC_USER_PERCENT", typeof(decimal), 5, false, 15));
+							// REV_TRANS_TYPE is limited to a single character.
+							ret.Add(@"REV_TRANS_TYPE", new FieldObjectDefinition(@"REV_TRANS_TYPE", typeof(string), 10, false, 1));
+							ret.Add(@"TRANSACTION_DATE", new FieldObjectDefinition(@"TRANSACTION_DATE", typeof(DateTime), 4, false, 8));
+							ret.Add(@"TARGET_REVENUE", new FieldObjectDefinition(@"TARGET_REVENUE", typeof(decimal), 5, false, 15));
+
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,73 @@
+/*
+* FILE : Schema File
+* Creation Date: 12/11/2021
+*
+* Description:
+* Autogenerate on 12/11/2021 8:21:37
+*/
+namespace BelnoLin.Schema.SqlServer905
+{
+	using System;
+	using System.Collections.Generic;
+	using BelnoLin;
+	using BelnoLin.DAC;
+	using Synergy.Common.Engine;
+	using Synergy.Common.Logging;
+
+  /// <summary>
+  /// Represents the EARNING_CODE table schema definition
+  /// </summary>
+	public class EARNING_CODE : iTableObjectSchema
+	{
+    /// <summary>
+    /// The version number for the DDO file
+    /// The version number is to be in the fomat S.N.P W.X.Y.Z 
+    ///   S = System e.g. ePace
+    ///   NNN = Product Number e.g. 100 = 1.0.0
+    ///   P = Patch Number e.g. 5708 = 2005.7.08 
+    ///   W = PLS Version i.e. 9.0.5
+    ///   X = Database Platform e.g. 1 = Oracle, 2 = SQL Server, 3 = DPE
+    ///   Y = Transactional Activation State 
+    ///   Z = Concurrency Revision
+    /// </summary>
+    public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.SqlServer); } }
+
+		/// <summary>
+		/// The name of the database table
+		/// </summary>
+		public string TableName { get { return @"EARNING_CODE"; } }
+
+		/// <summary>
+		/// Returns a sorted list of FieldObjectDefinition objects indexed by the field name.
+		/// </summary>
+		/// <value>SortedList that is by default sorted by field name.  If user calls sort
+		/// routine, the sort order is maintained.</value>
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			// One shared static list per process, filled the first time this property is read.
+			get
+			{
+				if (!retInit)
+				{
+					// The second check inside the lock keeps the fill from running twice under
+					// concurrent first reads.
+					lock (ret)
+					{
+						if (!retInit)
+						{
+							// SqlDataType dataType, bool primaryKey, int dataLength, string defaultValue = "", bool calculationField = false
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)SqlDataType.NVarChar, true, 15));
+									ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)SqlDataType.NVarChar, false, 40));
+							// Must follow both Adds so callers skipping the lock get both columns.
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		private static bool retInit = false;
+	}
+}

@@ -1,0 +1,52 @@
+#pragma warning disable 1591
+
+namespace BelnoLin.Schema.SqlServer905
+{
+	/// <summary>
+	/// Database Table LANGUAGE.
+	/// </summary>
+	public class LANGUAGE : iTableObjectSchema
+	{    
+        public BelnoLin.ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new BelnoLin.ObjectVersion(9,0,5, BelnoLin.EngineTypeEnum.SqlServer);
+            }
+        }
+        
+        public string TableName
+        {
+            get
+            {
+                return "LANGUAGE";
+            }
+        }
+        
+	    private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+	    private static bool retInit = false;
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+	            if (retInit == false) 
+	            {
+					lock (ret) 
+					{
+			            if (retInit == false) 
+			            {
+			                ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 2));
+			                ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 20));
+							retInit = true;
+			            }
+					}
+	            }
+                return ret;
+            }
+        }
+
+    }
+
+}
+#pragma warning restore 1591
+#pragma warning restore 1591

@@ -1,0 +1,36 @@
+#pragma warning disable 1591
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer906
+{
+	/// <summary>
+	/// Column schema of PORT_OF_ARRIVAL for version 9.0.6 on SqlServer. CODE, up to 25 characters,
+	/// is the key.
+	/// </summary>
+	public class PORT_OF_ARRIVAL : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,6,EngineTypeEnum.SqlServer); } }
+		public string TableName{ get { return "PORT_OF_ARRIVAL";} }
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+        private static bool retInit = false;
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if(!retInit) {
+                    lock (ret)
+                    { 
+                        // Rechecked inside the lock so that the shared list is filled only once.
+                        if(!retInit) {
+						ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(string),12,true,25));
+						ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(string),12,false,50));
+                        retInit = true;
+                        }
+                    }
+				}
+				return ret;
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,85 @@
+#pragma warning disable 1591
+
+namespace BelnoLin.Schema.SqlServer907
+{
+	using System;
+	using System.Collections;
+	using System.Collections.Generic;
+
+	/// <summary>
+	///DEMAND_SUPPLY_LINK Engine Class.
+	/// </summary>
+	public class DEMAND_SUPPLY_LINK : iTableObjectSchema
+	{
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,7,EngineTypeEnum.SqlServer); } }
+
+		public string TableName { get { return "DEMAND_SUPPLY_LINK"; } }
+
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static bool retInit = false;
+
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (!retInit)
+				{
+					lock(ret)
+					{
+						if (!retInit)
+						{
+							// ID alone is the key; each demand and supply column below is a plain
+							// field, so nothing here stops two rows linking the same demand to the
+							// same supply.
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 8, true, 10));
+							// The DEMAND_ columns mirror the SUPPLY_ columns with the same types
+							// and sizes, so a change to one side usually needs the same change on
+							// the other.
+							ret.Add("DEMAND_TYPE", new FieldObjectDefinition("DEMAND_TYPE", typeof(string), 12, false, 2));
+							ret.Add("DEMAND_BASE_ID", new FieldObjectDefinition("DEMAND_BASE_ID", typeof(string), 12, false, 30));
+							ret.Add("DEMAND_LOT_ID", new FieldObjectDefinition("DEMAND_LOT_ID", typeof(string), 12, false, 15));
+							ret.Add("DEMAND_SPLIT_ID", new FieldObjectDefinition("DEMAND_SPLIT_ID", typeof(string), 12, false, 3));
+							ret.Add("DEMAND_SUB_ID", new FieldObjectDefinition("DEMAND_SUB_ID", typeof(string), 12, false, 3));
+							// Sequence and number columns use type code 8 with size 10, while
+							// quantities use code 5 with size 20.
+							ret.Add("DEMAND_SEQ_NO", new FieldObjectDefinition("DEMAND_SEQ_NO", typeof(decimal), 8, false, 10));
+							ret.Add("DEMAND_NO", new FieldObjectDefinition("DEMAND_NO", typeof(decimal), 8, false, 10));
+							ret.Add("SUPPLY_TYPE", new FieldObjectDefinition("SUPPLY_TYPE", typeof(string), 12, false, 2));
+							ret.Add("SUPPLY_BASE_ID", new FieldObjectDefinition("SUPPLY_BASE_ID", typeof(string), 12, false, 30));
+							ret.Add("SUPPLY_LOT_ID", new FieldObjectDefinition("SUPPLY_LOT_ID", typeof(string), 12, false, 15));
+							ret.Add("SUPPLY_SPLIT_ID", new FieldObjectDefinition("SUPPLY_SPLIT_ID", typeof(string), 12, false, 3));
+							ret.Add("SUPPLY_SUB_ID", new FieldObjectDefinition("SUPPLY_SUB_ID", typeof(string), 12, false, 3));
+							ret.Add("SUPPLY_SEQ_NO", new FieldObjectDefinition("SUPPLY_SEQ_NO", typeof(decimal), 8, false, 10));
+							ret.Add("SUPPLY_NO", new FieldObjectDefinition("SUPPLY_NO", typeof(decimal), 8, false, 10));
+							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 12, false, 15));
+							ret.Add("DEMAND_PART_ID", new FieldObjectDefinition("DEMAND_PART_ID", typeof(string), 12, false, 30));
+							ret.Add("SUPPLY_PART_ID", new FieldObjectDefinition("SUPPLY_PART_ID", typeof(string), 12, false, 30));
+							// ALLOCATED_QTY, RECEIVED_QTY and ISSUED_QTY share one decimal type
+							// code and size.
+							ret.Add("ALLOCATED_QTY", new FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 5, false, 20));
+							ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), 5, false, 20));
+							ret.Add("ISSUED_QTY", new FieldObjectDefinition("ISSUED_QTY", typeof(decimal), 5, false, 20));
+							// SUPPLY_MODE, TYPE and REALLOCATE use type code 10 with size 1, the
+							// same pairing other tables use for one-character flag columns.
+							ret.Add("SUPPLY_MODE", new FieldObjectDefinition("SUPPLY_MODE", typeof(string), 10, false, 1));
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, false, 20));
+							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 10, false, 1));
+							ret.Add("REALLOCATE", new FieldObjectDefinition("REALLOCATE", typeof(string), 10, false, 1));
+							// Demand and supply each carry their own site, so a single link row
+							// can span two sites.
+							ret.Add("DEMAND_SITE_ID", new FieldObjectDefinition("DEMAND_SITE_ID", typeof(string), 12, false, 15));
+							ret.Add("SUPPLY_SITE_ID", new FieldObjectDefinition("SUPPLY_SITE_ID", typeof(string), 12, false, 15));
+							
+							retInit = true;
+						}
+					}
+				}
+				return ret;
+			}
+		}
+
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle700
+{
+  /// <summary>
+  /// Column info for the EQUIP_AREA table.
+  /// </summary>
+  public class EQUIP_AREA : iTableObjectSchema
+  {
+    private static SortedList<String, FieldObjectDefinition> ret;
+
+    public ObjectVersion ObjectVersion
+    {
+      get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle); }
+    }
+
+    public string TableName
+    {
+      get { return "EQUIP_AREA"; }
+    }
+
+    /// <summary>
+    /// Filled once into the shared static list and reused by every instance.
+    /// </summary>
+    public SortedList<String, FieldObjectDefinition> Fields
+    {
+      get
+      {
+        if (ret == null)
+        {
+          ret = new SortedList<String, FieldObjectDefinition>();
+          // ID is the only key column and allows 15 characters; DESCRIPTION allows 50.
+          ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 22, true, 15));
+          ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 22, false, 50));
+        }
+
+        return ret;
+      }
+    }
+  }
+}

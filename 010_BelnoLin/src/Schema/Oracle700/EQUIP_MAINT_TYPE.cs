@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.Oracle700
+{
+  /// <summary>
+  /// Column info for the EQUIP_MAINT_TYPE table.
+  /// </summary>
+  public class EQUIP_MAINT_TYPE : iTableObjectSchema
+  {
+    private static SortedList<String, FieldObjectDefinition> ret;
+
+    public ObjectVersion ObjectVersion
+    {
+      get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle); }
+    }
+
+    public string TableName
+    {
+      get { return "EQUIP_MAINT_TYPE"; }
+    }
+
+    /// <summary>
+    /// Filled once into the shared static list and reused by every instance.
+    /// </summary>
+    public SortedList<String, FieldObjectDefinition> Fields
+    {
+      get
+      {
+        if (ret == null)
+        {
+          ret = new SortedList<String, FieldObjectDefinition>();
+          // ID is the only key column; MAINT_PRICE is a Decimal column.
+          ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 22, true, 15));
+          ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 22, false, 50));
+          ret.Add("MAINT_PRICE", new FieldObjectDefinition("MAINT_PRICE", typeof(Decimal), 13, false, 22));
+        }
+
+        return ret;
+      }
+    }
+  }
+}

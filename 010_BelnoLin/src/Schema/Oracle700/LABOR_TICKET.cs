@@ -1,0 +1,140 @@
+using System;
+
+
+using Synergy;
+using Synergy.Meta.Schema;
+using BelnoLin.Schema;
+
+
+namespace BelnoLin.Schema.Oracle700
+{
+	/// <summary>
+	/// Summary description for LABOR_TICKET
+	/// </summary>
+	public class LABOR_TICKET : iTableObjectSchema
+	{
+		/// <summary>
+		/// This static cache is shared by all LABOR_TICKET instances and is filled once, on the
+		/// first read of Fields.
+		/// </summary>
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret;
+		
+		/// <summary>
+        /// Used to tell if this version object is compatible. 
+		/// </summary>
+		public ObjectVersion ObjectVersion
+		{
+			// The version is rebuilt on every read, and every table in this namespace reports the
+			// same 7.0.0 Oracle value.
+			get{return (new ObjectVersion(7,0,0,EngineTypeEnum.Oracle));}
+		}
+		
+		
+		/// <summary>
+		/// The actual matching table name in the database
+		/// </summary>
+		public string TableName
+		{
+			get
+			{
+				return "LABOR_TICKET";
+			}
+		}
+		
+		
+		/// <summary>
+		/// Returns a list of Fields attributes
+		/// </summary>
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				// The list is built lazily. After the first call the same list is returned, so
+				// callers should not change it.
+				if (ret == null)
+				{
+					ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+					
+					
+					// TRANSACTION_ID is the only column flagged true here, so a ticket is
+					// identified by this one decimal.
+					ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 13, true, 22));
+					// One-character string columns use 3 in the third argument, while longer
+					// strings use 22. Keep that pairing when adding flag or code columns.
+					ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), 3, false, 1));
+					ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), 22, false, 30));
+					ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), 22, false, 3));
+					ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), 22, false, 3));
+					ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 22, false, 3));
+					// Every Decimal column in these tables uses 13 and 22 for its two numeric
+					// arguments.
+					ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), 13, false, 22));
+					ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 3, false, 1));
+					ret.Add("SETUP_COMPLETED", new FieldObjectDefinition("SETUP_COMPLETED", typeof(System.String), 3, false, 1));
+					ret.Add("EARNING_CODE_ID", new FieldObjectDefinition("EARNING_CODE_ID", typeof(System.String), 22, false, 15));
+					ret.Add("EMPLOYEE_ID", new FieldObjectDefinition("EMPLOYEE_ID", typeof(System.String), 22, false, 15));
+					ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(System.String), 22, false, 15));
+					ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 22, false, 15));
+					ret.Add("HOURLY_COST", new FieldObjectDefinition("HOURLY_COST", typeof(System.Decimal), 13, false, 22));
+					ret.Add("UNIT_COST", new FieldObjectDefinition("UNIT_COST", typeof(System.Decimal), 13, false, 22));
+					// Every DateTime column uses 6 and 7. CLOCK_IN and CLOCK_OUT follow the same
+					// definition as the ACT_ and UNADJ_ clock columns further down.
+					ret.Add("CLOCK_IN", new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), 6, false, 7));
+					ret.Add("CLOCK_OUT", new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), 6, false, 7));
+					ret.Add("HOURS_WORKED", new FieldObjectDefinition("HOURS_WORKED", typeof(System.Decimal), 13, false, 22));
+					ret.Add("HOURS_BREAK", new FieldObjectDefinition("HOURS_BREAK", typeof(System.Decimal), 13, false, 22));
+					ret.Add("MULTIPLIER_1", new FieldObjectDefinition("MULTIPLIER_1", typeof(System.Decimal), 13, false, 22));
+					ret.Add("MULTIPLIER_2", new FieldObjectDefinition("MULTIPLIER_2", typeof(System.Decimal), 13, false, 22));
+					ret.Add("GOOD_QTY", new FieldObjectDefinition("GOOD_QTY", typeof(System.Decimal), 13, false, 22));
+					ret.Add("BAD_QTY", new FieldObjectDefinition("BAD_QTY", typeof(System.Decimal), 13, false, 22));
+					ret.Add("TRANSACTION_DATE", new FieldObjectDefinition("TRANSACTION_DATE", typeof(System.DateTime), 6, false, 7));
+					ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 22, false, 80));
+					ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 22, false, 20));
+					ret.Add("GL_ACCT_ID", new FieldObjectDefinition("GL_ACCT_ID", typeof(System.String), 22, false, 30));
+					ret.Add("BURDEN_PER_HR", new FieldObjectDefinition("BURDEN_PER_HR", typeof(System.Decimal), 13, false, 22));
+					ret.Add("BURDEN_PER_UNIT", new FieldObjectDefinition("BURDEN_PER_UNIT", typeof(System.Decimal), 13, false, 22));
+					ret.Add("BURDEN_PERCENT", new FieldObjectDefinition("BURDEN_PERCENT", typeof(System.Decimal), 13, false, 22));
+					ret.Add("BUR_PER_OPERATION", new FieldObjectDefinition("BUR_PER_OPERATION", typeof(System.Decimal), 13, false, 22));
+					// The single-character text columns (POSTING_CANDIDATE, INDIRECT_CODE,
+					// STARTING_TRANS and so on) all share the size-1 definition.
+					ret.Add("POSTING_CANDIDATE", new FieldObjectDefinition("POSTING_CANDIDATE", typeof(System.String), 3, false, 1));
+					ret.Add("HOURS_OVERALL", new FieldObjectDefinition("HOURS_OVERALL", typeof(System.Decimal), 13, false, 22));
+					ret.Add("HOURS_PREVIOUS", new FieldObjectDefinition("HOURS_PREVIOUS", typeof(System.Decimal), 13, false, 22));
+					ret.Add("INDIRECT_CODE", new FieldObjectDefinition("INDIRECT_CODE", typeof(System.String), 3, false, 1));
+					ret.Add("INDIRECT_ID", new FieldObjectDefinition("INDIRECT_ID", typeof(System.String), 22, false, 15));
+					ret.Add("SHIFT_DATE", new FieldObjectDefinition("SHIFT_DATE", typeof(System.DateTime), 6, false, 7));
+					ret.Add("BREAK_CLOCKIN", new FieldObjectDefinition("BREAK_CLOCKIN", typeof(System.DateTime), 6, false, 7));
+					ret.Add("HOURS_BREAK_IND", new FieldObjectDefinition("HOURS_BREAK_IND", typeof(System.Decimal), 13, false, 22));
+					ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), 13, false, 22));
+					ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), 13, false, 22));
+					ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+					ret.Add("ACT_CLOCK_IN", new FieldObjectDefinition("ACT_CLOCK_IN", typeof(System.DateTime), 6, false, 7));
+					ret.Add("ACT_CLOCK_OUT", new FieldObjectDefinition("ACT_CLOCK_OUT", typeof(System.DateTime), 6, false, 7));
+					ret.Add("STARTING_TRANS", new FieldObjectDefinition("STARTING_TRANS", typeof(System.String), 3, false, 1));
+					// The budget year and period are stored as two separate decimals, not as a
+					// single date.
+					ret.Add("BUDGET_ACCT_YEAR", new FieldObjectDefinition("BUDGET_ACCT_YEAR", typeof(System.Decimal), 13, false, 22));
+					ret.Add("BUDGET_ACCT_PERIOD", new FieldObjectDefinition("BUDGET_ACCT_PERIOD", typeof(System.Decimal), 13, false, 22));
+					ret.Add("MILESTONE_TXN_ID", new FieldObjectDefinition("MILESTONE_TXN_ID", typeof(System.Decimal), 13, false, 22));
+					ret.Add("MILESTONE_UPDATED", new FieldObjectDefinition("MILESTONE_UPDATED", typeof(System.String), 3, false, 1));
+					ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(System.String), 22, false, 15));
+					ret.Add("AUTOGEN_TXN_ID", new FieldObjectDefinition("AUTOGEN_TXN_ID", typeof(System.Decimal), 13, false, 22));
+					ret.Add("UNADJ_CLOCK_IN", new FieldObjectDefinition("UNADJ_CLOCK_IN", typeof(System.DateTime), 6, false, 7));
+					ret.Add("UNADJ_CLOCK_OUT", new FieldObjectDefinition("UNADJ_CLOCK_OUT", typeof(System.DateTime), 6, false, 7));
+					ret.Add("DEVIATION_ID", new FieldObjectDefinition("DEVIATION_ID", typeof(System.String), 22, false, 15));
+					ret.Add("DATA_COLL_COMP", new FieldObjectDefinition("DATA_COLL_COMP", typeof(System.String), 3, false, 1));
+					ret.Add("PRD_INSP_PLAN_ID", new FieldObjectDefinition("PRD_INSP_PLAN_ID", typeof(System.String), 22, false, 16));
+					ret.Add("ACT_RATE_ID", new FieldObjectDefinition("ACT_RATE_ID", typeof(System.String), 22, false, 15));
+					ret.Add("ACT_PERIOD_ID", new FieldObjectDefinition("ACT_PERIOD_ID", typeof(System.String), 22, false, 15));
+					ret.Add("RETRO_RATE_ID", new FieldObjectDefinition("RETRO_RATE_ID", typeof(System.String), 22, false, 15));
+					ret.Add("RETRO_PERIOD_ID", new FieldObjectDefinition("RETRO_PERIOD_ID", typeof(System.String), 22, false, 15));
+					// The list reorders keys alphabetically, so code must look columns up by name,
+					// never by the position in which they were added.
+					ret.Add("RETRO_RATE_CODE", new FieldObjectDefinition("RETRO_RATE_CODE", typeof(System.String), 3, false, 1));
+				}
+				return ret;
+			}
+		}
+
+	}
+}

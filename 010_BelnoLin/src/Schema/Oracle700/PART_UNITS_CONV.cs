@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using BelnoLin;
+using BelnoLin.Schema;
+
+namespace BelnoLin.Schema.Oracle700
+{
+    /// <summary>
+    /// Class provides the table description and definitions of the Part_Units_Conv table for the Oracle 700 engine
+    /// </summary>
+    public class PART_UNITS_CONV : iTableObjectSchema
+    {
+        #region iTableObjectSchema Members
+
+        /// <summary>
+        /// Property retrieves the version of the object
+        /// </summary>
+        public ObjectVersion ObjectVersion
+        {
+            // A new ObjectVersion is built on every read, marking this description as engine
+            // version 7.0.0 on Oracle.
+            get { return new ObjectVersion(7, 0, 0, Data.EngineTypeEnum.Oracle); }
+        }
+
+        /// <summary>
+        /// Property returns the table name that the object represents
+        /// </summary>
+        public string TableName
+        {
+            get { return "PART_UNITS_CONV"; }
+        }
+
+        /// <summary>
+        /// Shared by every instance of this class and filled on first read of Fields, so all
+        /// callers get the same list object.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret;
+        /// <summary>
+        /// Method returns a structure describing the Fields of the table
+        /// </summary>
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (ret == null)
+                {
+                    ret = new SortedList<string, FieldObjectDefinition>();
+
+                    // The key is part with both units, so each ordered pair of units has one
+                    // factor per part.
+                    ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 22, true, 30));
+                    ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM", typeof(string), 22, true, 15));
+                    ret.Add("TO_UM", new FieldObjectDefinition("TO_UM", typeof(string), 22, true, 15));
+                    // FROM_UM and TO_UM are separate key columns, so a pair and its reverse are
+                    // two distinct rows.
+                    ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR", typeof(decimal), 13, false, 22));
+
+                }
+
+                return ret;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+namespace BelnoLin.Schema.Oracle700
+{
+    /// <summary>
+    /// Schema of REQ_TRC_CTL for Oracle 7.0, with a seven-part key: five work order parts, the
+    /// operation and the piece.
+    /// </summary>
+    public class REQ_TRC_CTL : iTableObjectSchema
+    {
+		private static SortedList<string, FieldObjectDefinition> ret;
+
+		public ObjectVersion ObjectVersion
+		{
+			get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle); }
+		}
+		public string TableName
+		{
+			get { return "REQ_TRC_CTL"; }
+		}
+		public SortedList<string, FieldObjectDefinition> Fields
+		{
+			get
+			{
+				if (ret == null)
+				{
+					ret = new SortedList<string, FieldObjectDefinition>();
+					ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), 3, true, 1));
+					ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), 22, true, 30));
+					ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), 22, true, 3));
+					ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), 22, true, 3));
+					ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 22, true, 3));
+					ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), 13, true, 22));
+					ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO", typeof(System.Decimal), 13, true, 22));
+					// OWNER_ID is the only column outside the key.
+					ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(System.String), 22, false, 15));
+				}
+				return ret;
+			}
+		}
+    }
+
+}

@@ -1,0 +1,37 @@
+namespace BelnoLin.Schema.Oracle700
+{
+	#region SCHEDULE_GROUP object
+	/// <summary>
+	/// Schema for SCHEDULE_GROUP. It has only two columns, with ID as the key.
+	/// </summary>
+	public class SCHEDULE_GROUP : iTableObjectSchema
+	{
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret;
+		#region iTableObjectSchema Members
+
+		public ObjectVersion ObjectVersion
+		{
+			get { return new ObjectVersion(7,0,0,EngineTypeEnum.Oracle); }
+		}
+
+		public string TableName
+		{
+			get { return "SCHEDULE_GROUP"; }
+		}
+
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
+		{
+			get {
+				if (ret == null) {
+					ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
+					// ID has the same definition as SCHEDULE.ID: string, length 15, key.
+					ret.Add("ID", new FieldObjectDefinition("ID",typeof(string), 22, true, 15));
+					ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string), 22, false, 40));
+				}
+				return ret;
+			}
+		}
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace BelnoLin.Schema.Oracle700
+{
+  /// <summary>
+  /// Schema of the WIP_LABOR_DETAIL table for Oracle 7.0; the key is the five work-order columns
+  /// plus DIST_NO, TRANSACTION_ID and CURRENCY_ID.
+  /// </summary>
+  public class WIP_LABOR_DETAIL : iTableObjectSchema
+  {
+    /// <summary>
+    /// Shared by every instance, so the field list is built once per process, not once per object.
+    /// </summary>
+    private static SortedList<string, FieldObjectDefinition> ret;
+    
+		public ObjectVersion ObjectVersion 
+		{
+			// Each call returns a new ObjectVersion, so callers should compare it by value, not by
+			// reference.
+			get {return new ObjectVersion(7,0,0,EngineTypeEnum.Oracle );}
+		}
+		public string TableName 
+		{
+			get {return "WIP_LABOR_DETAIL";}
+		} 
+		public SortedList<string, FieldObjectDefinition> Fields 
+		{
+			get 
+			{
+				// The null check is not locked, so two threads reading Fields for the first time
+				// can each build a list, and one of them wins.
+				if (ret == null)
+				{
+					ret = new SortedList<string, FieldObjectDefinition>();
+					// The string type, size 3 and length 1 are kept the same in every work-order
+					// table here, so that the key columns match across tables.
+					ret.Add("WORKORDER_TYPE",new  FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), 3,true ,1 ));
+					ret.Add("WORKORDER_BASE_ID",new  FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), 22,true ,30 ));
+					ret.Add("WORKORDER_LOT_ID",new  FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), 22,true ,3 ));
+					ret.Add("WORKORDER_SPLIT_ID",new  FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), 22,true ,3 ));
+					ret.Add("WORKORDER_SUB_ID",new  FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 22,true ,3 ));
+					// Decimal columns all carry size 13 and length 22.
+					ret.Add("DIST_NO",new  FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 13,true ,22 ));
+					ret.Add("TRANSACTION_ID",new  FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 13,true ,22 ));
+					ret.Add("ACT_MATERIAL_COST",new  FieldObjectDefinition("ACT_MATERIAL_COST", typeof(System.Decimal), 13,false ,22 ));
+					ret.Add("ACT_LABOR_COST",new  FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), 13,false ,22 ));
+					ret.Add("ACT_BURDEN_COST",new  FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), 13,false ,22 ));
+					ret.Add("ACT_SERVICE_COST",new  FieldObjectDefinition("ACT_SERVICE_COST", typeof(System.Decimal), 13,false ,22 ));
+					ret.Add("REFERENCE",new  FieldObjectDefinition("REFERENCE", typeof(System.String), 22,false ,50 ));
+					// CURRENCY_ID is part of the key, so one distribution can hold one row per
+					// currency.
+					ret.Add("CURRENCY_ID",new  FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 22,true ,15 ));
+				}
+				return ret;
+			}
+		}
+
+  }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer652
+{
+	/// <summary>
+	/// Equipment areas keyed on ID; EQUIP_BRANCH uses this ID as AREA_ID.
+	/// </summary>
+	public class EQUIP_AREA : iTableObjectSchema
+	{
+		static SortedList<String, FieldObjectDefinition> ret;
+
+		#region iTableObjectSchema Members
+
+		public ObjectVersion ObjectVersion
+		{
+			get 
+			{
+			    return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer);
+			}
+		}
+
+		public String TableName
+		{
+			get { return "EQUIP_AREA"; }
+		}
+
+		public SortedList<String, FieldObjectDefinition> Fields
+		{
+			get 
+			{
+				if(ret == null) 
+				{
+					ret = new SortedList<string, FieldObjectDefinition>();
+					ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 22, true, 15));
+					ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 22, false, 50));
+
+				}
+				return ret;
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer652
+{
+    /// <summary>
+    /// Column layout of PURC_ORDER_LINE for schema version 6.5.2 on SQL Server.
+    /// </summary>
+    public class PURC_ORDER_LINE : iTableObjectSchema
+    {
+        /// <summary>
+        /// Filled on the first read of Fields and then shared; anything that changes the returned
+        /// list changes it for every later caller.
+        /// </summary>
+        private static  SortedList<string, FieldObjectDefinition> ret = null;
+        public ObjectVersion ObjectVersion
+        {
+            get { return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer); }
+        }
+        public string TableName { get { return "PURC_ORDER_LINE"; } }
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                // Lazy fill without a lock; if two threads race, both may build a list, but each
+                // holds the same entries.
+                if (ret == null)
+                {
+                    // SortedList.Add throws on a duplicate name, so adding a column twice fails at
+                    // the first read of Fields rather than at compile time.
+                    ret = new SortedList<string, FieldObjectDefinition>();
+		            // The key is the order id together with LINE_NO; the other tables name the
+		            // same value PURC_ORDER_LINE_NO or PURC_ORD_LINE_NO.
+		            ret.Add("PURC_ORDER_ID"              , new FieldObjectDefinition("PURC_ORDER_ID"              , typeof(string  ),  22, true , 15  ));
+		            ret.Add("LINE_NO"                    , new FieldObjectDefinition("LINE_NO"                    , typeof(decimal ),  16, true , 5   ));
+		            ret.Add("PART_ID"                    , new FieldObjectDefinition("PART_ID"                    , typeof(string  ),  22, false, 30  ));
+		            ret.Add("VENDOR_PART_ID"             , new FieldObjectDefinition("VENDOR_PART_ID"             , typeof(string  ),  22, false, 30  ));
+		            ret.Add("SERVICE_ID"                 , new FieldObjectDefinition("SERVICE_ID"                 , typeof(string  ),  22, false, 15  ));
+		            // USER_ORDER_QTY and ORDER_QTY appear as a pair, as do the other USR and plain
+		            // quantity columns below.
+		            ret.Add("USER_ORDER_QTY"             , new FieldObjectDefinition("USER_ORDER_QTY"             , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("ORDER_QTY"                  , new FieldObjectDefinition("ORDER_QTY"                  , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("PURCHASE_UM"                , new FieldObjectDefinition("PURCHASE_UM"                , typeof(string  ),  22, false, 15  ));
+		            ret.Add("UNIT_PRICE"                 , new FieldObjectDefinition("UNIT_PRICE"                 , typeof(decimal ),   5, false, 15  ));
+		            // TRADE_DISC_PERCENT has size 6, much narrower than the money columns of size
+		            // 15.
+		            ret.Add("TRADE_DISC_PERCENT"         , new FieldObjectDefinition("TRADE_DISC_PERCENT"         , typeof(decimal ),   5, false, 6   ));
+		            ret.Add("FIXED_CHARGE"               , new FieldObjectDefinition("FIXED_CHARGE"               , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("EST_FREIGHT"                , new FieldObjectDefinition("EST_FREIGHT"                , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("GL_EXPENSE_ACCT_ID"         , new FieldObjectDefinition("GL_EXPENSE_ACCT_ID"         , typeof(string  ),  22, false, 30  ));
+		            ret.Add("SALES_TAX_GROUP_ID"         , new FieldObjectDefinition("SALES_TAX_GROUP_ID"         , typeof(string  ),  22, false, 15  ));
+		            ret.Add("PRODUCT_CODE"               , new FieldObjectDefinition("PRODUCT_CODE"               , typeof(string  ),  22, false, 15  ));
+		            ret.Add("COMMODITY_CODE"             , new FieldObjectDefinition("COMMODITY_CODE"             , typeof(string  ),  22, false, 15  ));
+		            // Date columns use code 4 with size 8.
+		            ret.Add("DESIRED_RECV_DATE"          , new FieldObjectDefinition("DESIRED_RECV_DATE"          , typeof(DateTime),   4, false, 8   ));
+		            ret.Add("LINE_STATUS"                , new FieldObjectDefinition("LINE_STATUS"                , typeof(string  ),   3, false, 1   ));
+		            ret.Add("LAST_RECEIVED_DATE"         , new FieldObjectDefinition("LAST_RECEIVED_DATE"         , typeof(DateTime),   4, false, 8   ));
+		            ret.Add("TOTAL_ACT_FREIGHT"          , new FieldObjectDefinition("TOTAL_ACT_FREIGHT"          , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("TOTAL_USR_RECD_QTY"         , new FieldObjectDefinition("TOTAL_USR_RECD_QTY"         , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("TOTAL_RECEIVED_QTY"         , new FieldObjectDefinition("TOTAL_RECEIVED_QTY"         , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("TOTAL_AMT_RECVD"            , new FieldObjectDefinition("TOTAL_AMT_RECVD"            , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("TOTAL_AMT_ORDERED"          , new FieldObjectDefinition("TOTAL_AMT_ORDERED"          , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("MFG_NAME"                   , new FieldObjectDefinition("MFG_NAME"                   , typeof(string  ),  22, false, 30  ));
+		            ret.Add("MFG_PART_ID"                , new FieldObjectDefinition("MFG_PART_ID"                , typeof(string  ),  22, false, 30  ));
+		            ret.Add("PROMISE_DATE"               , new FieldObjectDefinition("PROMISE_DATE"               , typeof(DateTime),   4, false, 8   ));
+		            // Here PIECE_COUNT is a code 5, size 14 quantity, unlike the code 8, size 10
+		            // form in PURC_LINE_DEL.
+		            ret.Add("PIECE_COUNT"                , new FieldObjectDefinition("PIECE_COUNT"                , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("LENGTH"                     , new FieldObjectDefinition("LENGTH"                     , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("WIDTH"                      , new FieldObjectDefinition("WIDTH"                      , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("HEIGHT"                     , new FieldObjectDefinition("HEIGHT"                     , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("DIMENSIONS_UM"              , new FieldObjectDefinition("DIMENSIONS_UM"              , typeof(string  ),  22, false, 15  ));
+		            ret.Add("VAT_CODE"                   , new FieldObjectDefinition("VAT_CODE"                   , typeof(string  ),  22, false, 15  ));
+		            ret.Add("TOTAL_DISPATCH_QTY"         , new FieldObjectDefinition("TOTAL_DISPATCH_QTY"         , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("TOTAL_USR_DISP_QTY"         , new FieldObjectDefinition("TOTAL_USR_DISP_QTY"         , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("MINIMUM_CHARGE"             , new FieldObjectDefinition("MINIMUM_CHARGE"             , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("LAST_DISPATCH_DATE"         , new FieldObjectDefinition("LAST_DISPATCH_DATE"         , typeof(DateTime),   4, false, 8   ));
+		            // The EDI columns follow the same pattern: quantities as code 5 with size 14,
+		            // dates as code 4 with size 8.
+		            ret.Add("EDI_BLANKET_QTY"            , new FieldObjectDefinition("EDI_BLANKET_QTY"            , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_BLANKET_USRQTY"         , new FieldObjectDefinition("EDI_BLANKET_USRQTY"         , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_ACCUM_QTY_REL"          , new FieldObjectDefinition("EDI_ACCUM_QTY_REL"          , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_ACCUM_USR_REL"          , new FieldObjectDefinition("EDI_ACCUM_USR_REL"          , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_ACCUM_QTY_REC"          , new FieldObjectDefinition("EDI_ACCUM_QTY_REC"          , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_ACCUM_USR_REC"          , new FieldObjectDefinition("EDI_ACCUM_USR_REC"          , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_LAST_REC_DATE"          , new FieldObjectDefinition("EDI_LAST_REC_DATE"          , typeof(DateTime),   4, false, 8   ));
+		            ret.Add("EDI_RELEASE_NO"             , new FieldObjectDefinition("EDI_RELEASE_NO"             , typeof(string  ),  22, false, 30  ));
+		            ret.Add("EDI_RELEASE_DATE"           , new FieldObjectDefinition("EDI_RELEASE_DATE"           , typeof(DateTime),   4, false, 8   ));
+		            ret.Add("EDI_QTY_RELEASED"           , new FieldObjectDefinition("EDI_QTY_RELEASED"           , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_USR_QTY_REL"            , new FieldObjectDefinition("EDI_USR_QTY_REL"            , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("EDI_REQ_REL_DATE"           , new FieldObjectDefinition("EDI_REQ_REL_DATE"           , typeof(DateTime),   4, false, 8   ));
+		            ret.Add("SHIPTO_ID"                  , new FieldObjectDefinition("SHIPTO_ID"                  , typeof(string  ),  22, false, 20  ));
+		            ret.Add("WAREHOUSE_ID"               , new FieldObjectDefinition("WAREHOUSE_ID"               , typeof(string  ),  22, false, 15  ));
+		            ret.Add("WIP_VAS_REQUIRED"           , new FieldObjectDefinition("WIP_VAS_REQUIRED"           , typeof(string  ),   3, false, 1   ));
+		            ret.Add("ALLOCATED_QTY"              , new FieldObjectDefinition("ALLOCATED_QTY"              , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("FULFILLED_QTY"              , new FieldObjectDefinition("FULFILLED_QTY"              , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("HTS_CODE"                   , new FieldObjectDefinition("HTS_CODE"                   , typeof(string  ),  22, false, 20  ));
+		            ret.Add("ORIG_COUNTRY_ID"            , new FieldObjectDefinition("ORIG_COUNTRY_ID"            , typeof(string  ),  22, false, 50  ));
+		            // USER_1 to USER_10 take 80 characters here, while USER_1 and USER_2 in
+		            // PURC_LINE_DEL take 30.
+		            ret.Add("USER_1"                     , new FieldObjectDefinition("USER_1"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_2"                     , new FieldObjectDefinition("USER_2"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_3"                     , new FieldObjectDefinition("USER_3"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_4"                     , new FieldObjectDefinition("USER_4"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_5"                     , new FieldObjectDefinition("USER_5"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_6"                     , new FieldObjectDefinition("USER_6"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_7"                     , new FieldObjectDefinition("USER_7"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_8"                     , new FieldObjectDefinition("USER_8"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_9"                     , new FieldObjectDefinition("USER_9"                     , typeof(string  ),  22, false, 80  ));
+		            ret.Add("USER_10"                    , new FieldObjectDefinition("USER_10"                    , typeof(string  ),  22, false, 80  ));
+		            ret.Add("UDF_LAYOUT_ID"              , new FieldObjectDefinition("UDF_LAYOUT_ID"              , typeof(string  ),  22, false, 15  ));
+		            ret.Add("VAT_CATEGORY"               , new FieldObjectDefinition("VAT_CATEGORY"               , typeof(string  ),  22, false, 15  ));
+		            ret.Add("VAT_AMOUNT"                 , new FieldObjectDefinition("VAT_AMOUNT"                 , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("VAT_RCV_AMOUNT"             , new FieldObjectDefinition("VAT_RCV_AMOUNT"             , typeof(decimal ),   5, false, 15  ));
+		            ret.Add("WBS_CODE"                   , new FieldObjectDefinition("WBS_CODE"                   , typeof(string  ),  22, false, 30  ));
+		            ret.Add("DEPARTMENT_ID"              , new FieldObjectDefinition("DEPARTMENT_ID"              , typeof(string  ),  22, false, 15  ));
+		            ret.Add("PART_GL_ACCOUNT"            , new FieldObjectDefinition("PART_GL_ACCOUNT"            , typeof(string  ),  22, false, 30  ));
+		            ret.Add("COST_CATEGORY_ID"           , new FieldObjectDefinition("COST_CATEGORY_ID"           , typeof(string  ),  22, false, 15  ));
+		            // PROJ_REF_SEQ_NO uses the code 16 with size 5 form that line numbers use.
+		            ret.Add("PROJ_REF_SEQ_NO"            , new FieldObjectDefinition("PROJ_REF_SEQ_NO"            , typeof(decimal ),  16, false, 5   ));
+		            // PROJ_REF_SUB_ID holds at most 3 characters.
+		            ret.Add("PROJ_REF_SUB_ID"            , new FieldObjectDefinition("PROJ_REF_SUB_ID"            , typeof(string  ),  22, false, 3   ));
+		            ret.Add("DISPATCH_ADDR_ID"           , new FieldObjectDefinition("DISPATCH_ADDR_ID"           , typeof(string  ),  22, false, 20  ));
+		            ret.Add("SHIPFROM_ID"                , new FieldObjectDefinition("SHIPFROM_ID"                , typeof(string  ),  22, false, 20  ));
+		            ret.Add("QA_QTY"                     , new FieldObjectDefinition("QA_QTY"                     , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("OWNER_ID"                   , new FieldObjectDefinition("OWNER_ID"                   , typeof(string  ),  22, false, 15  ));
+		            ret.Add("TRACE_QTY"                  , new FieldObjectDefinition("TRACE_QTY"                  , typeof(decimal ),   5, false, 14  ));
+		            ret.Add("DISPATCHED"                 , new FieldObjectDefinition("DISPATCHED"                 , typeof(string  ),   3, false, 1   ));
+		            ret.Add("TRANS_CATEGORY_ID"          , new FieldObjectDefinition("TRANS_CATEGORY_ID"          , typeof(string  ),  22, false, 15  ));
+		            // ORIG_STAGE_REVISION_ID has size 24, unlike any other identifier in this
+		            // table.
+		            ret.Add("ORIG_STAGE_REVISION_ID"     , new FieldObjectDefinition("ORIG_STAGE_REVISION_ID"     , typeof(string  ),  22, false, 24  ));
+                }
+                return ret;
+            }
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using BelnoLin.Core;
+using BelnoLin.Objects;
+using BelnoLin.Schema;
+
+namespace BelnoLin.Schema.SqlServer652
+{
+    /// <summary>
+    /// Requisition header. ID is the single-column key that PURC_REQ_ID refers to in the line,
+    /// delivery, binary and RFQ link tables.
+    /// </summary>
+    public class PURC_REQUISITION : iTableObjectSchema
+    {
+        private static SortedList<string, FieldObjectDefinition> ret;
+        
+        public ObjectVersion ObjectVersion
+        {
+            get
+            {
+                return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer);
+            }
+        }
+
+        public string TableName
+        {
+            get
+            {
+                return "PURC_REQUISITION";
+            }
+        }
+
+        /// <summary>
+        /// Lazily built and shared like the other schemas. Adding a column twice throws on the
+        /// first read.
+        /// </summary>
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (ret == null)
+                {
+                    ret = new SortedList<string, FieldObjectDefinition>();
+                    ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 22, true, 15));
+                    ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 22, false, 15));
+                    ret.Add("CONTACT_FIRST_NAME", new FieldObjectDefinition("CONTACT_FIRST_NAME", typeof(string), 22, false, 30));
+                    ret.Add("CONTACT_LAST_NAME", new FieldObjectDefinition("CONTACT_LAST_NAME", typeof(string), 22, false, 30));
+                    // Contact text sizes range from 2 (initial) to 60 (salutation). Values must
+                    // fit these sizes when mapped.
+                    ret.Add("CONTACT_INITIAL", new FieldObjectDefinition("CONTACT_INITIAL", typeof(string), 22, false, 2));
+                    ret.Add("CONTACT_POSITION", new FieldObjectDefinition("CONTACT_POSITION", typeof(string), 22, false, 20));
+                    ret.Add("CONTACT_HONORIFIC", new FieldObjectDefinition("CONTACT_HONORIFIC", typeof(string), 22, false, 4));
+                    ret.Add("CONTACT_SALUTATION", new FieldObjectDefinition("CONTACT_SALUTATION", typeof(string), 22, false, 60));
+                    ret.Add("CONTACT_PHONE", new FieldObjectDefinition("CONTACT_PHONE", typeof(string), 22, false, 20));
+                    ret.Add("CONTACT_FAX", new FieldObjectDefinition("CONTACT_FAX", typeof(string), 22, false, 20));
+                    ret.Add("PURC_REQ_ADDR_NO", new FieldObjectDefinition("PURC_REQ_ADDR_NO", typeof(decimal), 16, false, 5));
+                    // SHIPTO_ADDR_NO is declared with size 10 while PURC_REQ_ADDR_NO uses 5, and
+                    // the two pass different third arguments.
+                    ret.Add("SHIPTO_ADDR_NO", new FieldObjectDefinition("SHIPTO_ADDR_NO", typeof(decimal), 8, false, 10));
+                    ret.Add("REQUISITION_DATE", new FieldObjectDefinition("REQUISITION_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("DESIRED_RECV_DATE", new FieldObjectDefinition("DESIRED_RECV_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("BUYER", new FieldObjectDefinition("BUYER", typeof(string), 22, false, 15));
+                    ret.Add("PREPARER", new FieldObjectDefinition("PREPARER", typeof(string), 22, false, 15));
+                    ret.Add("REQUESTOR", new FieldObjectDefinition("REQUESTOR", typeof(string), 22, false, 15));
+                    ret.Add("ASSIGNED_TO", new FieldObjectDefinition("ASSIGNED_TO", typeof(string), 22, false, 15));
+                    // APP1_DATE to APP4_DATE are four independent date columns. Nothing in this
+                    // schema orders or links them.
+                    ret.Add("APP1_DATE", new FieldObjectDefinition("APP1_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("APP2_DATE", new FieldObjectDefinition("APP2_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("APP3_DATE", new FieldObjectDefinition("APP3_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("APP4_DATE", new FieldObjectDefinition("APP4_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), 22, false, 25));
+                    ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), 22, false, 40));
+                    ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(string), 22, false, 15));
+                    ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
+                    // SELL_RATE, BUY_RATE and EXCH_RATE_FIXED sit together with CURRENCY_ID
+                    // further down. The flag is a single character.
+                    ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 5, false, 15));
+                    ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), 5, false, 15));
+                    ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), 22, false, 5));
+                    ret.Add("TOTAL_AMT_ORDERED", new FieldObjectDefinition("TOTAL_AMT_ORDERED", typeof(decimal), 5, false, 15));
+                    // MARKED_FOR_PURGE, STATUS and the TERMS_*_TYPE columns are one-character
+                    // codes.
+                    ret.Add("MARKED_FOR_PURGE", new FieldObjectDefinition("MARKED_FOR_PURGE", typeof(string), 3, false, 1));
+                    ret.Add("EXCH_RATE_FIXED", new FieldObjectDefinition("EXCH_RATE_FIXED", typeof(string), 3, false, 1));
+                    ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), 22, false, 20));
+                    ret.Add("SHIPFROM_ID", new FieldObjectDefinition("SHIPFROM_ID", typeof(string), 22, false, 20));
+                    ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), 22, false, 20));
+                    // Payment terms come as days and as dates for both net and discount.
+                    // TERMS_DISC_PERCENT is declared with size 5.
+                    ret.Add("TERMS_NET_TYPE", new FieldObjectDefinition("TERMS_NET_TYPE", typeof(string), 3, false, 1));
+                    ret.Add("TERMS_NET_DAYS", new FieldObjectDefinition("TERMS_NET_DAYS", typeof(decimal), 16, false, 5));
+                    ret.Add("TERMS_NET_DATE", new FieldObjectDefinition("TERMS_NET_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("TERMS_DISC_DAYS", new FieldObjectDefinition("TERMS_DISC_DAYS", typeof(decimal), 16, false, 5));
+                    ret.Add("TERMS_DISC_DATE", new FieldObjectDefinition("TERMS_DISC_DATE", typeof(DateTime), 4, false, 8));
+                    ret.Add("TERMS_DISC_PERCENT", new FieldObjectDefinition("TERMS_DISC_PERCENT", typeof(decimal), 5, false, 5));
+                    ret.Add("TERMS_DESCRIPTION", new FieldObjectDefinition("TERMS_DESCRIPTION", typeof(string), 22, false, 50));
+                    ret.Add("TERMS_DISC_TYPE", new FieldObjectDefinition("TERMS_DISC_TYPE", typeof(string), 3, false, 1));
+                    ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 22, false, 15));
+                    ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 22, false, 15));
+                    ret.Add("CONTACT_EMAIL", new FieldObjectDefinition("CONTACT_EMAIL", typeof(string), 22, false, 50));
+                    ret.Add("CONTACT_MOBILE", new FieldObjectDefinition("CONTACT_MOBILE", typeof(string), 22, false, 20));
+                    ret.Add("CATEGORY_TYPE", new FieldObjectDefinition("CATEGORY_TYPE", typeof(string), 22, false, 15));
+                    ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 22, false, 15));
+                    ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(string), 22, false, 80));
+                    ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(string), 22, false, 80));
+                    ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(string), 22, false, 80));
+                    ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(string), 22, false, 80));
+                    ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(string), 22, false, 80));
+                    ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(string), 22, false, 80));
+                    ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(string), 22, false, 80));
+                    ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(string), 22, false, 80));
+                    ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(string), 22, false, 80));
+                    ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(string), 22, false, 80));
+                }
+                return ret;
+            }
+        }
+    }
+}

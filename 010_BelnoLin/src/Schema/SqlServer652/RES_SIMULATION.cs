@@ -1,0 +1,78 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.OracleClient;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer652
+{    
+    /// <summary>
+    /// Schema of RES_SIMULATION, keyed by SIMULATION_ID and RESOURCE_ID only; here the work order
+    /// columns are not part of the key.
+    /// </summary>
+    public class RES_SIMULATION : iTableObjectSchema
+	{
+		#pragma warning disable 414
+
+		/// <summary>
+		/// Cached for the process lifetime once Fields has been read.
+		/// </summary>
+		private static SortedList<string,FieldObjectDefinition> ret;
+        public ObjectVersion ObjectVersion
+        {
+            get {
+                return new ObjectVersion(6,5,2,EngineTypeEnum.SqlServer);
+            }
+        }
+        public string TableName
+        {
+            get { return "RES_SIMULATION";
+            }
+        }
+        public SortedList<string,FieldObjectDefinition> Fields
+        {
+            get { 
+                if (ret == null) {
+                    ret = new SortedList<string,FieldObjectDefinition>();
+
+                    ret.Add("SIMULATION_ID", new FieldObjectDefinition("SIMULATION_ID",typeof(string),22,true,15));
+                    ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID",typeof(string),22,true,15));
+                    // The work order columns carry key flag false here, unlike in the requirement
+                    // tables.
+                    ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof(string),3,false,1));
+                    ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(string),22,false,30));
+                    ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(string),22,false,3));
+                    ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(string),22,false,3));
+                    ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(string),22,false,3));
+                    // PRV_ and SIM_ columns mirror each other one for one: seven rates and two
+                    // totals per side, each with a create date at the end, so a column added on
+                    // one side needs its partner.
+                    ret.Add("PRV_SET_CST_PER_HR", new FieldObjectDefinition("PRV_SET_CST_PER_HR",typeof(decimal),5,false,15));
+                    ret.Add("PRV_RUN_CST_PER_HR", new FieldObjectDefinition("PRV_RUN_CST_PER_HR",typeof(decimal),5,false,15));
+                    ret.Add("PRV_RUN_CST_PER_UN", new FieldObjectDefinition("PRV_RUN_CST_PER_UN",typeof(decimal),5,false,15));
+                    ret.Add("PRV_BUR_PER_HR_SET", new FieldObjectDefinition("PRV_BUR_PER_HR_SET",typeof(decimal),5,false,15));
+                    ret.Add("PRV_BUR_PER_HR_RUN", new FieldObjectDefinition("PRV_BUR_PER_HR_RUN",typeof(decimal),5,false,15));
+                    ret.Add("PRV_BUR_PER_UN_RUN", new FieldObjectDefinition("PRV_BUR_PER_UN_RUN",typeof(decimal),5,false,15));
+                    ret.Add("PRV_BUR_PER_OPER", new FieldObjectDefinition("PRV_BUR_PER_OPER",typeof(decimal),5,false,15));
+                    // The two totals come after the seven rates on each side, with the same type
+                    // code 5 and size 15.
+                    ret.Add("TOT_PRV_LAB_COST", new FieldObjectDefinition("TOT_PRV_LAB_COST",typeof(decimal),5,false,15));
+                    ret.Add("TOT_PRV_BUR_COST", new FieldObjectDefinition("TOT_PRV_BUR_COST",typeof(decimal),5,false,15));
+                    ret.Add("SIM_SET_CST_PER_HR", new FieldObjectDefinition("SIM_SET_CST_PER_HR",typeof(decimal),5,false,15));
+                    ret.Add("SIM_RUN_CST_PER_HR", new FieldObjectDefinition("SIM_RUN_CST_PER_HR",typeof(decimal),5,false,15));
+                    ret.Add("SIM_RUN_CST_PER_UN", new FieldObjectDefinition("SIM_RUN_CST_PER_UN",typeof(decimal),5,false,15));
+                    ret.Add("SIM_BUR_PER_HR_SET", new FieldObjectDefinition("SIM_BUR_PER_HR_SET",typeof(decimal),5,false,15));
+                    ret.Add("SIM_BUR_PER_HR_RUN", new FieldObjectDefinition("SIM_BUR_PER_HR_RUN",typeof(decimal),5,false,15));
+                    ret.Add("SIM_BUR_PER_UN_RUN", new FieldObjectDefinition("SIM_BUR_PER_UN_RUN",typeof(decimal),5,false,15));
+                    ret.Add("SIM_BUR_PER_OPER", new FieldObjectDefinition("SIM_BUR_PER_OPER",typeof(decimal),5,false,15));
+                    ret.Add("TOT_SIM_LAB_COST", new FieldObjectDefinition("TOT_SIM_LAB_COST",typeof(decimal),5,false,15));
+                    ret.Add("TOT_SIM_BUR_COST", new FieldObjectDefinition("TOT_SIM_BUR_COST",typeof(decimal),5,false,15));
+                    ret.Add("PRV_CREATE_DATE", new FieldObjectDefinition("PRV_CREATE_DATE",typeof(DateTime),4,false,8));
+                    ret.Add("SIM_CREATE_DATE", new FieldObjectDefinition("SIM_CREATE_DATE",typeof(DateTime),4,false,8));
+                }
+                return ret;
+            }
+        }
+
+		#pragma warning restore 414
+	}
+}

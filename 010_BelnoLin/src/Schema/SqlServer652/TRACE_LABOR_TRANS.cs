@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions; 
+
+namespace BelnoLin.Schema.SqlServer652
+{
+/// <summary>
+/// Schema of TRACE_LABOR_TRANS. It has the same key and columns as TRACE_INV_TRANS except that
+/// COSTED_QTY is absent.
+/// </summary>
+public class TRACE_LABOR_TRANS:BelnoLin.iTableObjectSchema
+{
+private static SortedList<string, FieldObjectDefinition> ret;
+public ObjectVersion ObjectVersion
+{
+get { return new ObjectVersion (6,5,2,EngineTypeEnum.SqlServer);}
+}
+
+public string TableName
+{
+get { return "TRACE_LABOR_TRANS"; }
+}
+
+public SortedList<string, FieldObjectDefinition> Fields
+{
+get
+{
+// Built on first access and cached in a static field shared by all instances.
+if (ret == null) 
+{ 
+   ret = new SortedList<string,FieldObjectDefinition>();
+ret.Add("PART_ID",new FieldObjectDefinition("PART_ID" ,typeof (string) ,22 ,true ,30 )); 
+ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID" ,typeof (string) ,22 ,true ,30 )); 
+ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID" ,typeof (decimal) ,8 ,true ,10 )); 
+ret.Add("QTY",new FieldObjectDefinition("QTY" ,typeof (decimal) ,5 ,false ,14 )); 
+ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE" ,typeof (DateTime) ,4 ,false ,8 )); 
+}
+return ret;
+}
+}
+
+}}

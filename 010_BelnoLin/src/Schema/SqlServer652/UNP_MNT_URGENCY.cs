@@ -1,0 +1,48 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Synergy.DataAccess;
+using Synergy.DataAccess.Schema;
+
+namespace BelnoLin.Schema.SqlServer652
+{
+	/// <summary>
+	/// Lookup table of urgency codes; ID has the same 15-character length as URGENCY in
+	/// UNP_MNT_CALLS.
+	/// </summary>
+	public class UNP_MNT_URGENCY: iTableObjectSchema
+	{
+		#region Auto Generated Fields .. Do Not Modify!
+		public ObjectVersion ObjectVersion 
+		{ 
+			get 
+			{ 
+				return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer); 
+			} 
+		}
+
+		public string TableName 
+		{ 
+			get 
+			{ 
+				return "UNP_MNT_URGENCY";
+			} 
+		}
+
+		private static SortedList<string, FieldObjectDefinition> ret;
+		public SortedList<string, FieldObjectDefinition> Fields 
+		{ 
+			get 
+			{
+				if (ret==null)
+				{
+					ret = new SortedList<string, FieldObjectDefinition>();
+					ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 22, true, 15));
+					ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 22, false, 40));
+				} 
+				return ret;
+			} 
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer652
+{
+    /// <summary>
+    /// Column layout of WIP_PAYB_DETAIL. The key is the work order columns, DIST_NO, VOUCHER_ID,
+    /// VOUCHER_LINE_NO and CURRENCY_ID. A voucher line takes the place of TRANSACTION_ID here.
+    /// </summary>
+    public class WIP_PAYB_DETAIL : iTableObjectSchema
+    {
+        #region iTableObjectSchema Members
+
+        /// <summary>
+        /// Built once on first read and then shared by all instances.
+        /// </summary>
+        private static SortedList<string, FieldObjectDefinition> ret = null;
+        public ObjectVersion ObjectVersion
+        {
+            get { return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer); }
+        }
+
+        public string TableName
+        {
+            get { return "WIP_PAYB_DETAIL"; }
+        }
+
+        public SortedList<string, FieldObjectDefinition> Fields
+        {
+            get
+            {
+                if (ret == null)
+                {
+                    ret = new SortedList<string, FieldObjectDefinition>();
+                    // Same work order key columns as the other WIP tables.
+                    ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), 3, true, 1));
+                    ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 22, true, 30));
+                    ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), 22, true, 3));
+                    ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 22, true, 3));
+                    ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), 22, true, 3));
+                    ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), 16, true, 5));
+                    // VOUCHER_ID is 15 characters, and VOUCHER_LINE_NO uses the same decimal type
+                    // code 16 and size 5 as DIST_NO.
+                    ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(string), 22, true, 15));
+                    ret.Add("VOUCHER_LINE_NO", new FieldObjectDefinition("VOUCHER_LINE_NO", typeof(decimal), 16, true, 5));
+                    ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 5, false, 15));
+                    ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 5, false, 15));
+                    ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 5, false, 15));
+                    ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 5, false, 15));
+                    ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 22, false, 50));
+                    // A key column, added last.
+                    ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 22, true, 15));
+                }
+                return ret;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using BelnoLin;
+
+namespace BelnoLin.Schema.SqlServer700
+{  //Start Class
+/// <summary>
+/// Schema for the PART_MFG_BINARY table; the static field list is built once on first read and
+/// shared by every instance.
+/// </summary>
+public class PART_MFG_BINARY : iTableObjectSchema
+{
+ static SortedList<string, FieldObjectDefinition> ret;
+ public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.SqlServer); } } 
+ public string  TableName { get { return "PART_MFG_BINARY"; } }
+ public SortedList<string, FieldObjectDefinition>  Fields 
+	{
+	 get 
+	 { 
+	  if (ret == null)
+		 {
+		  ret = new SortedList<string,FieldObjectDefinition>();
+// Fields for PART_MFG_BINARY
+// ----------------------------------
+ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string), 22, true, 30));
+ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string), 3, true, 1));
+// Size 2147483647 is the int maximum, used for a BITS column with no practical length limit.
+ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]), 7, false, 2147483647));
+ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal), 8, false, 10));
+// ---------------------------------- 
+		}
+	return ret;
+	}
+	}
+}//End Class
+}//End Namespace

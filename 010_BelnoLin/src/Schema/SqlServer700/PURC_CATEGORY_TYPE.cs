@@ -1,0 +1,39 @@
+using System.Collections;
+using System;
+using System.Collections.Generic;
+
+namespace BelnoLin.Schema.SqlServer700
+{
+  /// <summary>
+  /// Schema of PURC_CATEGORY_TYPE, a code and description lookup keyed on CODE.
+  /// </summary>
+  public class PURC_CATEGORY_TYPE : iTableObjectSchema
+  {
+	/// <summary>
+	/// Static cache, filled on the first read of Fields and shared by all instances.
+	/// </summary>
+	private static SortedList<string, FieldObjectDefinition> ret;
+	public ObjectVersion ObjectVersion
+	{
+		get
+		{ return new ObjectVersion(7, 0, 0, EngineTypeEnum.SqlServer); }
+	}
+	public string TableName
+	{
+		get
+		{ return "PURC_CATEGORY_TYPE"; }
+	}
+	public SortedList<string, FieldObjectDefinition> Fields
+	{
+		get {
+			if(ret == null)
+			{
+				ret = new SortedList<string, FieldObjectDefinition>();
+				ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 22 , true , 15));
+				ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 22 , false , 80));
+			}
+			return ret;
+		}
+	}
+}
+}

@@ -1,0 +1,35 @@
+namespace BelnoLin.Schema.SqlServer700
+{
+using BelnoLin.Schema.Clr;
+using System.Collections.Generic;
+
+public class PURC_ORDER_BINARY : iTableObjectSchema
+{
+  /// <summary>
+  /// Built once on the first read of Fields and shared by all instances.
+  /// </summary>
+  static private SortedList<string, FieldObjectDefinition> ret;
+  public string TableName { get { return "PURC_ORDER_BINARY"; } }
+  public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.SqlServer); } }
+  public SortedList<string, FieldObjectDefinition> Fields
+  {
+    get
+    {
+      if (ret == null)
+      {
+        ret = new SortedList<string, FieldObjectDefinition>();
+        ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), 0x16, true, 15));
+        // The key is the order id plus a one-character TYPE, so each order holds at most one blob
+        // per type.
+        ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 3, true, 1));
+        // The length 0x7fffffff is the int maximum and means the size is unbounded.
+        ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 7, false, 0x7fffffff));
+        // The length is stored next to the blob. It is kept by whoever writes BITS and is not
+        // derived from it here.
+        ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 8, false, 10));
+      }
+      return ret;
+    }
+  }
+}
+}

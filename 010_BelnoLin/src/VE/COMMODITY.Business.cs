@@ -1,0 +1,9 @@
+using System.Data.SqlClient;
+
+namespace BelnoLin.VE
+{
+    public partial class COMMODITY
+    {
+
+    }
+}

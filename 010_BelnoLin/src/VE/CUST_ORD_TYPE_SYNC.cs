@@ -1,0 +1,15 @@
+using System.Data.OleDb;
+using System.Data.OracleClient;
+using BelnoLin.AllObjects;
+
+namespace BelnoLin.VE
+{
+    /// <summary>
+    /// Adds no members of its own; the constructor only forwards the database connection to the
+    /// base class.
+    /// </summary>
+    public class CUST_ORD_TYPE_SYNC : _CUST_ORD_TYPE_SYNC
+    {
+        public CUST_ORD_TYPE_SYNC(DatabaseConnection db) : base(db) { }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Synergy.DataAccess;
+using System.Web.UI.WebControls;
+using BelnoLin.AllObjects;
+
+namespace BelnoLin.VE
+{
+	/// <summary>
+	/// Sample Business Object for the EQUIP_BINARY table/object
+	/// </summary>
+	public class EQUIP_BINARY : _EQUIP_BINARY
+	{
+	  public EQUIP_BINARY(DatabaseConnection db) : base(db, null, null)
+	  {
+	  }
+      /// <summary>
+      /// If using IDocument BITS, this property will convert the special character values to text values
+      /// </summary>
+      public string BITS_Text
+      {
+          get
+          {
+              if (BITS == null) return "";
+              return GetString(BITS);
+          }
+          set
+          {
+              if (String.IsNullOrEmpty(value))
+              {
+                  BITS = null;
+                  BITS_LENGTH = 0;
+              }
+              else
+              {
+                  BITS = GetBytes(value);
+                  BITS_LENGTH = BITS.Length;
+              }
+          }
+      }
+	}
+} // End namespace 

@@ -1,0 +1,20 @@
+using System;
+using Synergy.DataAccess;
+using System.Web.UI.WebControls;
+using BelnoLin.AllObjects;
+
+namespace BelnoLin.VE
+{
+	/// <summary>
+	/// Sample Business Object for the EQUIP_RELEASE table/object
+	/// </summary>
+	public class EQUIP_RELEASE : _EQUIP_RELEASE
+	{
+	  /// <summary>
+	  /// Both key arguments are null, so the keys must be set before loading or saving.
+	  /// </summary>
+	  public EQUIP_RELEASE(DatabaseConnection db) : base(db, null, null)
+	  {
+	  }
+	}
+} // End namespace 

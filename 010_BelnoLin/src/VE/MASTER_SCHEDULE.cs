@@ -1,0 +1,16 @@
+using Oracle.DataAccess.Client;
+using BelnoLin.AllObjects;
+using System.Data.OracleClient;
+using Synergy.DatabaseUtils;
+
+
+namespace BelnoLin.VE
+{
+	/// <summary>
+	/// Record type for this table; behaviour comes entirely from the base class.
+	/// </summary>
+	public class MASTER_SCHEDULE : _MASTER_SCHEDULE
+	{
+		public MASTER_SCHEDULE(DatabaseConnection db) : base(db) { }
+	}
+}

@@ -1,0 +1,7 @@
+using BelnoLin;
+using BelnoLin.Schema;
+using BelnoLin.AllObjects;
+
+namespace BelnoLin.VE
+{
+}
