@@ -3,7 +3,7 @@ using elraRix.Api.ApiContracts;
 using elraRix.Api.ApiCore;
 using Xunit;
 
-namespace BackEnd.Tests.Api
+namespace Api.Tests
 {
     public class ApiServicesTests
     {
