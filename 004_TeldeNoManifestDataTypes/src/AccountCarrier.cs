@@ -3,6 +3,7 @@ using System;
 using TeldeNo.Common.Data;
 using TeldeNo.Common.ExtensionMethods;
 using TeldeNo.Common.FormServices;
+using TeldeNo.Manifest.TransactionObjects.Core;
 
 #pragma warning disable 1591
 

@@ -14,7 +14,7 @@ using TeldeNo.Common.ExtensionMethods;
 
 namespace TeldeNo.Manifest.Plugin.Base
 {
-    public partial class PluginBase : iHostInterface, IReportParameterCallBack
+    public partial class PluginBase : IHostInterface, IReportParameterCallBack
     {
         #region Settings
         /// <summary>
@@ -74,8 +74,8 @@ namespace TeldeNo.Manifest.Plugin.Base
                 // The same setting name under "Settings" would be a different value.
                 SettingsList.Add(new KeyValuePair("ManifestConfirmOutputErrorCodeOnSystemErrors", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Output Error Code On System Errors", "Y")));
                 SettingsList.Add(new KeyValuePair("ManifestConfirmOutputDataOnError", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Output Data On Error", "")));
-                SettingsList.Add(new KeyValuePair("ManifestConfirmInputMonitorCOMPortMaster", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Input Monitor Com Port (Master)))", "N")));
-                SettingsList.Add(new KeyValuePair("ManifestConfirmOutputDataToCOMPortMaster", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Output Data To Com Port (Master)))", "N")));
+                SettingsList.Add(new KeyValuePair("ManifestConfirmInputMonitorCOMPortMaster", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Input Monitor Com Port (Master)", "N")));
+                SettingsList.Add(new KeyValuePair("ManifestConfirmOutputDataToCOMPortMaster", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Output Data To Com Port (Master)", "N")));
                 SettingsList.Add(new KeyValuePair("ManifestConfirmOutputErrorCodeOnNoReads", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Output Error Code On No Reads", "Y")));
                 SettingsList.Add(new KeyValuePair("ManifestConfirmDisplayMessageBoxOnNoReads", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Display Message Box On No Reads", "Y")));
                 SettingsList.Add(new KeyValuePair("ManifestConfirmDisplayMessageBoxOnShippingError", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Manifest Confirm", "Display Message Box On Shipping Error", "Y")));
@@ -225,7 +225,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                 // value. Consumers that split on ";" will get "etc." as one of the entries.
                 SettingsList.Add(new KeyValuePair("OnlyPrintPostManifestInvoiceBatchNumbers", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Settings", "Only Print Post Manifest Invoice Batch Numbers", "0;1;2;3;4;etc.")));
                 SettingsList.Add(new KeyValuePair("BillOfLadingGenerationEnabled", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Settings", "Bill Of Lading Generation Enabled", "N")));
-                SettingsList.Add(new KeyValuePair("SSCCLabelIntegration", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Settings", "SSCC (UCC-128))) Label Integration", "N")));
+                SettingsList.Add(new KeyValuePair("SSCCLabelIntegration", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Settings", "SSCC (UCC-128) Label Integration", "N")));
                 SettingsList.Add(new KeyValuePair("BillOfLadingUseManifestWeight", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Settings", "Bill Of Lading Use Manifest Weight", "N")));
                 SettingsList.Add(new KeyValuePair("DefaultPackageCountFromLoadCount", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Settings", "Default Package Count From Load Count", "N")));
                 SettingsList.Add(new KeyValuePair("AllowManifestingOrdersRegardlessOfOrderStatus", GetSystemProfileSettings(SystemCacheKey, ProfileName, "Settings", "Allow Manifesting Orders Regardless Of Order Status", "N")));

@@ -12,7 +12,7 @@ using TeldeNo.Manifest.TransactionObjects.Reports;
 
 namespace TeldeNo.Manifest.Plugin.Base
 {
-    public partial class PluginBase : iHostInterface, IReportParameterCallBack
+    public partial class PluginBase : IHostInterface, IReportParameterCallBack
     {
         #region Virtual Methods
         #region SYSTEM

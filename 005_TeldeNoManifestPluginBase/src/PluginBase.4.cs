@@ -13,7 +13,7 @@ using TeldeNo.Common.Reports;
 
 namespace TeldeNo.Manifest.Plugin.Base
 {
-    public partial class PluginBase : iHostInterface, IReportParameterCallBack
+    public partial class PluginBase : IHostInterface, IReportParameterCallBack
     {
         #region Callable Host Functions
 

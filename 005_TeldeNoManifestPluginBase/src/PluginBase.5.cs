@@ -14,7 +14,7 @@ using TeldeNo.Common.ExtensionMethods;
 using TeldeNo.Common.Reports;
 namespace TeldeNo.Manifest.Plugin.Base
 {
-    public partial class PluginBase : iHostInterface, IReportParameterCallBack
+    public partial class PluginBase : IHostInterface, IReportParameterCallBack
     {
         /// <summary>
         /// Adds one commodity per content line of the given carton to the current package, then

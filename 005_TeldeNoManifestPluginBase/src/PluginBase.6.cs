@@ -14,7 +14,7 @@ using PrintDocument = TeldeNo.Manifest.TransactionObjects.Core.PrintDocument;
 
 namespace TeldeNo.Manifest.Plugin.Base
 {
-    public partial class PluginBase : iHostInterface, IReportParameterCallBack
+    public partial class PluginBase : IHostInterface, IReportParameterCallBack
     {
         #region "Iport Interface Implemetation"
         public virtual bool onPrintPackingSlip(DocumentStatus Status, TeldeNo.Manifest.TransactionObjects.Core.ReportOutputTypes OutputType, int ShipmentUID, List<PrintDocument> PrintResponse)
@@ -40,7 +40,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                 // PDF output is routed through the preview path. Setting Preview to "Y" makes
                 // Report_SetupPrinter render to an in-memory PDF stream. Clearing PrinterID stops
                 // the "EXPORT*PDF" check from matching on the ID.
-                if (OutputType == ReportOutputTypes.PrintToPDF)
+                if (OutputType == ReportOutputTypes.PDF)
                 {
                     Printer.Preview = "Y";
                     Printer.PrinterID = "";
@@ -268,7 +268,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                             {
                                 PrintDocument Document = new PrintDocument();
                                 Document.DocumentName = "Shipment Packing Slip";
-                                Document.PrintDocumentType = TeldeNo.Manifest.TransactionObjects.Core.PrintDocumentType.ShipmentPackingSlip;
+                                Document.PrintDocumentType = TeldeNo.Manifest.TransactionObjects.Core.PrintDocumentType.SHIPMENT_PACKING_SLIP;
                                 Document.Printer.PrinterID = DocumentPrinter.PrinterID;
                                 Document.Printer.OverridePrinterName = DocumentPrinter.OverridePrinterName;
                                 Document.Printer.OverridePrinterTray = DocumentPrinter.OverridePrinterTray;
@@ -277,12 +277,12 @@ namespace TeldeNo.Manifest.Plugin.Base
                                 // output returns no image.
                                 if (DocumentPrinter.Preview == "Y")
                                 {
-                                    Document.OutputType = ReportOutputTypes.PreviewPDF;
+                                    Document.OutputType = ReportOutputTypes.PDF;
                                     Document.Image = Report.ByteStream;
                                 }
                                 else
                                 {
-                                    Document.OutputType = ReportOutputTypes.PrintToPrinter;
+                                    Document.OutputType = ReportOutputTypes.PRINTER;
                                     Document.Image = null;
                                 }
                                 PrintResponse.Add(Document);

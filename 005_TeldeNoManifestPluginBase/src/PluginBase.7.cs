@@ -13,7 +13,7 @@ using TeldeNo.Common.Data;
 
 namespace TeldeNo.Manifest.Plugin.Base
 {
-    public partial class PluginBase : iHostInterface, IReportParameterCallBack
+    public partial class PluginBase : IHostInterface, IReportParameterCallBack
     {
         #region PathManager iHost Member Calls
 
@@ -238,28 +238,28 @@ namespace TeldeNo.Manifest.Plugin.Base
                     {
 
                         case "T":
-                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.TransportationChargesPaid;
+                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Third_Party_Billing_TPB;
                             Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
                             Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = "";
                             Shipment.ShipmentDetails.PrepaidFreightFg = "N";
                             Message += "Third Party Billing\n\n";
                             break;
                         case "C":
-                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.ThirdParty;
+                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Consignee_Billing_CBS;
                             Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
                             Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = "";
                             Shipment.ShipmentDetails.PrepaidFreightFg = "N";
                             Message += "Consignee Billing\n\n";
                             break;
                         case "F":
-                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.CollectCOD;
+                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Freight_Collect_COL;
                             Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
                             Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = "";
                             Shipment.ShipmentDetails.PrepaidFreightFg = "N";
                             Message += "Freight Collect Billing\n\n";
                             break;
                         default:
-                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.PrepaidAndAdd;
+                            Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Prepaid_PRE;
                             Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
                             break;
 
@@ -614,6 +614,12 @@ namespace TeldeNo.Manifest.Plugin.Base
 
 
         #region TeldeNo.Common.Reports.IReportParameterCallBack Calls
+
+        /// <summary>
+        /// Report parameter values by name; none are set here, so every report parameter keeps its
+        /// default unless a derived plug-in fills this.
+        /// </summary>
+        protected Dictionary<string, string> mParameters;
 
 
 

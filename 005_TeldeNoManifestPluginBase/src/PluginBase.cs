@@ -13,6 +13,7 @@ using TeldeNo.Manifest.DataTypes;
 using TeldeNo.Manifest.TransactionObjects.Core;
 using TeldeNo.Manifest.TransactionObjects.Envelope;
 using TeldeNo.Manifest.TransactionObjects.Interfaces;
+using License = TeldeNo.Manifest.DataTypes.License;
 
 namespace TeldeNo.Manifest.Plugin.Base
 
@@ -20,7 +21,7 @@ namespace TeldeNo.Manifest.Plugin.Base
     /// <summary>
     /// Base class for all LMS PlugIns.
     /// </summary>
-    public partial class PluginBase:iHostInterface, IReportParameterCallBack
+    public partial class PluginBase:IHostInterface, IReportParameterCallBack
 
     {
         public ApplicationMain ApplicationMain { get; set; }
@@ -373,7 +374,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                 SettingsList.Add(new KeyValuePair("PackingSlipPrinter", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "Packing Slip Printer", "<NONE>", true)));
 
 
-                SettingsList.Add(new KeyValuePair("SSCCLabelPrinter", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "SSCC (UCC-128))) Label Printer", "<NONE>", true)));
+                SettingsList.Add(new KeyValuePair("SSCCLabelPrinter", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "SSCC (UCC-128) Label Printer", "<NONE>", true)));
 
 
                 SettingsList.Add(new KeyValuePair("LabelPrinter", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "LabelPrinter", "", true)));
@@ -392,7 +393,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                 SettingsList.Add(new KeyValuePair("UseDocTabs", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "Use Doc Tabs", "N", true)));
 
 
-                SettingsList.Add(new KeyValuePair("BigDocTabs", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "Use 4x8.25 Doc Tabs", "N", true)));
+                SettingsList.Add(new KeyValuePair("BigDocTabs", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "Use 4X8.25 Doc Tabs", "N", true)));
 
 
                 SettingsList.Add(new KeyValuePair("UseShipperArea", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "Use Shipper Area", "N", true)));
@@ -406,7 +407,7 @@ namespace TeldeNo.Manifest.Plugin.Base
 
                 SettingsList.Add(new KeyValuePair("LatitudeCustomerItemLabelPrinter", GetMachineProfileSettings(CacheKey, ProfileName, "Settings", "Customer Item Label Printer", "<NONE>", true)));
 
-                SettingsList.Add(new KeyValuePair("RecentWeightRequiredThreshold", GetMachineProfileSettings(CacheKey, ProfileName, "Scale", "Recent Weight Required Threshold (seconds)))", "3", true)));
+                SettingsList.Add(new KeyValuePair("RecentWeightRequiredThreshold", GetMachineProfileSettings(CacheKey, ProfileName, "Scale", "Recent Weight Required Threshold (seconds)", "3", true)));
 
 
                 SettingsList.Add(new KeyValuePair("ScaleModel", GetMachineProfileSettings(CacheKey, ProfileName, "Scale", "Model", "NO SCALE", true)));

@@ -21,7 +21,7 @@ using TeldeNo.Common.TransactionObjects.LMS;
 
 namespace TeldeNo.Manifest.Plugin.Base
 {
-    public partial class PluginBase : TeldeNo.Manifest.TransactionObjects.Interfaces.iHostInterface, IReportParameterCallBack
+    public partial class PluginBase : TeldeNo.Manifest.TransactionObjects.Interfaces.IHostInterface, IReportParameterCallBack
     { 
 
         /// <summary>

@@ -5,6 +5,9 @@ using System.IO;
 using System.Reflection.Emit;
 using System.Security.Cryptography;
 
+// The dialogs of elraRix.Api.WinForms reach the host through this client too.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("elraRix.Api.WinForms")]
+
 namespace elraRix.Api.ApiCore
 {
     /// <summary>

@@ -85,7 +85,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             BranchType record = null;
 
             string SQL = $@"SELECT * FROM PGViewBranch 
-                           WHERE BranchUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+                           WHERE BranchUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
 
             Resultset rs = Application.DataConnection.OpenResultset(SQL);
 
@@ -114,7 +114,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
             string SQL = $@"SELECT BranchUID 
                                 FROM PGViewBranch 
-                                WHERE LanguageID = {SQLText(Application.LanguageID)} AND BranchID = {SQLText(ID)}";
+                                WHERE LanguageID = {Application.LanguageID.SQLText()} AND BranchID = {ID.SQLText()}";
 
             Resultset rs = Application.DataConnection.OpenResultset(SQL);
 

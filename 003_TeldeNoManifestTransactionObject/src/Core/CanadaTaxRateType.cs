@@ -43,7 +43,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         {
             CanadaTaxRateType record = null;
 
-            string SQL = $@"SELECT * FROM PGViewCanadaTaxRate WHERE CanadaTaxRateUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+            string SQL = $@"SELECT * FROM PGViewCanadaTaxRate WHERE CanadaTaxRateUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
 
             using (Resultset rsRates = Application.DataConnection.OpenResultset(SQL))
             {

@@ -33,7 +33,7 @@ public class CarrierAccountPropertiesType : RecordBase
     {
         CarrierAccountPropertiesType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewCarrierAccount WHERE CarrierAccountUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+        var SQL = $@"SELECT * FROM PGViewCarrierAccount WHERE CarrierAccountUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

@@ -66,7 +66,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
             // Opened without locks, and the using block disposes the resultset on every return
             // path.
-            using (Resultset rs = Application.DataConnection.OpenResultset(sql, Common.Data.Connection.pgtLockType.ltNoLock))
+            using (Resultset rs = Application.DataConnection.OpenResultset(sql, TeldeNo.Common.Data.Connection.pgtLockType.ltNoLock))
             {
                 if (!rs.EOF)
                 {

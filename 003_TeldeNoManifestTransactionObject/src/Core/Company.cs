@@ -32,6 +32,51 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         [DataMember]
         [XmlElement("Name")]
         public string Name { get; set; } = "";
+
+        /// <summary>
+        /// The server under the name the reports use; the same value as Server.
+        /// </summary>
+        [XmlIgnore]
+        public string ServerName { get => Server; set => Server = value; }
+
+        [DataMember]
+        [XmlAttribute("LicenseeName")]
+        public string LicenseeName { get; set; } = "";
+
+        [DataMember]
+        [XmlAttribute("LanguageID")]
+        public string LanguageID { get; set; } = "en-us";
+
+        [DataMember]
+        [XmlAttribute("SchemaName")]
+        public string SchemaName { get; set; } = "dbo";
+
+        [DataMember]
+        [XmlAttribute("UserName")]
+        public string UserName { get; set; } = "";
+
+        [IgnoreDataMember]
+        [XmlIgnore]
+        public string Password { get; set; } = "";
+
+        /// <summary>
+        /// The SQL Server connection string for Server, Database, UserName and Password.
+        /// </summary>
+        [IgnoreDataMember]
+        [XmlIgnore]
+        public string ConnectionString
+        {
+            get
+            {
+                return new System.Data.SqlClient.SqlConnectionStringBuilder
+                {
+                    DataSource = Server,
+                    InitialCatalog = Database,
+                    UserID = UserName,
+                    Password = Password
+                }.ConnectionString;
+            }
+        }
     }
 
     /// <summary>

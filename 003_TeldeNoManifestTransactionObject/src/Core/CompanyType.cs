@@ -116,7 +116,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         /// cache the result in any loop.
         /// </summary>
         [IgnoreDataMember]
-        public byte[] LogoB { get => ImageProcessor.Image.Base64toPNGByteArray(LogoRecordBase64); }
+        public byte[] LogoB { get => TeldeNo.Common.ImageProcessor.Image.Base64toPNGByteArray(LogoRecordBase64); }
 
         /// <summary>
         /// Returns null when no company matches both the UID and the current language.

@@ -605,7 +605,9 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         [EnumMember]
         User = 0,
         [EnumMember]
-        Manager = 1
+        Manager = 1,
+        [EnumMember]
+        SystemAdministrator = 2
     }
 
     /// <summary>

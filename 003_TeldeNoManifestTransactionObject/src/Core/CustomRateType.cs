@@ -48,7 +48,7 @@ public class CustomRateType : RecordBase
     {
         CustomRateType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewCustomRates WHERE CustomRateUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+        var SQL = $@"SELECT * FROM PGViewCustomRates WHERE CustomRateUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

@@ -121,7 +121,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             CustomerType record = null;
 
             string SQL = $@"SELECT * FROM PGViewCustomer 
-                           WHERE CustomerUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+                           WHERE CustomerUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
 
             Resultset rs = Application.DataConnection.OpenResultset(SQL);
 
@@ -150,7 +150,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
             string SQL = $@"SELECT CustomerUID 
                                 FROM PGViewCustomer 
-                                WHERE LanguageID = {SQLText(Application.LanguageID)} AND CustomerID = {SQLText(ID)}";
+                                WHERE LanguageID = {Application.LanguageID.SQLText()} AND CustomerID = {ID.SQLText()}";
 
             Resultset rs = Application.DataConnection.OpenResultset(SQL);
 

@@ -42,7 +42,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             {
                 R = new DataGridViewType();
                 // Copies the resultset columns onto the new object's matching properties.
-                TransactionObjects.Routines.ResultsetToObject(RS, R, true, false);
+                Routines.ResultsetToObject(RS, R, true, false);
             }
 
             // The resultset is closed on both paths, whether or not a row was found.

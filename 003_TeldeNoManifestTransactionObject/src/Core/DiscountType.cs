@@ -46,7 +46,7 @@ public class DiscountType : RecordBase
     {
         DiscountType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewDiscounts WHERE DiscountUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+        var SQL = $@"SELECT * FROM PGViewDiscounts WHERE DiscountUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

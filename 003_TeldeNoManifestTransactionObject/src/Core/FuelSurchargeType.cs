@@ -30,7 +30,7 @@ public class FuelSurchargeType : RecordBase
 
         // SQLDate formats the date for the query text. Whether a time part affects the match
         // depends on that formatting.
-        var SQL = $@"SELECT * FROM PGViewFuelSurcharge WHERE CarrierID = {SQLText(CarrierID)} AND EffectiveDate = {SQLDate(EffectiveDate)}";
+        var SQL = $@"SELECT * FROM PGViewFuelSurcharge WHERE CarrierID = {CarrierID.SQLText()} AND EffectiveDate = {EffectiveDate.SQLDate()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

@@ -41,7 +41,7 @@ public class HazmatRestrictionsType : RecordBase
     {
         HazmatRestrictionsType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewHazmatRestrictions WHERE HazmatRestrictionUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+        var SQL = $@"SELECT * FROM PGViewHazmatRestrictions WHERE HazmatRestrictionUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Common.Routines;
+using TeldeNo.Common.Routines;
 using TeldeNo.Manifest.TransactionObjects.ServiceOptions;
 using TeldeNo.Routines;
 
@@ -30,7 +30,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         /// The enum members here have no initializers, so each starts as the enum's zero value. It
         /// is omitted from XML only when that zero value matches the DefaultValue given.
         /// </summary>
-        [DataMember, XmlElement("InternationalSpecialCommodityType"), DefaultValue(Manifest.TransactionObjects.ServiceOptions.InternationalSpecialCommodityTypes.None)] public InternationalSpecialCommodityTypes ISCType { get; set; }
+        [DataMember, XmlElement("InternationalSpecialCommodityType"), DefaultValue(TeldeNo.Manifest.TransactionObjects.ServiceOptions.InternationalSpecialCommodityTypes.None)] public InternationalSpecialCommodityTypes ISCType { get; set; }
         [DataMember, XmlElement("ImportControlOption"), DefaultValue(ReturnServicesMethods.None)] public ReturnServicesMethods ImportControlOption { get; set; }
         [DataMember, XmlElement("RecipientCustomsIdType"), DefaultValue(CustomsIDTypes.NONE)] public CustomsIDTypes RecipientCustomsIdType { get; set; }
         [DataMember, XmlElement("DutiesPayor"), DefaultValue(PayorType.UNKNOWN)] public PayorType DutiesPayor { get; set; }

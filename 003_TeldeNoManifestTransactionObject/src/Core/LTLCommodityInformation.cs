@@ -65,7 +65,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
         [System.Runtime.Serialization.DataMember(IsRequired = false)]
         [System.Xml.Serialization.XmlElement("Weight")]
-        public TeldeNo.Manifest.TransactionObjects.WeightDetails Weight { get; set; } = new TeldeNo.Manifest.TransactionObjects.WeightDetails();
+        public TeldeNo.Manifest.TransactionObjects.Core.WeightDetails Weight { get; set; } = new TeldeNo.Manifest.TransactionObjects.Core.WeightDetails();
 
         /// <summary>
         /// The property is HazmatFg but the XML element is "Hazmat". Renaming either side changes

@@ -84,11 +84,11 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         /// </summary>
         [System.Runtime.Serialization.DataMember(IsRequired = false)]
         [System.Xml.Serialization.XmlElement("PalletWeight")]
-        public TeldeNo.Manifest.TransactionObjects.WeightDetails PalletWeight { get; set; } = new TeldeNo.Manifest.TransactionObjects.WeightDetails();
+        public TeldeNo.Manifest.TransactionObjects.Core.WeightDetails PalletWeight { get; set; } = new TeldeNo.Manifest.TransactionObjects.Core.WeightDetails();
 
         [System.Runtime.Serialization.DataMember(IsRequired = false)]
         [System.Xml.Serialization.XmlElement("DeclaredValuePerHandlingUnit")]
-        public TeldeNo.Manifest.TransactionObjects.AmountDetails DeclaredValuePerHandlingUnit { get; set; } = new TeldeNo.Manifest.TransactionObjects.AmountDetails();
+        public TeldeNo.Manifest.TransactionObjects.Core.AmountDetails DeclaredValuePerHandlingUnit { get; set; } = new TeldeNo.Manifest.TransactionObjects.Core.AmountDetails();
 
         /// <summary>
         /// The requested delivery dates are kept as free-form strings. Nothing here parses or

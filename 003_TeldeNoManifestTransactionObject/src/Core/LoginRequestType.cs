@@ -174,7 +174,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         [IgnoreDataMember]
         public byte[] UserImageB
         {
-            get { return Common.ImageProcessor.Image.Base64toPNGByteArray(ImageRecordBase64); }
+            get { return TeldeNo.Common.ImageProcessor.Image.Base64toPNGByteArray(ImageRecordBase64); }
         }
     }
 }

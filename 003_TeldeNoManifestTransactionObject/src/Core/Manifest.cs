@@ -48,7 +48,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
       {
         Record = new Manifest();
         // CompanyName is not selected, so it stays empty on records loaded here.
-        RS.ResultsetToObject(Record, true, false);
+        Routines.ResultsetToObject(RS, Record, true, false);
       }
       // Closed on both the found and not-found paths; an exception in the mapping would skip this
       // close.

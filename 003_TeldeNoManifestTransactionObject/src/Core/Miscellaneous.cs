@@ -11,7 +11,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
     /// view; the range and charge bounds are kept as strings exactly as the view returns them.
     /// </summary>
     [DataContract(Name = "VariableHandlingChargeType", Namespace = "")]
-    public class VariableHandlingChargeType : TransactionObjects.RecordBaseNoCustom
+    public class VariableHandlingChargeType : RecordBaseNoCustom
     {
         /// <summary>
         /// SortOrder puts the UID, chart UID and chart ID ahead of the unordered members, so keep
@@ -43,7 +43,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             // call if the query is edited.
             string sqlText = "SELECT * FROM PGViewVariableHandlingCharge WHERE HandlingChargeUID = " + UID.SQLNum();
 
-            using (Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
+            using (TeldeNo.Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
             {
                 // Only the first row is mapped; if the view returned more than one row for a UID,
                 // the rest would be ignored.
@@ -53,7 +53,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
                     // ResultsetToObject fills the new record from the current row, so the view's
                     // column names must line up with the property names here.
-                    TeldeNo.Common.Routines.ResultsetToObject(recordSetResult, typeInfo);
+                    Routines.ResultsetToObject(recordSetResult, typeInfo);
                 }
             }
             return typeInfo;
@@ -65,7 +65,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
     /// by the caller's language.
     /// </summary>
     [DataContract(Name = "HolidayCalendarProfileType", Namespace = "")]
-    public class HolidayCalendarProfileType : TransactionObjects.RecordBaseNoCustom
+    public class HolidayCalendarProfileType : RecordBaseNoCustom
     {
         [DataMember][SortOrder(0)]
         public int HolidayCalendarProfileUID { get; set; }
@@ -87,13 +87,13 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             string sqlText = "SELECT * FROM PGViewHolidayCalendarProfile WHERE HolidayCalendarProfileUID = " + UID.SQLNum()
                             + " AND LanguageID = " + Application.LanguageID.SQLText();
 
-            using (Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
+            using (TeldeNo.Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
             {
                 if (!recordSetResult.EOF)
                 {
                     typeInfo = new HolidayCalendarProfileType();
 
-                    TeldeNo.Common.Routines.ResultsetToObject(recordSetResult, typeInfo);
+                    Routines.ResultsetToObject(recordSetResult, typeInfo);
                 }
             }
             return typeInfo;
@@ -105,7 +105,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
     /// left to the reader.
     /// </summary>
     [DataContract(Name = "HolidayCalendarType", Namespace = "")]
-    public class HolidayCalendarType : TransactionObjects.RecordBaseNoCustom
+    public class HolidayCalendarType : RecordBaseNoCustom
     {
         [DataMember][SortOrder(0)]
         public int HolidayCalendarUID { get; set; }
@@ -127,13 +127,13 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
             string sqlText = "SELECT * FROM PGViewHolidayCalendar WHERE HolidayCalendarUID = " + UID.SQLNum();
 
-            using (Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
+            using (TeldeNo.Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
             {
                 if (!recordSetResult.EOF)
                 {
                     typeInfo = new HolidayCalendarType();
 
-                    TeldeNo.Common.Routines.ResultsetToObject(recordSetResult, typeInfo);
+                    Routines.ResultsetToObject(recordSetResult, typeInfo);
                 }
             }
             return typeInfo;
@@ -145,7 +145,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
     /// AccessRightType rows.
     /// </summary>
     [DataContract(Name = "AccessRightProfileType", Namespace = "")]
-    public class AccessRightProfileType : TransactionObjects.RecordBaseNoCustom
+    public class AccessRightProfileType : RecordBaseNoCustom
     {
         [DataMember][SortOrder(0)]
         public int AccessRightProfileUID { get; set; }
@@ -161,13 +161,13 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             string sqlText = "SELECT * FROM PGViewAccessRightProfile WHERE AccessRightProfileUID = " + UID.SQLNum()
                             + " AND LanguageID = " + Application.LanguageID.SQLText();
 
-            using (Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
+            using (TeldeNo.Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
             {
                 if (!recordSetResult.EOF)
                 {
                     typeInfo = new AccessRightProfileType();
 
-                    TeldeNo.Common.Routines.ResultsetToObject(recordSetResult, typeInfo);
+                    Routines.ResultsetToObject(recordSetResult, typeInfo);
                 }
             }
             return typeInfo;
@@ -179,7 +179,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
     /// the int UIDs on the lookup types.
     /// </summary>
     [DataContract(Name = "AccessRightType", Namespace = "")]
-    public class AccessRightType : TransactionObjects.RecordBaseNoCustom
+    public class AccessRightType : RecordBaseNoCustom
     {
         [DataMember]
         public string AccessRightProfileUID { get; set; }
@@ -204,7 +204,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
     /// UseLogicMethodFg is set.
     /// </summary>
     [DataContract(Name = "LabelFormatType", Namespace = "")]
-    public class LabelFormatType : TransactionObjects.RecordBaseNoCustom
+    public class LabelFormatType : RecordBaseNoCustom
     {
         [DataMember]
         public int LabelUID { get; set; }
@@ -238,13 +238,13 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             string sqlText = "SELECT * FROM PGViewLabel WHERE LabelUID = " + UID.SQLNum()
                             + " AND LanguageID = " + Application.LanguageID.SQLText();
 
-            using (Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
+            using (TeldeNo.Common.Data.Resultset recordSetResult = Application.DataConnection.OpenResultset(sqlText))
             {
                 if (!recordSetResult.EOF)
                 {
                     typeInfo = new LabelFormatType();
 
-                    TeldeNo.Common.Routines.ResultsetToObject(recordSetResult, typeInfo);
+                    Routines.ResultsetToObject(recordSetResult, typeInfo);
                 }
             }
             return typeInfo;

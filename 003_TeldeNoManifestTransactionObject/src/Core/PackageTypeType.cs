@@ -35,7 +35,7 @@ public class PackageTypeType : RecordBase
     {
         PackageTypeType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewPackageTypes WHERE PackageTypeUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+        var SQL = $@"SELECT * FROM PGViewPackageTypes WHERE PackageTypeUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

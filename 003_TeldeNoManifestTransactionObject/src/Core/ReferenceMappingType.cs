@@ -43,7 +43,7 @@ public class ReferenceMappingType : RecordBase
     {
         ReferenceMappingType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewReferenceMapping WHERE AccountCarrierUID = {SQLNum(UID)}";
+        var SQL = $@"SELECT * FROM PGViewReferenceMapping WHERE AccountCarrierUID = {UID.SQLNum()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

@@ -69,7 +69,7 @@ public class SignatoryOverrideType : RecordBase
     {
         SignatoryOverrideType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewSignatoryOverride WHERE SignatoryOverrideUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+        var SQL = $@"SELECT * FROM PGViewSignatoryOverride WHERE SignatoryOverrideUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

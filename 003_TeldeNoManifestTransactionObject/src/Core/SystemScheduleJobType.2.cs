@@ -227,7 +227,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
                 // The details are serialized before the name gets its suffix below, so the stored
                 // JSON keeps the caller's plain job name.
-                newUserName = TeldeNo.Manifest.TransactionObjects.Core.Serialization.SerializeJSON<SystemScheduleOnDemandJobInfo<TObject>>(new SystemScheduleOnDemandJobInfo<TObject>() { JobName = FavoriteName, UserUID = UserUID, Description = Description, JobObject = FavoriteDetails });
+                newUserName = TeldeNo.Manifest.TransactionObjects.Serialization.SerializeJSON<SystemScheduleOnDemandJobInfo<TObject>>(new SystemScheduleOnDemandJobInfo<TObject>() { JobName = FavoriteName, UserUID = UserUID, Description = Description, JobObject = FavoriteDetails });
                 // The GUID suffix makes each call's favorite name unique, so the lookup below
                 // normally finds nothing and a new favorite is added; e.g. "Export" becomes
                 // "Export-" plus 36 GUID characters.

@@ -28,7 +28,7 @@ public class VariableHandlingChargeChartType : RecordBaseNoCustom
     {
         VariableHandlingChargeChartType? record = null;
 
-        var SQL = $@"SELECT * FROM PGViewVariableHandlingChargeChart WHERE HandlingChargeChartUID = {SQLNum(UID)} AND LanguageID = {SQLText(Application.LanguageID)}";
+        var SQL = $@"SELECT * FROM PGViewVariableHandlingChargeChart WHERE HandlingChargeChartUID = {UID.SQLNum()} AND LanguageID = {Application.LanguageID.SQLText()}";
         using Resultset rsRates = Application.DataConnection.OpenResultset(SQL);
         if (!rsRates.EOF)
         {

@@ -89,7 +89,7 @@ namespace ExpensifySolution
         private GroupControl gcErrors;
         private CheckEdit chkShowErrors;
         private GridColumn colSiteExists;
-        private BarEditItem bMarquee;
+        private DevExpress.XtraBars.BarEditItem bMarquee;
         private DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar repositoryItemMarqueeProgressBar1;
         private GroupControl gcVisual;
         private CheckEdit chkHideLines;

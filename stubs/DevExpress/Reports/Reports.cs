@@ -1,0 +1,442 @@
+// Stand-in for the DevExpress report classes (DevExpress.XtraReports.UI and .UserDesigner) that
+// PickTickets uses. The report designer and preview are a renderer and are not rebuilt: an
+// XtraReport keeps its DisplayName and its layout XML (any XML document, kept whole, with the
+// DisplayName as an attribute of its root) as a real round trip, and XRDesignPanel is a plain panel
+// that shows that XML for editing, with Save, and hands its commands (SaveFile, SaveFileAs,
+// Closing) to the command handlers added to it before doing its own default.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Drawing;
+using System.Drawing.Design;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
+using DevExpress.XtraReports.UI;
+
+namespace DevExpress.XtraReports.UI
+{
+    public class XtraReport : Component
+    {
+        const string RootName = "XtraReportsLayout";
+        XElement _layout = new XElement(RootName);
+
+        public string DisplayName { get; set; } = "";
+
+        public void LoadLayoutFromXml(Stream stream)
+        {
+            LoadLayoutFromXml(stream, true);
+        }
+
+        /// <summary>Loads a layout saved by SaveLayoutToXml (or any XML document); with <paramref name="throwOnError"/> false an unreadable stream leaves the report as it was.</summary>
+        public void LoadLayoutFromXml(Stream stream, bool throwOnError)
+        {
+            XDocument document;
+            try
+            {
+                using (XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { CloseInput = false }))
+                    document = XDocument.Load(reader);
+            }
+            catch (XmlException) when (!throwOnError)
+            {
+                return;
+            }
+            _layout = document.Root;
+            DisplayName = (string)_layout.Attribute("DisplayName") ?? DisplayName;
+        }
+
+        public void SaveLayoutToXml(Stream stream)
+        {
+            using (XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { CloseOutput = false, Indent = true, Encoding = new UTF8Encoding(false) }))
+                LayoutDocument().Save(writer);
+        }
+
+        public void SaveLayoutToXml(string fileName)
+        {
+            using (FileStream file = File.Create(fileName)) SaveLayoutToXml(file);
+        }
+
+        XDocument LayoutDocument()
+        {
+            var root = new XElement(_layout);
+            root.SetAttributeValue("DisplayName", DisplayName);
+            return new XDocument(root);
+        }
+
+        internal string LayoutText => LayoutDocument().ToString();
+    }
+}
+
+namespace DevExpress.XtraReports.UserDesigner
+{
+    public enum ReportCommand { None, SaveFile, SaveFileAs, Closing }
+
+    public enum ReportState { None, Opening, Opened, Changed, Saved }
+
+    /// <summary>Takes over designer commands: CanHandleCommand says whether it handles one and whether the next handler (and then the designer's default) still runs.</summary>
+    public interface ICommandHandler
+    {
+        void HandleCommand(ReportCommand command, object[] args);
+        bool CanHandleCommand(ReportCommand command, ref bool useNextHandler);
+    }
+
+    public delegate void DesignerLoadedEventHandler(object sender, DesignerLoadedEventArgs e);
+
+    public class DesignerLoadedEventArgs : EventArgs
+    {
+        public DesignerLoadedEventArgs(IDesignerHost designerHost)
+        {
+            DesignerHost = designerHost;
+        }
+
+        /// <summary>The designer's host; its services include the toolbox (IToolboxService).</summary>
+        public IDesignerHost DesignerHost { get; }
+    }
+
+    /// <summary>
+    /// The designer of one report: a "Designer" tab with the layout XML, a "Preview" tab, and a Save
+    /// button. Commands go to the handlers last added first; a command that no handler stops gets
+    /// the default: SaveFile saves to the file the report came from or else runs SaveFileAs,
+    /// SaveFileAs asks for a file, Closing asks to save unsaved changes.
+    /// </summary>
+    public class XRDesignPanel : UserControl
+    {
+        readonly List<ICommandHandler> _handlers = new List<ICommandHandler>();
+        readonly TabControl _tabs = new TabControl { Dock = DockStyle.Fill };
+        readonly TextBox _layoutText = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, AcceptsReturn = true, AcceptsTab = true, Font = new Font(FontFamily.GenericMonospace, 9f) };
+        readonly Label _preview = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+        readonly ToolboxStandIn _toolbox = new ToolboxStandIn();
+        DesignSurface _surface;
+        bool _showing, _textChanged;
+        Form _hostForm;
+
+        public XRDesignPanel()
+        {
+            var designer = new TabPage("Designer");
+            designer.Controls.Add(_layoutText);
+            var preview = new TabPage("Preview");
+            preview.Controls.Add(_preview);
+            _tabs.TabPages.Add(designer);
+            _tabs.TabPages.Add(preview);
+            var tools = new ToolStrip();
+            tools.Items.Add("Save", null, (s, e) => ExecCommand(ReportCommand.SaveFile));
+            _layoutText.TextChanged += (s, e) =>
+            {
+                if (_showing) return;
+                _textChanged = true;
+                ReportState = ReportState.Changed;
+            };
+            Controls.Add(_tabs);
+            Controls.Add(tools);
+            Size = new Size(600, 400);
+        }
+
+        /// <summary>Raised when a report has been opened, with the designer's host.</summary>
+        public event DesignerLoadedEventHandler DesignerHostLoaded;
+
+        public XtraReport Report { get; private set; }
+
+        public ReportState ReportState { get; set; }
+
+        /// <summary>The file the layout was last saved to by the default SaveFileAs.</summary>
+        public string FileName { get; private set; } = "";
+
+        public int SelectedTabIndex
+        {
+            get { return _tabs.SelectedIndex; }
+            set { _tabs.SelectedIndex = value; }
+        }
+
+        public void OpenReport(XtraReport report)
+        {
+            Report = report;
+            ReportState = ReportState.Opening;
+            ShowLayout();
+            ReportState = ReportState.Opened;
+            if (_surface == null)
+            {
+                var services = new ServiceContainer();
+                services.AddService(typeof(IToolboxService), _toolbox);
+                _surface = new DesignSurface(services);
+                _surface.BeginLoad(typeof(UserControl));
+            }
+            DesignerHostLoaded?.Invoke(this, new DesignerLoadedEventArgs((IDesignerHost)_surface.GetService(typeof(IDesignerHost))));
+        }
+
+        public void AddCommandHandler(ICommandHandler handler)
+        {
+            _handlers.Add(handler);
+        }
+
+        public void ExecCommand(ReportCommand command)
+        {
+            ExecCommand(command, new object[0]);
+        }
+
+        public void ExecCommand(ReportCommand command, object[] args)
+        {
+            if (Report == null || !TakeEditedLayout()) return;
+            foreach (ICommandHandler handler in Enumerable.Reverse(_handlers).ToList())
+            {
+                bool useNextHandler = true;
+                if (handler.CanHandleCommand(command, ref useNextHandler)) handler.HandleCommand(command, args);
+                if (!useNextHandler) return;
+            }
+            switch (command)
+            {
+                case ReportCommand.SaveFile:
+                    if (string.IsNullOrEmpty(FileName)) ExecCommand(ReportCommand.SaveFileAs, args);
+                    else SaveTo(FileName);
+                    break;
+                case ReportCommand.SaveFileAs:
+                    using (var dialog = new SaveFileDialog { Filter = "Report layouts (*.repx)|*.repx|All files (*.*)|*.*", FileName = Report.DisplayName })
+                        if (dialog.ShowDialog(this) == DialogResult.OK) SaveTo(dialog.FileName);
+                    break;
+                case ReportCommand.Closing:
+                    if (ReportState != ReportState.Changed) break;
+                    DialogResult answer = MessageBox.Show("The report \"" + Report.DisplayName + "\" has been changed. Save the changes?", "Report Designer", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    if (answer == DialogResult.Yes) ExecCommand(ReportCommand.SaveFile, args);
+                    else if (answer == DialogResult.Cancel && args.Length > 0 && args[0] is CancelEventArgs cancel) cancel.Cancel = true;
+                    break;
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            Form form = FindForm();
+            if (form == _hostForm) return;
+            if (_hostForm != null) _hostForm.FormClosing -= OnHostFormClosing;
+            _hostForm = form;
+            if (_hostForm != null) _hostForm.FormClosing += OnHostFormClosing;
+        }
+
+        void OnHostFormClosing(object sender, FormClosingEventArgs e)
+        {
+            var cancel = new CancelEventArgs();
+            ExecCommand(ReportCommand.Closing, new object[] { cancel });
+            e.Cancel = cancel.Cancel;
+        }
+
+        void SaveTo(string fileName)
+        {
+            Report.SaveLayoutToXml(fileName);
+            FileName = fileName;
+            ReportState = ReportState.Saved;
+        }
+
+        /// <summary>Loads the XML edited in the Designer tab into the report; false (with a message) when it is not well-formed.</summary>
+        bool TakeEditedLayout()
+        {
+            if (!_textChanged) return true;
+            try
+            {
+                using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(_layoutText.Text))) Report.LoadLayoutFromXml(stream, true);
+            }
+            catch (XmlException ex)
+            {
+                MessageBox.Show(ex.Message, "Report layout", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            _textChanged = false;
+            ShowLayout();
+            return true;
+        }
+
+        void ShowLayout()
+        {
+            _showing = true;
+            try
+            {
+                _layoutText.Text = Report.LayoutText;
+                _preview.Text = Report.DisplayName + Environment.NewLine + "(the preview is not drawn by this stand-in)";
+            }
+            finally
+            {
+                _showing = false;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) _surface?.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>Opens reports in design panels on a form and tells when each panel has loaded.</summary>
+    public class XRDesignMdiController : Component
+    {
+        public XRDesignMdiController()
+        {
+        }
+
+        public XRDesignMdiController(IContainer container) : this()
+        {
+            container?.Add(this);
+        }
+
+        /// <summary>Raised when a panel has opened its report; the sender is the XRDesignPanel.</summary>
+        public event DesignerLoadedEventHandler DesignPanelLoaded;
+
+        /// <summary>The form (or other control) in which the panels are shown.</summary>
+        public Control Form { get; set; }
+
+        public XRDesignPanel ActiveDesignPanel { get; private set; }
+
+        public void OpenReport(XtraReport report)
+        {
+            var panel = new XRDesignPanel { Dock = DockStyle.Fill };
+            panel.DesignerHostLoaded += (s, e) => DesignPanelLoaded?.Invoke(s, e);
+            Form?.Controls.Add(panel);
+            panel.BringToFront();
+            ActiveDesignPanel = panel;
+            panel.OpenReport(report);
+        }
+    }
+
+    /// <summary>The designer's toolbox: the report items it offers, by category. It offers none until some are added.</summary>
+    internal sealed class ToolboxStandIn : IToolboxService
+    {
+        readonly List<KeyValuePair<string, ToolboxItem>> _items = new List<KeyValuePair<string, ToolboxItem>>();
+        ToolboxItem _selected;
+
+        public CategoryNameCollection CategoryNames => new CategoryNameCollection(_items.Select(i => i.Key).Distinct().ToArray());
+        public string SelectedCategory { get; set; } = "";
+
+        public void AddCreator(ToolboxItemCreatorCallback creator, string format)
+        {
+        }
+
+        public void AddCreator(ToolboxItemCreatorCallback creator, string format, IDesignerHost host)
+        {
+        }
+
+        public void AddLinkedToolboxItem(ToolboxItem toolboxItem, IDesignerHost host)
+        {
+            AddToolboxItem(toolboxItem);
+        }
+
+        public void AddLinkedToolboxItem(ToolboxItem toolboxItem, string category, IDesignerHost host)
+        {
+            AddToolboxItem(toolboxItem, category);
+        }
+
+        public void AddToolboxItem(ToolboxItem toolboxItem)
+        {
+            AddToolboxItem(toolboxItem, SelectedCategory);
+        }
+
+        public void AddToolboxItem(ToolboxItem toolboxItem, string category)
+        {
+            _items.Add(new KeyValuePair<string, ToolboxItem>(category ?? "", toolboxItem));
+        }
+
+        public ToolboxItem DeserializeToolboxItem(object serializedObject)
+        {
+            return serializedObject as ToolboxItem;
+        }
+
+        public ToolboxItem DeserializeToolboxItem(object serializedObject, IDesignerHost host)
+        {
+            return serializedObject as ToolboxItem;
+        }
+
+        public ToolboxItem GetSelectedToolboxItem()
+        {
+            return _selected;
+        }
+
+        public ToolboxItem GetSelectedToolboxItem(IDesignerHost host)
+        {
+            return _selected;
+        }
+
+        public ToolboxItemCollection GetToolboxItems()
+        {
+            return new ToolboxItemCollection(_items.Select(i => i.Value).ToArray());
+        }
+
+        public ToolboxItemCollection GetToolboxItems(IDesignerHost host)
+        {
+            return GetToolboxItems();
+        }
+
+        public ToolboxItemCollection GetToolboxItems(string category)
+        {
+            return new ToolboxItemCollection(_items.Where(i => i.Key == category).Select(i => i.Value).ToArray());
+        }
+
+        public ToolboxItemCollection GetToolboxItems(string category, IDesignerHost host)
+        {
+            return GetToolboxItems(category);
+        }
+
+        public bool IsSupported(object serializedObject, IDesignerHost host)
+        {
+            return serializedObject is ToolboxItem;
+        }
+
+        public bool IsSupported(object serializedObject, ICollection filterAttributes)
+        {
+            return serializedObject is ToolboxItem;
+        }
+
+        public bool IsToolboxItem(object serializedObject)
+        {
+            return serializedObject is ToolboxItem;
+        }
+
+        public bool IsToolboxItem(object serializedObject, IDesignerHost host)
+        {
+            return serializedObject is ToolboxItem;
+        }
+
+        public void Refresh()
+        {
+        }
+
+        public void RemoveCreator(string format)
+        {
+        }
+
+        public void RemoveCreator(string format, IDesignerHost host)
+        {
+        }
+
+        public void RemoveToolboxItem(ToolboxItem toolboxItem)
+        {
+            _items.RemoveAll(i => i.Value == toolboxItem);
+        }
+
+        public void RemoveToolboxItem(ToolboxItem toolboxItem, string category)
+        {
+            _items.RemoveAll(i => i.Value == toolboxItem && i.Key == category);
+        }
+
+        public void SelectedToolboxItemUsed()
+        {
+            _selected = null;
+        }
+
+        public object SerializeToolboxItem(ToolboxItem toolboxItem)
+        {
+            return toolboxItem;
+        }
+
+        public bool SetCursor()
+        {
+            return false;
+        }
+
+        public void SetSelectedToolboxItem(ToolboxItem toolboxItem)
+        {
+            _selected = toolboxItem;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using TeldeNo.Manifest.TransactionObjects.Core;
+using TeldeNo.Manifest.TransactionObjects.Envelope;
+using Xunit;
+
+namespace Manifest.Tests
+{
+    /// <summary>
+    /// The host carriers the plug-in lists and edits, and the carrier mapping kept per branch.
+    /// </summary>
+    [Collection("Manifest")]
+    public class HostCarrierTests
+    {
+        [Fact]
+        public void HostCarrierIsListedChangedAndReadBack()
+        {
+            ManifestHost host = ManifestHost.Start("manifest_host_carriers");
+            host.Execute("INSERT INTO HostCarrier (HostCarrierID, Description, CarrierID, ServiceID, CarrierGroup) VALUES ('UPSGND', 'UPS Ground', 'UPS', 'GND', 'SMALL PARCEL')");
+            host.Execute("INSERT INTO HostCarrier (HostCarrierID, Description) VALUES ('WILLCALL', 'Customer pickup')");
+            DocumentStatus status = new DocumentStatus();
+
+            HostCarrier[] carriers = null;
+            Assert.True(host.Plugin.onHostCarriersEnum(status, ref carriers), status.FormatError());
+            Assert.Equal(new[] { true, false }, System.Array.ConvertAll(carriers, c => c.MappedCarrier));
+
+            HostCarrier changed = new HostCarrier { Description = "UPS Ground Residential", CarrierID = "UPS", ServiceID = "GNDRES", CarrierGroup = "SMALL PARCEL" };
+            Assert.True(host.Plugin.onHostCarriersSetCarrier(status, "UPSGND", changed), status.FormatError());
+            Assert.Equal(ManifestHost.UserID, host.Scalar("SELECT ModBy FROM HostCarrier WHERE HostCarrierID = 'UPSGND'"));
+
+            HostCarrier readBack = null;
+            Assert.True(host.Plugin.onHostCarriersGetHostCarrier(status, "UPSGND", ref readBack), status.FormatError());
+            Assert.Equal("UPS Ground Residential", readBack.Description);
+            Assert.Equal("GNDRES", readBack.ServiceID);
+
+            DocumentStatus unknown = new DocumentStatus();
+            Assert.False(host.Plugin.onHostCarriersSetCarrier(unknown, "FEDEX", changed));
+            Assert.Contains("Host Carrier Code FEDEX Not Found.", unknown.Errors);
+        }
+
+        [Fact]
+        public void MappedCarriersAreKeptPerBranch()
+        {
+            ManifestHost host = ManifestHost.Start("manifest_mapped_carriers");
+            DocumentStatus status = new DocumentStatus();
+
+            Assert.True(host.Plugin.onMappedCarriersSet(status, "UPSGND", "UPS-GROUND"), status.FormatError());
+            Assert.Equal("UPS-GROUND", host.Plugin.onMappedCarriersGet(status, "UPSGND"));
+
+            host.Plugin.BranchID = "EAST";
+            Assert.Equal("", host.Plugin.onMappedCarriersGet(status, "UPSGND"));
+            Assert.True(host.Plugin.onMappedCarriersSet(status, "UPSGND", "UPS-EAST"));
+            Assert.True(host.Plugin.onMappedCarriersClear(status));
+            Assert.Equal("", host.Plugin.onMappedCarriersGet(status, "UPSGND"));
+
+            host.Plugin.BranchID = ManifestHost.BranchID;
+            Assert.Equal("UPS-GROUND", host.Plugin.onMappedCarriersGet(status, "UPSGND"));
+        }
+    }
+}
