@@ -85,7 +85,7 @@ namespace PickTickets
             // LayoutXML
             // 
             this.LayoutXML.Caption = "LayoutXML";
-            this.LayoutXML.FieldName = "LayoutXML";
+            this.LayoutXML.FieldName = "ReportLayoutXml";
             this.LayoutXML.Name = "LayoutXML";
             // 
             // sbDesigner

@@ -65,6 +65,7 @@ namespace PickTickets
 
             using (frmReportDesigner frmDesigner = new frmReportDesigner(GetSelectedLayout, _vmWorker, _xtraReport))
             {
+                frmDesigner.mdiController.DesignPanelLoaded += mdiController_DesignPanelLoaded;
                 frmDesigner.ShowDialog();
             }
         }

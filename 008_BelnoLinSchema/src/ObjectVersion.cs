@@ -31,5 +31,14 @@ namespace BelnoLin.Schema
 			: this(majorVersion, minorVersion, buildVersion, engineType, null)
 		{
 		}
+
+		/// <summary>
+		/// Takes the version numbers as enum values (a schema folder's own version enums) or any
+		/// integer type.
+		/// </summary>
+		public ObjectVersion(object majorVersion, object minorVersion, object buildVersion, EngineTypeEnum engineType)
+			: this(Convert.ToInt32(majorVersion), Convert.ToInt32(minorVersion), Convert.ToInt32(buildVersion), engineType, null)
+		{
+		}
 	}
 }

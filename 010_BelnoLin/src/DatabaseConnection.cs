@@ -72,11 +72,11 @@ namespace BelnoLin
                         sPath += token + @"\";                        
                     }
 
-                    ConfigurationManager.AppSettings["SchemaPath"] = sPath;
+                    SetAppSetting("SchemaPath", sPath);
                 }
 
                 if (!sPath.EndsWith("\\")) sPath += "\\";
-                ConfigurationManager.AppSettings["SchemaPath"] = sPath;
+                SetAppSetting("SchemaPath", sPath);
                 
                 return sPath;
 			}
@@ -85,8 +85,18 @@ namespace BelnoLin
                 if (string.IsNullOrEmpty(value)) return;
                 string sPath = value;
                 if (!sPath.EndsWith("\\")) sPath += "\\";
-                    ConfigurationManager.AppSettings["SchemaPath"] = sPath;
+                    SetAppSetting("SchemaPath", sPath);
 			}
+		}
+
+		/// <summary>
+		/// Keeps a setting in the application settings. Where they are read-only (as under mono)
+		/// the setting keeps its configured value.
+		/// </summary>
+		static void SetAppSetting(string key, string value)
+		{
+			try { ConfigurationManager.AppSettings[key] = value; }
+			catch (NotSupportedException) { }
 		}
 		#endregion
 

@@ -51,7 +51,7 @@ namespace PickTickets.Visual
         /// SQL Server parameters use "@" and other engines use ":", and every parameter name and
         /// placeholder is built from this prefix.
         /// </summary>
-        internal string ParameterType => this._Database.UserCredentials.DatabaseType == DatabaseEngineType.SQLServer ? "@" : ":";
+        internal string ParameterType => this._Database.UserCredentials.DatabaseType == DatabaseEngineType.SqlServer ? "@" : ":";
 
         public VisualWorker()
         {

@@ -12,7 +12,7 @@ namespace BelnoLin
 			/// </summary>
 			public class EVENT_DETECT : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -47,20 +47,20 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("EVENT_ID", new BelnoLin.FieldObjectDefinition("EVENT_ID", typeof(decimal), 8, false, 10));
-									ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+									ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 8, false, 10));
+									ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
 									// EVENT_TYPE and STATUS are one-character columns with type
 									// code 3, unlike the code 22 used for the variable-length ids.
-									ret.Add("EVENT_TYPE", new BelnoLin.FieldObjectDefinition("EVENT_TYPE", typeof(string), 3, false, 1));
-									ret.Add("EVENT_BASE_ID", new BelnoLin.FieldObjectDefinition("EVENT_BASE_ID", typeof(string), 22, false, 30));
+									ret.Add("EVENT_TYPE", new FieldObjectDefinition("EVENT_TYPE", typeof(string), 3, false, 1));
+									ret.Add("EVENT_BASE_ID", new FieldObjectDefinition("EVENT_BASE_ID", typeof(string), 22, false, 30));
 									// The lot and split ids are 3 characters long, matching LOT_ID
 									// and SPLIT_ID in EVENT_TRIGGER and the work order ids in
 									// FEEDING_OPERATIONS.
-									ret.Add("EVENT_LOT_ID", new BelnoLin.FieldObjectDefinition("EVENT_LOT_ID", typeof(string), 22, false, 3));
-									ret.Add("EVENT_SPLIT_ID", new BelnoLin.FieldObjectDefinition("EVENT_SPLIT_ID", typeof(string), 22, false, 3));
-									ret.Add("USER_ID", new BelnoLin.FieldObjectDefinition("USER_ID", typeof(string), 22, false, 20));
-									ret.Add("STATUS", new BelnoLin.FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
-									ret.Add("ERROR_MSG", new BelnoLin.FieldObjectDefinition("ERROR_MSG", typeof(string), 22, false, 250));
+									ret.Add("EVENT_LOT_ID", new FieldObjectDefinition("EVENT_LOT_ID", typeof(string), 22, false, 3));
+									ret.Add("EVENT_SPLIT_ID", new FieldObjectDefinition("EVENT_SPLIT_ID", typeof(string), 22, false, 3));
+									ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 22, false, 20));
+									ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
+									ret.Add("ERROR_MSG", new FieldObjectDefinition("ERROR_MSG", typeof(string), 22, false, 250));
 									retInit = true;
 								}
 							}

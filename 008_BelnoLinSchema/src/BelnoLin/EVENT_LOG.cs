@@ -12,7 +12,7 @@ namespace BelnoLin
 			/// </summary>
 			public class EVENT_LOG : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -45,16 +45,16 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("PROGRAM_ID", new BelnoLin.FieldObjectDefinition("PROGRAM_ID", typeof(string), 22, false, 15));
+									ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 22, false, 15));
 									// Here EVENT_ID is a code 16 decimal of size 5, while in
 									// EVENT_BINARY, EVENT_DETECT and FOB_POINT_SYNC it is code 8
 									// with size 10.
-									ret.Add("EVENT_ID", new BelnoLin.FieldObjectDefinition("EVENT_ID", typeof(decimal), 16, false, 5));
-									ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
-									ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", typeof(string), 3, false, 1));
-									ret.Add("CLASS", new BelnoLin.FieldObjectDefinition("CLASS", typeof(string), 22, false, 15));
-									ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 80));
-									ret.Add("USER_ID", new BelnoLin.FieldObjectDefinition("USER_ID", typeof(string), 22, false, 20));
+									ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 16, false, 5));
+									ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+									ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 3, false, 1));
+									ret.Add("CLASS", new FieldObjectDefinition("CLASS", typeof(string), 22, false, 15));
+									ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 80));
+									ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 22, false, 20));
 									// Set only after the seven columns are in the list.
 									retInit = true;
 								}

@@ -11,7 +11,7 @@ namespace BelnoLin
 			/// </summary>
 			public class EVENT_TRIGGER : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -44,29 +44,29 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(decimal), 8, true, 10));
-									ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", typeof(string), 3, false, 1));
-									ret.Add("BASE_ID", new BelnoLin.FieldObjectDefinition("BASE_ID", typeof(string), 22, false, 30));
-									ret.Add("LOT_ID", new BelnoLin.FieldObjectDefinition("LOT_ID", typeof(string), 22, false, 3));
-									ret.Add("SPLIT_ID", new BelnoLin.FieldObjectDefinition("SPLIT_ID", typeof(string), 22, false, 3));
+									ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 8, true, 10));
+									ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 3, false, 1));
+									ret.Add("BASE_ID", new FieldObjectDefinition("BASE_ID", typeof(string), 22, false, 30));
+									ret.Add("LOT_ID", new FieldObjectDefinition("LOT_ID", typeof(string), 22, false, 3));
+									ret.Add("SPLIT_ID", new FieldObjectDefinition("SPLIT_ID", typeof(string), 22, false, 3));
 									// Here CLASS is a one-character code 3 column, while in
 									// EVENT_LOG a column of the same name is code 22 with size 15.
-									ret.Add("CLASS", new BelnoLin.FieldObjectDefinition("CLASS", typeof(string), 3, false, 1));
-									ret.Add("EVENT_ACTION", new BelnoLin.FieldObjectDefinition("EVENT_ACTION", typeof(string), 3, false, 1));
+									ret.Add("CLASS", new FieldObjectDefinition("CLASS", typeof(string), 3, false, 1));
+									ret.Add("EVENT_ACTION", new FieldObjectDefinition("EVENT_ACTION", typeof(string), 3, false, 1));
 									// SENDER, SUBJECT and RECIPIENT each allow up to 128
 									// characters.
-									ret.Add("SENDER", new BelnoLin.FieldObjectDefinition("SENDER", typeof(string), 22, false, 128));
-									ret.Add("SUBJECT", new BelnoLin.FieldObjectDefinition("SUBJECT", typeof(string), 22, false, 128));
-									ret.Add("RECIPIENT", new BelnoLin.FieldObjectDefinition("RECIPIENT", typeof(string), 22, false, 128));
+									ret.Add("SENDER", new FieldObjectDefinition("SENDER", typeof(string), 22, false, 128));
+									ret.Add("SUBJECT", new FieldObjectDefinition("SUBJECT", typeof(string), 22, false, 128));
+									ret.Add("RECIPIENT", new FieldObjectDefinition("RECIPIENT", typeof(string), 22, false, 128));
 									// FREQUENCY, FREQ_COUNT and FREQ_DATE are declared as three
 									// separate columns, and nothing in this class ties them
 									// together.
-									ret.Add("FREQUENCY", new BelnoLin.FieldObjectDefinition("FREQUENCY", typeof(string), 3, false, 1));
-									ret.Add("FREQ_COUNT", new BelnoLin.FieldObjectDefinition("FREQ_COUNT", typeof(decimal), 8, false, 10));
-									ret.Add("FREQ_DATE", new BelnoLin.FieldObjectDefinition("FREQ_DATE", typeof(DateTime), 4, false, 8));
-									ret.Add("STATUS", new BelnoLin.FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
-									ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
-									ret.Add("USER_ID", new BelnoLin.FieldObjectDefinition("USER_ID", typeof(string), 22, false, 20));
+									ret.Add("FREQUENCY", new FieldObjectDefinition("FREQUENCY", typeof(string), 3, false, 1));
+									ret.Add("FREQ_COUNT", new FieldObjectDefinition("FREQ_COUNT", typeof(decimal), 8, false, 10));
+									ret.Add("FREQ_DATE", new FieldObjectDefinition("FREQ_DATE", typeof(DateTime), 4, false, 8));
+									ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
+									ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+									ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 22, false, 20));
 									// Flag last, so that no reader skips the lock while the list
 									// is still being filled.
 									retInit = true;

@@ -12,7 +12,7 @@ namespace BelnoLin
 			/// </summary>
 			public class EXCEPTION : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -45,15 +45,15 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", typeof(string), 3, true, 2));
-									ret.Add("OWNER_ID", new BelnoLin.FieldObjectDefinition("OWNER_ID", typeof(string), 22, true, 40));
-									ret.Add("EXCEPTION_ID", new BelnoLin.FieldObjectDefinition("EXCEPTION_ID", typeof(string), 22, true, 40));
+									ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 3, true, 2));
+									ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 22, true, 40));
+									ret.Add("EXCEPTION_ID", new FieldObjectDefinition("EXCEPTION_ID", typeof(string), 22, true, 40));
 									// CREATE_DATE is part of the key, so two rows that differ only
 									// in time still count as distinct.
-									ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, true, 8));
+									ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, true, 8));
 									// NOTE is stored as a binary column with no size limit (code
 									// 7, int.MaxValue), not as a string.
-									ret.Add("NOTE", new BelnoLin.FieldObjectDefinition("NOTE", typeof(Byte[]), 7, false, int.MaxValue));
+									ret.Add("NOTE", new FieldObjectDefinition("NOTE", typeof(Byte[]), 7, false, int.MaxValue));
 									retInit = true;
 								}
 							}

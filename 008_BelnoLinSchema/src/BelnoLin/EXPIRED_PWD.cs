@@ -10,7 +10,7 @@ namespace BelnoLin
 			/// </summary>
 			public class EXPIRED_PWD : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -43,11 +43,11 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("USER_ID", new BelnoLin.FieldObjectDefinition("USER_ID", typeof(string), 22, true, 20));
-									ret.Add("CYCLE_NO", new BelnoLin.FieldObjectDefinition("CYCLE_NO", typeof(decimal), 8, true, 10));
+									ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 22, true, 20));
+									ret.Add("CYCLE_NO", new FieldObjectDefinition("CYCLE_NO", typeof(decimal), 8, true, 10));
 									// USER_PWD is not a key column and can hold up to 80
 									// characters.
-									ret.Add("USER_PWD", new BelnoLin.FieldObjectDefinition("USER_PWD", typeof(string), 22, false, 80));
+									ret.Add("USER_PWD", new FieldObjectDefinition("USER_PWD", typeof(string), 22, false, 80));
 									retInit = true;
 								}
 							}

@@ -10,7 +10,7 @@ namespace BelnoLin
 			/// </summary>
 			public class FINANCIAL_CALENDAR : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -43,16 +43,16 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 22, true, 15));
-									ret.Add("PERIOD_TYPE", new BelnoLin.FieldObjectDefinition("PERIOD_TYPE", typeof(string), 3, false, 1));
+									ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 22, true, 15));
+									ret.Add("PERIOD_TYPE", new FieldObjectDefinition("PERIOD_TYPE", typeof(string), 3, false, 1));
 									// PERIODS_PER_YEAR is code 16 with size 5, while the fiscal
 									// year end month and day are code 5 with size 2.
-									ret.Add("PERIODS_PER_YEAR", new BelnoLin.FieldObjectDefinition("PERIODS_PER_YEAR", typeof(decimal), 16, false, 5));
-									ret.Add("FISCAL_YEAR_END_MONTH", new BelnoLin.FieldObjectDefinition("FISCAL_YEAR_END_MONTH", typeof(decimal), 5, false, 2));
-									ret.Add("FISCAL_YEAR_END_DAY", new BelnoLin.FieldObjectDefinition("FISCAL_YEAR_END_DAY", typeof(decimal), 5, false, 2));
-									ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 80));
+									ret.Add("PERIODS_PER_YEAR", new FieldObjectDefinition("PERIODS_PER_YEAR", typeof(decimal), 16, false, 5));
+									ret.Add("FISCAL_YEAR_END_MONTH", new FieldObjectDefinition("FISCAL_YEAR_END_MONTH", typeof(decimal), 5, false, 2));
+									ret.Add("FISCAL_YEAR_END_DAY", new FieldObjectDefinition("FISCAL_YEAR_END_DAY", typeof(decimal), 5, false, 2));
+									ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 80));
 									// ACTIVE_FLAG is a single-character code 3 column.
-									ret.Add("ACTIVE_FLAG", new BelnoLin.FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 3, false, 1));
+									ret.Add("ACTIVE_FLAG", new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 3, false, 1));
 									retInit = true;
 								}
 							}

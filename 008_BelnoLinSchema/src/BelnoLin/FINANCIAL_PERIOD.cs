@@ -12,7 +12,7 @@ namespace BelnoLin
 			/// </summary>
 			public class FINANCIAL_PERIOD : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -45,15 +45,15 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("CALENDAR_ID", new BelnoLin.FieldObjectDefinition("CALENDAR_ID", typeof(string), 22, true, 15));
+									ret.Add("CALENDAR_ID", new FieldObjectDefinition("CALENDAR_ID", typeof(string), 22, true, 15));
 									// ACCT_YEAR has size 4 and ACCT_PERIOD has size 2, both using
 									// decimal code 5.
-									ret.Add("ACCT_YEAR", new BelnoLin.FieldObjectDefinition("ACCT_YEAR", typeof(decimal), 5, true, 4));
-									ret.Add("ACCT_PERIOD", new BelnoLin.FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), 5, true, 2));
-									ret.Add("BEGIN_DATE", new BelnoLin.FieldObjectDefinition("BEGIN_DATE", typeof(DateTime), 4, false, 8));
+									ret.Add("ACCT_YEAR", new FieldObjectDefinition("ACCT_YEAR", typeof(decimal), 5, true, 4));
+									ret.Add("ACCT_PERIOD", new FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), 5, true, 2));
+									ret.Add("BEGIN_DATE", new FieldObjectDefinition("BEGIN_DATE", typeof(DateTime), 4, false, 8));
 									// BEGIN_DATE and END_DATE are not key columns, and nothing
 									// here checks their order.
-									ret.Add("END_DATE", new BelnoLin.FieldObjectDefinition("END_DATE", typeof(DateTime), 4, false, 8));
+									ret.Add("END_DATE", new FieldObjectDefinition("END_DATE", typeof(DateTime), 4, false, 8));
 									retInit = true;
 								}
 							}

@@ -10,7 +10,7 @@ namespace BelnoLin
 			/// </summary>
 			public class FIN_DIST_DETAIL : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -43,22 +43,22 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("PROCESS_TYPE", new BelnoLin.FieldObjectDefinition("PROCESS_TYPE", typeof(string), 22, true, 5));
-									ret.Add("SOURCE_ID", new BelnoLin.FieldObjectDefinition("SOURCE_ID", typeof(string), 22, true, 40));
+									ret.Add("PROCESS_TYPE", new FieldObjectDefinition("PROCESS_TYPE", typeof(string), 22, true, 5));
+									ret.Add("SOURCE_ID", new FieldObjectDefinition("SOURCE_ID", typeof(string), 22, true, 40));
 									// The line, distribution and entry numbers are all decimals
 									// with code 16 and size 5, and all three are part of the key.
-									ret.Add("SOURCE_LINE_NO", new BelnoLin.FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal), 16, true, 5));
-									ret.Add("SOURCE_DIST_NO", new BelnoLin.FieldObjectDefinition("SOURCE_DIST_NO", typeof(decimal), 16, true, 5));
-									ret.Add("SOURCE_ENTRY_NO", new BelnoLin.FieldObjectDefinition("SOURCE_ENTRY_NO", typeof(decimal), 16, true, 5));
-									ret.Add("AMOUNT_TYPE", new BelnoLin.FieldObjectDefinition("AMOUNT_TYPE", typeof(string), 3, true, 2));
-									ret.Add("GL_ACCOUNT_ID", new BelnoLin.FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 22, true, 30));
+									ret.Add("SOURCE_LINE_NO", new FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal), 16, true, 5));
+									ret.Add("SOURCE_DIST_NO", new FieldObjectDefinition("SOURCE_DIST_NO", typeof(decimal), 16, true, 5));
+									ret.Add("SOURCE_ENTRY_NO", new FieldObjectDefinition("SOURCE_ENTRY_NO", typeof(decimal), 16, true, 5));
+									ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), 3, true, 2));
+									ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 22, true, 30));
 									// Because CURRENCY_ID is in the key, the same source line can
 									// hold one amount for each currency.
-									ret.Add("CURRENCY_ID", new BelnoLin.FieldObjectDefinition("CURRENCY_ID", typeof(string), 22, true, 15));
-									ret.Add("SITE_ID", new BelnoLin.FieldObjectDefinition("SITE_ID", typeof(string), 22, false, 15));
+									ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 22, true, 15));
+									ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 22, false, 15));
 									// AMOUNT uses type code 5 with size 15, a code that no other
 									// column in these tables pairs with size 15.
-									ret.Add("AMOUNT", new BelnoLin.FieldObjectDefinition("AMOUNT", typeof(decimal), 5, false, 15));
+									ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 5, false, 15));
 									retInit = true;
 								}
 							}

@@ -10,7 +10,7 @@ namespace BelnoLin
 			/// </summary>
 			public class FOB_POINT : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -43,10 +43,10 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("CODE", new BelnoLin.FieldObjectDefinition("CODE", typeof(string), 22, true, 25));
-									ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 80));
+									ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 22, true, 25));
+									ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 80));
 									// INTRANSIT_OWNER has the same size as CODE.
-									ret.Add("INTRANSIT_OWNER", new BelnoLin.FieldObjectDefinition("INTRANSIT_OWNER", typeof(string), 22, false, 25));
+									ret.Add("INTRANSIT_OWNER", new FieldObjectDefinition("INTRANSIT_OWNER", typeof(string), 22, false, 25));
 									retInit = true;
 								}
 							}

@@ -11,7 +11,7 @@ namespace BelnoLin
 			/// </summary>
 			public class FOB_POINT_SYNC : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -44,16 +44,16 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("EVENT_ID", new BelnoLin.FieldObjectDefinition("EVENT_ID", typeof(decimal), 8, true, 10));
-									ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", typeof(string), 3, false, 1));
-									ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+									ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 8, true, 10));
+									ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 3, false, 1));
+									ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
 									// Not part of the key, so more than one event can refer to the
 									// same FOB point.
-									ret.Add("FOB_POINT_CODE", new BelnoLin.FieldObjectDefinition("FOB_POINT_CODE", typeof(string), 22, false, 25));
+									ret.Add("FOB_POINT_CODE", new FieldObjectDefinition("FOB_POINT_CODE", typeof(string), 22, false, 25));
 									// This column named EXCEPTION is a one-character code 3 field
 									// and is separate from the EXCEPTION table class.
-									ret.Add("EXCEPTION", new BelnoLin.FieldObjectDefinition("EXCEPTION", typeof(string), 3, false, 1));
-									ret.Add("SUBSCRIPTIONS", new BelnoLin.FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 8, false, 10));
+									ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 3, false, 1));
+									ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 8, false, 10));
 									retInit = true;
 								}
 							}

@@ -9,7 +9,7 @@ namespace BelnoLin
 			/// </summary>
 			public class GAGE : iTableObjectSchema
 			{
-				private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+				private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 				private static bool retInit = false;
 
 				public ObjectVersion ObjectVersion
@@ -42,14 +42,14 @@ namespace BelnoLin
 							{
 								if (!retInit)
 								{
-									ret.Add("GAGE_ID", new BelnoLin.FieldObjectDefinition("GAGE_ID", typeof(string), 22, true, 15));
-									ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 40));
+									ret.Add("GAGE_ID", new FieldObjectDefinition("GAGE_ID", typeof(string), 22, true, 15));
+									ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 40));
 									// TYPE here is a 15-character code 22 column, not the
 									// one-character code 3 form used in the event tables.
-									ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", typeof(string), 22, false, 15));
+									ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 22, false, 15));
 									// SERIALNUM_REQD is a single-character flag column with type
 									// code 3.
-									ret.Add("SERIALNUM_REQD", new BelnoLin.FieldObjectDefinition("SERIALNUM_REQD", typeof(string), 3, false, 1));
+									ret.Add("SERIALNUM_REQD", new FieldObjectDefinition("SERIALNUM_REQD", typeof(string), 3, false, 1));
 									retInit = true;
 								}
 							}

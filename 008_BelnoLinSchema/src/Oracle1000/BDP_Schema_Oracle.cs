@@ -15,7 +15,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             // A new ObjectVersion is built on every read, so callers get a fresh instance each
             // time. The values 10,0,0 and the Oracle engine type match the Oracle1000 namespace
@@ -93,7 +93,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }
@@ -162,7 +162,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }
@@ -270,7 +270,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }
@@ -371,7 +371,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }
@@ -482,7 +482,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }
@@ -543,7 +543,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }
@@ -601,7 +601,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }
@@ -666,7 +666,7 @@ using BelnoLin;
         /// <summary>
         /// 物件
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get {return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);}
         }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.OracleClient;
 using BelnoLin;
-using BelnoLin.Oracle;
 using BelnoLin.Attributes;
 
 namespace BelnoLin.Schema.Oracle1000

@@ -11,7 +11,7 @@ namespace BelnoLin.Schema.Oracle1000
 	/// </summary>
 	public class CUST_PRICE_EFFECT : iTableObjectSchema
 	{
-		public Synergy.Data.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			// A new ObjectVersion is built on every read. All tables in this folder report 10.0.0
 			// on Oracle, and that must stay in step with the folder they sit in.

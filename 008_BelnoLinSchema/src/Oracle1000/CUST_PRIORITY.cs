@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle1000
 	/// </summary>
 	public class CUST_PRIORITY : iTableObjectSchema
 	{
-		public Synergy.Data.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get { return new ObjectVersion(10, 0, 0, EngineTypeEnum.Oracle); }
 		}

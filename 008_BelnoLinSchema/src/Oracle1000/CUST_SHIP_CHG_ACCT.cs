@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle1000
 	/// </summary>
 	public class CUST_SHIP_CHG_ACCT : iTableObjectSchema
 	{
-		public Synergy.Data.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get { return new ObjectVersion(10, 0, 0, EngineTypeEnum.Oracle); }
 		}

@@ -1,7 +1,7 @@
 namespace BelnoLin.Schema.Oracle1000{
 
 public class TRANS_CATEGORY : iTableObjectSchema {
-   public BelnoLin.ObjectVersion ObjectVersion{
+   public ObjectVersion ObjectVersion{
       get {
          return new ObjectVersion(10,0,0,EngineTypeEnum.Oracle);
       }

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle1000 {
         /// </summary>
         public BelnoLin.Schema.ObjectVersion ObjectVersion {
             get {
-                return(new BelnoLin.Schema.ObjectVersion(10, 0, 0, BelnoLin.EngineTypeEnum.Oracle));
+                return(new BelnoLin.Schema.ObjectVersion(10, 0, 0, EngineTypeEnum.Oracle));
             }
         }
 

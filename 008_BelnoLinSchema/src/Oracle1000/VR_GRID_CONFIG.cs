@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle1000 {
     public class VR_GRID_CONFIG : iTableObjectSchema {
         public BelnoLin.Schema.ObjectVersion ObjectVersion {
             get {
-                return(new BelnoLin.Schema.ObjectVersion(10, 0, 0, BelnoLin.EngineTypeEnum.Oracle));
+                return(new BelnoLin.Schema.ObjectVersion(10, 0, 0, EngineTypeEnum.Oracle));
             }
         }
 

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
   /// Schema of the ACCOUNT_CHG_LOG table for the Oracle engine at object version 11.0.0. It holds
   /// no per-instance state, so every instance shares the same static field list.
   /// </summary>
-  public class ACCOUNT_CHG_LOG : BelnoLin.iTableObjectSchema
+  public class ACCOUNT_CHG_LOG : iTableObjectSchema
   {
     /// <summary>
     /// A new ObjectVersion is built on every read, so callers should compare its values, not its

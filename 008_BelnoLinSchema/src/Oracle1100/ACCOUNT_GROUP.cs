@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
   /// Schema of the ACCOUNT_GROUP table for the Oracle engine at version 11.0.0. Both columns are
   /// flagged as key, so a row is identified by the group and account pair.
   /// </summary>
-  public class ACCOUNT_GROUP : BelnoLin.iTableObjectSchema
+  public class ACCOUNT_GROUP : iTableObjectSchema
   {
     public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0,EngineTypeEnum.Oracle); } }
 

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
   /// Schema of the ACCOUNT_PERIOD table for the Oracle engine at version 11.0.0. Its key is made of
   /// ACCT_YEAR, ACCT_PERIOD and SITE_ID, so the same year and period can occur once per site.
   /// </summary>
-  public class ACCOUNT_PERIOD : BelnoLin.iTableObjectSchema
+  public class ACCOUNT_PERIOD : iTableObjectSchema
   {
     public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0,EngineTypeEnum.Oracle); } }
 

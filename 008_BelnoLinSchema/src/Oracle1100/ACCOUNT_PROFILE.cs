@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
   /// Schema of the ACCOUNT_PROFILE table for the Oracle engine at version 11.0.0. Its key is made
   /// of ACCOUNT_TYPE, PROFILE_ID, PROFILE_TYPE and ACCOUNT_ID.
   /// </summary>
-  public class ACCOUNT_PROFILE : BelnoLin.iTableObjectSchema
+  public class ACCOUNT_PROFILE : iTableObjectSchema
   {
     public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0,EngineTypeEnum.Oracle); } }
 

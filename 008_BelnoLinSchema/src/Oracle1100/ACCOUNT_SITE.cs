@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
   /// Schema of the ACCOUNT_SITE table for the Oracle engine at version 11.0.0. Its key is made of
   /// ACCOUNT_ID and SITE_ID, so there is one row per account per site.
   /// </summary>
-  public class ACCOUNT_SITE : BelnoLin.iTableObjectSchema
+  public class ACCOUNT_SITE : iTableObjectSchema
   {
     public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0,EngineTypeEnum.Oracle); } }
 

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
   /// Schema of ACCOUNT_SITE_VIEW for the Oracle engine at version 11.0.0. No column is flagged as
   /// key, so nothing here identifies a row by key.
   /// </summary>
-  public class ACCOUNT_SITE_VIEW : BelnoLin.iTableObjectSchema
+  public class ACCOUNT_SITE_VIEW : iTableObjectSchema
   {
     public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0,EngineTypeEnum.Oracle); } }
 

@@ -30,7 +30,7 @@ namespace BelnoLin.Schema.Oracle1100
             {
                 // Pins this layout to engine version 11.0.0 on Oracle, so it should only be
                 // matched against a database of that version.
-                return new ObjectVersion(VerMajor: 11, VerMinor: 0, VerBuild: 0, Engine: EngineTypeEnum.Oracle);
+                return new ObjectVersion(majorVersion: 11, minorVersion: 0, buildVersion: 0, engineType: EngineTypeEnum.Oracle);
             }
         }
         // Entity : AMTS_PENDING_TRANS

@@ -20,7 +20,7 @@ namespace BelnoLin.Schema.Oracle1100
             get
             {
                 // Tied to Oracle engine version 11.0.0.
-                return new ObjectVersion(VerMajor: 11, VerMinor: 0, VerBuild: 0, Engine: EngineTypeEnum.Oracle);
+                return new ObjectVersion(majorVersion: 11, minorVersion: 0, buildVersion: 0, engineType: EngineTypeEnum.Oracle);
             }
         }
         // Entity : APP_CONFIG

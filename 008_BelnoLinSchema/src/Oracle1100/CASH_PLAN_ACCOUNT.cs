@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes one CASH_PLAN_ACCOUNT table for the 11.0.0 Oracle schema. Every instance shares
     /// the same static field list.
     /// </summary>
-    public class CASH_PLAN_ACCOUNT: BelnoLin.iTableObjectSchema
+    public class CASH_PLAN_ACCOUNT: iTableObjectSchema
     {
 
 

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the CASH_PLAN_AMOUNT table. Each FieldObjectDefinition holds the column name, the
     /// .NET type, the database type code, the key flag and the size.
     /// </summary>
-    public class CASH_PLAN_AMOUNT: BelnoLin.iTableObjectSchema
+    public class CASH_PLAN_AMOUNT: iTableObjectSchema
     {
 
 

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the CASH_PLAN_LINE table. Its key flags mark CASH_PLAN_ID and LINE_NO as key
     /// columns.
     /// </summary>
-    public class CASH_PLAN_LINE: BelnoLin.iTableObjectSchema
+    public class CASH_PLAN_LINE: iTableObjectSchema
     {
 
 

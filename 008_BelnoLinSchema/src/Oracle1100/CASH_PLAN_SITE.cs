@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// <summary>
     /// Describes the CASH_PLAN_SITE table. Both of its columns have the key flag true.
     /// </summary>
-    public class CASH_PLAN_SITE: BelnoLin.iTableObjectSchema
+    public class CASH_PLAN_SITE: iTableObjectSchema
     {
 
 

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the CASH_PLAN_SITE_VIEW view. No column here has the key flag set, so the
     /// descriptions give no key for it.
     /// </summary>
-    public class CASH_PLAN_SITE_VIEW: BelnoLin.iTableObjectSchema
+    public class CASH_PLAN_SITE_VIEW: iTableObjectSchema
     {
 
 

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the CASH_RECEIPT table. CUSTOMER_ID and CHECK_ID are the only columns with the key
     /// flag true.
     /// </summary>
-    public class CASH_RECEIPT: BelnoLin.iTableObjectSchema
+    public class CASH_RECEIPT: iTableObjectSchema
     {
 
 

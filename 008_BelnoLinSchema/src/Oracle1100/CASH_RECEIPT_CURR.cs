@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the CASH_RECEIPT_CURR table. Its key flags mark CUSTOMER_ID, CHECK_ID and
     /// CURRENCY_ID as key columns.
     /// </summary>
-    public class CASH_RECEIPT_CURR: BelnoLin.iTableObjectSchema
+    public class CASH_RECEIPT_CURR: iTableObjectSchema
     {
 
 

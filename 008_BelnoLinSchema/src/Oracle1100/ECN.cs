@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle1100 {
         /// A new ObjectVersion is built on every read, so callers get a fresh instance each time
         /// rather than a shared one.
         /// </summary>
-        public Engine.ObjectVersion ObjectVersion { get { return new Engine.ObjectVersion(11, 0, 0, Engine.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); } }
 
         public string TableName { get { return "ECN"; } }
 

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle1100 {
     /// key flag, and the other columns do not.
     /// </summary>
     public class ECN_BINARY : iTableObjectSchema {
-        public Engine.ObjectVersion ObjectVersion { get { return new Engine.ObjectVersion(11, 0, 0, Engine.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); } }
 
         public string TableName { get { return "ECN_BINARY"; } }
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle1100 {
     /// five together.
     /// </summary>
     public class ECN_CO_PRODUCT : iTableObjectSchema {
-        public Engine.ObjectVersion ObjectVersion { get { return new Engine.ObjectVersion(11, 0, 0, Engine.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); } }
 
         public string TableName { get { return "ECN_CO_PRODUCT"; } }
 

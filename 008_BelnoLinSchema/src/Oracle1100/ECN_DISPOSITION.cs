@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle1100 {
     /// column, and DESCRIPTION is a string column with size 80.
     /// </summary>
     public class ECN_DISPOSITION : iTableObjectSchema {
-        public Engine.ObjectVersion ObjectVersion { get { return new Engine.ObjectVersion(11, 0, 0, Engine.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); } }
 
         public string TableName { get { return "ECN_DISPOSITION"; } }
 

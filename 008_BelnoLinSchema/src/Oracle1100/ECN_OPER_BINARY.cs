@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle1100 {
     /// key flag: ECN_ID, LINE_NO, ECN_ENTRY_NO, WORKORDER_SUB_ID, SEQUENCE_NO and TYPE.
     /// </summary>
     public class ECN_OPER_BINARY : iTableObjectSchema {
-        public Engine.ObjectVersion ObjectVersion { get { return new Engine.ObjectVersion(11, 0, 0, Engine.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); } }
 
         public string TableName { get { return "ECN_OPER_BINARY"; } }
 

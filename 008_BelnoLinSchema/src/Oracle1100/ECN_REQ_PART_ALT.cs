@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using OracleDbType = Oracle.ManagedDataAccess.Client.OracleDbType;
 
 
-using BelnoLin = BelnoLin;
 using BelnoLin.Schema;
 
 #region Referenced Types
@@ -31,7 +30,7 @@ namespace BelnoLin.Schema.Oracle1100
 		{
 			get
 			{
-				return new ObjectVersion( 11, 0, 0, BelnoLin.EngineTypeEnum.Oracle );
+				return new ObjectVersion( 11, 0, 0, EngineTypeEnum.Oracle );
 			}
 		}
 

@@ -15,11 +15,11 @@ namespace BelnoLin.Schema.Oracle1100
 		/// A new ObjectVersion is built on every read, so callers comparing versions must compare
 		/// by value and not by reference.
 		/// </summary>
-		public Synergy.DataLayer.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new Synergy.DataLayer.ObjectVersion(11, 0, 0, Synergy.DataLayer.EngineTypeEnum.Oracle);
+				return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle1100
 	/// </summary>
 	public class EC_LINE_BINARY : iTableObjectSchema
 	{
-		public Synergy.DataLayer.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new Synergy.DataLayer.ObjectVersion(11, 0, 0, Synergy.DataLayer.EngineTypeEnum.Oracle);
+				return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle1100
             {
                 // A new ObjectVersion is built on every read, so comparing by reference will not
                 // match two reads.
-                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, BelnoLin.EngineTypeEnum.Oracle);
+                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle);
             }
         }
         public string TableName

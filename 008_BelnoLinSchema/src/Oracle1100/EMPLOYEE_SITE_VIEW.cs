@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle1100
             {
                 // Same version and engine as the other Oracle 11.0.0 schema classes, so it is
                 // grouped with them.
-                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, BelnoLin.EngineTypeEnum.Oracle);
+                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle);
             }
         }
         public string TableName

@@ -14,7 +14,7 @@ namespace BelnoLin.Schema.Oracle1100
             get
             {
                 // A new version object is returned on every read.
-                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, BelnoLin.EngineTypeEnum.Oracle);
+                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle);
             }
         }
         public string TableName

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle1100
             {
                 // A new version object is built on each read; compare its values, not its
                 // reference.
-                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, BelnoLin.EngineTypeEnum.Oracle);
+                return new BelnoLin.Schema.ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle);
             }
         }
         public string TableName

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle1100
 		{
 			get
 			{
-				return new ObjectVersion(11,0,0,BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(11,0,0,EngineTypeEnum.Oracle);
 			}
 		}
 		

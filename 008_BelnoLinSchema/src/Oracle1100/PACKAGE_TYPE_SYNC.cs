@@ -14,9 +14,9 @@ namespace BelnoLin.Schema.Oracle1100
         /// Built fresh on every read; these tables are marked as belonging to engine version 11.0.0
         /// on Oracle.
         /// </summary>
-        public GALMELIA.Data.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new GALMELIA.Data.ObjectVersion(11,0,0, GALMELIA.Data.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(11,0,0, EngineTypeEnum.Oracle); }
         }
 
         /// <summary>

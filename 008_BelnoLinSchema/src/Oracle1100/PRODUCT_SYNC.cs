@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PRODUCT_SYNC table for the Oracle 11.0.0 engine. Every instance
     /// reads the same static field list, so state lives at class level, not per object.
     /// </summary>
-    public class PRODUCT_SYNC : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PRODUCT_SYNC : iTableObjectSchema
     {
        
 

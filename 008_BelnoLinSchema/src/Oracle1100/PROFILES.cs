@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PROFILES table for the Oracle 11.0.0 engine. All instances share
     /// one static field list.
     /// </summary>
-    public class PROFILES : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PROFILES : iTableObjectSchema
     {
        
 

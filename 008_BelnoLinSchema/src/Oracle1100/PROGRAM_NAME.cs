@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PROGRAM_NAME table for the Oracle 11.0.0 engine. The field list is
     /// static and shared by all instances.
     /// </summary>
-    public class PROGRAM_NAME : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PROGRAM_NAME : iTableObjectSchema
     {
        
 

@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PROJECT_BASELINE table for the Oracle 11.0.0 engine. The static
     /// field list is shared by all instances.
     /// </summary>
-    public class PROJECT_BASELINE : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PROJECT_BASELINE : iTableObjectSchema
     {
        
 

@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PROJECT_BATCH_LINK table for the Oracle 11.0.0 engine. All
     /// instances read one static field list.
     /// </summary>
-    public class PROJECT_BATCH_LINK : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PROJECT_BATCH_LINK : iTableObjectSchema
     {
        
 

@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PROJ_DIST_DETAIL table for the Oracle 11.0.0 engine. Its field
     /// list is held once per class and shared by every instance.
     /// </summary>
-    public class PROJ_DIST_DETAIL : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PROJ_DIST_DETAIL : iTableObjectSchema
     {
        
 

@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PROJ_INFO_BINARY table for the Oracle 11.0.0 engine. One static
     /// field list serves all instances.
     /// </summary>
-    public class PROJ_INFO_BINARY : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PROJ_INFO_BINARY : iTableObjectSchema
     {
        
 

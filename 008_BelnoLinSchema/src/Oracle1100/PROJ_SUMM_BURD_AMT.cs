@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle1100
     /// Schema description of the PROJ_SUMM_BURD_AMT table for the Oracle 11.0.0 engine. Its field
     /// list is static and shared.
     /// </summary>
-    public class PROJ_SUMM_BURD_AMT : BelnoLin.Schema.Definition.iTableObjectSchema
+    public class PROJ_SUMM_BURD_AMT : iTableObjectSchema
     {
        
 

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle1100
     {
         public ObjectVersion ObjectVersion
         {
-            get { return new ObjectVersion(11, 0, 0, BusinessObjects.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); }
         }
         public string TableName { get { return "PURC_ORDER_CURR"; } }
         /// <summary>

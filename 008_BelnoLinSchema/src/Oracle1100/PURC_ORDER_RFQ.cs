@@ -46,29 +46,29 @@ namespace BelnoLin.Schema.Oracle1100
                         // list already filled.
                         if (!retInit)
                         {
-                            ret.Add(@"PURC_ORD_ID", new BelnoLin.FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 119, true, 15));
+                            ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_ORD_ID", new BelnoLin.FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
 
-                            ret.Add(@"PURC_ORD_ID", new BelnoLin.FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
 
-                            ret.Add(@"PURC_ORD_LINE_NO", new BelnoLin.FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_ORD_LINE_NO", new BelnoLin.FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_ORD_LINE_NO", new BelnoLin.FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_RFQ_ID", new BelnoLin.FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 119, true, 15));
+                            ret.Add(@"PURC_RFQ_ID", new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_RFQ_ID", new BelnoLin.FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret.Add(@"PURC_RFQ_ID", new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
 
-                            ret.Add(@"PURC_RFQ_ID", new BelnoLin.FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret.Add(@"PURC_RFQ_ID", new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
 
-                            ret.Add(@"PURC_RFQ_LINE_NO", new BelnoLin.FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret.Add(@"PURC_RFQ_LINE_NO", new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_RFQ_LINE_NO", new BelnoLin.FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret.Add(@"PURC_RFQ_LINE_NO", new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_RFQ_LINE_NO", new BelnoLin.FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret.Add(@"PURC_RFQ_LINE_NO", new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
                             // Set only after the last column is added, so readers skip the lock
                             // only once the list is complete.
                             retInit = true;

@@ -4,13 +4,13 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the columns of the CO_PRODUCT table for an Oracle 11 schema; each column is keyed
     /// by its upper-case column name.
     /// </summary>
-    public class CO_PRODUCT : COModel.BusinessSchema.iTableObjectSchema
+    public class CO_PRODUCT : iTableObjectSchema
     {
 		/// <summary>
 		/// This list is static, so every CO_PRODUCT instance shares one column set, and Fields
 		/// hands out this same object each time.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		/// <summary>
 		/// This flag stays false until the whole list has been filled, so readers outside the lock
 		/// never see the flag set while entries are still being added.
@@ -21,9 +21,9 @@ namespace BelnoLin.Schema.Oracle1100
 		/// A new version object is built on each read, so callers may compare it by value but
 		/// should not rely on object identity.
 		/// </summary>
-		public COModel.BusinessSchema.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
-			get { return new COModel.BusinessSchema.ObjectVersion(11, 0, 0, COModel.EngineTypeEnum.Oracle); }
+			get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); }
 		}
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace BelnoLin.Schema.Oracle1100
         /// </summary>
         public string TableName { get { return "CO_PRODUCT"; } }
 
-		public System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			// The list is built lazily on first read, which keeps type loading cheap when this
 			// table is never asked for.
@@ -48,66 +48,66 @@ namespace BelnoLin.Schema.Oracle1100
 						// columns again after another thread has already built the list.
 						if (!retInit)
 						{
-                            ret.Add("WORKORDER_TYPE", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, true, (int)1));
-                            ret.Add("WORKORDER_TYPE", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, true, (int)1));
-                            ret.Add("WORKORDER_TYPE", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, true, (int)1));
-                            ret.Add("WORKORDER_BASE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
-                            ret.Add("WORKORDER_BASE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
-                            ret.Add("WORKORDER_BASE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)30));
-                            ret.Add("WORKORDER_LOT_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)3));
-                            ret.Add("WORKORDER_LOT_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
-                            ret.Add("WORKORDER_LOT_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
-                            ret.Add("WORKORDER_SPLIT_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
-                            ret.Add("WORKORDER_SPLIT_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
-                            ret.Add("WORKORDER_SPLIT_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)3));
-                            ret.Add("WORKORDER_SUB_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)3));
-                            ret.Add("WORKORDER_SUB_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
-                            ret.Add("WORKORDER_SUB_ID", new COModel.BusinessSchema.FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
-                            ret.Add("PART_ID", new COModel.BusinessSchema.FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
-                            ret.Add("PART_ID", new COModel.BusinessSchema.FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
-                            ret.Add("PART_ID", new COModel.BusinessSchema.FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)30));
-                            ret.Add("DESIRED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("DESIRED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("DESIRED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("DESIRED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("DESIRED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("DESIRED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("LINE_STATUS", new COModel.BusinessSchema.FieldObjectDefinition("LINE_STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
-                            ret.Add("LINE_STATUS", new COModel.BusinessSchema.FieldObjectDefinition("LINE_STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret.Add("LINE_STATUS", new COModel.BusinessSchema.FieldObjectDefinition("LINE_STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret.Add("MAT_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("MAT_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("MAT_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("MAT_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("MAT_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("MAT_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("LAB_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("LAB_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("LAB_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("LAB_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("LAB_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("LAB_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("BUR_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("BUR_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("BUR_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("BUR_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("BUR_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("BUR_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("SER_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("SER_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("SER_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("SER_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("SER_COST_PERCENT", new COModel.BusinessSchema.FieldObjectDefinition("SER_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("WAREHOUSE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("WAREHOUSE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("WAREHOUSE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("WIP_VAS_REQUIRED", new COModel.BusinessSchema.FieldObjectDefinition("WIP_VAS_REQUIRED", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
-                            ret.Add("WIP_VAS_REQUIRED", new COModel.BusinessSchema.FieldObjectDefinition("WIP_VAS_REQUIRED", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret.Add("WIP_VAS_REQUIRED", new COModel.BusinessSchema.FieldObjectDefinition("WIP_VAS_REQUIRED", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret.Add("ALLOCATED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("ALLOCATED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("ALLOCATED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("FULFILLED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("FULFILLED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("FULFILLED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("QTY_IS_RATIO", new COModel.BusinessSchema.FieldObjectDefinition("QTY_IS_RATIO", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret.Add("QTY_IS_RATIO", new COModel.BusinessSchema.FieldObjectDefinition("QTY_IS_RATIO", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret.Add("QTY_IS_RATIO", new COModel.BusinessSchema.FieldObjectDefinition("QTY_IS_RATIO", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
-                            ret.Add("QTY_PER", new COModel.BusinessSchema.FieldObjectDefinition("QTY_PER", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("QTY_PER", new COModel.BusinessSchema.FieldObjectDefinition("QTY_PER", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("QTY_PER", new COModel.BusinessSchema.FieldObjectDefinition("QTY_PER", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("STATUS_EFF_DATE", new COModel.BusinessSchema.FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("STATUS_EFF_DATE", new COModel.BusinessSchema.FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("STATUS_EFF_DATE", new COModel.BusinessSchema.FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, true, (int)1));
+                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, true, (int)1));
+                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, true, (int)1));
+                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)30));
+                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)3));
+                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
+                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
+                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
+                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
+                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)3));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)3));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)3));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)30));
+                            ret.Add("DESIRED_QTY", new FieldObjectDefinition("DESIRED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("DESIRED_QTY", new FieldObjectDefinition("DESIRED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("DESIRED_QTY", new FieldObjectDefinition("DESIRED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("LINE_STATUS", new FieldObjectDefinition("LINE_STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
+                            ret.Add("LINE_STATUS", new FieldObjectDefinition("LINE_STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("LINE_STATUS", new FieldObjectDefinition("LINE_STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("MAT_COST_PERCENT", new FieldObjectDefinition("MAT_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("MAT_COST_PERCENT", new FieldObjectDefinition("MAT_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("MAT_COST_PERCENT", new FieldObjectDefinition("MAT_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("LAB_COST_PERCENT", new FieldObjectDefinition("LAB_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("LAB_COST_PERCENT", new FieldObjectDefinition("LAB_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("LAB_COST_PERCENT", new FieldObjectDefinition("LAB_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("BUR_COST_PERCENT", new FieldObjectDefinition("BUR_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("BUR_COST_PERCENT", new FieldObjectDefinition("BUR_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("BUR_COST_PERCENT", new FieldObjectDefinition("BUR_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("SER_COST_PERCENT", new FieldObjectDefinition("SER_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("SER_COST_PERCENT", new FieldObjectDefinition("SER_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("SER_COST_PERCENT", new FieldObjectDefinition("SER_COST_PERCENT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("WIP_VAS_REQUIRED", new FieldObjectDefinition("WIP_VAS_REQUIRED", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
+                            ret.Add("WIP_VAS_REQUIRED", new FieldObjectDefinition("WIP_VAS_REQUIRED", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("WIP_VAS_REQUIRED", new FieldObjectDefinition("WIP_VAS_REQUIRED", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("ALLOCATED_QTY", new FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("ALLOCATED_QTY", new FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("ALLOCATED_QTY", new FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("FULFILLED_QTY", new FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("FULFILLED_QTY", new FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("FULFILLED_QTY", new FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("QTY_IS_RATIO", new FieldObjectDefinition("QTY_IS_RATIO", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("QTY_IS_RATIO", new FieldObjectDefinition("QTY_IS_RATIO", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("QTY_IS_RATIO", new FieldObjectDefinition("QTY_IS_RATIO", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
+                            ret.Add("QTY_PER", new FieldObjectDefinition("QTY_PER", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("QTY_PER", new FieldObjectDefinition("QTY_PER", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("QTY_PER", new FieldObjectDefinition("QTY_PER", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
 
 							// The flag is set only after every Add has finished, so readers
 							// outside the lock see either no list or a complete one.

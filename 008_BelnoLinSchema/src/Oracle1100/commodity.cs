@@ -4,19 +4,19 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the columns of the COMMODITY table for Oracle 11; the list is built once and
     /// shared by all instances.
     /// </summary>
-    public class COMMODITY : COModel.BusinessSchema.iTableObjectSchema
+    public class COMMODITY : iTableObjectSchema
     {
-		private static System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
-		public COModel.BusinessSchema.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
-			get { return new COModel.BusinessSchema.ObjectVersion(11, 0, 0, COModel.EngineTypeEnum.Oracle); }
+			get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); }
 		}
 
         public string TableName { get { return "COMMODITY"; } }
 
-		public System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -30,15 +30,15 @@ namespace BelnoLin.Schema.Oracle1100
 						// the shared list.
 						if (!retInit)
 						{
-                            ret.Add("CODE", new COModel.BusinessSchema.FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
-                            ret.Add("CODE", new COModel.BusinessSchema.FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
-                            ret.Add("CODE", new COModel.BusinessSchema.FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
-                            ret.Add("UNIV_PLAN_MATERIAL", new COModel.BusinessSchema.FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)1));
-                            ret.Add("UNIV_PLAN_MATERIAL", new COModel.BusinessSchema.FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)1));
-                            ret.Add("UNIV_PLAN_MATERIAL", new COModel.BusinessSchema.FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)1));
-                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)80));
-                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80));
-                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("UNIV_PLAN_MATERIAL", new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)1));
+                            ret.Add("UNIV_PLAN_MATERIAL", new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)1));
+                            ret.Add("UNIV_PLAN_MATERIAL", new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)1));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)80));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80));
 
 							// The flag is set last so that the list is published only after it is
 							// complete.

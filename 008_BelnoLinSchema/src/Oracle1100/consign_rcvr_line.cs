@@ -4,21 +4,21 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the columns of the CONSIGN_RCVR_LINE table for Oracle 11; RECEIVER_ID and LINE_NO
     /// are flagged as keys, so a row is identified by the pair.
     /// </summary>
-    public class CONSIGN_RCVR_LINE : COModel.BusinessSchema.iTableObjectSchema
+    public class CONSIGN_RCVR_LINE : iTableObjectSchema
     {
 		/// <summary>
 		/// This list is static and shared by all instances, and it is filled once on first read of
 		/// Fields.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
 		/// <summary>
 		/// The version is rebuilt on each read and always reports Oracle 11.0.0.
 		/// </summary>
-		public COModel.BusinessSchema.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
-			get { return new COModel.BusinessSchema.ObjectVersion(11, 0, 0, COModel.EngineTypeEnum.Oracle); }
+			get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); }
 		}
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace BelnoLin.Schema.Oracle1100
         /// </summary>
         public string TableName { get { return "CONSIGN_RCVR_LINE"; } }
 
-		public System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			// The list is built lazily, so nothing is allocated beyond the empty list until a
 			// caller asks for the columns.
@@ -43,63 +43,63 @@ namespace BelnoLin.Schema.Oracle1100
 						// the columns.
 						if (!retInit)
 						{
-                            ret.Add("RECEIVER_ID", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
-                            ret.Add("RECEIVER_ID", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
-                            ret.Add("RECEIVER_ID", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
-                            ret.Add("LINE_NO", new COModel.BusinessSchema.FieldObjectDefinition("LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22));
-                            ret.Add("LINE_NO", new COModel.BusinessSchema.FieldObjectDefinition("LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22));
-                            ret.Add("LINE_NO", new COModel.BusinessSchema.FieldObjectDefinition("LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22));
-                            ret.Add("PURC_ORDER_ID", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("PURC_ORDER_ID", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("PURC_ORDER_ID", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("PURC_ORDER_LINE_NO", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("PURC_ORDER_LINE_NO", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("PURC_ORDER_LINE_NO", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("PART_ID", new COModel.BusinessSchema.FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)30));
-                            ret.Add("PART_ID", new COModel.BusinessSchema.FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)30));
-                            ret.Add("PART_ID", new COModel.BusinessSchema.FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)30));
-                            ret.Add("USER_RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("USER_RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("USER_RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("RECEIVED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("WAREHOUSE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("WAREHOUSE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("WAREHOUSE_ID", new COModel.BusinessSchema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("LOCATION_ID", new COModel.BusinessSchema.FieldObjectDefinition("LOCATION_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("LOCATION_ID", new COModel.BusinessSchema.FieldObjectDefinition("LOCATION_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("LOCATION_ID", new COModel.BusinessSchema.FieldObjectDefinition("LOCATION_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("TRANSACTION_ID", new COModel.BusinessSchema.FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("TRANSACTION_ID", new COModel.BusinessSchema.FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("TRANSACTION_ID", new COModel.BusinessSchema.FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("PIECE_COUNT", new COModel.BusinessSchema.FieldObjectDefinition("PIECE_COUNT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("PIECE_COUNT", new COModel.BusinessSchema.FieldObjectDefinition("PIECE_COUNT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("PIECE_COUNT", new COModel.BusinessSchema.FieldObjectDefinition("PIECE_COUNT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("LENGTH", new COModel.BusinessSchema.FieldObjectDefinition("LENGTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("LENGTH", new COModel.BusinessSchema.FieldObjectDefinition("LENGTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("LENGTH", new COModel.BusinessSchema.FieldObjectDefinition("LENGTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("WIDTH", new COModel.BusinessSchema.FieldObjectDefinition("WIDTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("WIDTH", new COModel.BusinessSchema.FieldObjectDefinition("WIDTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("WIDTH", new COModel.BusinessSchema.FieldObjectDefinition("WIDTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("HEIGHT", new COModel.BusinessSchema.FieldObjectDefinition("HEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("HEIGHT", new COModel.BusinessSchema.FieldObjectDefinition("HEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("HEIGHT", new COModel.BusinessSchema.FieldObjectDefinition("HEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("DIMENSIONS_UM", new COModel.BusinessSchema.FieldObjectDefinition("DIMENSIONS_UM", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("DIMENSIONS_UM", new COModel.BusinessSchema.FieldObjectDefinition("DIMENSIONS_UM", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("DIMENSIONS_UM", new COModel.BusinessSchema.FieldObjectDefinition("DIMENSIONS_UM", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("REJECTED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("REJECTED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("REJECTED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("REJECTED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("REJECTED_QTY", new COModel.BusinessSchema.FieldObjectDefinition("REJECTED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("HTS_CODE", new COModel.BusinessSchema.FieldObjectDefinition("HTS_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
-                            ret.Add("HTS_CODE", new COModel.BusinessSchema.FieldObjectDefinition("HTS_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
-                            ret.Add("HTS_CODE", new COModel.BusinessSchema.FieldObjectDefinition("HTS_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
-                            ret.Add("ORIG_COUNTRY_ID", new COModel.BusinessSchema.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)50));
-                            ret.Add("ORIG_COUNTRY_ID", new COModel.BusinessSchema.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)50));
-                            ret.Add("ORIG_COUNTRY_ID", new COModel.BusinessSchema.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)50));
-                            ret.Add("GROSS_WEIGHT", new COModel.BusinessSchema.FieldObjectDefinition("GROSS_WEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("GROSS_WEIGHT", new COModel.BusinessSchema.FieldObjectDefinition("GROSS_WEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret.Add("GROSS_WEIGHT", new COModel.BusinessSchema.FieldObjectDefinition("GROSS_WEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22));
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)30));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)30));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)30));
+                            ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("REJECTED_QTY", new FieldObjectDefinition("REJECTED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("REJECTED_QTY", new FieldObjectDefinition("REJECTED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("REJECTED_QTY", new FieldObjectDefinition("REJECTED_QTY", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
+                            ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
+                            ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)50));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)50));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)50));
+                            ret.Add("GROSS_WEIGHT", new FieldObjectDefinition("GROSS_WEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("GROSS_WEIGHT", new FieldObjectDefinition("GROSS_WEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
+                            ret.Add("GROSS_WEIGHT", new FieldObjectDefinition("GROSS_WEIGHT", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
 
 							// The flag is set after the last Add, so a reader that sees true gets
 							// the full list.

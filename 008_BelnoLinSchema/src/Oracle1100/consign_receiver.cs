@@ -4,23 +4,23 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the columns of the CONSIGN_RECEIVER table for Oracle 11; ID is the only column
     /// flagged as a key.
     /// </summary>
-    public class CONSIGN_RECEIVER : COModel.BusinessSchema.iTableObjectSchema
+    public class CONSIGN_RECEIVER : iTableObjectSchema
     {
 		/// <summary>
 		/// This static list holds the column set for all instances, so it is filled at most once.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
-		public COModel.BusinessSchema.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			// A fresh version object is created on every read; the engine type marks it as Oracle.
-			get { return new COModel.BusinessSchema.ObjectVersion(11, 0, 0, COModel.EngineTypeEnum.Oracle); }
+			get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); }
 		}
 
         public string TableName { get { return "CONSIGN_RECEIVER"; } }
 
-		public System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -35,32 +35,32 @@ namespace BelnoLin.Schema.Oracle1100
 						// fill the list a second time.
 						if (!retInit)
 						{
-                            ret.Add("ID", new COModel.BusinessSchema.FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
-                            ret.Add("ID", new COModel.BusinessSchema.FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
-                            ret.Add("ID", new COModel.BusinessSchema.FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
-                            ret.Add("PURC_ORDER_ID", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("PURC_ORDER_ID", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("PURC_ORDER_ID", new COModel.BusinessSchema.FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("CUSTOMER_ID", new COModel.BusinessSchema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("CUSTOMER_ID", new COModel.BusinessSchema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("CUSTOMER_ID", new COModel.BusinessSchema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("RECEIVED_DATE", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("RECEIVED_DATE", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("RECEIVED_DATE", new COModel.BusinessSchema.FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("USER_ID", new COModel.BusinessSchema.FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
-                            ret.Add("USER_ID", new COModel.BusinessSchema.FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
-                            ret.Add("USER_ID", new COModel.BusinessSchema.FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
-                            ret.Add("CARRIER_ID", new COModel.BusinessSchema.FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("CARRIER_ID", new COModel.BusinessSchema.FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret.Add("CARRIER_ID", new COModel.BusinessSchema.FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("BOL_ID", new COModel.BusinessSchema.FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
-                            ret.Add("BOL_ID", new COModel.BusinessSchema.FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
-                            ret.Add("BOL_ID", new COModel.BusinessSchema.FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
-                            ret.Add("CREATE_DATE", new COModel.BusinessSchema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("CREATE_DATE", new COModel.BusinessSchema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("CREATE_DATE", new COModel.BusinessSchema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret.Add("SITE_ID", new COModel.BusinessSchema.FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret.Add("SITE_ID", new COModel.BusinessSchema.FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15));
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("RECEIVED_DATE", new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("RECEIVED_DATE", new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("RECEIVED_DATE", new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
+                            ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
+                            ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
+                            ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
+                            ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
 
 							// The flag is set only once the list holds every column.
 							retInit = true;

@@ -4,19 +4,19 @@ namespace BelnoLin.Schema.Oracle1100
     /// Describes the columns of the CONSOLID_ACCOUNT table for Oracle 11; PARENT_ACCT_ID is the
     /// only column flagged as a key.
     /// </summary>
-    public class CONSOLID_ACCOUNT : COModel.BusinessSchema.iTableObjectSchema
+    public class CONSOLID_ACCOUNT : iTableObjectSchema
     {
-		private static System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
-		public COModel.BusinessSchema.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
-			get { return new COModel.BusinessSchema.ObjectVersion(11, 0, 0, COModel.EngineTypeEnum.Oracle); }
+			get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.Oracle); }
 		}
 
         public string TableName { get { return "CONSOLID_ACCOUNT"; } }
 
-		public System.Collections.Generic.SortedList<string, COModel.BusinessSchema.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -29,15 +29,15 @@ namespace BelnoLin.Schema.Oracle1100
 						// This second check under the lock keeps the list from being filled twice.
 						if (!retInit)
 						{
-                            ret.Add("PARENT_ACCT_ID", new COModel.BusinessSchema.FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
-                            ret.Add("PARENT_ACCT_ID", new COModel.BusinessSchema.FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)30));
-                            ret.Add("PARENT_ACCT_ID", new COModel.BusinessSchema.FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
-                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)120));
-                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)120));
-                            ret.Add("DESCRIPTION", new COModel.BusinessSchema.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)120));
-                            ret.Add("TYPE", new COModel.BusinessSchema.FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret.Add("TYPE", new COModel.BusinessSchema.FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
-                            ret.Add("TYPE", new COModel.BusinessSchema.FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("PARENT_ACCT_ID", new FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("PARENT_ACCT_ID", new FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)30));
+                            ret.Add("PARENT_ACCT_ID", new FieldObjectDefinition("PARENT_ACCT_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)30));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)120));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)120));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)120));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
 
 							// The flag is set last so the list is seen only when complete.
 							retInit = true;

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle712
 		/// <summary>
 		/// Database Object version
 		/// </summary>
-		public  Synergy.Common.ObjectVersion ObjectVersion{get {return new ObjectVersion(7,1,2,EngineTypeEnum.Oracle);}} 
+		public  ObjectVersion ObjectVersion{get {return new ObjectVersion(7,1,2,EngineTypeEnum.Oracle);}} 
 		
 		/// <summary>
 		/// Table Name

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle712
 		/// A new ObjectVersion is built on each read, so callers compare by value and never share
 		/// one instance.
 		/// </summary>
-		public BelnoLin.Data.ObjectVersion ObjectVersion { get { return new BelnoLin.Data.ObjectVersion(7, 1, 2, BelnoLin.EngineTypeEnum.Oracle); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle); } }
 
 		public string TableName { get { return "IBT_SHIPPER"; } }
 

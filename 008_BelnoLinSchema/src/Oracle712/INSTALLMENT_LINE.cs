@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle712
 	/// </summary>
 	public class INSTALLMENT_LINE : BelnoLin.Schema.iTableObjectSchema
 	{
-		public BelnoLin.Data.ObjectVersion ObjectVersion { get { return new BelnoLin.Data.ObjectVersion(7, 1, 2, BelnoLin.EngineTypeEnum.Oracle); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle); } }
 
 		public string TableName { get { return "INSTALLMENT_LINE"; } }
 

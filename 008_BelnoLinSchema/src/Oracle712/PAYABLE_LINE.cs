@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle712{
         /// ObjectVersion, so compare versions by value rather than by reference.
         /// </summary>
         public BelnoLin.Schema.ObjectVersion ObjectVersion {
-            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,BelnoLin.EngineTypeEnum.Oracle);}
+            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,EngineTypeEnum.Oracle);}
         }
         /// <summary>
         /// Must match the database table name exactly, because it identifies which table these

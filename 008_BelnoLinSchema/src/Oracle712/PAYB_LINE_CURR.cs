@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle712{
         /// Oracle database.
         /// </summary>
         public BelnoLin.Schema.ObjectVersion ObjectVersion {
-            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,BelnoLin.EngineTypeEnum.Oracle);}
+            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,EngineTypeEnum.Oracle);}
         }
         public  string TableName {
             get {return "PAYB_LINE_CURR";}

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle712{
         /// Same version and engine as the sibling schemas.
         /// </summary>
         public BelnoLin.Schema.ObjectVersion ObjectVersion {
-            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,BelnoLin.EngineTypeEnum.Oracle);}
+            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,EngineTypeEnum.Oracle);}
         }
         public  string TableName {
             get {return "PHYSICAL_COUNT";}

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle712{
         /// Fixed at version 7.1.2 on Oracle.
         /// </summary>
         public BelnoLin.Schema.ObjectVersion ObjectVersion {
-            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,BelnoLin.EngineTypeEnum.Oracle);}
+            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,EngineTypeEnum.Oracle);}
         }
         public  string TableName {
             get {return "PHYS_COUNT_LOC_ADJ";}

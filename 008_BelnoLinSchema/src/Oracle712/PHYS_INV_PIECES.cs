@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle712{
         /// Reports 7.1.2 on Oracle like the others.
         /// </summary>
         public BelnoLin.Schema.ObjectVersion ObjectVersion {
-            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,BelnoLin.EngineTypeEnum.Oracle);}
+            get {return new BelnoLin.Schema.ObjectVersion(7,1,2,EngineTypeEnum.Oracle);}
         }
         public  string TableName {
             get {return "PHYS_INV_PIECES";}

@@ -9,14 +9,14 @@ namespace BelnoLin.Schema.Oracle712
     /// PURC_ORDER_ID, DIST_NO, ENTRY_NO and CURRENCY_ID. Only those four rows pass true as the key
     /// flag.
     /// </summary>
-    public class PURCHASE_DIST : Invantive.Data.Optimization.Schema.iTableObjectSchema
+    public class PURCHASE_DIST : iTableObjectSchema
     {
 
-        public Invantive.Data.Optimization.Schema.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             // A new ObjectVersion is built on every read, so callers get an equal value each time,
             // not the same instance.
-            get { return new Invantive.Data.Optimization.Schema.ObjectVersion(7, 1, 2, Invantive.Data.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle); }
         }
 
         public System.String TableName
@@ -29,10 +29,10 @@ namespace BelnoLin.Schema.Oracle712
         /// This list is static, so every PURCHASE_DIST instance returns the same list. A caller
         /// that changes it changes it for all callers.
         /// </summary>
-        static System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition>();
+        static System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, FieldObjectDefinition>();
         static System.Boolean retInit = false;
 
-        public System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> Fields
         {
             get
             {
@@ -49,20 +49,20 @@ namespace BelnoLin.Schema.Oracle712
                             // The list is keyed by column name and kept sorted, so enumeration
                             // gives alphabetical order, not the order of these rows. Each column
                             // name may appear only once.
-                            ret.Add("PURC_ORDER_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), 22, true, 15));
-                            ret.Add("DIST_NO", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 13, true, 22));
-                            ret.Add("ENTRY_NO", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 13, true, 22));
-                            ret.Add("AMOUNT", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 13, false, 22));
-                            ret.Add("AMOUNT_TYPE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("AMOUNT_TYPE", typeof(System.String), 3, false, 2));
-                            ret.Add("GL_ACCOUNT_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 22, false, 30));
-                            ret.Add("SITE_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("SITE_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("POSTING_STATUS", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("POSTING_STATUS", typeof(System.String), 3, false, 1));
-                            ret.Add("POSTING_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("BATCH_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("BATCH_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("CREATE_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("USER_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_ID", typeof(System.String), 22, false, 20));
-                            ret.Add("CURRENCY_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 22, true, 15));
-                            ret.Add("NATIVE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("NATIVE", typeof(System.String), 3, false, 1));
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), 22, true, 15));
+                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 13, true, 22));
+                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 13, true, 22));
+                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 13, false, 22));
+                            ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(System.String), 3, false, 2));
+                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 22, false, 30));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(System.String), 3, false, 1));
+                            ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 22, false, 20));
+                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 22, true, 15));
+                            ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(System.String), 3, false, 1));
 
 
                             // This flag is set only after all 14 rows are added, so the unlocked

@@ -4,7 +4,7 @@ namespace BelnoLin.Schema.Oracle712
     /// Column map for PURC_REQ_LINE under the 7.1.2 Oracle schema. The whole map is built once per
     /// process and shared by every instance, because the list and its flag are static.
     /// </summary>
-    public class PURC_REQ_LINE : BusinessObjects.Schema.iTableObjectSchema
+    public class PURC_REQ_LINE : iTableObjectSchema
     {
         /// <summary>
         /// A new ObjectVersion is built on every read. Callers that compare versions get a fresh
@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle712
         /// </summary>
         public ObjectVersion ObjectVersion
         {
-            get { return new ObjectVersion(7, 1, 2, BusinessObjects.Schema.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle); }
         }
 
         /// <summary>
@@ -30,13 +30,13 @@ namespace BelnoLin.Schema.Oracle712
         /// order, so enumeration is alphabetical by column name, not the order of the Add calls
         /// below.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string, BusinessObjects.Schema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BusinessObjects.Schema.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         /// <summary>
         /// Set only after every column has been added. A reader that sees true gets the finished
         /// map.
         /// </summary>
         private static bool retInit = false;
-        public System.Collections.Generic.SortedList<string, BusinessObjects.Schema.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -55,83 +55,83 @@ namespace BelnoLin.Schema.Oracle712
                             // makes this pair the only flagged columns of the table.
                             // SortedList.Add throws ArgumentException on a duplicate key, so each
                             // column name may appear only once in this block.
-                            ret.Add("PURC_REQ_ID", new BusinessObjects.Schema.FieldObjectDefinition("PURC_REQ_ID", typeof(string), 22, true, 15));
-                            ret.Add("LINE_NO", new BusinessObjects.Schema.FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
-                            ret.Add("PART_ID", new BusinessObjects.Schema.FieldObjectDefinition("PART_ID", typeof(string), 22, false, 30));
-                            ret.Add("VENDOR_ID", new BusinessObjects.Schema.FieldObjectDefinition("VENDOR_ID", typeof(string), 22, false, 15));
-                            ret.Add("VENDOR_PART_ID", new BusinessObjects.Schema.FieldObjectDefinition("VENDOR_PART_ID", typeof(string), 22, false, 30));
-                            ret.Add("SERVICE_ID", new BusinessObjects.Schema.FieldObjectDefinition("SERVICE_ID", typeof(string), 22, false, 15));
-                            ret.Add("USER_ORDER_QTY", new BusinessObjects.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 13, false, 22));
-                            ret.Add("ORDER_QTY", new BusinessObjects.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 13, false, 22));
-                            ret.Add("PURCHASE_UM", new BusinessObjects.Schema.FieldObjectDefinition("PURCHASE_UM", typeof(string), 22, false, 15));
-                            ret.Add("UNIT_PRICE", new BusinessObjects.Schema.FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 13, false, 22));
-                            ret.Add("TRADE_DISC_PERCENT", new BusinessObjects.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(decimal), 13, false, 22));
-                            ret.Add("FIXED_CHARGE", new BusinessObjects.Schema.FieldObjectDefinition("FIXED_CHARGE", typeof(decimal), 13, false, 22));
-                            ret.Add("EST_FREIGHT", new BusinessObjects.Schema.FieldObjectDefinition("EST_FREIGHT", typeof(decimal), 13, false, 22));
-                            ret.Add("GL_EXPENSE_ACCT_ID", new BusinessObjects.Schema.FieldObjectDefinition("GL_EXPENSE_ACCT_ID", typeof(string), 22, false, 30));
-                            ret.Add("SALES_TAX_GROUP_ID", new BusinessObjects.Schema.FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(string), 22, false, 15));
-                            ret.Add("PRODUCT_CODE", new BusinessObjects.Schema.FieldObjectDefinition("PRODUCT_CODE", typeof(string), 22, false, 15));
-                            ret.Add("COMMODITY_CODE", new BusinessObjects.Schema.FieldObjectDefinition("COMMODITY_CODE", typeof(string), 22, false, 15));
+                            ret.Add("PURC_REQ_ID", new FieldObjectDefinition("PURC_REQ_ID", typeof(string), 22, true, 15));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 22, false, 30));
+                            ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 22, false, 15));
+                            ret.Add("VENDOR_PART_ID", new FieldObjectDefinition("VENDOR_PART_ID", typeof(string), 22, false, 30));
+                            ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(string), 22, false, 15));
+                            ret.Add("USER_ORDER_QTY", new FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("ORDER_QTY", new FieldObjectDefinition("ORDER_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("PURCHASE_UM", new FieldObjectDefinition("PURCHASE_UM", typeof(string), 22, false, 15));
+                            ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("TRADE_DISC_PERCENT", new FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(decimal), 13, false, 22));
+                            ret.Add("FIXED_CHARGE", new FieldObjectDefinition("FIXED_CHARGE", typeof(decimal), 13, false, 22));
+                            ret.Add("EST_FREIGHT", new FieldObjectDefinition("EST_FREIGHT", typeof(decimal), 13, false, 22));
+                            ret.Add("GL_EXPENSE_ACCT_ID", new FieldObjectDefinition("GL_EXPENSE_ACCT_ID", typeof(string), 22, false, 30));
+                            ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(string), 22, false, 15));
+                            ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE", typeof(string), 22, false, 15));
+                            ret.Add("COMMODITY_CODE", new FieldObjectDefinition("COMMODITY_CODE", typeof(string), 22, false, 15));
                             // Date columns use a different second number and length than the
                             // string and decimal columns. Copy the argument pattern from an
                             // existing date column when adding another.
-                            ret.Add("DESIRED_RECV_DATE", new BusinessObjects.Schema.FieldObjectDefinition("DESIRED_RECV_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("DESIRED_RECV_DATE", new FieldObjectDefinition("DESIRED_RECV_DATE", typeof(System.DateTime), 6, false, 7));
                             // One-character status column. It shares the 3 / 1 argument pattern
                             // with the other single-character flags in these tables.
-                            ret.Add("LINE_STATUS", new BusinessObjects.Schema.FieldObjectDefinition("LINE_STATUS", typeof(string), 3, false, 1));
-                            ret.Add("TOTAL_AMT_RECVD", new BusinessObjects.Schema.FieldObjectDefinition("TOTAL_AMT_RECVD", typeof(decimal), 13, false, 22));
-                            ret.Add("TOTAL_AMT_ORDERED", new BusinessObjects.Schema.FieldObjectDefinition("TOTAL_AMT_ORDERED", typeof(decimal), 13, false, 22));
-                            ret.Add("MFG_NAME", new BusinessObjects.Schema.FieldObjectDefinition("MFG_NAME", typeof(string), 22, false, 30));
-                            ret.Add("MFG_PART_ID", new BusinessObjects.Schema.FieldObjectDefinition("MFG_PART_ID", typeof(string), 22, false, 30));
-                            ret.Add("PIECE_COUNT", new BusinessObjects.Schema.FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22));
-                            ret.Add("LENGTH", new BusinessObjects.Schema.FieldObjectDefinition("LENGTH", typeof(decimal), 13, false, 22));
-                            ret.Add("WIDTH", new BusinessObjects.Schema.FieldObjectDefinition("WIDTH", typeof(decimal), 13, false, 22));
-                            ret.Add("HEIGHT", new BusinessObjects.Schema.FieldObjectDefinition("HEIGHT", typeof(decimal), 13, false, 22));
-                            ret.Add("DIMENSIONS_UM", new BusinessObjects.Schema.FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 22, false, 15));
-                            ret.Add("VAT_CODE", new BusinessObjects.Schema.FieldObjectDefinition("VAT_CODE", typeof(string), 22, false, 15));
-                            ret.Add("MINIMUM_CHARGE", new BusinessObjects.Schema.FieldObjectDefinition("MINIMUM_CHARGE", typeof(decimal), 13, false, 22));
-                            ret.Add("SHIPTO_ID", new BusinessObjects.Schema.FieldObjectDefinition("SHIPTO_ID", typeof(string), 22, false, 20));
-                            ret.Add("WAREHOUSE_ID", new BusinessObjects.Schema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 22, false, 15));
-                            ret.Add("ALLOCATED_QTY", new BusinessObjects.Schema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 13, false, 22));
-                            ret.Add("FULFILLED_QTY", new BusinessObjects.Schema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), 13, false, 22));
-                            ret.Add("WORKORDER_BASE_ID", new BusinessObjects.Schema.FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 22, false, 30));
-                            ret.Add("WORKORDER_LOT_ID", new BusinessObjects.Schema.FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), 22, false, 3));
-                            ret.Add("WORKORDER_SPLIT_ID", new BusinessObjects.Schema.FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 22, false, 3));
-                            ret.Add("WORKORDER_SUB_ID", new BusinessObjects.Schema.FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), 22, false, 3));
-                            ret.Add("WORKORDER_SEQ_NO", new BusinessObjects.Schema.FieldObjectDefinition("WORKORDER_SEQ_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("WORKORDER_PIECE_NO", new BusinessObjects.Schema.FieldObjectDefinition("WORKORDER_PIECE_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("WBS_CODE", new BusinessObjects.Schema.FieldObjectDefinition("WBS_CODE", typeof(string), 22, false, 30));
-                            ret.Add("DEPARTMENT_ID", new BusinessObjects.Schema.FieldObjectDefinition("DEPARTMENT_ID", typeof(string), 22, false, 15));
-                            ret.Add("PART_GL_ACCOUNT", new BusinessObjects.Schema.FieldObjectDefinition("PART_GL_ACCOUNT", typeof(string), 22, false, 30));
-                            ret.Add("COST_CATEGORY_ID", new BusinessObjects.Schema.FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 22, false, 15));
-                            ret.Add("PROJ_REF_SEQ_NO", new BusinessObjects.Schema.FieldObjectDefinition("PROJ_REF_SEQ_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("PROJ_REF_SUB_ID", new BusinessObjects.Schema.FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(string), 22, false, 3));
-                            ret.Add("SHIPFROM_ID", new BusinessObjects.Schema.FieldObjectDefinition("SHIPFROM_ID", typeof(string), 22, false, 20));
-                            ret.Add("HTS_CODE", new BusinessObjects.Schema.FieldObjectDefinition("HTS_CODE", typeof(string), 22, false, 20));
-                            ret.Add("ORIG_COUNTRY_ID", new BusinessObjects.Schema.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 22, false, 15));
-                            ret.Add("UDF_LAYOUT_ID", new BusinessObjects.Schema.FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 22, false, 15));
+                            ret.Add("LINE_STATUS", new FieldObjectDefinition("LINE_STATUS", typeof(string), 3, false, 1));
+                            ret.Add("TOTAL_AMT_RECVD", new FieldObjectDefinition("TOTAL_AMT_RECVD", typeof(decimal), 13, false, 22));
+                            ret.Add("TOTAL_AMT_ORDERED", new FieldObjectDefinition("TOTAL_AMT_ORDERED", typeof(decimal), 13, false, 22));
+                            ret.Add("MFG_NAME", new FieldObjectDefinition("MFG_NAME", typeof(string), 22, false, 30));
+                            ret.Add("MFG_PART_ID", new FieldObjectDefinition("MFG_PART_ID", typeof(string), 22, false, 30));
+                            ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22));
+                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 13, false, 22));
+                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), 13, false, 22));
+                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), 13, false, 22));
+                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 22, false, 15));
+                            ret.Add("VAT_CODE", new FieldObjectDefinition("VAT_CODE", typeof(string), 22, false, 15));
+                            ret.Add("MINIMUM_CHARGE", new FieldObjectDefinition("MINIMUM_CHARGE", typeof(decimal), 13, false, 22));
+                            ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), 22, false, 20));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 22, false, 15));
+                            ret.Add("ALLOCATED_QTY", new FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("FULFILLED_QTY", new FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 22, false, 30));
+                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), 22, false, 3));
+                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 22, false, 3));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), 22, false, 3));
+                            ret.Add("WORKORDER_SEQ_NO", new FieldObjectDefinition("WORKORDER_SEQ_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("WORKORDER_PIECE_NO", new FieldObjectDefinition("WORKORDER_PIECE_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(string), 22, false, 30));
+                            ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), 22, false, 15));
+                            ret.Add("PART_GL_ACCOUNT", new FieldObjectDefinition("PART_GL_ACCOUNT", typeof(string), 22, false, 30));
+                            ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 22, false, 15));
+                            ret.Add("PROJ_REF_SEQ_NO", new FieldObjectDefinition("PROJ_REF_SEQ_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("PROJ_REF_SUB_ID", new FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(string), 22, false, 3));
+                            ret.Add("SHIPFROM_ID", new FieldObjectDefinition("SHIPFROM_ID", typeof(string), 22, false, 20));
+                            ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), 22, false, 20));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 22, false, 15));
+                            ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 22, false, 15));
                             // USER_1 to USER_10 are declared at length 80 here. The same names in
                             // PURC_REQ_LINE_DEL use 30, so the two tables are not interchangeable
                             // for these columns.
-                            ret.Add("USER_1", new BusinessObjects.Schema.FieldObjectDefinition("USER_1", typeof(string), 22, false, 80));
-                            ret.Add("USER_2", new BusinessObjects.Schema.FieldObjectDefinition("USER_2", typeof(string), 22, false, 80));
-                            ret.Add("USER_3", new BusinessObjects.Schema.FieldObjectDefinition("USER_3", typeof(string), 22, false, 80));
-                            ret.Add("USER_4", new BusinessObjects.Schema.FieldObjectDefinition("USER_4", typeof(string), 22, false, 80));
-                            ret.Add("USER_5", new BusinessObjects.Schema.FieldObjectDefinition("USER_5", typeof(string), 22, false, 80));
-                            ret.Add("USER_6", new BusinessObjects.Schema.FieldObjectDefinition("USER_6", typeof(string), 22, false, 80));
-                            ret.Add("USER_7", new BusinessObjects.Schema.FieldObjectDefinition("USER_7", typeof(string), 22, false, 80));
-                            ret.Add("USER_8", new BusinessObjects.Schema.FieldObjectDefinition("USER_8", typeof(string), 22, false, 80));
-                            ret.Add("USER_9", new BusinessObjects.Schema.FieldObjectDefinition("USER_9", typeof(string), 22, false, 80));
-                            ret.Add("USER_10", new BusinessObjects.Schema.FieldObjectDefinition("USER_10", typeof(string), 22, false, 80));
-                            ret.Add("VAT_CATEGORY", new BusinessObjects.Schema.FieldObjectDefinition("VAT_CATEGORY", typeof(string), 22, false, 15));
-                            ret.Add("VAT_AMOUNT", new BusinessObjects.Schema.FieldObjectDefinition("VAT_AMOUNT", typeof(decimal), 13, false, 22));
-                            ret.Add("VAT_RCV_AMOUNT", new BusinessObjects.Schema.FieldObjectDefinition("VAT_RCV_AMOUNT", typeof(decimal), 13, false, 22));
+                            ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(string), 22, false, 80));
+                            ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(string), 22, false, 80));
+                            ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(string), 22, false, 80));
+                            ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(string), 22, false, 80));
+                            ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(string), 22, false, 80));
+                            ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(string), 22, false, 80));
+                            ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(string), 22, false, 80));
+                            ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(string), 22, false, 80));
+                            ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(string), 22, false, 80));
+                            ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(string), 22, false, 80));
+                            ret.Add("VAT_CATEGORY", new FieldObjectDefinition("VAT_CATEGORY", typeof(string), 22, false, 15));
+                            ret.Add("VAT_AMOUNT", new FieldObjectDefinition("VAT_AMOUNT", typeof(decimal), 13, false, 22));
+                            ret.Add("VAT_RCV_AMOUNT", new FieldObjectDefinition("VAT_RCV_AMOUNT", typeof(decimal), 13, false, 22));
                             // The only column here with length 24. Keep it as is rather than
                             // aligning it with the 30-length ID columns.
-                            ret.Add("ORIG_STAGE_REVISION_ID", new BusinessObjects.Schema.FieldObjectDefinition("ORIG_STAGE_REVISION_ID", typeof(string), 22, false, 24));
-                            ret.Add("STATUS_EFF_DATE", new BusinessObjects.Schema.FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("CONTRACT_ID", new BusinessObjects.Schema.FieldObjectDefinition("CONTRACT_ID", typeof(string), 22, false, 30));
-                            ret.Add("CONTRACT_LINE_NO", new BusinessObjects.Schema.FieldObjectDefinition("CONTRACT_LINE_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("ORIG_STAGE_REVISION_ID", new FieldObjectDefinition("ORIG_STAGE_REVISION_ID", typeof(string), 22, false, 24));
+                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("CONTRACT_ID", new FieldObjectDefinition("CONTRACT_ID", typeof(string), 22, false, 30));
+                            ret.Add("CONTRACT_LINE_NO", new FieldObjectDefinition("CONTRACT_LINE_NO", typeof(decimal), 13, false, 22));
 
                             // Must stay the last step inside the lock. Setting it earlier would
                             // let the fast path return a partly filled map.

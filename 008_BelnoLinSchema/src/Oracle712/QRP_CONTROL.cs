@@ -8,12 +8,12 @@ namespace BelnoLin.Schema.Oracle712
     /// Column layout of QRP_CONTROL for release 7.1.2 on Oracle. The key has three parts:
     /// STD_QRP_NAME, CONTEXT_TYPE and CONTEXT_ID.
     /// </summary>
-    public class QRP_CONTROL : Invantive.Data.Optimization.Schema.iTableObjectSchema
+    public class QRP_CONTROL : iTableObjectSchema
     {
 
-        public Invantive.Data.Optimization.Schema.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new Invantive.Data.Optimization.Schema.ObjectVersion(7, 1, 2, Invantive.Data.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle); }
         }
 
         public System.String TableName
@@ -26,10 +26,10 @@ namespace BelnoLin.Schema.Oracle712
         /// This list is static and shared by all QRP_CONTROL instances. It is filled once, on the
         /// first read of Fields.
         /// </summary>
-        static System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition>();
+        static System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, FieldObjectDefinition>();
         static System.Boolean retInit = false;
 
-        public System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> Fields
         {
             get
             {
@@ -43,13 +43,13 @@ namespace BelnoLin.Schema.Oracle712
                         if (!retInit)
                         {
 
-                            ret.Add("STD_QRP_NAME", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("STD_QRP_NAME", typeof(System.String), 22, true, 15));
-                            ret.Add("CONTEXT_TYPE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTEXT_TYPE", typeof(System.String), 3, true, 1));
-                            ret.Add("CONTEXT_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTEXT_ID", typeof(System.String), 22, true, 30));
+                            ret.Add("STD_QRP_NAME", new FieldObjectDefinition("STD_QRP_NAME", typeof(System.String), 22, true, 15));
+                            ret.Add("CONTEXT_TYPE", new FieldObjectDefinition("CONTEXT_TYPE", typeof(System.String), 3, true, 1));
+                            ret.Add("CONTEXT_ID", new FieldObjectDefinition("CONTEXT_ID", typeof(System.String), 22, true, 30));
                             // USER_QRP_NAME allows 128 characters, the longest String column in
                             // this table.
-                            ret.Add("USER_QRP_NAME", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_QRP_NAME", typeof(System.String), 22, false, 128));
-                            ret.Add("DESCRIPTION", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("DESCRIPTION", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_QRP_NAME", new FieldObjectDefinition("USER_QRP_NAME", typeof(System.String), 22, false, 128));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 22, false, 80));
 
 
                             // This is set only after all five rows exist.

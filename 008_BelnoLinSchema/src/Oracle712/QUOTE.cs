@@ -8,14 +8,14 @@ namespace BelnoLin.Schema.Oracle712
     /// Column layout of QUOTE for release 7.1.2 on Oracle. ID is the only key column; QUOTE_BINARY
     /// and QUOTE_LINE both have a QUOTE_ID column of the same type and size 15.
     /// </summary>
-    public class QUOTE : Invantive.Data.Optimization.Schema.iTableObjectSchema
+    public class QUOTE : iTableObjectSchema
     {
 
-        public Invantive.Data.Optimization.Schema.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             // A new ObjectVersion is built on every read, with the same release parts as the other
             // tables here.
-            get { return new Invantive.Data.Optimization.Schema.ObjectVersion(7, 1, 2, Invantive.Data.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle); }
         }
 
         public System.String TableName
@@ -28,10 +28,10 @@ namespace BelnoLin.Schema.Oracle712
         /// This list is static and shared by all QUOTE instances, so a caller that changes it
         /// changes it for every caller.
         /// </summary>
-        static System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition>();
+        static System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, FieldObjectDefinition>();
         static System.Boolean retInit = false;
 
-        public System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> Fields
         {
             get
             {
@@ -49,78 +49,78 @@ namespace BelnoLin.Schema.Oracle712
 
                             // Rows are stored by column name in sorted order, not in the order
                             // written here. Each column name must be unique within this table.
-                            ret.Add("ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("ID", typeof(System.String), 22, true, 15));
-                            ret.Add("CUSTOMER_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("NAME", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("NAME", typeof(System.String), 22, false, 50));
-                            ret.Add("ADDR_1", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("ADDR_1", typeof(System.String), 22, false, 50));
-                            ret.Add("ADDR_2", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("ADDR_2", typeof(System.String), 22, false, 50));
-                            ret.Add("ADDR_3", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("ADDR_3", typeof(System.String), 22, false, 50));
-                            ret.Add("CITY", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CITY", typeof(System.String), 22, false, 30));
-                            ret.Add("STATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("STATE", typeof(System.String), 22, false, 10));
-                            ret.Add("ZIPCODE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("ZIPCODE", typeof(System.String), 22, false, 10));
-                            ret.Add("COUNTRY", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("COUNTRY", typeof(System.String), 22, false, 50));
-                            ret.Add("CONTACT_FIRST_NAME", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_FIRST_NAME", typeof(System.String), 22, false, 30));
-                            ret.Add("CONTACT_LAST_NAME", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_LAST_NAME", typeof(System.String), 22, false, 30));
-                            ret.Add("CONTACT_INITIAL", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_INITIAL", typeof(System.String), 22, false, 2));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 22, true, 15));
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 22, false, 50));
+                            ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(System.String), 22, false, 50));
+                            ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(System.String), 22, false, 50));
+                            ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(System.String), 22, false, 50));
+                            ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(System.String), 22, false, 30));
+                            ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(System.String), 22, false, 10));
+                            ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(System.String), 22, false, 10));
+                            ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(System.String), 22, false, 50));
+                            ret.Add("CONTACT_FIRST_NAME", new FieldObjectDefinition("CONTACT_FIRST_NAME", typeof(System.String), 22, false, 30));
+                            ret.Add("CONTACT_LAST_NAME", new FieldObjectDefinition("CONTACT_LAST_NAME", typeof(System.String), 22, false, 30));
+                            ret.Add("CONTACT_INITIAL", new FieldObjectDefinition("CONTACT_INITIAL", typeof(System.String), 22, false, 2));
                             // CONTACT_POSITION is 50 characters here but 20 in PURCHASE_ORDER.
                             // Sizes are set per table, not shared.
-                            ret.Add("CONTACT_POSITION", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_POSITION", typeof(System.String), 22, false, 50));
-                            ret.Add("CONTACT_HONORIFIC", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_HONORIFIC", typeof(System.String), 22, false, 15));
-                            ret.Add("CONTACT_SALUTATION", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_SALUTATION", typeof(System.String), 22, false, 60));
-                            ret.Add("CONTACT_PHONE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_PHONE", typeof(System.String), 22, false, 20));
-                            ret.Add("CONTACT_FAX", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_FAX", typeof(System.String), 22, false, 20));
-                            ret.Add("SALESREP_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("SALESREP_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("TERRITORY", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERRITORY", typeof(System.String), 22, false, 15));
-                            ret.Add("STATUS", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("STATUS", typeof(System.String), 3, false, 1));
-                            ret.Add("WON_LOSS_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("WON_LOSS_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("WON_LOSS_REASON", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("WON_LOSS_REASON", typeof(System.String), 22, false, 80));
-                            ret.Add("QUOTE_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("QUOTE_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("EXPIRATION_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("EXPIRATION_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("FOLLOWUP_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("FOLLOWUP_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("EXPECTED_WIN_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("EXPECTED_WIN_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("CONTACT_POSITION", new FieldObjectDefinition("CONTACT_POSITION", typeof(System.String), 22, false, 50));
+                            ret.Add("CONTACT_HONORIFIC", new FieldObjectDefinition("CONTACT_HONORIFIC", typeof(System.String), 22, false, 15));
+                            ret.Add("CONTACT_SALUTATION", new FieldObjectDefinition("CONTACT_SALUTATION", typeof(System.String), 22, false, 60));
+                            ret.Add("CONTACT_PHONE", new FieldObjectDefinition("CONTACT_PHONE", typeof(System.String), 22, false, 20));
+                            ret.Add("CONTACT_FAX", new FieldObjectDefinition("CONTACT_FAX", typeof(System.String), 22, false, 20));
+                            ret.Add("SALESREP_ID", new FieldObjectDefinition("SALESREP_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("TERRITORY", new FieldObjectDefinition("TERRITORY", typeof(System.String), 22, false, 15));
+                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 3, false, 1));
+                            ret.Add("WON_LOSS_DATE", new FieldObjectDefinition("WON_LOSS_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("WON_LOSS_REASON", new FieldObjectDefinition("WON_LOSS_REASON", typeof(System.String), 22, false, 80));
+                            ret.Add("QUOTE_DATE", new FieldObjectDefinition("QUOTE_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("EXPIRATION_DATE", new FieldObjectDefinition("EXPIRATION_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("FOLLOWUP_DATE", new FieldObjectDefinition("FOLLOWUP_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("EXPECTED_WIN_DATE", new FieldObjectDefinition("EXPECTED_WIN_DATE", typeof(System.DateTime), 6, false, 7));
                             // WIN_PROBABILITY is Decimal with size 22, like every other number
                             // column in these tables.
-                            ret.Add("WIN_PROBABILITY", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("WIN_PROBABILITY", typeof(System.Decimal), 13, false, 22));
-                            ret.Add("SHIP_VIA", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("SHIP_VIA", typeof(System.String), 22, false, 40));
-                            ret.Add("FREE_ON_BOARD", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("FREE_ON_BOARD", typeof(System.String), 22, false, 25));
-                            ret.Add("TERMS_NET_TYPE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_NET_TYPE", typeof(System.String), 3, false, 1));
-                            ret.Add("TERMS_NET_DAYS", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_NET_DAYS", typeof(System.Decimal), 13, false, 22));
-                            ret.Add("TERMS_NET_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_NET_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("WIN_PROBABILITY", new FieldObjectDefinition("WIN_PROBABILITY", typeof(System.Decimal), 13, false, 22));
+                            ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(System.String), 22, false, 40));
+                            ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(System.String), 22, false, 25));
+                            ret.Add("TERMS_NET_TYPE", new FieldObjectDefinition("TERMS_NET_TYPE", typeof(System.String), 3, false, 1));
+                            ret.Add("TERMS_NET_DAYS", new FieldObjectDefinition("TERMS_NET_DAYS", typeof(System.Decimal), 13, false, 22));
+                            ret.Add("TERMS_NET_DATE", new FieldObjectDefinition("TERMS_NET_DATE", typeof(System.DateTime), 6, false, 7));
                             // TERMS_DISC_DAYS comes before TERMS_DISC_TYPE here, the reverse of
                             // PURCHASE_ORDER. The list is sorted by name, so this order has no
                             // effect.
-                            ret.Add("TERMS_DISC_DAYS", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_DISC_DAYS", typeof(System.Decimal), 13, false, 22));
-                            ret.Add("TERMS_DISC_TYPE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_DISC_TYPE", typeof(System.String), 3, false, 1));
-                            ret.Add("TERMS_DISC_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_DISC_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("TERMS_DISC_PERCENT", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_DISC_PERCENT", typeof(System.Decimal), 13, false, 22));
-                            ret.Add("TERMS_DESCRIPTION", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_DESCRIPTION", typeof(System.String), 22, false, 80));
+                            ret.Add("TERMS_DISC_DAYS", new FieldObjectDefinition("TERMS_DISC_DAYS", typeof(System.Decimal), 13, false, 22));
+                            ret.Add("TERMS_DISC_TYPE", new FieldObjectDefinition("TERMS_DISC_TYPE", typeof(System.String), 3, false, 1));
+                            ret.Add("TERMS_DISC_DATE", new FieldObjectDefinition("TERMS_DISC_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("TERMS_DISC_PERCENT", new FieldObjectDefinition("TERMS_DISC_PERCENT", typeof(System.Decimal), 13, false, 22));
+                            ret.Add("TERMS_DESCRIPTION", new FieldObjectDefinition("TERMS_DESCRIPTION", typeof(System.String), 22, false, 80));
                             // FREIGHT_TERMS is a single-character code with size 1.
-                            ret.Add("FREIGHT_TERMS", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("FREIGHT_TERMS", typeof(System.String), 3, false, 1));
-                            ret.Add("CREATE_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("USER_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_ID", typeof(System.String), 22, false, 20));
-                            ret.Add("QUOTED_LEADTIME", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("QUOTED_LEADTIME", typeof(System.Decimal), 13, false, 22));
-                            ret.Add("CURRENCY_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("SITE_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("SITE_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("DISCOUNT_CODE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("DISCOUNT_CODE", typeof(System.String), 22, false, 15));
-                            ret.Add("PRINTED_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("PRINTED_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("FREIGHT_TERMS", new FieldObjectDefinition("FREIGHT_TERMS", typeof(System.String), 3, false, 1));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 22, false, 20));
+                            ret.Add("QUOTED_LEADTIME", new FieldObjectDefinition("QUOTED_LEADTIME", typeof(System.Decimal), 13, false, 22));
+                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE", typeof(System.String), 22, false, 15));
+                            ret.Add("PRINTED_DATE", new FieldObjectDefinition("PRINTED_DATE", typeof(System.DateTime), 6, false, 7));
                             // USER_1 to USER_10 are ten String columns of size 80, the same as in
                             // PURCHASE_ORDER and QUOTE_LINE.
-                            ret.Add("USER_1", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_1", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_2", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_2", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_3", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_3", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_4", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_4", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_5", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_5", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_6", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_6", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_7", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_7", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_8", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_8", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_9", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_9", typeof(System.String), 22, false, 80));
-                            ret.Add("USER_10", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("USER_10", typeof(System.String), 22, false, 80));
-                            ret.Add("UDF_LAYOUT_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("UDF_LAYOUT_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("CONTACT_EMAIL", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_EMAIL", typeof(System.String), 22, false, 50));
-                            ret.Add("STATUS_EFF_DATE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("PROJECT_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("PROJECT_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("TERMS_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TERMS_ID", typeof(System.String), 22, false, 15));
-                            ret.Add("CONTACT_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("CONTACT_ID", typeof(System.String), 22, false, 25));
+                            ret.Add("USER_1", new FieldObjectDefinition("USER_1", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_2", new FieldObjectDefinition("USER_2", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_3", new FieldObjectDefinition("USER_3", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_4", new FieldObjectDefinition("USER_4", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_5", new FieldObjectDefinition("USER_5", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_6", new FieldObjectDefinition("USER_6", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_7", new FieldObjectDefinition("USER_7", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_8", new FieldObjectDefinition("USER_8", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_9", new FieldObjectDefinition("USER_9", typeof(System.String), 22, false, 80));
+                            ret.Add("USER_10", new FieldObjectDefinition("USER_10", typeof(System.String), 22, false, 80));
+                            ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition("UDF_LAYOUT_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("CONTACT_EMAIL", new FieldObjectDefinition("CONTACT_EMAIL", typeof(System.String), 22, false, 50));
+                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("TERMS_ID", new FieldObjectDefinition("TERMS_ID", typeof(System.String), 22, false, 15));
+                            ret.Add("CONTACT_ID", new FieldObjectDefinition("CONTACT_ID", typeof(System.String), 22, false, 25));
 
 
                             // This is set only after all 62 rows are added, so the unlocked check

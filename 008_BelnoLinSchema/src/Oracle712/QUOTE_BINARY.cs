@@ -8,12 +8,12 @@ namespace BelnoLin.Schema.Oracle712
     /// Column layout of QUOTE_BINARY for release 7.1.2 on Oracle. The key is QUOTE_ID plus the
     /// one-character TYPE, so a quote holds at most one row per TYPE value.
     /// </summary>
-    public class QUOTE_BINARY : Invantive.Data.Optimization.Schema.iTableObjectSchema
+    public class QUOTE_BINARY : iTableObjectSchema
     {
 
-        public Invantive.Data.Optimization.Schema.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new Invantive.Data.Optimization.Schema.ObjectVersion(7, 1, 2, Invantive.Data.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle); }
         }
 
         public System.String TableName
@@ -25,10 +25,10 @@ namespace BelnoLin.Schema.Oracle712
         /// <summary>
         /// This list is static and shared by all QUOTE_BINARY instances.
         /// </summary>
-        static System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition>();
+        static System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<System.String, FieldObjectDefinition>();
         static System.Boolean retInit = false;
 
-        public System.Collections.Generic.SortedList<System.String, Invantive.Data.Optimization.Schema.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> Fields
         {
             get
             {
@@ -41,12 +41,12 @@ namespace BelnoLin.Schema.Oracle712
                         if (!retInit)
                         {
 
-                            ret.Add("QUOTE_ID", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("QUOTE_ID", typeof(System.String), 22, true, 15));
-                            ret.Add("TYPE", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("TYPE", typeof(System.String), 3, true, 1));
+                            ret.Add("QUOTE_ID", new FieldObjectDefinition("QUOTE_ID", typeof(System.String), 22, true, 15));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 3, true, 1));
                             // BITS is the only Byte[] column in these tables, with size 4000.
                             // BITS_LENGTH is a separate Decimal column.
-                            ret.Add("BITS", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("BITS", typeof(System.Byte[]), 2, false, 4000));
-                            ret.Add("BITS_LENGTH", new Invantive.Data.Optimization.Schema.FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 13, false, 22));
+                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 2, false, 4000));
+                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 13, false, 22));
 
 
                             // This is set only after all four rows exist.

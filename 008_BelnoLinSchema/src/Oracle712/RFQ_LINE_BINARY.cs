@@ -49,7 +49,7 @@ namespace BelnoLin.Schema.Oracle712
 		/// <summary>
 		/// Table definition
 		/// </summary>
-		public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get {
 				// Checking the flag again inside the lock stops a second thread from adding the

@@ -48,7 +48,7 @@ namespace BelnoLin.Schema.Oracle712
 		/// <summary>
 		/// Table definition
 		/// </summary>
-		public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get {
 				// This is double-checked: the outer test skips the lock after the first fill, and

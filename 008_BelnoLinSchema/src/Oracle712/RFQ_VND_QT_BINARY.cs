@@ -47,7 +47,7 @@ namespace BelnoLin.Schema.Oracle712
 		/// <summary>
 		/// Table definition
 		/// </summary>
-		public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get {
 				// The test is repeated inside the lock so that two threads arriving together do

@@ -42,7 +42,7 @@ namespace BelnoLin.Schema.Oracle712
 		/// <summary>
 		/// Table definition
 		/// </summary>
-		public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get {
 				// The flag is tested again inside the lock so that only one thread adds the

@@ -43,7 +43,7 @@ namespace BelnoLin.Schema.Oracle712
 		/// <summary>
 		/// Table definition
 		/// </summary>
-		public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get {
 				// The repeated test under the lock stops a second thread from adding the six

@@ -14,11 +14,11 @@ namespace BelnoLin.Schema.Oracle712
 		/// A fresh ObjectVersion is built on every read, so callers get 7.1.2 on Oracle and no
 		/// shared object between them.
 		/// </summary>
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(7, 1, 2, BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -8,11 +8,11 @@ namespace BelnoLin.Schema.Oracle712
 	
 	#region iTableObjectSchema Members
 
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(7, 1, 2, BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(7, 1, 2, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle800
 		/// <summary>
 		/// A new ObjectVersion is built on every read. Compare it by value, not by reference.
 		/// </summary>
-		public Framework.ObjectVersion ObjectVersion{get{return new Framework.ObjectVersion(8,0,0,Framework.EngineTypeEnum.Oracle);}}
+		public ObjectVersion ObjectVersion{get{return new ObjectVersion(8,0,0,EngineTypeEnum.Oracle);}}
 		public string TableName{get{return "IBT_LINE";}}
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// </summary>
 	public class IBT_LINE_BINARY : iTableObjectSchema
 	{
-		public Framework.ObjectVersion ObjectVersion{get{return new Framework.ObjectVersion(8,0,0,Framework.EngineTypeEnum.Oracle);}}
+		public ObjectVersion ObjectVersion{get{return new ObjectVersion(8,0,0,EngineTypeEnum.Oracle);}}
 		public string TableName{get{return "IBT_LINE_BINARY";}}
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle800
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(8, 0, 0, BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(8, 0, 0, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle800
 			get
 			{
 				// A new ObjectVersion is built on every read, so callers never share one instance.
-				return new BelnoLin.ObjectVersion(8, 0, 0, BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(8, 0, 0, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace BelnoLin.Schema.Oracle800
 		public ObjectVersion ObjectVersion 
 		{
 			get {
-				return new BelnoLin.ObjectVersion(8,0,0,EngineTypeEnum.Oracle);
+				return new ObjectVersion(8,0,0,EngineTypeEnum.Oracle);
 			}
 		}
 		#endregion;

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNITS_CONVERSION
 	/// </summary>
-	public class UNITS_CONVERSION : BelnoLin.iTableObjectSchema
+	public class UNITS_CONVERSION : iTableObjectSchema
 	{
 
 		#region Members

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNP_MNT_BINARY
 	/// </summary>
-	public class UNP_MNT_BINARY : BelnoLin.iTableObjectSchema
+	public class UNP_MNT_BINARY : iTableObjectSchema
 	{
 
 		#region Members

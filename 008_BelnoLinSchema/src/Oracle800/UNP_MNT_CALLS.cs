@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNP_MNT_CALLS
 	/// </summary>
-	public class UNP_MNT_CALLS : BelnoLin.iTableObjectSchema
+	public class UNP_MNT_CALLS : iTableObjectSchema
 	{
 
 		#region Members

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNP_MNT_ENGINEER
 	/// </summary>
-	public class UNP_MNT_ENGINEER : BelnoLin.iTableObjectSchema
+	public class UNP_MNT_ENGINEER : iTableObjectSchema
 	{
 
 		#region Members

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNP_MNT_ESCALATION
 	/// </summary>
-	public class UNP_MNT_ESCALATION : BelnoLin.iTableObjectSchema
+	public class UNP_MNT_ESCALATION : iTableObjectSchema
 	{
 
 		#region Members

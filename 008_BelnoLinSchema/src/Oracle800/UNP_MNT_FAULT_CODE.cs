@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNP_MNT_FAULT_CODE
 	/// </summary>
-	public class UNP_MNT_FAULT_CODE : BelnoLin.iTableObjectSchema
+	public class UNP_MNT_FAULT_CODE : iTableObjectSchema
 	{
 
 		#region Members

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNP_MNT_STD_REPAIR
 	/// </summary>
-	public class UNP_MNT_STD_REPAIR : BelnoLin.iTableObjectSchema
+	public class UNP_MNT_STD_REPAIR : iTableObjectSchema
 	{
 
 		#region Members

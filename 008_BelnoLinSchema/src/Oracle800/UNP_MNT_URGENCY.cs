@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UNP_MNT_URGENCY
 	/// </summary>
-	public class UNP_MNT_URGENCY : BelnoLin.iTableObjectSchema
+	public class UNP_MNT_URGENCY : iTableObjectSchema
 	{
 
 		#region Members

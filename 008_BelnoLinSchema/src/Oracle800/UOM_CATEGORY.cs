@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.UOM_CATEGORY
 	/// </summary>
-	public class UOM_CATEGORY : BelnoLin.iTableObjectSchema
+	public class UOM_CATEGORY : iTableObjectSchema
 	{
 
 		#region Members

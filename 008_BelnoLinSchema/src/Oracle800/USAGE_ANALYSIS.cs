@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.USAGE_ANALYSIS
 	/// </summary>
-	public class USAGE_ANALYSIS : BelnoLin.iTableObjectSchema
+	public class USAGE_ANALYSIS : iTableObjectSchema
 	{
 
 		#region Members

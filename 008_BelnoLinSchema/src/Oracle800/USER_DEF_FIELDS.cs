@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.USER_DEF_FIELDS
 	/// </summary>
-	public class USER_DEF_FIELDS : BelnoLin.iTableObjectSchema
+	public class USER_DEF_FIELDS : iTableObjectSchema
 	{
 
 		#region Members

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.USER_DIMENSION
 	/// </summary>
-	public class USER_DIMENSION : BelnoLin.iTableObjectSchema
+	public class USER_DIMENSION : iTableObjectSchema
 	{
 
 		#region Members

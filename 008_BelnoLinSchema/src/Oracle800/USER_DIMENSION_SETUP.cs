@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.USER_DIMENSION_SETUP
 	/// </summary>
-	public class USER_DIMENSION_SETUP : BelnoLin.iTableObjectSchema
+	public class USER_DIMENSION_SETUP : iTableObjectSchema
 	{
 
 		#region Members

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.USER_DIM_MAPPING
 	/// </summary>
-	public class USER_DIM_MAPPING : BelnoLin.iTableObjectSchema
+	public class USER_DIM_MAPPING : iTableObjectSchema
 	{
 
 		#region Members

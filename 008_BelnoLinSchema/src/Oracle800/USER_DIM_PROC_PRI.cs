@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// Summary description for Oracle800.USER_DIM_PROC_PRI
 	/// </summary>
-	public class USER_DIM_PROC_PRI : BelnoLin.iTableObjectSchema
+	public class USER_DIM_PROC_PRI : iTableObjectSchema
 	{
 
 		#region Members

@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORKFLOW table class.
 	/// </summary>
-	public class WORKFLOW:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORKFLOW:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORKFLOW EVENT table class.
 	/// </summary>
-	public class WORKFLOW_EVENT:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORKFLOW_EVENT:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORKORDER AUDIT table class.
 	/// </summary>
-	public class WORKORDER_AUDIT:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORKORDER_AUDIT:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

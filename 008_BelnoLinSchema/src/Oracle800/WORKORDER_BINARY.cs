@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORKORDER BINARY table class.
 	/// </summary>
-	public class WORKORDER_BINARY:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORKORDER_BINARY:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

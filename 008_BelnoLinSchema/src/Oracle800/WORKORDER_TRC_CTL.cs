@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORKORDER TRC CTL table class.
 	/// </summary>
-	public class WORKORDER_TRC_CTL:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORKORDER_TRC_CTL:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORKORD MILESTONE table class.
 	/// </summary>
-	public class WORKORD_MILESTONE:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORKORD_MILESTONE:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

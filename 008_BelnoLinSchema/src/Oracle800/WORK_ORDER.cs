@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORK ORDER table class.
 	/// </summary>
-	public class WORK_ORDER:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORK_ORDER:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

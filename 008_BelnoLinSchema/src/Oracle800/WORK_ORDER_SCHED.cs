@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORK ORDER SCHED table class.
 	/// </summary>
-	public class WORK_ORDER_SCHED:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORK_ORDER_SCHED:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

@@ -3,7 +3,7 @@ namespace BelnoLin.Schema.Oracle800
 	/// <summary>
 	/// WORK ORDER SYNC table class.
 	/// </summary>
-	public class WORK_ORDER_SYNC:Synergy.BusinessObjectEngine.iTableObjectSchema
+	public class WORK_ORDER_SYNC:iTableObjectSchema
 	{				
 		/// <summary>
 		/// Schema version for the Oracle engine.

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle900
          /// <summary>
          /// Shared by every CARTON_LINE instance and filled once on first read of Fields.
          /// </summary>
-         private static SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.Attributes.FieldObjectDefinition>();
+         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         #region iTableObjectSchema
 
@@ -43,7 +43,7 @@ namespace BelnoLin.Schema.Oracle900
         /// <para>Builds a SortedList&lt;string, FieldObjectDefinition&gt; that contains all of the
         /// definitions for the fields within this table, keyed by field name.</para>
         /// </summary>
-			public SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> Fields
+			public SortedList<string, FieldObjectDefinition> Fields
 			{
 				get
 				{
@@ -58,10 +58,10 @@ namespace BelnoLin.Schema.Oracle900
 							{
 								// Composite key: CARTON_ID together with LINE_NO picks out one
 								// row, and CARTON_ID has the same size of 30 as CARTON.ID.
-								ret.Add("CARTON_ID", new BelnoLin.Attributes.FieldObjectDefinition("CARTON_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 30));
-								ret.Add("LINE_NO", new BelnoLin.Attributes.FieldObjectDefinition("LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("PART_ID", new BelnoLin.Attributes.FieldObjectDefinition("PART_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
-								ret.Add("QTY", new BelnoLin.Attributes.FieldObjectDefinition("QTY", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("CARTON_ID", new FieldObjectDefinition("CARTON_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 30));
+								ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
+								ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
 								// Set only after both key columns and the rest have been added.
 								retInit = true;
 							}

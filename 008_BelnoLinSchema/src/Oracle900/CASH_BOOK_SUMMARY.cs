@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle900
          /// <summary>
          /// Shared by every instance, filled once on first read of Fields.
          /// </summary>
-         private static SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.Attributes.FieldObjectDefinition>();
+         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         #region iTableObjectSchema
 
@@ -43,7 +43,7 @@ namespace BelnoLin.Schema.Oracle900
         /// <para>Builds a SortedList&lt;string, FieldObjectDefinition&gt; that contains all of the
         /// definitions for the fields within this table, keyed by field name.</para>
         /// </summary>
-			public SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> Fields
+			public SortedList<string, FieldObjectDefinition> Fields
 			{
 				get
 				{
@@ -57,16 +57,16 @@ namespace BelnoLin.Schema.Oracle900
 							{
 								// The key is made of four columns: BANK_ACCOUNT_ID, ACCT_YEAR,
 								// ACCT_PERIOD and SITE_ID. A lookup needs all four.
-								ret.Add("BANK_ACCOUNT_ID", new BelnoLin.Attributes.FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
-								ret.Add("ACCT_YEAR", new BelnoLin.Attributes.FieldObjectDefinition("ACCT_YEAR", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("ACCT_PERIOD", new BelnoLin.Attributes.FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("CLEARED_BALANCE", new BelnoLin.Attributes.FieldObjectDefinition("CLEARED_BALANCE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("ACCT_BALANCE", new BelnoLin.Attributes.FieldObjectDefinition("ACCT_BALANCE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("CURRENCY_ID", new BelnoLin.Attributes.FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+								ret.Add("ACCT_YEAR", new FieldObjectDefinition("ACCT_YEAR", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("ACCT_PERIOD", new FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("CLEARED_BALANCE", new FieldObjectDefinition("CLEARED_BALANCE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("ACCT_BALANCE", new FieldObjectDefinition("ACCT_BALANCE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
 								// SITE_ID sits after the non-key columns but is still part of the
 								// key, so the position of a column in this list says nothing about
 								// whether it is a key.
-								ret.Add("SITE_ID", new BelnoLin.Attributes.FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+								ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
 								retInit = true;
 							}
 						}

@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle900
          /// <summary>
          /// Shared by every instance, filled once on first read of Fields.
          /// </summary>
-         private static SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.Attributes.FieldObjectDefinition>();
+         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         #region iTableObjectSchema
 
@@ -44,7 +44,7 @@ namespace BelnoLin.Schema.Oracle900
         /// <para>Builds a SortedList&lt;string, FieldObjectDefinition&gt; that contains all of the
         /// definitions for the fields within this table, keyed by field name.</para>
         /// </summary>
-			public SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> Fields
+			public SortedList<string, FieldObjectDefinition> Fields
 			{
 				get
 				{
@@ -57,23 +57,23 @@ namespace BelnoLin.Schema.Oracle900
 							{
 								// Five key columns: BANK_ACCOUNT_ID, CONTROL_NO, DIST_NO, ENTRY_NO
 								// and CURRENCY_ID, the last one added near the end.
-								ret.Add("BANK_ACCOUNT_ID", new BelnoLin.Attributes.FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
-								ret.Add("CONTROL_NO", new BelnoLin.Attributes.FieldObjectDefinition("CONTROL_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("DIST_NO", new BelnoLin.Attributes.FieldObjectDefinition("DIST_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("ENTRY_NO", new BelnoLin.Attributes.FieldObjectDefinition("ENTRY_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("AMOUNT", new BelnoLin.Attributes.FieldObjectDefinition("AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+								ret.Add("CONTROL_NO", new FieldObjectDefinition("CONTROL_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
 								// AMOUNT_TYPE is a fixed-width NChar of 2.
-								ret.Add("AMOUNT_TYPE", new BelnoLin.Attributes.FieldObjectDefinition("AMOUNT_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 2));
-								ret.Add("GL_ACCOUNT_ID", new BelnoLin.Attributes.FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
-								ret.Add("POSTING_DATE", new BelnoLin.Attributes.FieldObjectDefinition("POSTING_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("POSTING_STATUS", new BelnoLin.Attributes.FieldObjectDefinition("POSTING_STATUS", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("BATCH_ID", new BelnoLin.Attributes.FieldObjectDefinition("BATCH_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("CREATE_DATE", new BelnoLin.Attributes.FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("SITE_ID", new BelnoLin.Attributes.FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 2));
+								ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
+								ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
 								// CURRENCY_ID is a key here, though it is not a key in
 								// CASH_DISBURSEMENT.
-								ret.Add("CURRENCY_ID", new BelnoLin.Attributes.FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
-								ret.Add("NATIVE", new BelnoLin.Attributes.FieldObjectDefinition("NATIVE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+								ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
 								retInit = true;
 							}
 						}

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle900
          /// <summary>
          /// Shared by every instance, filled once on first read of Fields.
          /// </summary>
-         private static SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.Attributes.FieldObjectDefinition>();
+         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         #region iTableObjectSchema
 
@@ -43,7 +43,7 @@ namespace BelnoLin.Schema.Oracle900
         /// <para>Builds a SortedList&lt;string, FieldObjectDefinition&gt; that contains all of the
         /// definitions for the fields within this table, keyed by field name.</para>
         /// </summary>
-			public SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> Fields
+			public SortedList<string, FieldObjectDefinition> Fields
 			{
 				get
 				{
@@ -57,35 +57,35 @@ namespace BelnoLin.Schema.Oracle900
 							{
 								// Key: BANK_ACCOUNT_ID, CONTROL_NO and LINE_NO, the first two the
 								// same as the key of CASH_DISBURSEMENT.
-								ret.Add("BANK_ACCOUNT_ID", new BelnoLin.Attributes.FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
-								ret.Add("CONTROL_NO", new BelnoLin.Attributes.FieldObjectDefinition("CONTROL_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("LINE_NO", new BelnoLin.Attributes.FieldObjectDefinition("LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
-								ret.Add("VOUCHER_ID", new BelnoLin.Attributes.FieldObjectDefinition("VOUCHER_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("GL_ACCOUNT_ID", new BelnoLin.Attributes.FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
-								ret.Add("REFERENCE_INFO", new BelnoLin.Attributes.FieldObjectDefinition("REFERENCE_INFO", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 40));
-								ret.Add("AMOUNT", new BelnoLin.Attributes.FieldObjectDefinition("AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("SELL_RATE", new BelnoLin.Attributes.FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("DISCOUNT_APPLIED", new BelnoLin.Attributes.FieldObjectDefinition("DISCOUNT_APPLIED", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("WITHHOLDING_CODE", new BelnoLin.Attributes.FieldObjectDefinition("WITHHOLDING_CODE", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("WITHHELD_AMOUNT", new BelnoLin.Attributes.FieldObjectDefinition("WITHHELD_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("WH_ALLOWED_AMOUNT", new BelnoLin.Attributes.FieldObjectDefinition("WH_ALLOWED_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("WH_GL_ACCT_ID", new BelnoLin.Attributes.FieldObjectDefinition("WH_GL_ACCT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
+								ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+								ret.Add("CONTROL_NO", new FieldObjectDefinition("CONTROL_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
+								ret.Add("REFERENCE_INFO", new FieldObjectDefinition("REFERENCE_INFO", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 40));
+								ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("DISCOUNT_APPLIED", new FieldObjectDefinition("DISCOUNT_APPLIED", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("WITHHOLDING_CODE", new FieldObjectDefinition("WITHHOLDING_CODE", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("WITHHELD_AMOUNT", new FieldObjectDefinition("WITHHELD_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("WH_ALLOWED_AMOUNT", new FieldObjectDefinition("WH_ALLOWED_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("WH_GL_ACCT_ID", new FieldObjectDefinition("WH_GL_ACCT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 30));
 								// APPLIED_TYPE is NVarChar of size 1, unlike the NChar flag
 								// columns elsewhere.
-								ret.Add("APPLIED_TYPE", new BelnoLin.Attributes.FieldObjectDefinition("APPLIED_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 1));
-								ret.Add("MEMO_VOUCHER_ID", new BelnoLin.Attributes.FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("PCURR_AMOUNT", new BelnoLin.Attributes.FieldObjectDefinition("PCURR_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("PCURR_DISC_APPLIED", new BelnoLin.Attributes.FieldObjectDefinition("PCURR_DISC_APPLIED", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("PCURR_WH_AMOUNT", new BelnoLin.Attributes.FieldObjectDefinition("PCURR_WH_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("APPLIED_TYPE", new FieldObjectDefinition("APPLIED_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 1));
+								ret.Add("MEMO_VOUCHER_ID", new FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("PCURR_AMOUNT", new FieldObjectDefinition("PCURR_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("PCURR_DISC_APPLIED", new FieldObjectDefinition("PCURR_DISC_APPLIED", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("PCURR_WH_AMOUNT", new FieldObjectDefinition("PCURR_WH_AMOUNT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
 								// The key strings must match the column names exactly, since
 								// callers look the columns up by name.
-								ret.Add("PCURR_WH_ALLWD_AMT", new BelnoLin.Attributes.FieldObjectDefinition("PCURR_WH_ALLWD_AMT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("INST_NO", new BelnoLin.Attributes.FieldObjectDefinition("INST_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("USER_DIMENSION_1", new BelnoLin.Attributes.FieldObjectDefinition("USER_DIMENSION_1", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("USER_DIMENSION_2", new BelnoLin.Attributes.FieldObjectDefinition("USER_DIMENSION_2", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("PAYB_VENDOR_ID", new BelnoLin.Attributes.FieldObjectDefinition("PAYB_VENDOR_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("PAYB_VENDOR_NAME", new BelnoLin.Attributes.FieldObjectDefinition("PAYB_VENDOR_NAME", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 50));
-								ret.Add("SITE_ID", new BelnoLin.Attributes.FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("PCURR_WH_ALLWD_AMT", new FieldObjectDefinition("PCURR_WH_ALLWD_AMT", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("PAYB_VENDOR_ID", new FieldObjectDefinition("PAYB_VENDOR_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("PAYB_VENDOR_NAME", new FieldObjectDefinition("PAYB_VENDOR_NAME", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 50));
+								ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
 								retInit = true;
 							}
 						}

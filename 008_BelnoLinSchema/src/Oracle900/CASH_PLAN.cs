@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle900
          /// <summary>
          /// Shared by every instance, filled once on first read of Fields.
          /// </summary>
-         private static SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.Attributes.FieldObjectDefinition>();
+         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         #region iTableObjectSchema
 
@@ -44,7 +44,7 @@ namespace BelnoLin.Schema.Oracle900
         /// <para>Builds a SortedList&lt;string, FieldObjectDefinition&gt; that contains all of the
         /// definitions for the fields within this table, keyed by field name.</para>
         /// </summary>
-			public SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> Fields
+			public SortedList<string, FieldObjectDefinition> Fields
 			{
 				get
 				{
@@ -57,46 +57,46 @@ namespace BelnoLin.Schema.Oracle900
 							if (!retInit)
 							{
 								// ID, with size 15, is the only key column.
-								ret.Add("ID", new BelnoLin.Attributes.FieldObjectDefinition("ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
-								ret.Add("DESCRIPTION", new BelnoLin.Attributes.FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 50));
-								ret.Add("SITE_ID", new BelnoLin.Attributes.FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("CURRENCY_ID", new BelnoLin.Attributes.FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
-								ret.Add("BEGINNING_BALANCE", new BelnoLin.Attributes.FieldObjectDefinition("BEGINNING_BALANCE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("STATUS", new BelnoLin.Attributes.FieldObjectDefinition("STATUS", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+								ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 50));
+								ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("BEGINNING_BALANCE", new FieldObjectDefinition("BEGINNING_BALANCE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
 								// The ACT_ and PRJ_ groups each hold three DateTime columns of
 								// size 7.
-								ret.Add("ACT_UPDATED", new BelnoLin.Attributes.FieldObjectDefinition("ACT_UPDATED", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("ACT_FIRST_DATE", new BelnoLin.Attributes.FieldObjectDefinition("ACT_FIRST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("ACT_LAST_DATE", new BelnoLin.Attributes.FieldObjectDefinition("ACT_LAST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("PRJ_UPDATED", new BelnoLin.Attributes.FieldObjectDefinition("PRJ_UPDATED", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("PRJ_FIRST_DATE", new BelnoLin.Attributes.FieldObjectDefinition("PRJ_FIRST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("PRJ_LAST_DATE", new BelnoLin.Attributes.FieldObjectDefinition("PRJ_LAST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
-								ret.Add("CREATE_DATE", new BelnoLin.Attributes.FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("ACT_UPDATED", new FieldObjectDefinition("ACT_UPDATED", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("ACT_FIRST_DATE", new FieldObjectDefinition("ACT_FIRST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("ACT_LAST_DATE", new FieldObjectDefinition("ACT_LAST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("PRJ_UPDATED", new FieldObjectDefinition("PRJ_UPDATED", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("PRJ_FIRST_DATE", new FieldObjectDefinition("PRJ_FIRST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("PRJ_LAST_DATE", new FieldObjectDefinition("PRJ_LAST_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
+								ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)System.Data.OracleClient.OracleType.DateTime, false, 7));
 								// The AR, CO, AP and PO groups do not hold the same columns: AP
 								// has no SAMPLES or CLIP columns, CO has no TERMS_PLUS, and only
 								// PO has INVOICE_DELAY.
-								ret.Add("AR_INCLUDED", new BelnoLin.Attributes.FieldObjectDefinition("AR_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("AR_TYPE", new BelnoLin.Attributes.FieldObjectDefinition("AR_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("AR_SAMPLES", new BelnoLin.Attributes.FieldObjectDefinition("AR_SAMPLES", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("AR_TERMS_PLUS", new BelnoLin.Attributes.FieldObjectDefinition("AR_TERMS_PLUS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("AR_DAYS", new BelnoLin.Attributes.FieldObjectDefinition("AR_DAYS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("AR_CLIP_BEFORE", new BelnoLin.Attributes.FieldObjectDefinition("AR_CLIP_BEFORE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("AR_CLIP_AFTER", new BelnoLin.Attributes.FieldObjectDefinition("AR_CLIP_AFTER", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("CO_INCLUDED", new BelnoLin.Attributes.FieldObjectDefinition("CO_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("CO_TYPE", new BelnoLin.Attributes.FieldObjectDefinition("CO_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("CO_SAMPLES", new BelnoLin.Attributes.FieldObjectDefinition("CO_SAMPLES", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("CO_CLIP_BEFORE", new BelnoLin.Attributes.FieldObjectDefinition("CO_CLIP_BEFORE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("CO_CLIP_AFTER", new BelnoLin.Attributes.FieldObjectDefinition("CO_CLIP_AFTER", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("AP_INCLUDED", new BelnoLin.Attributes.FieldObjectDefinition("AP_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("AP_TYPE", new BelnoLin.Attributes.FieldObjectDefinition("AP_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("AP_TERMS_PLUS", new BelnoLin.Attributes.FieldObjectDefinition("AP_TERMS_PLUS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("AP_DAYS", new BelnoLin.Attributes.FieldObjectDefinition("AP_DAYS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("PO_INCLUDED", new BelnoLin.Attributes.FieldObjectDefinition("PO_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("PO_TYPE", new BelnoLin.Attributes.FieldObjectDefinition("PO_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
-								ret.Add("PO_SAMPLES", new BelnoLin.Attributes.FieldObjectDefinition("PO_SAMPLES", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("PO_INVOICE_DELAY", new BelnoLin.Attributes.FieldObjectDefinition("PO_INVOICE_DELAY", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("PO_CLIP_BEFORE", new BelnoLin.Attributes.FieldObjectDefinition("PO_CLIP_BEFORE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
-								ret.Add("FIN_CAL_ID", new BelnoLin.Attributes.FieldObjectDefinition("FIN_CAL_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
+								ret.Add("AR_INCLUDED", new FieldObjectDefinition("AR_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("AR_TYPE", new FieldObjectDefinition("AR_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("AR_SAMPLES", new FieldObjectDefinition("AR_SAMPLES", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("AR_TERMS_PLUS", new FieldObjectDefinition("AR_TERMS_PLUS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("AR_DAYS", new FieldObjectDefinition("AR_DAYS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("AR_CLIP_BEFORE", new FieldObjectDefinition("AR_CLIP_BEFORE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("AR_CLIP_AFTER", new FieldObjectDefinition("AR_CLIP_AFTER", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("CO_INCLUDED", new FieldObjectDefinition("CO_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("CO_TYPE", new FieldObjectDefinition("CO_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("CO_SAMPLES", new FieldObjectDefinition("CO_SAMPLES", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("CO_CLIP_BEFORE", new FieldObjectDefinition("CO_CLIP_BEFORE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("CO_CLIP_AFTER", new FieldObjectDefinition("CO_CLIP_AFTER", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("AP_INCLUDED", new FieldObjectDefinition("AP_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("AP_TYPE", new FieldObjectDefinition("AP_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("AP_TERMS_PLUS", new FieldObjectDefinition("AP_TERMS_PLUS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("AP_DAYS", new FieldObjectDefinition("AP_DAYS", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("PO_INCLUDED", new FieldObjectDefinition("PO_INCLUDED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("PO_TYPE", new FieldObjectDefinition("PO_TYPE", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+								ret.Add("PO_SAMPLES", new FieldObjectDefinition("PO_SAMPLES", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("PO_INVOICE_DELAY", new FieldObjectDefinition("PO_INVOICE_DELAY", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("PO_CLIP_BEFORE", new FieldObjectDefinition("PO_CLIP_BEFORE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+								ret.Add("FIN_CAL_ID", new FieldObjectDefinition("FIN_CAL_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 15));
 								retInit = true;
 							}
 						}

@@ -16,7 +16,7 @@ namespace BelnoLin.Schema.Oracle900
          /// <summary>
          /// Shared by every instance, filled once on first read of Fields.
          /// </summary>
-         private static SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.Attributes.FieldObjectDefinition>();
+         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         #region iTableObjectSchema
 
@@ -43,7 +43,7 @@ namespace BelnoLin.Schema.Oracle900
         /// <para>Builds a SortedList&lt;string, FieldObjectDefinition&gt; that contains all of the
         /// definitions for the fields within this table, keyed by field name.</para>
         /// </summary>
-			public SortedList<string, BelnoLin.Attributes.FieldObjectDefinition> Fields
+			public SortedList<string, FieldObjectDefinition> Fields
 			{
 				get
 				{
@@ -56,10 +56,10 @@ namespace BelnoLin.Schema.Oracle900
 							{
 								// Every column of this table is part of the key, so rows are only
 								// ever inserted or deleted, never updated by a non-key value.
-								ret.Add("CASH_PLAN_ID", new BelnoLin.Attributes.FieldObjectDefinition("CASH_PLAN_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
-								ret.Add("CASH_PLAN_LINE_NO", new BelnoLin.Attributes.FieldObjectDefinition("CASH_PLAN_LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+								ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+								ret.Add("CASH_PLAN_LINE_NO", new FieldObjectDefinition("CASH_PLAN_LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
 								// ACCOUNT_ID has size 30, wider than CASH_PLAN_ID at 15.
-								ret.Add("ACCOUNT_ID", new BelnoLin.Attributes.FieldObjectDefinition("ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 30));
+								ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 30));
 								retInit = true;
 							}
 						}

@@ -6,11 +6,11 @@ namespace BelnoLin.Schema.Oracle900
     /// </summary>
     public class INVENTORY_TRANS : iTableObjectSchema 
     {
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             // A new ObjectVersion is built on every read, so callers get a fresh instance each
             // time and should compare by value, not by reference.
-            get { return new ObjectVersion(9, 0, 0, SynergyAccountingEngine.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 0, EngineTypeEnum.Oracle); }
         }
 
         public string TableName

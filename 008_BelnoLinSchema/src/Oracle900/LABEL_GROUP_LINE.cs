@@ -6,9 +6,9 @@ namespace BelnoLin.Schema.Oracle900
     /// </summary>
     public class LABEL_GROUP_LINE : iTableObjectSchema 
     {
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new ObjectVersion(9, 0, 0, SynergyAccountingEngine.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 0, EngineTypeEnum.Oracle); }
         }
 
         public string TableName

@@ -17,10 +17,10 @@ namespace BelnoLin.Schema.Oracle900
                 // A new ObjectVersion is built on every read, so callers get a fresh instance each
                 // time rather than a shared one.
                 return new ObjectVersion(
-                    synergy_version_major: 9,
-                    synergy_version_minor: 0,
-                    revision: 0,
-                    eng_type: EngineTypeEnum.Oracle
+                    majorVersion: 9,
+                    minorVersion: 0,
+                    buildVersion: 0,
+                    engineType: EngineTypeEnum.Oracle
                     );
             }
         }

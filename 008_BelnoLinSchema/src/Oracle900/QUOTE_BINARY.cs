@@ -13,10 +13,10 @@ namespace BelnoLin.Schema.Oracle900
             get
             {
                 return new ObjectVersion(
-                    synergy_version_major: 9,
-                    synergy_version_minor: 0,
-                    revision: 0,
-                    eng_type: EngineTypeEnum.Oracle
+                    majorVersion: 9,
+                    minorVersion: 0,
+                    buildVersion: 0,
+                    engineType: EngineTypeEnum.Oracle
                     );
             }
         }

@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle900
 		/// </summary>
 		public ObjectVersion ObjectVersion
 		{
-			get { return new ObjectVersion(9,0,0,ObjectVersion.EngineTypeEnum.Oracle); }
+			get { return new ObjectVersion(9,0,0,EngineTypeEnum.Oracle); }
 		}
 		
 

@@ -7,13 +7,13 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for the INSPECTION_ORDER table under the Oracle 9.0.1 engine. Each table class keeps
     /// its own static column list, so every instance of one class shares a single list.
     /// </summary>
-    public class INSPECTION_ORDER : BelnoLin.iTableObjectSchema {
+    public class INSPECTION_ORDER : iTableObjectSchema {
         
         /// <summary>
         /// Shared by all instances of this class and filled once by Fields. The same object is
         /// handed to every caller, so a change made through one reference is seen everywhere.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         /// <summary>
         /// Set only after every column has been added. Until then, Fields still treats the list as
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle901 {
         /// A new ObjectVersion is built on every read. The 9, 0, 1 and Oracle values must match the
         /// namespace this class sits in.
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -46,7 +46,7 @@ namespace BelnoLin.Schema.Oracle901 {
         /// the lock once the list is filled. The inner test stops a second thread that was waiting
         /// on the lock from adding the same columns again.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 // A reader that sees false simply takes the lock and checks again, so seeing a
                 // stale false is harmless.
@@ -61,45 +61,45 @@ namespace BelnoLin.Schema.Oracle901 {
                             // it is part of the primary key, and a size. The key in the SortedList
                             // repeats the column name, and the two must stay identical. ID is the
                             // only key column of this table.
-                            ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 14, true, 16));
-                            ret.Add("ENTITY_ID", new BelnoLin.FieldObjectDefinition("ENTITY_ID", typeof(string), 14, false, 22));
-                            ret.Add("LOCATION_ID", new BelnoLin.FieldObjectDefinition("LOCATION_ID", typeof(string), 14, false, 100));
-                            ret.Add("SITE_ID", new BelnoLin.FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
-                            ret.Add("DOCUMENT_ID", new BelnoLin.FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, false, 16));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 16));
+                            ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), 14, false, 22));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), 14, false, 100));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, false, 16));
                             // The decimal columns in these schemas all use type code 13 and size
                             // 22. A new decimal column should copy that pair.
-                            ret.Add("VARIATION_ID", new BelnoLin.FieldObjectDefinition("VARIATION_ID", typeof(decimal), 13, false, 22));
-                            ret.Add("LID", new BelnoLin.FieldObjectDefinition("LID", typeof(string), 14, false, 64));
-                            ret.Add("ORDER_TYPE", new BelnoLin.FieldObjectDefinition("ORDER_TYPE", typeof(string), 14, false, 20));
-                            ret.Add("STATUS", new BelnoLin.FieldObjectDefinition("STATUS", typeof(string), 14, false, 20));
+                            ret.Add("VARIATION_ID", new FieldObjectDefinition("VARIATION_ID", typeof(decimal), 13, false, 22));
+                            ret.Add("LID", new FieldObjectDefinition("LID", typeof(string), 14, false, 64));
+                            ret.Add("ORDER_TYPE", new FieldObjectDefinition("ORDER_TYPE", typeof(string), 14, false, 20));
+                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 14, false, 20));
                             // The DateTime columns all use type code 6 and size 7.
-                            ret.Add("STATUS_EFF_DATE", new BelnoLin.FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("QTY_RECEIVED_BASE", new BelnoLin.FieldObjectDefinition("QTY_RECEIVED_BASE", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_ACCEPTED_BASE", new BelnoLin.FieldObjectDefinition("QTY_ACCEPTED_BASE", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_REJECTED_BASE", new BelnoLin.FieldObjectDefinition("QTY_REJECTED_BASE", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_HOLD_BASE", new BelnoLin.FieldObjectDefinition("QTY_HOLD_BASE", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_UNIT_BASE", new BelnoLin.FieldObjectDefinition("QTY_UNIT_BASE", typeof(string), 14, false, 16));
-                            ret.Add("QTY_RECEIVED", new BelnoLin.FieldObjectDefinition("QTY_RECEIVED", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_ACCEPTED", new BelnoLin.FieldObjectDefinition("QTY_ACCEPTED", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_REJECTED", new BelnoLin.FieldObjectDefinition("QTY_REJECTED", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_HOLD", new BelnoLin.FieldObjectDefinition("QTY_HOLD", typeof(decimal), 13, false, 22));
-                            ret.Add("QTY_UNIT", new BelnoLin.FieldObjectDefinition("QTY_UNIT", typeof(string), 14, false, 16));
-                            ret.Add("RECEIVER_ID", new BelnoLin.FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, false, 15));
-                            ret.Add("RECEIVER_LINE_NO", new BelnoLin.FieldObjectDefinition("RECEIVER_LINE_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("INV_TRANS_ID", new BelnoLin.FieldObjectDefinition("INV_TRANS_ID", typeof(decimal), 13, false, 22));
+                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("QTY_RECEIVED_BASE", new FieldObjectDefinition("QTY_RECEIVED_BASE", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_ACCEPTED_BASE", new FieldObjectDefinition("QTY_ACCEPTED_BASE", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_REJECTED_BASE", new FieldObjectDefinition("QTY_REJECTED_BASE", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_HOLD_BASE", new FieldObjectDefinition("QTY_HOLD_BASE", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_UNIT_BASE", new FieldObjectDefinition("QTY_UNIT_BASE", typeof(string), 14, false, 16));
+                            ret.Add("QTY_RECEIVED", new FieldObjectDefinition("QTY_RECEIVED", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_ACCEPTED", new FieldObjectDefinition("QTY_ACCEPTED", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_REJECTED", new FieldObjectDefinition("QTY_REJECTED", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_HOLD", new FieldObjectDefinition("QTY_HOLD", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY_UNIT", new FieldObjectDefinition("QTY_UNIT", typeof(string), 14, false, 16));
+                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, false, 15));
+                            ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("INV_TRANS_ID", new FieldObjectDefinition("INV_TRANS_ID", typeof(decimal), 13, false, 22));
                             // The one-character string columns use type code 11, not the 14 used
                             // for the other strings. Keep 11 for any new fixed single-character
                             // column.
-                            ret.Add("WORKORDER_TYPE", new BelnoLin.FieldObjectDefinition("WORKORDER_TYPE", typeof(string), 11, false, 1));
-                            ret.Add("WORKORDER_BASE_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 14, false, 30));
-                            ret.Add("WORKORDER_LOT_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), 14, false, 3));
-                            ret.Add("WORKORDER_SPLIT_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 14, false, 3));
-                            ret.Add("WORKORDER_SUB_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), 14, false, 3));
-                            ret.Add("OPERATION_SEQ_NO", new BelnoLin.FieldObjectDefinition("OPERATION_SEQ_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("EMPLOYEE_ID", new BelnoLin.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 14, false, 15));
-                            ret.Add("USER_ID", new BelnoLin.FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20));
-                            ret.Add("LAST_MOD_DATE", new BelnoLin.FieldObjectDefinition("LAST_MOD_DATE", typeof(System.DateTime), 6, false, 7));
-                            ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), 11, false, 1));
+                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 14, false, 30));
+                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), 14, false, 3));
+                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 14, false, 3));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), 14, false, 3));
+                            ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("EMPLOYEE_ID", new FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 14, false, 15));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20));
+                            ret.Add("LAST_MOD_DATE", new FieldObjectDefinition("LAST_MOD_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
                             // Set last. If any Add above throws, for example on a duplicate key,
                             // the flag stays false. The columns already added then remain in the
                             // list, and every later call throws again on the first repeated Add.
@@ -118,15 +118,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// <summary>
     /// Schema for INSPECTION_REASON: a single key column ID and a description.
     /// </summary>
-    public class INSPECTION_REASON : BelnoLin.iTableObjectSchema {
+    public class INSPECTION_REASON : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -139,14 +139,14 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Same lazy, locked fill as the other tables. Only two columns are added.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // ID is the only key column.
-                            ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 14, true, 15));
-                            ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
                             // Set only after both Adds succeed.
                             retInit = true;
                         }
@@ -160,15 +160,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// <summary>
     /// Schema for INSTALLMENT. The primary key is made of two columns, ID and INST_TYPE.
     /// </summary>
-    public class INSTALLMENT : BelnoLin.iTableObjectSchema {
+    public class INSTALLMENT : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -181,7 +181,7 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list. It runs once per process for this class.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
@@ -189,15 +189,15 @@ namespace BelnoLin.Schema.Oracle901 {
                             // ID and INST_TYPE are both flagged as key columns. A row is
                             // identified only by the pair, so a lookup on ID alone may match
                             // several rows.
-                            ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
                             // INST_TYPE is a two-character column with type code 11, the same code
                             // used for the one-character flags below.
-                            ret.Add("INST_TYPE", new BelnoLin.FieldObjectDefinition("INST_TYPE", typeof(string), 11, true, 2));
+                            ret.Add("INST_TYPE", new FieldObjectDefinition("INST_TYPE", typeof(string), 11, true, 2));
                             // These three flag columns are one character wide, so any value
                             // written to them must fit in a single character.
-                            ret.Add("END_OF_MONTH", new BelnoLin.FieldObjectDefinition("END_OF_MONTH", typeof(string), 11, false, 1));
-                            ret.Add("VAT_ON_FIRST_INST", new BelnoLin.FieldObjectDefinition("VAT_ON_FIRST_INST", typeof(string), 11, false, 1));
-                            ret.Add("PERIOD_TYPE", new BelnoLin.FieldObjectDefinition("PERIOD_TYPE", typeof(string), 11, false, 1));
+                            ret.Add("END_OF_MONTH", new FieldObjectDefinition("END_OF_MONTH", typeof(string), 11, false, 1));
+                            ret.Add("VAT_ON_FIRST_INST", new FieldObjectDefinition("VAT_ON_FIRST_INST", typeof(string), 11, false, 1));
+                            ret.Add("PERIOD_TYPE", new FieldObjectDefinition("PERIOD_TYPE", typeof(string), 11, false, 1));
                             // Set only after all five columns are in the list.
                             retInit = true;
                         }
@@ -212,15 +212,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INSTALLMENT_LINE. Its three-part key starts with the same two columns that make
     /// up INSTALLMENT's key, followed by INST_NO.
     /// </summary>
-    public class INSTALLMENT_LINE : BelnoLin.iTableObjectSchema {
+    public class INSTALLMENT_LINE : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -233,7 +233,7 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
@@ -241,13 +241,13 @@ namespace BelnoLin.Schema.Oracle901 {
                             // INSTALLMENT_ID and INST_TYPE repeat the size and type code of
                             // INSTALLMENT's ID and INST_TYPE. Change them together, or values
                             // taken from one table may not fit the other.
-                            ret.Add("INSTALLMENT_ID", new BelnoLin.FieldObjectDefinition("INSTALLMENT_ID", typeof(string), 14, true, 15));
-                            ret.Add("INST_TYPE", new BelnoLin.FieldObjectDefinition("INST_TYPE", typeof(string), 11, true, 2));
+                            ret.Add("INSTALLMENT_ID", new FieldObjectDefinition("INSTALLMENT_ID", typeof(string), 14, true, 15));
+                            ret.Add("INST_TYPE", new FieldObjectDefinition("INST_TYPE", typeof(string), 11, true, 2));
                             // INST_NO completes the key. Lines sharing the same installment are
                             // told apart by this number alone.
-                            ret.Add("INST_NO", new BelnoLin.FieldObjectDefinition("INST_NO", typeof(decimal), 13, true, 22));
-                            ret.Add("INST_PERCENT", new BelnoLin.FieldObjectDefinition("INST_PERCENT", typeof(decimal), 13, false, 22));
-                            ret.Add("PERIOD", new BelnoLin.FieldObjectDefinition("PERIOD", typeof(decimal), 13, false, 22));
+                            ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("INST_PERCENT", new FieldObjectDefinition("INST_PERCENT", typeof(decimal), 13, false, 22));
+                            ret.Add("PERIOD", new FieldObjectDefinition("PERIOD", typeof(decimal), 13, false, 22));
                             // Set only after all columns are added.
                             retInit = true;
                         }
@@ -261,15 +261,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// <summary>
     /// Schema for INTRA_ARRIVAL_LINE. The key is ID together with ARRIVAL_DATE.
     /// </summary>
-    public class INTRA_ARRIVAL_LINE : BelnoLin.iTableObjectSchema {
+    public class INTRA_ARRIVAL_LINE : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -282,39 +282,39 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // ID and ARRIVAL_DATE are both key columns, so the same ID may appear
                             // on different dates.
-                            ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
                             // This date is part of the key, so its stored value must match exactly
                             // for a row to be found.
-                            ret.Add("ARRIVAL_DATE", new BelnoLin.FieldObjectDefinition("ARRIVAL_DATE", typeof(System.DateTime), 6, true, 7));
-                            ret.Add("TARIFF_CODE", new BelnoLin.FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
-                            ret.Add("EXCISE_PRICE", new BelnoLin.FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
-                            ret.Add("DELIVERY_TERMS", new BelnoLin.FieldObjectDefinition("DELIVERY_TERMS", typeof(string), 14, false, 25));
-                            ret.Add("NATURE_OF_TRANS", new BelnoLin.FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
-                            ret.Add("NET_MASS", new BelnoLin.FieldObjectDefinition("NET_MASS", typeof(decimal), 13, false, 22));
-                            ret.Add("SUPP_UNITS", new BelnoLin.FieldObjectDefinition("SUPP_UNITS", typeof(decimal), 13, false, 22));
-                            ret.Add("TO_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("FROM_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("ORIG_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("ARRIVAL_DATE", new FieldObjectDefinition("ARRIVAL_DATE", typeof(System.DateTime), 6, true, 7));
+                            ret.Add("TARIFF_CODE", new FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
+                            ret.Add("EXCISE_PRICE", new FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("DELIVERY_TERMS", new FieldObjectDefinition("DELIVERY_TERMS", typeof(string), 14, false, 25));
+                            ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
+                            ret.Add("NET_MASS", new FieldObjectDefinition("NET_MASS", typeof(decimal), 13, false, 22));
+                            ret.Add("SUPP_UNITS", new FieldObjectDefinition("SUPP_UNITS", typeof(decimal), 13, false, 22));
+                            ret.Add("TO_COUNTRY_ID", new FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("FROM_COUNTRY_ID", new FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
                             // REGION_ID is two characters wide here, like in the other intra
                             // tables, while the country IDs are 15.
-                            ret.Add("REGION_ID", new BelnoLin.FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
-                            ret.Add("ARRIVAL_CODE", new BelnoLin.FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TRANS_CODE", new BelnoLin.FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
-                            ret.Add("MODE_OF_TRANSPORT", new BelnoLin.FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
-                            ret.Add("NO_OF_CONSIGN", new BelnoLin.FieldObjectDefinition("NO_OF_CONSIGN", typeof(decimal), 13, false, 22));
-                            ret.Add("REFERENCE", new BelnoLin.FieldObjectDefinition("REFERENCE", typeof(string), 14, false, 15));
-                            ret.Add("INTRA_REPORT_NO", new BelnoLin.FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("INTRA_FILENAME", new BelnoLin.FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
+                            ret.Add("REGION_ID", new FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
+                            ret.Add("ARRIVAL_CODE", new FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TRANS_CODE", new FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
+                            ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
+                            ret.Add("NO_OF_CONSIGN", new FieldObjectDefinition("NO_OF_CONSIGN", typeof(decimal), 13, false, 22));
+                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 14, false, 15));
+                            ret.Add("INTRA_REPORT_NO", new FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("INTRA_FILENAME", new FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
                             // SITE_ID appears in the arrival and dispatch schemas but not in the
                             // receiver, consigned-receiver or shipper line schemas.
-                            ret.Add("SITE_ID", new BelnoLin.FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
                             // Set only after all twenty columns are added.
                             retInit = true;
                         }
@@ -329,15 +329,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INTRA_CNSN_RCVR_LN. It has the same column set and sizes as INTRA_RECEIVR_LINE
     /// and is keyed by receiver ID and line number.
     /// </summary>
-    public class INTRA_CNSN_RCVR_LN : BelnoLin.iTableObjectSchema {
+    public class INTRA_CNSN_RCVR_LN : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -350,7 +350,7 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
@@ -358,20 +358,20 @@ namespace BelnoLin.Schema.Oracle901 {
                             // The key is RECEIVER_ID together with RECEIVER_LINE_NO. These two
                             // columns have the same sizes as the matching columns in
                             // INSPECTION_ORDER.
-                            ret.Add("RECEIVER_ID", new BelnoLin.FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, true, 15));
-                            ret.Add("RECEIVER_LINE_NO", new BelnoLin.FieldObjectDefinition("RECEIVER_LINE_NO", typeof(decimal), 13, true, 22));
-                            ret.Add("ARRIVAL_CODE", new BelnoLin.FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TRANS_CODE", new BelnoLin.FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TO_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("FROM_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("ORIG_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("REGION_ID", new BelnoLin.FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
-                            ret.Add("NATURE_OF_TRANS", new BelnoLin.FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
-                            ret.Add("MODE_OF_TRANSPORT", new BelnoLin.FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
-                            ret.Add("EXCISE_PRICE", new BelnoLin.FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
-                            ret.Add("TARIFF_CODE", new BelnoLin.FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
-                            ret.Add("INTRA_REPORT_NO", new BelnoLin.FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("INTRA_FILENAME", new BelnoLin.FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
+                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, true, 15));
+                            ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("ARRIVAL_CODE", new FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TRANS_CODE", new FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TO_COUNTRY_ID", new FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("FROM_COUNTRY_ID", new FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("REGION_ID", new FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
+                            ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
+                            ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
+                            ret.Add("EXCISE_PRICE", new FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("TARIFF_CODE", new FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
+                            ret.Add("INTRA_REPORT_NO", new FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("INTRA_FILENAME", new FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
                             // Set only after all fourteen columns are added.
                             retInit = true;
                         }
@@ -386,15 +386,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INTRA_DISPTCH_LINE. It mirrors INTRA_ARRIVAL_LINE, with DISPATCH_DATE in place of
     /// ARRIVAL_DATE as the second key column.
     /// </summary>
-    public class INTRA_DISPTCH_LINE : BelnoLin.iTableObjectSchema {
+    public class INTRA_DISPTCH_LINE : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -407,34 +407,34 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
-                            ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
                             // The date is part of the key, as in the arrival table.
-                            ret.Add("DISPATCH_DATE", new BelnoLin.FieldObjectDefinition("DISPATCH_DATE", typeof(System.DateTime), 6, true, 7));
-                            ret.Add("TARIFF_CODE", new BelnoLin.FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
-                            ret.Add("EXCISE_PRICE", new BelnoLin.FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
-                            ret.Add("DELIVERY_TERMS", new BelnoLin.FieldObjectDefinition("DELIVERY_TERMS", typeof(string), 14, false, 25));
-                            ret.Add("NATURE_OF_TRANS", new BelnoLin.FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
-                            ret.Add("NET_MASS", new BelnoLin.FieldObjectDefinition("NET_MASS", typeof(decimal), 13, false, 22));
-                            ret.Add("SUPP_UNITS", new BelnoLin.FieldObjectDefinition("SUPP_UNITS", typeof(decimal), 13, false, 22));
-                            ret.Add("TO_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("FROM_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("ORIG_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("REGION_ID", new BelnoLin.FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
+                            ret.Add("DISPATCH_DATE", new FieldObjectDefinition("DISPATCH_DATE", typeof(System.DateTime), 6, true, 7));
+                            ret.Add("TARIFF_CODE", new FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
+                            ret.Add("EXCISE_PRICE", new FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("DELIVERY_TERMS", new FieldObjectDefinition("DELIVERY_TERMS", typeof(string), 14, false, 25));
+                            ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
+                            ret.Add("NET_MASS", new FieldObjectDefinition("NET_MASS", typeof(decimal), 13, false, 22));
+                            ret.Add("SUPP_UNITS", new FieldObjectDefinition("SUPP_UNITS", typeof(decimal), 13, false, 22));
+                            ret.Add("TO_COUNTRY_ID", new FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("FROM_COUNTRY_ID", new FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("REGION_ID", new FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
                             // ARRIVAL_CODE is also present in this dispatch schema, with the same
                             // size as in the arrival schema.
-                            ret.Add("ARRIVAL_CODE", new BelnoLin.FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TRANS_CODE", new BelnoLin.FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
-                            ret.Add("MODE_OF_TRANSPORT", new BelnoLin.FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
-                            ret.Add("NO_OF_CONSIGN", new BelnoLin.FieldObjectDefinition("NO_OF_CONSIGN", typeof(decimal), 13, false, 22));
-                            ret.Add("REFERENCE", new BelnoLin.FieldObjectDefinition("REFERENCE", typeof(string), 14, false, 15));
-                            ret.Add("INTRA_REPORT_NO", new BelnoLin.FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("INTRA_FILENAME", new BelnoLin.FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
-                            ret.Add("SITE_ID", new BelnoLin.FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
+                            ret.Add("ARRIVAL_CODE", new FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TRANS_CODE", new FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
+                            ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
+                            ret.Add("NO_OF_CONSIGN", new FieldObjectDefinition("NO_OF_CONSIGN", typeof(decimal), 13, false, 22));
+                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 14, false, 15));
+                            ret.Add("INTRA_REPORT_NO", new FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("INTRA_FILENAME", new FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
                             // Set only after all twenty columns are added.
                             retInit = true;
                         }
@@ -449,15 +449,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INTRA_RECEIVR_LINE, keyed by receiver ID and line number. Its columns match
     /// INTRA_CNSN_RCVR_LN one for one.
     /// </summary>
-    public class INTRA_RECEIVR_LINE : BelnoLin.iTableObjectSchema {
+    public class INTRA_RECEIVR_LINE : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -470,27 +470,27 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // Key sizes must stay in step with INTRA_CNSN_RCVR_LN and with the
                             // RECEIVER_ columns of INSPECTION_ORDER.
-                            ret.Add("RECEIVER_ID", new BelnoLin.FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, true, 15));
-                            ret.Add("RECEIVER_LINE_NO", new BelnoLin.FieldObjectDefinition("RECEIVER_LINE_NO", typeof(decimal), 13, true, 22));
-                            ret.Add("ARRIVAL_CODE", new BelnoLin.FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TRANS_CODE", new BelnoLin.FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TO_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("FROM_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("ORIG_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("REGION_ID", new BelnoLin.FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
-                            ret.Add("NATURE_OF_TRANS", new BelnoLin.FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
-                            ret.Add("MODE_OF_TRANSPORT", new BelnoLin.FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
-                            ret.Add("EXCISE_PRICE", new BelnoLin.FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
-                            ret.Add("TARIFF_CODE", new BelnoLin.FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
-                            ret.Add("INTRA_REPORT_NO", new BelnoLin.FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("INTRA_FILENAME", new BelnoLin.FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
+                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, true, 15));
+                            ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("ARRIVAL_CODE", new FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TRANS_CODE", new FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TO_COUNTRY_ID", new FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("FROM_COUNTRY_ID", new FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("REGION_ID", new FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
+                            ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
+                            ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
+                            ret.Add("EXCISE_PRICE", new FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("TARIFF_CODE", new FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
+                            ret.Add("INTRA_REPORT_NO", new FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("INTRA_FILENAME", new FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
                             // Set only after all fourteen columns are added.
                             retInit = true;
                         }
@@ -505,15 +505,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INTRA_SHIPPER_LINE. It has the same trade columns as the receiver line tables,
     /// but is keyed by pack list ID and line number.
     /// </summary>
-    public class INTRA_SHIPPER_LINE : BelnoLin.iTableObjectSchema {
+    public class INTRA_SHIPPER_LINE : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -526,26 +526,26 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // The key is PACKLIST_ID together with PACKLIST_LINE_NO.
-                            ret.Add("PACKLIST_ID", new BelnoLin.FieldObjectDefinition("PACKLIST_ID", typeof(string), 14, true, 15));
-                            ret.Add("PACKLIST_LINE_NO", new BelnoLin.FieldObjectDefinition("PACKLIST_LINE_NO", typeof(decimal), 13, true, 22));
-                            ret.Add("ARRIVAL_CODE", new BelnoLin.FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TRANS_CODE", new BelnoLin.FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
-                            ret.Add("TO_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("FROM_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("ORIG_COUNTRY_ID", new BelnoLin.FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
-                            ret.Add("REGION_ID", new BelnoLin.FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
-                            ret.Add("NATURE_OF_TRANS", new BelnoLin.FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
-                            ret.Add("MODE_OF_TRANSPORT", new BelnoLin.FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
-                            ret.Add("EXCISE_PRICE", new BelnoLin.FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
-                            ret.Add("TARIFF_CODE", new BelnoLin.FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
-                            ret.Add("INTRA_REPORT_NO", new BelnoLin.FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
-                            ret.Add("INTRA_FILENAME", new BelnoLin.FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
+                            ret.Add("PACKLIST_ID", new FieldObjectDefinition("PACKLIST_ID", typeof(string), 14, true, 15));
+                            ret.Add("PACKLIST_LINE_NO", new FieldObjectDefinition("PACKLIST_LINE_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("ARRIVAL_CODE", new FieldObjectDefinition("ARRIVAL_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TRANS_CODE", new FieldObjectDefinition("TRANS_CODE", typeof(string), 14, false, 25));
+                            ret.Add("TO_COUNTRY_ID", new FieldObjectDefinition("TO_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("FROM_COUNTRY_ID", new FieldObjectDefinition("FROM_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 14, false, 15));
+                            ret.Add("REGION_ID", new FieldObjectDefinition("REGION_ID", typeof(string), 14, false, 2));
+                            ret.Add("NATURE_OF_TRANS", new FieldObjectDefinition("NATURE_OF_TRANS", typeof(decimal), 13, false, 22));
+                            ret.Add("MODE_OF_TRANSPORT", new FieldObjectDefinition("MODE_OF_TRANSPORT", typeof(decimal), 13, false, 22));
+                            ret.Add("EXCISE_PRICE", new FieldObjectDefinition("EXCISE_PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("TARIFF_CODE", new FieldObjectDefinition("TARIFF_CODE", typeof(string), 14, false, 15));
+                            ret.Add("INTRA_REPORT_NO", new FieldObjectDefinition("INTRA_REPORT_NO", typeof(decimal), 13, false, 22));
+                            ret.Add("INTRA_FILENAME", new FieldObjectDefinition("INTRA_FILENAME", typeof(string), 14, false, 15));
                             // Set only after all fourteen columns are added.
                             retInit = true;
                         }
@@ -560,15 +560,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INV_PIECES. Seven of its eight columns form the key, and only QTY is not part of
     /// it.
     /// </summary>
-    public class INV_PIECES : BelnoLin.iTableObjectSchema {
+    public class INV_PIECES : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -581,28 +581,28 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // PART_ID is 30 wide, matching WORKORDER_BASE_ID in INSPECTION_ORDER
                             // rather than the 15 used for most IDs.
-                            ret.Add("PART_ID", new BelnoLin.FieldObjectDefinition("PART_ID", typeof(string), 14, true, 30));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 14, true, 30));
                             // LENGTH, WIDTH and HEIGHT are decimal key columns. Two rows for the
                             // same part and location differ only by these values, so they must be
                             // matched exactly.
-                            ret.Add("LENGTH", new BelnoLin.FieldObjectDefinition("LENGTH", typeof(decimal), 13, true, 22));
-                            ret.Add("WIDTH", new BelnoLin.FieldObjectDefinition("WIDTH", typeof(decimal), 13, true, 22));
-                            ret.Add("HEIGHT", new BelnoLin.FieldObjectDefinition("HEIGHT", typeof(decimal), 13, true, 22));
-                            ret.Add("WAREHOUSE_ID", new BelnoLin.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 14, true, 15));
-                            ret.Add("LOCATION_ID", new BelnoLin.FieldObjectDefinition("LOCATION_ID", typeof(string), 14, true, 15));
+                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 13, true, 22));
+                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), 13, true, 22));
+                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), 13, true, 22));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 14, true, 15));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), 14, true, 15));
                             // DIMENSIONS_UM is also part of the key. The same numbers with a
                             // different unit give a separate row.
-                            ret.Add("DIMENSIONS_UM", new BelnoLin.FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 14, true, 15));
+                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 14, true, 15));
                             // QTY is the only non-key column, so an update to an existing row can
                             // change only this value.
-                            ret.Add("QTY", new BelnoLin.FieldObjectDefinition("QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 13, false, 22));
                             retInit = true;
                         }
                     }
@@ -618,15 +618,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INV_RECEIPT_DIST. The key is an inventory transaction paired with a demand or
     /// supply row, and QTY holds the amount for that pair.
     /// </summary>
-    public class INV_RECEIPT_DIST : BelnoLin.iTableObjectSchema {
+    public class INV_RECEIPT_DIST : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -639,16 +639,16 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // Both key columns are decimals, unlike the string IDs used by most
                             // other tables here.
-                            ret.Add("INV_TRANS_ID", new BelnoLin.FieldObjectDefinition("INV_TRANS_ID", typeof(decimal), 13, true, 22));
-                            ret.Add("DEMAND_SUPPLY_ID", new BelnoLin.FieldObjectDefinition("DEMAND_SUPPLY_ID", typeof(decimal), 13, true, 22));
-                            ret.Add("QTY", new BelnoLin.FieldObjectDefinition("QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("INV_TRANS_ID", new FieldObjectDefinition("INV_TRANS_ID", typeof(decimal), 13, true, 22));
+                            ret.Add("DEMAND_SUPPLY_ID", new FieldObjectDefinition("DEMAND_SUPPLY_ID", typeof(decimal), 13, true, 22));
+                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 13, false, 22));
                             // Set only after all three columns are added.
                             retInit = true;
                         }
@@ -663,15 +663,15 @@ namespace BelnoLin.Schema.Oracle901 {
     /// Schema for INV_TRANS_AVE. It has one row per transaction and currency, holding the inventory
     /// cost and average cost split into material, labor, burden and service.
     /// </summary>
-    public class INV_TRANS_AVE : BelnoLin.iTableObjectSchema {
+    public class INV_TRANS_AVE : iTableObjectSchema {
         
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
         
@@ -684,26 +684,26 @@ namespace BelnoLin.Schema.Oracle901 {
         /// <summary>
         /// Lazy, locked fill of the shared column list.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields {
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // TRANSACTION_ID and CURRENCY_ID together form the key, so one
                             // transaction can have a row for each currency.
-                            ret.Add("TRANSACTION_ID", new BelnoLin.FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 13, true, 22));
-                            ret.Add("CURRENCY_ID", new BelnoLin.FieldObjectDefinition("CURRENCY_ID", typeof(string), 14, true, 15));
+                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 13, true, 22));
+                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 14, true, 15));
                             // The four INV_ cost columns and the four AVE_ cost columns come in
                             // matching sets. Adding a cost category means adding it to both sets.
-                            ret.Add("INV_MATERIAL_COST", new BelnoLin.FieldObjectDefinition("INV_MATERIAL_COST", typeof(decimal), 13, false, 22));
-                            ret.Add("INV_LABOR_COST", new BelnoLin.FieldObjectDefinition("INV_LABOR_COST", typeof(decimal), 13, false, 22));
-                            ret.Add("INV_BURDEN_COST", new BelnoLin.FieldObjectDefinition("INV_BURDEN_COST", typeof(decimal), 13, false, 22));
-                            ret.Add("INV_SERVICE_COST", new BelnoLin.FieldObjectDefinition("INV_SERVICE_COST", typeof(decimal), 13, false, 22));
-                            ret.Add("INVENTORY_QTY", new BelnoLin.FieldObjectDefinition("INVENTORY_QTY", typeof(decimal), 13, false, 22));
-                            ret.Add("AVE_MATERIAL_COST", new BelnoLin.FieldObjectDefinition("AVE_MATERIAL_COST", typeof(decimal), 13, false, 22));
-                            ret.Add("AVE_LABOR_COST", new BelnoLin.FieldObjectDefinition("AVE_LABOR_COST", typeof(decimal), 13, false, 22));
-                            ret.Add("AVE_BURDEN_COST", new BelnoLin.FieldObjectDefinition("AVE_BURDEN_COST", typeof(decimal), 13, false, 22));
-                            ret.Add("AVE_SERVICE_COST", new BelnoLin.FieldObjectDefinition("AVE_SERVICE_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("INV_MATERIAL_COST", new FieldObjectDefinition("INV_MATERIAL_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("INV_LABOR_COST", new FieldObjectDefinition("INV_LABOR_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("INV_BURDEN_COST", new FieldObjectDefinition("INV_BURDEN_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("INV_SERVICE_COST", new FieldObjectDefinition("INV_SERVICE_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("INVENTORY_QTY", new FieldObjectDefinition("INVENTORY_QTY", typeof(decimal), 13, false, 22));
+                            ret.Add("AVE_MATERIAL_COST", new FieldObjectDefinition("AVE_MATERIAL_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("AVE_LABOR_COST", new FieldObjectDefinition("AVE_LABOR_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("AVE_BURDEN_COST", new FieldObjectDefinition("AVE_BURDEN_COST", typeof(decimal), 13, false, 22));
+                            ret.Add("AVE_SERVICE_COST", new FieldObjectDefinition("AVE_SERVICE_COST", typeof(decimal), 13, false, 22));
                             // Set only after all eleven columns are added.
                             retInit = true;
                         }

@@ -5,16 +5,16 @@ namespace BelnoLin.Schema.Oracle901
     /// Schema for DISTRIBUTION_LINE at version 9.0.1 on Oracle. Rows are keyed by DISTRIBUTION_ID
     /// together with LINE_NO.
     /// </summary>
-    public class DISTRIBUTION_LINE : SynergyDataObjects.iTableObjectSchema
+    public class DISTRIBUTION_LINE : iTableObjectSchema
     {
-        private static System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
 
-        public SynergyDataObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new SynergyDataObjects.ObjectVersion(9, 0, 1, SynergyDataObjects.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
 
@@ -26,7 +26,7 @@ namespace BelnoLin.Schema.Oracle901
             }
         }
 
-        public System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -38,11 +38,11 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if (!retInit) 
                         {
-                            ret.Add("DISTRIBUTION_ID", new SynergyDataObjects.FieldObjectDefinition("DISTRIBUTION_ID", typeof(string), 14, true, 15));
+                            ret.Add("DISTRIBUTION_ID", new FieldObjectDefinition("DISTRIBUTION_ID", typeof(string), 14, true, 15));
                             // The line number is decimal, with type code 13 and length 22, like
                             // the other numeric keys.
-                            ret.Add("LINE_NO", new SynergyDataObjects.FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
-                            ret.Add("INTERVAL_PERCENT", new SynergyDataObjects.FieldObjectDefinition("INTERVAL_PERCENT", typeof(decimal), 13, false, 22));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22));
+                            ret.Add("INTERVAL_PERCENT", new FieldObjectDefinition("INTERVAL_PERCENT", typeof(decimal), 13, false, 22));
                             // Set only after both key columns and INTERVAL_PERCENT have been
                             // added.
                             retInit = true;

@@ -5,16 +5,16 @@ namespace BelnoLin.Schema.Oracle901
     /// Schema for DOCUMENT_REF_EAC at version 9.0.1 on Oracle. It is keyed by project, EAC_VERSION
     /// and document.
     /// </summary>
-    public class DOCUMENT_REF_EAC : SynergyDataObjects.iTableObjectSchema
+    public class DOCUMENT_REF_EAC : iTableObjectSchema
     {
-        private static System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
 
-        public SynergyDataObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new SynergyDataObjects.ObjectVersion(9, 0, 1, SynergyDataObjects.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
 
@@ -26,7 +26,7 @@ namespace BelnoLin.Schema.Oracle901
             }
         }
 
-        public System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -37,15 +37,15 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if (!retInit) 
                         {
-                            ret.Add("PROJECT_ID", new SynergyDataObjects.FieldObjectDefinition("PROJECT_ID", typeof(string), 14, true, 15));
-                            ret.Add("EAC_VERSION", new SynergyDataObjects.FieldObjectDefinition("EAC_VERSION", typeof(string), 14, true, 15));
+                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), 14, true, 15));
+                            ret.Add("EAC_VERSION", new FieldObjectDefinition("EAC_VERSION", typeof(string), 14, true, 15));
                             // A 128-character key, matching DOCUMENT_EML_AUDIT rather than the 80
                             // used in DOCUMENT.
-                            ret.Add("DOCUMENT_ID", new SynergyDataObjects.FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, true, 128));
-                            ret.Add("SITE_ID", new SynergyDataObjects.FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, true, 128));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15));
                             // A date column with type code 6 and length 7. It is not part of the
                             // key.
-                            ret.Add("CREATE_DATE", new SynergyDataObjects.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
                             // Set after all five columns are present.
                             retInit = true;
                         }

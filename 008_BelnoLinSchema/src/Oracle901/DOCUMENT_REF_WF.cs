@@ -5,16 +5,16 @@ namespace BelnoLin.Schema.Oracle901
     /// Schema for DOCUMENT_REF_WF at version 9.0.1 on Oracle. It has a six-part key made of the
     /// workflow columns and DOC_NUM.
     /// </summary>
-    public class DOCUMENT_REF_WF : SynergyDataObjects.iTableObjectSchema
+    public class DOCUMENT_REF_WF : iTableObjectSchema
     {
-        private static System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
 
-        public SynergyDataObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new SynergyDataObjects.ObjectVersion(9, 0, 1, SynergyDataObjects.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
 
@@ -26,7 +26,7 @@ namespace BelnoLin.Schema.Oracle901
             }
         }
 
-        public System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -37,20 +37,20 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if (!retInit) 
                         {
-                            ret.Add("WORKFLOW_TYPE", new SynergyDataObjects.FieldObjectDefinition("WORKFLOW_TYPE", typeof(string), 14, true, 30));
-                            ret.Add("APPLICATION_AREA", new SynergyDataObjects.FieldObjectDefinition("APPLICATION_AREA", typeof(string), 14, true, 30));
-                            ret.Add("TEMPLATE_NAME", new SynergyDataObjects.FieldObjectDefinition("TEMPLATE_NAME", typeof(string), 14, true, 30));
+                            ret.Add("WORKFLOW_TYPE", new FieldObjectDefinition("WORKFLOW_TYPE", typeof(string), 14, true, 30));
+                            ret.Add("APPLICATION_AREA", new FieldObjectDefinition("APPLICATION_AREA", typeof(string), 14, true, 30));
+                            ret.Add("TEMPLATE_NAME", new FieldObjectDefinition("TEMPLATE_NAME", typeof(string), 14, true, 30));
                             // A 100-character key part, the longest key column in this table.
-                            ret.Add("REFERENCE", new SynergyDataObjects.FieldObjectDefinition("REFERENCE", typeof(string), 14, true, 100));
-                            ret.Add("WORKFLOW_BOX_LABEL", new SynergyDataObjects.FieldObjectDefinition("WORKFLOW_BOX_LABEL", typeof(string), 14, true, 30));
+                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 14, true, 100));
+                            ret.Add("WORKFLOW_BOX_LABEL", new FieldObjectDefinition("WORKFLOW_BOX_LABEL", typeof(string), 14, true, 30));
                             // A decimal key part that sets rows with the same workflow reference
                             // apart.
-                            ret.Add("DOC_NUM", new SynergyDataObjects.FieldObjectDefinition("DOC_NUM", typeof(decimal), 13, true, 22));
+                            ret.Add("DOC_NUM", new FieldObjectDefinition("DOC_NUM", typeof(decimal), 13, true, 22));
                             // DOCUMENT_ID is not part of the key here, so one workflow reference
                             // can hold several rows that differ by DOC_NUM.
-                            ret.Add("DOCUMENT_ID", new SynergyDataObjects.FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, false, 80));
-                            ret.Add("SOURCE_TYPE", new SynergyDataObjects.FieldObjectDefinition("SOURCE_TYPE", typeof(string), 11, false, 1));
-                            ret.Add("CREATE_DATE", new SynergyDataObjects.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, false, 80));
+                            ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(string), 11, false, 1));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
                             // Set after all nine columns are present.
                             retInit = true;
                         }

@@ -5,16 +5,16 @@ namespace BelnoLin.Schema.Oracle901
     /// Schema for DOCUMENT_SITE at version 9.0.1 on Oracle. It is keyed by SITE_ID together with
     /// DOCUMENT_ID.
     /// </summary>
-    public class DOCUMENT_SITE : SynergyDataObjects.iTableObjectSchema
+    public class DOCUMENT_SITE : iTableObjectSchema
     {
-        private static System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
 
-        public SynergyDataObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new SynergyDataObjects.ObjectVersion(9, 0, 1, SynergyDataObjects.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
 
@@ -26,7 +26,7 @@ namespace BelnoLin.Schema.Oracle901
             }
         }
 
-        public System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -37,9 +37,9 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if (!retInit) 
                         {
-                            ret.Add("SITE_ID", new SynergyDataObjects.FieldObjectDefinition("SITE_ID", typeof(string), 14, true, 15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, true, 15));
                             // An 80-character key, matching DOCUMENT.ID.
-                            ret.Add("DOCUMENT_ID", new SynergyDataObjects.FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, true, 80));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, true, 80));
                             // Set after both key columns have been added.
                             retInit = true;
                         }

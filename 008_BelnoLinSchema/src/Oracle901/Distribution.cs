@@ -4,16 +4,16 @@ namespace BelnoLin.Schema.Oracle901
     /// <summary>
     /// Schema for the DISTRIBUTION table at version 9.0.1 on Oracle. ID is its only key column.
     /// </summary>
-    public class DISTRIBUTION : SynergyDataObjects.iTableObjectSchema
+    public class DISTRIBUTION : iTableObjectSchema
     {
-        private static System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
 
-        public SynergyDataObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new SynergyDataObjects.ObjectVersion(9, 0, 1, SynergyDataObjects.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
 
@@ -25,7 +25,7 @@ namespace BelnoLin.Schema.Oracle901
             }
         }
 
-        public System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -37,11 +37,11 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if (!retInit) 
                         {
-                            ret.Add("ID", new SynergyDataObjects.FieldObjectDefinition("ID", typeof(string), 14, true, 15));
-                            ret.Add("DESCRIPTION", new SynergyDataObjects.FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
                             // One-character status stored as type code 14, not the 11 used for
                             // flag columns elsewhere.
-                            ret.Add("STATUS", new SynergyDataObjects.FieldObjectDefinition("STATUS", typeof(string), 14, false, 1));
+                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 14, false, 1));
                             // Set after every Add, so readers never see a half-built list.
                             retInit = true;
                         }

@@ -4,16 +4,16 @@ namespace BelnoLin.Schema.Oracle901
     /// <summary>
     /// Schema for the DIVISION table at version 9.0.1 on Oracle. It has a single key column, CODE.
     /// </summary>
-    public class DIVISION : SynergyDataObjects.iTableObjectSchema
+    public class DIVISION : iTableObjectSchema
     {
-        private static System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
 
-        public SynergyDataObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new SynergyDataObjects.ObjectVersion(9, 0, 1, SynergyDataObjects.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
             }
         }
 
@@ -25,7 +25,7 @@ namespace BelnoLin.Schema.Oracle901
             }
         }
 
-        public System.Collections.Generic.SortedList<string, SynergyDataObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -38,8 +38,8 @@ namespace BelnoLin.Schema.Oracle901
                         if (!retInit) 
                         {
                             // CODE is a 15-character string and the row key.
-                            ret.Add("CODE", new SynergyDataObjects.FieldObjectDefinition("CODE", typeof(string), 14, true, 15));
-                            ret.Add("DESCRIPTION", new SynergyDataObjects.FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
                             // Set after both columns are present.
                             retInit = true;
                         }

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle901
     /// version specified in the ObjectVersion Property.
     /// </summary>
 	public class EQUIPMENT 
-		: BelnoLin.iTableObjectSchema
+		: iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 
@@ -17,11 +17,11 @@ namespace BelnoLin.Schema.Oracle901
         /// Every read builds a new version object for 9.0.1 on the Oracle engine, so compare
         /// versions by value, not by reference.
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new BelnoLin.ObjectVersion
+            get { return new ObjectVersion
 				(9,0,1, 
-				BelnoLin.EngineTypeEnum.Oracle); }
+				EngineTypeEnum.Oracle); }
         }
 
         /// <summary>

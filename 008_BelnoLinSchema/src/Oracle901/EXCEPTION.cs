@@ -9,18 +9,18 @@ namespace BelnoLin.Schema.Oracle901
     /// version specified in the ObjectVersion Property.
     /// </summary>
 	public class EXCEPTION 
-		: BelnoLin.iTableObjectSchema
+		: iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 
         /// <summary>
         /// Builds a new 9.0.1 Oracle version object on every read.
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new BelnoLin.ObjectVersion
+            get { return new ObjectVersion
 				(9,0,1, 
-				BelnoLin.EngineTypeEnum.Oracle); }
+				EngineTypeEnum.Oracle); }
         }
 
         public string TableName

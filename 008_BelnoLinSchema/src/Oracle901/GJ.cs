@@ -11,11 +11,11 @@ namespace BelnoLin.Schema.Oracle901
 		/// A new ObjectVersion is built on every read, so callers get a fresh instance each time.
 		/// The values (9,0,1 with Oracle) tie this schema to that engine and version.
 		/// </summary>
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get 
 			{
-				return new BelnoLin.ObjectVersion(9,0,1, BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,1, EngineTypeEnum.Oracle);
 			}
 		}
 

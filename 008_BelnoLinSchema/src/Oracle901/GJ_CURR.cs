@@ -7,11 +7,11 @@ namespace BelnoLin.Schema.Oracle901
 	/// </summary>
 	public class GJ_CURR : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get 
 			{
-				return new BelnoLin.ObjectVersion(9,0,1, BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,1, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle901 {
   #region iSchema Implementation
   public ObjectVersion ObjectVersion {
    get {
-    return new ObjectVersion(9,0,1,geniSchemaExport.EngineTypeEnum.Oracle);
+    return new ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
    }
   }
   public string TableName {

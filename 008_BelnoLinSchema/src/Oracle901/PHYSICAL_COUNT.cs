@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Synergy;
-using BelnoLin.Schema.Oracle;
 
 namespace BelnoLin.Schema.Oracle901
 {

@@ -6,17 +6,17 @@ namespace BelnoLin.Schema.Oracle901 {
 	public class PROFILES : iTableObjectSchema {
 		#region Properties
 
-		public Synergy.ObjectVersion ObjectVersion {
+		public ObjectVersion ObjectVersion {
 			// A new version object is built on every read, so callers comparing versions get equal
 			// values rather than one shared instance.
-			get { return new Synergy.ObjectVersion(9, 0, 1, Synergy.EngineTypeEnum.Oracle); }
+			get { return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle); }
 		}
 
 		public string TableName {
 			get { return "PROFILES"; }
 		}
 
-		public System.Collections.Generic.SortedList<string, Synergy.Database.FieldObjectDefinition> Fields {
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 			get {
 				// The flag is checked once without the lock so later reads skip locking. It is
 				// checked again inside the lock so only one thread fills the list.
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle901 {
 						if (!retInit) {
 							// SortedList orders entries by key, not by the order they are added,
 							// so enumeration yields CREATE_DATE, DESCRIPTION, ID.
-							ret.Add("ID", new Synergy.Database.FieldObjectDefinition("ID", typeof(string), 14, true, 15));
-							ret.Add("DESCRIPTION", new Synergy.Database.FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
-							ret.Add("CREATE_DATE", new Synergy.Database.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 80));
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
 							// The flag is set only after every Add has run. Setting it earlier
 							// would let another thread return a partly filled list.
 							retInit = true;
@@ -40,7 +40,7 @@ namespace BelnoLin.Schema.Oracle901 {
 			}
 		}
 
-		private static System.Collections.Generic.SortedList<string, Synergy.Database.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, Synergy.Database.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
 		#endregion

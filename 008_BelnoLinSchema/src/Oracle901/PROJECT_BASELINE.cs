@@ -5,23 +5,23 @@ namespace BelnoLin.Schema.Oracle901 {
 	public class PROJECT_BASELINE : iTableObjectSchema {
 		#region Properties
 
-		public Synergy.ObjectVersion ObjectVersion {
-			get { return new Synergy.ObjectVersion(9, 0, 1, Synergy.EngineTypeEnum.Oracle); }
+		public ObjectVersion ObjectVersion {
+			get { return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle); }
 		}
 
 		public string TableName {
 			get { return "PROJECT_BASELINE"; }
 		}
 
-		public System.Collections.Generic.SortedList<string, Synergy.Database.FieldObjectDefinition> Fields {
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 			get {
 				if (!retInit) {
 					lock (ret) {
 						if (!retInit) {
 							// Base ID is 30 characters and split ID is 3, the same widths as the
 							// matching columns in PROJECT_BUDGET.
-							ret.Add("WORKORDER_BASE_ID", new Synergy.Database.FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 14, true, 30));
-							ret.Add("WORKORDER_SPLIT_ID", new Synergy.Database.FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 14, true, 3));
+							ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 14, true, 30));
+							ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 14, true, 3));
 							retInit = true;
 						}
 					}
@@ -31,7 +31,7 @@ namespace BelnoLin.Schema.Oracle901 {
 			}
 		}
 
-		private static System.Collections.Generic.SortedList<string, Synergy.Database.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, Synergy.Database.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
 		#endregion

@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SERVICE_UNIT_CONV:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -26,10 +26,10 @@ namespace BelnoLin.Schema.Oracle901
         
         }
 
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // Double-checked lazy fill of the static list. The inner test stops a second fill,
@@ -40,11 +40,11 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("SERVICE_ID", new BusinessObjects.FieldObjectDefinition("SERVICE_ID",typeof(string),14,true,15));
-                            ret.Add("FROM_UM", new BusinessObjects.FieldObjectDefinition("FROM_UM",typeof(string),14,true,15));
-                            ret.Add("TO_UM", new BusinessObjects.FieldObjectDefinition("TO_UM",typeof(string),14,true,15));
+                            ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID",typeof(string),14,true,15));
+                            ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM",typeof(string),14,true,15));
+                            ret.Add("TO_UM", new FieldObjectDefinition("TO_UM",typeof(string),14,true,15));
                             // The only non-key column.
-                            ret.Add("CONVERSION_FACTOR", new BusinessObjects.FieldObjectDefinition("CONVERSION_FACTOR",typeof(decimal),13,false,22));
+                            ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR",typeof(decimal),13,false,22));
                             retInit=true;						
                         }
                     }

@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SETTINGS:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -29,10 +29,10 @@ namespace BelnoLin.Schema.Oracle901
         /// <summary>
         /// Static and shared by all instances, so the list is built once per process.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // The lock and second check keep concurrent first readers from adding NAME twice,
@@ -43,8 +43,8 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("NAME", new BusinessObjects.FieldObjectDefinition("NAME",typeof(string),14,true,50));
-                            ret.Add("SETTING_VALUE", new BusinessObjects.FieldObjectDefinition("SETTING_VALUE",typeof(string),14,false,250));
+                            ret.Add("NAME", new FieldObjectDefinition("NAME",typeof(string),14,true,50));
+                            ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE",typeof(string),14,false,250));
                             retInit=true;						
                         }
                     }

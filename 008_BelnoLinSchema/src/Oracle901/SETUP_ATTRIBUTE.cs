@@ -8,11 +8,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SETUP_ATTRIBUTE:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -25,10 +25,10 @@ namespace BelnoLin.Schema.Oracle901
         
         }
 
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // Double-checked lazy fill. Adding a column twice would throw ArgumentException,
@@ -39,10 +39,10 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("ID", new BusinessObjects.FieldObjectDefinition("ID",typeof(string),14,true,15));
-                            ret.Add("DESCRIPTION", new BusinessObjects.FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,80));
+                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),14,true,15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,80));
                             // DATA_TYPE is a single-character column with type code 11.
-                            ret.Add("DATA_TYPE", new BusinessObjects.FieldObjectDefinition("DATA_TYPE",typeof(string),11,false,1));
+                            ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE",typeof(string),11,false,1));
                             // Set last, so the list is never seen half built.
                             retInit=true;						
                         }

@@ -8,11 +8,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SETUP_TYPE:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -28,10 +28,10 @@ namespace BelnoLin.Schema.Oracle901
         /// <summary>
         /// Shared static list, filled on first access and then reused.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // The outer check skips locking after initialisation. The inner check guards
@@ -42,8 +42,8 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("ID", new BusinessObjects.FieldObjectDefinition("ID",typeof(string),14,true,15));
-                            ret.Add("DESCRIPTION", new BusinessObjects.FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,80));
+                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),14,true,15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,80));
                             retInit=true;						
                         }
                     }

@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SETUP_TYPE_ATTRIB:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -26,10 +26,10 @@ namespace BelnoLin.Schema.Oracle901
         
         }
 
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // Double-checked lazy fill of the shared static list. Without the inner check, a
@@ -40,15 +40,15 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("SETUP_ID", new BusinessObjects.FieldObjectDefinition("SETUP_ID",typeof(string),14,true,15));
-                            ret.Add("ATTRIBUTE_ID", new BusinessObjects.FieldObjectDefinition("ATTRIBUTE_ID",typeof(string),14,true,15));
+                            ret.Add("SETUP_ID", new FieldObjectDefinition("SETUP_ID",typeof(string),14,true,15));
+                            ret.Add("ATTRIBUTE_ID", new FieldObjectDefinition("ATTRIBUTE_ID",typeof(string),14,true,15));
                             // RANK is numeric with type code 13 and length 22, the pattern used
                             // for every decimal column here.
-                            ret.Add("RANK", new BusinessObjects.FieldObjectDefinition("RANK",typeof(decimal),13,false,22));
+                            ret.Add("RANK", new FieldObjectDefinition("RANK",typeof(decimal),13,false,22));
                             // SORT_KEY and SORT_SEQUENCE are single-character columns with type
                             // code 11.
-                            ret.Add("SORT_KEY", new BusinessObjects.FieldObjectDefinition("SORT_KEY",typeof(string),11,false,1));
-                            ret.Add("SORT_SEQUENCE", new BusinessObjects.FieldObjectDefinition("SORT_SEQUENCE",typeof(string),11,false,1));
+                            ret.Add("SORT_KEY", new FieldObjectDefinition("SORT_KEY",typeof(string),11,false,1));
+                            ret.Add("SORT_SEQUENCE", new FieldObjectDefinition("SORT_SEQUENCE",typeof(string),11,false,1));
                             retInit=true;						
                         }
                     }

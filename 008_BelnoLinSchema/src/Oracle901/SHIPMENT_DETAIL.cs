@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SHIPMENT_DETAIL:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -29,10 +29,10 @@ namespace BelnoLin.Schema.Oracle901
         /// <summary>
         /// Static and shared, so the column list is built once per process.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // Double-checked lazy fill. Without the inner check, a thread that waited on the
@@ -43,33 +43,33 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("CUST_ORDER_ID", new BusinessObjects.FieldObjectDefinition("CUST_ORDER_ID",typeof(string),14,true,15));
-                            ret.Add("DIST_NO", new BusinessObjects.FieldObjectDefinition("DIST_NO",typeof(decimal),13,true,22));
-                            ret.Add("TRANSACTION_ID", new BusinessObjects.FieldObjectDefinition("TRANSACTION_ID",typeof(decimal),13,true,22));
-                            ret.Add("CUST_ORDER_LINE_NO", new BusinessObjects.FieldObjectDefinition("CUST_ORDER_LINE_NO",typeof(decimal),13,false,22));
-                            ret.Add("PART_ID", new BusinessObjects.FieldObjectDefinition("PART_ID",typeof(string),14,false,30));
-                            ret.Add("PRODUCT_CODE", new BusinessObjects.FieldObjectDefinition("PRODUCT_CODE",typeof(string),14,false,15));
+                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID",typeof(string),14,true,15));
+                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO",typeof(decimal),13,true,22));
+                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID",typeof(decimal),13,true,22));
+                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO",typeof(decimal),13,false,22));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string),14,false,30));
+                            ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE",typeof(string),14,false,15));
                             // The four actual-cost columns (material, labor, burden, service) each
                             // pair with one debit and one credit GL account column below,
                             // following the MAT, LAB, BUR, SER naming.
-                            ret.Add("ACT_MATERIAL_COST", new BusinessObjects.FieldObjectDefinition("ACT_MATERIAL_COST",typeof(decimal),13,false,22));
-                            ret.Add("ACT_LABOR_COST", new BusinessObjects.FieldObjectDefinition("ACT_LABOR_COST",typeof(decimal),13,false,22));
-                            ret.Add("ACT_BURDEN_COST", new BusinessObjects.FieldObjectDefinition("ACT_BURDEN_COST",typeof(decimal),13,false,22));
-                            ret.Add("ACT_SERVICE_COST", new BusinessObjects.FieldObjectDefinition("ACT_SERVICE_COST",typeof(decimal),13,false,22));
-                            ret.Add("REFERENCE", new BusinessObjects.FieldObjectDefinition("REFERENCE",typeof(string),14,false,50));
+                            ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(decimal),13,false,22));
+                            ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST",typeof(decimal),13,false,22));
+                            ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST",typeof(decimal),13,false,22));
+                            ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST",typeof(decimal),13,false,22));
+                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE",typeof(string),14,false,50));
                             // Marked as a key part despite its position, so the same transaction
                             // can hold one row per currency.
-                            ret.Add("CURRENCY_ID", new BusinessObjects.FieldObjectDefinition("CURRENCY_ID",typeof(string),14,true,15));
+                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID",typeof(string),14,true,15));
                             // Debit accounts come first, then credits, each 30 characters and
                             // optional.
-                            ret.Add("DR_MAT_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("DR_MAT_GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("DR_LAB_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("DR_LAB_GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("DR_BUR_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("DR_BUR_GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("DR_SER_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("DR_SER_GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("CR_MAT_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("CR_MAT_GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("CR_LAB_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("CR_LAB_GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("CR_BUR_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("CR_BUR_GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("CR_SER_GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("CR_SER_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("DR_MAT_GL_ACCT_ID", new FieldObjectDefinition("DR_MAT_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("DR_LAB_GL_ACCT_ID", new FieldObjectDefinition("DR_LAB_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("DR_BUR_GL_ACCT_ID", new FieldObjectDefinition("DR_BUR_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("DR_SER_GL_ACCT_ID", new FieldObjectDefinition("DR_SER_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("CR_MAT_GL_ACCT_ID", new FieldObjectDefinition("CR_MAT_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("CR_LAB_GL_ACCT_ID", new FieldObjectDefinition("CR_LAB_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("CR_BUR_GL_ACCT_ID", new FieldObjectDefinition("CR_BUR_GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("CR_SER_GL_ACCT_ID", new FieldObjectDefinition("CR_SER_GL_ACCT_ID",typeof(string),14,false,30));
                             // Must stay after the last add, so lock-free readers never see a
                             // partial list.
                             retInit=true;						

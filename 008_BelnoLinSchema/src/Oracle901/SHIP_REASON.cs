@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SHIP_REASON:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -29,10 +29,10 @@ namespace BelnoLin.Schema.Oracle901
         /// <summary>
         /// Shared static list, built on first access.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // The lock and second check keep two first readers from both adding the columns,
@@ -43,12 +43,12 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("TYPE", new BusinessObjects.FieldObjectDefinition("TYPE",typeof(string),11,true,1));
-                            ret.Add("CODE", new BusinessObjects.FieldObjectDefinition("CODE",typeof(string),14,true,15));
-                            ret.Add("DESCRIPTION", new BusinessObjects.FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,50));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),11,true,1));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE",typeof(string),14,true,15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,50));
                             // GL_ACCT_ID and DEFAULT_WHSE_ID are optional, non-key columns.
-                            ret.Add("GL_ACCT_ID", new BusinessObjects.FieldObjectDefinition("GL_ACCT_ID",typeof(string),14,false,30));
-                            ret.Add("DEFAULT_WHSE_ID", new BusinessObjects.FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(string),14,false,15));
+                            ret.Add("GL_ACCT_ID", new FieldObjectDefinition("GL_ACCT_ID",typeof(string),14,false,30));
+                            ret.Add("DEFAULT_WHSE_ID", new FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(string),14,false,15));
                             retInit=true;						
                         }
                     }

@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SHIP_VIA:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -29,10 +29,10 @@ namespace BelnoLin.Schema.Oracle901
         /// <summary>
         /// Static list shared by all instances and filled once.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // Double-checked lazy fill. The inner check prevents duplicate adds, which throw.
@@ -42,8 +42,8 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("CODE", new BusinessObjects.FieldObjectDefinition("CODE",typeof(string),14,true,40));
-                            ret.Add("DESCRIPTION", new BusinessObjects.FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,80));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE",typeof(string),14,true,40));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),14,false,80));
                             retInit=true;						
                         }
                     }

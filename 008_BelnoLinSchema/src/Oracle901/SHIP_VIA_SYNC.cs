@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
     /// </summary>
     public class SHIP_VIA_SYNC:iTableObjectSchema
     {
-        public BusinessObjects.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new  BelnoLin.ObjectVersion(9,0,1,BusinessObjects.EngineTypeEnum.Oracle);
+                return new  ObjectVersion(9,0,1,EngineTypeEnum.Oracle);
             }
         }
 
@@ -29,10 +29,10 @@ namespace BelnoLin.Schema.Oracle901
         /// <summary>
         /// Shared static list, filled once on first access to Fields.
         /// </summary>
-        private static System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret= new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
         private static bool retInit=false;
 
-        public System.Collections.Generic.SortedList<string,BusinessObjects.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string,FieldObjectDefinition> Fields
         {
             get{
                 // The outer check avoids locking after the fill. The inner check stops a second
@@ -43,14 +43,14 @@ namespace BelnoLin.Schema.Oracle901
                     {
                         if(!retInit)
                         {
-                            ret.Add("EVENT_ID", new BusinessObjects.FieldObjectDefinition("EVENT_ID",typeof(decimal),13,true,22));
-                            ret.Add("TYPE", new BusinessObjects.FieldObjectDefinition("TYPE",typeof(string),11,false,1));
-                            ret.Add("CREATE_DATE", new BusinessObjects.FieldObjectDefinition("CREATE_DATE",typeof(DateTime),6,false,7));
+                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID",typeof(decimal),13,true,22));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),11,false,1));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),6,false,7));
                             // Same length, 40, as SHIP_VIA.CODE.
-                            ret.Add("SHIP_VIA_CODE", new BusinessObjects.FieldObjectDefinition("SHIP_VIA_CODE",typeof(string),14,false,40));
+                            ret.Add("SHIP_VIA_CODE", new FieldObjectDefinition("SHIP_VIA_CODE",typeof(string),14,false,40));
                             // EXCEPTION is a single-character column with type code 11.
-                            ret.Add("EXCEPTION", new BusinessObjects.FieldObjectDefinition("EXCEPTION",typeof(string),11,false,1));
-                            ret.Add("SUBSCRIPTIONS", new BusinessObjects.FieldObjectDefinition("SUBSCRIPTIONS",typeof(decimal),13,false,22));
+                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION",typeof(string),11,false,1));
+                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS",typeof(decimal),13,false,22));
                             // Set last, so readers see true only after all columns exist.
                             retInit=true;						
                         }

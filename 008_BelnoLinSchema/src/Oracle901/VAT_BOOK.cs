@@ -9,11 +9,11 @@ namespace BelnoLin.Schema.Oracle901
 	/// </summary>
 	public class VAT_BOOK: BelnoLin.Schema.iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.Enums.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
 			}
 		}
 		public string TableName

@@ -13,11 +13,11 @@ namespace BelnoLin.Schema.Oracle901
 		/// A new ObjectVersion is built on every read, so callers get equal values but never the
 		/// same instance.
 		/// </summary>
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.Enums.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
 			}
 		}
 		/// <summary>

@@ -9,13 +9,13 @@ namespace BelnoLin.Schema.Oracle901
 	/// </summary>
 	public class V_TASK: BelnoLin.Schema.iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
 				// A fresh ObjectVersion is built on each read, with the same fixed values as the
 				// other schemas in this namespace.
-				return new BelnoLin.ObjectVersion(9, 0, 1, BelnoLin.Enums.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9, 0, 1, EngineTypeEnum.Oracle);
 			}
 		}
 		public string TableName

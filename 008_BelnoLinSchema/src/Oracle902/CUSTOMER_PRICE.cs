@@ -53,36 +53,36 @@ namespace BelnoLin.Schema.Oracle902
                         {
                             // CUSTOMER_ID, PART_ID and SELLING_UM together form the key. All three
                             // are needed to identify one price row.
-                            ret.Add("CUSTOMER_ID", new BelnoLin.FieldObjectDefinition("CUSTOMER_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
-                            ret.Add("PART_ID", new BelnoLin.FieldObjectDefinition("PART_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 30));
-                            ret.Add("SELLING_UM", new BelnoLin.FieldObjectDefinition("SELLING_UM", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
-                            ret.Add("CUSTOMER_PART_ID", new BelnoLin.FieldObjectDefinition("CUSTOMER_PART_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 30));
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 30));
+                            ret.Add("SELLING_UM", new FieldObjectDefinition("SELLING_UM", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("CUSTOMER_PART_ID", new FieldObjectDefinition("CUSTOMER_PART_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 30));
                             // QTY_BREAK_n pairs with UNIT_PRICE_n by its number suffix, from 1 to
                             // 10. Because keys sort as strings, QTY_BREAK_10 enumerates before
                             // QTY_BREAK_2.
-                            ret.Add("QTY_BREAK_1", new BelnoLin.FieldObjectDefinition("QTY_BREAK_1", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_2", new BelnoLin.FieldObjectDefinition("QTY_BREAK_2", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_3", new BelnoLin.FieldObjectDefinition("QTY_BREAK_3", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_4", new BelnoLin.FieldObjectDefinition("QTY_BREAK_4", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_5", new BelnoLin.FieldObjectDefinition("QTY_BREAK_5", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_6", new BelnoLin.FieldObjectDefinition("QTY_BREAK_6", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_7", new BelnoLin.FieldObjectDefinition("QTY_BREAK_7", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_8", new BelnoLin.FieldObjectDefinition("QTY_BREAK_8", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_9", new BelnoLin.FieldObjectDefinition("QTY_BREAK_9", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("QTY_BREAK_10", new BelnoLin.FieldObjectDefinition("QTY_BREAK_10", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_1", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_1", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_2", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_2", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_3", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_3", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_4", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_4", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_5", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_5", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_6", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_6", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_7", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_7", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_8", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_8", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_9", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_9", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("UNIT_PRICE_10", new BelnoLin.FieldObjectDefinition("UNIT_PRICE_10", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_1", new FieldObjectDefinition("QTY_BREAK_1", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_2", new FieldObjectDefinition("QTY_BREAK_2", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_3", new FieldObjectDefinition("QTY_BREAK_3", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_4", new FieldObjectDefinition("QTY_BREAK_4", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_5", new FieldObjectDefinition("QTY_BREAK_5", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_6", new FieldObjectDefinition("QTY_BREAK_6", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_7", new FieldObjectDefinition("QTY_BREAK_7", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_8", new FieldObjectDefinition("QTY_BREAK_8", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_9", new FieldObjectDefinition("QTY_BREAK_9", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("QTY_BREAK_10", new FieldObjectDefinition("QTY_BREAK_10", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_1", new FieldObjectDefinition("UNIT_PRICE_1", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_2", new FieldObjectDefinition("UNIT_PRICE_2", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_3", new FieldObjectDefinition("UNIT_PRICE_3", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_4", new FieldObjectDefinition("UNIT_PRICE_4", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_5", new FieldObjectDefinition("UNIT_PRICE_5", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_6", new FieldObjectDefinition("UNIT_PRICE_6", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_7", new FieldObjectDefinition("UNIT_PRICE_7", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_8", new FieldObjectDefinition("UNIT_PRICE_8", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_9", new FieldObjectDefinition("UNIT_PRICE_9", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("UNIT_PRICE_10", new FieldObjectDefinition("UNIT_PRICE_10", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
                             // DEFAULT_UNIT_PRICE is a Number like the tiered prices above it, so
                             // it also maps to decimal.
-                            ret.Add("DEFAULT_UNIT_PRICE", new BelnoLin.FieldObjectDefinition("DEFAULT_UNIT_PRICE", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("DEFAULT_UNIT_PRICE", new FieldObjectDefinition("DEFAULT_UNIT_PRICE", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
                             // The flag is set only after all 24 columns are added.
                             retInit = true;
                         }

@@ -47,8 +47,8 @@ namespace BelnoLin.Schema.Oracle902
                             // Both columns carry the key flag, so a row is identified by the owner
                             // and sell-to pair. Both are sized 15, matching CUSTOMER_ID in the
                             // other tables.
-                            ret.Add("OWNER_CUST_ID", new BelnoLin.FieldObjectDefinition("OWNER_CUST_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
-                            ret.Add("SELL_TO_CUST_ID", new BelnoLin.FieldObjectDefinition("SELL_TO_CUST_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("OWNER_CUST_ID", new FieldObjectDefinition("OWNER_CUST_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("SELL_TO_CUST_ID", new FieldObjectDefinition("SELL_TO_CUST_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
                             // The flag is set only after both columns are in place.
                             retInit = true;
                         }

@@ -47,24 +47,24 @@ namespace BelnoLin.Schema.Oracle902
                         {
                             // CUSTOMER_ID and SITE_ID together form the key. Both are sized 15,
                             // matching CUSTOMER_ORDER.SITE_ID and CUSTOMER_ORDER.CUSTOMER_ID.
-                            ret.Add("CUSTOMER_ID", new BelnoLin.FieldObjectDefinition("CUSTOMER_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
-                            ret.Add("SITE_ID", new BelnoLin.FieldObjectDefinition("SITE_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
-                            ret.Add("PRIORITY_CODE", new BelnoLin.FieldObjectDefinition("PRIORITY_CODE", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 15));
-                            ret.Add("WAREHOUSE_ID", new BelnoLin.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 15));
-                            ret.Add("CUSTOMER_TYPE", new BelnoLin.FieldObjectDefinition("CUSTOMER_TYPE", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 20));
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("PRIORITY_CODE", new FieldObjectDefinition("PRIORITY_CODE", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 15));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 15));
+                            ret.Add("CUSTOMER_TYPE", new FieldObjectDefinition("CUSTOMER_TYPE", typeof(string), System.Data.OracleClient.OracleType.NVarChar, false, 20));
                             // ORDER_FILL_RATE is a Number mapped to decimal. FILL_RATE_TYPE, the
                             // one-character code just after it, sits beside it.
-                            ret.Add("ORDER_FILL_RATE", new BelnoLin.FieldObjectDefinition("ORDER_FILL_RATE", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
-                            ret.Add("FILL_RATE_TYPE", new BelnoLin.FieldObjectDefinition("FILL_RATE_TYPE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
-                            ret.Add("ALLOCATION_FENCE", new BelnoLin.FieldObjectDefinition("ALLOCATION_FENCE", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("ORDER_FILL_RATE", new FieldObjectDefinition("ORDER_FILL_RATE", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("FILL_RATE_TYPE", new FieldObjectDefinition("FILL_RATE_TYPE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("ALLOCATION_FENCE", new FieldObjectDefinition("ALLOCATION_FENCE", typeof(decimal), System.Data.OracleClient.OracleType.Number, false, 22));
                             // From here down, the NChar(1) columns each hold a single-character
                             // code.
-                            ret.Add("CO_ALLOC_LEVEL", new BelnoLin.FieldObjectDefinition("CO_ALLOC_LEVEL", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
-                            ret.Add("REALLOCATE", new BelnoLin.FieldObjectDefinition("REALLOCATE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
-                            ret.Add("CONSOLIDATE_ORDERS", new BelnoLin.FieldObjectDefinition("CONSOLIDATE_ORDERS", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
-                            ret.Add("COMPLIANCE_LABEL", new BelnoLin.FieldObjectDefinition("COMPLIANCE_LABEL", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
-                            ret.Add("AUTO_ALLOCATE", new BelnoLin.FieldObjectDefinition("AUTO_ALLOCATE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
-                            ret.Add("EMAIL_INVOICE", new BelnoLin.FieldObjectDefinition("EMAIL_INVOICE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("CO_ALLOC_LEVEL", new FieldObjectDefinition("CO_ALLOC_LEVEL", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("REALLOCATE", new FieldObjectDefinition("REALLOCATE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("CONSOLIDATE_ORDERS", new FieldObjectDefinition("CONSOLIDATE_ORDERS", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("COMPLIANCE_LABEL", new FieldObjectDefinition("COMPLIANCE_LABEL", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("AUTO_ALLOCATE", new FieldObjectDefinition("AUTO_ALLOCATE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("EMAIL_INVOICE", new FieldObjectDefinition("EMAIL_INVOICE", typeof(string), System.Data.OracleClient.OracleType.NChar, false, 1));
                             // The flag is set last, so the unlocked check never sees a partly
                             // filled list as complete.
                             retInit = true;

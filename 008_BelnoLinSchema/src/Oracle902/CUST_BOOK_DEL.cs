@@ -8,13 +8,13 @@ namespace BelnoLin.Schema.Oracle902
     /// </summary>
     public  class CUST_BOOK_DEL : iTableObjectSchema
     {
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
                 // A new ObjectVersion is built on every read, so callers comparing versions must
                 // compare values rather than references.
-                return  new BelnoLin.ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle);
+                return  new ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle);
             }
         }
 

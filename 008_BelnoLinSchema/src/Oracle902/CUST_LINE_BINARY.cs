@@ -8,11 +8,11 @@ namespace BelnoLin.Schema.Oracle902
     /// </summary>
     public  class CUST_LINE_BINARY : iTableObjectSchema
     {
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return  new BelnoLin.ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle);
+                return  new ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle);
             }
         }
 

@@ -8,11 +8,11 @@ namespace BelnoLin.Schema.Oracle902
     /// </summary>
     public  class CUST_ORD_PRICING_BIN : iTableObjectSchema
     {
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return  new BelnoLin.ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle);
+                return  new ObjectVersion( 9, 0, 2, EngineTypeEnum.Oracle);
             }
         }
 

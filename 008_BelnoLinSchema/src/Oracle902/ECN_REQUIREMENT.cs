@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// flagged as key columns, so together ECN_ID, LINE_NO, ECN_ENTRY_NO, WORKORDER_SUB_ID,
 	/// OPERATION_SEQ_NO and PIECE_NO make up the key.
 	/// </summary>
-	public class ECN_REQUIREMENT : BusinessObjects.iTableObjectSchema
+	public class ECN_REQUIREMENT : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of ECN_WORKORDER for Oracle 9.0.2. Its four key columns match the first
 	/// four keys of ECN_REQUIREMENT and ECN_WO_BINARY.
 	/// </summary>
-	public class ECN_WORKORDER : BusinessObjects.iTableObjectSchema
+	public class ECN_WORKORDER : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of ECN_WO_BINARY for Oracle 9.0.2. Its key is the four ECN work-order key
 	/// columns plus TYPE, so one work order row can have one binary row for each TYPE value.
 	/// </summary>
-	public class ECN_WO_BINARY : BusinessObjects.iTableObjectSchema
+	public class ECN_WO_BINARY : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

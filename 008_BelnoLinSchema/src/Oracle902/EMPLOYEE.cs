@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// <summary>
 	/// Schema description of the EMPLOYEE table for Oracle 9.0.2. ID is its only key column.
 	/// </summary>
-	public class EMPLOYEE : BusinessObjects.iTableObjectSchema
+	public class EMPLOYEE : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of EMPLOYEE_BINARY for Oracle 9.0.2. The key is EMPLOYEE_ID plus TYPE, so
 	/// each employee has at most one binary row for each TYPE value.
 	/// </summary>
-	public class EMPLOYEE_BINARY : BusinessObjects.iTableObjectSchema
+	public class EMPLOYEE_BINARY : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

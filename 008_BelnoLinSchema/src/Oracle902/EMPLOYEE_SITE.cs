@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of EMPLOYEE_SITE for Oracle 9.0.2. The composite key is SITE_ID plus
 	/// EMPLOYEE_ID, so each employee has one row per site.
 	/// </summary>
-	public class EMPLOYEE_SITE : BusinessObjects.iTableObjectSchema
+	public class EMPLOYEE_SITE : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

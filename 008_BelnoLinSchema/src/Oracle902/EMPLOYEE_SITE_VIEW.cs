@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of EMPLOYEE_SITE_VIEW for Oracle 9.0.2. It combines the EMPLOYEE_SITE
 	/// columns with the EMPLOYEE columns, and none of its columns is flagged as a key.
 	/// </summary>
-	public class EMPLOYEE_SITE_VIEW : BusinessObjects.iTableObjectSchema
+	public class EMPLOYEE_SITE_VIEW : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

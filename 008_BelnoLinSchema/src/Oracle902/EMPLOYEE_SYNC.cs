@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of EMPLOYEE_SYNC for Oracle 9.0.2. EVENT_ID alone is the key, so one
 	/// employee can have many event rows.
 	/// </summary>
-	public class EMPLOYEE_SYNC : BusinessObjects.iTableObjectSchema
+	public class EMPLOYEE_SYNC : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of ENTITY_SETTINGS for Oracle 9.0.2. The key is ENTITY_ID plus NAME, so
 	/// each setting name has one value per entity.
 	/// </summary>
-	public class ENTITY_SETTINGS : BusinessObjects.iTableObjectSchema
+	public class ENTITY_SETTINGS : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

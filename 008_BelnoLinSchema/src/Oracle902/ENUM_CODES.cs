@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Schema description of ENUM_CODES for Oracle 9.0.2. The key is TABLE_NAME, COLUMN_NAME,
 	/// LANGUAGE_ID and ENUM_VALUE, so there is one text entry for each code value in each language.
 	/// </summary>
-	public class ENUM_CODES : BusinessObjects.iTableObjectSchema
+	public class ENUM_CODES : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 		public ObjectVersion ObjectVersion

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle902
 			{
 				// A new ObjectVersion is built on every read. Callers get equal values, not one
 				// shared instance.
-				return new BelnoLin.ObjectVersion(9, 0, 2, EngineTypeEnum.Oracle);
+				return new ObjectVersion(9, 0, 2, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle902{
 			get{
 				// A new ObjectVersion is built on each read. It ties this layout to engine version
 				// 9.0.2 on Oracle.
-				return new BelnoLin.Schema.ObjectVersion(9,0,2,BelnoLin.EngineTypeEnum.Oracle);
+				return new BelnoLin.Schema.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		public string TableName {
@@ -212,7 +212,7 @@ namespace BelnoLin.Schema.Oracle902{
 
 		public BelnoLin.Schema.ObjectVersion ObjectVersion {
 			get{
-				return new BelnoLin.Schema.ObjectVersion(9,0,2,BelnoLin.EngineTypeEnum.Oracle);
+				return new BelnoLin.Schema.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		public string TableName {
@@ -292,7 +292,7 @@ namespace BelnoLin.Schema.Oracle902{
 
 		public BelnoLin.Schema.ObjectVersion ObjectVersion {
 			get{
-				return new BelnoLin.Schema.ObjectVersion(9,0,2,BelnoLin.EngineTypeEnum.Oracle);
+				return new BelnoLin.Schema.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		public string TableName {
@@ -353,7 +353,7 @@ namespace BelnoLin.Schema.Oracle902{
 
 		public BelnoLin.Schema.ObjectVersion ObjectVersion {
 			get{
-				return new BelnoLin.Schema.ObjectVersion(9,0,2,BelnoLin.EngineTypeEnum.Oracle);
+				return new BelnoLin.Schema.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		public string TableName {

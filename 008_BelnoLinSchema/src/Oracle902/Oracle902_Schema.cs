@@ -8,14 +8,14 @@ namespace BelnoLin.Schema.Oracle902
 	#region DRILLBACK
 	public class DRILLBACK : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
 				// A new ObjectVersion is built on every read, so two reads give separate objects.
 				// Compare them by their values, not by reference. Every table in this file reports
 				// 9.0.2 on Oracle.
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -76,11 +76,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EARNING_CODE
 	public class EARNING_CODE : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -120,11 +120,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC
 	public class EC : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -218,11 +218,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_GROUP_USER
 	public class EC_GROUP_USER : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -267,11 +267,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_HISTORY
 	public class EC_HISTORY : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -317,11 +317,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_LINE
 	public class EC_LINE : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -392,11 +392,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_LINE_BINARY
 	public class EC_LINE_BINARY : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -442,11 +442,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_REASONS
 	public class EC_REASONS : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -487,11 +487,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_REQUEST
 	public class EC_REQUEST : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -533,11 +533,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_RESPONSE
 	public class EC_RESPONSE : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -579,11 +579,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region EC_TYPES
 	public class EC_TYPES : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -623,11 +623,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region ECN
 	public class ECN : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -691,11 +691,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region ECN_BINARY
 	public class ECN_BINARY : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		
@@ -737,11 +737,11 @@ namespace BelnoLin.Schema.Oracle902
 	#region ECN_CO_PRODUCT
 	public class ECN_CO_PRODUCT : iTableObjectSchema
 	{
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		

@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle902
             get
             {
                 // A new version object is built on every read, so callers never share one.
-                return new BelnoLin.Schema.ObjectVersion(9, 0, 2, BelnoLin.Sql.EngineTypeEnum.Oracle);
+                return new BelnoLin.Schema.ObjectVersion(9, 0, 2, EngineTypeEnum.Oracle);
             }
         }
 

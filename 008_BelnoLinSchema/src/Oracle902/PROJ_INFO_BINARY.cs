@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle902
         {
             get
             {
-                return new BelnoLin.Schema.ObjectVersion(9, 0, 2, BelnoLin.Sql.EngineTypeEnum.Oracle);
+                return new BelnoLin.Schema.ObjectVersion(9, 0, 2, EngineTypeEnum.Oracle);
             }
         }
 

@@ -14,7 +14,7 @@ namespace BelnoLin.Schema.Oracle902
 		{
 			get
 			{
-				return new BelnoLin.ObjectVersion (9,0,2,Models.EngineTypeEnum.Oracle);
+				return new ObjectVersion (9,0,2,EngineTypeEnum.Oracle);
 			}
 		}
 		public String TableName

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Column layout of REVALUE_DIST for the 9.0.2 Oracle schema. Every instance shares the same
 	/// static list, so anything a caller does to it is seen by all instances.
 	/// </summary>
-	public class REVALUE_DIST : BelnoLin.iTableObjectSchema
+	public class REVALUE_DIST : iTableObjectSchema
 	{
 		/// <summary>
 		/// Filled once on first read of Fields, not in a static constructor. It also serves as the

@@ -4,7 +4,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Column layout of REVALUE_LINE. It follows the same lazy, locked fill as REVALUE_DIST and
 	/// shares REVALUE_ID with it.
 	/// </summary>
-	public class REVALUE_LINE : BelnoLin.iTableObjectSchema
+	public class REVALUE_LINE : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

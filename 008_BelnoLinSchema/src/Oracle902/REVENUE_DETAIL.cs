@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// <summary>
 	/// Column layout of REVENUE_DETAIL. All instances return the same static list.
 	/// </summary>
-	public class REVENUE_DETAIL : BelnoLin.iTableObjectSchema
+	public class REVENUE_DETAIL : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

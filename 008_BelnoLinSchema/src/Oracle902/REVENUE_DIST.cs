@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Column layout of REVENUE_DIST. Its shape is close to REVALUE_DIST, with PROJECT_ID, LINE_NO,
 	/// TRANSACTION_DATE and USER_ID added.
 	/// </summary>
-	public class REVENUE_DIST : BelnoLin.iTableObjectSchema
+	public class REVENUE_DIST : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// <summary>
 	/// Column layout of REVISION_HISTORY for the 9.0.2 Oracle schema.
 	/// </summary>
-	public class REVISION_HISTORY : BelnoLin.iTableObjectSchema
+	public class REVISION_HISTORY : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

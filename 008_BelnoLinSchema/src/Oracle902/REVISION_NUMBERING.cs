@@ -4,7 +4,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Column layout of REVISION_NUMBERING. STAGE_ID and LINE_NO are passed true in the fourth
 	/// argument.
 	/// </summary>
-	public class REVISION_NUMBERING : BelnoLin.iTableObjectSchema
+	public class REVISION_NUMBERING : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// <summary>
 	/// Column layout of RFQ_BINARY: one byte-array entry per RFQ_ID and TYPE pair.
 	/// </summary>
-	public class RFQ_BINARY : BelnoLin.iTableObjectSchema
+	public class RFQ_BINARY : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// <summary>
 	/// Column layout of RFQ_LINE. All instances share one static list.
 	/// </summary>
-	public class RFQ_LINE : BelnoLin.iTableObjectSchema
+	public class RFQ_LINE : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

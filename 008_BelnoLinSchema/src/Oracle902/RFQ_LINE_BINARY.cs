@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Column layout of RFQ_LINE_BINARY. It matches RFQ_BINARY, with RFQ_LINE_NO added as a further
 	/// entry passed true in the fourth argument.
 	/// </summary>
-	public class RFQ_LINE_BINARY : BelnoLin.iTableObjectSchema
+	public class RFQ_LINE_BINARY : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle902
 	/// Column layout of RFQ_VENDOR: one row per RFQ_ID and VENDOR_ID pair, which are the only
 	/// entries passed true in the fourth argument.
 	/// </summary>
-	public class RFQ_VENDOR : BelnoLin.iTableObjectSchema
+	public class RFQ_VENDOR : iTableObjectSchema
 	{
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;

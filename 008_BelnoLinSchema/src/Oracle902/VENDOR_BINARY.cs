@@ -20,7 +20,7 @@ namespace BelnoLin.Schema.Oracle902
 		public ObjectVersion ObjectVersion
 		{
 			get{
-				return new ObjectVersion(9,0,2,BelnoLin.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,2,EngineTypeEnum.Oracle);
 }
 		}
 		#endregion

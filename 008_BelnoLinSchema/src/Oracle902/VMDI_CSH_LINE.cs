@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle902
 		{
 			get
 			{
-				return new ObjectVersion(9, 0, 2, BusinessObjects.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9, 0, 2, EngineTypeEnum.Oracle);
 			}
 		}
 		public string TableName

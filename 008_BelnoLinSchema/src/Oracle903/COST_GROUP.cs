@@ -4,11 +4,11 @@ namespace BelnoLin.Schema.Oracle903 {
     /// <summary>
     /// Column schema of COST_GROUP, built once into a static list shared by all instances.
     /// </summary>
-    public class COST_GROUP: BelnoLin.DBInteraction.Abstraction.iTableObjectSchema {
+    public class COST_GROUP: iTableObjectSchema {
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 3, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
             }
         }
         
@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle903 {
             }
         }
         
-        private static SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition>();
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
@@ -26,16 +26,16 @@ namespace BelnoLin.Schema.Oracle903 {
         /// Same double-checked fill as the other table schemas. retInit is set last, and the inner
         /// check avoids a duplicate-key exception from Add.
         /// </summary>
-        public SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> Fields {
+        public SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // The key is 15 long, the same width that COST_CATEGORY.COST_GROUP_ID
                             // declares.
-                            ret.Add("ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("ID", typeof(string) , 14, true, 15));
-                            ret.Add("DESCRIPTION", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("DESCRIPTION", typeof(string) , 14, false, 80));
-                            ret.Add("TYPE", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("TYPE", typeof(string) , 11, false, 1));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string) , 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string) , 14, false, 80));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string) , 11, false, 1));
                             retInit = true;
                         }
                     }

@@ -4,11 +4,11 @@ namespace BelnoLin.Schema.Oracle903 {
     /// <summary>
     /// Column schema of COUNTRY, built once into a static list shared by all instances.
     /// </summary>
-    public class COUNTRY: BelnoLin.DBInteraction.Abstraction.iTableObjectSchema {
+    public class COUNTRY: iTableObjectSchema {
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 3, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
             }
         }
         
@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle903 {
             }
         }
         
-        private static SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition>();
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
@@ -26,23 +26,23 @@ namespace BelnoLin.Schema.Oracle903 {
         /// Double-checked fill. Re-adding a name would throw, so every first-time add must stay
         /// inside the inner check.
         /// </summary>
-        public SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> Fields {
+        public SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // ID is the key, 15 long. INTRA_COUNTRY_ID and ESL_COUNTRY_ID use the
                             // same width.
-                            ret.Add("ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("ID", typeof(string) , 14, true, 15));
-                            ret.Add("DESCRIPTION", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("DESCRIPTION", typeof(string) , 14, false, 50));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string) , 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string) , 14, false, 50));
                             // A length-1 column with type code 11, the same code used for the
                             // other single-character flags in these schemas.
-                            ret.Add("INTRASTAT_REQD", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("INTRASTAT_REQD", typeof(string) , 11, false, 1));
-                            ret.Add("INTRA_COUNTRY_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("INTRA_COUNTRY_ID", typeof(string) , 14, false, 15));
-                            ret.Add("ESL_COUNTRY_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("ESL_COUNTRY_ID", typeof(string) , 14, false, 15));
+                            ret.Add("INTRASTAT_REQD", new FieldObjectDefinition("INTRASTAT_REQD", typeof(string) , 11, false, 1));
+                            ret.Add("INTRA_COUNTRY_ID", new FieldObjectDefinition("INTRA_COUNTRY_ID", typeof(string) , 14, false, 15));
+                            ret.Add("ESL_COUNTRY_ID", new FieldObjectDefinition("ESL_COUNTRY_ID", typeof(string) , 14, false, 15));
                             // ESL_COUNTRY is length 1 but uses type code 14, not 11 like
                             // INTRASTAT_REQD. Keep the code as declared when editing.
-                            ret.Add("ESL_COUNTRY", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("ESL_COUNTRY", typeof(string) , 14, false, 1));
+                            ret.Add("ESL_COUNTRY", new FieldObjectDefinition("ESL_COUNTRY", typeof(string) , 14, false, 1));
                             retInit = true;
                         }
                     }

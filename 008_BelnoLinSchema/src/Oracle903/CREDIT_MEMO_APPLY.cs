@@ -5,11 +5,11 @@ namespace BelnoLin.Schema.Oracle903 {
     /// Column schema of CREDIT_MEMO_APPLY: how much of a memo voucher was applied to an invoice
     /// voucher.
     /// </summary>
-    public class CREDIT_MEMO_APPLY: BelnoLin.DBInteraction.Abstraction.iTableObjectSchema {
+    public class CREDIT_MEMO_APPLY: iTableObjectSchema {
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 3, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
             }
         }
         
@@ -19,27 +19,27 @@ namespace BelnoLin.Schema.Oracle903 {
             }
         }
         
-        private static SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition>();
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
         /// <summary>
         /// Built once under a lock on the static list, then returned as that same shared instance.
         /// </summary>
-        public SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> Fields {
+        public SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // MEMO_VOUCHER_ID and INV_VOUCHER_ID form the key together, so one
                             // memo can be applied to an invoice at most once.
-                            ret.Add("MEMO_VOUCHER_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(string) , 14, true, 15));
-                            ret.Add("INV_VOUCHER_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("INV_VOUCHER_ID", typeof(string) , 14, true, 15));
-                            ret.Add("APPLY_AMOUNT", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("APPLY_AMOUNT", typeof(decimal) , 13, false, 22));
-                            ret.Add("APPLY_DATE", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("APPLY_DATE", typeof(System.DateTime) , 6, false, 7));
+                            ret.Add("MEMO_VOUCHER_ID", new FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(string) , 14, true, 15));
+                            ret.Add("INV_VOUCHER_ID", new FieldObjectDefinition("INV_VOUCHER_ID", typeof(string) , 14, true, 15));
+                            ret.Add("APPLY_AMOUNT", new FieldObjectDefinition("APPLY_AMOUNT", typeof(decimal) , 13, false, 22));
+                            ret.Add("APPLY_DATE", new FieldObjectDefinition("APPLY_DATE", typeof(System.DateTime) , 6, false, 7));
                             // INST_NO is not in the key, so it does not allow more than one row
                             // for the same memo and invoice pair.
-                            ret.Add("INST_NO", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("INST_NO", typeof(decimal) , 13, false, 22));
+                            ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(decimal) , 13, false, 22));
                             retInit = true;
                         }
                     }

@@ -4,11 +4,11 @@ namespace BelnoLin.Schema.Oracle903 {
     /// <summary>
     /// Column schema of CURRENCY_EXCHANGE: dated sell and buy rates per currency and entity.
     /// </summary>
-    public class CURRENCY_EXCHANGE: BelnoLin.DBInteraction.Abstraction.iTableObjectSchema {
+    public class CURRENCY_EXCHANGE: iTableObjectSchema {
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 3, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
             }
         }
         
@@ -18,14 +18,14 @@ namespace BelnoLin.Schema.Oracle903 {
             }
         }
         
-        private static SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition>();
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
         /// <summary>
         /// Same one-time static fill as the other schemas. retInit must stay after the last Add.
         /// </summary>
-        public SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> Fields {
+        public SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
@@ -33,13 +33,13 @@ namespace BelnoLin.Schema.Oracle903 {
                             // The key has three columns: CURRENCY_ID, EFFECTIVE_DATE and
                             // ENTITY_ID, which is added last. The order added does not matter,
                             // because the SortedList returns them alphabetically.
-                            ret.Add("CURRENCY_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("CURRENCY_ID", typeof(string) , 14, true, 15));
+                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string) , 14, true, 15));
                             // EFFECTIVE_DATE is in the key, so a currency can hold one rate row
                             // per date for each entity.
-                            ret.Add("EFFECTIVE_DATE", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime) , 6, true, 7));
-                            ret.Add("SELL_RATE", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("SELL_RATE", typeof(decimal) , 13, false, 22));
-                            ret.Add("BUY_RATE", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("BUY_RATE", typeof(decimal) , 13, false, 22));
-                            ret.Add("ENTITY_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("ENTITY_ID", typeof(string) , 14, true, 15));
+                            ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime) , 6, true, 7));
+                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal) , 13, false, 22));
+                            ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal) , 13, false, 22));
+                            ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string) , 14, true, 15));
                             retInit = true;
                         }
                     }

@@ -4,11 +4,11 @@ namespace BelnoLin.Schema.Oracle903 {
     /// <summary>
     /// Column schema of CURR_PRICE_INDEX: one rate for each ordered pair of currencies.
     /// </summary>
-    public class CURR_PRICE_INDEX: BelnoLin.DBInteraction.Abstraction.iTableObjectSchema {
+    public class CURR_PRICE_INDEX: iTableObjectSchema {
         
-        public BelnoLin.ObjectVersion ObjectVersion {
+        public ObjectVersion ObjectVersion {
             get {
-                return new BelnoLin.ObjectVersion(9, 0, 3, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
             }
         }
         
@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle903 {
             }
         }
         
-        private static SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition>();
+        private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         
         private static bool retInit = false;
         
@@ -26,16 +26,16 @@ namespace BelnoLin.Schema.Oracle903 {
         /// Same one-time static fill as the other schemas. retInit stays last so an incomplete list
         /// is never marked done.
         /// </summary>
-        public SortedList<string, BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition> Fields {
+        public SortedList<string, FieldObjectDefinition> Fields {
             get {
                 if ((retInit == false)) {
                     lock (ret) {
                         if ((retInit == false)) {
                             // The key is the ordered pair. A from-A-to-B row and a from-B-to-A row
                             // are separate entries.
-                            ret.Add("FROM_CURRENCY_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("FROM_CURRENCY_ID", typeof(string) , 14, true, 15));
-                            ret.Add("TO_CURRENCY_ID", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("TO_CURRENCY_ID", typeof(string) , 14, true, 15));
-                            ret.Add("EXCHANGE_RATE", new BelnoLin.DBInteraction.Abstraction.FieldObjectDefinition("EXCHANGE_RATE", typeof(decimal) , 13, false, 22));
+                            ret.Add("FROM_CURRENCY_ID", new FieldObjectDefinition("FROM_CURRENCY_ID", typeof(string) , 14, true, 15));
+                            ret.Add("TO_CURRENCY_ID", new FieldObjectDefinition("TO_CURRENCY_ID", typeof(string) , 14, true, 15));
+                            ret.Add("EXCHANGE_RATE", new FieldObjectDefinition("EXCHANGE_RATE", typeof(decimal) , 13, false, 22));
                             retInit = true;
                         }
                     }

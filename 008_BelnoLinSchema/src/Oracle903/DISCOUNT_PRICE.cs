@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DISCOUNT_PRICE
 	/// </summary>
-	public class DISCOUNT_PRICE : BelnoLin.iTableObjectSchema
+	public class DISCOUNT_PRICE : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

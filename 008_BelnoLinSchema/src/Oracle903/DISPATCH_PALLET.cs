@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DISPATCH_PALLET
 	/// </summary>
-	public class DISPATCH_PALLET : BelnoLin.iTableObjectSchema
+	public class DISPATCH_PALLET : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DISTRIBUTION
 	/// </summary>
-	public class DISTRIBUTION : BelnoLin.iTableObjectSchema
+	public class DISTRIBUTION : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DISTRIBUTION_LINE
 	/// </summary>
-	public class DISTRIBUTION_LINE : BelnoLin.iTableObjectSchema
+	public class DISTRIBUTION_LINE : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

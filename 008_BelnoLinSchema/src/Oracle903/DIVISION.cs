@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DIVISION
 	/// </summary>
-	public class DIVISION : BelnoLin.iTableObjectSchema
+	public class DIVISION : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOCUMENT
 	/// </summary>
-	public class DOCUMENT : BelnoLin.iTableObjectSchema
+	public class DOCUMENT : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

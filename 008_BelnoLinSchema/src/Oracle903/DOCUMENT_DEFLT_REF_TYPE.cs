@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOCUMENT_DEFLT_REF_TYPE
 	/// </summary>
-	public class DOCUMENT_DEFLT_REF_TYPE : BelnoLin.iTableObjectSchema
+	public class DOCUMENT_DEFLT_REF_TYPE : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

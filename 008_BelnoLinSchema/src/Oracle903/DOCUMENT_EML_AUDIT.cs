@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOCUMENT_EML_AUDIT
 	/// </summary>
-	public class DOCUMENT_EML_AUDIT : BelnoLin.iTableObjectSchema
+	public class DOCUMENT_EML_AUDIT : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOCUMENT_REFERENCE
 	/// </summary>
-	public class DOCUMENT_REFERENCE : BelnoLin.iTableObjectSchema
+	public class DOCUMENT_REFERENCE : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOCUMENT_REF_EAC
 	/// </summary>
-	public class DOCUMENT_REF_EAC : BelnoLin.iTableObjectSchema
+	public class DOCUMENT_REF_EAC : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOCUMENT_SITE
 	/// </summary>
-	public class DOCUMENT_SITE : BelnoLin.iTableObjectSchema
+	public class DOCUMENT_SITE : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

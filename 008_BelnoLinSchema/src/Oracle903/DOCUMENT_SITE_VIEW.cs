@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOCUMENT_SITE_VIEW
 	/// </summary>
-	public class DOCUMENT_SITE_VIEW : BelnoLin.iTableObjectSchema
+	public class DOCUMENT_SITE_VIEW : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

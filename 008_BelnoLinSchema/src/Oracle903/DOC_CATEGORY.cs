@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle 9.0.3 schema for table: DOC_CATEGORY
 	/// </summary>
-	public class DOC_CATEGORY : BelnoLin.iTableObjectSchema
+	public class DOC_CATEGORY : iTableObjectSchema
 	{
 		#region iTableObjectSchema Members
 

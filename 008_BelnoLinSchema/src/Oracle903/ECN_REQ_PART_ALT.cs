@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle903 {
 
 		#region iDBObject Members
 
-		public BelnoLin.ObjectVersion ObjectVersion {
+		public ObjectVersion ObjectVersion {
 			get {
 				return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle);
 			}

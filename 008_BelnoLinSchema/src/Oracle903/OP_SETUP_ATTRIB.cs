@@ -20,7 +20,7 @@ namespace BelnoLin.Schema.Oracle903 {
         /// </summary>
         public ObjectVersion ObjectVersion { 
 			get { 
-				return new ObjectVersion(9,0,3, Synergy.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3, EngineTypeEnum.Oracle);
 			} 
 		}
 

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// The version is built anew on every read, so callers get a separate instance each time.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, Common.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 
 		public string TableName { get { return "PROFILES"; } }
 

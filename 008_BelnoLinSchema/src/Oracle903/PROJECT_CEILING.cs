@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle903
 	/// </summary>
 	public class PROJECT_CEILING : iTableObjectSchema
 	{
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, Common.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 
 		public string TableName { get { return "PROJECT_CEILING"; } }
 

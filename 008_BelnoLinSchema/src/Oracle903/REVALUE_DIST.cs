@@ -6,16 +6,16 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.REVALUE_DIST Business Object
 	/// </summary>
-	public class REVALUE_DIST:ORM.iTableObjectSchema
+	public class REVALUE_DIST:iTableObjectSchema
 	{
 		/// <summary>
 		/// Every read builds a new ObjectVersion, so callers get a separate instance each time.
 		/// Release 9.0.3 and the Oracle engine tie this schema to one database flavour and release.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -35,13 +35,13 @@ namespace BelnoLin.Schema.Oracle903
 		/// the default string comparer, so enumeration runs alphabetically, not in the order the
 		/// columns are added below.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		/// <summary>
 		/// The flag stays false until every column has been added, so a reader that sees it true
 		/// also sees the full map.
 		/// </summary>
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// Double-checked locking. The unlocked test skips the lock once the map is built,
 				// and the test inside the lock stops a second thread from adding the same keys
@@ -54,79 +54,79 @@ namespace BelnoLin.Schema.Oracle903
 						// row is identified by all four together.
 						if(! retInit){
 									// Revalue_id 
-							ret.Add("REVALUE_ID",  new ORM.FieldObjectDefinition("REVALUE_ID",
+							ret.Add("REVALUE_ID",  new FieldObjectDefinition("REVALUE_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Dist_no 
-							ret.Add("DIST_NO",  new ORM.FieldObjectDefinition("DIST_NO",
+							ret.Add("DIST_NO",  new FieldObjectDefinition("DIST_NO",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Entry_no 
-							ret.Add("ENTRY_NO",  new ORM.FieldObjectDefinition("ENTRY_NO",
+							ret.Add("ENTRY_NO",  new FieldObjectDefinition("ENTRY_NO",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Amount 
-							ret.Add("AMOUNT",  new ORM.FieldObjectDefinition("AMOUNT",
+							ret.Add("AMOUNT",  new FieldObjectDefinition("AMOUNT",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Amount_type 
-							ret.Add("AMOUNT_TYPE",  new ORM.FieldObjectDefinition("AMOUNT_TYPE",
+							ret.Add("AMOUNT_TYPE",  new FieldObjectDefinition("AMOUNT_TYPE",
 									typeof(string)
 									, 11
 									, false
 									, 2));
 									// Gl_account_id 
-							ret.Add("GL_ACCOUNT_ID",  new ORM.FieldObjectDefinition("GL_ACCOUNT_ID",
+							ret.Add("GL_ACCOUNT_ID",  new FieldObjectDefinition("GL_ACCOUNT_ID",
 									typeof(string)
 									, 14
 									, false
 									, 30));
 									// Posting_status 
-							ret.Add("POSTING_STATUS",  new ORM.FieldObjectDefinition("POSTING_STATUS",
+							ret.Add("POSTING_STATUS",  new FieldObjectDefinition("POSTING_STATUS",
 									typeof(string)
 									, 11
 									, false
 									, 1));
 									// Posting_date 
-							ret.Add("POSTING_DATE",  new ORM.FieldObjectDefinition("POSTING_DATE",
+							ret.Add("POSTING_DATE",  new FieldObjectDefinition("POSTING_DATE",
 									typeof(System.DateTime)
 									, 6
 									, false
 									, 7));
 									// Batch_id 
-							ret.Add("BATCH_ID",  new ORM.FieldObjectDefinition("BATCH_ID",
+							ret.Add("BATCH_ID",  new FieldObjectDefinition("BATCH_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Create_date 
-							ret.Add("CREATE_DATE",  new ORM.FieldObjectDefinition("CREATE_DATE",
+							ret.Add("CREATE_DATE",  new FieldObjectDefinition("CREATE_DATE",
 									typeof(System.DateTime)
 									, 6
 									, false
 									, 7));
 									// Site_id 
-							ret.Add("SITE_ID",  new ORM.FieldObjectDefinition("SITE_ID",
+							ret.Add("SITE_ID",  new FieldObjectDefinition("SITE_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Currency_id 
-							ret.Add("CURRENCY_ID",  new ORM.FieldObjectDefinition("CURRENCY_ID",
+							ret.Add("CURRENCY_ID",  new FieldObjectDefinition("CURRENCY_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Native 
-							ret.Add("NATIVE",  new ORM.FieldObjectDefinition("NATIVE",
+							ret.Add("NATIVE",  new FieldObjectDefinition("NATIVE",
 									typeof(string)
 									, 11
 									, false

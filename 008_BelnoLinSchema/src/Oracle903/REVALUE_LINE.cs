@@ -6,16 +6,16 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.REVALUE_LINE Business Object
 	/// </summary>
-	public class REVALUE_LINE:ORM.iTableObjectSchema
+	public class REVALUE_LINE:iTableObjectSchema
 	{
 		/// <summary>
 		/// Same release and engine as the other tables in this namespace. A new instance is built
 		/// on every read.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -30,9 +30,9 @@ namespace BelnoLin.Schema.Oracle903
 		/// This map is shared by all REVALUE_LINE instances, and its enumeration order is
 		/// alphabetical by column name.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// Once the map is built, this unlocked test lets later reads skip the lock.
 				if(! retInit){
@@ -41,25 +41,25 @@ namespace BelnoLin.Schema.Oracle903
 						// characters, wider than the 15 used for most ids here.
 						if(! retInit){
 									// Revalue_id 
-							ret.Add("REVALUE_ID",  new ORM.FieldObjectDefinition("REVALUE_ID",
+							ret.Add("REVALUE_ID",  new FieldObjectDefinition("REVALUE_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Line_no 
-							ret.Add("LINE_NO",  new ORM.FieldObjectDefinition("LINE_NO",
+							ret.Add("LINE_NO",  new FieldObjectDefinition("LINE_NO",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Gl_account_id 
-							ret.Add("GL_ACCOUNT_ID",  new ORM.FieldObjectDefinition("GL_ACCOUNT_ID",
+							ret.Add("GL_ACCOUNT_ID",  new FieldObjectDefinition("GL_ACCOUNT_ID",
 									typeof(string)
 									, 14
 									, false
 									, 30));
 									// Group_id 
-							ret.Add("GROUP_ID",  new ORM.FieldObjectDefinition("GROUP_ID",
+							ret.Add("GROUP_ID",  new FieldObjectDefinition("GROUP_ID",
 									typeof(string)
 									, 14
 									, false

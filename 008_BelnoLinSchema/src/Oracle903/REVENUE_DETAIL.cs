@@ -6,15 +6,15 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.REVENUE_DETAIL Business Object
 	/// </summary>
-	public class REVENUE_DETAIL:ORM.iTableObjectSchema
+	public class REVENUE_DETAIL:iTableObjectSchema
 	{
 		/// <summary>
 		/// Each read builds a new version object for release 9.0.3 on Oracle.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -29,12 +29,12 @@ namespace BelnoLin.Schema.Oracle903
 		/// One static map serves every REVENUE_DETAIL instance. Keys sort by name, so POC_PERCENT
 		/// enumerates before PROJECT_ID, whatever order the Add calls use.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		/// <summary>
 		/// The flag is only written inside the lock, after all 23 columns are in place.
 		/// </summary>
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// Double-checked: the outer test avoids locking on every read, and the inner test
 				// stops a second thread that waited on the lock from adding duplicate keys.
@@ -45,139 +45,139 @@ namespace BelnoLin.Schema.Oracle903
 						// invoice can appear on many rows.
 						if(! retInit){
 									// Rev_dist_id 
-							ret.Add("REV_DIST_ID",  new ORM.FieldObjectDefinition("REV_DIST_ID",
+							ret.Add("REV_DIST_ID",  new FieldObjectDefinition("REV_DIST_ID",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Project_id 
-							ret.Add("PROJECT_ID",  new ORM.FieldObjectDefinition("PROJECT_ID",
+							ret.Add("PROJECT_ID",  new FieldObjectDefinition("PROJECT_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Eac_id 
-							ret.Add("EAC_ID",  new ORM.FieldObjectDefinition("EAC_ID",
+							ret.Add("EAC_ID",  new FieldObjectDefinition("EAC_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Packlist_id 
-							ret.Add("PACKLIST_ID",  new ORM.FieldObjectDefinition("PACKLIST_ID",
+							ret.Add("PACKLIST_ID",  new FieldObjectDefinition("PACKLIST_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Packlist_line_no 
-							ret.Add("PACKLIST_LINE_NO",  new ORM.FieldObjectDefinition("PACKLIST_LINE_NO",
+							ret.Add("PACKLIST_LINE_NO",  new FieldObjectDefinition("PACKLIST_LINE_NO",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Invoice_id 
-							ret.Add("INVOICE_ID",  new ORM.FieldObjectDefinition("INVOICE_ID",
+							ret.Add("INVOICE_ID",  new FieldObjectDefinition("INVOICE_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Cust_order_id 
-							ret.Add("CUST_ORDER_ID",  new ORM.FieldObjectDefinition("CUST_ORDER_ID",
+							ret.Add("CUST_ORDER_ID",  new FieldObjectDefinition("CUST_ORDER_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Cust_order_line_no 
-							ret.Add("CUST_ORDER_LINE_NO",  new ORM.FieldObjectDefinition("CUST_ORDER_LINE_NO",
+							ret.Add("CUST_ORDER_LINE_NO",  new FieldObjectDefinition("CUST_ORDER_LINE_NO",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Event_seq_no 
-							ret.Add("EVENT_SEQ_NO",  new ORM.FieldObjectDefinition("EVENT_SEQ_NO",
+							ret.Add("EVENT_SEQ_NO",  new FieldObjectDefinition("EVENT_SEQ_NO",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Trans_poc_rev 
-							ret.Add("TRANS_POC_REV",  new ORM.FieldObjectDefinition("TRANS_POC_REV",
+							ret.Add("TRANS_POC_REV",  new FieldObjectDefinition("TRANS_POC_REV",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Trans_cogs_mat 
-							ret.Add("TRANS_COGS_MAT",  new ORM.FieldObjectDefinition("TRANS_COGS_MAT",
+							ret.Add("TRANS_COGS_MAT",  new FieldObjectDefinition("TRANS_COGS_MAT",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Trans_cogs_lab 
-							ret.Add("TRANS_COGS_LAB",  new ORM.FieldObjectDefinition("TRANS_COGS_LAB",
+							ret.Add("TRANS_COGS_LAB",  new FieldObjectDefinition("TRANS_COGS_LAB",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Trans_cogs_bur 
-							ret.Add("TRANS_COGS_BUR",  new ORM.FieldObjectDefinition("TRANS_COGS_BUR",
+							ret.Add("TRANS_COGS_BUR",  new FieldObjectDefinition("TRANS_COGS_BUR",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Trans_cogs_serv 
-							ret.Add("TRANS_COGS_SERV",  new ORM.FieldObjectDefinition("TRANS_COGS_SERV",
+							ret.Add("TRANS_COGS_SERV",  new FieldObjectDefinition("TRANS_COGS_SERV",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Trans_fee_amount 
-							ret.Add("TRANS_FEE_AMOUNT",  new ORM.FieldObjectDefinition("TRANS_FEE_AMOUNT",
+							ret.Add("TRANS_FEE_AMOUNT",  new FieldObjectDefinition("TRANS_FEE_AMOUNT",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Trans_fee_percent 
-							ret.Add("TRANS_FEE_PERCENT",  new ORM.FieldObjectDefinition("TRANS_FEE_PERCENT",
+							ret.Add("TRANS_FEE_PERCENT",  new FieldObjectDefinition("TRANS_FEE_PERCENT",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Target_revenue 
-							ret.Add("TARGET_REVENUE",  new ORM.FieldObjectDefinition("TARGET_REVENUE",
+							ret.Add("TARGET_REVENUE",  new FieldObjectDefinition("TARGET_REVENUE",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Currency_id 
-							ret.Add("CURRENCY_ID",  new ORM.FieldObjectDefinition("CURRENCY_ID",
+							ret.Add("CURRENCY_ID",  new FieldObjectDefinition("CURRENCY_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Description 
-							ret.Add("DESCRIPTION",  new ORM.FieldObjectDefinition("DESCRIPTION",
+							ret.Add("DESCRIPTION",  new FieldObjectDefinition("DESCRIPTION",
 									typeof(string)
 									, 14
 									, false
 									, 80));
 									// Poc_percent 
-							ret.Add("POC_PERCENT",  new ORM.FieldObjectDefinition("POC_PERCENT",
+							ret.Add("POC_PERCENT",  new FieldObjectDefinition("POC_PERCENT",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Poc_user_percent 
-							ret.Add("POC_USER_PERCENT",  new ORM.FieldObjectDefinition("POC_USER_PERCENT",
+							ret.Add("POC_USER_PERCENT",  new FieldObjectDefinition("POC_USER_PERCENT",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Rev_trans_type 
-							ret.Add("REV_TRANS_TYPE",  new ORM.FieldObjectDefinition("REV_TRANS_TYPE",
+							ret.Add("REV_TRANS_TYPE",  new FieldObjectDefinition("REV_TRANS_TYPE",
 									typeof(string)
 									, 11
 									, false
 									, 1));
 									// Transaction_date 
-							ret.Add("TRANSACTION_DATE",  new ORM.FieldObjectDefinition("TRANSACTION_DATE",
+							ret.Add("TRANSACTION_DATE",  new FieldObjectDefinition("TRANSACTION_DATE",
 									typeof(System.DateTime)
 									, 6
 									, false

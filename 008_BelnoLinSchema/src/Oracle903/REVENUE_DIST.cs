@@ -6,15 +6,15 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.REVENUE_DIST Business Object
 	/// </summary>
-	public class REVENUE_DIST:ORM.iTableObjectSchema
+	public class REVENUE_DIST:iTableObjectSchema
 	{
 		/// <summary>
 		/// A new ObjectVersion is returned each time, fixed at 9.0.3 on Oracle.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -29,12 +29,12 @@ namespace BelnoLin.Schema.Oracle903
 		/// This static map is common to all REVENUE_DIST instances. SortedList keys cannot repeat,
 		/// so each column name may be added only once.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		/// <summary>
 		/// The flag is false until the block below has finished, and stays false if any Add fails.
 		/// </summary>
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// Fast path: after the first full build, reads never take the lock.
 				if(! retInit){
@@ -44,97 +44,97 @@ namespace BelnoLin.Schema.Oracle903
 						// 15.
 						if(! retInit){
 									// Id 
-							ret.Add("ID",  new ORM.FieldObjectDefinition("ID",
+							ret.Add("ID",  new FieldObjectDefinition("ID",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Line_no 
-							ret.Add("LINE_NO",  new ORM.FieldObjectDefinition("LINE_NO",
+							ret.Add("LINE_NO",  new FieldObjectDefinition("LINE_NO",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Project_id 
-							ret.Add("PROJECT_ID",  new ORM.FieldObjectDefinition("PROJECT_ID",
+							ret.Add("PROJECT_ID",  new FieldObjectDefinition("PROJECT_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Entry_no 
-							ret.Add("ENTRY_NO",  new ORM.FieldObjectDefinition("ENTRY_NO",
+							ret.Add("ENTRY_NO",  new FieldObjectDefinition("ENTRY_NO",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Site_id 
-							ret.Add("SITE_ID",  new ORM.FieldObjectDefinition("SITE_ID",
+							ret.Add("SITE_ID",  new FieldObjectDefinition("SITE_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Amount 
-							ret.Add("AMOUNT",  new ORM.FieldObjectDefinition("AMOUNT",
+							ret.Add("AMOUNT",  new FieldObjectDefinition("AMOUNT",
 									typeof(decimal)
 									, 13
 									, false
 									, 22));
 									// Amount_type 
-							ret.Add("AMOUNT_TYPE",  new ORM.FieldObjectDefinition("AMOUNT_TYPE",
+							ret.Add("AMOUNT_TYPE",  new FieldObjectDefinition("AMOUNT_TYPE",
 									typeof(string)
 									, 11
 									, false
 									, 2));
 									// Gl_account_id 
-							ret.Add("GL_ACCOUNT_ID",  new ORM.FieldObjectDefinition("GL_ACCOUNT_ID",
+							ret.Add("GL_ACCOUNT_ID",  new FieldObjectDefinition("GL_ACCOUNT_ID",
 									typeof(string)
 									, 14
 									, false
 									, 30));
 									// Posting_status 
-							ret.Add("POSTING_STATUS",  new ORM.FieldObjectDefinition("POSTING_STATUS",
+							ret.Add("POSTING_STATUS",  new FieldObjectDefinition("POSTING_STATUS",
 									typeof(string)
 									, 11
 									, false
 									, 1));
 									// Posting_date 
-							ret.Add("POSTING_DATE",  new ORM.FieldObjectDefinition("POSTING_DATE",
+							ret.Add("POSTING_DATE",  new FieldObjectDefinition("POSTING_DATE",
 									typeof(System.DateTime)
 									, 6
 									, false
 									, 7));
 									// Batch_id 
-							ret.Add("BATCH_ID",  new ORM.FieldObjectDefinition("BATCH_ID",
+							ret.Add("BATCH_ID",  new FieldObjectDefinition("BATCH_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// Create_date 
-							ret.Add("CREATE_DATE",  new ORM.FieldObjectDefinition("CREATE_DATE",
+							ret.Add("CREATE_DATE",  new FieldObjectDefinition("CREATE_DATE",
 									typeof(System.DateTime)
 									, 6
 									, false
 									, 7));
 									// Transaction_date 
-							ret.Add("TRANSACTION_DATE",  new ORM.FieldObjectDefinition("TRANSACTION_DATE",
+							ret.Add("TRANSACTION_DATE",  new FieldObjectDefinition("TRANSACTION_DATE",
 									typeof(System.DateTime)
 									, 6
 									, false
 									, 7));
 									// User_id 
-							ret.Add("USER_ID",  new ORM.FieldObjectDefinition("USER_ID",
+							ret.Add("USER_ID",  new FieldObjectDefinition("USER_ID",
 									typeof(string)
 									, 14
 									, false
 									, 20));
 									// Currency_id 
-							ret.Add("CURRENCY_ID",  new ORM.FieldObjectDefinition("CURRENCY_ID",
+							ret.Add("CURRENCY_ID",  new FieldObjectDefinition("CURRENCY_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Native 
-							ret.Add("NATIVE",  new ORM.FieldObjectDefinition("NATIVE",
+							ret.Add("NATIVE",  new FieldObjectDefinition("NATIVE",
 									typeof(string)
 									, 11
 									, false

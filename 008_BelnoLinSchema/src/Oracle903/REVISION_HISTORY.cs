@@ -6,15 +6,15 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.REVISION_HISTORY Business Object
 	/// </summary>
-	public class REVISION_HISTORY:ORM.iTableObjectSchema
+	public class REVISION_HISTORY:iTableObjectSchema
 	{
 		/// <summary>
 		/// This is built fresh on every read, for release 9.0.3 of the Oracle schema.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -28,9 +28,9 @@ namespace BelnoLin.Schema.Oracle903
 		/// <summary>
 		/// The column map is shared by all REVISION_HISTORY instances and kept in name order.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// The unlocked check keeps the lock off the path once the map is built.
 				if(! retInit){
@@ -40,43 +40,43 @@ namespace BelnoLin.Schema.Oracle903
 						// REVISION_NUMBERING.REVISION_ID.
 						if(! retInit){
 									// Revision_id 
-							ret.Add("REVISION_ID",  new ORM.FieldObjectDefinition("REVISION_ID",
+							ret.Add("REVISION_ID",  new FieldObjectDefinition("REVISION_ID",
 									typeof(string)
 									, 14
 									, true
 									, 8));
 									// Type 
-							ret.Add("TYPE",  new ORM.FieldObjectDefinition("TYPE",
+							ret.Add("TYPE",  new FieldObjectDefinition("TYPE",
 									typeof(string)
 									, 11
 									, true
 									, 1));
 									// Stage_id 
-							ret.Add("STAGE_ID",  new ORM.FieldObjectDefinition("STAGE_ID",
+							ret.Add("STAGE_ID",  new FieldObjectDefinition("STAGE_ID",
 									typeof(string)
 									, 14
 									, false
 									, 15));
 									// History_id 
-							ret.Add("HISTORY_ID",  new ORM.FieldObjectDefinition("HISTORY_ID",
+							ret.Add("HISTORY_ID",  new FieldObjectDefinition("HISTORY_ID",
 									typeof(string)
 									, 14
 									, true
 									, 80));
 									// Comments 
-							ret.Add("COMMENTS",  new ORM.FieldObjectDefinition("COMMENTS",
+							ret.Add("COMMENTS",  new FieldObjectDefinition("COMMENTS",
 									typeof(string)
 									, 14
 									, false
 									, 250));
 									// User_id 
-							ret.Add("USER_ID",  new ORM.FieldObjectDefinition("USER_ID",
+							ret.Add("USER_ID",  new FieldObjectDefinition("USER_ID",
 									typeof(string)
 									, 14
 									, false
 									, 20));
 									// Create_date 
-							ret.Add("CREATE_DATE",  new ORM.FieldObjectDefinition("CREATE_DATE",
+							ret.Add("CREATE_DATE",  new FieldObjectDefinition("CREATE_DATE",
 									typeof(System.DateTime)
 									, 6
 									, false

@@ -6,15 +6,15 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.REVISION_NUMBERING Business Object
 	/// </summary>
-	public class REVISION_NUMBERING:ORM.iTableObjectSchema
+	public class REVISION_NUMBERING:iTableObjectSchema
 	{
 		/// <summary>
 		/// A new instance is built per read, for 9.0.3 on Oracle.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -28,9 +28,9 @@ namespace BelnoLin.Schema.Oracle903
 		/// <summary>
 		/// This static map is shared by all REVISION_NUMBERING instances and sorted by column name.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// Double-checked: the lock is only taken while the map may still be empty.
 				if(! retInit){
@@ -39,19 +39,19 @@ namespace BelnoLin.Schema.Oracle903
 						// one revision id may repeat across lines.
 						if(! retInit){
 									// Stage_id 
-							ret.Add("STAGE_ID",  new ORM.FieldObjectDefinition("STAGE_ID",
+							ret.Add("STAGE_ID",  new FieldObjectDefinition("STAGE_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Line_no 
-							ret.Add("LINE_NO",  new ORM.FieldObjectDefinition("LINE_NO",
+							ret.Add("LINE_NO",  new FieldObjectDefinition("LINE_NO",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Revision_id 
-							ret.Add("REVISION_ID",  new ORM.FieldObjectDefinition("REVISION_ID",
+							ret.Add("REVISION_ID",  new FieldObjectDefinition("REVISION_ID",
 									typeof(string)
 									, 14
 									, false

@@ -6,15 +6,15 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.RFQ_BINARY Business Object
 	/// </summary>
-	public class RFQ_BINARY:ORM.iTableObjectSchema
+	public class RFQ_BINARY:iTableObjectSchema
 	{
 		/// <summary>
 		/// Each read returns a new version object for 9.0.3 on Oracle.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -28,9 +28,9 @@ namespace BelnoLin.Schema.Oracle903
 		/// <summary>
 		/// This map is shared by every RFQ_BINARY instance, and its keys enumerate alphabetically.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// The outer test avoids the lock once the map exists, and the inner test prevents
 				// a double build.
@@ -41,25 +41,25 @@ namespace BelnoLin.Schema.Oracle903
 						// column.
 						if(! retInit){
 									// Rfq_id 
-							ret.Add("RFQ_ID",  new ORM.FieldObjectDefinition("RFQ_ID",
+							ret.Add("RFQ_ID",  new FieldObjectDefinition("RFQ_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Type 
-							ret.Add("TYPE",  new ORM.FieldObjectDefinition("TYPE",
+							ret.Add("TYPE",  new FieldObjectDefinition("TYPE",
 									typeof(string)
 									, 11
 									, true
 									, 1));
 									// Bits 
-							ret.Add("BITS",  new ORM.FieldObjectDefinition("BITS",
+							ret.Add("BITS",  new FieldObjectDefinition("BITS",
 									typeof(byte[])
 									, 2
 									, false
 									, 0));
 									// Bits_length 
-							ret.Add("BITS_LENGTH",  new ORM.FieldObjectDefinition("BITS_LENGTH",
+							ret.Add("BITS_LENGTH",  new FieldObjectDefinition("BITS_LENGTH",
 									typeof(decimal)
 									, 13
 									, false

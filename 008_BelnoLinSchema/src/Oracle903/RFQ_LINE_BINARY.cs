@@ -6,15 +6,15 @@ namespace BelnoLin.Schema.Oracle903
 	/// <summary>
 	/// Oracle.RFQ_LINE_BINARY Business Object
 	/// </summary>
-	public class RFQ_LINE_BINARY:ORM.iTableObjectSchema
+	public class RFQ_LINE_BINARY:iTableObjectSchema
 	{
 		/// <summary>
 		/// A new instance is returned per read, for release 9.0.3 on Oracle.
 		/// </summary>
-		public ORM.ObjectVersion ObjectVersion{
+		public ObjectVersion ObjectVersion{
 			get
 			{
-				return new BelnoLin.ORM.ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,3,EngineTypeEnum.Oracle);
 			}
 		}
 
@@ -28,9 +28,9 @@ namespace BelnoLin.Schema.Oracle903
 		/// <summary>
 		/// This static map is shared by all RFQ_LINE_BINARY instances and ordered by column name.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition>  ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public System.Collections.Generic.SortedList<string, ORM.FieldObjectDefinition> Fields{
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields{
 			get{
 				// The unlocked check is the fast path once the map is complete.
 				if(! retInit){
@@ -40,31 +40,31 @@ namespace BelnoLin.Schema.Oracle903
 						// different column name.
 						if(! retInit){
 									// Rfq_id 
-							ret.Add("RFQ_ID",  new ORM.FieldObjectDefinition("RFQ_ID",
+							ret.Add("RFQ_ID",  new FieldObjectDefinition("RFQ_ID",
 									typeof(string)
 									, 14
 									, true
 									, 15));
 									// Rfq_line_no 
-							ret.Add("RFQ_LINE_NO",  new ORM.FieldObjectDefinition("RFQ_LINE_NO",
+							ret.Add("RFQ_LINE_NO",  new FieldObjectDefinition("RFQ_LINE_NO",
 									typeof(decimal)
 									, 13
 									, true
 									, 22));
 									// Type 
-							ret.Add("TYPE",  new ORM.FieldObjectDefinition("TYPE",
+							ret.Add("TYPE",  new FieldObjectDefinition("TYPE",
 									typeof(string)
 									, 11
 									, true
 									, 1));
 									// Bits 
-							ret.Add("BITS",  new ORM.FieldObjectDefinition("BITS",
+							ret.Add("BITS",  new FieldObjectDefinition("BITS",
 									typeof(byte[])
 									, 2
 									, false
 									, 0));
 									// Bits_length 
-							ret.Add("BITS_LENGTH",  new ORM.FieldObjectDefinition("BITS_LENGTH",
+							ret.Add("BITS_LENGTH",  new FieldObjectDefinition("BITS_LENGTH",
 									typeof(decimal)
 									, 13
 									, false

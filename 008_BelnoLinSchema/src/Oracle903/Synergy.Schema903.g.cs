@@ -19,11 +19,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// IBT_RECEIVER_LINE
     /// </summary>
-    public class IBT_RECEIVER_LINE : BelnoLin.Interface.iTableObjectSchema
+    public class IBT_RECEIVER_LINE : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -39,7 +39,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -47,24 +47,24 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("RECEIVER_ID", new BelnoLin.Interface.FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, true, 15 ));
-                        ret.Add("LINE_NO", new BelnoLin.Interface.FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22 ));
-                        ret.Add("IBT_ID", new BelnoLin.Interface.FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("IBT_LINE_NO", new BelnoLin.Interface.FieldObjectDefinition("IBT_LINE_NO", typeof(decimal), 13, false, 22 ));
-                        ret.Add("USER_RECEIVED_QTY", new BelnoLin.Interface.FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
-                        ret.Add("RECEIVED_QTY", new BelnoLin.Interface.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
-                        ret.Add("ACT_FREIGHT", new BelnoLin.Interface.FieldObjectDefinition("ACT_FREIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("WAREHOUSE_ID", new BelnoLin.Interface.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("LOCATION_ID", new BelnoLin.Interface.FieldObjectDefinition("LOCATION_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("IN_TRANSACTION_ID", new BelnoLin.Interface.FieldObjectDefinition("IN_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
-                        ret.Add("OUT_TRANSACTION_ID", new BelnoLin.Interface.FieldObjectDefinition("OUT_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
-                        ret.Add("SHIPPER_ID", new BelnoLin.Interface.FieldObjectDefinition("SHIPPER_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("SHIPPER_LINE_NO", new BelnoLin.Interface.FieldObjectDefinition("SHIPPER_LINE_NO", typeof(decimal), 13, false, 22 ));
-                        ret.Add("PIECE_COUNT", new BelnoLin.Interface.FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("LENGTH", new BelnoLin.Interface.FieldObjectDefinition("LENGTH", typeof(decimal), 13, false, 22 ));
-                        ret.Add("WIDTH", new BelnoLin.Interface.FieldObjectDefinition("WIDTH", typeof(decimal), 13, false, 22 ));
-                        ret.Add("HEIGHT", new BelnoLin.Interface.FieldObjectDefinition("HEIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("DIMENSIONS_UM", new BelnoLin.Interface.FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 14, false, 15 ));
+                        ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(string), 14, true, 15 ));
+                        ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22 ));
+                        ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("IBT_LINE_NO", new FieldObjectDefinition("IBT_LINE_NO", typeof(decimal), 13, false, 22 ));
+                        ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
+                        ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
+                        ret.Add("ACT_FREIGHT", new FieldObjectDefinition("ACT_FREIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("IN_TRANSACTION_ID", new FieldObjectDefinition("IN_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
+                        ret.Add("OUT_TRANSACTION_ID", new FieldObjectDefinition("OUT_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
+                        ret.Add("SHIPPER_ID", new FieldObjectDefinition("SHIPPER_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("SHIPPER_LINE_NO", new FieldObjectDefinition("SHIPPER_LINE_NO", typeof(decimal), 13, false, 22 ));
+                        ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 13, false, 22 ));
+                        ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), 13, false, 22 ));
+                        ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 14, false, 15 ));
                         retInit = true;
                     }
                 }
@@ -76,11 +76,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// IBT_SHIPPER
     /// </summary>
-    public class IBT_SHIPPER : BelnoLin.Interface.iTableObjectSchema
+    public class IBT_SHIPPER : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -96,7 +96,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -104,46 +104,46 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("SHIPPER_ID", new BelnoLin.Interface.FieldObjectDefinition("SHIPPER_ID", typeof(string), 14, true, 15 ));
-                        ret.Add("IBT_ID", new BelnoLin.Interface.FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("SHIPPED_DATE", new BelnoLin.Interface.FieldObjectDefinition("SHIPPED_DATE", typeof(System.DateTime), 6, false, 7 ));
-                        ret.Add("CREATE_DATE", new BelnoLin.Interface.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
-                        ret.Add("USER_ID", new BelnoLin.Interface.FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20 ));
-                        ret.Add("MARKED_FOR_PURGE", new BelnoLin.Interface.FieldObjectDefinition("MARKED_FOR_PURGE", typeof(string), 11, false, 1 ));
-                        ret.Add("LONG_DESCRIPTION", new BelnoLin.Interface.FieldObjectDefinition("LONG_DESCRIPTION", typeof(string), 14, false, 2000 ));
-                        ret.Add("BOL_ID", new BelnoLin.Interface.FieldObjectDefinition("BOL_ID", typeof(string), 14, false, 20 ));
-                        ret.Add("ASN_ID", new BelnoLin.Interface.FieldObjectDefinition("ASN_ID", typeof(string), 14, false, 20 ));
-                        ret.Add("PRINTED_DATE", new BelnoLin.Interface.FieldObjectDefinition("PRINTED_DATE", typeof(System.DateTime), 6, false, 7 ));
-                        ret.Add("FREE_ON_BOARD", new BelnoLin.Interface.FieldObjectDefinition("FREE_ON_BOARD", typeof(string), 14, false, 25 ));
-                        ret.Add("SHIP_VIA", new BelnoLin.Interface.FieldObjectDefinition("SHIP_VIA", typeof(string), 14, false, 40 ));
-                        ret.Add("SALES_TAX_GROUP_ID", new BelnoLin.Interface.FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("SITE_ID", new BelnoLin.Interface.FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("ESL_REPORT_NO", new BelnoLin.Interface.FieldObjectDefinition("ESL_REPORT_NO", typeof(decimal), 13, false, 22 ));
-                        ret.Add("ESL_FILENAME", new BelnoLin.Interface.FieldObjectDefinition("ESL_FILENAME", typeof(string), 14, false, 15 ));
-                        ret.Add("SHIP_REASON_CD", new BelnoLin.Interface.FieldObjectDefinition("SHIP_REASON_CD", typeof(string), 14, false, 15 ));
-                        ret.Add("CUSTOMS_DOC_ID", new BelnoLin.Interface.FieldObjectDefinition("CUSTOMS_DOC_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("WEIGH_BILL_NUMBER", new BelnoLin.Interface.FieldObjectDefinition("WEIGH_BILL_NUMBER", typeof(string), 14, false, 20 ));
-                        ret.Add("POOL_CODE", new BelnoLin.Interface.FieldObjectDefinition("POOL_CODE", typeof(string), 14, false, 20 ));
-                        ret.Add("VEHICLE_NUMBER", new BelnoLin.Interface.FieldObjectDefinition("VEHICLE_NUMBER", typeof(string), 14, false, 20 ));
-                        ret.Add("INTER_CONSIGNEE", new BelnoLin.Interface.FieldObjectDefinition("INTER_CONSIGNEE", typeof(string), 14, false, 20 ));
-                        ret.Add("TARE_WEIGHT", new BelnoLin.Interface.FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("TOTAL_NET_WEIGHT", new BelnoLin.Interface.FieldObjectDefinition("TOTAL_NET_WEIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("TOTAL_GROSS_WEIGHT", new BelnoLin.Interface.FieldObjectDefinition("TOTAL_GROSS_WEIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("USER_RECEIVED_QTY", new BelnoLin.Interface.FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
-                        ret.Add("RECEIVED_QTY", new BelnoLin.Interface.FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
-                        ret.Add("RCPT_ACK_PRINTED", new BelnoLin.Interface.FieldObjectDefinition("RCPT_ACK_PRINTED", typeof(System.DateTime), 6, false, 7 ));
-                        ret.Add("CONTACT_FIRST_NAME", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_FIRST_NAME", typeof(string), 14, false, 30 ));
-                        ret.Add("CONTACT_LAST_NAME", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_LAST_NAME", typeof(string), 14, false, 30 ));
-                        ret.Add("CONTACT_INITIAL", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_INITIAL", typeof(string), 14, false, 2 ));
-                        ret.Add("CONTACT_POSITION", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_POSITION", typeof(string), 14, false, 50 ));
-                        ret.Add("CONTACT_HONORIFIC", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_HONORIFIC", typeof(string), 14, false, 15 ));
-                        ret.Add("CONTACT_SALUTATION", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_SALUTATION", typeof(string), 14, false, 60 ));
-                        ret.Add("CONTACT_PHONE", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_PHONE", typeof(string), 14, false, 20 ));
-                        ret.Add("CONTACT_FAX", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_FAX", typeof(string), 14, false, 20 ));
-                        ret.Add("CONTACT_MOBILE", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_MOBILE", typeof(string), 14, false, 20 ));
-                        ret.Add("CONTACT_EMAIL", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_EMAIL", typeof(string), 14, false, 50 ));
-                        ret.Add("CONTACT_ID", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_ID", typeof(string), 14, false, 25 ));
-                        ret.Add("CONTACT_PHONE_EXT", new BelnoLin.Interface.FieldObjectDefinition("CONTACT_PHONE_EXT", typeof(string), 14, false, 10 ));
+                        ret.Add("SHIPPER_ID", new FieldObjectDefinition("SHIPPER_ID", typeof(string), 14, true, 15 ));
+                        ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("SHIPPED_DATE", new FieldObjectDefinition("SHIPPED_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20 ));
+                        ret.Add("MARKED_FOR_PURGE", new FieldObjectDefinition("MARKED_FOR_PURGE", typeof(string), 11, false, 1 ));
+                        ret.Add("LONG_DESCRIPTION", new FieldObjectDefinition("LONG_DESCRIPTION", typeof(string), 14, false, 2000 ));
+                        ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), 14, false, 20 ));
+                        ret.Add("ASN_ID", new FieldObjectDefinition("ASN_ID", typeof(string), 14, false, 20 ));
+                        ret.Add("PRINTED_DATE", new FieldObjectDefinition("PRINTED_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), 14, false, 25 ));
+                        ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), 14, false, 40 ));
+                        ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("ESL_REPORT_NO", new FieldObjectDefinition("ESL_REPORT_NO", typeof(decimal), 13, false, 22 ));
+                        ret.Add("ESL_FILENAME", new FieldObjectDefinition("ESL_FILENAME", typeof(string), 14, false, 15 ));
+                        ret.Add("SHIP_REASON_CD", new FieldObjectDefinition("SHIP_REASON_CD", typeof(string), 14, false, 15 ));
+                        ret.Add("CUSTOMS_DOC_ID", new FieldObjectDefinition("CUSTOMS_DOC_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("WEIGH_BILL_NUMBER", new FieldObjectDefinition("WEIGH_BILL_NUMBER", typeof(string), 14, false, 20 ));
+                        ret.Add("POOL_CODE", new FieldObjectDefinition("POOL_CODE", typeof(string), 14, false, 20 ));
+                        ret.Add("VEHICLE_NUMBER", new FieldObjectDefinition("VEHICLE_NUMBER", typeof(string), 14, false, 20 ));
+                        ret.Add("INTER_CONSIGNEE", new FieldObjectDefinition("INTER_CONSIGNEE", typeof(string), 14, false, 20 ));
+                        ret.Add("TARE_WEIGHT", new FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("TOTAL_NET_WEIGHT", new FieldObjectDefinition("TOTAL_NET_WEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("TOTAL_GROSS_WEIGHT", new FieldObjectDefinition("TOTAL_GROSS_WEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
+                        ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(decimal), 13, false, 22 ));
+                        ret.Add("RCPT_ACK_PRINTED", new FieldObjectDefinition("RCPT_ACK_PRINTED", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("CONTACT_FIRST_NAME", new FieldObjectDefinition("CONTACT_FIRST_NAME", typeof(string), 14, false, 30 ));
+                        ret.Add("CONTACT_LAST_NAME", new FieldObjectDefinition("CONTACT_LAST_NAME", typeof(string), 14, false, 30 ));
+                        ret.Add("CONTACT_INITIAL", new FieldObjectDefinition("CONTACT_INITIAL", typeof(string), 14, false, 2 ));
+                        ret.Add("CONTACT_POSITION", new FieldObjectDefinition("CONTACT_POSITION", typeof(string), 14, false, 50 ));
+                        ret.Add("CONTACT_HONORIFIC", new FieldObjectDefinition("CONTACT_HONORIFIC", typeof(string), 14, false, 15 ));
+                        ret.Add("CONTACT_SALUTATION", new FieldObjectDefinition("CONTACT_SALUTATION", typeof(string), 14, false, 60 ));
+                        ret.Add("CONTACT_PHONE", new FieldObjectDefinition("CONTACT_PHONE", typeof(string), 14, false, 20 ));
+                        ret.Add("CONTACT_FAX", new FieldObjectDefinition("CONTACT_FAX", typeof(string), 14, false, 20 ));
+                        ret.Add("CONTACT_MOBILE", new FieldObjectDefinition("CONTACT_MOBILE", typeof(string), 14, false, 20 ));
+                        ret.Add("CONTACT_EMAIL", new FieldObjectDefinition("CONTACT_EMAIL", typeof(string), 14, false, 50 ));
+                        ret.Add("CONTACT_ID", new FieldObjectDefinition("CONTACT_ID", typeof(string), 14, false, 25 ));
+                        ret.Add("CONTACT_PHONE_EXT", new FieldObjectDefinition("CONTACT_PHONE_EXT", typeof(string), 14, false, 10 ));
                         retInit = true;
                     }
                 }
@@ -155,11 +155,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// IBT_SHIPPER_LINE
     /// </summary>
-    public class IBT_SHIPPER_LINE : BelnoLin.Interface.iTableObjectSchema
+    public class IBT_SHIPPER_LINE : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -175,7 +175,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -183,36 +183,36 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("SHIPPER_ID", new BelnoLin.Interface.FieldObjectDefinition("SHIPPER_ID", typeof(string), 14, true, 15 ));
-                        ret.Add("LINE_NO", new BelnoLin.Interface.FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22 ));
-                        ret.Add("IBT_ID", new BelnoLin.Interface.FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("IBT_LINE_NO", new BelnoLin.Interface.FieldObjectDefinition("IBT_LINE_NO", typeof(decimal), 13, false, 22 ));
-                        ret.Add("USER_SHIPPED_QTY", new BelnoLin.Interface.FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 13, false, 22 ));
-                        ret.Add("SHIPPED_QTY", new BelnoLin.Interface.FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 13, false, 22 ));
-                        ret.Add("ACT_FREIGHT", new BelnoLin.Interface.FieldObjectDefinition("ACT_FREIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("SHIPPING_WEIGHT", new BelnoLin.Interface.FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("WEIGHT_UM", new BelnoLin.Interface.FieldObjectDefinition("WEIGHT_UM", typeof(string), 14, false, 15 ));
-                        ret.Add("CARTON_COUNT", new BelnoLin.Interface.FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("IN_TRANSACTION_ID", new BelnoLin.Interface.FieldObjectDefinition("IN_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
-                        ret.Add("OUT_TRANSACTION_ID", new BelnoLin.Interface.FieldObjectDefinition("OUT_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
-                        ret.Add("NMFC_CODE_ID", new BelnoLin.Interface.FieldObjectDefinition("NMFC_CODE_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("PACKAGE_TYPE", new BelnoLin.Interface.FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 14, false, 5 ));
-                        ret.Add("PALLET_COUNT", new BelnoLin.Interface.FieldObjectDefinition("PALLET_COUNT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("SHIPPING_UM", new BelnoLin.Interface.FieldObjectDefinition("SHIPPING_UM", typeof(string), 14, false, 15 ));
-                        ret.Add("LONG_DESCRIPTION", new BelnoLin.Interface.FieldObjectDefinition("LONG_DESCRIPTION", typeof(string), 14, false, 2000 ));
-                        ret.Add("DIMENSIONS_UM", new BelnoLin.Interface.FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 14, false, 15 ));
-                        ret.Add("SHIP_DIMENSIONS", new BelnoLin.Interface.FieldObjectDefinition("SHIP_DIMENSIONS", typeof(string), 14, false, 50 ));
-                        ret.Add("SERVICE_CHARGE_ID", new BelnoLin.Interface.FieldObjectDefinition("SERVICE_CHARGE_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("MISC_REFERENCE", new BelnoLin.Interface.FieldObjectDefinition("MISC_REFERENCE", typeof(string), 14, false, 40 ));
-                        ret.Add("VAT_CODE", new BelnoLin.Interface.FieldObjectDefinition("VAT_CODE", typeof(string), 14, false, 15 ));
-                        ret.Add("UNIT_PRICE", new BelnoLin.Interface.FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 13, false, 22 ));
-                        ret.Add("ITA_SPECIAL_CHARGE", new BelnoLin.Interface.FieldObjectDefinition("ITA_SPECIAL_CHARGE", typeof(string), 11, false, 1 ));
-                        ret.Add("NET_SHIP_WEIGHT", new BelnoLin.Interface.FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("TARE_WEIGHT", new BelnoLin.Interface.FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("PIECE_COUNT", new BelnoLin.Interface.FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("LENGTH", new BelnoLin.Interface.FieldObjectDefinition("LENGTH", typeof(decimal), 13, false, 22 ));
-                        ret.Add("WIDTH", new BelnoLin.Interface.FieldObjectDefinition("WIDTH", typeof(decimal), 13, false, 22 ));
-                        ret.Add("HEIGHT", new BelnoLin.Interface.FieldObjectDefinition("HEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("SHIPPER_ID", new FieldObjectDefinition("SHIPPER_ID", typeof(string), 14, true, 15 ));
+                        ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 13, true, 22 ));
+                        ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("IBT_LINE_NO", new FieldObjectDefinition("IBT_LINE_NO", typeof(decimal), 13, false, 22 ));
+                        ret.Add("USER_SHIPPED_QTY", new FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 13, false, 22 ));
+                        ret.Add("SHIPPED_QTY", new FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 13, false, 22 ));
+                        ret.Add("ACT_FREIGHT", new FieldObjectDefinition("ACT_FREIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("WEIGHT_UM", new FieldObjectDefinition("WEIGHT_UM", typeof(string), 14, false, 15 ));
+                        ret.Add("CARTON_COUNT", new FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("IN_TRANSACTION_ID", new FieldObjectDefinition("IN_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
+                        ret.Add("OUT_TRANSACTION_ID", new FieldObjectDefinition("OUT_TRANSACTION_ID", typeof(decimal), 13, false, 22 ));
+                        ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 14, false, 5 ));
+                        ret.Add("PALLET_COUNT", new FieldObjectDefinition("PALLET_COUNT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("SHIPPING_UM", new FieldObjectDefinition("SHIPPING_UM", typeof(string), 14, false, 15 ));
+                        ret.Add("LONG_DESCRIPTION", new FieldObjectDefinition("LONG_DESCRIPTION", typeof(string), 14, false, 2000 ));
+                        ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 14, false, 15 ));
+                        ret.Add("SHIP_DIMENSIONS", new FieldObjectDefinition("SHIP_DIMENSIONS", typeof(string), 14, false, 50 ));
+                        ret.Add("SERVICE_CHARGE_ID", new FieldObjectDefinition("SERVICE_CHARGE_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("MISC_REFERENCE", new FieldObjectDefinition("MISC_REFERENCE", typeof(string), 14, false, 40 ));
+                        ret.Add("VAT_CODE", new FieldObjectDefinition("VAT_CODE", typeof(string), 14, false, 15 ));
+                        ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 13, false, 22 ));
+                        ret.Add("ITA_SPECIAL_CHARGE", new FieldObjectDefinition("ITA_SPECIAL_CHARGE", typeof(string), 11, false, 1 ));
+                        ret.Add("NET_SHIP_WEIGHT", new FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("TARE_WEIGHT", new FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 13, false, 22 ));
+                        ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), 13, false, 22 ));
+                        ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), 13, false, 22 ));
                         retInit = true;
                     }
                 }
@@ -224,11 +224,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// IBT_SYNC
     /// </summary>
-    public class IBT_SYNC : BelnoLin.Interface.iTableObjectSchema
+    public class IBT_SYNC : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -244,7 +244,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -252,12 +252,12 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("EVENT_ID", new BelnoLin.Interface.FieldObjectDefinition("EVENT_ID", typeof(decimal), 13, true, 22 ));
-                        ret.Add("TYPE", new BelnoLin.Interface.FieldObjectDefinition("TYPE", typeof(string), 11, false, 1 ));
-                        ret.Add("CREATE_DATE", new BelnoLin.Interface.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
-                        ret.Add("IBT_ID", new BelnoLin.Interface.FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("EXCEPTION", new BelnoLin.Interface.FieldObjectDefinition("EXCEPTION", typeof(string), 11, false, 1 ));
-                        ret.Add("SUBSCRIPTIONS", new BelnoLin.Interface.FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 13, false, 22 ));
+                        ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 13, true, 22 ));
+                        ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 11, false, 1 ));
+                        ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 11, false, 1 ));
+                        ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 13, false, 22 ));
                         retInit = true;
                     }
                 }
@@ -269,11 +269,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// INBOX_ERROR
     /// </summary>
-    public class INBOX_ERROR : BelnoLin.Interface.iTableObjectSchema
+    public class INBOX_ERROR : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -289,7 +289,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -297,16 +297,16 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("C_ID", new BelnoLin.Interface.FieldObjectDefinition("C_ID", typeof(decimal), 13, true, 22 ));
-                        ret.Add("C_INBOX_ID", new BelnoLin.Interface.FieldObjectDefinition("C_INBOX_ID", typeof(decimal), 13, false, 22 ));
-                        ret.Add("C_BOD_TYPE", new BelnoLin.Interface.FieldObjectDefinition("C_BOD_TYPE", typeof(string), 14, false, 100 ));
-                        ret.Add("C_DOCUMENT_ID", new BelnoLin.Interface.FieldObjectDefinition("C_DOCUMENT_ID", typeof(string), 14, false, 100 ));
-                        ret.Add("C_STATUS", new BelnoLin.Interface.FieldObjectDefinition("C_STATUS", typeof(string), 14, false, 30 ));
-                        ret.Add("C_FAILURE_CODE", new BelnoLin.Interface.FieldObjectDefinition("C_FAILURE_CODE", typeof(decimal), 13, false, 22 ));
-                        ret.Add("C_FAILURE_MESSAGE", new BelnoLin.Interface.FieldObjectDefinition("C_FAILURE_MESSAGE", typeof(string), 14, false, 500 ));
-                        ret.Add("C_RETRY_TRIGGER", new BelnoLin.Interface.FieldObjectDefinition("C_RETRY_TRIGGER", typeof(string), 14, false, 250 ));
-                        ret.Add("C_RETRY_KEY", new BelnoLin.Interface.FieldObjectDefinition("C_RETRY_KEY", typeof(string), 14, false, 100 ));
-                        ret.Add("C_CREATE_DATE", new BelnoLin.Interface.FieldObjectDefinition("C_CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("C_ID", new FieldObjectDefinition("C_ID", typeof(decimal), 13, true, 22 ));
+                        ret.Add("C_INBOX_ID", new FieldObjectDefinition("C_INBOX_ID", typeof(decimal), 13, false, 22 ));
+                        ret.Add("C_BOD_TYPE", new FieldObjectDefinition("C_BOD_TYPE", typeof(string), 14, false, 100 ));
+                        ret.Add("C_DOCUMENT_ID", new FieldObjectDefinition("C_DOCUMENT_ID", typeof(string), 14, false, 100 ));
+                        ret.Add("C_STATUS", new FieldObjectDefinition("C_STATUS", typeof(string), 14, false, 30 ));
+                        ret.Add("C_FAILURE_CODE", new FieldObjectDefinition("C_FAILURE_CODE", typeof(decimal), 13, false, 22 ));
+                        ret.Add("C_FAILURE_MESSAGE", new FieldObjectDefinition("C_FAILURE_MESSAGE", typeof(string), 14, false, 500 ));
+                        ret.Add("C_RETRY_TRIGGER", new FieldObjectDefinition("C_RETRY_TRIGGER", typeof(string), 14, false, 250 ));
+                        ret.Add("C_RETRY_KEY", new FieldObjectDefinition("C_RETRY_KEY", typeof(string), 14, false, 100 ));
+                        ret.Add("C_CREATE_DATE", new FieldObjectDefinition("C_CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
                         retInit = true;
                     }
                 }
@@ -318,11 +318,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// INDIRECT
     /// </summary>
-    public class INDIRECT : BelnoLin.Interface.iTableObjectSchema
+    public class INDIRECT : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -338,7 +338,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -346,10 +346,10 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("ID", new BelnoLin.Interface.FieldObjectDefinition("ID", typeof(string), 14, true, 15 ));
-                        ret.Add("DESCRIPTION", new BelnoLin.Interface.FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 40 ));
-                        ret.Add("GL_ACCOUNT_ID", new BelnoLin.Interface.FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("INDIRECT_CODE", new BelnoLin.Interface.FieldObjectDefinition("INDIRECT_CODE", typeof(string), 11, false, 1 ));
+                        ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15 ));
+                        ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 40 ));
+                        ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("INDIRECT_CODE", new FieldObjectDefinition("INDIRECT_CODE", typeof(string), 11, false, 1 ));
                         retInit = true;
                     }
                 }
@@ -361,11 +361,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// INDIRECT_DETAIL
     /// </summary>
-    public class INDIRECT_DETAIL : BelnoLin.Interface.iTableObjectSchema
+    public class INDIRECT_DETAIL : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -381,7 +381,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -389,22 +389,22 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("TRANSACTION_ID", new BelnoLin.Interface.FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 13, true, 22 ));
-                        ret.Add("DIST_NO", new BelnoLin.Interface.FieldObjectDefinition("DIST_NO", typeof(decimal), 13, true, 22 ));
-                        ret.Add("ACT_MATERIAL_COST", new BelnoLin.Interface.FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 13, false, 22 ));
-                        ret.Add("ACT_LABOR_COST", new BelnoLin.Interface.FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 13, false, 22 ));
-                        ret.Add("ACT_BURDEN_COST", new BelnoLin.Interface.FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 13, false, 22 ));
-                        ret.Add("ACT_SERVICE_COST", new BelnoLin.Interface.FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 13, false, 22 ));
-                        ret.Add("REFERENCE", new BelnoLin.Interface.FieldObjectDefinition("REFERENCE", typeof(string), 14, false, 50 ));
-                        ret.Add("CURRENCY_ID", new BelnoLin.Interface.FieldObjectDefinition("CURRENCY_ID", typeof(string), 14, true, 15 ));
-                        ret.Add("DR_MAT_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("DR_LAB_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("DR_BUR_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("DR_SER_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("CR_MAT_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("CR_LAB_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("CR_BUR_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("CR_SER_GL_ACCT_ID", new BelnoLin.Interface.FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 13, true, 22 ));
+                        ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), 13, true, 22 ));
+                        ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 13, false, 22 ));
+                        ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 13, false, 22 ));
+                        ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 13, false, 22 ));
+                        ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 13, false, 22 ));
+                        ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 14, false, 50 ));
+                        ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 14, true, 15 ));
+                        ret.Add("DR_MAT_GL_ACCT_ID", new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("DR_LAB_GL_ACCT_ID", new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("DR_BUR_GL_ACCT_ID", new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("DR_SER_GL_ACCT_ID", new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("CR_MAT_GL_ACCT_ID", new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("CR_LAB_GL_ACCT_ID", new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("CR_BUR_GL_ACCT_ID", new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("CR_SER_GL_ACCT_ID", new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(string), 14, false, 30 ));
                         retInit = true;
                     }
                 }
@@ -416,11 +416,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// INDIRECT_DIST
     /// </summary>
-    public class INDIRECT_DIST : BelnoLin.Interface.iTableObjectSchema
+    public class INDIRECT_DIST : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -436,7 +436,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -444,20 +444,20 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("TRANSACTION_ID", new BelnoLin.Interface.FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 13, true, 22 ));
-                        ret.Add("DIST_NO", new BelnoLin.Interface.FieldObjectDefinition("DIST_NO", typeof(decimal), 13, true, 22 ));
-                        ret.Add("ENTRY_NO", new BelnoLin.Interface.FieldObjectDefinition("ENTRY_NO", typeof(decimal), 13, true, 22 ));
-                        ret.Add("AMOUNT", new BelnoLin.Interface.FieldObjectDefinition("AMOUNT", typeof(decimal), 13, false, 22 ));
-                        ret.Add("AMOUNT_TYPE", new BelnoLin.Interface.FieldObjectDefinition("AMOUNT_TYPE", typeof(string), 11, false, 2 ));
-                        ret.Add("GL_ACCOUNT_ID", new BelnoLin.Interface.FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 14, false, 30 ));
-                        ret.Add("SITE_ID", new BelnoLin.Interface.FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("POSTING_STATUS", new BelnoLin.Interface.FieldObjectDefinition("POSTING_STATUS", typeof(string), 11, false, 1 ));
-                        ret.Add("POSTING_DATE", new BelnoLin.Interface.FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 6, false, 7 ));
-                        ret.Add("BATCH_ID", new BelnoLin.Interface.FieldObjectDefinition("BATCH_ID", typeof(string), 14, false, 15 ));
-                        ret.Add("CREATE_DATE", new BelnoLin.Interface.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
-                        ret.Add("USER_ID", new BelnoLin.Interface.FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20 ));
-                        ret.Add("CURRENCY_ID", new BelnoLin.Interface.FieldObjectDefinition("CURRENCY_ID", typeof(string), 14, true, 15 ));
-                        ret.Add("NATIVE", new BelnoLin.Interface.FieldObjectDefinition("NATIVE", typeof(string), 11, false, 1 ));
+                        ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 13, true, 22 ));
+                        ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), 13, true, 22 ));
+                        ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(decimal), 13, true, 22 ));
+                        ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 13, false, 22 ));
+                        ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), 11, false, 2 ));
+                        ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 14, false, 30 ));
+                        ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string), 11, false, 1 ));
+                        ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string), 14, false, 15 ));
+                        ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20 ));
+                        ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 14, true, 15 ));
+                        ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(string), 11, false, 1 ));
                         retInit = true;
                     }
                 }
@@ -469,11 +469,11 @@ namespace BelnoLin.Schema.Oracle903
     /// <summary>
     /// INDIVIDUAL_PRV_HISTORY
     /// </summary>
-    public class INDIVIDUAL_PRV_HISTORY : BelnoLin.Interface.iTableObjectSchema
+    public class INDIVIDUAL_PRV_HISTORY : iTableObjectSchema
     {
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 3, EngineTypeEnum.Oracle); } }
 	
-        private static System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
         
         /// <summary>
@@ -489,7 +489,7 @@ namespace BelnoLin.Schema.Oracle903
         /// <summary>
         /// Table fields info
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Interface.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -497,12 +497,12 @@ namespace BelnoLin.Schema.Oracle903
                 {
                     if (!retInit)
                     {
-                        ret.Add("ID", new BelnoLin.Interface.FieldObjectDefinition("ID", typeof(decimal), 13, true, 22 ));
-                        ret.Add("DATA_GROUP", new BelnoLin.Interface.FieldObjectDefinition("DATA_GROUP", typeof(string), 14, false, 30 ));
-                        ret.Add("DOCUMENT_ID", new BelnoLin.Interface.FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, false, 50 ));
-                        ret.Add("ACTION", new BelnoLin.Interface.FieldObjectDefinition("ACTION", typeof(string), 14, false, 10 ));
-                        ret.Add("USER_ID", new BelnoLin.Interface.FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20 ));
-                        ret.Add("CREATE_DATE", new BelnoLin.Interface.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
+                        ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 13, true, 22 ));
+                        ret.Add("DATA_GROUP", new FieldObjectDefinition("DATA_GROUP", typeof(string), 14, false, 30 ));
+                        ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 14, false, 50 ));
+                        ret.Add("ACTION", new FieldObjectDefinition("ACTION", typeof(string), 14, false, 10 ));
+                        ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 14, false, 20 ));
+                        ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7 ));
                         retInit = true;
                     }
                 }

@@ -21,13 +21,13 @@ namespace BelnoLin.Schema.Oracle904
         /// </summary>
         static bool retInit = false;
 
-        public Synergy.DataAccessLayer.Database.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
                 // A new ObjectVersion is built on each read. Callers comparing versions should
                 // compare values, not references.
-                return new Synergy.DataAccessLayer.Database.ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);
             }
         }
 

@@ -16,11 +16,11 @@ namespace BelnoLin.Schema.Oracle904
         static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         static bool retInit = false;
 
-        public Synergy.DataAccessLayer.Database.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new Synergy.DataAccessLayer.Database.ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);
             }
         }
 

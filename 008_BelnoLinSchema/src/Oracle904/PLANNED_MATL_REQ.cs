@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// Column schema of the PLANNED_MATL_REQ table for this database version. Every instance shares
 	/// one static column list.
 	/// </summary>
-	public class PLANNED_MATL_REQ : Synergy.DataAccess.iTableObjectSchema
+	public class PLANNED_MATL_REQ : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PLANNED_MATL_REQ"; } }

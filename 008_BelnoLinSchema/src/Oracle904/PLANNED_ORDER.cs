@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PLANNED_ORDER table. Built once per process on first access to Fields.
 	/// </summary>
-	public class PLANNED_ORDER : Synergy.DataAccess.iTableObjectSchema
+	public class PLANNED_ORDER : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PLANNED_ORDER"; } }

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PLANNING_BOM table. No column here sets the key flag.
 	/// </summary>
-	public class PLANNING_BOM : Synergy.DataAccess.iTableObjectSchema
+	public class PLANNING_BOM : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PLANNING_BOM"; } }

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PLANNING_CALENDAR table. CALENDAR_NO is the only key column.
 	/// </summary>
-	public class PLANNING_CALENDAR : Synergy.DataAccess.iTableObjectSchema
+	public class PLANNING_CALENDAR : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PLANNING_CALENDAR"; } }

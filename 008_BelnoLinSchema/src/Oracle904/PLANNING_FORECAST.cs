@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// Column schema of the PLANNING_FORECAST table. The key spans FORECAST_ID, PART_ID,
 	/// REQUIRED_DATE and WAREHOUSE_ID.
 	/// </summary>
-	public class PLANNING_FORECAST : Synergy.DataAccess.iTableObjectSchema
+	public class PLANNING_FORECAST : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PLANNING_FORECAST"; } }

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PLANNING_MPS table. WANT_DATE is part of the key.
 	/// </summary>
-	public class PLANNING_MPS : Synergy.DataAccess.iTableObjectSchema
+	public class PLANNING_MPS : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PLANNING_MPS"; } }

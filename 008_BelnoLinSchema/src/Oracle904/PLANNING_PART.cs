@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PLANNING_PART table. ID and SITE_ID together carry the key flag.
 	/// </summary>
-	public class PLANNING_PART : Synergy.DataAccess.iTableObjectSchema
+	public class PLANNING_PART : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PLANNING_PART"; } }

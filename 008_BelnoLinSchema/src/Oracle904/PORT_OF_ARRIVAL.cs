@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PORT_OF_ARRIVAL table. CODE is the single key column.
 	/// </summary>
-	public class PORT_OF_ARRIVAL : Synergy.DataAccess.iTableObjectSchema
+	public class PORT_OF_ARRIVAL : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PORT_OF_ARRIVAL"; } }

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// Column schema of the PORT_OF_TRANS table. It has the same shape as PORT_OF_ARRIVAL but keeps
 	/// its own list.
 	/// </summary>
-	public class PORT_OF_TRANS : Synergy.DataAccess.iTableObjectSchema
+	public class PORT_OF_TRANS : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PORT_OF_TRANS"; } }

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PREFERENCES table. The key is USER_ID, SECTION and ENTRY.
 	/// </summary>
-	public class PREFERENCES : Synergy.DataAccess.iTableObjectSchema
+	public class PREFERENCES : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PREFERENCES"; } }

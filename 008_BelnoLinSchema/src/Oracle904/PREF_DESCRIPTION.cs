@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PREF_DESCRIPTION table. SECTION and ENTRY form the key.
 	/// </summary>
-	public class PREF_DESCRIPTION : Synergy.DataAccess.iTableObjectSchema
+	public class PREF_DESCRIPTION : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PREF_DESCRIPTION"; } }

@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PRIORITY table. CODE is the only key column.
 	/// </summary>
-	public class PRIORITY : Synergy.DataAccess.iTableObjectSchema
+	public class PRIORITY : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PRIORITY"; } }

@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PROBLEM_CLASS table. ID is the only key column.
 	/// </summary>
-	public class PROBLEM_CLASS : Synergy.DataAccess.iTableObjectSchema
+	public class PROBLEM_CLASS : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PROBLEM_CLASS"; } }

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// Column schema of the PROCESS_ACTIVITY table. Five columns carry the key flag: TYPE, SITE_ID,
 	/// ID, DOCUMENT_ID and DOCUMENT_LINE_NO.
 	/// </summary>
-	public class PROCESS_ACTIVITY : Synergy.DataAccess.iTableObjectSchema
+	public class PROCESS_ACTIVITY : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PROCESS_ACTIVITY"; } }

@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PROCESS_TYPE table. The key is SITE_ID and ID.
 	/// </summary>
-	public class PROCESS_TYPE : Synergy.DataAccess.iTableObjectSchema
+	public class PROCESS_TYPE : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PROCESS_TYPE"; } }

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// Column schema of the PROCESS_TYPE_LINE table. The key is SITE_ID, PROCESS_TYPE_ID and
 	/// PROCESS.
 	/// </summary>
-	public class PROCESS_TYPE_LINE : Synergy.DataAccess.iTableObjectSchema
+	public class PROCESS_TYPE_LINE : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PROCESS_TYPE_LINE"; } }

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// Column schema of the PRODUCT table. CODE is the only key column. All other columns are
 	/// optional entries in the list.
 	/// </summary>
-	public class PRODUCT : Synergy.DataAccess.iTableObjectSchema
+	public class PRODUCT : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PRODUCT"; } }

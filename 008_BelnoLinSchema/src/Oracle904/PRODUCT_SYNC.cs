@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.Oracle904
 	/// <summary>
 	/// Column schema of the PRODUCT_SYNC table. EVENT_ID is the only key column.
 	/// </summary>
-	public class PRODUCT_SYNC : Synergy.DataAccess.iTableObjectSchema
+	public class PRODUCT_SYNC : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(9,0,4,EngineTypeEnum.Oracle); } }
 		public string TableName { get { return "PRODUCT_SYNC"; } }

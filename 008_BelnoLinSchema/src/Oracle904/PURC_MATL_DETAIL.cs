@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle904 {
 		/// </summary>
 		public BelnoLin.Schema.ObjectVersion ObjectVersion {
 			get {
-				return new BelnoLin.Schema.ObjectVersion(9, 0, 4, BelnoLin.EngineTypeEnum.Oracle);
+				return new BelnoLin.Schema.ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -8,17 +8,17 @@ namespace BelnoLin.Schema.Oracle904
     /// Column catalogue for RECEIVABLE_INST in schema 9.0.4. The key is INVOICE_ID plus INST_NO,
     /// giving one row per numbered installment of an invoice.
     /// </summary>
-    public class RECEIVABLE_INST : BelnoLin.iTableObjectSchema
+    public class RECEIVABLE_INST : iTableObjectSchema
     {
         #region iSchemaObject Members
 
-        public ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle); } }
 
         public string TableName { get { return "RECEIVABLE_INST"; } }
 
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -28,17 +28,17 @@ namespace BelnoLin.Schema.Oracle904
                     {
                         if (retInit == false)
                         {
-                            ret.Add("INVOICE_ID", new BelnoLin.FieldObjectDefinition("INVOICE_ID", typeof(System.String), OracleType.NVarChar, true, 15));
-							ret.Add("INST_NO", new BelnoLin.FieldObjectDefinition("INST_NO", typeof(System.Decimal), OracleType.Number, true, 22));
+                            ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(System.String), OracleType.NVarChar, true, 15));
+							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(System.Decimal), OracleType.Number, true, 22));
 							// DUE_DATE, LAST_PAID_DATE and ZERO_DATE are Oracle DATE columns of
 							// size 7, and hold no fractional seconds.
-							ret.Add("DUE_DATE", new BelnoLin.FieldObjectDefinition("DUE_DATE", typeof(System.DateTime), OracleType.DateTime, false, 7));
+							ret.Add("DUE_DATE", new FieldObjectDefinition("DUE_DATE", typeof(System.DateTime), OracleType.DateTime, false, 7));
 							// TOTAL_AMOUNT and PAID_AMOUNT use the same names as in RECEIVABLE but
 							// are stored per installment.
-							ret.Add("TOTAL_AMOUNT", new BelnoLin.FieldObjectDefinition("TOTAL_AMOUNT", typeof(System.Decimal), OracleType.Number, false, 22));
-							ret.Add("PAID_AMOUNT", new BelnoLin.FieldObjectDefinition("PAID_AMOUNT", typeof(System.Decimal), OracleType.Number, false, 22));
-							ret.Add("LAST_PAID_DATE", new BelnoLin.FieldObjectDefinition("LAST_PAID_DATE", typeof(System.DateTime), OracleType.DateTime, false, 7));
-							ret.Add("ZERO_DATE", new BelnoLin.FieldObjectDefinition("ZERO_DATE", typeof(System.DateTime), OracleType.DateTime, false, 7));
+							ret.Add("TOTAL_AMOUNT", new FieldObjectDefinition("TOTAL_AMOUNT", typeof(System.Decimal), OracleType.Number, false, 22));
+							ret.Add("PAID_AMOUNT", new FieldObjectDefinition("PAID_AMOUNT", typeof(System.Decimal), OracleType.Number, false, 22));
+							ret.Add("LAST_PAID_DATE", new FieldObjectDefinition("LAST_PAID_DATE", typeof(System.DateTime), OracleType.DateTime, false, 7));
+							ret.Add("ZERO_DATE", new FieldObjectDefinition("ZERO_DATE", typeof(System.DateTime), OracleType.DateTime, false, 7));
 							// Set after the last Add, so no reader sees a partial list.
 							retInit = true;
                         }

@@ -9,17 +9,17 @@ namespace BelnoLin.Schema.Oracle904
     /// PROMISE_DATE, a DateTime, so two rows for one invoice must differ in their date and time to
     /// the second.
     /// </summary>
-    public class RECEIVABLE_SCHED : BelnoLin.iTableObjectSchema
+    public class RECEIVABLE_SCHED : iTableObjectSchema
     {
         #region iSchemaObject Members
 
-        public ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle); } }
 
         public string TableName { get { return "RECEIVABLE_SCHED"; } }
 
-        private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+        private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {
@@ -29,11 +29,11 @@ namespace BelnoLin.Schema.Oracle904
                     {
                         if (retInit == false)
                         {
-                            ret.Add("INVOICE_ID", new BelnoLin.FieldObjectDefinition("INVOICE_ID", typeof(System.String), OracleType.NVarChar, true, 15));
+                            ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(System.String), OracleType.NVarChar, true, 15));
 							// Size 7 is the Oracle DATE storage size. Because this is a key part,
 							// any time-of-day value takes part in matching rows.
-							ret.Add("PROMISE_DATE", new BelnoLin.FieldObjectDefinition("PROMISE_DATE", typeof(System.DateTime), OracleType.DateTime, true, 7));
-							ret.Add("AMOUNT", new BelnoLin.FieldObjectDefinition("AMOUNT", typeof(System.Decimal), OracleType.Number, false, 22));
+							ret.Add("PROMISE_DATE", new FieldObjectDefinition("PROMISE_DATE", typeof(System.DateTime), OracleType.DateTime, true, 7));
+							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), OracleType.Number, false, 22));
 							// Set after the last column is added.
 							retInit = true;
                         }

@@ -11,7 +11,7 @@ namespace BelnoLin.Schema.Oracle904 {
     public ObjectVersion ObjectVersion
     {
 		get {
-      return new BelnoLin.Schema.ObjectVersion(9, 0, 4, BelnoLin.EngineTypeEnum.Oracle);
+      return new BelnoLin.Schema.ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);
     }
     }
 

@@ -11,7 +11,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SOA_ID_MAP].
     ///</summary> 
-    public class SOA_ID_MAP: Synergy.Schema.iTableObjectSchema
+    public class SOA_ID_MAP: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -83,7 +83,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SOA_NOUN].
     ///</summary> 
-    public class SOA_NOUN: Synergy.Schema.iTableObjectSchema
+    public class SOA_NOUN: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -149,7 +149,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SPLIT_TRANS].
     ///</summary> 
-    public class SPLIT_TRANS: Synergy.Schema.iTableObjectSchema
+    public class SPLIT_TRANS: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -234,7 +234,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SPLIT_TRANS_CURR].
     ///</summary> 
-    public class SPLIT_TRANS_CURR: Synergy.Schema.iTableObjectSchema
+    public class SPLIT_TRANS_CURR: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -296,7 +296,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SPREAD_PROFILE].
     ///</summary> 
-    public class SPREAD_PROFILE: Synergy.Schema.iTableObjectSchema
+    public class SPREAD_PROFILE: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -355,7 +355,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [STAGE].
     ///</summary> 
-    public class STAGE: Synergy.Schema.iTableObjectSchema
+    public class STAGE: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -419,7 +419,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [STATE_PROVINCE].
     ///</summary> 
-    public class STATE_PROVINCE: Synergy.Schema.iTableObjectSchema
+    public class STATE_PROVINCE: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -475,7 +475,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SUMMARY_CODE].
     ///</summary> 
-    public class SUMMARY_CODE: Synergy.Schema.iTableObjectSchema
+    public class SUMMARY_CODE: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -530,7 +530,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SUMMARY_TABLE].
     ///</summary> 
-    public class SUMMARY_TABLE: Synergy.Schema.iTableObjectSchema
+    public class SUMMARY_TABLE: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -587,7 +587,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SUPPLIER_PREFERENCES].
     ///</summary> 
-    public class SUPPLIER_PREFERENCES: Synergy.Schema.iTableObjectSchema
+    public class SUPPLIER_PREFERENCES: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -669,7 +669,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [SYSCOLUMNS].
     ///</summary> 
-    public class SYSCOLUMNS: Synergy.Schema.iTableObjectSchema
+    public class SYSCOLUMNS: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -733,7 +733,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [T_NORMAL_DIST].
     ///</summary> 
-    public class T_NORMAL_DIST: Synergy.Schema.iTableObjectSchema
+    public class T_NORMAL_DIST: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -789,7 +789,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [T_SEC_APPROX_K1].
     ///</summary> 
-    public class T_SEC_APPROX_K1: Synergy.Schema.iTableObjectSchema
+    public class T_SEC_APPROX_K1: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -846,7 +846,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [TABLE_LIST].
     ///</summary> 
-    public class TABLE_LIST: Synergy.Schema.iTableObjectSchema
+    public class TABLE_LIST: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -903,7 +903,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [TARE].
     ///</summary> 
-    public class TARE: Synergy.Schema.iTableObjectSchema
+    public class TARE: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.
@@ -959,7 +959,7 @@ namespace BelnoLin.Schema.Oracle904
     ///<summary>
     /// Schema Information class for table [TARIFF].
     ///</summary> 
-    public class TARIFF: Synergy.Schema.iTableObjectSchema
+    public class TARIFF: iTableObjectSchema
     {
         /// <summary>
         /// Gets the object version for the table class.

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle904 {
 		/// A new ObjectVersion is built on every read. It ties this layout to version 9.0.4 on
 		/// Oracle.
 		/// </summary>
-		public ObjectVersion ObjectVersion  {get{ return new ObjectVersion(9, 0, 4, BelnoLin.EngineTypeEnum.Oracle);}}		
+		public ObjectVersion ObjectVersion  {get{ return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);}}		
         public string TableName {
             get {
                 return "WH_SHIP_ADVICE";

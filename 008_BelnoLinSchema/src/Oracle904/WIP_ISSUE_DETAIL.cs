@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle904 {
    /// </summary>
    public class WIP_ISSUE_DETAIL: iTableObjectSchema {
 	   
-		public ObjectVersion ObjectVersion  {get{ return new ObjectVersion(9, 0, 4, BelnoLin.EngineTypeEnum.Oracle);}}		
+		public ObjectVersion ObjectVersion  {get{ return new ObjectVersion(9, 0, 4, EngineTypeEnum.Oracle);}}		
         public string TableName {
             get {
                 return "WIP_ISSUE_DETAIL";

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the DRILLBACK table for the Oracle 9.0.5 schema. Every instance shares one
 	/// static column list, filled on first read of Fields.
 	/// </summary>
-	public class DRILLBACK : BelnoLin.Database.iTableObjectSchema
+	public class DRILLBACK : iTableObjectSchema
     {
         /// <summary>
         /// Static and shared by every instance of this class, and also used as the lock object.

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EARNING_CODE table for the Oracle 9.0.5 schema, built once into a
 	/// static list that all instances share.
 	/// </summary>
-	public class EARNING_CODE : BelnoLin.Database.iTableObjectSchema
+	public class EARNING_CODE : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC table for the Oracle 9.0.5 schema. It has one key column and many
 	/// descriptive, date, cost and user columns.
 	/// </summary>
-	public class EC : BelnoLin.Database.iTableObjectSchema
+	public class EC : iTableObjectSchema
     {
         /// <summary>
         /// One list per class, shared by all instances and used as the lock. Each schema class

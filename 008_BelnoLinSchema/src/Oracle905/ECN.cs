@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the ECN table for the Oracle 9.0.5 schema. It has one key column plus work
 	/// order, authorization and date columns.
 	/// </summary>
-	public class ECN : BelnoLin.Database.iTableObjectSchema
+	public class ECN : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

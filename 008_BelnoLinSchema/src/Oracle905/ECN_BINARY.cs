@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the ECN_BINARY table for the Oracle 9.0.5 schema. It holds binary content
 	/// per ECN.
 	/// </summary>
-	public class ECN_BINARY : BelnoLin.Database.iTableObjectSchema
+	public class ECN_BINARY : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

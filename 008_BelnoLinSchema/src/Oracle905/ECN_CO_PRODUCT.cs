@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the ECN_CO_PRODUCT table for the Oracle 9.0.5 schema. It has the widest key
 	/// of these tables.
 	/// </summary>
-	public class ECN_CO_PRODUCT : BelnoLin.Database.iTableObjectSchema
+	public class ECN_CO_PRODUCT : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_GROUP_USER table for the Oracle 9.0.5 schema, shared through one
 	/// static list.
 	/// </summary>
-	public class EC_GROUP_USER : BelnoLin.Database.iTableObjectSchema
+	public class EC_GROUP_USER : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_HISTORY table for the Oracle 9.0.5 schema. It holds binary content
 	/// keyed by an EC id and a one-character type.
 	/// </summary>
-	public class EC_HISTORY : BelnoLin.Database.iTableObjectSchema
+	public class EC_HISTORY : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_LINE table for the Oracle 9.0.5 schema. Its lines belong to an EC
 	/// through EC_ID.
 	/// </summary>
-	public class EC_LINE : BelnoLin.Database.iTableObjectSchema
+	public class EC_LINE : iTableObjectSchema
     {
         /// <summary>
         /// Static list shared by every EC_LINE instance and used as its own lock object.

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_LINE_BINARY table for the Oracle 9.0.5 schema. It holds binary
 	/// content per EC line.
 	/// </summary>
-	public class EC_LINE_BINARY : BelnoLin.Database.iTableObjectSchema
+	public class EC_LINE_BINARY : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

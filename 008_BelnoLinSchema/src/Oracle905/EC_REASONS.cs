@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_REASONS lookup table for the Oracle 9.0.5 schema. It has the same
 	/// shape as EC_TYPES.
 	/// </summary>
-	public class EC_REASONS : BelnoLin.Database.iTableObjectSchema
+	public class EC_REASONS : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_REQUEST table for the Oracle 9.0.5 schema. Its columns are identical
 	/// to EC_HISTORY and EC_RESPONSE.
 	/// </summary>
-	public class EC_REQUEST : BelnoLin.Database.iTableObjectSchema
+	public class EC_REQUEST : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_RESPONSE table for the Oracle 9.0.5 schema. Its columns are
 	/// identical to EC_REQUEST and EC_HISTORY.
 	/// </summary>
-	public class EC_RESPONSE : BelnoLin.Database.iTableObjectSchema
+	public class EC_RESPONSE : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

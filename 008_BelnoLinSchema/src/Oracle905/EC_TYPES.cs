@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle905
 	/// Column layout of the EC_TYPES lookup table for the Oracle 9.0.5 schema. It has the same
 	/// shape as EC_REASONS.
 	/// </summary>
-	public class EC_TYPES : BelnoLin.Database.iTableObjectSchema
+	public class EC_TYPES : iTableObjectSchema
     {
         private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
         private static bool retInit = false;

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle905
         /// A new ObjectVersion is built on every read, so callers get a separate instance each
         /// time; every class in this namespace reports the same 9.0.5 Oracle version.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, Synergy.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "HISTORY_SCHEMA"; } }
         /// <summary>
         /// One static list is shared by every instance of this class. SortedList keeps its entries

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle905
         /// Version for this table; the same 9.0.5 Oracle version is used by every schema class
         /// here.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, Synergy.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "HOLD_REASON"; } }
         /// <summary>
         /// Column definitions shared by every HOLD_REASON instance and kept ordered by column name.

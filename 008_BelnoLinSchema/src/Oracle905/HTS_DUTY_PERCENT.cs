@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle905
         /// <summary>
         /// Reports the same 9.0.5 Oracle version as the sibling schema classes.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, Synergy.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "HTS_DUTY_PERCENT"; } }
         /// <summary>
         /// One list per process, ordered by column name rather than by the order of the Add calls.

@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle905
         /// <summary>
         /// Same version stamp as the other schema classes in this namespace.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, Synergy.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "IBT_LINE_BINARY"; } }
         /// <summary>
         /// Static list shared by all instances and ordered by column name.

@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle905
         /// <summary>
         /// Reports the same 9.0.5 Oracle version as the sibling classes.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, Synergy.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "IBT_LINE_TRC_CTL"; } }
         /// <summary>
         /// Static list shared by all instances and ordered by column name.

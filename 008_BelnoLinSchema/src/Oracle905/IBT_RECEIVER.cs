@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle905
         /// <summary>
         /// Same version stamp as every schema class here.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, Synergy.EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "IBT_RECEIVER"; } }
         /// <summary>
         /// Static list shared by all instances and ordered by column name.

@@ -6,12 +6,12 @@ namespace BelnoLin.Schema.Oracle905
   /// <summary>
   /// Strongly typed MARKET_PRICE Business Object Schema Definition
   /// </summary>
-  public class MARKET_PRICE : BelnoLin.iTableObjectSchema
+  public class MARKET_PRICE : iTableObjectSchema
   {
     /// <summary>
     /// Version
     /// </summary>
-    public BelnoLin.ObjectVersion ObjectVersion
+    public ObjectVersion ObjectVersion
     {
       get
       {
@@ -46,7 +46,7 @@ namespace BelnoLin.Schema.Oracle905
     /// <summary>
     /// Fields
     /// </summary>
-    public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+    public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
     {
       get
       {

@@ -6,12 +6,12 @@ namespace BelnoLin.Schema.Oracle905
   /// <summary>
   /// Strongly typed MASTER_PROD_SCHED Business Object Schema Definition
   /// </summary>
-  public class MASTER_PROD_SCHED : BelnoLin.iTableObjectSchema
+  public class MASTER_PROD_SCHED : iTableObjectSchema
   {
     /// <summary>
     /// Version
     /// </summary>
-    public BelnoLin.ObjectVersion ObjectVersion
+    public ObjectVersion ObjectVersion
     {
       get
       {
@@ -40,7 +40,7 @@ namespace BelnoLin.Schema.Oracle905
     /// <summary>
     /// Fields
     /// </summary>
-    public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+    public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
     {
       get
       {

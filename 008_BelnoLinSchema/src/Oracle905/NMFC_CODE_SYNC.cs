@@ -6,12 +6,12 @@ namespace BelnoLin.Schema.Oracle905
   /// <summary>
   /// Strongly typed NMFC_CODE_SYNC Business Object Schema Definition
   /// </summary>
-  public class NMFC_CODE_SYNC : BelnoLin.iTableObjectSchema
+  public class NMFC_CODE_SYNC : iTableObjectSchema
   {
     /// <summary>
     /// Version
     /// </summary>
-    public BelnoLin.ObjectVersion ObjectVersion
+    public ObjectVersion ObjectVersion
     {
       get
       {
@@ -39,7 +39,7 @@ namespace BelnoLin.Schema.Oracle905
     /// <summary>
     /// Fields
     /// </summary>
-    public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+    public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
     {
       get
       {

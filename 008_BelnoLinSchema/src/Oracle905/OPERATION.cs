@@ -33,7 +33,7 @@ namespace BelnoLin.Schema.Oracle905
             {
                 // Built anew on each read. This is the same 9.0.5 Oracle version as the other
                 // tables.
-                return new ObjectVersion(9, 0, 5, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 

@@ -31,7 +31,7 @@ namespace BelnoLin.Schema.Oracle905
             {
                 // Built anew on each read. This is the same 9.0.5 Oracle version as the sibling
                 // schema types.
-                return new ObjectVersion(9, 0, 5, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 

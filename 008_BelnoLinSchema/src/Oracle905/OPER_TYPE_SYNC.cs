@@ -25,7 +25,7 @@ namespace BelnoLin.Schema.Oracle905
         {
             get
             {
-                return new ObjectVersion(9, 0, 5, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 

@@ -32,7 +32,7 @@ namespace BelnoLin.Schema.Oracle905
             {
                 // Built anew on each read. All schema types in this namespace report the same
                 // 9.0.5 Oracle version.
-                return new ObjectVersion(9, 0, 5, BelnoLin.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle905
     /// </summary>
     public class PURC_LINE_DEL : iTableObjectSchema
     {
-        public SynBaseClasses.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             // A new ObjectVersion is built on every read, so callers comparing versions should
             // compare values, not references.

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle905
     /// </summary>
     public class PURC_MATL_DETAIL : iTableObjectSchema
     {
-        public SynBaseClasses.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); }
         }

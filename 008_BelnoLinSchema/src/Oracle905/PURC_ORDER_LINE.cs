@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle905
     /// </summary>
     public class PURC_ORDER_LINE : iTableObjectSchema
     {
-        public SynBaseClasses.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             // A fresh ObjectVersion per read; compare by value.
             get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); }

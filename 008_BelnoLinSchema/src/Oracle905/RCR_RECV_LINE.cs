@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle905
         /// Schema release 9.0.5 on the Oracle engine. This matches the namespace, so it identifies
         /// which set of table definitions this class belongs to.
         /// </summary>
-        public BelnoLin.Common.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new BelnoLin.Common.ObjectVersion(9, 0, 5, BelnoLin.Common.Enumerations.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); }
         }
         /// <summary>
         /// This must match the physical table name, because the column list below describes that
@@ -39,7 +39,7 @@ namespace BelnoLin.Schema.Oracle905
         /// Returns the same shared list on every call, so a caller that changes it changes it for
         /// everyone.
         /// </summary>
-        public System.Collections.Generic.SortedList<string, BelnoLin.Common.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {

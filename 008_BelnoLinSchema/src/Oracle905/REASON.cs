@@ -16,13 +16,13 @@ namespace BelnoLin.Schema.Oracle905
 		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
-        public BelnoLin.Common.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
-            get { return new BelnoLin.Common.ObjectVersion(9, 0, 5, BelnoLin.Common.Enumerations.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle); }
         }
         public string TableName { get { return "REASON"; } }
 
-        public System.Collections.Generic.SortedList<string, BelnoLin.Common.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {

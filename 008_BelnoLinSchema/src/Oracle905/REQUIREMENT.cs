@@ -21,7 +21,7 @@ namespace BelnoLin.Schema.Oracle905
 		/// </summary>
 		static bool retInit = false;
 		#region iTableObjectSchema Members
-		public BelnoLin.ObjectVersion ObjectVersion 
+		public ObjectVersion ObjectVersion 
 		{
 			get 
 			{

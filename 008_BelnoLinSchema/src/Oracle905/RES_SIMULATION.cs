@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle905
 		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		static bool retInit = false;
 		#region iTableObjectSchema Members
-		public BelnoLin.ObjectVersion ObjectVersion 
+		public ObjectVersion ObjectVersion 
 		{
 			get 
 			{

@@ -14,7 +14,7 @@ namespace BelnoLin.Schema.Oracle905
 	public class SITE:iTableObjectSchema
 	{
 		
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{

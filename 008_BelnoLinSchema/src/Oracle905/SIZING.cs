@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle905
 	public class SIZING:iTableObjectSchema
 	{
 		
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{

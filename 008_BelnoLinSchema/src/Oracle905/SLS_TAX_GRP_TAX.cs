@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle905
 	public class SLS_TAX_GRP_TAX:iTableObjectSchema
 	{
 		
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{

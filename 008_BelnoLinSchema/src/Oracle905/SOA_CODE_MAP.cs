@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle905
 	public class SOA_CODE_MAP:iTableObjectSchema
 	{
 		
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{

@@ -14,7 +14,7 @@ namespace BelnoLin.Schema.Oracle905
 	public class SOA_DOC_SYNC:iTableObjectSchema
 	{
 		
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{

@@ -22,7 +22,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -107,7 +107,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -177,7 +177,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -241,7 +241,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -319,7 +319,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -449,7 +449,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -507,7 +507,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -578,7 +578,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -647,7 +647,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 
@@ -735,7 +735,7 @@ namespace BelnoLin.Schema.Oracle905
             get
             {
                 //version of the class for this ORM table, fow now this will be the same as when the code gen executable was executed
-                return new ObjectVersion(9, 0, 5, Enums.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 5, EngineTypeEnum.Oracle);
             }
         }
 

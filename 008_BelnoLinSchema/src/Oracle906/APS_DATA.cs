@@ -28,7 +28,7 @@ namespace BelnoLin.Schema.Oracle906
 		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
 
-        public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+        public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
         {
             get
             {

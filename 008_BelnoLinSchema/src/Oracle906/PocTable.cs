@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle906
     /// with its CLR type, Oracle type, key flag and size.
     /// </summary>
     public class DATA_EXPORT
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -92,7 +92,7 @@ namespace BelnoLin.Schema.Oracle906
     /// key columns.
     /// </summary>
     public class DBR_EVENT_DETECT
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -146,7 +146,7 @@ namespace BelnoLin.Schema.Oracle906
     /// columns.
     /// </summary>
     public class DBR_EVENT_TRIGGER
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -199,7 +199,7 @@ namespace BelnoLin.Schema.Oracle906
     /// per CCR_ID per site.
     /// </summary>
     public class DBR_SETTINGS
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -254,7 +254,7 @@ namespace BelnoLin.Schema.Oracle906
     /// Column layout of DBR_STATUS. No column has the key flag set.
     /// </summary>
     public class DBR_STATUS
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -300,7 +300,7 @@ namespace BelnoLin.Schema.Oracle906
     /// Column layout of DECISION_PARAMS. The single key column is the numeric PARAM_ID.
     /// </summary>
     public class DECISION_PARAMS
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -350,7 +350,7 @@ namespace BelnoLin.Schema.Oracle906
     /// together, giving one default label format per part, customer and ship-to address.
     /// </summary>
     public class DEF_SHIPPING_LBL
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -392,7 +392,7 @@ namespace BelnoLin.Schema.Oracle906
     /// giving one default string per site, user, table and column.
     /// </summary>
     public class DEFAULT_DATA
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -437,7 +437,7 @@ namespace BelnoLin.Schema.Oracle906
     /// Column layout of DEFECT_CLASS: a single ID column with no key flag.
     /// </summary>
     public class DEFECT_CLASS
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -475,7 +475,7 @@ namespace BelnoLin.Schema.Oracle906
     /// there is one quantity per part, date and warehouse.
     /// </summary>
     public class DEMAND_FORECAST
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -521,7 +521,7 @@ namespace BelnoLin.Schema.Oracle906
     /// base, lot, split, sub, sequence and number) with matching sizes.
     /// </summary>
     public class DEMAND_SUPPLY_LINK
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -592,7 +592,7 @@ namespace BelnoLin.Schema.Oracle906
     /// Column layout of DEPARTMENT, keyed by ID.
     /// </summary>
     public class DEPARTMENT
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -638,7 +638,7 @@ namespace BelnoLin.Schema.Oracle906
     /// numbered lines under each summary ID.
     /// </summary>
     public class DETAIL_TABLE
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -680,7 +680,7 @@ namespace BelnoLin.Schema.Oracle906
     /// Column layout of DEVIATION, keyed by ID, with an 80-character description.
     /// </summary>
     public class DEVIATION
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -718,7 +718,7 @@ namespace BelnoLin.Schema.Oracle906
     /// Column layout of DEVIATION_REASON, keyed by ID, with a one-character PAID_FLAG.
     /// </summary>
     public class DEVIATION_REASON
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>
@@ -758,7 +758,7 @@ namespace BelnoLin.Schema.Oracle906
     /// key.
     /// </summary>
     public class DIMENSION_DESC
-        : BelnoLin.iTableObjectSchema
+        : iTableObjectSchema
     {        /// <summary>
         /// Version of PROC->DB code
         /// </summary>

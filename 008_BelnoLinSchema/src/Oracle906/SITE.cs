@@ -15,11 +15,11 @@ namespace BelnoLin.Schema.Oracle906
 			/// A new ObjectVersion is built on every read, so callers comparing versions should
 			/// compare values rather than references.
 			/// </summary>
-			public BelnoLin.ObjectVersion ObjectVersion
+			public ObjectVersion ObjectVersion
 			{
 				get
 				{
-					return new BelnoLin.ObjectVersion(9, 0, 6, BelnoLin.ObjectVersion.EngineTypeEnum.Oracle);
+					return new ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle);
 				}
 			}
 			

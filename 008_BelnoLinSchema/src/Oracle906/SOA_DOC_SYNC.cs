@@ -10,11 +10,11 @@ namespace BelnoLin.Schema.Oracle906
 	public class SOA_DOC_SYNC :	iTableObjectSchema
 	{
 
-			public BelnoLin.ObjectVersion ObjectVersion
+			public ObjectVersion ObjectVersion
 			{
 				get
 				{
-					return new BelnoLin.ObjectVersion(9, 0, 6, BelnoLin.ObjectVersion.EngineTypeEnum.Oracle);
+					return new ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle);
 				}
 			}
 			

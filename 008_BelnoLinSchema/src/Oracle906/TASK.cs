@@ -20,7 +20,7 @@ namespace BelnoLin.Schema.Oracle906
         {
             // A new ObjectVersion is built on each call. It ties this schema to engine version
             // 9.0.6 on Oracle.
-            get { return new BelnoLinV2.ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle); }
         }
 
         ///<summary>

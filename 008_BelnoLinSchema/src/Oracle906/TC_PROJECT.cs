@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle906
         ///</summary>
         public ObjectVersion ObjectVersion
         {
-            get { return new BelnoLinV2.ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 6, EngineTypeEnum.Oracle); }
         }
 
         ///<summary>

@@ -13,11 +13,11 @@ namespace BelnoLin.Schema.Oracle906
         /// The version is 9.0.6 on the Oracle engine, matching the other table classes in this
         /// file. A new ObjectVersion is built on every read, so callers get separate instances.
         /// </summary>
-        public System.Configuration.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-				return new System.Configuration.ObjectVersion(9,0,6, System.Configuration.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,6, EngineTypeEnum.Oracle);
             }
         }
 
@@ -216,12 +216,12 @@ namespace BelnoLin.Schema.Oracle906
     /// <seealso cref="BelnoLin.Schema.iTableObjectSchema" />
     public class CUST_PRICE_GROUP : iTableObjectSchema
     {
-        public System.Configuration.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
 				// This is the same version and engine as the other table classes in this file.
-				return new System.Configuration.ObjectVersion(9,0,6, System.Configuration.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,6, EngineTypeEnum.Oracle);
             }
         }
 
@@ -279,12 +279,12 @@ namespace BelnoLin.Schema.Oracle906
     /// <seealso cref="BelnoLin.Schema.iTableObjectSchema" />
     public class CUST_PRIORITY : iTableObjectSchema
     {
-        public System.Configuration.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
 				// This is the same version and engine as the other table classes in this file.
-				return new System.Configuration.ObjectVersion(9,0,6, System.Configuration.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,6, EngineTypeEnum.Oracle);
             }
         }
 
@@ -351,12 +351,12 @@ namespace BelnoLin.Schema.Oracle906
     /// <seealso cref="BelnoLin.Schema.iTableObjectSchema" />
     public class CUST_WIP_VAS : iTableObjectSchema
     {
-        public System.Configuration.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
 				// This is the same version and engine as the other table classes in this file.
-				return new System.Configuration.ObjectVersion(9,0,6, System.Configuration.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,6, EngineTypeEnum.Oracle);
             }
         }
 
@@ -430,12 +430,12 @@ namespace BelnoLin.Schema.Oracle906
     /// <seealso cref="BelnoLin.Schema.iTableObjectSchema" />
     public class CUSTOMER : iTableObjectSchema
     {
-        public System.Configuration.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
 				// This is the same version and engine as the other table classes in this file.
-				return new System.Configuration.ObjectVersion(9,0,6, System.Configuration.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9,0,6, EngineTypeEnum.Oracle);
             }
         }
 

@@ -15,11 +15,11 @@ namespace BelnoLin.Schema.Oracle907
         /// A new ObjectVersion is built on every read. Callers should compare its values, not the
         /// reference.
         /// </summary>
-        public Synergy.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new Synergy.ObjectVersion(9, 0, 7, BelnoLin.Schema.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 7, BelnoLin.Schema.EngineTypeEnum.Oracle);
             }
         }
 

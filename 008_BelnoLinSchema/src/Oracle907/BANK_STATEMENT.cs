@@ -11,11 +11,11 @@ namespace BelnoLin.Schema.Oracle907
     {
         #region BelnoLin.Schema.iTableObjectSchema Members
 
-        public Synergy.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new Synergy.ObjectVersion(9, 0, 7, BelnoLin.Schema.EngineTypeEnum.Oracle);
+                return new ObjectVersion(9, 0, 7, BelnoLin.Schema.EngineTypeEnum.Oracle);
             }
         }
 

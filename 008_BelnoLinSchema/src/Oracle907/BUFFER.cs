@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Column map of the BUFFER table for the 9.0.7 Oracle schema. Only ID is flagged as key, so a
     /// row is identified by that single decimal column.
     /// </summary>
-    public class BUFFER : BelnoLin.iTableObjectSchema{
+    public class BUFFER : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 // A new ObjectVersion is built on every read, so callers get equal values, not one

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Column map of BUFFER_PROFILE. Its single key is a string ID of size 15, unlike BUFFER, whose
     /// key is a decimal.
     /// </summary>
-    public class BUFFER_PROFILE : BelnoLin.iTableObjectSchema{
+    public class BUFFER_PROFILE : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// History rows for buffer status. The key is a decimal ID. BUFFER_ID is not a key column and
     /// holds a decimal, the same type as the key of BUFFER.
     /// </summary>
-    public class BUFFER_STATUS : BelnoLin.iTableObjectSchema{
+    public class BUFFER_STATUS : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

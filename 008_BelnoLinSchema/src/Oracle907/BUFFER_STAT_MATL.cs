@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Link rows for buffer status. All five columns are flagged as key, so each row is identified
     /// by the whole tuple.
     /// </summary>
-    public class BUFFER_STAT_MATL : BelnoLin.iTableObjectSchema{
+    public class BUFFER_STAT_MATL : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Status rows tied to a work order operation. The first seven columns together form the key.
     /// RESOURCE_ID and RES_PROCESSING_OP are the only non-key columns.
     /// </summary>
-    public class BUFFER_STAT_WO_LOC : BelnoLin.iTableObjectSchema{
+    public class BUFFER_STAT_WO_LOC : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Batch rates. The key is BATCH_ID together with SITE_ID, so the same batch id can appear once
     /// for each site.
     /// </summary>
-    public class BURDEN_BATCH_RATES : BelnoLin.iTableObjectSchema{
+    public class BURDEN_BATCH_RATES : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

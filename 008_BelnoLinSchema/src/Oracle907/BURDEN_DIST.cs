@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Distribution entries. The key is BURDEN_ID, DIST_NO, ENTRY_NO, BURDEN_CATEGORY_ID and
     /// CURRENCY_ID. SITE_ID is not part of the key here, although it is in BURDEN_BATCH_RATES.
     /// </summary>
-    public class BURDEN_DIST : BelnoLin.iTableObjectSchema{
+    public class BURDEN_DIST : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

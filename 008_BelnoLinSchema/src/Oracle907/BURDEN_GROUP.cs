@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// <summary>
     /// The smallest table here: a string ID key of size 15 and an 80-long DESCRIPTION.
     /// </summary>
-    public class BURDEN_GROUP : BelnoLin.iTableObjectSchema{
+    public class BURDEN_GROUP : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

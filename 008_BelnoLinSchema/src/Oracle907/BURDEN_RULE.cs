@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// The key is the pair BURDEN_GROUP_ID and COST_CATEGORY_ID, which allows one debit and one
     /// credit account per pair.
     /// </summary>
-    public class BURDEN_RULE : BelnoLin.iTableObjectSchema{
+    public class BURDEN_RULE : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

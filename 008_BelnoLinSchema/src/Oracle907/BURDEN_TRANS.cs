@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Burden transactions. The key is BURDEN_ID, PROJECT_SUMMARY_ID and BURDEN_CATEGORY_ID. The
     /// SOURCE_ columns are not key columns here, unlike in BURD_DIST_DETAIL.
     /// </summary>
-    public class BURDEN_TRANS : BelnoLin.iTableObjectSchema{
+    public class BURDEN_TRANS : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Distribution detail rows. Nine of the ten columns are key columns, including CURRENCY_ID.
     /// Only AMOUNT and IS_RETRO are outside the key.
     /// </summary>
-    public class BURD_DIST_DETAIL : BelnoLin.iTableObjectSchema{
+    public class BURD_DIST_DETAIL : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

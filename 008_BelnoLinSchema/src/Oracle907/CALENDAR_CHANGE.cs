@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle907 {
     /// Calendar change rows. No column is flagged as key, so any code that builds a key from these
     /// flags finds none for this table.
     /// </summary>
-    public class CALENDAR_CHANGE : BelnoLin.iTableObjectSchema{
+    public class CALENDAR_CHANGE : iTableObjectSchema{
         public ObjectVersion ObjectVersion {
             get {
                 return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);

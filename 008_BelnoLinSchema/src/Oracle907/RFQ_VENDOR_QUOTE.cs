@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle907
         {
             // A new ObjectVersion is built on every read, so callers comparing versions get equal
             // values, not the same instance.
-            get { return new ObjectVersion(9,0,7,global::Synergy.DataAccess.EngineTypeEnum.Oracle);	}
+            get { return new ObjectVersion(9,0,7,EngineTypeEnum.Oracle);	}
         }
         
         public string TableName

@@ -14,7 +14,7 @@ namespace BelnoLin.Schema.Oracle907
     {
         public ObjectVersion ObjectVersion
         {
-            get { return new ObjectVersion(9,0,7,global::Synergy.DataAccess.EngineTypeEnum.Oracle);	}
+            get { return new ObjectVersion(9,0,7,EngineTypeEnum.Oracle);	}
         }
         
         public string TableName

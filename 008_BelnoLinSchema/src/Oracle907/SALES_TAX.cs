@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle907
       {
         // A new ObjectVersion is built on every read, so callers should compare its values rather
         // than its reference.
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -31,9 +31,9 @@ namespace BelnoLin.Schema.Oracle907
 		/// This list is static, so it is filled once per process and then handed to every caller. A
 		/// caller that edits it changes the schema for all SALES_TAX instances.
 		/// </summary>
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -47,11 +47,11 @@ namespace BelnoLin.Schema.Oracle907
 						// on the duplicate keys.
 						if (!retInit)
 						{
-							ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
-							ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 40));
-							ret.Add("GL_ACCOUNT_ID", new BelnoLin.FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 14, false, 30));
-							ret.Add("RTN_GL_ACCT_ID", new BelnoLin.FieldObjectDefinition("RTN_GL_ACCT_ID", typeof(System.String), 14, false, 30));
-							ret.Add("VENDOR_ID", new BelnoLin.FieldObjectDefinition("VENDOR_ID", typeof(System.String), 14, false, 15));
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 40));
+							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 14, false, 30));
+							ret.Add("RTN_GL_ACCT_ID", new FieldObjectDefinition("RTN_GL_ACCT_ID", typeof(System.String), 14, false, 30));
+							ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(System.String), 14, false, 15));
 							// The flag is set only after every column has been added, so another
 							// thread never skips the lock while the list is still half built.
 							retInit = true;

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -39,8 +39,8 @@ namespace BelnoLin.Schema.Oracle907
 						// again. SortedList.Add throws on a duplicate key.
 						if (!retInit)
 						{
-							ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
-							ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 40));
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 40));
 							// This is set last so that readers who skip the lock always see both
 							// columns.
 							retInit = true;

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -42,11 +42,11 @@ namespace BelnoLin.Schema.Oracle907
 							// SortedList keeps its entries ordered by key, not in the order they
 							// are added. Anyone enumerating Fields gets ADDR_NO first, not
 							// PART_ID.
-							ret.Add("PART_ID", new BelnoLin.FieldObjectDefinition("PART_ID", typeof(System.String), 14, false, 30));
-							ret.Add("CUSTOMER_ID", new BelnoLin.FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 14, false, 15));
-							ret.Add("ADDR_NO", new BelnoLin.FieldObjectDefinition("ADDR_NO", typeof(System.Decimal), 13, false, 22));
-							ret.Add("SHIPTO_ID", new BelnoLin.FieldObjectDefinition("SHIPTO_ID", typeof(System.String), 14, false, 20));
-							ret.Add("DEF_SALES_TAX_GRP_ID", new BelnoLin.FieldObjectDefinition("DEF_SALES_TAX_GRP_ID", typeof(System.String), 14, false, 15));
+							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 14, false, 30));
+							ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 14, false, 15));
+							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO", typeof(System.Decimal), 13, false, 22));
+							ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(System.String), 14, false, 20));
+							ret.Add("DEF_SALES_TAX_GRP_ID", new FieldObjectDefinition("DEF_SALES_TAX_GRP_ID", typeof(System.String), 14, false, 15));
 							// Setting the flag after the last Add keeps later callers from ever
 							// seeing a partial list.
 							retInit = true;

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -41,10 +41,10 @@ namespace BelnoLin.Schema.Oracle907
 						{
 							// Both this column and EFFECTIVE_DATE carry the key flag, so a row is
 							// identified only by the pair.
-							ret.Add("SALES_TAX_ID", new BelnoLin.FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 14, true, 15));
-							ret.Add("EFFECTIVE_DATE", new BelnoLin.FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 6, true, 7));
-							ret.Add("TAX_PERCENT", new BelnoLin.FieldObjectDefinition("TAX_PERCENT", typeof(System.Decimal), 13, false, 22));
-							ret.Add("TAX_CEILING_AMOUNT", new BelnoLin.FieldObjectDefinition("TAX_CEILING_AMOUNT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 14, true, 15));
+							ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 6, true, 7));
+							ret.Add("TAX_PERCENT", new FieldObjectDefinition("TAX_PERCENT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("TAX_CEILING_AMOUNT", new FieldObjectDefinition("TAX_CEILING_AMOUNT", typeof(System.Decimal), 13, false, 22));
 							retInit = true;
 						}
 					}

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -44,36 +44,36 @@ namespace BelnoLin.Schema.Oracle907
 						{
 							// Entries come back sorted by key name, so enumeration order does not
 							// follow the order of these Add calls.
-							ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
-							ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 60));
-							ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("GLOBAL_START_DATE", new BelnoLin.FieldObjectDefinition("GLOBAL_START_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("GLOBAL_END_DATE", new BelnoLin.FieldObjectDefinition("GLOBAL_END_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("GLOBAL_COUNT", new BelnoLin.FieldObjectDefinition("GLOBAL_COUNT", typeof(System.Decimal), 13, false, 22));
-							ret.Add("SORT_START_DATE", new BelnoLin.FieldObjectDefinition("SORT_START_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("SORT_END_DATE", new BelnoLin.FieldObjectDefinition("SORT_END_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("SORT_COUNT", new BelnoLin.FieldObjectDefinition("SORT_COUNT", typeof(System.Decimal), 13, false, 22));
-							ret.Add("OPERATIONS", new BelnoLin.FieldObjectDefinition("OPERATIONS", typeof(System.Decimal), 13, false, 22));
-							ret.Add("REQUIREMENTS", new BelnoLin.FieldObjectDefinition("REQUIREMENTS", typeof(System.Decimal), 13, false, 22));
-							ret.Add("WORK_ORDERS", new BelnoLin.FieldObjectDefinition("WORK_ORDERS", typeof(System.Decimal), 13, false, 22));
-							ret.Add("BOTTLENECK_ID", new BelnoLin.FieldObjectDefinition("BOTTLENECK_ID", typeof(System.String), 14, false, 15));
-							ret.Add("BOTTLENECK_DELAY", new BelnoLin.FieldObjectDefinition("BOTTLENECK_DELAY", typeof(System.Decimal), 13, false, 22));
-							ret.Add("DELAYED_OPERATIONS", new BelnoLin.FieldObjectDefinition("DELAYED_OPERATIONS", typeof(System.Decimal), 13, false, 22));
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 60));
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("GLOBAL_START_DATE", new FieldObjectDefinition("GLOBAL_START_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("GLOBAL_END_DATE", new FieldObjectDefinition("GLOBAL_END_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("GLOBAL_COUNT", new FieldObjectDefinition("GLOBAL_COUNT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("SORT_START_DATE", new FieldObjectDefinition("SORT_START_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("SORT_END_DATE", new FieldObjectDefinition("SORT_END_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("SORT_COUNT", new FieldObjectDefinition("SORT_COUNT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("OPERATIONS", new FieldObjectDefinition("OPERATIONS", typeof(System.Decimal), 13, false, 22));
+							ret.Add("REQUIREMENTS", new FieldObjectDefinition("REQUIREMENTS", typeof(System.Decimal), 13, false, 22));
+							ret.Add("WORK_ORDERS", new FieldObjectDefinition("WORK_ORDERS", typeof(System.Decimal), 13, false, 22));
+							ret.Add("BOTTLENECK_ID", new FieldObjectDefinition("BOTTLENECK_ID", typeof(System.String), 14, false, 15));
+							ret.Add("BOTTLENECK_DELAY", new FieldObjectDefinition("BOTTLENECK_DELAY", typeof(System.Decimal), 13, false, 22));
+							ret.Add("DELAYED_OPERATIONS", new FieldObjectDefinition("DELAYED_OPERATIONS", typeof(System.Decimal), 13, false, 22));
 							// The one-character string columns here and below are declared with a
 							// different type code and length than the ID-style strings. Keep them
 							// as they are when adding columns of the same kind.
-							ret.Add("INFINITE_CAPACITY", new BelnoLin.FieldObjectDefinition("INFINITE_CAPACITY", typeof(System.String), 11, false, 1));
-							ret.Add("MATERIALS_CHECKED", new BelnoLin.FieldObjectDefinition("MATERIALS_CHECKED", typeof(System.String), 11, false, 1));
-							ret.Add("ACTIVE", new BelnoLin.FieldObjectDefinition("ACTIVE", typeof(System.String), 11, false, 1));
-							ret.Add("AS_OF_DATETIME", new BelnoLin.FieldObjectDefinition("AS_OF_DATETIME", typeof(System.DateTime), 6, false, 7));
-							ret.Add("SERVICES_CHECKED", new BelnoLin.FieldObjectDefinition("SERVICES_CHECKED", typeof(System.String), 11, false, 1));
-							ret.Add("MASTER_SCHEDULE_ID", new BelnoLin.FieldObjectDefinition("MASTER_SCHEDULE_ID", typeof(System.String), 14, false, 15));
+							ret.Add("INFINITE_CAPACITY", new FieldObjectDefinition("INFINITE_CAPACITY", typeof(System.String), 11, false, 1));
+							ret.Add("MATERIALS_CHECKED", new FieldObjectDefinition("MATERIALS_CHECKED", typeof(System.String), 11, false, 1));
+							ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(System.String), 11, false, 1));
+							ret.Add("AS_OF_DATETIME", new FieldObjectDefinition("AS_OF_DATETIME", typeof(System.DateTime), 6, false, 7));
+							ret.Add("SERVICES_CHECKED", new FieldObjectDefinition("SERVICES_CHECKED", typeof(System.String), 11, false, 1));
+							ret.Add("MASTER_SCHEDULE_ID", new FieldObjectDefinition("MASTER_SCHEDULE_ID", typeof(System.String), 14, false, 15));
 							// This column is declared as a one-character string even though its
 							// name ends in DATE, unlike the DateTime columns above.
-							ret.Add("HARD_RELEASE_DATE", new BelnoLin.FieldObjectDefinition("HARD_RELEASE_DATE", typeof(System.String), 11, false, 1));
-							ret.Add("CCR_ID", new BelnoLin.FieldObjectDefinition("CCR_ID", typeof(System.String), 14, false, 15));
-							ret.Add("SITE_ID", new BelnoLin.FieldObjectDefinition("SITE_ID", typeof(System.String), 14, false, 15));
-							ret.Add("IN_PROCESS", new BelnoLin.FieldObjectDefinition("IN_PROCESS", typeof(System.String), 11, false, 1));
+							ret.Add("HARD_RELEASE_DATE", new FieldObjectDefinition("HARD_RELEASE_DATE", typeof(System.String), 11, false, 1));
+							ret.Add("CCR_ID", new FieldObjectDefinition("CCR_ID", typeof(System.String), 14, false, 15));
+							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 14, false, 15));
+							ret.Add("IN_PROCESS", new FieldObjectDefinition("IN_PROCESS", typeof(System.String), 11, false, 1));
 							// The flag is set only after all twenty-five columns are in, so no
 							// caller skips the lock and sees a partial list.
 							retInit = true;

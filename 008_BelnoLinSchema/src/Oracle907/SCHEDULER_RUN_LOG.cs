@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -39,26 +39,26 @@ namespace BelnoLin.Schema.Oracle907
 						// SortedList.Add raises when two threads race on the first fill.
 						if (!retInit)
 						{
-							ret.Add("SCHEDULE_ID", new BelnoLin.FieldObjectDefinition("SCHEDULE_ID", typeof(System.String), 14, true, 15));
+							ret.Add("SCHEDULE_ID", new FieldObjectDefinition("SCHEDULE_ID", typeof(System.String), 14, true, 15));
 							// COUNT is part of the key, so one schedule can have many log rows,
 							// one for each COUNT value.
-							ret.Add("COUNT", new BelnoLin.FieldObjectDefinition("COUNT", typeof(System.Decimal), 13, true, 22));
-							ret.Add("START_DATE", new BelnoLin.FieldObjectDefinition("START_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("END_DATE", new BelnoLin.FieldObjectDefinition("END_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("WORK_ORDERS", new BelnoLin.FieldObjectDefinition("WORK_ORDERS", typeof(System.Decimal), 13, false, 22));
-							ret.Add("OPERATIONS", new BelnoLin.FieldObjectDefinition("OPERATIONS", typeof(System.Decimal), 13, false, 22));
-							ret.Add("REQUIREMENTS", new BelnoLin.FieldObjectDefinition("REQUIREMENTS", typeof(System.Decimal), 13, false, 22));
-							ret.Add("ERROR_COUNT", new BelnoLin.FieldObjectDefinition("ERROR_COUNT", typeof(System.Decimal), 13, false, 22));
-							ret.Add("INFINITE_CAPACITY", new BelnoLin.FieldObjectDefinition("INFINITE_CAPACITY", typeof(System.String), 11, false, 1));
-							ret.Add("MATERIALS_CHECKED", new BelnoLin.FieldObjectDefinition("MATERIALS_CHECKED", typeof(System.String), 11, false, 1));
-							ret.Add("SERVICES_CHECKED", new BelnoLin.FieldObjectDefinition("SERVICES_CHECKED", typeof(System.String), 11, false, 1));
-							ret.Add("RUN_ABORTED", new BelnoLin.FieldObjectDefinition("RUN_ABORTED", typeof(System.String), 11, false, 1));
-							ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("USER_ID", new BelnoLin.FieldObjectDefinition("USER_ID", typeof(System.String), 14, false, 20));
+							ret.Add("COUNT", new FieldObjectDefinition("COUNT", typeof(System.Decimal), 13, true, 22));
+							ret.Add("START_DATE", new FieldObjectDefinition("START_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("END_DATE", new FieldObjectDefinition("END_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("WORK_ORDERS", new FieldObjectDefinition("WORK_ORDERS", typeof(System.Decimal), 13, false, 22));
+							ret.Add("OPERATIONS", new FieldObjectDefinition("OPERATIONS", typeof(System.Decimal), 13, false, 22));
+							ret.Add("REQUIREMENTS", new FieldObjectDefinition("REQUIREMENTS", typeof(System.Decimal), 13, false, 22));
+							ret.Add("ERROR_COUNT", new FieldObjectDefinition("ERROR_COUNT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("INFINITE_CAPACITY", new FieldObjectDefinition("INFINITE_CAPACITY", typeof(System.String), 11, false, 1));
+							ret.Add("MATERIALS_CHECKED", new FieldObjectDefinition("MATERIALS_CHECKED", typeof(System.String), 11, false, 1));
+							ret.Add("SERVICES_CHECKED", new FieldObjectDefinition("SERVICES_CHECKED", typeof(System.String), 11, false, 1));
+							ret.Add("RUN_ABORTED", new FieldObjectDefinition("RUN_ABORTED", typeof(System.String), 11, false, 1));
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 14, false, 20));
 							// As in SCHEDULE, this column is a one-character string despite its
 							// DATE suffix.
-							ret.Add("HARD_RELEASE_DATE", new BelnoLin.FieldObjectDefinition("HARD_RELEASE_DATE", typeof(System.String), 11, false, 1));
-							ret.Add("CCR_ID", new BelnoLin.FieldObjectDefinition("CCR_ID", typeof(System.String), 14, false, 15));
+							ret.Add("HARD_RELEASE_DATE", new FieldObjectDefinition("HARD_RELEASE_DATE", typeof(System.String), 11, false, 1));
+							ret.Add("CCR_ID", new FieldObjectDefinition("CCR_ID", typeof(System.String), 14, false, 15));
 							// The flag is raised only after all sixteen columns are added, which
 							// keeps lock-free readers from seeing a partial list.
 							retInit = true;

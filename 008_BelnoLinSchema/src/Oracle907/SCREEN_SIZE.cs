@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -24,9 +24,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -40,11 +40,11 @@ namespace BelnoLin.Schema.Oracle907
 						{
 							// USER_ID is 30 here but 20 in SCHEDULER_RUN_LOG. Lengths are given
 							// per table and are not shared.
-							ret.Add("USER_ID", new BelnoLin.FieldObjectDefinition("USER_ID", typeof(System.String), 14, false, 30));
-							ret.Add("SECTION", new BelnoLin.FieldObjectDefinition("SECTION", typeof(System.String), 14, false, 100));
-							ret.Add("ENTRY", new BelnoLin.FieldObjectDefinition("ENTRY", typeof(System.String), 14, false, 100));
-							ret.Add("VALUE", new BelnoLin.FieldObjectDefinition("VALUE", typeof(System.String), 14, false, 100));
-							ret.Add("MODIFY_DATE", new BelnoLin.FieldObjectDefinition("MODIFY_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 14, false, 30));
+							ret.Add("SECTION", new FieldObjectDefinition("SECTION", typeof(System.String), 14, false, 100));
+							ret.Add("ENTRY", new FieldObjectDefinition("ENTRY", typeof(System.String), 14, false, 100));
+							ret.Add("VALUE", new FieldObjectDefinition("VALUE", typeof(System.String), 14, false, 100));
+							ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE", typeof(System.DateTime), 6, false, 7));
 							// Setting this last keeps later callers from returning the list before
 							// all five columns exist.
 							retInit = true;

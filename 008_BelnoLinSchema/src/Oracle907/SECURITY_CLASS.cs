@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace BelnoLin.Schema.Oracle907
 						// waited on the lock.
 						if (!retInit)
 						{
-							ret.Add("CODE", new BelnoLin.FieldObjectDefinition("CODE", typeof(System.String), 14, true, 15));
+							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 14, true, 15));
 							// This is set after the Add so the fast path never returns an empty
 							// list.
 							retInit = true;

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -39,16 +39,16 @@ namespace BelnoLin.Schema.Oracle907
 						// columns a second time and SortedList would throw.
 						if (!retInit)
 						{
-							ret.Add("CUST_ORDER_ID", new BelnoLin.FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), 14, true, 15));
-							ret.Add("CUST_ORDER_LINE_NO", new BelnoLin.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), 13, true, 22));
+							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), 14, true, 15));
+							ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), 13, true, 22));
 							// TYPE is part of the key here, whereas in SELECTED_OPTIONS it is not
 							// a key column and is three characters wide.
-							ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", typeof(System.String), 11, true, 1));
-							ret.Add("SEQ_NO", new BelnoLin.FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 13, true, 22));
-							ret.Add("BITS_LENGTH", new BelnoLin.FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 13, false, 22));
+							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 11, true, 1));
+							ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 13, true, 22));
+							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 13, false, 22));
 							// BITS is the only column in these schemas declared as a byte array,
 							// and its length is 0.
-							ret.Add("BITS", new BelnoLin.FieldObjectDefinition("BITS", typeof(System.Byte[]), 2, false, 0));
+							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 2, false, 0));
 							// This is set last so that no reader sees a list without all six
 							// columns.
 							retInit = true;

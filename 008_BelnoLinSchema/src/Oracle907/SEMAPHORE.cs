@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -39,9 +39,9 @@ namespace BelnoLin.Schema.Oracle907
 						// a second time.
 						if (!retInit)
 						{
-							ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
-							ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 80));
-							ret.Add("EVENT_NO", new BelnoLin.FieldObjectDefinition("EVENT_NO", typeof(System.Decimal), 13, false, 22));
+							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 14, true, 15));
+							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 14, false, 80));
+							ret.Add("EVENT_NO", new FieldObjectDefinition("EVENT_NO", typeof(System.Decimal), 13, false, 22));
 							// Set last, so that the unlocked path only returns the full set of
 							// three columns.
 							retInit = true;

@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -24,9 +24,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -38,13 +38,13 @@ namespace BelnoLin.Schema.Oracle907
 						// SERIES_ID and throw.
 						if (!retInit)
 						{
-							ret.Add("SERIES_ID", new BelnoLin.FieldObjectDefinition("SERIES_ID", typeof(System.String), 14, true, 15));
-							ret.Add("MODEL_ID", new BelnoLin.FieldObjectDefinition("MODEL_ID", typeof(System.String), 14, true, 15));
-							ret.Add("PART_ID", new BelnoLin.FieldObjectDefinition("PART_ID", typeof(System.String), 14, false, 30));
-							ret.Add("ENG_ID", new BelnoLin.FieldObjectDefinition("ENG_ID", typeof(System.String), 14, false, 3));
+							ret.Add("SERIES_ID", new FieldObjectDefinition("SERIES_ID", typeof(System.String), 14, true, 15));
+							ret.Add("MODEL_ID", new FieldObjectDefinition("MODEL_ID", typeof(System.String), 14, true, 15));
+							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 14, false, 30));
+							ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID", typeof(System.String), 14, false, 3));
 							// SITE_ID is a key column here even though it appears after non-key
 							// columns. Key membership comes from the flag, not from position.
-							ret.Add("SITE_ID", new BelnoLin.FieldObjectDefinition("SITE_ID", typeof(System.String), 14, true, 15));
+							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 14, true, 15));
 							// This is set after the last Add so that callers never see fewer than
 							// five columns.
 							retInit = true;

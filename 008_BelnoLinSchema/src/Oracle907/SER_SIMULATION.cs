@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle907
     {
       get
       {
-        return new ObjectVersion(9, 0, 7, Synergy.EngineTypeEnum.Oracle);
+        return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle);
       }
     }
 
@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle907
       }
     }
 
-		private static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, BelnoLin.FieldObjectDefinition>();
+		private static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+		public SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
@@ -39,27 +39,27 @@ namespace BelnoLin.Schema.Oracle907
 						// adding the columns again.
 						if (!retInit)
 						{
-							ret.Add("SIMULATION_ID", new BelnoLin.FieldObjectDefinition("SIMULATION_ID", typeof(System.String), 14, true, 15));
-							ret.Add("SERVICE_ID", new BelnoLin.FieldObjectDefinition("SERVICE_ID", typeof(System.String), 14, true, 15));
-							ret.Add("WORKORDER_TYPE", new BelnoLin.FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), 11, false, 1));
+							ret.Add("SIMULATION_ID", new FieldObjectDefinition("SIMULATION_ID", typeof(System.String), 14, true, 15));
+							ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(System.String), 14, true, 15));
+							ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), 11, false, 1));
 							// The four WORKORDER columns after TYPE are stored separately, a
 							// 30-character base and three 3-character parts. They are not part of
 							// the key.
-							ret.Add("WORKORDER_BASE_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), 14, false, 30));
-							ret.Add("WORKORDER_LOT_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), 14, false, 3));
-							ret.Add("WORKORDER_SPLIT_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), 14, false, 3));
-							ret.Add("WORKORDER_SUB_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 14, false, 3));
+							ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), 14, false, 30));
+							ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), 14, false, 3));
+							ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), 14, false, 3));
+							ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 14, false, 3));
 							// The PRV_ and SIM_ columns come as matched sets, each cost, base
 							// charge, minimum charge and create date having one of each. Add or
 							// remove them in pairs.
-							ret.Add("PRV_CST_PER_UNIT", new BelnoLin.FieldObjectDefinition("PRV_CST_PER_UNIT", typeof(System.Decimal), 13, false, 22));
-							ret.Add("PRV_BASE_CHG_SER", new BelnoLin.FieldObjectDefinition("PRV_BASE_CHG_SER", typeof(System.Decimal), 13, false, 22));
-							ret.Add("PRV_MIN_CHG", new BelnoLin.FieldObjectDefinition("PRV_MIN_CHG", typeof(System.Decimal), 13, false, 22));
-							ret.Add("SIM_CST_PER_UNIT", new BelnoLin.FieldObjectDefinition("SIM_CST_PER_UNIT", typeof(System.Decimal), 13, false, 22));
-							ret.Add("SIM_BASE_CHG_SER", new BelnoLin.FieldObjectDefinition("SIM_BASE_CHG_SER", typeof(System.Decimal), 13, false, 22));
-							ret.Add("SIM_MIN_CHG", new BelnoLin.FieldObjectDefinition("SIM_MIN_CHG", typeof(System.Decimal), 13, false, 22));
-							ret.Add("PRV_CREATE_DATE", new BelnoLin.FieldObjectDefinition("PRV_CREATE_DATE", typeof(System.DateTime), 6, false, 7));
-							ret.Add("SIM_CREATE_DATE", new BelnoLin.FieldObjectDefinition("SIM_CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("PRV_CST_PER_UNIT", new FieldObjectDefinition("PRV_CST_PER_UNIT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("PRV_BASE_CHG_SER", new FieldObjectDefinition("PRV_BASE_CHG_SER", typeof(System.Decimal), 13, false, 22));
+							ret.Add("PRV_MIN_CHG", new FieldObjectDefinition("PRV_MIN_CHG", typeof(System.Decimal), 13, false, 22));
+							ret.Add("SIM_CST_PER_UNIT", new FieldObjectDefinition("SIM_CST_PER_UNIT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("SIM_BASE_CHG_SER", new FieldObjectDefinition("SIM_BASE_CHG_SER", typeof(System.Decimal), 13, false, 22));
+							ret.Add("SIM_MIN_CHG", new FieldObjectDefinition("SIM_MIN_CHG", typeof(System.Decimal), 13, false, 22));
+							ret.Add("PRV_CREATE_DATE", new FieldObjectDefinition("PRV_CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("SIM_CREATE_DATE", new FieldObjectDefinition("SIM_CREATE_DATE", typeof(System.DateTime), 6, false, 7));
 							// The flag is set only after all fifteen columns are present, so
 							// lock-free readers always get the whole list.
 							retInit = true;

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle907
     /// </summary>
     public class VENDOR_GROUP : iTableObjectSchema
     {
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 7, Synergy.IDbObjectModelCommon.EngineTypeEnum.Oracle) ; } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 7, EngineTypeEnum.Oracle) ; } }
         public string TableName { get { return "VENDOR_GROUP" ; } }
 
         private static System.Collections.Generic.SortedList< string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList<string,FieldObjectDefinition>() ;

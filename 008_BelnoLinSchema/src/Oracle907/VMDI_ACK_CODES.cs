@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle907
     /// </summary>
     public class VMDI_ACK_CODES : iTableObjectSchema
     {
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 7, Synergy.IDbObjectModelCommon.EngineTypeEnum.Oracle) ; } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 7, EngineTypeEnum.Oracle) ; } }
         public string TableName { get { return "VMDI_ACK_CODES" ; } }
 
         private static System.Collections.Generic.SortedList< string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList<string,FieldObjectDefinition>() ;

@@ -5,13 +5,13 @@ namespace BelnoLin.Schema.Oracle907
     /// <summary>
     /// This schema Object is used by the iDAO layers automatically - </summary>
 
-    public class VMDI_ASSOC : BelnoLin.iTableObjectSchema
+    public class VMDI_ASSOC : iTableObjectSchema
     {
         /// <summary>
         /// A new ObjectVersion is built on every read, so callers get a fresh instance each time
         /// rather than a shared one.
         /// </summary>
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get { return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle); }
         }

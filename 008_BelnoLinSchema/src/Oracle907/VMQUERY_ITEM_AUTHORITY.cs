@@ -5,9 +5,9 @@ namespace BelnoLin.Schema.Oracle907
     /// <summary>
     /// This schema Object is used by the iDAO layers automatically - </summary>
 
-    public class VMQUERY_ITEM_AUTHORITY : BelnoLin.iTableObjectSchema
+    public class VMQUERY_ITEM_AUTHORITY : iTableObjectSchema
     {
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get { return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle); }
         }

@@ -5,9 +5,9 @@ namespace BelnoLin.Schema.Oracle907
     /// <summary>
     /// This schema Object is used by the iDAO layers automatically - </summary>
 
-    public class VR_CAL_DATE : BelnoLin.iTableObjectSchema
+    public class VR_CAL_DATE : iTableObjectSchema
     {
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get { return new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle); }
         }

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.Oracle907
     /// Schema of the CUSTOMER_BANK table for release 9.00.7 on Oracle. The primary key is
     /// CUSTOMER_ID plus BANK_ID, so one customer can hold several bank rows.
     /// </summary>
-    public class CUSTOMER_BANK : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_BANK : iTableObjectSchema
     {
         /// <summary>
         /// A new ObjectVersion is built on every read. All eight tables in this file report the
@@ -99,7 +99,7 @@ namespace BelnoLin.Schema.Oracle907
     /// Schema of CUSTOMER_BINARY. The key is CUSTOMER_ID plus the one-character TYPE, so a customer
     /// holds at most one attachment of each TYPE.
     /// </summary>
-    public class CUSTOMER_BINARY : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_BINARY : iTableObjectSchema
     {
         public ObjectVersion ObjectVersion
         {
@@ -148,7 +148,7 @@ namespace BelnoLin.Schema.Oracle907
     /// row per booking date. Two bookings of one order with an equal BOOK_DATE value would collide
     /// on the key.
     /// </summary>
-    public class CUSTOMER_BOOKINGS : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_BOOKINGS : iTableObjectSchema
     {
         public ObjectVersion ObjectVersion
         {
@@ -208,7 +208,7 @@ namespace BelnoLin.Schema.Oracle907
     /// Schema of CUSTOMER_CONTACT. The key is CUSTOMER_ID plus the numeric CONTACT_NO, which
     /// numbers the contacts within one customer.
     /// </summary>
-    public class CUSTOMER_CONTACT : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_CONTACT : iTableObjectSchema
     {
         public ObjectVersion ObjectVersion
         {
@@ -264,7 +264,7 @@ namespace BelnoLin.Schema.Oracle907
     /// Schema of CUSTOMER_DISCOUNT. Its single key column, DISCOUNT_CODE, holds no customer id, so
     /// these rows are codes that can be shared.
     /// </summary>
-    public class CUSTOMER_DISCOUNT : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_DISCOUNT : iTableObjectSchema
     {
         public ObjectVersion ObjectVersion
         {
@@ -309,7 +309,7 @@ namespace BelnoLin.Schema.Oracle907
     /// Schema of CUSTOMER_ENTITY, which holds credit standing per entity. The key is ENTITY_ID plus
     /// CUSTOMER_ID, so one customer has one row for each entity.
     /// </summary>
-    public class CUSTOMER_ENTITY : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_ENTITY : iTableObjectSchema
     {
         public ObjectVersion ObjectVersion
         {
@@ -376,7 +376,7 @@ namespace BelnoLin.Schema.Oracle907
     /// REQUIRED_DATE and WAREHOUSE_ID. Only a row that differs in one of these is a separate
     /// forecast line.
     /// </summary>
-    public class CUSTOMER_FORECAST : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_FORECAST : iTableObjectSchema
     {
         public ObjectVersion ObjectVersion
         {
@@ -431,7 +431,7 @@ namespace BelnoLin.Schema.Oracle907
     /// Schema of CUSTOMER_GROUP, keyed by the single column ID. This table names its key ID, while
     /// the other tables here use CUSTOMER_ID.
     /// </summary>
-    public class CUSTOMER_GROUP : BelnoLin.iTableObjectSchema
+    public class CUSTOMER_GROUP : iTableObjectSchema
     {
         public ObjectVersion ObjectVersion
         {

@@ -20,7 +20,7 @@ namespace BelnoLin.Schema.Oracle908
 			{
 				// A new ObjectVersion is made on each read, so callers must compare versions by
 				// value and never by reference.
-				return new ObjectVersion(9, 0, 8, DataLayer.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9, 0, 8, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle908
 		{
 			get 
 			{
-				return new ObjectVersion(9, 0, 8, DataLayer.EngineTypeEnum.Oracle);
+				return new ObjectVersion(9, 0, 8, EngineTypeEnum.Oracle);
 			}
 		}
 

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Quote
 	/// </summary>
-	public class QUOTE : BelnoLin.iTableObjectSchema
+	public class QUOTE : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

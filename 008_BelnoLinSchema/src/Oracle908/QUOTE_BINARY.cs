@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Quote BINARY
 	/// </summary>
-	public class QUOTE_BINARY : BelnoLin.iTableObjectSchema
+	public class QUOTE_BINARY : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Quote Line
 	/// </summary>
-	public class QUOTE_LINE : BelnoLin.iTableObjectSchema
+	public class QUOTE_LINE : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Quote Line Billing
 	/// </summary>
-	public class QUOTE_LINE_BILLING : BelnoLin.iTableObjectSchema
+	public class QUOTE_LINE_BILLING : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

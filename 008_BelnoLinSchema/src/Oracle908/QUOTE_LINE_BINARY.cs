@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Quote Line BINARY
 	/// </summary>
-	public class QUOTE_LINE_BINARY : BelnoLin.iTableObjectSchema
+	public class QUOTE_LINE_BINARY : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

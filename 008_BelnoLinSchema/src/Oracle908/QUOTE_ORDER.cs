@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Order table
 	/// </summary>
-	public class QUOTE_ORDER : BelnoLin.iTableObjectSchema
+	public class QUOTE_ORDER : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

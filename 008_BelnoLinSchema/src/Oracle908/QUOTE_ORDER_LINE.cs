@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Order Line table
 	/// </summary>
-	public class QUOTE_ORDER_LINE : BelnoLin.iTableObjectSchema
+	public class QUOTE_ORDER_LINE : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.Oracle908
 	/// <summary>
 	///  Quote Quote Line Price
 	/// </summary>
-	public class QUOTE_PRICE : BelnoLin.iTableObjectSchema
+	public class QUOTE_PRICE : iTableObjectSchema
 	{	
 		/// <summary>
 		/// Get the Object Information

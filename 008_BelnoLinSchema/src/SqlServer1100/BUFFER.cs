@@ -33,10 +33,10 @@ public class BUFFER : iTableObjectSchema
     /// Shared by every instance of this class and filled once, so all callers see the same list
     /// object. Callers must not add or remove entries.
     /// </summary>
-    private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+    private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
     private static bool retInit = false;
 
-    public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+    public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
     {
         get
         {

@@ -29,10 +29,10 @@ public class BUFFER_STAT_MATL : iTableObjectSchema
     /// <summary>
     /// One static list per class, filled once and handed to every caller.
     /// </summary>
-    private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+    private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
     private static bool retInit = false;
 
-    public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+    public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
     {
         get
         {

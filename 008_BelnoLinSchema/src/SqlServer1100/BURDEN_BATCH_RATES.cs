@@ -28,10 +28,10 @@ public class BURDEN_BATCH_RATES : iTableObjectSchema
     /// <summary>
     /// One static list for the class, returned as-is to every caller.
     /// </summary>
-    private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+    private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
     private static bool retInit = false;
 
-    public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+    public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
     {
         get
         {

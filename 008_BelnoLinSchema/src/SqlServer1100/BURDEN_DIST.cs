@@ -30,10 +30,10 @@ public class BURDEN_DIST : iTableObjectSchema
     /// <summary>
     /// Static and shared; callers must not change it.
     /// </summary>
-    private static System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition>();
+    private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
     private static bool retInit = false;
 
-    public System.Collections.Generic.SortedList<string, BelnoLin.FieldObjectDefinition> Fields
+    public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
     {
         get
         {

@@ -6,14 +6,14 @@ namespace BelnoLin.Schema.SqlServer1100
 	// This is an auto generated class representing the database table RFQ_BINARY.
 	// Generated 3/17/2020 8:55:56 AM
 	// **** added engine type and version info ****
-	public class RFQ_BINARY : BelnoLin.Persistence.Library.iTableObjectSchema
+	public class RFQ_BINARY : iTableObjectSchema
 	{
 		// values for the version controller
-		public BelnoLin.Persistence.Library.ObjectVersion ObjectVersion { get { return new BelnoLin.Persistence.Library.ObjectVersion(11, 0, 0, BelnoLin.Persistence.Library.EngineTypeEnum.SqlServer); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.SqlServer); } }
 		// Table name get
 		public string TableName { get { return "RFQ_BINARY"; } }
 		// Field names, flags, lengths and types get
-		private static System.Collections.Generic.SortedList<string, BelnoLin.Persistence.Library.FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, BelnoLin.Persistence.Library.FieldObjectDefinition>();
+		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		/// <summary>
 		/// Guard flag for the one-time fill of the shared column list.
 		/// </summary>
@@ -22,6 +22,6 @@ namespace BelnoLin.Schema.SqlServer1100
 		/// The key is RFQ_ID plus TYPE, so each request holds at most one byte payload per TYPE
 		/// value. BITS has a size of Int32.MaxValue, and its length is kept in BITS_LENGTH.
 		/// </summary>
-		public System.Collections.Generic.SortedList<System.String, BelnoLin.Persistence.Library.FieldObjectDefinition> Fields { get { if (!retInit) { lock (ret) { if (!retInit) { ret.Add("RFQ_ID", new BelnoLin.Persistence.Library.FieldObjectDefinition("RFQ_ID", typeof(System.String), 12, true, 15)); ret.Add("TYPE", new BelnoLin.Persistence.Library.FieldObjectDefinition("TYPE", typeof(System.String), 10, true, 1)); ret.Add("BITS", new BelnoLin.Persistence.Library.FieldObjectDefinition("BITS", typeof(System.Byte[]), 7, false, 2147483647)); ret.Add("BITS_LENGTH", new BelnoLin.Persistence.Library.FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 8, false, 10)); retInit = true; } } } return ret; } }
+		public System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> Fields { get { if (!retInit) { lock (ret) { if (!retInit) { ret.Add("RFQ_ID", new FieldObjectDefinition("RFQ_ID", typeof(System.String), 12, true, 15)); ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 10, true, 1)); ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 7, false, 2147483647)); ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 8, false, 10)); retInit = true; } } } return ret; } }
 	}
 }

@@ -10,9 +10,9 @@ namespace BelnoLin.Schema.SqlServer1100
 	{
 		private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string,FieldObjectDefinition>();
 		private static bool retInit=false;
-		public BelnoLin.DB.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
-			get { return new BelnoLin.DB.ObjectVersion(11,0,0,Synergy.DBEngine.EngineTypeEnum.SqlServer); }
+			get { return new ObjectVersion(11,0,0,EngineTypeEnum.SqlServer); }
 		}
 		public string TableName
 		{

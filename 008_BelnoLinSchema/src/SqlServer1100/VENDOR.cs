@@ -24,7 +24,7 @@ namespace BelnoLin.Schema.SqlServer1100
 		/// One SortedList shared by all instances and all threads. Callers get this same object
 		/// back, so any change a caller makes to it is seen by every other user of VENDOR.
 		/// </summary>
-		static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		/// <summary>
 		/// Set to true only after the last column is added. A reader that sees true can then skip
 		/// the lock and use the full list.
@@ -43,7 +43,7 @@ namespace BelnoLin.Schema.SqlServer1100
 		/// <summary>
 		/// Fills the list on first use and hands back the same list on every later call.
 		/// </summary>
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields { get {
+		public SortedList<string, FieldObjectDefinition> Fields { get {
 			// Fast path: once the list is built, reads never take the lock.
 			if (!retInit) {
 				// Locks on the list itself, so two threads that both see retInit false cannot

@@ -22,11 +22,11 @@ namespace BelnoLin.Schema.SqlServer1100
 		/// <summary>
 		/// Static list shared by all instances. The list object itself is returned to callers.
 		/// </summary>
-		static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		static bool retInit = false;
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "VENDOR_ADDRESS"; } }
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields { get {
+		public SortedList<string, FieldObjectDefinition> Fields { get {
 			if (!retInit) {
 				// Locks on the shared list so that only one thread fills it.
 				lock (ret) {

@@ -17,11 +17,11 @@ namespace BelnoLin.Schema.SqlServer1100
 	/// </summary>
 	public class VENDOR_CONTACT : iTableObjectSchema
 	{
-		static SortedList<string, BelnoLin.FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
+		static SortedList<string, FieldObjectDefinition> ret = new SortedList<string, FieldObjectDefinition>();
 		static bool retInit = false;
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(11, 0, 0, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "VENDOR_CONTACT"; } }
-		public SortedList<string, BelnoLin.FieldObjectDefinition> Fields { get {
+		public SortedList<string, FieldObjectDefinition> Fields { get {
 			if (!retInit) {
 				lock (ret) {
 					if (!retInit) {

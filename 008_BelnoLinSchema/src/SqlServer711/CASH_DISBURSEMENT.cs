@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_DISBURSEMENT for SqlServer 7.1.1. It is keyed by BANK_ACCOUNT_ID plus
 /// CONTROL_NO, the same leading pair the line and distribution tables use.
 /// </summary>
-public class CASH_DISBURSEMENT : BelnoLin.iTableObjectSchema
+public class CASH_DISBURSEMENT : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_DISBURSE_DIST for engine SqlServer at version 7.1.1. The key is five
 /// columns: BANK_ACCOUNT_ID, CONTROL_NO, DIST_NO, ENTRY_NO and CURRENCY_ID.
 /// </summary>
-public class CASH_DISBURSE_DIST : BelnoLin.iTableObjectSchema
+public class CASH_DISBURSE_DIST : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

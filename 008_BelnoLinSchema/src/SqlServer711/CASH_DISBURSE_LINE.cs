@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// and LINE_NO, so a line belongs to the disbursement with the same bank account and control
 /// number.
 /// </summary>
-public class CASH_DISBURSE_LINE : BelnoLin.iTableObjectSchema
+public class CASH_DISBURSE_LINE : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_PLAN for SqlServer 7.1.1, keyed by ID alone. CASH_PLAN_LINE,
 /// CASH_PLAN_ACCOUNT, CASH_PLAN_AMOUNT and CASH_PLAN_SITE all carry it as CASH_PLAN_ID.
 /// </summary>
-public class CASH_PLAN : BelnoLin.iTableObjectSchema
+public class CASH_PLAN : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_PLAN_ACCOUNT for SqlServer 7.1.1. All three columns are key columns, so a
 /// row is only a link from a plan line to an account, and the same triple cannot appear twice.
 /// </summary>
-public class CASH_PLAN_ACCOUNT : BelnoLin.iTableObjectSchema
+public class CASH_PLAN_ACCOUNT : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_PLAN_AMOUNT for SqlServer 7.1.1. The key is plan, line, YEAR, PERIOD and
 /// AMOUNT_TYPE, so each line holds at most one AMOUNT per period per amount type.
 /// </summary>
-public class CASH_PLAN_AMOUNT : BelnoLin.iTableObjectSchema
+public class CASH_PLAN_AMOUNT : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_PLAN_LINE for SqlServer 7.1.1, keyed by CASH_PLAN_ID and LINE_NO.
 /// CASH_PLAN_ACCOUNT and CASH_PLAN_AMOUNT refer to it through CASH_PLAN_LINE_NO.
 /// </summary>
-public class CASH_PLAN_LINE : BelnoLin.iTableObjectSchema
+public class CASH_PLAN_LINE : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_PLAN_SITE for SqlServer 7.1.1. Both columns are the key, so each plan
 /// lists a given site at most once.
 /// </summary>
-public class CASH_PLAN_SITE : BelnoLin.iTableObjectSchema
+public class CASH_PLAN_SITE : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// same check ID may appear under different customers. BANK_ACCOUNT_ID is a plain column here,
 /// unlike in the disbursement tables.
 /// </summary>
-public class CASH_RECEIPT : BelnoLin.iTableObjectSchema
+public class CASH_RECEIPT : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_RECEIPT_CURR for SqlServer 7.1.1. The key is the receipt's CUSTOMER_ID and
 /// CHECK_ID plus CURRENCY_ID, so a receipt has at most one amount and rate pair per currency.
 /// </summary>
-public class CASH_RECEIPT_CURR : BelnoLin.iTableObjectSchema
+public class CASH_RECEIPT_CURR : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

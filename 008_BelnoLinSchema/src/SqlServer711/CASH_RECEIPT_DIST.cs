@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.SqlServer711
 /// Column layout of CASH_RECEIPT_DIST for SqlServer 7.1.1. The key is five columns: CUSTOMER_ID,
 /// CHECK_ID, DIST_NO, ENTRY_NO and CURRENCY_ID.
 /// </summary>
-public class CASH_RECEIPT_DIST : BelnoLin.iTableObjectSchema
+public class CASH_RECEIPT_DIST : iTableObjectSchema
 {
 public ObjectVersion ObjectVersion {
 	get {

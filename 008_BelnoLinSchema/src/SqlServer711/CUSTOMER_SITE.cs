@@ -22,11 +22,11 @@ public class CUSTOMER_SITE : _Common.iTableObjectSchema
 	/// unlocked check.
 	/// </summary>
 	private static bool retInit = false;
-	public _Commit.ObjectVersion ObjectVersion
+	public ObjectVersion ObjectVersion
 	{
 		get
 		{
-		return new _Commit.ObjectVersion(7,1,1,_Commit.EngineTypeEnum.SqlServer);
+		return new ObjectVersion(7,1,1,EngineTypeEnum.SqlServer);
 		}
 	}
 	#endregion

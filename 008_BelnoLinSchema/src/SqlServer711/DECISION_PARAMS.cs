@@ -13,11 +13,11 @@ public class DECISION_PARAMS : _Common.iTableObjectSchema
 	#region Fields
 	private static SortedList<string, _Common.FieldObjectDefinition> ret = new SortedList<string,_Common.FieldObjectDefinition>();
 	private static bool retInit = false;
-	public _Commit.ObjectVersion ObjectVersion
+	public ObjectVersion ObjectVersion
 	{
 		get
 		{
-		return new _Commit.ObjectVersion(7,1,1,_Commit.EngineTypeEnum.SqlServer);
+		return new ObjectVersion(7,1,1,EngineTypeEnum.SqlServer);
 		}
 	}
 	#endregion

@@ -11,7 +11,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// follows the same pattern: a fixed version, a fixed table name, and a column list built once
 	/// and shared by all instances.
 	/// </summary>
-	public class DEMAND_SUPPLY_LINK : BelnoLin.base_classes.iTableObjectSchema
+	public class DEMAND_SUPPLY_LINK : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -129,7 +129,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DEMSUP_SUMMARY. Its key is the pair SPID and ID.
 	/// </summary>
-	public class DEMSUP_SUMMARY : BelnoLin.base_classes.iTableObjectSchema
+	public class DEMSUP_SUMMARY : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -192,7 +192,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DEPARTMENT, keyed by a 15-character string ID.
 	/// </summary>
-	public class DEPARTMENT : BelnoLin.base_classes.iTableObjectSchema
+	public class DEPARTMENT : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -259,7 +259,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Schema of DETAIL_TABLE. Its key is SUMMARY_TABLE_ID plus LINE_NO, even though LINE_NO is
 	/// added last.
 	/// </summary>
-	public class DETAIL_TABLE : BelnoLin.base_classes.iTableObjectSchema
+	public class DETAIL_TABLE : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -323,7 +323,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DEVIATION, keyed by ID.
 	/// </summary>
-	public class DEVIATION : BelnoLin.base_classes.iTableObjectSchema
+	public class DEVIATION : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -383,7 +383,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DEVIATION_REASON, keyed by ID, with a one-character PAID_FLAG.
 	/// </summary>
-	public class DEVIATION_REASON : BelnoLin.base_classes.iTableObjectSchema
+	public class DEVIATION_REASON : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -445,7 +445,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Schema of DIMENSION_DESC. Its only column is also its key and has the same name as the
 	/// table.
 	/// </summary>
-	public class DIMENSION_DESC : BelnoLin.base_classes.iTableObjectSchema
+	public class DIMENSION_DESC : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -505,7 +505,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Schema of DISCOUNT_PRICE. Its key has four columns: DISCOUNT_CODE, PART_ID, SELLING_UM and
 	/// SITE_ID.
 	/// </summary>
-	public class DISCOUNT_PRICE : BelnoLin.base_classes.iTableObjectSchema
+	public class DISCOUNT_PRICE : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -592,7 +592,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DISPATCH_PALLET. Its key is DISPATCH_ID, DISPATCH_LINE_NO and PALLET_ID.
 	/// </summary>
-	public class DISPATCH_PALLET : BelnoLin.base_classes.iTableObjectSchema
+	public class DISPATCH_PALLET : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -666,7 +666,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DISTRIBUTION, keyed by ID.
 	/// </summary>
-	public class DISTRIBUTION : BelnoLin.base_classes.iTableObjectSchema
+	public class DISTRIBUTION : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -729,7 +729,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DISTRIBUTION_LINE. Its key is DISTRIBUTION_ID plus LINE_NO.
 	/// </summary>
-	public class DISTRIBUTION_LINE : BelnoLin.base_classes.iTableObjectSchema
+	public class DISTRIBUTION_LINE : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -791,7 +791,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DIVISION. Its key column is named CODE, not ID.
 	/// </summary>
-	public class DIVISION : BelnoLin.base_classes.iTableObjectSchema
+	public class DIVISION : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -851,7 +851,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DOC_CATEGORY, keyed by ID.
 	/// </summary>
-	public class DOC_CATEGORY : BelnoLin.base_classes.iTableObjectSchema
+	public class DOC_CATEGORY : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -912,7 +912,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Schema of DOCUMENT. Its key ID has length 80, longer than the length 15 IDs of the other
 	/// tables here.
 	/// </summary>
-	public class DOCUMENT : BelnoLin.base_classes.iTableObjectSchema
+	public class DOCUMENT : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -994,7 +994,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Schema of DOCUMENT_REF_EAC. Its key is PROJECT_ID, EAC_VERSION and DOCUMENT_ID.
 	/// </summary>
-	public class DOCUMENT_REF_EAC : BelnoLin.base_classes.iTableObjectSchema
+	public class DOCUMENT_REF_EAC : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{
@@ -1058,7 +1058,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Schema of DOCUMENT_REF_WF. Its key has six columns: the five string columns at the top plus
 	/// DOC_NUM.
 	/// </summary>
-	public class DOCUMENT_REF_WF : BelnoLin.base_classes.iTableObjectSchema
+	public class DOCUMENT_REF_WF : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion
 		{

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Column layout of ACCOUNTING_ENTITY for schema 7.1.2 on SqlServer. Each entry gives name, CLR
 	/// type, storage code, key flag and size. ID is the only key column.
 	/// </summary>
-	public class ACCOUNTING_ENTITY : BelnoLin.iTableObjectSchema
+	public class ACCOUNTING_ENTITY : iTableObjectSchema
 	{
 		/// <summary>
 		/// A new ObjectVersion is built on every read, so callers compare by value rather than by

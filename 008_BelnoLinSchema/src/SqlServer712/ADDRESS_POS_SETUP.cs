@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Column layout of ADDRESS_POS_SETUP for 7.1.2 on SqlServer. The key is made of three columns:
 	/// COUNTRY, FIELD_NO and FIELD_TYPE.
 	/// </summary>
-	public class ADDRESS_POS_SETUP : BelnoLin.iTableObjectSchema
+	public class ADDRESS_POS_SETUP : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7,1,2, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "ADDRESS_POS_SETUP"; } }

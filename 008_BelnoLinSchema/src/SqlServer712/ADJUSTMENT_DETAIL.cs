@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Column layout of ADJUSTMENT_DETAIL for 7.1.2 on SqlServer. The key has three columns:
 	/// TRANSACTION_ID, DIST_NO and CURRENCY_ID.
 	/// </summary>
-	public class ADJUSTMENT_DETAIL : BelnoLin.iTableObjectSchema
+	public class ADJUSTMENT_DETAIL : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7,1,2, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "ADJUSTMENT_DETAIL"; } }

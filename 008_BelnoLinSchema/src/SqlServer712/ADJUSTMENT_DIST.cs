@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// TRANSACTION_ID, DIST_NO, ENTRY_NO and CURRENCY_ID. It shares TRANSACTION_ID and DIST_NO with
 	/// ADJUSTMENT_DETAIL and adds ENTRY_NO.
 	/// </summary>
-	public class ADJUSTMENT_DIST : BelnoLin.iTableObjectSchema
+	public class ADJUSTMENT_DIST : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7,1,2, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "ADJUSTMENT_DIST"; } }

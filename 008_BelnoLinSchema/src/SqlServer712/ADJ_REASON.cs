@@ -6,7 +6,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// <summary>
 	/// Column layout of ADJ_REASON for 7.1.2 on SqlServer. It has a single key column, ID.
 	/// </summary>
-	public class ADJ_REASON : BelnoLin.iTableObjectSchema
+	public class ADJ_REASON : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7,1,2, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "ADJ_REASON"; } }

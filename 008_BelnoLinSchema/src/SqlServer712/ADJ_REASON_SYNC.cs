@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Column layout of ADJ_REASON_SYNC for 7.1.2 on SqlServer. The key is the decimal EVENT_ID,
 	/// not a string ID.
 	/// </summary>
-	public class ADJ_REASON_SYNC : BelnoLin.iTableObjectSchema
+	public class ADJ_REASON_SYNC : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7,1,2, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "ADJ_REASON_SYNC"; } }

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer712
 	/// Column layout of ADV_SHIP_NOTICE for 7.1.2 on SqlServer. ID is the only key, and at size 20
 	/// it is wider than the size-15 IDs in the other tables.
 	/// </summary>
-	public class ADV_SHIP_NOTICE : BelnoLin.iTableObjectSchema
+	public class ADV_SHIP_NOTICE : iTableObjectSchema
 	{
 		public ObjectVersion ObjectVersion { get { return new ObjectVersion(7,1,2, EngineTypeEnum.SqlServer); } }
 		public string TableName { get { return "ADV_SHIP_NOTICE"; } }

@@ -75,24 +75,24 @@ namespace BelnoLin.Schema.SqlServer712
                             // RCR_ID and LINE_NO are the two columns flagged true, so they form a
                             // composite key. A row is identified by the entry's id plus its line
                             // number.
-                            ret.Add("RCR_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("RCR_ID",  typeof(System.String), 22, true, 15));
-                            ret.Add("LINE_NO",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("LINE_NO",  typeof(System.Decimal), 16, true, 5));
-                            ret.Add("GL_ACCOUNT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("DEBIT_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("DEBIT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("CREDIT_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("CREDIT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("REFERENCE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("REFERENCE",  typeof(System.String), 22, false, 80));
-                            ret.Add("COST_CATEGORY_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("COST_CATEGORY_ID",  typeof(System.String), 22, false, 15));
-                            ret.Add("DEPARTMENT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("DEPARTMENT_ID",  typeof(System.String), 22, false, 15));
-                            ret.Add("PROJECT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PROJECT_ID",  typeof(System.String), 22, false, 15));
-                            ret.Add("WBS_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("WBS_CODE",  typeof(System.String), 22, false, 30));
-                            ret.Add("PROJ_REF_SEQ_NO",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PROJ_REF_SEQ_NO",  typeof(System.Decimal), 16, false, 5));
-                            ret.Add("PROJ_REF_SUB_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PROJ_REF_SUB_ID",  typeof(System.String), 22, false, 3));
-                            ret.Add("ACCOUNT_YEAR",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("ACCOUNT_YEAR",  typeof(System.Decimal), 5, false, 4));
-                            ret.Add("HOURS",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("HOURS",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("USER_DIMENSION_1",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_1",  typeof(System.String), 22, false, 15));
-                            ret.Add("USER_DIMENSION_2",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_2",  typeof(System.String), 22, false, 15));
-                            ret.Add("CUST_ORDER_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("CUST_ORDER_ID",  typeof(System.String), 22, false, 15));
-                            ret.Add("PRODUCT_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PRODUCT_CODE",  typeof(System.String), 22, false, 15));
+                            ret.Add("RCR_ID",new FieldObjectDefinition("RCR_ID",  typeof(System.String), 22, true, 15));
+                            ret.Add("LINE_NO",new FieldObjectDefinition("LINE_NO",  typeof(System.Decimal), 16, true, 5));
+                            ret.Add("GL_ACCOUNT_ID",new FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("DEBIT_AMOUNT",new FieldObjectDefinition("DEBIT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("CREDIT_AMOUNT",new FieldObjectDefinition("CREDIT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("REFERENCE",new FieldObjectDefinition("REFERENCE",  typeof(System.String), 22, false, 80));
+                            ret.Add("COST_CATEGORY_ID",new FieldObjectDefinition("COST_CATEGORY_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("DEPARTMENT_ID",new FieldObjectDefinition("DEPARTMENT_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("PROJECT_ID",new FieldObjectDefinition("PROJECT_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("WBS_CODE",new FieldObjectDefinition("WBS_CODE",  typeof(System.String), 22, false, 30));
+                            ret.Add("PROJ_REF_SEQ_NO",new FieldObjectDefinition("PROJ_REF_SEQ_NO",  typeof(System.Decimal), 16, false, 5));
+                            ret.Add("PROJ_REF_SUB_ID",new FieldObjectDefinition("PROJ_REF_SUB_ID",  typeof(System.String), 22, false, 3));
+                            ret.Add("ACCOUNT_YEAR",new FieldObjectDefinition("ACCOUNT_YEAR",  typeof(System.Decimal), 5, false, 4));
+                            ret.Add("HOURS",new FieldObjectDefinition("HOURS",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("USER_DIMENSION_1",new FieldObjectDefinition("USER_DIMENSION_1",  typeof(System.String), 22, false, 15));
+                            ret.Add("USER_DIMENSION_2",new FieldObjectDefinition("USER_DIMENSION_2",  typeof(System.String), 22, false, 15));
+                            ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("PRODUCT_CODE",new FieldObjectDefinition("PRODUCT_CODE",  typeof(System.String), 22, false, 15));
                             // SortedList.Add throws on a duplicate key. This flag keeps a second
                             // read from running the Adds again.
                             retInit = true;

@@ -72,32 +72,32 @@ namespace BelnoLin.Schema.SqlServer712
                             // RCR_PAYABLE_ID and LINE_NO are both flagged true, so together they
                             // form the key. Each line belongs to one payable entry and has its own
                             // line number.
-                            ret.Add("RCR_PAYABLE_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("RCR_PAYABLE_ID",  typeof(System.String), 22, true, 15));
-                            ret.Add("LINE_NO",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("LINE_NO",  typeof(System.Decimal), 16, true, 5));
-                            ret.Add("REFERENCE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("REFERENCE",  typeof(System.String), 22, false, 40));
-                            ret.Add("QTY",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("QTY",  typeof(System.Decimal), 5, false, 14));
-                            ret.Add("AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("VAT_PERCENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_PERCENT",  typeof(System.Decimal), 5, false, 6));
-                            ret.Add("VAT_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("VAT_GL_ACCT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("FIXED_CHARGE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("FIXED_CHARGE",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("DISC_ALLOWED",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("DISC_ALLOWED",  typeof(System.String), 3, false, 1));
-                            ret.Add("GL_ACCOUNT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("VAT_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_CODE",  typeof(System.String), 22, false, 15));
-                            ret.Add("VAT_RCV_PERCENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_RCV_PERCENT",  typeof(System.Decimal), 5, false, 6));
-                            ret.Add("VAT_RCV_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_RCV_AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("WITHHOLD_TYPE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("WITHHOLD_TYPE",  typeof(System.String), 3, false, 1));
-                            ret.Add("VAT_RCV_GL_ACCT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_RCV_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("HTS_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("HTS_CODE",  typeof(System.String), 22, false, 20));
-                            ret.Add("ORIG_COUNTRY_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("ORIG_COUNTRY_ID",  typeof(System.String), 22, false, 50));
-                            ret.Add("DUTY_PERCENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("DUTY_PERCENT",  typeof(System.Decimal), 5, false, 6));
-                            ret.Add("DUTY_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("DUTY_AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("DUTY_GL_ACCT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("DUTY_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("VAT_CATEGORY",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_CATEGORY",  typeof(System.String), 22, false, 15));
-                            ret.Add("USER_DIMENSION_1",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_1",  typeof(System.String), 22, false, 15));
-                            ret.Add("USER_DIMENSION_2",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_2",  typeof(System.String), 22, false, 15));
-                            ret.Add("CUST_ORDER_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("CUST_ORDER_ID",  typeof(System.String), 22, false, 15));
-                            ret.Add("PRODUCT_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PRODUCT_CODE",  typeof(System.String), 22, false, 15));
+                            ret.Add("RCR_PAYABLE_ID",new FieldObjectDefinition("RCR_PAYABLE_ID",  typeof(System.String), 22, true, 15));
+                            ret.Add("LINE_NO",new FieldObjectDefinition("LINE_NO",  typeof(System.Decimal), 16, true, 5));
+                            ret.Add("REFERENCE",new FieldObjectDefinition("REFERENCE",  typeof(System.String), 22, false, 40));
+                            ret.Add("QTY",new FieldObjectDefinition("QTY",  typeof(System.Decimal), 5, false, 14));
+                            ret.Add("AMOUNT",new FieldObjectDefinition("AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("VAT_PERCENT",new FieldObjectDefinition("VAT_PERCENT",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("VAT_AMOUNT",new FieldObjectDefinition("VAT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("VAT_GL_ACCT_ID",new FieldObjectDefinition("VAT_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("FIXED_CHARGE",new FieldObjectDefinition("FIXED_CHARGE",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("DISC_ALLOWED",new FieldObjectDefinition("DISC_ALLOWED",  typeof(System.String), 3, false, 1));
+                            ret.Add("GL_ACCOUNT_ID",new FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("VAT_CODE",new FieldObjectDefinition("VAT_CODE",  typeof(System.String), 22, false, 15));
+                            ret.Add("VAT_RCV_PERCENT",new FieldObjectDefinition("VAT_RCV_PERCENT",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("VAT_RCV_AMOUNT",new FieldObjectDefinition("VAT_RCV_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("WITHHOLD_TYPE",new FieldObjectDefinition("WITHHOLD_TYPE",  typeof(System.String), 3, false, 1));
+                            ret.Add("VAT_RCV_GL_ACCT_ID",new FieldObjectDefinition("VAT_RCV_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("HTS_CODE",new FieldObjectDefinition("HTS_CODE",  typeof(System.String), 22, false, 20));
+                            ret.Add("ORIG_COUNTRY_ID",new FieldObjectDefinition("ORIG_COUNTRY_ID",  typeof(System.String), 22, false, 50));
+                            ret.Add("DUTY_PERCENT",new FieldObjectDefinition("DUTY_PERCENT",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("DUTY_AMOUNT",new FieldObjectDefinition("DUTY_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("DUTY_GL_ACCT_ID",new FieldObjectDefinition("DUTY_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("VAT_CATEGORY",new FieldObjectDefinition("VAT_CATEGORY",  typeof(System.String), 22, false, 15));
+                            ret.Add("USER_DIMENSION_1",new FieldObjectDefinition("USER_DIMENSION_1",  typeof(System.String), 22, false, 15));
+                            ret.Add("USER_DIMENSION_2",new FieldObjectDefinition("USER_DIMENSION_2",  typeof(System.String), 22, false, 15));
+                            ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID",  typeof(System.String), 22, false, 15));
+                            ret.Add("PRODUCT_CODE",new FieldObjectDefinition("PRODUCT_CODE",  typeof(System.String), 22, false, 15));
                             // Set after the final Add, so a reader never treats a partial list as
                             // finished.
                             retInit = true;

@@ -67,25 +67,25 @@ namespace BelnoLin.Schema.SqlServer712
                         {
                             // RCR_RECEIVABLE_ID and LINE_NO are both flagged true and form the
                             // composite key.
-                            ret.Add("RCR_RECEIVABLE_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("RCR_RECEIVABLE_ID",  typeof(System.String), 22, true, 15));
-                            ret.Add("LINE_NO",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("LINE_NO",  typeof(System.Decimal), 16, true, 5));
-                            ret.Add("REFERENCE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("REFERENCE",  typeof(System.String), 22, false, 40));
-                            ret.Add("QTY",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("QTY",  typeof(System.Decimal), 5, false, 14));
-                            ret.Add("AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("VAT_PERCENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_PERCENT",  typeof(System.Decimal), 5, false, 6));
-                            ret.Add("VAT_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("VAT_GL_ACCT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("COMM",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("COMM",  typeof(System.Decimal), 5, false, 6));
-                            ret.Add("GL_ACCOUNT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("VAT_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_CODE",  typeof(System.String), 22, false, 15));
-                            ret.Add("VAT_RCV_PERCENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_RCV_PERCENT",  typeof(System.Decimal), 5, false, 6));
-                            ret.Add("VAT_RCV_AMOUNT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_RCV_AMOUNT",  typeof(System.Decimal), 5, false, 15));
-                            ret.Add("VAT_RCV_GL_ACCT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_RCV_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
-                            ret.Add("VAT_CATEGORY",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("VAT_CATEGORY",  typeof(System.String), 22, false, 15));
-                            ret.Add("COMMISSION_PCT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("COMMISSION_PCT",  typeof(System.Decimal), 5, false, 6));
-                            ret.Add("USER_DIMENSION_1",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_1",  typeof(System.String), 22, false, 15));
-                            ret.Add("USER_DIMENSION_2",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("USER_DIMENSION_2",  typeof(System.String), 22, false, 15));
-                            ret.Add("PRODUCT_CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("PRODUCT_CODE",  typeof(System.String), 22, false, 15));
+                            ret.Add("RCR_RECEIVABLE_ID",new FieldObjectDefinition("RCR_RECEIVABLE_ID",  typeof(System.String), 22, true, 15));
+                            ret.Add("LINE_NO",new FieldObjectDefinition("LINE_NO",  typeof(System.Decimal), 16, true, 5));
+                            ret.Add("REFERENCE",new FieldObjectDefinition("REFERENCE",  typeof(System.String), 22, false, 40));
+                            ret.Add("QTY",new FieldObjectDefinition("QTY",  typeof(System.Decimal), 5, false, 14));
+                            ret.Add("AMOUNT",new FieldObjectDefinition("AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("VAT_PERCENT",new FieldObjectDefinition("VAT_PERCENT",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("VAT_AMOUNT",new FieldObjectDefinition("VAT_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("VAT_GL_ACCT_ID",new FieldObjectDefinition("VAT_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("COMM",new FieldObjectDefinition("COMM",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("GL_ACCOUNT_ID",new FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("VAT_CODE",new FieldObjectDefinition("VAT_CODE",  typeof(System.String), 22, false, 15));
+                            ret.Add("VAT_RCV_PERCENT",new FieldObjectDefinition("VAT_RCV_PERCENT",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("VAT_RCV_AMOUNT",new FieldObjectDefinition("VAT_RCV_AMOUNT",  typeof(System.Decimal), 5, false, 15));
+                            ret.Add("VAT_RCV_GL_ACCT_ID",new FieldObjectDefinition("VAT_RCV_GL_ACCT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("VAT_CATEGORY",new FieldObjectDefinition("VAT_CATEGORY",  typeof(System.String), 22, false, 15));
+                            ret.Add("COMMISSION_PCT",new FieldObjectDefinition("COMMISSION_PCT",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("USER_DIMENSION_1",new FieldObjectDefinition("USER_DIMENSION_1",  typeof(System.String), 22, false, 15));
+                            ret.Add("USER_DIMENSION_2",new FieldObjectDefinition("USER_DIMENSION_2",  typeof(System.String), 22, false, 15));
+                            ret.Add("PRODUCT_CODE",new FieldObjectDefinition("PRODUCT_CODE",  typeof(System.String), 22, false, 15));
                             // Set after the final Add, so the list is full before the fast path
                             // skips filling it.
                             retInit = true;

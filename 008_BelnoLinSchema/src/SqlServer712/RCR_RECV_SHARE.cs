@@ -58,9 +58,9 @@ namespace BelnoLin.Schema.SqlServer712
                         {
                             // Both RCR_RECV_ID and SHARE_SALESREP_ID are flagged true. A row is
                             // identified by the entry and the sales rep together.
-                            ret.Add("RCR_RECV_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("RCR_RECV_ID",  typeof(System.String), 22, true, 15));
-                            ret.Add("SHARE_SALESREP_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("SHARE_SALESREP_ID",  typeof(System.String), 22, true, 15));
-                            ret.Add("SHARE_PERCENT",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("SHARE_PERCENT",  typeof(System.Decimal), 5, false, 6));
+                            ret.Add("RCR_RECV_ID",new FieldObjectDefinition("RCR_RECV_ID",  typeof(System.String), 22, true, 15));
+                            ret.Add("SHARE_SALESREP_ID",new FieldObjectDefinition("SHARE_SALESREP_ID",  typeof(System.String), 22, true, 15));
+                            ret.Add("SHARE_PERCENT",new FieldObjectDefinition("SHARE_PERCENT",  typeof(System.Decimal), 5, false, 6));
                             retInit = true;
                         }
                     }

@@ -58,10 +58,10 @@ namespace BelnoLin.Schema.SqlServer712
                         {
                             // TYPE and CODE are both flagged true, so together they form the key.
                             // The same CODE can appear under different TYPE values.
-                            ret.Add("TYPE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("TYPE",  typeof(System.String), 3, true, 2));
-                            ret.Add("CODE",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("CODE",  typeof(System.String), 22, true, 15));
-                            ret.Add("DESCRIPTION",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("DESCRIPTION",  typeof(System.String), 22, false, 50));
-                            ret.Add("GL_ACCOUNT_ID",new BelnoLin.Schema.SqlServer712.FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
+                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",  typeof(System.String), 3, true, 2));
+                            ret.Add("CODE",new FieldObjectDefinition("CODE",  typeof(System.String), 22, true, 15));
+                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",  typeof(System.String), 22, false, 50));
+                            ret.Add("GL_ACCOUNT_ID",new FieldObjectDefinition("GL_ACCOUNT_ID",  typeof(System.String), 22, false, 30));
                             // Set last. Running the Adds again would throw on duplicate keys.
                             retInit = true;
                         }

@@ -13,8 +13,8 @@ using BelnoLin;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-public class MODE_OF_TRANSPORT : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class MODE_OF_TRANSPORT : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "MODE_OF_TRANSPORT" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -37,8 +37,8 @@ public class MODE_OF_TRANSPORT : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NATURE_OF_TRANS : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NATURE_OF_TRANS : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NATURE_OF_TRANS" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -61,8 +61,8 @@ public class NATURE_OF_TRANS : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NEXT_NUM_GEN_EAC : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NEXT_NUM_GEN_EAC : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NEXT_NUM_GEN_EAC" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -85,8 +85,8 @@ public class NEXT_NUM_GEN_EAC : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NEXT_NUM_GEN_ETC : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NEXT_NUM_GEN_ETC : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NEXT_NUM_GEN_ETC" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -109,8 +109,8 @@ public class NEXT_NUM_GEN_ETC : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NEXT_NUMBER_GEN : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NEXT_NUMBER_GEN : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NEXT_NUMBER_GEN" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -140,8 +140,8 @@ public class NEXT_NUMBER_GEN : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NMFC_CODE : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NMFC_CODE : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NMFC_CODE" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -169,8 +169,8 @@ public class NMFC_CODE : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NMFC_CODE_SYNC : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NMFC_CODE_SYNC : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NMFC_CODE_SYNC" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -197,8 +197,8 @@ public class NMFC_CODE_SYNC : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NORMAL_DIST_AREA : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NORMAL_DIST_AREA : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NORMAL_DIST_AREA" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -221,8 +221,8 @@ public class NORMAL_DIST_AREA : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class NOTATION : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class NOTATION : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "NOTATION" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -247,8 +247,8 @@ public class NOTATION : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class OP_SETUP_ATTRIB : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class OP_SETUP_ATTRIB : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "OP_SETUP_ATTRIB" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -279,8 +279,8 @@ public class OP_SETUP_ATTRIB : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class OPER_SERVICE_COST : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class OPER_SERVICE_COST : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "OPER_SERVICE_COST" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -311,8 +311,8 @@ public class OPER_SERVICE_COST : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class OPER_TYPE_BINARY : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class OPER_TYPE_BINARY : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "OPER_TYPE_BINARY" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -338,8 +338,8 @@ public class OPER_TYPE_BINARY : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class OPER_TYPE_RESOURCE : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class OPER_TYPE_RESOURCE : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "OPER_TYPE_RESOURCE" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get
@@ -366,8 +366,8 @@ public class OPER_TYPE_RESOURCE : BelnoLin.iTableObjectSchema {
 	private static System.Collections.Generic.SortedList < string, FieldObjectDefinition > ret = new System.Collections.Generic.SortedList < string, FieldObjectDefinition >();
 	private static bool retInit = false;
 }
-public class OPER_TYPE_SYNC : BelnoLin.iTableObjectSchema {
-	public BelnoLin.ObjectVersion ObjectVersion { get { return new BelnoLin.ObjectVersion ( 7, 1, 2, BelnoLin.EngineTypeEnum.SqlServer ); } }
+public class OPER_TYPE_SYNC : iTableObjectSchema {
+	public ObjectVersion ObjectVersion { get { return new ObjectVersion ( 7, 1, 2, EngineTypeEnum.SqlServer ); } }
 	public string TableName { get { return "OPER_TYPE_SYNC" ; } }
 	public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields {
 		get

@@ -37,14 +37,14 @@ namespace BelnoLin.Schema.SqlServer800
 					{
 						// The key is CODE together with EFFECTIVE_DATE, so one code can hold
 						// several rows with different effective dates.
-						ret.Add("CODE", new BelnoLin.FieldObjectDefinition("CODE", typeof(string), 12, true, 15)); 
-						ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 40)); 
+						ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 12, true, 15)); 
+						ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 40)); 
 						// Both percentage columns are decimal with type code 5 and size 6.
-						ret.Add("TAX_PERCENT", new BelnoLin.FieldObjectDefinition("TAX_PERCENT", typeof(decimal), 5, false, 6)); 
-						ret.Add("TAX_RCV_PERCENT", new BelnoLin.FieldObjectDefinition("TAX_RCV_PERCENT", typeof(decimal), 5, false, 6)); 
-						ret.Add("TAX_GL_ACCT_ID", new BelnoLin.FieldObjectDefinition("TAX_GL_ACCT_ID", typeof(string), 12, false, 30)); 
-						ret.Add("TAX_RCV_GL_ACCT_ID", new BelnoLin.FieldObjectDefinition("TAX_RCV_GL_ACCT_ID", typeof(string), 12, false, 30)); 
-						ret.Add("EFFECTIVE_DATE", new BelnoLin.FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 4, true, 8)); 
+						ret.Add("TAX_PERCENT", new FieldObjectDefinition("TAX_PERCENT", typeof(decimal), 5, false, 6)); 
+						ret.Add("TAX_RCV_PERCENT", new FieldObjectDefinition("TAX_RCV_PERCENT", typeof(decimal), 5, false, 6)); 
+						ret.Add("TAX_GL_ACCT_ID", new FieldObjectDefinition("TAX_GL_ACCT_ID", typeof(string), 12, false, 30)); 
+						ret.Add("TAX_RCV_GL_ACCT_ID", new FieldObjectDefinition("TAX_RCV_GL_ACCT_ID", typeof(string), 12, false, 30)); 
+						ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 4, true, 8)); 
 						retInit = true;
 					}
 				}

@@ -35,9 +35,9 @@ namespace BelnoLin.Schema.SqlServer800
 					if(!retInit)
 					{
 						// ID is the only key column; CATEGORY_TYPE holds a single character.
-						ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 12, true, 15)); 
-						ret.Add("CATEGORY_TYPE", new BelnoLin.FieldObjectDefinition("CATEGORY_TYPE", typeof(string), 12, false, 1)); 
-						ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 40)); 
+						ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 15)); 
+						ret.Add("CATEGORY_TYPE", new FieldObjectDefinition("CATEGORY_TYPE", typeof(string), 12, false, 1)); 
+						ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 40)); 
 						retInit = true;
 					}
 				}

@@ -34,11 +34,11 @@ namespace BelnoLin.Schema.SqlServer800
 					if(!retInit)
 					{
 						// The key is VENDOR_ID with CONTACT_ID; CONTACT_NO is not part of it.
-						ret.Add("VENDOR_ID", new BelnoLin.FieldObjectDefinition("VENDOR_ID", typeof(string), 12, true, 15)); 
-						ret.Add("CONTACT_NO", new BelnoLin.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 16, false, 5)); 
-						ret.Add("CONTACT_ID", new BelnoLin.FieldObjectDefinition("CONTACT_ID", typeof(string), 12, true, 25)); 
+						ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 12, true, 15)); 
+						ret.Add("CONTACT_NO", new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 16, false, 5)); 
+						ret.Add("CONTACT_ID", new FieldObjectDefinition("CONTACT_ID", typeof(string), 12, true, 25)); 
 						// PRIMARY_CONTACT is a single character with type code 10.
-						ret.Add("PRIMARY_CONTACT", new BelnoLin.FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 10, false, 1)); 
+						ret.Add("PRIMARY_CONTACT", new FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 10, false, 1)); 
 						retInit = true;
 					}
 				}

@@ -36,9 +36,9 @@ namespace BelnoLin.Schema.SqlServer800
 					{
 						// Every column here is part of the key: vendor, contact number and
 						// document type.
-						ret.Add("VENDOR_ID", new BelnoLin.FieldObjectDefinition("VENDOR_ID", typeof(string), 12, true, 15)); 
-						ret.Add("CONTACT_NO", new BelnoLin.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 16, true, 5)); 
-						ret.Add("DOCUMENT_TYPE", new BelnoLin.FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 12, true, 3)); 
+						ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 12, true, 15)); 
+						ret.Add("CONTACT_NO", new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 16, true, 5)); 
+						ret.Add("DOCUMENT_TYPE", new FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 12, true, 3)); 
 						retInit = true;
 					}
 				}

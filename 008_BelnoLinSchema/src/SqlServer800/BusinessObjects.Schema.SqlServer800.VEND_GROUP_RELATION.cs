@@ -34,8 +34,8 @@ namespace BelnoLin.Schema.SqlServer800
 					if(!retInit)
 					{
 						// Both columns form the key, so each row is one group and vendor pair.
-						ret.Add("GROUP_ID", new BelnoLin.FieldObjectDefinition("GROUP_ID", typeof(string), 12, true, 15)); 
-						ret.Add("VENDOR_ID", new BelnoLin.FieldObjectDefinition("VENDOR_ID", typeof(string), 12, true, 15)); 
+						ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 12, true, 15)); 
+						ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 12, true, 15)); 
 						retInit = true;
 					}
 				}

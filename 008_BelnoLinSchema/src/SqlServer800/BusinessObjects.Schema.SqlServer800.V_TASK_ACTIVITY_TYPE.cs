@@ -37,9 +37,9 @@ namespace BelnoLin.Schema.SqlServer800
 					if(!retInit)
 					{
 						// ID is the only key column; DESCRIPTION allows up to 50.
-						ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 12, true, 15)); 
-						ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 50)); 
-						ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 4, false, 8)); 
+						ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 15)); 
+						ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 50)); 
+						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 4, false, 8)); 
 						retInit = true;
 					}
 				}

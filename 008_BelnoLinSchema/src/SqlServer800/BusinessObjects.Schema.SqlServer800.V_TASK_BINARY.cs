@@ -37,15 +37,15 @@ namespace BelnoLin.Schema.SqlServer800
 					{
 						// TASK_ID and TYPE together form the key, so one row per type is held for
 						// each task.
-						ret.Add("TASK_ID", new BelnoLin.FieldObjectDefinition("TASK_ID", typeof(string), 12, true, 15)); 
-						ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", typeof(string), 12, true, 3)); 
-						ret.Add("BITS_LENGTH", new BelnoLin.FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 8, false, 10)); 
-						ret.Add("LAST_MODIFIED", new BelnoLin.FieldObjectDefinition("LAST_MODIFIED", typeof(System.DateTime), 4, false, 8)); 
-						ret.Add("LAST_USER", new BelnoLin.FieldObjectDefinition("LAST_USER", typeof(string), 12, false, 15)); 
+						ret.Add("TASK_ID", new FieldObjectDefinition("TASK_ID", typeof(string), 12, true, 15)); 
+						ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 12, true, 3)); 
+						ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 8, false, 10)); 
+						ret.Add("LAST_MODIFIED", new FieldObjectDefinition("LAST_MODIFIED", typeof(System.DateTime), 4, false, 8)); 
+						ret.Add("LAST_USER", new FieldObjectDefinition("LAST_USER", typeof(string), 12, false, 15)); 
 						// BITS uses type code 7 and Int32.MaxValue as its size, so no length limit
 						// comes from this definition.
-						ret.Add("BITS", new BelnoLin.FieldObjectDefinition("BITS", typeof(byte[]), 7, false, Int32.MaxValue)); 
-						ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 4, false, 8)); 
+						ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 7, false, Int32.MaxValue)); 
+						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 4, false, 8)); 
 						retInit = true;
 					}
 				}

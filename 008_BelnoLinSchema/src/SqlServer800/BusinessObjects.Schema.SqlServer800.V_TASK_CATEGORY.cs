@@ -37,16 +37,16 @@ namespace BelnoLin.Schema.SqlServer800
 					if(!retInit)
 					{
 						// ID is the only key column.
-						ret.Add("ID", new BelnoLin.FieldObjectDefinition("ID", typeof(string), 12, true, 15)); 
-						ret.Add("DESCRIPTION", new BelnoLin.FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 50)); 
-						ret.Add("KEYWORD_ID", new BelnoLin.FieldObjectDefinition("KEYWORD_ID", typeof(string), 12, false, 15)); 
-						ret.Add("LAST_MODIFIED", new BelnoLin.FieldObjectDefinition("LAST_MODIFIED", typeof(System.DateTime), 4, false, 8)); 
-						ret.Add("LAST_USER", new BelnoLin.FieldObjectDefinition("LAST_USER", typeof(string), 12, false, 15)); 
+						ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 15)); 
+						ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 50)); 
+						ret.Add("KEYWORD_ID", new FieldObjectDefinition("KEYWORD_ID", typeof(string), 12, false, 15)); 
+						ret.Add("LAST_MODIFIED", new FieldObjectDefinition("LAST_MODIFIED", typeof(System.DateTime), 4, false, 8)); 
+						ret.Add("LAST_USER", new FieldObjectDefinition("LAST_USER", typeof(string), 12, false, 15)); 
 						// NEWONCOMPLETE and RECORDHISTORY are decimals with type code 16 and size
 						// 5.
-						ret.Add("NEWONCOMPLETE", new BelnoLin.FieldObjectDefinition("NEWONCOMPLETE", typeof(decimal), 16, false, 5)); 
-						ret.Add("RECORDHISTORY", new BelnoLin.FieldObjectDefinition("RECORDHISTORY", typeof(decimal), 16, false, 5)); 
-						ret.Add("CREATE_DATE", new BelnoLin.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 4, false, 8)); 
+						ret.Add("NEWONCOMPLETE", new FieldObjectDefinition("NEWONCOMPLETE", typeof(decimal), 16, false, 5)); 
+						ret.Add("RECORDHISTORY", new FieldObjectDefinition("RECORDHISTORY", typeof(decimal), 16, false, 5)); 
+						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 4, false, 8)); 
 						retInit = true;
 					}
 				}

@@ -19,7 +19,7 @@ namespace BelnoLin.Schema.SqlServer800
 		/// <summary>
 		/// Get the Object Version for this schema object
 		/// </summary>
-		public ObjectVersion ObjectVersion {get{return new ObjectVersion(8,0,0,Enums.EngineTypeEnum.SqlServer);} }
+		public ObjectVersion ObjectVersion {get{return new ObjectVersion(8,0,0,EngineTypeEnum.SqlServer);} }
 
 		/// <summary>
 		/// Get the name of the table this schema represents

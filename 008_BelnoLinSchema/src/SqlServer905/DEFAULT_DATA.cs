@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.SqlServer905
          {
             // A new ObjectVersion is built on every read, so callers get a fresh instance each
             // time. It must stay 9.0.5 SqlServer to match the namespace this class lives in.
-            return new BelnoLin.Schema.ObjectVersion(9, 0, 5, BelnoLin.EngineTypeEnum.SqlServer);
+            return new BelnoLin.Schema.ObjectVersion(9, 0, 5, EngineTypeEnum.SqlServer);
          }
       }
       public string TableName

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.SqlServer905
       {
          get
          {
-            return new BelnoLin.Schema.ObjectVersion(9, 0, 5, BelnoLin.EngineTypeEnum.SqlServer);
+            return new BelnoLin.Schema.ObjectVersion(9, 0, 5, EngineTypeEnum.SqlServer);
          }
       }
       public string TableName

@@ -7,11 +7,11 @@ namespace BelnoLin.Schema.SqlServer905
 	/// </summary>
 	public class LABEL_FORMAT : iTableObjectSchema
 	{    
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get
             {
-                return new BelnoLin.ObjectVersion(9,0,5, BelnoLin.EngineTypeEnum.SqlServer);
+                return new ObjectVersion(9,0,5, EngineTypeEnum.SqlServer);
             }
         }
         

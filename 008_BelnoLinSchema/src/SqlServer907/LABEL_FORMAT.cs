@@ -37,7 +37,7 @@ namespace BelnoLin.Schema.SqlServer907
 			}
 		}
 
-		public System.Collections.Generic.SortedList<string, BelnoLin.Shared.Schema.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{

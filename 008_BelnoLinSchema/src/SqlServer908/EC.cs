@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.SqlServer908
 	/// </summary>
 	public class EC : iTableObjectSchema
 	{
-		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, BusinessObjects.EngineTypeEnum.SqlServer ); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, EngineTypeEnum.SqlServer ); } }
 		public string TableName { get { return "EC"; } }
 		/// <summary>
 		/// Static, so every instance returns this same list object. It also serves as the lock
@@ -37,54 +37,54 @@ namespace BelnoLin.Schema.SqlServer908
 						{
 							// Arguments are column name, CLR type, type code, key flag and size.
 							// ID is the only key column, so one value identifies a row.
-							ret.Add( "ID", new BelnoLin.FieldObjectDefinition( "ID", typeof(System.String), 12, true, 15 ) );
-							ret.Add( "ORIGINATOR", new BelnoLin.FieldObjectDefinition( "ORIGINATOR", typeof(System.String), 12, false, 20 ) );
-							ret.Add( "ASSIGNED_TO", new BelnoLin.FieldObjectDefinition( "ASSIGNED_TO", typeof(System.String), 12, false, 20 ) );
-							ret.Add( "STATUS", new BelnoLin.FieldObjectDefinition( "STATUS", typeof(System.String), 12, false, 5 ) );
-							ret.Add( "ON_HOLD_STATUS", new BelnoLin.FieldObjectDefinition( "ON_HOLD_STATUS", typeof(System.String), 12, false, 5 ) );
+							ret.Add( "ID", new FieldObjectDefinition( "ID", typeof(System.String), 12, true, 15 ) );
+							ret.Add( "ORIGINATOR", new FieldObjectDefinition( "ORIGINATOR", typeof(System.String), 12, false, 20 ) );
+							ret.Add( "ASSIGNED_TO", new FieldObjectDefinition( "ASSIGNED_TO", typeof(System.String), 12, false, 20 ) );
+							ret.Add( "STATUS", new FieldObjectDefinition( "STATUS", typeof(System.String), 12, false, 5 ) );
+							ret.Add( "ON_HOLD_STATUS", new FieldObjectDefinition( "ON_HOLD_STATUS", typeof(System.String), 12, false, 5 ) );
 							// Date columns carry type code 4 and size 8.
-							ret.Add( "REQUEST_DATE", new BelnoLin.FieldObjectDefinition( "REQUEST_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "WANT_DATE", new BelnoLin.FieldObjectDefinition( "WANT_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "AUTH_DATE", new BelnoLin.FieldObjectDefinition( "AUTH_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "IMPL_DATE", new BelnoLin.FieldObjectDefinition( "IMPL_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "APRV_DATE", new BelnoLin.FieldObjectDefinition( "APRV_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "DIST_DATE", new BelnoLin.FieldObjectDefinition( "DIST_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "TYPE", new BelnoLin.FieldObjectDefinition( "TYPE", typeof(System.String), 12, false, 15 ) );
-							ret.Add( "REASON", new BelnoLin.FieldObjectDefinition( "REASON", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "REQUEST_DATE", new FieldObjectDefinition( "REQUEST_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "WANT_DATE", new FieldObjectDefinition( "WANT_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "AUTH_DATE", new FieldObjectDefinition( "AUTH_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "IMPL_DATE", new FieldObjectDefinition( "IMPL_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "APRV_DATE", new FieldObjectDefinition( "APRV_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "DIST_DATE", new FieldObjectDefinition( "DIST_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "TYPE", new FieldObjectDefinition( "TYPE", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "REASON", new FieldObjectDefinition( "REASON", typeof(System.String), 12, false, 15 ) );
 							// Whole-number decimals use type code 8 with size 10, while the cost
 							// columns below use code 5 with size 23. Keep each code paired with
 							// its size when copying a line.
-							ret.Add( "PRIORITY", new BelnoLin.FieldObjectDefinition( "PRIORITY", typeof(decimal), 8, false, 10 ) );
-							ret.Add( "ORIGIN_ID", new BelnoLin.FieldObjectDefinition( "ORIGIN_ID", typeof(System.String), 12, false, 20 ) );
-							ret.Add( "ORIGIN_TYPE", new BelnoLin.FieldObjectDefinition( "ORIGIN_TYPE", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "PRIORITY", new FieldObjectDefinition( "PRIORITY", typeof(decimal), 8, false, 10 ) );
+							ret.Add( "ORIGIN_ID", new FieldObjectDefinition( "ORIGIN_ID", typeof(System.String), 12, false, 20 ) );
+							ret.Add( "ORIGIN_TYPE", new FieldObjectDefinition( "ORIGIN_TYPE", typeof(System.String), 12, false, 15 ) );
 							// Single-character flags use type code 10 with size 1, unlike the
 							// variable strings, which use code 12.
-							ret.Add( "HAS_SUBORDINATES", new BelnoLin.FieldObjectDefinition( "HAS_SUBORDINATES", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "EXT_TASKS_DONE", new BelnoLin.FieldObjectDefinition( "EXT_TASKS_DONE", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "REWORK_COST", new BelnoLin.FieldObjectDefinition( "REWORK_COST", typeof(decimal), 5, false, 23 ) );
-							ret.Add( "SCRAP_COST", new BelnoLin.FieldObjectDefinition( "SCRAP_COST", typeof(decimal), 5, false, 23 ) );
-							ret.Add( "ECN_COST", new BelnoLin.FieldObjectDefinition( "ECN_COST", typeof(decimal), 5, false, 23 ) );
-							ret.Add( "COST_COMMENT", new BelnoLin.FieldObjectDefinition( "COST_COMMENT", typeof(System.String), 12, false, 254 ) );
-							ret.Add( "CREATED_BY", new BelnoLin.FieldObjectDefinition( "CREATED_BY", typeof(System.String), 12, false, 20 ) );
-							ret.Add( "CREATE_DATE", new BelnoLin.FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "USER_1", new BelnoLin.FieldObjectDefinition( "USER_1", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_2", new BelnoLin.FieldObjectDefinition( "USER_2", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_3", new BelnoLin.FieldObjectDefinition( "USER_3", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_4", new BelnoLin.FieldObjectDefinition( "USER_4", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_5", new BelnoLin.FieldObjectDefinition( "USER_5", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_6", new BelnoLin.FieldObjectDefinition( "USER_6", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_7", new BelnoLin.FieldObjectDefinition( "USER_7", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_8", new BelnoLin.FieldObjectDefinition( "USER_8", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_9", new BelnoLin.FieldObjectDefinition( "USER_9", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "USER_10", new BelnoLin.FieldObjectDefinition( "USER_10", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "UDF_LAYOUT_ID", new BelnoLin.FieldObjectDefinition( "UDF_LAYOUT_ID", typeof(System.String), 12, false, 15 ) );
-							ret.Add( "LOCKED", new BelnoLin.FieldObjectDefinition( "LOCKED", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "NEXT_LINE_NO", new BelnoLin.FieldObjectDefinition( "NEXT_LINE_NO", typeof(decimal), 8, false, 10 ) );
-							ret.Add( "UPDATE_PART_REV", new BelnoLin.FieldObjectDefinition( "UPDATE_PART_REV", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "UPDATE_DOC_REV", new BelnoLin.FieldObjectDefinition( "UPDATE_DOC_REV", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "UPDATE_LEVEL", new BelnoLin.FieldObjectDefinition( "UPDATE_LEVEL", typeof(System.String), 12, false, 5 ) );
-							ret.Add( "STATUS_EFF_DATE", new BelnoLin.FieldObjectDefinition( "STATUS_EFF_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "SITE_ID", new BelnoLin.FieldObjectDefinition( "SITE_ID", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "HAS_SUBORDINATES", new FieldObjectDefinition( "HAS_SUBORDINATES", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "EXT_TASKS_DONE", new FieldObjectDefinition( "EXT_TASKS_DONE", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "REWORK_COST", new FieldObjectDefinition( "REWORK_COST", typeof(decimal), 5, false, 23 ) );
+							ret.Add( "SCRAP_COST", new FieldObjectDefinition( "SCRAP_COST", typeof(decimal), 5, false, 23 ) );
+							ret.Add( "ECN_COST", new FieldObjectDefinition( "ECN_COST", typeof(decimal), 5, false, 23 ) );
+							ret.Add( "COST_COMMENT", new FieldObjectDefinition( "COST_COMMENT", typeof(System.String), 12, false, 254 ) );
+							ret.Add( "CREATED_BY", new FieldObjectDefinition( "CREATED_BY", typeof(System.String), 12, false, 20 ) );
+							ret.Add( "CREATE_DATE", new FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "USER_1", new FieldObjectDefinition( "USER_1", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_2", new FieldObjectDefinition( "USER_2", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_3", new FieldObjectDefinition( "USER_3", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_4", new FieldObjectDefinition( "USER_4", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_5", new FieldObjectDefinition( "USER_5", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_6", new FieldObjectDefinition( "USER_6", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_7", new FieldObjectDefinition( "USER_7", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_8", new FieldObjectDefinition( "USER_8", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_9", new FieldObjectDefinition( "USER_9", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "USER_10", new FieldObjectDefinition( "USER_10", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "UDF_LAYOUT_ID", new FieldObjectDefinition( "UDF_LAYOUT_ID", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "LOCKED", new FieldObjectDefinition( "LOCKED", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "NEXT_LINE_NO", new FieldObjectDefinition( "NEXT_LINE_NO", typeof(decimal), 8, false, 10 ) );
+							ret.Add( "UPDATE_PART_REV", new FieldObjectDefinition( "UPDATE_PART_REV", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "UPDATE_DOC_REV", new FieldObjectDefinition( "UPDATE_DOC_REV", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "UPDATE_LEVEL", new FieldObjectDefinition( "UPDATE_LEVEL", typeof(System.String), 12, false, 5 ) );
+							ret.Add( "STATUS_EFF_DATE", new FieldObjectDefinition( "STATUS_EFF_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "SITE_ID", new FieldObjectDefinition( "SITE_ID", typeof(System.String), 12, false, 15 ) );
 							retInit = true;
 						}
 					}

@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.SqlServer908
 	/// </summary>
 	public class ECN : iTableObjectSchema
 	{
-		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, BusinessObjects.EngineTypeEnum.SqlServer ); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, EngineTypeEnum.SqlServer ); } }
 		public string TableName { get { return "ECN"; } }
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
@@ -26,31 +26,31 @@ namespace BelnoLin.Schema.SqlServer908
 					{
 						if( !retInit )
 						{
-							ret.Add( "ID", new BelnoLin.FieldObjectDefinition( "ID", typeof(System.String), 12, true, 15 ) );
+							ret.Add( "ID", new FieldObjectDefinition( "ID", typeof(System.String), 12, true, 15 ) );
 							// WORKORDER_TYPE is a one-character flag with code 10, while WO_TYPE
 							// in EC_LINE is a 3-character string with code 12.
-							ret.Add( "WORKORDER_TYPE", new BelnoLin.FieldObjectDefinition( "WORKORDER_TYPE", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "WORKORDER_BASE_ID", new BelnoLin.FieldObjectDefinition( "WORKORDER_BASE_ID", typeof(System.String), 12, false, 30 ) );
-							ret.Add( "WORKORDER_LOT_ID", new BelnoLin.FieldObjectDefinition( "WORKORDER_LOT_ID", typeof(System.String), 12, false, 3 ) );
-							ret.Add( "WORKORDER_SPLIT_ID", new BelnoLin.FieldObjectDefinition( "WORKORDER_SPLIT_ID", typeof(System.String), 12, false, 3 ) );
-							ret.Add( "WORKORDER_SUB_ID", new BelnoLin.FieldObjectDefinition( "WORKORDER_SUB_ID", typeof(System.String), 12, false, 3 ) );
-							ret.Add( "STATUS", new BelnoLin.FieldObjectDefinition( "STATUS", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "SUBJECT", new BelnoLin.FieldObjectDefinition( "SUBJECT", typeof(System.String), 12, false, 60 ) );
-							ret.Add( "ORIGINATOR", new BelnoLin.FieldObjectDefinition( "ORIGINATOR", typeof(System.String), 12, false, 60 ) );
-							ret.Add( "DIST_LIST", new BelnoLin.FieldObjectDefinition( "DIST_LIST", typeof(System.String), 12, false, 60 ) );
+							ret.Add( "WORKORDER_TYPE", new FieldObjectDefinition( "WORKORDER_TYPE", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "WORKORDER_BASE_ID", new FieldObjectDefinition( "WORKORDER_BASE_ID", typeof(System.String), 12, false, 30 ) );
+							ret.Add( "WORKORDER_LOT_ID", new FieldObjectDefinition( "WORKORDER_LOT_ID", typeof(System.String), 12, false, 3 ) );
+							ret.Add( "WORKORDER_SPLIT_ID", new FieldObjectDefinition( "WORKORDER_SPLIT_ID", typeof(System.String), 12, false, 3 ) );
+							ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof(System.String), 12, false, 3 ) );
+							ret.Add( "STATUS", new FieldObjectDefinition( "STATUS", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "SUBJECT", new FieldObjectDefinition( "SUBJECT", typeof(System.String), 12, false, 60 ) );
+							ret.Add( "ORIGINATOR", new FieldObjectDefinition( "ORIGINATOR", typeof(System.String), 12, false, 60 ) );
+							ret.Add( "DIST_LIST", new FieldObjectDefinition( "DIST_LIST", typeof(System.String), 12, false, 60 ) );
 							// There are four numbered authorization slots, each paired with the
 							// AUTH_DATE column of the same number below.
-							ret.Add( "AUTHORIZATION_1", new BelnoLin.FieldObjectDefinition( "AUTHORIZATION_1", typeof(System.String), 12, false, 15 ) );
-							ret.Add( "AUTHORIZATION_2", new BelnoLin.FieldObjectDefinition( "AUTHORIZATION_2", typeof(System.String), 12, false, 15 ) );
-							ret.Add( "AUTHORIZATION_3", new BelnoLin.FieldObjectDefinition( "AUTHORIZATION_3", typeof(System.String), 12, false, 15 ) );
-							ret.Add( "AUTHORIZATION_4", new BelnoLin.FieldObjectDefinition( "AUTHORIZATION_4", typeof(System.String), 12, false, 15 ) );
-							ret.Add( "AUTH_DATE_1", new BelnoLin.FieldObjectDefinition( "AUTH_DATE_1", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "AUTH_DATE_2", new BelnoLin.FieldObjectDefinition( "AUTH_DATE_2", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "AUTH_DATE_3", new BelnoLin.FieldObjectDefinition( "AUTH_DATE_3", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "AUTH_DATE_4", new BelnoLin.FieldObjectDefinition( "AUTH_DATE_4", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "USER_ID", new BelnoLin.FieldObjectDefinition( "USER_ID", typeof(System.String), 12, false, 20 ) );
-							ret.Add( "CREATE_DATE", new BelnoLin.FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "MODIFY_DATE", new BelnoLin.FieldObjectDefinition( "MODIFY_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "AUTHORIZATION_1", new FieldObjectDefinition( "AUTHORIZATION_1", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "AUTHORIZATION_2", new FieldObjectDefinition( "AUTHORIZATION_2", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "AUTHORIZATION_3", new FieldObjectDefinition( "AUTHORIZATION_3", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "AUTHORIZATION_4", new FieldObjectDefinition( "AUTHORIZATION_4", typeof(System.String), 12, false, 15 ) );
+							ret.Add( "AUTH_DATE_1", new FieldObjectDefinition( "AUTH_DATE_1", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "AUTH_DATE_2", new FieldObjectDefinition( "AUTH_DATE_2", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "AUTH_DATE_3", new FieldObjectDefinition( "AUTH_DATE_3", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "AUTH_DATE_4", new FieldObjectDefinition( "AUTH_DATE_4", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "USER_ID", new FieldObjectDefinition( "USER_ID", typeof(System.String), 12, false, 20 ) );
+							ret.Add( "CREATE_DATE", new FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "MODIFY_DATE", new FieldObjectDefinition( "MODIFY_DATE", typeof(System.DateTime), 4, false, 8 ) );
 							retInit = true;
 						}
 					}

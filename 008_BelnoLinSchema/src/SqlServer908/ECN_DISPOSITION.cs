@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.SqlServer908
 	/// </summary>
 	public class ECN_DISPOSITION : iTableObjectSchema
 	{
-		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, BusinessObjects.EngineTypeEnum.SqlServer ); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, EngineTypeEnum.SqlServer ); } }
 		public string TableName { get { return "ECN_DISPOSITION"; } }
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
@@ -25,8 +25,8 @@ namespace BelnoLin.Schema.SqlServer908
 					{
 						if( !retInit )
 						{
-							ret.Add( "CODE", new BelnoLin.FieldObjectDefinition( "CODE", typeof(System.String), 12, true, 15 ) );
-							ret.Add( "DESCRIPTION", new BelnoLin.FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "CODE", new FieldObjectDefinition( "CODE", typeof(System.String), 12, true, 15 ) );
+							ret.Add( "DESCRIPTION", new FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 12, false, 80 ) );
 							retInit = true;
 						}
 					}

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.SqlServer908
 	/// </summary>
 	public class EC_GROUP_USER : iTableObjectSchema
 	{
-		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, BusinessObjects.EngineTypeEnum.SqlServer ); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, EngineTypeEnum.SqlServer ); } }
 		public string TableName { get { return "EC_GROUP_USER"; } }
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
@@ -25,12 +25,12 @@ namespace BelnoLin.Schema.SqlServer908
 						if( !retInit )
 						{
 							// EC_ID has the same type and size, 15, as ID in EC.
-							ret.Add( "EC_ID", new BelnoLin.FieldObjectDefinition( "EC_ID", typeof(System.String), 12, true, 15 ) );
-							ret.Add( "GROUP_TYPE", new BelnoLin.FieldObjectDefinition( "GROUP_TYPE", typeof(System.String), 12, true, 2 ) );
-							ret.Add( "USER_ID", new BelnoLin.FieldObjectDefinition( "USER_ID", typeof(System.String), 12, true, 20 ) );
-							ret.Add( "IS_LEADER", new BelnoLin.FieldObjectDefinition( "IS_LEADER", typeof(System.String), 10, false, 1 ) );
-							ret.Add( "CREATE_DATE", new BelnoLin.FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
-							ret.Add( "USER_SIGNOFF", new BelnoLin.FieldObjectDefinition( "USER_SIGNOFF", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "EC_ID", new FieldObjectDefinition( "EC_ID", typeof(System.String), 12, true, 15 ) );
+							ret.Add( "GROUP_TYPE", new FieldObjectDefinition( "GROUP_TYPE", typeof(System.String), 12, true, 2 ) );
+							ret.Add( "USER_ID", new FieldObjectDefinition( "USER_ID", typeof(System.String), 12, true, 20 ) );
+							ret.Add( "IS_LEADER", new FieldObjectDefinition( "IS_LEADER", typeof(System.String), 10, false, 1 ) );
+							ret.Add( "CREATE_DATE", new FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "USER_SIGNOFF", new FieldObjectDefinition( "USER_SIGNOFF", typeof(System.String), 10, false, 1 ) );
 							retInit = true;
 						}
 					}

@@ -9,7 +9,7 @@ namespace BelnoLin.Schema.SqlServer908
 	/// </summary>
 	public class EC_LINE_BINARY : iTableObjectSchema
 	{
-		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, BusinessObjects.EngineTypeEnum.SqlServer ); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, EngineTypeEnum.SqlServer ); } }
 		public string TableName { get { return "EC_LINE_BINARY"; } }
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
@@ -23,13 +23,13 @@ namespace BelnoLin.Schema.SqlServer908
 					{
 						if( !retInit )
 						{
-							ret.Add( "EC_ID", new BelnoLin.FieldObjectDefinition( "EC_ID", typeof(System.String), 12, true, 15 ) );
-							ret.Add( "LINE_NO", new BelnoLin.FieldObjectDefinition( "LINE_NO", typeof(decimal), 8, true, 10 ) );
-							ret.Add( "TYPE", new BelnoLin.FieldObjectDefinition( "TYPE", typeof(System.String), 10, true, 1 ) );
+							ret.Add( "EC_ID", new FieldObjectDefinition( "EC_ID", typeof(System.String), 12, true, 15 ) );
+							ret.Add( "LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof(decimal), 8, true, 10 ) );
+							ret.Add( "TYPE", new FieldObjectDefinition( "TYPE", typeof(System.String), 10, true, 1 ) );
 							// BITS is an unbounded binary column with code 7 and size
 							// int.MaxValue.
-							ret.Add( "BITS", new BelnoLin.FieldObjectDefinition( "BITS", typeof(System.Byte[]), 7, false, int.MaxValue ) );
-							ret.Add( "BITS_LENGTH", new BelnoLin.FieldObjectDefinition( "BITS_LENGTH", typeof(decimal), 8, false, 10 ) );
+							ret.Add( "BITS", new FieldObjectDefinition( "BITS", typeof(System.Byte[]), 7, false, int.MaxValue ) );
+							ret.Add( "BITS_LENGTH", new FieldObjectDefinition( "BITS_LENGTH", typeof(decimal), 8, false, 10 ) );
 							retInit = true;
 						}
 					}

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.SqlServer908
 	/// </summary>
 	public class EC_REASONS : iTableObjectSchema
 	{
-		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, BusinessObjects.EngineTypeEnum.SqlServer ); } }
+		public ObjectVersion ObjectVersion { get { return new ObjectVersion( 9, 0, 8, EngineTypeEnum.SqlServer ); } }
 		public string TableName { get { return "EC_REASONS"; } }
 		private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
 		private static bool retInit = false;
@@ -24,9 +24,9 @@ namespace BelnoLin.Schema.SqlServer908
 					{
 						if( !retInit )
 						{
-							ret.Add( "CODE", new BelnoLin.FieldObjectDefinition( "CODE", typeof(System.String), 12, true, 15 ) );
-							ret.Add( "DESCRIPTION", new BelnoLin.FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 12, false, 80 ) );
-							ret.Add( "CREATE_DATE", new BelnoLin.FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
+							ret.Add( "CODE", new FieldObjectDefinition( "CODE", typeof(System.String), 12, true, 15 ) );
+							ret.Add( "DESCRIPTION", new FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 12, false, 80 ) );
+							ret.Add( "CREATE_DATE", new FieldObjectDefinition( "CREATE_DATE", typeof(System.DateTime), 4, false, 8 ) );
 							retInit = true;
 						}
 					}

@@ -1,4 +1,5 @@
 using elraRix.Api.WinForms;
+using RecordListDialogContracts = elraRix.Api.WinForms.RecordListDialogContracts;
 
 namespace Synergy.ElraRixConnector {
     /// <summary>

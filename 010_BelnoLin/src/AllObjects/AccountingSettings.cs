@@ -213,6 +213,24 @@ namespace BelnoLin.AllObjects
         }
 
         /// <summary>
+        /// The same settings kept per accounting entity, as a site reads them (SITE.AccountingSettings).
+        /// </summary>
+        public AccountingSettings(BelnoLin.VE.ACCOUNTING_ENTITY entity)
+        {
+            __FIFO_BY_LOCATION = entity.FIFO_BY_LOCATION;
+            __COSTING_WIP_METHOD = entity.COSTING_WIP_METHOD;
+            __COSTING_STD_LABOR = entity.COSTING_STD_LABOR;
+            __COSTING_SOURCE = entity.COSTING_SOURCE;
+            __COSTING_INTERLEVEL = entity.COSTING_INTERLEVEL;
+            __XCHG_RATE_DATE = entity.XCHG_RATE_DATE;
+            __XCHG_RATE_DEF_RCPT = entity.XCHG_RATE_DEF_RCPT;
+            __BURDEN_SOURCE = entity.BURDEN_SOURCE;
+            __COSTING_METHOD = entity.COSTING_METHOD;
+            __FUNCTIONAL_CURRENCY_ID = entity.FUNCTIONAL_CURRENCY_ID;
+            __DDP_ENABLED = entity.DDP_ENABLED;
+        }
+
+        /// <summary>
         /// The numeric enum values are not the stored codes. Convert only through the getters'
         /// letter mapping: for example, CostingMethod "V" becomes AverageCosting = 2.
         /// </summary>
@@ -233,6 +251,10 @@ namespace BelnoLin.AllObjects
             AcutalCosting = 0,
             StandardCosting = 1,
             AverageCosting = 2,
+            // Costing kinds that LABOR_TICKET names from another version; no stored code maps to them here.
+            StandardWhIP = 3,
+            ActualJobShop = 4,
+            ActualWhIP = 5,
         }
 
         public enum EffectiveExchangeRateEnum

@@ -43,7 +43,7 @@ namespace BelnoLin.AllObjects
         string _ParameterPrefix;
         BaseDomainObject _Parent;
         List<Rule> _rules;
-        protected iTableObjectSchema _TableObjectSchema;
+        protected internal iTableObjectSchema _TableObjectSchema;
 
         #endregion Fields 
 
@@ -270,11 +270,11 @@ namespace BelnoLin.AllObjects
         /// DBFieldType is cast to that engine's SqlDbType or OracleType, so the schema must hold
         /// that engine's values.
         /// </summary>
-        protected IDataParameter GetParameter(BelnoLin.Schema.FieldObjectDefinition name, object value)
+        protected IDbDataParameter GetParameter(BelnoLin.Schema.FieldObjectDefinition name, object value)
         {
             if (EngineType == EngineTypeEnum.SqlServer)
             {
-                IDataParameter parameter = new System.Data.SqlClient.SqlParameter("@" + name.FieldName, (System.Data.SqlDbType)name.DBFieldType, name.FieldSize);
+                IDbDataParameter parameter = new System.Data.SqlClient.SqlParameter("@" + name.FieldName, (System.Data.SqlDbType)name.DBFieldType, name.FieldSize);
 
                 if (value == null)
                     parameter.Value = DBNull.Value;
@@ -287,7 +287,7 @@ namespace BelnoLin.AllObjects
             }
             else if (EngineType == EngineTypeEnum.Oracle)
             {
-                IDataParameter parameter = new System.Data.OracleClient.OracleParameter("p" + name.FieldName, (System.Data.OracleClient.OracleType)name.DBFieldType, name.FieldSize);
+                IDbDataParameter parameter = new System.Data.OracleClient.OracleParameter("p" + name.FieldName, (System.Data.OracleClient.OracleType)name.DBFieldType, name.FieldSize);
                 if (value == null) parameter.Value = DBNull.Value;
                 else if (value.GetType() == typeof(byte[]) && (name.DBFieldType == (int)System.Data.OracleClient.OracleType.NVarChar || name.DBFieldType == (int)System.Data.OracleClient.OracleType.VarChar))
                     parameter.Value = GetString((byte[])value);
@@ -472,6 +472,11 @@ namespace BelnoLin.AllObjects
         /// and After query, then AfterSave. If any step throws, the state is kept, and a retry
         /// reruns every query. OnAcceptChanges is not raised, so children keep their state.
         /// </summary>
+        /// <summary>
+        /// Raised after a save that wrote the row, with the state the object had before it (BODSyncObject).
+        /// </summary>
+        public event Action<object, DataRowState> AfterSBOSave;
+
         public void Save()
         {
             try
@@ -482,6 +487,7 @@ namespace BelnoLin.AllObjects
                 if (RequiresDatabaseTransaction && Database.Transaction == null)
                     throw new Exception("This object requires save within a Database Transaction (DatabaseConnection.Transaction)");
 
+                DataRowState origDataRowState = _DataElementState;
                 if (_DataElementState != DataRowState.Unchanged && _DataElementState != DataRowState.Detached)
                 {
                     ActionQuery(ActionQueryBeforeSave);
@@ -512,6 +518,7 @@ namespace BelnoLin.AllObjects
                     }
 
                     ActionQuery(ActionQueryAfterSave);
+                    if (AfterSBOSave != null) AfterSBOSave(this, origDataRowState);
                 }
                 _DataElementState = DataRowState.Unchanged;
             }
@@ -533,6 +540,15 @@ namespace BelnoLin.AllObjects
         public void Save(DataRowState rowState)
         {
             _DataElementState = rowState;
+            Save();
+        }
+
+        /// <summary>
+        /// The form the generated objects call: null keeps the current state.
+        /// </summary>
+        public void Save(DataRowState? rowState)
+        {
+            if (rowState.HasValue) _DataElementState = rowState.Value;
             Save();
         }
 

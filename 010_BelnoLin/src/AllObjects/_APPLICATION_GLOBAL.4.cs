@@ -473,6 +473,32 @@ namespace BelnoLin.AllObjects
 	        
 	        if (_TableObjectSchema.Fields.ContainsKey(@"ISSNEG_LOCATION")) sbSelect.Append(@",ISSNEG_LOCATION ");
 	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"VR_UPDATES")) sbSelect.Append(@",VR_UPDATES ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"VISUAL_USER_GROUP")) sbSelect.Append(@",VISUAL_USER_GROUP ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"SSO_ENABLED")) sbSelect.Append(@",SSO_ENABLED ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"DOC_UDF_LABELS")) sbSelect.Append(@",DOC_UDF_LABELS ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"PLM_URL")) sbSelect.Append(@",PLM_URL ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"PLM_ENABLED")) sbSelect.Append(@",PLM_ENABLED ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"ACTIVITY_UDF_LABELS")) sbSelect.Append(@",ACTIVITY_UDF_LABELS ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"STORE_MACROS_IN_DB")) sbSelect.Append(@",STORE_MACROS_IN_DB ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_COUNTRY_ID")) sbSelect.Append(@",COMPANY_COUNTRY_ID ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"MOBILE_SESSION_TIMELIMIT")) sbSelect.Append(@",MOBILE_SESSION_TIMELIMIT ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"CONT_UDF_LABELS")) sbSelect.Append(@",CONT_UDF_LABELS ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_TERMS_ID")) sbSelect.Append(@",DEF_TERMS_ID ");
+	        
+	        if (_TableObjectSchema.Fields.ContainsKey(@"DUE_ON_RECEIPT_ID")) sbSelect.Append(@",DUE_ON_RECEIPT_ID ");
+	        
 	        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_REQ_FOR_UPDATE")) sbSelect.Append(@",ECN_REQ_FOR_UPDATE ");
 
 	        // Every appended fragment ends in a space, which keeps the last column name apart from
@@ -2071,6 +2097,97 @@ namespace BelnoLin.AllObjects
 		                    i._ISSNEG_LOCATION = null;
 		                else
 		                    i._ISSNEG_LOCATION = (string) ConvertType(r["ISSNEG_LOCATION"], r["ISSNEG_LOCATION"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"VR_UPDATES"))
+		            {
+		                if (r["VR_UPDATES"] == System.DBNull.Value)
+		                    i._VR_UPDATES = null;
+		                else
+		                    i._VR_UPDATES = (string) ConvertType(r["VR_UPDATES"], r["VR_UPDATES"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"VISUAL_USER_GROUP"))
+		            {
+		                if (r["VISUAL_USER_GROUP"] == System.DBNull.Value)
+		                    i._VISUAL_USER_GROUP = null;
+		                else
+		                    i._VISUAL_USER_GROUP = (string) ConvertType(r["VISUAL_USER_GROUP"], r["VISUAL_USER_GROUP"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"SSO_ENABLED"))
+		            {
+		                if (r["SSO_ENABLED"] == System.DBNull.Value)
+		                    i._SSO_ENABLED = null;
+		                else
+		                    i._SSO_ENABLED = (string) ConvertType(r["SSO_ENABLED"], r["SSO_ENABLED"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"DOC_UDF_LABELS"))
+		            {
+		                if (r["DOC_UDF_LABELS"] == System.DBNull.Value)
+		                    i._DOC_UDF_LABELS = null;
+		                else
+		                    i._DOC_UDF_LABELS = (string) ConvertType(r["DOC_UDF_LABELS"], r["DOC_UDF_LABELS"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"PLM_URL"))
+		            {
+		                if (r["PLM_URL"] == System.DBNull.Value)
+		                    i._PLM_URL = null;
+		                else
+		                    i._PLM_URL = (string) ConvertType(r["PLM_URL"], r["PLM_URL"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"PLM_ENABLED"))
+		            {
+		                if (r["PLM_ENABLED"] == System.DBNull.Value)
+		                    i._PLM_ENABLED = null;
+		                else
+		                    i._PLM_ENABLED = (string) ConvertType(r["PLM_ENABLED"], r["PLM_ENABLED"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"ACTIVITY_UDF_LABELS"))
+		            {
+		                if (r["ACTIVITY_UDF_LABELS"] == System.DBNull.Value)
+		                    i._ACTIVITY_UDF_LABELS = null;
+		                else
+		                    i._ACTIVITY_UDF_LABELS = (string) ConvertType(r["ACTIVITY_UDF_LABELS"], r["ACTIVITY_UDF_LABELS"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"STORE_MACROS_IN_DB"))
+		            {
+		                if (r["STORE_MACROS_IN_DB"] == System.DBNull.Value)
+		                    i._STORE_MACROS_IN_DB = null;
+		                else
+		                    i._STORE_MACROS_IN_DB = (string) ConvertType(r["STORE_MACROS_IN_DB"], r["STORE_MACROS_IN_DB"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_COUNTRY_ID"))
+		            {
+		                if (r["COMPANY_COUNTRY_ID"] == System.DBNull.Value)
+		                    i._COMPANY_COUNTRY_ID = null;
+		                else
+		                    i._COMPANY_COUNTRY_ID = (string) ConvertType(r["COMPANY_COUNTRY_ID"], r["COMPANY_COUNTRY_ID"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"MOBILE_SESSION_TIMELIMIT"))
+		            {
+		                if (r["MOBILE_SESSION_TIMELIMIT"] == System.DBNull.Value)
+		                    i._MOBILE_SESSION_TIMELIMIT = null;
+		                else
+		                    i._MOBILE_SESSION_TIMELIMIT = (decimal?) ConvertType(r["MOBILE_SESSION_TIMELIMIT"], r["MOBILE_SESSION_TIMELIMIT"].GetType(), typeof (decimal?));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"CONT_UDF_LABELS"))
+		            {
+		                if (r["CONT_UDF_LABELS"] == System.DBNull.Value)
+		                    i._CONT_UDF_LABELS = null;
+		                else
+		                    i._CONT_UDF_LABELS = (string) ConvertType(r["CONT_UDF_LABELS"], r["CONT_UDF_LABELS"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_TERMS_ID"))
+		            {
+		                if (r["DEF_TERMS_ID"] == System.DBNull.Value)
+		                    i._DEF_TERMS_ID = null;
+		                else
+		                    i._DEF_TERMS_ID = (string) ConvertType(r["DEF_TERMS_ID"], r["DEF_TERMS_ID"].GetType(), typeof (string));
+		             }
+		        if (_TableObjectSchema.Fields.ContainsKey(@"DUE_ON_RECEIPT_ID"))
+		            {
+		                if (r["DUE_ON_RECEIPT_ID"] == System.DBNull.Value)
+		                    i._DUE_ON_RECEIPT_ID = null;
+		                else
+		                    i._DUE_ON_RECEIPT_ID = (string) ConvertType(r["DUE_ON_RECEIPT_ID"], r["DUE_ON_RECEIPT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_REQ_FOR_UPDATE"))
 		            {

@@ -9,7 +9,7 @@ namespace BelnoLin.AllObjects
 	/// <summary>
 	/// Business Object representation of the APPLICATION_GLOBAL table.
 	/// </summary>
-    public abstract partial class _APPLICATION_GLOBAL : BelnoLin.CustomObjects.BaseDomainObject
+    public abstract partial class _APPLICATION_GLOBAL : BaseDomainObject
     {
 
         /// <summary>

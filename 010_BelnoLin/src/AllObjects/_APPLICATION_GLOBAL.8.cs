@@ -1799,6 +1799,110 @@ namespace BelnoLin.AllObjects
                 flagFields = true;
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("VR_UPDATES") && !DNUFields.Contains("VR_UPDATES"))
+            {
+                fldInfo = _TableObjectSchema.Fields["VR_UPDATES"];
+                sb.AppendFormat("{1} VR_UPDATES = {0}VR_UPDATES ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _VR_UPDATES));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("VISUAL_USER_GROUP") && !DNUFields.Contains("VISUAL_USER_GROUP"))
+            {
+                fldInfo = _TableObjectSchema.Fields["VISUAL_USER_GROUP"];
+                sb.AppendFormat("{1} VISUAL_USER_GROUP = {0}VISUAL_USER_GROUP ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _VISUAL_USER_GROUP));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("SSO_ENABLED") && !DNUFields.Contains("SSO_ENABLED"))
+            {
+                fldInfo = _TableObjectSchema.Fields["SSO_ENABLED"];
+                sb.AppendFormat("{1} SSO_ENABLED = {0}SSO_ENABLED ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _SSO_ENABLED));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("DOC_UDF_LABELS") && !DNUFields.Contains("DOC_UDF_LABELS"))
+            {
+                fldInfo = _TableObjectSchema.Fields["DOC_UDF_LABELS"];
+                sb.AppendFormat("{1} DOC_UDF_LABELS = {0}DOC_UDF_LABELS ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _DOC_UDF_LABELS));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("PLM_URL") && !DNUFields.Contains("PLM_URL"))
+            {
+                fldInfo = _TableObjectSchema.Fields["PLM_URL"];
+                sb.AppendFormat("{1} PLM_URL = {0}PLM_URL ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _PLM_URL));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("PLM_ENABLED") && !DNUFields.Contains("PLM_ENABLED"))
+            {
+                fldInfo = _TableObjectSchema.Fields["PLM_ENABLED"];
+                sb.AppendFormat("{1} PLM_ENABLED = {0}PLM_ENABLED ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _PLM_ENABLED));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("ACTIVITY_UDF_LABELS") && !DNUFields.Contains("ACTIVITY_UDF_LABELS"))
+            {
+                fldInfo = _TableObjectSchema.Fields["ACTIVITY_UDF_LABELS"];
+                sb.AppendFormat("{1} ACTIVITY_UDF_LABELS = {0}ACTIVITY_UDF_LABELS ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _ACTIVITY_UDF_LABELS));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("STORE_MACROS_IN_DB") && !DNUFields.Contains("STORE_MACROS_IN_DB"))
+            {
+                fldInfo = _TableObjectSchema.Fields["STORE_MACROS_IN_DB"];
+                sb.AppendFormat("{1} STORE_MACROS_IN_DB = {0}STORE_MACROS_IN_DB ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _STORE_MACROS_IN_DB));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("COMPANY_COUNTRY_ID") && !DNUFields.Contains("COMPANY_COUNTRY_ID"))
+            {
+                fldInfo = _TableObjectSchema.Fields["COMPANY_COUNTRY_ID"];
+                sb.AppendFormat("{1} COMPANY_COUNTRY_ID = {0}COMPANY_COUNTRY_ID ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _COMPANY_COUNTRY_ID));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("MOBILE_SESSION_TIMELIMIT") && !DNUFields.Contains("MOBILE_SESSION_TIMELIMIT"))
+            {
+                fldInfo = _TableObjectSchema.Fields["MOBILE_SESSION_TIMELIMIT"];
+                sb.AppendFormat("{1} MOBILE_SESSION_TIMELIMIT = {0}MOBILE_SESSION_TIMELIMIT ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _MOBILE_SESSION_TIMELIMIT));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("CONT_UDF_LABELS") && !DNUFields.Contains("CONT_UDF_LABELS"))
+            {
+                fldInfo = _TableObjectSchema.Fields["CONT_UDF_LABELS"];
+                sb.AppendFormat("{1} CONT_UDF_LABELS = {0}CONT_UDF_LABELS ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _CONT_UDF_LABELS));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("DEF_TERMS_ID") && !DNUFields.Contains("DEF_TERMS_ID"))
+            {
+                fldInfo = _TableObjectSchema.Fields["DEF_TERMS_ID"];
+                sb.AppendFormat("{1} DEF_TERMS_ID = {0}DEF_TERMS_ID ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _DEF_TERMS_ID));
+                flagFields = true;
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("DUE_ON_RECEIPT_ID") && !DNUFields.Contains("DUE_ON_RECEIPT_ID"))
+            {
+                fldInfo = _TableObjectSchema.Fields["DUE_ON_RECEIPT_ID"];
+                sb.AppendFormat("{1} DUE_ON_RECEIPT_ID = {0}DUE_ON_RECEIPT_ID ", ParameterPrefix, flagFields ? "," : "SET");
+                Cmd.Parameters.Add(GetParameter(fldInfo, _DUE_ON_RECEIPT_ID));
+                flagFields = true;
+            }
+
             // This is the last SET column. The WHERE clause follows right after it with no
             // separator, because the WHERE fragment brings its own keyword.
             if (_TableObjectSchema.Fields.ContainsKey("ECN_REQ_FOR_UPDATE") && !DNUFields.Contains("ECN_REQ_FOR_UPDATE"))

@@ -488,6 +488,32 @@ namespace BelnoLin.AllObjects
 				strCmdText.Append(",DEF_OLDEST_INV_TYPE ");
 			if (_TableObjectSchema.Fields.ContainsKey("ISSNEG_LOCATION"))
 				strCmdText.Append(",ISSNEG_LOCATION ");
+			if (_TableObjectSchema.Fields.ContainsKey("VR_UPDATES"))
+				strCmdText.Append(",VR_UPDATES ");
+			if (_TableObjectSchema.Fields.ContainsKey("VISUAL_USER_GROUP"))
+				strCmdText.Append(",VISUAL_USER_GROUP ");
+			if (_TableObjectSchema.Fields.ContainsKey("SSO_ENABLED"))
+				strCmdText.Append(",SSO_ENABLED ");
+			if (_TableObjectSchema.Fields.ContainsKey("DOC_UDF_LABELS"))
+				strCmdText.Append(",DOC_UDF_LABELS ");
+			if (_TableObjectSchema.Fields.ContainsKey("PLM_URL"))
+				strCmdText.Append(",PLM_URL ");
+			if (_TableObjectSchema.Fields.ContainsKey("PLM_ENABLED"))
+				strCmdText.Append(",PLM_ENABLED ");
+			if (_TableObjectSchema.Fields.ContainsKey("ACTIVITY_UDF_LABELS"))
+				strCmdText.Append(",ACTIVITY_UDF_LABELS ");
+			if (_TableObjectSchema.Fields.ContainsKey("STORE_MACROS_IN_DB"))
+				strCmdText.Append(",STORE_MACROS_IN_DB ");
+			if (_TableObjectSchema.Fields.ContainsKey("COMPANY_COUNTRY_ID"))
+				strCmdText.Append(",COMPANY_COUNTRY_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("MOBILE_SESSION_TIMELIMIT"))
+				strCmdText.Append(",MOBILE_SESSION_TIMELIMIT ");
+			if (_TableObjectSchema.Fields.ContainsKey("CONT_UDF_LABELS"))
+				strCmdText.Append(",CONT_UDF_LABELS ");
+			if (_TableObjectSchema.Fields.ContainsKey("DEF_TERMS_ID"))
+				strCmdText.Append(",DEF_TERMS_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("DUE_ON_RECEIPT_ID"))
+				strCmdText.Append(",DUE_ON_RECEIPT_ID ");
 			// This is the last optional column. A new column must be added here and also at the
 			// end of the VALUES pass, in the same position in both lists.
 			if (_TableObjectSchema.Fields.ContainsKey("ECN_REQ_FOR_UPDATE"))
@@ -1800,6 +1826,84 @@ namespace BelnoLin.AllObjects
 				fo = _TableObjectSchema.Fields["ISSNEG_LOCATION"];
 				strCmdText.AppendFormat(", {0}ISSNEG_LOCATION ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fo, _ISSNEG_LOCATION));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("VR_UPDATES"))
+			{
+				fo = _TableObjectSchema.Fields["VR_UPDATES"];
+				strCmdText.AppendFormat(", {0}VR_UPDATES ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _VR_UPDATES));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("VISUAL_USER_GROUP"))
+			{
+				fo = _TableObjectSchema.Fields["VISUAL_USER_GROUP"];
+				strCmdText.AppendFormat(", {0}VISUAL_USER_GROUP ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _VISUAL_USER_GROUP));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("SSO_ENABLED"))
+			{
+				fo = _TableObjectSchema.Fields["SSO_ENABLED"];
+				strCmdText.AppendFormat(", {0}SSO_ENABLED ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _SSO_ENABLED));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("DOC_UDF_LABELS"))
+			{
+				fo = _TableObjectSchema.Fields["DOC_UDF_LABELS"];
+				strCmdText.AppendFormat(", {0}DOC_UDF_LABELS ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _DOC_UDF_LABELS));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("PLM_URL"))
+			{
+				fo = _TableObjectSchema.Fields["PLM_URL"];
+				strCmdText.AppendFormat(", {0}PLM_URL ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _PLM_URL));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("PLM_ENABLED"))
+			{
+				fo = _TableObjectSchema.Fields["PLM_ENABLED"];
+				strCmdText.AppendFormat(", {0}PLM_ENABLED ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _PLM_ENABLED));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("ACTIVITY_UDF_LABELS"))
+			{
+				fo = _TableObjectSchema.Fields["ACTIVITY_UDF_LABELS"];
+				strCmdText.AppendFormat(", {0}ACTIVITY_UDF_LABELS ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _ACTIVITY_UDF_LABELS));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("STORE_MACROS_IN_DB"))
+			{
+				fo = _TableObjectSchema.Fields["STORE_MACROS_IN_DB"];
+				strCmdText.AppendFormat(", {0}STORE_MACROS_IN_DB ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _STORE_MACROS_IN_DB));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("COMPANY_COUNTRY_ID"))
+			{
+				fo = _TableObjectSchema.Fields["COMPANY_COUNTRY_ID"];
+				strCmdText.AppendFormat(", {0}COMPANY_COUNTRY_ID ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _COMPANY_COUNTRY_ID));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("MOBILE_SESSION_TIMELIMIT"))
+			{
+				fo = _TableObjectSchema.Fields["MOBILE_SESSION_TIMELIMIT"];
+				strCmdText.AppendFormat(", {0}MOBILE_SESSION_TIMELIMIT ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _MOBILE_SESSION_TIMELIMIT));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("CONT_UDF_LABELS"))
+			{
+				fo = _TableObjectSchema.Fields["CONT_UDF_LABELS"];
+				strCmdText.AppendFormat(", {0}CONT_UDF_LABELS ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _CONT_UDF_LABELS));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("DEF_TERMS_ID"))
+			{
+				fo = _TableObjectSchema.Fields["DEF_TERMS_ID"];
+				strCmdText.AppendFormat(", {0}DEF_TERMS_ID ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _DEF_TERMS_ID));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("DUE_ON_RECEIPT_ID"))
+			{
+				fo = _TableObjectSchema.Fields["DUE_ON_RECEIPT_ID"];
+				strCmdText.AppendFormat(", {0}DUE_ON_RECEIPT_ID ", this.ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fo, _DUE_ON_RECEIPT_ID));
 			}
 			// This is the last VALUES block. It must stay in step with the last column block in
 			// the first pass.

@@ -254,6 +254,19 @@ namespace BelnoLin.AllObjects
 		internal String _DEF_OLDEST_INV_TYPE;
 		internal String _ISSNEG_LOCATION;
 		internal String _ECN_REQ_FOR_UPDATE;
+		internal String _VR_UPDATES;
+		internal String _VISUAL_USER_GROUP;
+		internal String _SSO_ENABLED;
+		internal String _DOC_UDF_LABELS;
+		internal String _PLM_URL;
+		internal String _PLM_ENABLED;
+		internal String _ACTIVITY_UDF_LABELS;
+		internal String _STORE_MACROS_IN_DB;
+		internal String _COMPANY_COUNTRY_ID;
+		internal Decimal? _MOBILE_SESSION_TIMELIMIT;
+		internal String _CONT_UDF_LABELS;
+		internal String _DEF_TERMS_ID;
+		internal String _DUE_ON_RECEIPT_ID;
 		/// <summary>
 		/// Unlike every other setter in this class, assigning ID raises no change notice. Anything
 		/// that listens for changes to decide what to refresh or save will not see a new ID, so
@@ -1048,6 +1061,136 @@ namespace BelnoLin.AllObjects
 			{
 				this._ESL_FREQ = value;
 				NotifyChanged("ESL_FREQ");
+			}
+		}
+		
+		public String VR_UPDATES
+		{
+			get { return this._VR_UPDATES; }
+			set
+			{
+				this._VR_UPDATES = value;
+				NotifyChanged("VR_UPDATES");
+			}
+		}
+		
+		public String VISUAL_USER_GROUP
+		{
+			get { return this._VISUAL_USER_GROUP; }
+			set
+			{
+				this._VISUAL_USER_GROUP = value;
+				NotifyChanged("VISUAL_USER_GROUP");
+			}
+		}
+		
+		public String SSO_ENABLED
+		{
+			get { return this._SSO_ENABLED; }
+			set
+			{
+				this._SSO_ENABLED = value;
+				NotifyChanged("SSO_ENABLED");
+			}
+		}
+		
+		public String DOC_UDF_LABELS
+		{
+			get { return this._DOC_UDF_LABELS; }
+			set
+			{
+				this._DOC_UDF_LABELS = value;
+				NotifyChanged("DOC_UDF_LABELS");
+			}
+		}
+		
+		public String PLM_URL
+		{
+			get { return this._PLM_URL; }
+			set
+			{
+				this._PLM_URL = value;
+				NotifyChanged("PLM_URL");
+			}
+		}
+		
+		public String PLM_ENABLED
+		{
+			get { return this._PLM_ENABLED; }
+			set
+			{
+				this._PLM_ENABLED = value;
+				NotifyChanged("PLM_ENABLED");
+			}
+		}
+		
+		public String ACTIVITY_UDF_LABELS
+		{
+			get { return this._ACTIVITY_UDF_LABELS; }
+			set
+			{
+				this._ACTIVITY_UDF_LABELS = value;
+				NotifyChanged("ACTIVITY_UDF_LABELS");
+			}
+		}
+		
+		public String STORE_MACROS_IN_DB
+		{
+			get { return this._STORE_MACROS_IN_DB; }
+			set
+			{
+				this._STORE_MACROS_IN_DB = value;
+				NotifyChanged("STORE_MACROS_IN_DB");
+			}
+		}
+		
+		public String COMPANY_COUNTRY_ID
+		{
+			get { return this._COMPANY_COUNTRY_ID; }
+			set
+			{
+				this._COMPANY_COUNTRY_ID = value;
+				NotifyChanged("COMPANY_COUNTRY_ID");
+			}
+		}
+		
+		public Decimal? MOBILE_SESSION_TIMELIMIT
+		{
+			get { return this._MOBILE_SESSION_TIMELIMIT; }
+			set
+			{
+				this._MOBILE_SESSION_TIMELIMIT = value;
+				NotifyChanged("MOBILE_SESSION_TIMELIMIT");
+			}
+		}
+		
+		public String CONT_UDF_LABELS
+		{
+			get { return this._CONT_UDF_LABELS; }
+			set
+			{
+				this._CONT_UDF_LABELS = value;
+				NotifyChanged("CONT_UDF_LABELS");
+			}
+		}
+		
+		public String DEF_TERMS_ID
+		{
+			get { return this._DEF_TERMS_ID; }
+			set
+			{
+				this._DEF_TERMS_ID = value;
+				NotifyChanged("DEF_TERMS_ID");
+			}
+		}
+		
+		public String DUE_ON_RECEIPT_ID
+		{
+			get { return this._DUE_ON_RECEIPT_ID; }
+			set
+			{
+				this._DUE_ON_RECEIPT_ID = value;
+				NotifyChanged("DUE_ON_RECEIPT_ID");
 			}
 		}
 		

@@ -12,7 +12,7 @@ namespace BelnoLin.VE
     public class ACCOUNT : _ACCOUNT
     {
         public ACCOUNT(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
         }
 

@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class ACCOUNT_AT_NATIVE : _ACCOUNT_AT_NATIVE
     {
         public ACCOUNT_AT_NATIVE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null, null, null)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class ACCOUNT_BALANCE : _ACCOUNT_BALANCE
     {
         public ACCOUNT_BALANCE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null, null, null)
         {
         }
     }

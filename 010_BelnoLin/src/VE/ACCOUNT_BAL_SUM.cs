@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class ACCOUNT_BAL_SUM : _ACCOUNT_BAL_SUM
     {
         public ACCOUNT_BAL_SUM(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null, null, null, null)
         {
         }
     }

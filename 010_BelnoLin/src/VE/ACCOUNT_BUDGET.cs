@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class ACCOUNT_BUDGET : _ACCOUNT_BUDGET
     {
         public ACCOUNT_BUDGET(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null, null, null, null, null)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class ACCOUNT_BUDGET_SUM : _ACCOUNT_BUDGET_SUM
     {
         public ACCOUNT_BUDGET_SUM(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null, null, null, null, null, null)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class ACCOUNT_CHG_LOG : _ACCOUNT_CHG_LOG
     {
         public ACCOUNT_CHG_LOG(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
         }
     }

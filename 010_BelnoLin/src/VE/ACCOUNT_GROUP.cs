@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class ACCOUNT_GROUP : _ACCOUNT_GROUP
     {
         public ACCOUNT_GROUP(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

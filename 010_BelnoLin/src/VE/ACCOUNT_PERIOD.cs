@@ -12,27 +12,8 @@ namespace BelnoLin.VE
     /// Entity for ACCOUNT_PERIOD. It stamps the status date on save and can be found by transaction
     /// date.
     /// </summary>
-    public class ACCOUNT_PERIOD : _ACCOUNT_PERIOD
+    public partial class ACCOUNT_PERIOD : _ACCOUNT_PERIOD
     {
-        public ACCOUNT_PERIOD(DatabaseConnection db)
-            : base(db)
-        {
-        }
-
-        /// <summary>
-        /// Local machine time. It overwrites any caller-supplied STATUS_EFF_DATE on insert.
-        /// </summary>
-        protected override void BaseDomainObject_BeforeDatabaseInsert(object sender, DatabaseEventArgs args)
-        {
-            STATUS_EFF_DATE = DateTime.Now;
-        }
-        /// <summary>
-        /// Every update refreshes the date, even when STATUS is unchanged.
-        /// </summary>
-        protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, DatabaseEventArgs args)
-        {
-            STATUS_EFF_DATE = DateTime.Now;
-        }
 
         /// <summary>
         /// Never returns null. When no period covers the date, the result is a new, unloaded

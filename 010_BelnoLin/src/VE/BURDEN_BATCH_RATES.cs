@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class BURDEN_BATCH_RATES : _BURDEN_BATCH_RATES
     {
-        public BURDEN_BATCH_RATES(BelnoLin.DatabaseConnection db) : base(db) { }
+        public BURDEN_BATCH_RATES(BelnoLin.DatabaseConnection db) : base(db, null) { }
     }
 }

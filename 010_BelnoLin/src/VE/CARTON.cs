@@ -90,7 +90,7 @@ namespace BelnoLin.VE
         /// Inherits the shipper's customer order, which later supplies the default CARRIER_ID.
         /// </summary>
         public CARTON(SHIPPER shipper) : this(shipper.CustomerOrder) { }
-        public CARTON(CUSTOMER_ORDER customerOrder) : base(customerOrder.Database)
+        public CARTON(CUSTOMER_ORDER customerOrder) : base(customerOrder.Database, null)
         {
             CustomerOrder = customerOrder;
         }

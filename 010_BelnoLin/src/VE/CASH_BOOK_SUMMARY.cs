@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class CASH_BOOK_SUMMARY : _CASH_BOOK_SUMMARY
     {
-        public CASH_BOOK_SUMMARY(BelnoLin.DatabaseConnection db) : base(db) { }
+        public CASH_BOOK_SUMMARY(BelnoLin.DatabaseConnection db) : base(db, null, null, null) { }
     }
 }

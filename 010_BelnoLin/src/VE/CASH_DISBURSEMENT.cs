@@ -8,7 +8,7 @@ namespace BelnoLin.VE
   /// <summary>
   /// class contains logic for a CASH_DISBURSEMENT record.
   /// </summary>
-  public class CASH_DISBURSEMENT : _CASH_DISBURSEMENT
+  public partial class CASH_DISBURSEMENT : _CASH_DISBURSEMENT
   {
     /// <summary>
     /// GL interfaces used by the cash disbursement

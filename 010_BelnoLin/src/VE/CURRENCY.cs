@@ -4,7 +4,7 @@ using BelnoLin.Schema;
 
 namespace BelnoLin.VE
 {
-    public class CURRENCY : _CURRENCY
+    public partial class CURRENCY : _CURRENCY
     {
         private List<CURRENCY> _TrackingCurrency;
         /// <summary>
@@ -26,11 +26,6 @@ namespace BelnoLin.VE
                 }
                 return _TrackingCurrency;
             }
-        }
-
-        public CURRENCY(DatabaseConnection db)
-            : base(db)
-        {
         }
 
         /// <summary>

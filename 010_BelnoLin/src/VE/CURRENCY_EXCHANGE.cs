@@ -7,29 +7,8 @@ using BelnoLin.Schema;
 
 namespace BelnoLin.VE
 {
-    public class CURRENCY_EXCHANGE : _CURRENCY_EXCHANGE
+    public partial class CURRENCY_EXCHANGE : _CURRENCY_EXCHANGE
     {
-        private CURRENCY _Currency;
-        public CURRENCY Currency
-        {
-            get
-            {
-                if (_Currency == null
-                && CURRENCY_ID != null)
-                {
-                    _Currency = new CURRENCY(this.Database).Load(this.CURRENCY_ID);
-                }
-                return _Currency;
-            }
-        }
-
-        public class CurrencyCalculation
-        {
-            public decimal Amount;
-            public decimal BuyRate;
-            public decimal SellRate;
-            public string CurrencyID;
-        }
 
         /// <summary>
         /// Returns one entry per tracking currency of curr, each holding currencyAmount times that
@@ -115,10 +94,6 @@ namespace BelnoLin.VE
                     return new CURRENCY_EXCHANGE(Database).Load(currencyID, DateTime.Parse(ret.ToString()));
                 }
             }
-        }
-        public CURRENCY_EXCHANGE(DatabaseConnection db)
-            : base(db)
-        {
         }
 
     }

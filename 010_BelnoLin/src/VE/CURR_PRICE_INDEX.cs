@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     public class CURR_PRICE_INDEX : _CURR_PRICE_INDEX
     {
         public CURR_PRICE_INDEX(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
 

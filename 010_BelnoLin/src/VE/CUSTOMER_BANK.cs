@@ -23,7 +23,7 @@ namespace BelnoLin.VE
                 _Customer = value;
             }
         }
-        public CUSTOMER_BANK(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_BANK(DatabaseConnection db) : base(db, null, null) { }
     } // CUSTOMER_BANK
 
 } // BelnoLin.VE

@@ -22,7 +22,7 @@ namespace BelnoLin.VE
                 _Customer = value;
             }
         }
-        public CUSTOMER_BINARY(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_BINARY(DatabaseConnection db) : base(db, null, null) { }
 
         /// <summary>
         /// Text view of BITS; a null BITS reads as an empty string.

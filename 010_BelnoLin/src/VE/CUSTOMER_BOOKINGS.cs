@@ -7,7 +7,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class CUSTOMER_BOOKINGS : _CUSTOMER_BOOKINGS
     {
-        public CUSTOMER_BOOKINGS(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_BOOKINGS(DatabaseConnection db) : base(db, null, null) { }
     } // CUSTOMER_BOOKINGS
 
 } // BelnoLin.VE

@@ -33,7 +33,7 @@ namespace BelnoLin.VE
                 _Customer = value; 
             }
         }
-        public CUSTOMER_CONTACT(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_CONTACT(DatabaseConnection db) : base(db, null, null) { }
         
         /// <summary>
         /// Returns one more than the highest CONTACT_NO for the customer, or 1 when the customer

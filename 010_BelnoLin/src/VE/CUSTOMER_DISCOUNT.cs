@@ -7,7 +7,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class CUSTOMER_DISCOUNT : _CUSTOMER_DISCOUNT
     {
-        public CUSTOMER_DISCOUNT(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_DISCOUNT(DatabaseConnection db) : base(db, null) { }
 
     }
 }

@@ -21,7 +21,7 @@ namespace BelnoLin.VE
                 _Customer = value;
             }
         }
-        public CUSTOMER_FORECAST(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_FORECAST(DatabaseConnection db) : base(db, null, null, null, null, null) { }
     } // CUSTOMER_FORECAST
 
 } // BelnoLin.VE

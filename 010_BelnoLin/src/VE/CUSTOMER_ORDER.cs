@@ -22,7 +22,7 @@ namespace BelnoLin.VE
         private CUST_ORDER_BINARY _Specs = null;
         private List<USER_DEF_FIELDS.UserData> _UserDefinedFieldsUserData = null;
 
-        public CUSTOMER_ORDER(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_ORDER(DatabaseConnection db) : base(db, null) { }
 
         #region Properties
         public List<USER_DEF_FIELDS.UserData> UserDefinedFields
@@ -46,7 +46,7 @@ namespace BelnoLin.VE
         /// </summary>
         public AccountingSettings AccountingSettings
         {
-            get { return ApplicationGlobal.AccountingSettings; }
+            get { return SITE_ID == null ? ApplicationGlobal.AccountingSettings : new SITE(Database, null).Load(SITE_ID).AccountingSettings; }
         }
 
         public CUSTOMER Customer

@@ -21,7 +21,7 @@ namespace BelnoLin.VE
                 _Customer = value;
             }
         }
-        public CUSTOMER_PRICE(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_PRICE(DatabaseConnection db) : base(db, null, null, null) { }
     } // CUSTOMER_PRICE
 
 } // BelnoLin.VE

@@ -7,7 +7,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class CUSTOMER_RELATION : _CUSTOMER_RELATION
     {
-        public CUSTOMER_RELATION(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_RELATION(DatabaseConnection db) : base(db, null, null) { }
     } // CUSTOMER_RELATION
 
 } // BelnoLin.VE

@@ -21,7 +21,7 @@ namespace BelnoLin.VE
                 _Customer = value;
             }
         }
-        public CUSTOMER_SYNC(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_SYNC(DatabaseConnection db) : base(db, null) { }
     } // CUSTOMER_SYNC
 
 } // BelnoLin.VE

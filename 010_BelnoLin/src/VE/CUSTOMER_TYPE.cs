@@ -7,7 +7,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class CUSTOMER_TYPE : _CUSTOMER_TYPE
     {
-        public CUSTOMER_TYPE(DatabaseConnection db) : base(db) { }
+        public CUSTOMER_TYPE(DatabaseConnection db) : base(db, null) { }
     } // CUSTOMER_TYPE
 
 } // BelnoLin.VE

@@ -14,7 +14,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Construtor
         /// </summary>
-		public CUST_BOOK_DEL(DatabaseConnection db) : base(db)
+		public CUST_BOOK_DEL(DatabaseConnection db) : base(db, null, null, null, null)
 		{
 		}
 	}

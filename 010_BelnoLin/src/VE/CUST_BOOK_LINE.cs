@@ -14,7 +14,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Construtor
         /// </summary>
-		public CUST_BOOK_LINE(DatabaseConnection db) : base(db)
+		public CUST_BOOK_LINE(DatabaseConnection db) : base(db, null, null, null)
 		{
 		}
 	}

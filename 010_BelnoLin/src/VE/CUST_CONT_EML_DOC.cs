@@ -14,7 +14,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Construtor
         /// </summary>
-		public CUST_CONT_EML_DOC(DatabaseConnection db) : base(db)
+		public CUST_CONT_EML_DOC(DatabaseConnection db) : base(db, null, null, null)
 		{
 		}
 	}

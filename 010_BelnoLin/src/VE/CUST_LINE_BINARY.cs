@@ -30,6 +30,6 @@ namespace BelnoLin.VE
             }
         }
 
-        public CUST_LINE_BINARY(DatabaseConnection db) : base(db) { }
+        public CUST_LINE_BINARY(DatabaseConnection db) : base(db, null, null, null) { }
     }
 }

@@ -19,7 +19,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Construtor
         /// </summary>
-		public CUST_LINE_DEL(DatabaseConnection db) : base(db)
+		public CUST_LINE_DEL(DatabaseConnection db) : base(db, null, null, null)
 		{
 		}
 
@@ -27,7 +27,7 @@ namespace BelnoLin.VE
         /// Construtor
         /// </summary>
         public CUST_LINE_DEL(CUST_ORDER_LINE col)
-            : base(col.Database, col.CUST_ORDER_ID, col.LINE_NO)
+            : base(col.Database, col.CUST_ORDER_ID, col.LINE_NO, null)
         {
             // Keyed by the order line's order ID and line number; the line is cached so
             // CustOrderLine does not reload it.

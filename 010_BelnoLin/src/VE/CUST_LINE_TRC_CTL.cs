@@ -14,7 +14,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Construtor
         /// </summary>
-		public CUST_LINE_TRC_CTL(DatabaseConnection db) : base(db)
+		public CUST_LINE_TRC_CTL(DatabaseConnection db) : base(db, null, null)
 		{
 		}
 	}

@@ -24,6 +24,6 @@ namespace BelnoLin.VE
             }
         }
 
-        public CUST_ORDER_BINARY(DatabaseConnection db) : base(db) { }
+        public CUST_ORDER_BINARY(DatabaseConnection db) : base(db, null, null) { }
     }
 }

@@ -148,7 +148,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Construtor
         /// </summary>
-		public CUST_ORDER_CURR(DatabaseConnection db) : base(db)
+		public CUST_ORDER_CURR(DatabaseConnection db) : base(db, null, null)
 		{
 		}
 	}

@@ -9,7 +9,7 @@ using BelnoLin.VE;
 
 namespace BelnoLin.VE
 {
-    public abstract class _CUST_ORDER_LINE : BaseDomainObject
+    public abstract partial class _CUST_ORDER_LINE : BaseDomainObject
     {
         #region Methods - Data Access
 
@@ -174,6 +174,8 @@ namespace BelnoLin.VE
                 sbSelect.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
                 sbSelect.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sbSelect.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                 sbSelect.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("SEND_ACK"))
@@ -1327,6 +1329,20 @@ namespace BelnoLin.VE
                     dbCommand.Parameters.Add(GetParameter(tableFieldObject, dataObj.USER_10));
                 }
             }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                tableFieldObject = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (_sqlWhere == string.Empty)
+                        _sqlWhere = "WHERE";
+                    else
+                        _sqlWhere = "AND";
+                    sbSelect.AppendFormat("{0} SITE_ID = {1}SITE_ID ", _sqlWhere, ParameterPrefix);
+                    
+                    dbCommand.Parameters.Add(GetParameter(tableFieldObject, dataObj.SITE_ID));
+                }
+            }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
                 tableFieldObject = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -2373,6 +2389,13 @@ namespace BelnoLin.VE
                             custOrderLine._USER_10 = null;
                         else
                             custOrderLine._USER_10 = (string)ConvertType(dataReader["USER_10"], dataReader["USER_10"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dataReader["SITE_ID"] == DBNull.Value)
+                            custOrderLine._SITE_ID = null;
+                        else
+                            custOrderLine._SITE_ID = (string)ConvertType(dataReader["SITE_ID"], dataReader["SITE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {

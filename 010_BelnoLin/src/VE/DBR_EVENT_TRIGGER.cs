@@ -10,6 +10,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class DBR_EVENT_TRIGGER : _DBR_EVENT_TRIGGER
     {
-        public DBR_EVENT_TRIGGER(DatabaseConnection db) : base(db) { }
+        public DBR_EVENT_TRIGGER(DatabaseConnection db) : base(db, null, null) { }
     }
 }

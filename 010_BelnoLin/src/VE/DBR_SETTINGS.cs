@@ -8,6 +8,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class DBR_SETTINGS : _DBR_SETTINGS
     {
-        public DBR_SETTINGS(DatabaseConnection db) : base(db) { }
+        public DBR_SETTINGS(DatabaseConnection db) : base(db, null) { }
     }
 }

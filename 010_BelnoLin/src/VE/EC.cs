@@ -25,7 +25,7 @@ namespace BelnoLin.VE
     /// Stays null until first read, so fields are loaded once per instance and later reads return
     /// the same list.
     /// </summary>
-    private List<BelnoLin.USER_DEF_FIELDS.UserData> _UserDefinedFields = null;
+    private List<USER_DEF_FIELDS.UserData> _UserDefinedFields = null;
 
     public EC(DatabaseConnection db) :
       base(db, null)
@@ -36,14 +36,14 @@ namespace BelnoLin.VE
     /// Loaded from the VMECNENT tab definitions keyed by ID. On a new record ID may still be null
     /// when this is first read.
     /// </summary>
-    public List<BelnoLin.USER_DEF_FIELDS.UserData> UserDefinedFields
+    public List<USER_DEF_FIELDS.UserData> UserDefinedFields
     {
       get 
       {
         if (_UserDefinedFields == null)
         {
             USER_DEF_FIELDS UDF = new USER_DEF_FIELDS(Database);
-            _UserDefinedFields = UDF.LoadUserDataByProgramID("VMECNENT", BelnoLin.USER_DEF_FIELDS.TabOrTableEnum.Tab, ID);
+            _UserDefinedFields = UDF.LoadUserDataByProgramID("VMECNENT", USER_DEF_FIELDS.TabOrTableEnum.Tab, ID);
         }
         return _UserDefinedFields;
       }
@@ -378,7 +378,7 @@ namespace BelnoLin.VE
     // process the UDF's
     private void SaveUDF()
     {
-      foreach (BelnoLin.USER_DEF_FIELDS.UserData DataItem in UserDefinedFields)
+      foreach (USER_DEF_FIELDS.UserData DataItem in UserDefinedFields)
       {
         // A required field with an empty value aborts the save partway through. Fields before it
         // in the list are already saved.

@@ -104,7 +104,7 @@ namespace BelnoLin.VE
         #region Constructor
         
         public IBT_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
 
         }
@@ -112,7 +112,7 @@ namespace BelnoLin.VE
         /// Takes the database and the header ID from the given transfer and keeps the transfer, so
         /// no reload is needed.
         /// </summary>
-        public IBT_LINE(IBT ibt):base(ibt.Database, ibt.ID)
+        public IBT_LINE(IBT ibt):base(ibt.Database, ibt.ID, null)
         {
             _InterBranchTransfer = ibt;
         }
@@ -198,7 +198,7 @@ namespace BelnoLin.VE
     {
 
         public IBT_LINE_TRC_CTL(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
 
         }

@@ -29,7 +29,7 @@ namespace BelnoLin.VE
         }
 
         public IBT_LINE_BINARY(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null)
         {
 
         }

@@ -28,7 +28,7 @@ namespace BelnoLin.VE
             set { _Lines = value; }
         }
         public IBT_RECEIVER(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
 
         }

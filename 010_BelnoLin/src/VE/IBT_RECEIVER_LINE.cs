@@ -31,7 +31,7 @@ namespace BelnoLin.VE
         #region Constructors
 
         public IBT_RECEIVER_LINE(DatabaseConnection db)
-            :base(db)
+            :base(db, null, null)
         {
             
         }

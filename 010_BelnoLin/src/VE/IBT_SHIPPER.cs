@@ -31,7 +31,7 @@ namespace BelnoLin.VE
         }
 
         public IBT_SHIPPER(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
 
         }

@@ -27,7 +27,7 @@ namespace BelnoLin.VE
         public string LOCATION_ID;
 
         public IBT_SHIPPER_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
         public IBT_SHIPPER IBTShipper

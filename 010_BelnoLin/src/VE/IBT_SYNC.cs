@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class IBT_SYNC : _IBT_SYNC
     {
         public IBT_SYNC(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
         }
     }

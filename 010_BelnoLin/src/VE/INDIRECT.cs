@@ -13,7 +13,7 @@ namespace BelnoLin.VE
     {
 
         public INDIRECT(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
         }
     }

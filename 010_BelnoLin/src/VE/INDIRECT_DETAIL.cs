@@ -12,8 +12,8 @@ namespace BelnoLin.VE
     /// </summary>
     public class INDIRECT_DETAIL : _INDIRECT_DETAIL
     {
-        public INDIRECT_DETAIL(BelnoLin.AllObjects.DatabaseConnection db)
-            : base(db)
+        public INDIRECT_DETAIL(BelnoLin.DatabaseConnection db)
+            : base(db, null, null, null)
         {
         }
     }

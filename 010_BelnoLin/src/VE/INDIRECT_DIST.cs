@@ -7,6 +7,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class INDIRECT_DIST : _INDIRECT_DIST
     {
-        public INDIRECT_DIST(DatabaseConnection db) : base(db) { }
+        public INDIRECT_DIST(DatabaseConnection db) : base(db, null, null, null, null) { }
     }
 }

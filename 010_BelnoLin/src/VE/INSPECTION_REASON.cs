@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class INSPECTION_REASON : _INSPECTION_REASON
     {
         public INSPECTION_REASON(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
         }
     }

@@ -39,7 +39,7 @@ namespace BelnoLin.VE
         }
 
         public INSTALLMENT(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
         protected override void BaseDomainObject_BeforeDatabaseInsert(object sender, DatabaseEventArgs args)

@@ -30,7 +30,7 @@ namespace BelnoLin.VE
         }
 
         public INSTALLMENT_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null)
         {
         }
 

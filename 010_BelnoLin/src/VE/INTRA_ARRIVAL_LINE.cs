@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class INTRA_ARRIVAL_LINE : _INTRA_ARRIVAL_LINE
     {
         public INTRA_ARRIVAL_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class INTRA_CNSN_RCVR_LN : _INTRA_CNSN_RCVR_LN
     {
         public INTRA_CNSN_RCVR_LN(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class INTRA_DISPTCH_LINE : _INTRA_DISPTCH_LINE
     {
         public INTRA_DISPTCH_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class INTRA_RECEIVR_LINE : _INTRA_RECEIVR_LINE
     {
         public INTRA_RECEIVR_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class INTRA_SHIPPER_LINE : _INTRA_SHIPPER_LINE
     {
         public INTRA_SHIPPER_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

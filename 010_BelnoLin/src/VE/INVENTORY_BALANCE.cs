@@ -8,7 +8,7 @@ namespace BelnoLin.VE
     public class INVENTORY_BALANCE : _INVENTORY_BALANCE
     {
         public INVENTORY_BALANCE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null, null, null)
         {
         }
     }

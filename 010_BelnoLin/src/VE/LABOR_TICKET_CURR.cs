@@ -11,6 +11,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class LABOR_TICKET_CURR : _LABOR_TICKET_CURR
 	{
-		public LABOR_TICKET_CURR(DatabaseConnection db) : base(db) { }
+		public LABOR_TICKET_CURR(DatabaseConnection db) : base(db, null, null) { }
 	}
 }

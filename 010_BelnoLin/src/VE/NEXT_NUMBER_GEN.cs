@@ -11,6 +11,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class NEXT_NUMBER_GEN : _NEXT_NUMBER_GEN
 	{
-		public NEXT_NUMBER_GEN(DatabaseConnection db) : base(db) { }
+		public NEXT_NUMBER_GEN(DatabaseConnection db) : base(db, null, null) { }
 	}
 }

@@ -30,7 +30,7 @@ namespace BelnoLin.VE
         /// Constructor
         /// </summary>
         /// <param name="db"></param>
-        public OPERATION(DatabaseConnection db) : base(db)
+        public OPERATION(DatabaseConnection db) : base(db, null, null, null, null, null, null)
         {
             DNU();
         }
@@ -39,7 +39,7 @@ namespace BelnoLin.VE
         /// Takes the key and Database from the work order and sets it as parent, so saves need no
         /// further key lookup.
         /// </summary>
-        public OPERATION(WORK_ORDER wo) : base(wo.Database, wo.TYPE, wo.BASE_ID, wo.LOT_ID, wo.SPLIT_ID, wo.SUB_ID)
+        public OPERATION(WORK_ORDER wo) : base(wo.Database, wo.TYPE, wo.BASE_ID, wo.LOT_ID, wo.SPLIT_ID, wo.SUB_ID, null)
         {
             ParentWO = wo;
             DNU();

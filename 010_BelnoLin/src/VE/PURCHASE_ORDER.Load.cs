@@ -87,6 +87,7 @@ namespace BelnoLin.VE
       if (_TableObjectSchema.Fields.ContainsKey("USER_8")) selectQueryText.Append(",USER_8 ");
       if (_TableObjectSchema.Fields.ContainsKey("USER_9")) selectQueryText.Append(",USER_9 ");
       if (_TableObjectSchema.Fields.ContainsKey("USER_10")) selectQueryText.Append(",USER_10 ");
+      if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) selectQueryText.Append(",SITE_ID ");
       if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) selectQueryText.Append(",UDF_LAYOUT_ID ");
       if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_ADDR_ID")) selectQueryText.Append(",DISPATCH_ADDR_ID ");
       if (_TableObjectSchema.Fields.ContainsKey("CARRIER_ID")) selectQueryText.Append(",CARRIER_ID ");
@@ -703,6 +704,16 @@ namespace BelnoLin.VE
           loadCmd.Parameters.Add(GetParameter(field, dataObj.USER_10));
         }
       }
+      if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+      {
+        field = _TableObjectSchema.Fields["SITE_ID"];
+        if (dataObj.SITE_ID != null)
+        {
+          if (conj == string.Empty) conj = "WHERE"; else conj = "AND";
+          selectQueryText.AppendFormat("{0} SITE_ID = {1}SITE_ID ", conj, ParameterPrefix);
+          loadCmd.Parameters.Add(GetParameter(field, dataObj.SITE_ID));
+        }
+      }
       if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
       {
         field = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1305,6 +1316,13 @@ namespace BelnoLin.VE
               tmpObj._USER_10 = null;
             else
               tmpObj._USER_10 = (string)ConvertType(dataReader["USER_10"], dataReader["USER_10"].GetType(), typeof(string));
+          }
+          if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") )
+          {
+            if (dataReader["SITE_ID"] == DBNull.Value)
+              tmpObj._SITE_ID = null;
+            else
+              tmpObj._SITE_ID = (string)ConvertType(dataReader["SITE_ID"], dataReader["SITE_ID"].GetType(), typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") )
           {

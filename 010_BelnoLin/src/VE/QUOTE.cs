@@ -19,7 +19,7 @@ namespace BelnoLin.VE
         List<USER_DEF_FIELDS> _UserDefinedFields;
 
         public QUOTE(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         { }
 
         /// <summary>

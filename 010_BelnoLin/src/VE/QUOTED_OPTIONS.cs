@@ -8,6 +8,6 @@ namespace BelnoLin.VE
     [Serializable]
     public class QUOTED_OPTIONS : _QUOTED_OPTIONS
     {
-        public QUOTED_OPTIONS(DatabaseConnection db) :base(db) { }
+        public QUOTED_OPTIONS(DatabaseConnection db) :base(db, null, null, null) { }
     }
 }

@@ -5,7 +5,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class QUOTE_BINARY : _QUOTE_BINARY
     {
-        public QUOTE_BINARY(DatabaseConnection db) : base(db) { }
+        public QUOTE_BINARY(DatabaseConnection db) : base(db, null, null) { }
 
         /// <summary>
         /// Setting null or an empty string clears BITS and sets BITS_LENGTH to 0; otherwise

@@ -23,7 +23,7 @@ namespace BelnoLin.VE
         List<USER_DEF_FIELDS> _UserDefinedFields;
 
         public QUOTE_LINE(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
         /// <summary>
@@ -31,7 +31,7 @@ namespace BelnoLin.VE
         /// the key to be set.
         /// </summary>
         public QUOTE_LINE(QUOTE quote)
-            : base(quote.Database, quote.ID)
+            : base(quote.Database, quote.ID, null)
         {
             this.Parent = quote;
         }

@@ -5,7 +5,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class QUOTE_OPT_BINARY : _QUOTE_OPT_BINARY
     {
-        public QUOTE_OPT_BINARY(DatabaseConnection db) : base(db) { }
+        public QUOTE_OPT_BINARY(DatabaseConnection db) : base(db, null, null, null, null) { }
 
         /// <summary>
         /// Null or empty text clears BITS and sets BITS_LENGTH to 0; otherwise BITS_LENGTH counts

@@ -6,7 +6,7 @@ namespace BelnoLin.VE
     [Serializable]
     public class QUOTE_ORDER : _QUOTE_ORDER
     {
-        public QUOTE_ORDER(DatabaseConnection db) :base(db) { }
+        public QUOTE_ORDER(DatabaseConnection db) :base(db, null, null) { }
 
         /// <summary>
         /// Sets CREATE_DATE on insert only when the caller left it null.

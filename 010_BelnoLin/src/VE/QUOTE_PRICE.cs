@@ -9,11 +9,11 @@ namespace BelnoLin.VE
     [Serializable]
     public class QUOTE_PRICE : _QUOTE_PRICE
     {
-        public QUOTE_PRICE(DatabaseConnection db) : base(db)
+        public QUOTE_PRICE(DatabaseConnection db) : base(db, null, null, null)
         {
         }
         public QUOTE_PRICE(QUOTE_LINE quoteLine)
-            : base(quoteLine.Database, quoteLine.QUOTE_ID, quoteLine.LINE_NO)
+            : base(quoteLine.Database, quoteLine.QUOTE_ID, quoteLine.LINE_NO, null)
         {
             this.Parent = quoteLine;
         }

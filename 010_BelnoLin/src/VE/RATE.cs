@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class RATE : _RATE
 	{
 		public RATE(DatabaseConnection db)
-			:base(db)
+			:base(db, null)
 		{
 		}
 	}

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class RATE_DETAIL : _RATE_DETAIL
 	{
 		public RATE_DETAIL(DatabaseConnection db)
-			:base(db)
+			:base(db, null, null, null)
 		{
 		}
 	}

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class RCR_GJ : _RCR_GJ
 	{
 		public RCR_GJ(DatabaseConnection db)
-			:base(db)
+			:base(db, null)
 		{
 		}
 	}

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class RCR_GJ_LINE : _RCR_GJ_LINE
 	{
 		public RCR_GJ_LINE(DatabaseConnection db)
-			:base(db)
+			:base(db, null, null)
 		{
 		}
 	}

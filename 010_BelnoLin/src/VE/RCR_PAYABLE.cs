@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class RCR_PAYABLE : _RCR_PAYABLE
 	{
 		public RCR_PAYABLE(DatabaseConnection db)
-			:base(db)
+			:base(db, null)
 		{
 		}
 	}

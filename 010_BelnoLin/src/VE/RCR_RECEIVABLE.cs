@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class RCR_RECEIVABLE : _RCR_RECEIVABLE
 	{
 		public RCR_RECEIVABLE(DatabaseConnection db)
-			:base(db)
+			:base(db, null)
 		{
 		}
 	}

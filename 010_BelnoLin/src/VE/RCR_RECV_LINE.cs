@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class RCR_RECV_LINE : _RCR_RECV_LINE
 	{
 		public RCR_RECV_LINE(DatabaseConnection db)
-			:base(db)
+			:base(db, null, null)
 		{
 		}
 	}

@@ -8,6 +8,6 @@ namespace BelnoLin.VE
     [Serializable]
     public class RCR_RECV_SHARE : _RCR_RECV_SHARE
     {
-        public RCR_RECV_SHARE(DatabaseConnection db) :base(db) { }
+        public RCR_RECV_SHARE(DatabaseConnection db) :base(db, null, null) { }
     }
 }

@@ -8,6 +8,6 @@ namespace BelnoLin.VE
     [Serializable]
     public class REASON : _REASON
     {
-        public REASON(DatabaseConnection db) :base(db) { }
+        public REASON(DatabaseConnection db) :base(db, null, null) { }
     }
 }

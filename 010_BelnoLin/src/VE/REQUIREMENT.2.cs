@@ -1192,7 +1192,7 @@ namespace BelnoLin.VE
                     // This fires once per row, in reader order, while the reader is still open. A
                     // handler that runs another command on the same connection runs during the
                     // read.
-                    if (this.OnLoadEvent != null) { this.OnLoadEvent(b, new EventArgs()); }
+                    if (OnLoadEvent != null) { OnLoadEvent(b, new EventArgs()); }
                 }
 
                 // The reader is closed before the command is disposed. The using block would also
@@ -1203,7 +1203,7 @@ namespace BelnoLin.VE
             
             // The list event fires once, after every row is read and the reader is closed. It also
             // fires for an empty list, so handlers must accept zero rows.
-            if (this.OnMultiLoadEvent != null) { this.OnMultiLoadEvent(list, new EventArgs()); }
+            if (OnMultiLoadEvent != null) { OnMultiLoadEvent(list, new EventArgs()); }
             
             // The caller owns the returned list. Its objects are in the order the database
             // returned them, since no ORDER BY is added unless appendSqlWhere supplies one.

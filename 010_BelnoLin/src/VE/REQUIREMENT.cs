@@ -15,7 +15,7 @@ namespace BelnoLin.VE
 	/// <summary>
 	/// REQUIREMENT object for VE schema.
 	/// </summary>
-	public class REQUIREMENT: _REQUIREMENT
+	public partial class REQUIREMENT: _REQUIREMENT
 	{
 		WORK_ORDER _WO_Header;
 		private PART _PART = null;

@@ -2,7 +2,6 @@ using BelnoLin.AllObjects;
 using BelnoLin.DBConnect;
 using BelnoLin.Schema;
 using BelnoLin.VE;
-using BelnoLin.Synergy;
 
 namespace BelnoLin.VE
 {

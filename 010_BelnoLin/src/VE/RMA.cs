@@ -5,7 +5,6 @@ using BelnoLin.AllObjects;
 using BelnoLin.DBConnect;
 using BelnoLin.Schema;
 using BelnoLin.VE;
-using BelnoLin.Synergy;
 
 namespace BelnoLin.VE
 {
@@ -111,7 +110,7 @@ namespace BelnoLin.VE
 
 			// Takes the next ID from the numbering table only when the caller gave none.
 			if (string.IsNullOrEmpty(this.ID))
-				this.ID = BelnoLin.Synergy.Common.GetNextNumber(this.Database, "RMA", "ID");
+				this.ID = Common.GetNextNumber(this.Database, "RMA", "ID");
 
 			CUSTOMER_ORDER itemOrder;
 			if (ORG_CUST_ORDER_ID != null)

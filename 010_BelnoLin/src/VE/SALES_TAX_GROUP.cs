@@ -78,7 +78,7 @@ namespace BelnoLin.VE
         #endregion
 
         public SALES_TAX_GROUP(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
         }
     }

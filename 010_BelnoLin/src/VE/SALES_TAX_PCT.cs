@@ -87,7 +87,7 @@ namespace BelnoLin.VE
         /// </summary>
         /// <param name="db"></param>
         public SALES_TAX_PCT(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

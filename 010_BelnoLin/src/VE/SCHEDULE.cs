@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SCHEDULE : _SCHEDULE
     {
         public SCHEDULE(DatabaseConnection db)
-            : base(db)
+            : base(db, null)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SCHEDULER_RUN_LOG : _SCHEDULER_RUN_LOG
     {
         public SCHEDULER_RUN_LOG(DatabaseConnection db)
-            : base(db)
+            : base(db, null, null)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SCHEDULE_GROUP : _SCHEDULE_GROUP
     {
 		public SCHEDULE_GROUP(DatabaseConnection db)
-			: base(db)
+			: base(db, null)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SECURITY_CLASS : _SECURITY_CLASS
     {
 		public SECURITY_CLASS(DatabaseConnection db)
-			: base(db)
+			: base(db, null)
         {
         }
     }

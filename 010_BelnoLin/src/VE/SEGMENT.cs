@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SEGMENT : _SEGMENT
     {
 		public SEGMENT(DatabaseConnection db)
-			: base(db)
+			: base(db, null)
         {
         }
     }

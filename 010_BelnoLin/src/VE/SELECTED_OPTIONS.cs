@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SELECTED_OPTIONS : _SELECTED_OPTIONS
     {
 		public SELECTED_OPTIONS(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null, null)
         {
         }
     }

@@ -39,7 +39,7 @@ namespace BelnoLin.VE
         }
 
 		public SELECT_OPT_BINARY(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null, null, null)
         {
         }
     }

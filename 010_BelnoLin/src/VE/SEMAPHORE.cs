@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SEMAPHORE : _SEMAPHORE
     {
 		public SEMAPHORE(DatabaseConnection db)
-			: base(db)
+			: base(db, null)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SERIES_MODEL_PART : _SERIES_MODEL_PART
     {
 		public SERIES_MODEL_PART(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null)
         {
         }
     }

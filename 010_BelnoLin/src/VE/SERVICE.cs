@@ -8,10 +8,10 @@ namespace BelnoLin.VE
     /// Keeps the service's "D" type specification text in a SERVICE_BINARY row that is saved and
     /// deleted with the service.
     /// </summary>
-    public class SERVICE : _SERVICE
+    public partial class SERVICE : _SERVICE
     {
 		public SERVICE(DatabaseConnection db)
-			: base(db)
+			: base(db, null)
         {
         }
 

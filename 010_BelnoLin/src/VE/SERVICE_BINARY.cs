@@ -39,7 +39,7 @@ namespace BelnoLin.VE
         }
 
 		public SERVICE_BINARY(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SERVICE_DISPATCH : _SERVICE_DISPATCH
     {
 		public SERVICE_DISPATCH(DatabaseConnection db)
-			: base(db)
+			: base(db, null)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SERVICE_DISPATCHED : _SERVICE_DISPATCHED
     {
 		public SERVICE_DISPATCHED(DatabaseConnection db)
-			: base(db)
+			: base(db, null)
         {
         }
     }

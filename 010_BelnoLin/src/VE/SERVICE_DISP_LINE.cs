@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SERVICE_DISP_LINE : _SERVICE_DISP_LINE
     {
 		public SERVICE_DISP_LINE(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null)
         {
         }
     }

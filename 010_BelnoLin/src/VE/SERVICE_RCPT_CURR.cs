@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SERVICE_RCPT_CURR : _SERVICE_RCPT_CURR
     {
 		public SERVICE_RCPT_CURR(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null)
         {
         }
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class SERVICE_RCVR_DISP : _SERVICE_RCVR_DISP
     {
 		public SERVICE_RCVR_DISP(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null, null, null)
         {
         }
     }

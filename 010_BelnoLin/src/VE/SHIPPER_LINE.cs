@@ -593,6 +593,7 @@ ORDER BY LOCATION_ID
 
                         var info2 = new INVENTORY_TRANS(s.Database)
                         {
+                            SITE_ID = s.SITE_ID,
                             CUST_ORDER_ID = d.CustOrderID,
                             CUST_ORDER_LINE_NO = d.CustOrderLineNo,
                             LOCATION_ID = d.Location,
@@ -658,6 +659,7 @@ ORDER BY LOCATION_ID
                     // shipped quantity.
                     var info2 = new INVENTORY_TRANS(s.Database)
                     {
+                        SITE_ID = s.SITE_ID,
                         CUST_ORDER_ID = d.CustOrderID,
                         CUST_ORDER_LINE_NO = d.CustOrderLineNo,
                         LOCATION_ID = d.Location,

@@ -10,7 +10,7 @@ namespace BelnoLin.VE
 /// Represents the SOA NOUN object, this object's information will
 /// be loaded/saved from the SOA_NOUN table.
 /// </summary>
-public class SOA_NOUN : _SOA_NOUN
+public partial class SOA_NOUN : _SOA_NOUN
 {
     #region Constructors
 

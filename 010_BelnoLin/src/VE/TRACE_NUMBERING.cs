@@ -32,7 +32,7 @@ namespace BelnoLin.VE
                 return string.Format("{0}{1}{2}", alphaPrefix, nextNumber, alphaSuffix);
             }
         }
-        public TRACE_NUMBERING(DatabaseConnection db) : base(db) { }
+        public TRACE_NUMBERING(DatabaseConnection db) : base(db, null) { }
         /// <summary>
         /// Saves the counter after each use and skips IDs that already exist for the part,
         /// recursing until a free one is found.

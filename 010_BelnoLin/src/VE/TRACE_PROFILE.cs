@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class TRACE_PROFILE : _TRACE_PROFILE
     {
-        public TRACE_PROFILE(DatabaseConnection db) : base(db) { }
+        public TRACE_PROFILE(DatabaseConnection db) : base(db, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class TRACE_SERV_DISP : _TRACE_SERV_DISP
     {
-        public TRACE_SERV_DISP(DatabaseConnection db) : base(db) { }
+        public TRACE_SERV_DISP(DatabaseConnection db) : base(db, null, null, null, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class TRACE_SERV_TRANS : _TRACE_SERV_TRANS
     {
-        public TRACE_SERV_TRANS(DatabaseConnection db) : base(db) { }
+        public TRACE_SERV_TRANS(DatabaseConnection db) : base(db, null, null, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class TRANSIT_TIME : _TRANSIT_TIME
     {
-        public TRANSIT_TIME(DatabaseConnection db) : base(db) { }
+        public TRANSIT_TIME(DatabaseConnection db) : base(db, null, null) { }
     }
 }

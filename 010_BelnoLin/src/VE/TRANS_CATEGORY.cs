@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class TRANS_CATEGORY : _TRANS_CATEGORY
     {
-        public TRANS_CATEGORY(DatabaseConnection db) : base(db) { }
+        public TRANS_CATEGORY(DatabaseConnection db) : base(db, null) { }
     }
 }

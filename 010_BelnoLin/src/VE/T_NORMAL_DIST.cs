@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class T_NORMAL_DIST : _T_NORMAL_DIST
     {
-        public T_NORMAL_DIST(DatabaseConnection db) : base(db) { }
+        public T_NORMAL_DIST(DatabaseConnection db) : base(db, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class T_SEC_APPROX_K1 : _T_SEC_APPROX_K1
     {
-        public T_SEC_APPROX_K1(DatabaseConnection db) : base(db) { }
+        public T_SEC_APPROX_K1(DatabaseConnection db) : base(db, null) { }
     }
 }

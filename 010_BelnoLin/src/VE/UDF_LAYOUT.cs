@@ -151,7 +151,7 @@ namespace BelnoLin.VE
                 return _UDFLables;
             }
         }
-        public UDF_LAYOUT(DatabaseConnection db) : base(db) { }
+        public UDF_LAYOUT(DatabaseConnection db) : base(db, null) { }
         /// <summary>
         /// Rebuilds UDF_LABELS from the array: each non-empty label is quoted and always nine
         /// commas separate the ten slots. Labels x and z in slots 1 and 3 give "x",,"z",,,,,,,

@@ -2,6 +2,6 @@ namespace BelnoLin.VE
 {
     public class UNITS_CONVERSION : _UNITS_CONVERSION
     {
-        public UNITS_CONVERSION(DatabaseConnection db) : base(db) { }
+        public UNITS_CONVERSION(DatabaseConnection db) : base(db, null, null) { }
     }
 }

@@ -31,6 +31,6 @@ namespace BelnoLin.VE
                 }
             }
         }
-        public UNP_MNT_BINARY(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_BINARY(DatabaseConnection db) : base(db, null, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_CALLS : _UNP_MNT_CALLS
     {
-        public UNP_MNT_CALLS(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_CALLS(DatabaseConnection db) : base(db, null) { }
     }
 }

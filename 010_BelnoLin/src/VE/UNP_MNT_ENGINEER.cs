@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_ENGINEER : _UNP_MNT_ENGINEER
     {
-        public UNP_MNT_ENGINEER(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_ENGINEER(DatabaseConnection db) : base(db, null, null, null, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_ESCALATION : _UNP_MNT_ESCALATION
     {
-        public UNP_MNT_ESCALATION(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_ESCALATION(DatabaseConnection db) : base(db, null) { }
     }
 }

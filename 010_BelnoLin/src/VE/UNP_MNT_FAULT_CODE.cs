@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_FAULT_CODE : _UNP_MNT_FAULT_CODE
     {
-        public UNP_MNT_FAULT_CODE(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_FAULT_CODE(DatabaseConnection db) : base(db, null, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_FAULT_TYPE : _UNP_MNT_FAULT_TYPE
     {
-        public UNP_MNT_FAULT_TYPE(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_FAULT_TYPE(DatabaseConnection db) : base(db, null) { }
     }
 }

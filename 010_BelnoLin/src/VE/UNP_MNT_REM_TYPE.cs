@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_REM_TYPE : _UNP_MNT_REM_TYPE
     {
-        public UNP_MNT_REM_TYPE(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_REM_TYPE(DatabaseConnection db) : base(db, null) { }
     }
 }

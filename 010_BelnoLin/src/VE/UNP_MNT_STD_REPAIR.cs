@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_STD_REPAIR : _UNP_MNT_STD_REPAIR
     {
-        public UNP_MNT_STD_REPAIR(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_STD_REPAIR(DatabaseConnection db) : base(db, null, null, null, null, null, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UNP_MNT_URGENCY : _UNP_MNT_URGENCY
     {
-        public UNP_MNT_URGENCY(DatabaseConnection db) : base(db) { }
+        public UNP_MNT_URGENCY(DatabaseConnection db) : base(db, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class UOM_CATEGORY : _UOM_CATEGORY
     {
-        public UOM_CATEGORY(DatabaseConnection db) : base(db) { }
+        public UOM_CATEGORY(DatabaseConnection db) : base(db, null) { }
     }
 }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class USAGE_ANALYSIS : _USAGE_ANALYSIS
     {
-        public USAGE_ANALYSIS(DatabaseConnection db) : base(db) { }
+        public USAGE_ANALYSIS(DatabaseConnection db) : base(db, null) { }
     }
 }

@@ -110,6 +110,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) l.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) l.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) l.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) l.Append(",SITE_ID ");
             // UDF_LAYOUT_ID and the columns after it are written only when the schema reports
             // them, just like every other column.
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) l.Append(",UDF_LAYOUT_ID ");
@@ -639,6 +640,12 @@ namespace BelnoLin.VE
                 field = _TableObjectSchema.Fields["USER_10"];
                 l.AppendFormat(", {0}USER_10 ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _USER_10));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                field = _TableObjectSchema.Fields["SITE_ID"];
+                l.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+                cmd.Parameters.Add(GetParameter(field, _SITE_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {

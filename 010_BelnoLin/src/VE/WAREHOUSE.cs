@@ -5,7 +5,7 @@ namespace BelnoLin.VE
     /// <summary>
     /// Warehouse entity; on insert its yes/no flags get defaults.
     /// </summary>
-    public class WAREHOUSE : _WAREHOUSE
+    public partial class WAREHOUSE : _WAREHOUSE
     {
         public WAREHOUSE(DatabaseConnection db) : base(db, null) { }
 

@@ -131,7 +131,7 @@ namespace BelnoLin.VE
 
     }
 
-      public _ACCOUNT(BelnoLin.Schema.DatabaseConnection db, string id_)
+      public _ACCOUNT(BelnoLin.DatabaseConnection db, string id_)
     : base("ACCOUNT", "VE")
     {
       // The schema must be loaded before anything else, because every query below includes a

@@ -201,7 +201,7 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("SELECT COUNT(*) ");
 			sql.Append("FROM ACCOUNT_AT_NATIVE ");
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			String sep = string.Empty;
 			
 			#region Fields
@@ -304,7 +304,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("CREDIT_AMOUNT")) sql.Append(",CREDIT_AMOUNT ");
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) sql.Append(",CURRENCY_ID ");
 			sql.Append("FROM ACCOUNT_AT_NATIVE ");
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			String sep = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("ACCOUNT_ID")) {
 				field = _TableObjectSchema.Fields["ACCOUNT_ID"];
@@ -469,7 +469,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("CREDIT_AMOUNT")) sql.Append(",CREDIT_AMOUNT ");
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) sql.Append(",CURRENCY_ID ");
 			sql.Append("FROM ACCOUNT_AT_NATIVE ");
-			BusinessObjects.Schema.FieldObjectDefinition field; String sep = string.Empty;
+			BelnoLin.Schema.FieldObjectDefinition field; String sep = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("ACCOUNT_ID")) {
 				field = _TableObjectSchema.Fields["ACCOUNT_ID"];
 				if (dataObj.ACCOUNT_ID != null) {
@@ -639,7 +639,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("CREDIT_AMOUNT")) sql.Append(",CREDIT_AMOUNT ");
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) sql.Append(",CURRENCY_ID ");
 			sql.Append("FROM ACCOUNT_AT_NATIVE ");
-			BusinessObjects.Schema.FieldObjectDefinition field; String sep = string.Empty;
+			BelnoLin.Schema.FieldObjectDefinition field; String sep = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("ACCOUNT_ID")) {
 				field = _TableObjectSchema.Fields["ACCOUNT_ID"];
 				if (dataObj.ACCOUNT_ID != null) {
@@ -783,7 +783,7 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("DELETE ");
 			sql.Append("FROM ACCOUNT_AT_NATIVE ");
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			// ACCOUNT_ID always opens the WHERE clause, and the remaining keys are joined with AND
 			// in a fixed order.
 			if (_ACCOUNT_ID == null)
@@ -851,7 +851,7 @@ namespace BelnoLin.VE
 			IDbCommand dbCommand = CreateNewCommand;
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE ACCOUNT_AT_NATIVE ");
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			// first stays false until one column has been written, so the first assignment gets
 			// "SET" and later ones get a comma.
 			Boolean first = false;// SET  
@@ -953,7 +953,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) sql.Append(",CURRENCY_ID ");
 			sql.Append(") ");
 			sql.Append("VALUES ( ");
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			if (_TableObjectSchema.Fields.ContainsKey("ACCOUNT_ID")) {
 				field = _TableObjectSchema.Fields["ACCOUNT_ID"];
 				sql.AppendFormat(" {0}ACCOUNT_ID ", ParameterPrefix);

@@ -74,7 +74,7 @@ namespace BelnoLin.VE
         /// The schema must be loaded before any query, since every query checks
         /// _TableObjectSchema.Fields. A null id_ leaves _ID at its default of null.
         /// </summary>
-        public _ADJ_REASON(Synergy.DataAccess.DatabaseConnection db, string id_) : base("ADJ_REASON", "VE")
+        public _ADJ_REASON(BelnoLin.DatabaseConnection db, string id_) : base("ADJ_REASON", "VE")
         {
             Database = db;
             base.LoadTableObjectSchema();

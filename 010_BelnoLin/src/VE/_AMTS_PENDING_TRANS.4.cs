@@ -1547,7 +1547,7 @@ namespace BelnoLin.VE
                     dataList.Add(data);
                     // This fires once per row while the reader is still open. A handler runs
                     // before later rows are read, and an exception it throws stops the load.
-                    if (this.OnLoadEvent != null) this.OnLoadEvent(data, new EventArgs());
+                    if (OnLoadEvent != null) OnLoadEvent(data, new EventArgs());
                 }
                 // The reader is closed explicitly inside the using block, and the using block
                 // disposes it as well.
@@ -1558,8 +1558,8 @@ namespace BelnoLin.VE
 		    cmd.Dispose();
 		    // This fires once with the full list after all reading is finished. It fires even when
 		    // the list is empty.
-		    if (this.OnMultiLoadEvent != null)
-                this.OnMultiLoadEvent(dataList, new EventArgs());
+		    if (OnMultiLoadEvent != null)
+                OnMultiLoadEvent(dataList, new EventArgs());
 		    // The list that is returned is the same instance passed to OnMultiLoadEvent, so any
 		    // changes a handler made to it are visible to the caller.
 		    return dataList;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Web;
+using System.ComponentModel;
 using BelnoLin;
 using BelnoLin.Attributes;
 using BelnoLin.AllObjects;

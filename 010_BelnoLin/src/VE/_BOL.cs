@@ -55,6 +55,7 @@ namespace BelnoLin.VE
         internal string _WSA_ID; 
         internal string _SEAL_NUMBER; 
         internal string _PRO_NUMBER; 
+        internal string _SITE_ID; 
         internal decimal? _NET_SHIP_WEIGHT; 
         
         /// <summary>
@@ -533,6 +534,19 @@ namespace BelnoLin.VE
             }
         }
 
+            public string SITE_ID
+        {
+            get
+            {
+                return _SITE_ID;
+            }
+            set
+            {
+                this._SITE_ID = value;
+                this.NotifyChanged("SITE_ID");
+            }
+        }
+
             public decimal? NET_SHIP_WEIGHT
         {
             get
@@ -753,6 +767,8 @@ namespace BelnoLin.VE
                 sb.Append(",SEAL_NUMBER ");
             if (this._TableObjectSchema.Fields.ContainsKey("PRO_NUMBER"))
                 sb.Append(",PRO_NUMBER ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sb.Append(",SITE_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
                 sb.Append(",NET_SHIP_WEIGHT ");
 
@@ -938,6 +954,10 @@ namespace BelnoLin.VE
                     {
                         if (reader["PRO_NUMBER"] == System.DBNull.Value) newBOL._PRO_NUMBER = null; else newBOL._PRO_NUMBER = (string)ConvertType(reader["PRO_NUMBER"], reader["PRO_NUMBER"].GetType(), typeof(string));
                     }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (reader["SITE_ID"] == System.DBNull.Value) newBOL._SITE_ID = null; else newBOL._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
+                    }
                     if (_TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
                     {
                         if (reader["NET_SHIP_WEIGHT"] == System.DBNull.Value) newBOL._NET_SHIP_WEIGHT = null; else newBOL._NET_SHIP_WEIGHT = (decimal?)ConvertType(reader["NET_SHIP_WEIGHT"], reader["NET_SHIP_WEIGHT"].GetType(), typeof(decimal?));
@@ -1067,6 +1087,8 @@ namespace BelnoLin.VE
                 sb.Append(",SEAL_NUMBER ");
             if (this._TableObjectSchema.Fields.ContainsKey("PRO_NUMBER"))
                 sb.Append(",PRO_NUMBER ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sb.Append(",SITE_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
                 sb.Append(",NET_SHIP_WEIGHT ");
 
@@ -1442,6 +1464,16 @@ namespace BelnoLin.VE
                     dbcmd.Parameters.Add(GetParameter(fld, dataObj.PRO_NUMBER));
 				}
             }
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fld = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null) {
+                    if (whereAnd == string.Empty) whereAnd = "WHERE";
+                    else whereAnd = "AND";
+                    sb.AppendFormat("{0} SITE_ID = {1}SITE_ID ", whereAnd, ParameterPrefix);
+                    dbcmd.Parameters.Add(GetParameter(fld, dataObj.SITE_ID));
+				}
+            }
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
             {
                 fld = _TableObjectSchema.Fields["NET_SHIP_WEIGHT"];
@@ -1620,6 +1652,10 @@ namespace BelnoLin.VE
                     {
                         if (reader["PRO_NUMBER"] == System.DBNull.Value) newBOL._PRO_NUMBER = null; else newBOL._PRO_NUMBER = (string)ConvertType(reader["PRO_NUMBER"], reader["PRO_NUMBER"].GetType(), typeof(string));
                     }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (reader["SITE_ID"] == System.DBNull.Value) newBOL._SITE_ID = null; else newBOL._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
+                    }
                     if (_TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
                     {
                         if (reader["NET_SHIP_WEIGHT"] == System.DBNull.Value) newBOL._NET_SHIP_WEIGHT = null; else newBOL._NET_SHIP_WEIGHT = (decimal?)ConvertType(reader["NET_SHIP_WEIGHT"], reader["NET_SHIP_WEIGHT"].GetType(), typeof(decimal?));
@@ -1741,6 +1777,8 @@ namespace BelnoLin.VE
                 sb.Append(",SEAL_NUMBER ");
             if (this._TableObjectSchema.Fields.ContainsKey("PRO_NUMBER"))
                 sb.Append(",PRO_NUMBER ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sb.Append(",SITE_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
                 sb.Append(",NET_SHIP_WEIGHT ");
 
@@ -2114,6 +2152,16 @@ namespace BelnoLin.VE
                     dbcmd.Parameters.Add(GetParameter(fld, dataObj.PRO_NUMBER));
 				}
             }
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fld = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null) {
+                    if (whereAnd == string.Empty) whereAnd = "WHERE";
+                    else whereAnd = "AND";
+                    sb.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", whereAnd, ParameterPrefix);
+                    dbcmd.Parameters.Add(GetParameter(fld, dataObj.SITE_ID));
+				}
+            }
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
             {
                 fld = _TableObjectSchema.Fields["NET_SHIP_WEIGHT"];
@@ -2285,6 +2333,10 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("PRO_NUMBER"))
                     {
                         if (reader["PRO_NUMBER"] == System.DBNull.Value) newBOL._PRO_NUMBER = null; else newBOL._PRO_NUMBER = (string)ConvertType(reader["PRO_NUMBER"], reader["PRO_NUMBER"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (reader["SITE_ID"] == System.DBNull.Value) newBOL._SITE_ID = null; else newBOL._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
                     {
@@ -2605,6 +2657,13 @@ namespace BelnoLin.VE
                 dbcmd.Parameters.Add(GetParameter(fld, this._PRO_NUMBER));
                 hasPreviousParam = true;
 			}
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !this.DNUFields.Contains("SITE_ID"))
+            {
+                fld = _TableObjectSchema.Fields["SITE_ID"];
+                sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix , (hasPreviousParam ? "," : "SET"));
+                dbcmd.Parameters.Add(GetParameter(fld, this._SITE_ID));
+                hasPreviousParam = true;
+			}
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT") && !this.DNUFields.Contains("NET_SHIP_WEIGHT"))
             {
                 fld = _TableObjectSchema.Fields["NET_SHIP_WEIGHT"];
@@ -2720,6 +2779,8 @@ namespace BelnoLin.VE
                 sb.Append(",SEAL_NUMBER ");
             if (this._TableObjectSchema.Fields.ContainsKey("PRO_NUMBER"))
                 sb.Append(",PRO_NUMBER ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sb.Append(",SITE_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
                 sb.Append(",NET_SHIP_WEIGHT ");
 
@@ -2951,6 +3012,12 @@ namespace BelnoLin.VE
                 fld = _TableObjectSchema.Fields["PRO_NUMBER"];
                 sb.AppendFormat(", {0}PRO_NUMBER ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(fld, this._PRO_NUMBER));
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fld = _TableObjectSchema.Fields["SITE_ID"];
+                sb.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+                dbcmd.Parameters.Add(GetParameter(fld, this._SITE_ID));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("NET_SHIP_WEIGHT"))
             {

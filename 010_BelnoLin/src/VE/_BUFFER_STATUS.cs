@@ -121,7 +121,7 @@ namespace BelnoLin.VE
 		/// Binds the object to the "BUFFER_STATUS" table in the "VE" schema. A null id_ leaves ID
 		/// null, so the record is treated as new until ID is set.
 		/// </summary>
-		public _BUFFER_STATUS(BelnoLin.Database.DatabaseConnection db, Decimal? id_)
+		public _BUFFER_STATUS(BelnoLin.DatabaseConnection db, Decimal? id_)
 			:base("BUFFER_STATUS","VE")
 		{
 			Database = db;

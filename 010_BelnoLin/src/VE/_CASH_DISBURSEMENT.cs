@@ -54,6 +54,7 @@ namespace BelnoLin.VE
 		internal DateTime? _CLEARED_DATE;
 		internal string _CURRENCY_ID;
 		internal string _USER_EXCH_RATE;
+		internal string _SITE_ID;
 		internal DateTime? _VOID_DATE;
 		internal DateTime? _VOID_CLEARED_DATE;
 
@@ -255,6 +256,12 @@ namespace BelnoLin.VE
 		{
 			get { return _USER_EXCH_RATE; }
 			set { _USER_EXCH_RATE = value; NotifyChanged("USER_EXCH_RATE"); }
+		}
+
+		public string SITE_ID
+		{
+			get { return _SITE_ID; }
+			set { _SITE_ID = value; NotifyChanged("SITE_ID"); }
 		}
 
 		public DateTime? VOID_DATE
@@ -502,6 +509,8 @@ namespace BelnoLin.VE
 				sqlStmt.Append(",CURRENCY_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("USER_EXCH_RATE"))
 				sqlStmt.Append(",USER_EXCH_RATE ");
+			if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+				sqlStmt.Append(",SITE_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 				sqlStmt.Append(",VOID_DATE ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_CLEARED_DATE"))
@@ -810,6 +819,14 @@ namespace BelnoLin.VE
 							cASH_DISBURSEMENTObj._USER_EXCH_RATE = (string)ConvertType(reader["USER_EXCH_RATE"], reader["USER_EXCH_RATE"].GetType(), typeof(string));
 
 					}
+					if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+					{
+						if (reader["SITE_ID"] == DBNull.Value)
+							cASH_DISBURSEMENTObj._SITE_ID = null;
+						else
+							cASH_DISBURSEMENTObj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
+
+					}
 					if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 					{
 						if (reader["VOID_DATE"] == DBNull.Value)
@@ -934,6 +951,8 @@ namespace BelnoLin.VE
 				sqlStmt.Append(",CURRENCY_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("USER_EXCH_RATE"))
 				sqlStmt.Append(",USER_EXCH_RATE ");
+			if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+				sqlStmt.Append(",SITE_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 				sqlStmt.Append(",VOID_DATE ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_CLEARED_DATE"))
@@ -1358,6 +1377,19 @@ namespace BelnoLin.VE
 					cmd.Parameters.Add(GetParameter(field, dataObj.USER_EXCH_RATE));
 				}
 			}
+			if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+			{
+				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				if(dataObj.SITE_ID != null)
+				{
+					if (isFirstParam == string.Empty)
+						isFirstParam = "WHERE";
+					else
+						isFirstParam = "AND";
+					sqlStmt.AppendFormat("{0} SITE_ID = {1}SITE_ID ", isFirstParam, this.ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(field, dataObj.SITE_ID));
+				}
+			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
@@ -1660,6 +1692,14 @@ namespace BelnoLin.VE
 							cASH_DISBURSEMENTObj._USER_EXCH_RATE = (string)ConvertType(reader["USER_EXCH_RATE"], reader["USER_EXCH_RATE"].GetType(), typeof(string));
 
 					}
+					if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+					{
+						if (reader["SITE_ID"] == DBNull.Value)
+							cASH_DISBURSEMENTObj._SITE_ID = null;
+						else
+							cASH_DISBURSEMENTObj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
+
+					}
 					if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 					{
 						if (reader["VOID_DATE"] == DBNull.Value)
@@ -1780,6 +1820,8 @@ namespace BelnoLin.VE
 				sqlStmt.Append(",CURRENCY_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("USER_EXCH_RATE"))
 				sqlStmt.Append(",USER_EXCH_RATE ");
+			if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+				sqlStmt.Append(",SITE_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 				sqlStmt.Append(",VOID_DATE ");
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_CLEARED_DATE"))
@@ -2203,6 +2245,19 @@ namespace BelnoLin.VE
 					cmd.Parameters.Add(GetParameter(field, dataObj.USER_EXCH_RATE));
 				}
 			}
+			if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+			{
+				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				if(dataObj.SITE_ID != null)
+				{
+					if (isFirstParam == string.Empty)
+						isFirstParam = "WHERE";
+					else
+						isFirstParam = "AND";
+					sqlStmt.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", isFirstParam, this.ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(field, dataObj.SITE_ID));
+				}
+			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
@@ -2499,6 +2554,14 @@ namespace BelnoLin.VE
 							cASH_DISBURSEMENTObj._USER_EXCH_RATE = null;
 						else
 							cASH_DISBURSEMENTObj._USER_EXCH_RATE = (string)ConvertType(reader["USER_EXCH_RATE"], reader["USER_EXCH_RATE"].GetType(), typeof(string));
+
+					}
+					if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
+					{
+						if (reader["SITE_ID"] == DBNull.Value)
+							cASH_DISBURSEMENTObj._SITE_ID = null;
+						else
+							cASH_DISBURSEMENTObj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
 
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
@@ -2804,6 +2867,13 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add(GetParameter(field, _USER_EXCH_RATE));
 				isDirty = true;
 			}
+			if(this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !base.DNUFields.Contains("SITE_ID") )
+			{
+				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				sqlStmt.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, isDirty?",":"SET");
+				cmd.Parameters.Add(GetParameter(field, _SITE_ID));
+				isDirty = true;
+			}
 			if(this._TableObjectSchema.Fields.ContainsKey("VOID_DATE") && !base.DNUFields.Contains("VOID_DATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
@@ -2924,6 +2994,8 @@ namespace BelnoLin.VE
 				sqlStmt.Append(",CURRENCY_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_EXCH_RATE"))
 				sqlStmt.Append(",USER_EXCH_RATE ");
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				sqlStmt.Append(",SITE_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey("VOID_DATE"))
 				sqlStmt.Append(",VOID_DATE ");
 			if (this._TableObjectSchema.Fields.ContainsKey("VOID_CLEARED_DATE"))
@@ -3156,6 +3228,13 @@ namespace BelnoLin.VE
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_EXCH_RATE"];
 				sqlStmt.AppendFormat(", {0}USER_EXCH_RATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _USER_EXCH_RATE));
+			}
+
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				sqlStmt.AppendFormat(", {0}SITE_ID ", this.ParameterPrefix );
+				cmd.Parameters.Add(GetParameter(field, _SITE_ID));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("VOID_DATE"))

@@ -11,7 +11,6 @@ using BelnoLin;
 using BelnoLin.AllObjects;
 using BelnoLin.Serialization;
 using BelnoLin.Enumerator;
-using BelnoLin.Exception;
 using BelnoLin.QueryStore;
 using BelnoLin.Schema;
 using BelnoLin.Validation;

@@ -210,7 +210,7 @@ namespace BelnoLin.VE
         /// OnSaveEvent fires before base.Save and OnAfterSaveEvent after it. If base.Save throws,
         /// the after-save event does not fire.
         /// </summary>
-        public override void Save()
+        public new void Save()
         {
             if ((OnSaveEvent != null))
             {
@@ -225,7 +225,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Same event order as Save(), with the row state passed to the base save.
         /// </summary>
-        public override void Save(System.Data.DataRowState rowState)
+        public new void Save(System.Data.DataRowState rowState)
         {
             if ((OnSaveEvent != null))
             {

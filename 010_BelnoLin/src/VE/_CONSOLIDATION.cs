@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using SynergyDALClasses = Synergy.DAL;
 using SBO = BelnoLin.VE;
 using SchemaObjects = BelnoLin.Schema;
 

@@ -108,6 +108,18 @@ abstract public partial class _CUSTOMER : BaseDomainObject
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sbSQLStatement.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sbSQLStatement.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sbSQLStatement.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID")) sbSQLStatement.Append(",CUSTOMER_GROUP_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID")) sbSQLStatement.Append(",BILL_TO_COUNTRY_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT")) sbSQLStatement.Append(",CONTACT_PHONE_EXT ");
+			if (_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER")) sbSQLStatement.Append(",INTERNAL_CUSTOMER ");
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID")) sbSQLStatement.Append(",CUSTOMER_COUNTRY_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID")) sbSQLStatement.Append(",EMAIL_EMPL_ON_INV_PAID ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT")) sbSQLStatement.Append(",EMAIL_EMPL_ON_SHIPMENT ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER")) sbSQLStatement.Append(",EMAIL_EMPL_ON_CHG_ORDER ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER")) sbSQLStatement.Append(",EMAIL_EMPL_ON_NEW_ORDER ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT")) sbSQLStatement.Append(",EMAIL_CUST_ON_SHIPMENT ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER")) sbSQLStatement.Append(",EMAIL_CUST_ON_CHG_ORDER ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER")) sbSQLStatement.Append(",EMAIL_CUST_ON_NEW_ORDER ");
 			if (_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID")) sbSQLStatement.Append(",SUPPLIER_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("CARRIER_ID")) sbSQLStatement.Append(",CARRIER_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("TAX_ON_WHOLESALE")) sbSQLStatement.Append(",TAX_ON_WHOLESALE ");
@@ -631,6 +643,78 @@ abstract public partial class _CUSTOMER : BaseDomainObject
 				field = _TableObjectSchema.Fields["USER_10"];
 				sbSQLStatement.AppendFormat(", {0}USER_10 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _USER_10));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID") )
+			{
+				field = _TableObjectSchema.Fields["CUSTOMER_GROUP_ID"];
+				sbSQLStatement.AppendFormat(", {0}CUSTOMER_GROUP_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _CUSTOMER_GROUP_ID));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID") )
+			{
+				field = _TableObjectSchema.Fields["BILL_TO_COUNTRY_ID"];
+				sbSQLStatement.AppendFormat(", {0}BILL_TO_COUNTRY_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _BILL_TO_COUNTRY_ID));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT") )
+			{
+				field = _TableObjectSchema.Fields["CONTACT_PHONE_EXT"];
+				sbSQLStatement.AppendFormat(", {0}CONTACT_PHONE_EXT ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _CONTACT_PHONE_EXT));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER") )
+			{
+				field = _TableObjectSchema.Fields["INTERNAL_CUSTOMER"];
+				sbSQLStatement.AppendFormat(", {0}INTERNAL_CUSTOMER ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _INTERNAL_CUSTOMER));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID") )
+			{
+				field = _TableObjectSchema.Fields["CUSTOMER_COUNTRY_ID"];
+				sbSQLStatement.AppendFormat(", {0}CUSTOMER_COUNTRY_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _CUSTOMER_COUNTRY_ID));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID") )
+			{
+				field = _TableObjectSchema.Fields["EMAIL_EMPL_ON_INV_PAID"];
+				sbSQLStatement.AppendFormat(", {0}EMAIL_EMPL_ON_INV_PAID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _EMAIL_EMPL_ON_INV_PAID));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT") )
+			{
+				field = _TableObjectSchema.Fields["EMAIL_EMPL_ON_SHIPMENT"];
+				sbSQLStatement.AppendFormat(", {0}EMAIL_EMPL_ON_SHIPMENT ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _EMAIL_EMPL_ON_SHIPMENT));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER") )
+			{
+				field = _TableObjectSchema.Fields["EMAIL_EMPL_ON_CHG_ORDER"];
+				sbSQLStatement.AppendFormat(", {0}EMAIL_EMPL_ON_CHG_ORDER ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _EMAIL_EMPL_ON_CHG_ORDER));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER") )
+			{
+				field = _TableObjectSchema.Fields["EMAIL_EMPL_ON_NEW_ORDER"];
+				sbSQLStatement.AppendFormat(", {0}EMAIL_EMPL_ON_NEW_ORDER ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _EMAIL_EMPL_ON_NEW_ORDER));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT") )
+			{
+				field = _TableObjectSchema.Fields["EMAIL_CUST_ON_SHIPMENT"];
+				sbSQLStatement.AppendFormat(", {0}EMAIL_CUST_ON_SHIPMENT ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _EMAIL_CUST_ON_SHIPMENT));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER") )
+			{
+				field = _TableObjectSchema.Fields["EMAIL_CUST_ON_CHG_ORDER"];
+				sbSQLStatement.AppendFormat(", {0}EMAIL_CUST_ON_CHG_ORDER ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _EMAIL_CUST_ON_CHG_ORDER));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER") )
+			{
+				field = _TableObjectSchema.Fields["EMAIL_CUST_ON_NEW_ORDER"];
+				sbSQLStatement.AppendFormat(", {0}EMAIL_CUST_ON_NEW_ORDER ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(field, _EMAIL_CUST_ON_NEW_ORDER));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID") )
 			{

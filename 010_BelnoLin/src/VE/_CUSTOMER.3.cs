@@ -108,6 +108,18 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID")) sql.Append(",CUSTOMER_GROUP_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID")) sql.Append(",BILL_TO_COUNTRY_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT")) sql.Append(",CONTACT_PHONE_EXT ");
+			if (_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER")) sql.Append(",INTERNAL_CUSTOMER ");
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID")) sql.Append(",CUSTOMER_COUNTRY_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID")) sql.Append(",EMAIL_EMPL_ON_INV_PAID ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT")) sql.Append(",EMAIL_EMPL_ON_SHIPMENT ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER")) sql.Append(",EMAIL_EMPL_ON_CHG_ORDER ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER")) sql.Append(",EMAIL_EMPL_ON_NEW_ORDER ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT")) sql.Append(",EMAIL_CUST_ON_SHIPMENT ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER")) sql.Append(",EMAIL_CUST_ON_CHG_ORDER ");
+			if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER")) sql.Append(",EMAIL_CUST_ON_NEW_ORDER ");
 			if (_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID")) sql.Append(",SUPPLIER_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("CARRIER_ID")) sql.Append(",CARRIER_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("TAX_ON_WHOLESALE")) sql.Append(",TAX_ON_WHOLESALE ");
@@ -318,6 +330,18 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("USER_8")) { if (dataReader["USER_8"] == DBNull.Value) newObj._USER_8 = null; else newObj._USER_8 = (string)ConvertType(dataReader["USER_8"], dataReader["USER_8"].GetType(), typeof(string)); }
 					if (_TableObjectSchema.Fields.ContainsKey("USER_9")) { if (dataReader["USER_9"] == DBNull.Value) newObj._USER_9 = null; else newObj._USER_9 = (string)ConvertType(dataReader["USER_9"], dataReader["USER_9"].GetType(), typeof(string)); }
 					if (_TableObjectSchema.Fields.ContainsKey("USER_10")) { if (dataReader["USER_10"] == DBNull.Value) newObj._USER_10 = null; else newObj._USER_10 = (string)ConvertType(dataReader["USER_10"], dataReader["USER_10"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID")) { if (dataReader["CUSTOMER_GROUP_ID"] == DBNull.Value) newObj._CUSTOMER_GROUP_ID = null; else newObj._CUSTOMER_GROUP_ID = (string)ConvertType(dataReader["CUSTOMER_GROUP_ID"], dataReader["CUSTOMER_GROUP_ID"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID")) { if (dataReader["BILL_TO_COUNTRY_ID"] == DBNull.Value) newObj._BILL_TO_COUNTRY_ID = null; else newObj._BILL_TO_COUNTRY_ID = (string)ConvertType(dataReader["BILL_TO_COUNTRY_ID"], dataReader["BILL_TO_COUNTRY_ID"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT")) { if (dataReader["CONTACT_PHONE_EXT"] == DBNull.Value) newObj._CONTACT_PHONE_EXT = null; else newObj._CONTACT_PHONE_EXT = (string)ConvertType(dataReader["CONTACT_PHONE_EXT"], dataReader["CONTACT_PHONE_EXT"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER")) { if (dataReader["INTERNAL_CUSTOMER"] == DBNull.Value) newObj._INTERNAL_CUSTOMER = null; else newObj._INTERNAL_CUSTOMER = (string)ConvertType(dataReader["INTERNAL_CUSTOMER"], dataReader["INTERNAL_CUSTOMER"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID")) { if (dataReader["CUSTOMER_COUNTRY_ID"] == DBNull.Value) newObj._CUSTOMER_COUNTRY_ID = null; else newObj._CUSTOMER_COUNTRY_ID = (string)ConvertType(dataReader["CUSTOMER_COUNTRY_ID"], dataReader["CUSTOMER_COUNTRY_ID"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID")) { if (dataReader["EMAIL_EMPL_ON_INV_PAID"] == DBNull.Value) newObj._EMAIL_EMPL_ON_INV_PAID = null; else newObj._EMAIL_EMPL_ON_INV_PAID = (string)ConvertType(dataReader["EMAIL_EMPL_ON_INV_PAID"], dataReader["EMAIL_EMPL_ON_INV_PAID"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT")) { if (dataReader["EMAIL_EMPL_ON_SHIPMENT"] == DBNull.Value) newObj._EMAIL_EMPL_ON_SHIPMENT = null; else newObj._EMAIL_EMPL_ON_SHIPMENT = (string)ConvertType(dataReader["EMAIL_EMPL_ON_SHIPMENT"], dataReader["EMAIL_EMPL_ON_SHIPMENT"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER")) { if (dataReader["EMAIL_EMPL_ON_CHG_ORDER"] == DBNull.Value) newObj._EMAIL_EMPL_ON_CHG_ORDER = null; else newObj._EMAIL_EMPL_ON_CHG_ORDER = (string)ConvertType(dataReader["EMAIL_EMPL_ON_CHG_ORDER"], dataReader["EMAIL_EMPL_ON_CHG_ORDER"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER")) { if (dataReader["EMAIL_EMPL_ON_NEW_ORDER"] == DBNull.Value) newObj._EMAIL_EMPL_ON_NEW_ORDER = null; else newObj._EMAIL_EMPL_ON_NEW_ORDER = (string)ConvertType(dataReader["EMAIL_EMPL_ON_NEW_ORDER"], dataReader["EMAIL_EMPL_ON_NEW_ORDER"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT")) { if (dataReader["EMAIL_CUST_ON_SHIPMENT"] == DBNull.Value) newObj._EMAIL_CUST_ON_SHIPMENT = null; else newObj._EMAIL_CUST_ON_SHIPMENT = (string)ConvertType(dataReader["EMAIL_CUST_ON_SHIPMENT"], dataReader["EMAIL_CUST_ON_SHIPMENT"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER")) { if (dataReader["EMAIL_CUST_ON_CHG_ORDER"] == DBNull.Value) newObj._EMAIL_CUST_ON_CHG_ORDER = null; else newObj._EMAIL_CUST_ON_CHG_ORDER = (string)ConvertType(dataReader["EMAIL_CUST_ON_CHG_ORDER"], dataReader["EMAIL_CUST_ON_CHG_ORDER"].GetType(), typeof(string)); }
+					if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER")) { if (dataReader["EMAIL_CUST_ON_NEW_ORDER"] == DBNull.Value) newObj._EMAIL_CUST_ON_NEW_ORDER = null; else newObj._EMAIL_CUST_ON_NEW_ORDER = (string)ConvertType(dataReader["EMAIL_CUST_ON_NEW_ORDER"], dataReader["EMAIL_CUST_ON_NEW_ORDER"].GetType(), typeof(string)); }
 					if (_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID")) { if (dataReader["SUPPLIER_ID"] == DBNull.Value) newObj._SUPPLIER_ID = null; else newObj._SUPPLIER_ID = (string)ConvertType(dataReader["SUPPLIER_ID"], dataReader["SUPPLIER_ID"].GetType(), typeof(string)); }
 					if (_TableObjectSchema.Fields.ContainsKey("CARRIER_ID")) { if (dataReader["CARRIER_ID"] == DBNull.Value) newObj._CARRIER_ID = null; else newObj._CARRIER_ID = (string)ConvertType(dataReader["CARRIER_ID"], dataReader["CARRIER_ID"].GetType(), typeof(string)); }
 					if (_TableObjectSchema.Fields.ContainsKey("TAX_ON_WHOLESALE")) { if (dataReader["TAX_ON_WHOLESALE"] == DBNull.Value) newObj._TAX_ON_WHOLESALE = null; else newObj._TAX_ON_WHOLESALE = (string)ConvertType(dataReader["TAX_ON_WHOLESALE"], dataReader["TAX_ON_WHOLESALE"].GetType(), typeof(string)); }

@@ -8,7 +8,7 @@ using BelnoLin.Schema;
 
 namespace BelnoLin.VE
 {
-	public abstract class _CUSTOMER : BelnoLin.AllObjects.BaseDomainObject
+	public abstract partial class _CUSTOMER : BelnoLin.AllObjects.BaseDomainObject
 	{
 		
 		#region Public Methods
@@ -165,6 +165,30 @@ namespace BelnoLin.VE
 				oSQLCmd.Append(@",USER_9 ");
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				oSQLCmd.Append(@",USER_10 ");
+			if(_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID"))
+				oSQLCmd.Append(@",CUSTOMER_GROUP_ID ");
+			if(_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID"))
+				oSQLCmd.Append(@",BILL_TO_COUNTRY_ID ");
+			if(_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT"))
+				oSQLCmd.Append(@",CONTACT_PHONE_EXT ");
+			if(_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER"))
+				oSQLCmd.Append(@",INTERNAL_CUSTOMER ");
+			if(_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID"))
+				oSQLCmd.Append(@",CUSTOMER_COUNTRY_ID ");
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID"))
+				oSQLCmd.Append(@",EMAIL_EMPL_ON_INV_PAID ");
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT"))
+				oSQLCmd.Append(@",EMAIL_EMPL_ON_SHIPMENT ");
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER"))
+				oSQLCmd.Append(@",EMAIL_EMPL_ON_CHG_ORDER ");
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER"))
+				oSQLCmd.Append(@",EMAIL_EMPL_ON_NEW_ORDER ");
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT"))
+				oSQLCmd.Append(@",EMAIL_CUST_ON_SHIPMENT ");
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER"))
+				oSQLCmd.Append(@",EMAIL_CUST_ON_CHG_ORDER ");
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER"))
+				oSQLCmd.Append(@",EMAIL_CUST_ON_NEW_ORDER ");
 			if(_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID"))
 				oSQLCmd.Append(@",SUPPLIER_ID ");
 			if(_TableObjectSchema.Fields.ContainsKey("CARRIER_ID"))
@@ -1390,6 +1414,186 @@ namespace BelnoLin.VE
 
 					oSQLCmd.AppendFormat(@"{0} USER_10 LIKE {1}USER_10 ", sqlWhere, ParameterPrefix);
 					oCommand.Parameters.Add(GetParameter(f, dataObj.USER_10));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID")==true)
+			{
+				f = _TableObjectSchema.Fields["CUSTOMER_GROUP_ID"]; // Get Schema
+
+				if ((object)dataObj.CUSTOMER_GROUP_ID != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} CUSTOMER_GROUP_ID LIKE {1}CUSTOMER_GROUP_ID ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.CUSTOMER_GROUP_ID));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID")==true)
+			{
+				f = _TableObjectSchema.Fields["BILL_TO_COUNTRY_ID"]; // Get Schema
+
+				if ((object)dataObj.BILL_TO_COUNTRY_ID != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} BILL_TO_COUNTRY_ID LIKE {1}BILL_TO_COUNTRY_ID ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.BILL_TO_COUNTRY_ID));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT")==true)
+			{
+				f = _TableObjectSchema.Fields["CONTACT_PHONE_EXT"]; // Get Schema
+
+				if ((object)dataObj.CONTACT_PHONE_EXT != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} CONTACT_PHONE_EXT LIKE {1}CONTACT_PHONE_EXT ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.CONTACT_PHONE_EXT));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER")==true)
+			{
+				f = _TableObjectSchema.Fields["INTERNAL_CUSTOMER"]; // Get Schema
+
+				if ((object)dataObj.INTERNAL_CUSTOMER != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} INTERNAL_CUSTOMER LIKE {1}INTERNAL_CUSTOMER ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.INTERNAL_CUSTOMER));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID")==true)
+			{
+				f = _TableObjectSchema.Fields["CUSTOMER_COUNTRY_ID"]; // Get Schema
+
+				if ((object)dataObj.CUSTOMER_COUNTRY_ID != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} CUSTOMER_COUNTRY_ID LIKE {1}CUSTOMER_COUNTRY_ID ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.CUSTOMER_COUNTRY_ID));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID")==true)
+			{
+				f = _TableObjectSchema.Fields["EMAIL_EMPL_ON_INV_PAID"]; // Get Schema
+
+				if ((object)dataObj.EMAIL_EMPL_ON_INV_PAID != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} EMAIL_EMPL_ON_INV_PAID LIKE {1}EMAIL_EMPL_ON_INV_PAID ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.EMAIL_EMPL_ON_INV_PAID));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT")==true)
+			{
+				f = _TableObjectSchema.Fields["EMAIL_EMPL_ON_SHIPMENT"]; // Get Schema
+
+				if ((object)dataObj.EMAIL_EMPL_ON_SHIPMENT != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} EMAIL_EMPL_ON_SHIPMENT LIKE {1}EMAIL_EMPL_ON_SHIPMENT ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.EMAIL_EMPL_ON_SHIPMENT));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER")==true)
+			{
+				f = _TableObjectSchema.Fields["EMAIL_EMPL_ON_CHG_ORDER"]; // Get Schema
+
+				if ((object)dataObj.EMAIL_EMPL_ON_CHG_ORDER != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} EMAIL_EMPL_ON_CHG_ORDER LIKE {1}EMAIL_EMPL_ON_CHG_ORDER ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.EMAIL_EMPL_ON_CHG_ORDER));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER")==true)
+			{
+				f = _TableObjectSchema.Fields["EMAIL_EMPL_ON_NEW_ORDER"]; // Get Schema
+
+				if ((object)dataObj.EMAIL_EMPL_ON_NEW_ORDER != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} EMAIL_EMPL_ON_NEW_ORDER LIKE {1}EMAIL_EMPL_ON_NEW_ORDER ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.EMAIL_EMPL_ON_NEW_ORDER));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT")==true)
+			{
+				f = _TableObjectSchema.Fields["EMAIL_CUST_ON_SHIPMENT"]; // Get Schema
+
+				if ((object)dataObj.EMAIL_CUST_ON_SHIPMENT != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} EMAIL_CUST_ON_SHIPMENT LIKE {1}EMAIL_CUST_ON_SHIPMENT ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.EMAIL_CUST_ON_SHIPMENT));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER")==true)
+			{
+				f = _TableObjectSchema.Fields["EMAIL_CUST_ON_CHG_ORDER"]; // Get Schema
+
+				if ((object)dataObj.EMAIL_CUST_ON_CHG_ORDER != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} EMAIL_CUST_ON_CHG_ORDER LIKE {1}EMAIL_CUST_ON_CHG_ORDER ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.EMAIL_CUST_ON_CHG_ORDER));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER")==true)
+			{
+				f = _TableObjectSchema.Fields["EMAIL_CUST_ON_NEW_ORDER"]; // Get Schema
+
+				if ((object)dataObj.EMAIL_CUST_ON_NEW_ORDER != null)
+				{
+					if (sqlWhere == string.Empty)
+						sqlWhere = @"WHERE" ;
+					else
+						sqlWhere = @"AND" ;
+
+					oSQLCmd.AppendFormat(@"{0} EMAIL_CUST_ON_NEW_ORDER LIKE {1}EMAIL_CUST_ON_NEW_ORDER ", sqlWhere, ParameterPrefix);
+					oCommand.Parameters.Add(GetParameter(f, dataObj.EMAIL_CUST_ON_NEW_ORDER));
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID")==true)
@@ -3065,6 +3269,66 @@ if (oReader[@"USER_9"] == DBNull.Value) objYourClass._USER_9=null; else objYourC
 			if(_TableObjectSchema.Fields.ContainsKey(@"USER_10"))
 			{
 if (oReader[@"USER_10"] == DBNull.Value) objYourClass._USER_10=null; else objYourClass._USER_10 = (string)ConvertType(oReader[@"USER_10"], oReader[@"USER_10"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"CUSTOMER_GROUP_ID"))
+			{
+if (oReader[@"CUSTOMER_GROUP_ID"] == DBNull.Value) objYourClass._CUSTOMER_GROUP_ID=null; else objYourClass._CUSTOMER_GROUP_ID = (string)ConvertType(oReader[@"CUSTOMER_GROUP_ID"], oReader[@"CUSTOMER_GROUP_ID"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"BILL_TO_COUNTRY_ID"))
+			{
+if (oReader[@"BILL_TO_COUNTRY_ID"] == DBNull.Value) objYourClass._BILL_TO_COUNTRY_ID=null; else objYourClass._BILL_TO_COUNTRY_ID = (string)ConvertType(oReader[@"BILL_TO_COUNTRY_ID"], oReader[@"BILL_TO_COUNTRY_ID"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"CONTACT_PHONE_EXT"))
+			{
+if (oReader[@"CONTACT_PHONE_EXT"] == DBNull.Value) objYourClass._CONTACT_PHONE_EXT=null; else objYourClass._CONTACT_PHONE_EXT = (string)ConvertType(oReader[@"CONTACT_PHONE_EXT"], oReader[@"CONTACT_PHONE_EXT"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"INTERNAL_CUSTOMER"))
+			{
+if (oReader[@"INTERNAL_CUSTOMER"] == DBNull.Value) objYourClass._INTERNAL_CUSTOMER=null; else objYourClass._INTERNAL_CUSTOMER = (string)ConvertType(oReader[@"INTERNAL_CUSTOMER"], oReader[@"INTERNAL_CUSTOMER"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"CUSTOMER_COUNTRY_ID"))
+			{
+if (oReader[@"CUSTOMER_COUNTRY_ID"] == DBNull.Value) objYourClass._CUSTOMER_COUNTRY_ID=null; else objYourClass._CUSTOMER_COUNTRY_ID = (string)ConvertType(oReader[@"CUSTOMER_COUNTRY_ID"], oReader[@"CUSTOMER_COUNTRY_ID"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"EMAIL_EMPL_ON_INV_PAID"))
+			{
+if (oReader[@"EMAIL_EMPL_ON_INV_PAID"] == DBNull.Value) objYourClass._EMAIL_EMPL_ON_INV_PAID=null; else objYourClass._EMAIL_EMPL_ON_INV_PAID = (string)ConvertType(oReader[@"EMAIL_EMPL_ON_INV_PAID"], oReader[@"EMAIL_EMPL_ON_INV_PAID"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"EMAIL_EMPL_ON_SHIPMENT"))
+			{
+if (oReader[@"EMAIL_EMPL_ON_SHIPMENT"] == DBNull.Value) objYourClass._EMAIL_EMPL_ON_SHIPMENT=null; else objYourClass._EMAIL_EMPL_ON_SHIPMENT = (string)ConvertType(oReader[@"EMAIL_EMPL_ON_SHIPMENT"], oReader[@"EMAIL_EMPL_ON_SHIPMENT"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"EMAIL_EMPL_ON_CHG_ORDER"))
+			{
+if (oReader[@"EMAIL_EMPL_ON_CHG_ORDER"] == DBNull.Value) objYourClass._EMAIL_EMPL_ON_CHG_ORDER=null; else objYourClass._EMAIL_EMPL_ON_CHG_ORDER = (string)ConvertType(oReader[@"EMAIL_EMPL_ON_CHG_ORDER"], oReader[@"EMAIL_EMPL_ON_CHG_ORDER"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"EMAIL_EMPL_ON_NEW_ORDER"))
+			{
+if (oReader[@"EMAIL_EMPL_ON_NEW_ORDER"] == DBNull.Value) objYourClass._EMAIL_EMPL_ON_NEW_ORDER=null; else objYourClass._EMAIL_EMPL_ON_NEW_ORDER = (string)ConvertType(oReader[@"EMAIL_EMPL_ON_NEW_ORDER"], oReader[@"EMAIL_EMPL_ON_NEW_ORDER"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"EMAIL_CUST_ON_SHIPMENT"))
+			{
+if (oReader[@"EMAIL_CUST_ON_SHIPMENT"] == DBNull.Value) objYourClass._EMAIL_CUST_ON_SHIPMENT=null; else objYourClass._EMAIL_CUST_ON_SHIPMENT = (string)ConvertType(oReader[@"EMAIL_CUST_ON_SHIPMENT"], oReader[@"EMAIL_CUST_ON_SHIPMENT"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"EMAIL_CUST_ON_CHG_ORDER"))
+			{
+if (oReader[@"EMAIL_CUST_ON_CHG_ORDER"] == DBNull.Value) objYourClass._EMAIL_CUST_ON_CHG_ORDER=null; else objYourClass._EMAIL_CUST_ON_CHG_ORDER = (string)ConvertType(oReader[@"EMAIL_CUST_ON_CHG_ORDER"], oReader[@"EMAIL_CUST_ON_CHG_ORDER"].GetType(),typeof(string));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey(@"EMAIL_CUST_ON_NEW_ORDER"))
+			{
+if (oReader[@"EMAIL_CUST_ON_NEW_ORDER"] == DBNull.Value) objYourClass._EMAIL_CUST_ON_NEW_ORDER=null; else objYourClass._EMAIL_CUST_ON_NEW_ORDER = (string)ConvertType(oReader[@"EMAIL_CUST_ON_NEW_ORDER"], oReader[@"EMAIL_CUST_ON_NEW_ORDER"].GetType(),typeof(string));
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey(@"SUPPLIER_ID"))

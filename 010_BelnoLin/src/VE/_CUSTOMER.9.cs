@@ -500,6 +500,90 @@ namespace BelnoLin.VE
                 cmd.Parameters.Add(this.GetParameter(fd, this._USER_10));
                 firstField = true;
             }
+            if (this._TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID") && (!this.DNUFields.Contains("CUSTOMER_GROUP_ID")))
+            {
+                fd = this._TableObjectSchema.Fields["CUSTOMER_GROUP_ID"];
+                s.AppendFormat("{1} CUSTOMER_GROUP_ID = {0}CUSTOMER_GROUP_ID ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._CUSTOMER_GROUP_ID));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID") && (!this.DNUFields.Contains("BILL_TO_COUNTRY_ID")))
+            {
+                fd = this._TableObjectSchema.Fields["BILL_TO_COUNTRY_ID"];
+                s.AppendFormat("{1} BILL_TO_COUNTRY_ID = {0}BILL_TO_COUNTRY_ID ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._BILL_TO_COUNTRY_ID));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT") && (!this.DNUFields.Contains("CONTACT_PHONE_EXT")))
+            {
+                fd = this._TableObjectSchema.Fields["CONTACT_PHONE_EXT"];
+                s.AppendFormat("{1} CONTACT_PHONE_EXT = {0}CONTACT_PHONE_EXT ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._CONTACT_PHONE_EXT));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER") && (!this.DNUFields.Contains("INTERNAL_CUSTOMER")))
+            {
+                fd = this._TableObjectSchema.Fields["INTERNAL_CUSTOMER"];
+                s.AppendFormat("{1} INTERNAL_CUSTOMER = {0}INTERNAL_CUSTOMER ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._INTERNAL_CUSTOMER));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID") && (!this.DNUFields.Contains("CUSTOMER_COUNTRY_ID")))
+            {
+                fd = this._TableObjectSchema.Fields["CUSTOMER_COUNTRY_ID"];
+                s.AppendFormat("{1} CUSTOMER_COUNTRY_ID = {0}CUSTOMER_COUNTRY_ID ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._CUSTOMER_COUNTRY_ID));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID") && (!this.DNUFields.Contains("EMAIL_EMPL_ON_INV_PAID")))
+            {
+                fd = this._TableObjectSchema.Fields["EMAIL_EMPL_ON_INV_PAID"];
+                s.AppendFormat("{1} EMAIL_EMPL_ON_INV_PAID = {0}EMAIL_EMPL_ON_INV_PAID ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._EMAIL_EMPL_ON_INV_PAID));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT") && (!this.DNUFields.Contains("EMAIL_EMPL_ON_SHIPMENT")))
+            {
+                fd = this._TableObjectSchema.Fields["EMAIL_EMPL_ON_SHIPMENT"];
+                s.AppendFormat("{1} EMAIL_EMPL_ON_SHIPMENT = {0}EMAIL_EMPL_ON_SHIPMENT ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._EMAIL_EMPL_ON_SHIPMENT));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER") && (!this.DNUFields.Contains("EMAIL_EMPL_ON_CHG_ORDER")))
+            {
+                fd = this._TableObjectSchema.Fields["EMAIL_EMPL_ON_CHG_ORDER"];
+                s.AppendFormat("{1} EMAIL_EMPL_ON_CHG_ORDER = {0}EMAIL_EMPL_ON_CHG_ORDER ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._EMAIL_EMPL_ON_CHG_ORDER));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER") && (!this.DNUFields.Contains("EMAIL_EMPL_ON_NEW_ORDER")))
+            {
+                fd = this._TableObjectSchema.Fields["EMAIL_EMPL_ON_NEW_ORDER"];
+                s.AppendFormat("{1} EMAIL_EMPL_ON_NEW_ORDER = {0}EMAIL_EMPL_ON_NEW_ORDER ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._EMAIL_EMPL_ON_NEW_ORDER));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT") && (!this.DNUFields.Contains("EMAIL_CUST_ON_SHIPMENT")))
+            {
+                fd = this._TableObjectSchema.Fields["EMAIL_CUST_ON_SHIPMENT"];
+                s.AppendFormat("{1} EMAIL_CUST_ON_SHIPMENT = {0}EMAIL_CUST_ON_SHIPMENT ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._EMAIL_CUST_ON_SHIPMENT));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER") && (!this.DNUFields.Contains("EMAIL_CUST_ON_CHG_ORDER")))
+            {
+                fd = this._TableObjectSchema.Fields["EMAIL_CUST_ON_CHG_ORDER"];
+                s.AppendFormat("{1} EMAIL_CUST_ON_CHG_ORDER = {0}EMAIL_CUST_ON_CHG_ORDER ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._EMAIL_CUST_ON_CHG_ORDER));
+                firstField = true;
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER") && (!this.DNUFields.Contains("EMAIL_CUST_ON_NEW_ORDER")))
+            {
+                fd = this._TableObjectSchema.Fields["EMAIL_CUST_ON_NEW_ORDER"];
+                s.AppendFormat("{1} EMAIL_CUST_ON_NEW_ORDER = {0}EMAIL_CUST_ON_NEW_ORDER ", @ParameterPrefix, firstField ? "," : "SET");
+                cmd.Parameters.Add(this.GetParameter(fd, this._EMAIL_CUST_ON_NEW_ORDER));
+                firstField = true;
+            }
             if (this._TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID") && (!this.DNUFields.Contains("SUPPLIER_ID")))
             {
                 fd = this._TableObjectSchema.Fields["SUPPLIER_ID"];

@@ -12,9 +12,6 @@ namespace BelnoLin.VE
     {
 
 
-        public string ID { get; set; }
-
-
 
 
 

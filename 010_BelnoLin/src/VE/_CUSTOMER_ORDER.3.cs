@@ -98,6 +98,7 @@ namespace BelnoLin.VE{
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(  ",USER_8 "     );
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(  ",USER_9 "     );
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(  ",USER_10 "     );
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(  ",SITE_ID "     );
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(  ",UDF_LAYOUT_ID "     );
             if (_TableObjectSchema.Fields.ContainsKey("SEND_ACK")) sql.Append(  ",SEND_ACK "     );
             if (_TableObjectSchema.Fields.ContainsKey("AUTHORIZATION_ID")) sql.Append(  ",AUTHORIZATION_ID "     );
@@ -483,6 +484,10 @@ namespace BelnoLin.VE{
                     if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
                     {
                         if( reader["USER_10"] == System.DBNull.Value ) _tmp._USER_10 = null; else _tmp._USER_10 = (string)ConvertType( reader["USER_10"], reader["USER_10"].GetType(), typeof(string) ); 
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if( reader["SITE_ID"] == System.DBNull.Value ) _tmp._SITE_ID = null; else _tmp._SITE_ID = (string)ConvertType( reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string) ); 
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {

@@ -211,6 +211,8 @@ namespace BelnoLin.VE
                 strBuilder.Append(",USER_9 ");
             if (this._TableObjectSchema.Fields.ContainsKey("USER_10"))
                 strBuilder.Append(",USER_10 ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                strBuilder.Append(",SITE_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                 strBuilder.Append(",UDF_LAYOUT_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("SEND_ACK"))
@@ -1064,6 +1066,16 @@ namespace BelnoLin.VE
                     if (command == string.Empty) command = "WHERE"; else command = "AND";
                     strBuilder.AppendFormat("{0} USER_10 = {1}USER_10 ", command, ParameterPrefix);
                     cmd.Parameters.Add(GetParameter(fieldDef, dataObj.USER_10));
+                }
+            }
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fieldDef = this._TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (command == string.Empty) command = "WHERE"; else command = "AND";
+                    strBuilder.AppendFormat("{0} SITE_ID = {1}SITE_ID ", command, ParameterPrefix);
+                    cmd.Parameters.Add(GetParameter(fieldDef, dataObj.SITE_ID));
                 }
             }
             if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
@@ -1959,6 +1971,13 @@ namespace BelnoLin.VE
 							dto._USER_10 = null;
                         else
 							dto._USER_10 = (string)ConvertType(rd["USER_10"], rd["USER_10"].GetType(), typeof(string));
+                    }
+                    if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {                        
+                        if (rd["SITE_ID"] == DBNull.Value)
+							dto._SITE_ID = null;
+                        else
+							dto._SITE_ID = (string)ConvertType(rd["SITE_ID"], rd["SITE_ID"].GetType(), typeof(string));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {                        

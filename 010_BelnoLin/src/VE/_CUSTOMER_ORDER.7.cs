@@ -116,6 +116,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sb.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sb.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sb.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sb.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sb.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("SEND_ACK")) sb.Append(",SEND_ACK ");
             if (_TableObjectSchema.Fields.ContainsKey("AUTHORIZATION_ID")) sb.Append(",AUTHORIZATION_ID ");
@@ -1169,6 +1170,19 @@ namespace BelnoLin.VE
 					CMD.Parameters.Add(GetParameter(fDef, dataObj.USER_10));
 				} 
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				fDef = _TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null)
+				{
+					if (sqlWhere == string.Empty) sqlWhere = "WHERE";
+					else sqlWhere = "AND";
+
+					sb.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", sqlWhere, ParameterPrefix);
+
+					CMD.Parameters.Add(GetParameter(fDef, dataObj.SITE_ID));
+				} 
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{
 				fDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -2022,6 +2036,11 @@ namespace BelnoLin.VE
 					{
 						if (dr["USER_10"] == System.DBNull.Value)G._USER_10 = null;
 						else G._USER_10 = (string)ConvertType(dr["USER_10"], dr["USER_10"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (dr["SITE_ID"] == System.DBNull.Value)G._SITE_ID = null;
+						else G._SITE_ID = (string)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(string));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{

@@ -574,6 +574,13 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add( GetParameter(fo, _USER_10) );
 				set = true;
 			}
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID") )
+			{
+				fo = _TableObjectSchema.Fields["SITE_ID"];
+				sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, (set?",":"SET"));
+				cmd.Parameters.Add( GetParameter(fo, _SITE_ID) );
+				set = true;
+			}
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains("UDF_LAYOUT_ID") )
 			{
 				fo = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];

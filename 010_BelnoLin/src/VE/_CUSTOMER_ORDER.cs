@@ -945,11 +945,20 @@ namespace BelnoLin.VE {
 		#region USER_10
 
 		internal string _USER_10;
+		internal string _SITE_ID;
 		public string USER_10 {
 			get { return _USER_10; }
 			set { 
 				_USER_10 = value;
 				NotifyChanged(new string[] { "USER_10" });
+			}
+		}
+
+		public string SITE_ID {
+			get { return _SITE_ID; }
+			set { 
+				_SITE_ID = value;
+				NotifyChanged(new string[] { "SITE_ID" });
 			}
 		}
 

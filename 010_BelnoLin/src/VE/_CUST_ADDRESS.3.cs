@@ -76,6 +76,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sb.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sb.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sb.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG")) sb.Append(",ACTIVE_FLAG ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sb.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("GENERATE_ASN")) sb.Append(",GENERATE_ASN ");
             if (_TableObjectSchema.Fields.ContainsKey("HOLD_TRANSFER_ASN")) sb.Append(",HOLD_TRANSFER_ASN ");
@@ -625,6 +626,17 @@ namespace BelnoLin.VE
                     if (condition == String.Empty) condition = "WHERE"; else condition = "AND";
                     sb.AppendFormat("{0} USER_10 = {1}USER_10 ", condition, ParameterPrefix);
                     Cmd.Parameters.Add(GetParameter(fieldDef, dataObj.USER_10));
+                }
+            }
+
+            if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG"))
+            {
+                fieldDef = _TableObjectSchema.Fields["ACTIVE_FLAG"];
+                if (dataObj.ACTIVE_FLAG != null)
+                {
+                    if (condition == String.Empty) condition = "WHERE"; else condition = "AND";
+                    sb.AppendFormat("{0} ACTIVE_FLAG = {1}ACTIVE_FLAG ", condition, ParameterPrefix);
+                    Cmd.Parameters.Add(GetParameter(fieldDef, dataObj.ACTIVE_FLAG));
                 }
             }
 
@@ -1285,6 +1297,12 @@ namespace BelnoLin.VE
                     {
                         if (reader["USER_10"] == DBNull.Value) dataElement._USER_10 = null;
                         else dataElement._USER_10 = (System.String)ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(System.String));
+                    }
+
+                    if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG"))
+                    {
+                        if (reader["ACTIVE_FLAG"] == DBNull.Value) dataElement._ACTIVE_FLAG = null;
+                        else dataElement._ACTIVE_FLAG = (System.String)ConvertType(reader["ACTIVE_FLAG"], reader["ACTIVE_FLAG"].GetType(), typeof(System.String));
                     }
 
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))

@@ -70,6 +70,7 @@ namespace BelnoLin.VE {
 			if(_TableObjectSchema.Fields.ContainsKey("USER_8")) commandText.Append( ",USER_8 ");
 			if(_TableObjectSchema.Fields.ContainsKey("USER_9")) commandText.Append( ",USER_9 ");
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10")) commandText.Append( ",USER_10 ");
+			if(_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG")) commandText.Append( ",ACTIVE_FLAG ");
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) commandText.Append( ",UDF_LAYOUT_ID ");
 			if(_TableObjectSchema.Fields.ContainsKey("GENERATE_ASN")) commandText.Append( ",GENERATE_ASN ");
 			if(_TableObjectSchema.Fields.ContainsKey("HOLD_TRANSFER_ASN")) commandText.Append( ",HOLD_TRANSFER_ASN ");
@@ -463,6 +464,14 @@ namespace BelnoLin.VE {
 					if(AndOrWhere == string.Empty) AndOrWhere ="WHERE"; else AndOrWhere ="AND" ;
 					commandText.AppendFormat("{0} USER_10 LIKE {1}USER_10 ",AndOrWhere,ParameterPrefix);
 					cmd.Parameters.Add( GetParameter(field,dataObj.USER_10));
+				}
+			}
+			if(_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG")) {
+				field = _TableObjectSchema.Fields["ACTIVE_FLAG"];
+				if(dataObj.ACTIVE_FLAG != null) {
+					if(AndOrWhere == string.Empty) AndOrWhere ="WHERE"; else AndOrWhere ="AND" ;
+					commandText.AppendFormat("{0} ACTIVE_FLAG LIKE {1}ACTIVE_FLAG ",AndOrWhere,ParameterPrefix);
+					cmd.Parameters.Add( GetParameter(field,dataObj.ACTIVE_FLAG));
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) {
@@ -863,6 +872,9 @@ namespace BelnoLin.VE {
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_10")) {
 						if(reader["USER_10"] == DBNull.Value) data._USER_10 = null; else data._USER_10 = (string) ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(string));
+					}
+					if(_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG")) {
+						if(reader["ACTIVE_FLAG"] == DBNull.Value) data._ACTIVE_FLAG = null; else data._ACTIVE_FLAG = (string) ConvertType(reader["ACTIVE_FLAG"], reader["ACTIVE_FLAG"].GetType(), typeof(string));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) {
 						if(reader["UDF_LAYOUT_ID"] == DBNull.Value) data._UDF_LAYOUT_ID = null; else data._UDF_LAYOUT_ID = (string) ConvertType(reader["UDF_LAYOUT_ID"], reader["UDF_LAYOUT_ID"].GetType(), typeof(string));

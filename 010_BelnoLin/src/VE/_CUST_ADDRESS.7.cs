@@ -400,6 +400,13 @@ namespace BelnoLin.VE {
 				addComma = true;
 			}
 
+			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG") && !DNUFields.Contains("ACTIVE_FLAG")) {
+				fieldDef = this._TableObjectSchema.Fields["ACTIVE_FLAG"];
+				sbSetClause.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, addComma ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fieldDef, this._ACTIVE_FLAG));
+				addComma = true;
+			}
+
 			// generated code for UDF_LAYOUT_ID
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains("UDF_LAYOUT_ID")) {
 				// This column follows the same rule as the user fields above. It is written only

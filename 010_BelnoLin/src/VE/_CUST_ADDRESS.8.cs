@@ -180,6 +180,9 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				_SqlStatement.Append(",USER_10 ");
 			
+			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG"))
+				_SqlStatement.Append(",ACTIVE_FLAG ");
+			
 			// From here on come the layout id, the shipping-notice and print flags, and the
 			// electronic-ordering columns. Each is written only if the layout defines it, like
 			// every other column.
@@ -751,6 +754,14 @@ namespace BelnoLin.VE
 				_SqlStatement.AppendFormat(", {0}USER_10 ", ParameterPrefix);
 				_Command.Parameters.Add(this.GetParameter
 						(_Field,_USER_10));	
+			}
+						
+			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG"))
+			{
+				_Field = _TableObjectSchema.Fields["ACTIVE_FLAG"];
+				_SqlStatement.AppendFormat(", {0}ACTIVE_FLAG ", ParameterPrefix);
+				_Command.Parameters.Add(this.GetParameter
+						(_Field,_ACTIVE_FLAG));	
 			}
 						
 

@@ -11,7 +11,7 @@ namespace BelnoLin.VE
   /// Abstract data object for one row of the CUST_ADDRESS table in the VE schema. CUSTOMER_ID and
   /// ADDR_NO act as the row key, and every other property reports its change through NotifyChanged.
   /// </summary>
-  public abstract class _CUST_ADDRESS : BaseDomainObject
+  public abstract partial class _CUST_ADDRESS : BaseDomainObject
   {
     #region Public Events
     /// <summary>
@@ -389,11 +389,19 @@ namespace BelnoLin.VE
     }
 
     internal string _USER_10;
+    internal string _ACTIVE_FLAG;
     public String USER_10
     {
       get { return _USER_10; }
       set { _USER_10 = value;
             NotifyChanged("USER_10"); }
+    }
+
+    public String ACTIVE_FLAG
+    {
+      get { return _ACTIVE_FLAG; }
+      set { _ACTIVE_FLAG = value;
+            NotifyChanged("ACTIVE_FLAG"); }
     }
 
     internal string _UDF_LAYOUT_ID;

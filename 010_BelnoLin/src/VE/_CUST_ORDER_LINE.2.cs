@@ -11,24 +11,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public abstract partial class _CUST_ORDER_LINE : BaseDomainObject
 	{
-		internal System.String _CUST_ORDER_ID;
-		internal System.Decimal? _LINE_NO;
-		internal System.String _PRICE_NOTE;	
-		internal System.String _DISCOUNT_NOTE;	
-		internal System.String _FREIGHT_NOTE;	
-		internal System.String _COMMISSION_NOTE;	
-				
-		public System.String CUST_ORDER_ID
-		{
-			get { return _CUST_ORDER_ID; }
-			set { _CUST_ORDER_ID = value; }
-		}
-		
-		public System.Decimal? LINE_NO
-		{
-			get { return _LINE_NO; }
-			set { _LINE_NO = value; }
-		}
 		
 		public System.String PRICE_NOTE
 		{

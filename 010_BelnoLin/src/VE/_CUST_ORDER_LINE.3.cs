@@ -122,6 +122,7 @@ namespace BelnoLin.VE
 			if(_TableObjectSchema.Fields.ContainsKey("USER_8")) selectClause.Append(",USER_8 " );
 			if(_TableObjectSchema.Fields.ContainsKey("USER_9")) selectClause.Append(",USER_9 " );
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10")) selectClause.Append(",USER_10 " );
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID")) selectClause.Append(",SITE_ID " );
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) selectClause.Append(",UDF_LAYOUT_ID " );
 			if(_TableObjectSchema.Fields.ContainsKey("SEND_ACK")) selectClause.Append(",SEND_ACK " );
 			if(_TableObjectSchema.Fields.ContainsKey("VAT_CATEGORY")) selectClause.Append(",VAT_CATEGORY " );
@@ -784,6 +785,13 @@ namespace BelnoLin.VE
 					obj._USER_10 = null;
 					else
 					obj._USER_10 = (string)ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(string));
+				}
+				if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				{
+					if(reader["SITE_ID"] == DBNull.Value) 
+					obj._SITE_ID = null;
+					else
+					obj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
 				}
 				if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 				{

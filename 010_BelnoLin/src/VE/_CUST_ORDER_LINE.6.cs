@@ -170,6 +170,8 @@ namespace BelnoLin.VE {
          SQL.Append(",USER_9 ");
       if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
          SQL.Append(",USER_10 ");
+      if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+         SQL.Append(",SITE_ID ");
       if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
          SQL.Append(",UDF_LAYOUT_ID ");
       if (_TableObjectSchema.Fields.ContainsKey("SEND_ACK"))
@@ -1246,6 +1248,18 @@ namespace BelnoLin.VE {
         }
       }
 
+      if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) {
+        field = _TableObjectSchema.Fields["SITE_ID"];
+        if (dataObj.SITE_ID != null) {
+          if (whereCondition == string.Empty)
+            whereCondition = "WHERE";
+          else
+            whereCondition = "AND";
+          SQL.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", whereCondition, ParameterPrefix);
+          command.Parameters.Add(this.GetParameter(field, dataObj.SITE_ID));
+        }
+      }
+
       // if the UDF_LAYOUT_ID parameter is included then query for it
       if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) {
         field = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -2176,6 +2190,12 @@ namespace BelnoLin.VE {
               newDataObj._USER_10 = null;
             else
               newDataObj._USER_10 = (string)this.ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(string));
+          }
+          if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) {
+            if (reader["SITE_ID"] == DBNull.Value)
+              newDataObj._SITE_ID = null;
+            else
+              newDataObj._SITE_ID = (string)this.ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) {
             if (reader["UDF_LAYOUT_ID"] == DBNull.Value)

@@ -124,6 +124,7 @@ namespace BelnoLin.VE
             if ( _TableObjectSchema.Fields.ContainsKey( "USER_8" ) )  sbSQLstatement.Append(",USER_8 " );
             if ( _TableObjectSchema.Fields.ContainsKey( "USER_9" ) )  sbSQLstatement.Append(",USER_9 " );
             if ( _TableObjectSchema.Fields.ContainsKey( "USER_10" ) )  sbSQLstatement.Append(",USER_10 " );
+            if ( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )  sbSQLstatement.Append(",SITE_ID " );
             if ( _TableObjectSchema.Fields.ContainsKey( "UDF_LAYOUT_ID" ) )  sbSQLstatement.Append(",UDF_LAYOUT_ID " );
             if ( _TableObjectSchema.Fields.ContainsKey( "SEND_ACK" ) )  sbSQLstatement.Append(",SEND_ACK " );
             if ( _TableObjectSchema.Fields.ContainsKey( "VAT_CATEGORY" ) )  sbSQLstatement.Append(",VAT_CATEGORY " );
@@ -658,6 +659,12 @@ namespace BelnoLin.VE
 				FieldObjectDefinition oField = _TableObjectSchema.Fields["USER_10"];
                 sbSQLstatement.AppendFormat( ", {0}USER_10 ",ParameterPrefix);
 				oCommand.Parameters.Add( GetParameter( oField , this._USER_10 ) );
+			 }
+
+            if ( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) ) {
+				FieldObjectDefinition oField = _TableObjectSchema.Fields["SITE_ID"];
+                sbSQLstatement.AppendFormat( ", {0}SITE_ID ",ParameterPrefix);
+				oCommand.Parameters.Add( GetParameter( oField , this._SITE_ID ) );
 			 }
 
             if ( _TableObjectSchema.Fields.ContainsKey( "UDF_LAYOUT_ID" ) ) {

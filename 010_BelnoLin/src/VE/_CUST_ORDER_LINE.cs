@@ -95,6 +95,7 @@ namespace BelnoLin.VE
         internal string _USER_8;
         internal string _USER_9;
         internal string _USER_10;
+        internal string _SITE_ID;
         internal string _UDF_LAYOUT_ID;
         internal string _SEND_ACK;
         internal string _VAT_CATEGORY;
@@ -1101,6 +1102,18 @@ namespace BelnoLin.VE
             {
                 _USER_10 = value;
                 NotifyChanged("USER_10");
+            }
+        }
+		 public string SITE_ID
+        {
+            get
+            {
+                return _SITE_ID;
+            }
+            set
+            {
+                _SITE_ID = value;
+                NotifyChanged("SITE_ID");
             }
         }
 		 public string UDF_LAYOUT_ID

@@ -819,6 +819,16 @@ namespace BelnoLin.VE
                 needsComma = true;
 			}
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !this.DNUFields.Contains("SITE_ID"))
+			{
+                fieldDefinition = _TableObjectSchema.Fields["SITE_ID"];
+
+                updateStatement.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, needsComma ? "," : "SET");
+
+                command.Parameters.Add(this.GetParameter(fieldDefinition, this._SITE_ID));
+                needsComma = true;
+			}
+
             // UDF_LAYOUT_ID goes through the same schema and DNUFields filter as any other column.
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !this.DNUFields.Contains("UDF_LAYOUT_ID"))
 			{

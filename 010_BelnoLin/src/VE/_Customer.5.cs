@@ -175,6 +175,30 @@ public abstract partial class _CUSTOMER: BaseDomainObject
                 sqlSelect.Append(",USER_9 ");
                                                 if (_TableObjectSchema.Fields.ContainsKey("USER_10")) 
                 sqlSelect.Append(",USER_10 ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID")) 
+                sqlSelect.Append(",CUSTOMER_GROUP_ID ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID")) 
+                sqlSelect.Append(",BILL_TO_COUNTRY_ID ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT")) 
+                sqlSelect.Append(",CONTACT_PHONE_EXT ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER")) 
+                sqlSelect.Append(",INTERNAL_CUSTOMER ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID")) 
+                sqlSelect.Append(",CUSTOMER_COUNTRY_ID ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID")) 
+                sqlSelect.Append(",EMAIL_EMPL_ON_INV_PAID ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT")) 
+                sqlSelect.Append(",EMAIL_EMPL_ON_SHIPMENT ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER")) 
+                sqlSelect.Append(",EMAIL_EMPL_ON_CHG_ORDER ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER")) 
+                sqlSelect.Append(",EMAIL_EMPL_ON_NEW_ORDER ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT")) 
+                sqlSelect.Append(",EMAIL_CUST_ON_SHIPMENT ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER")) 
+                sqlSelect.Append(",EMAIL_CUST_ON_CHG_ORDER ");
+                                                if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER")) 
+                sqlSelect.Append(",EMAIL_CUST_ON_NEW_ORDER ");
                                                 if (_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID")) 
                 sqlSelect.Append(",SUPPLIER_ID ");
                                                 if (_TableObjectSchema.Fields.ContainsKey("CARRIER_ID")) 
@@ -1075,6 +1099,126 @@ public abstract partial class _CUSTOMER: BaseDomainObject
                 if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
                 sqlSelect.AppendFormat("{0} USER_10 = {1}USER_10 " , sqlWhere, ParameterPrefix);
                             cmd.Parameters.Add(GetParameter(fieldDef, dataObj.USER_10));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["CUSTOMER_GROUP_ID"];
+                if (dataObj.CUSTOMER_GROUP_ID != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} CUSTOMER_GROUP_ID = {1}CUSTOMER_GROUP_ID " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.CUSTOMER_GROUP_ID));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["BILL_TO_COUNTRY_ID"];
+                if (dataObj.BILL_TO_COUNTRY_ID != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} BILL_TO_COUNTRY_ID = {1}BILL_TO_COUNTRY_ID " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.BILL_TO_COUNTRY_ID));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["CONTACT_PHONE_EXT"];
+                if (dataObj.CONTACT_PHONE_EXT != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} CONTACT_PHONE_EXT = {1}CONTACT_PHONE_EXT " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.CONTACT_PHONE_EXT));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["INTERNAL_CUSTOMER"];
+                if (dataObj.INTERNAL_CUSTOMER != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} INTERNAL_CUSTOMER = {1}INTERNAL_CUSTOMER " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.INTERNAL_CUSTOMER));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["CUSTOMER_COUNTRY_ID"];
+                if (dataObj.CUSTOMER_COUNTRY_ID != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} CUSTOMER_COUNTRY_ID = {1}CUSTOMER_COUNTRY_ID " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.CUSTOMER_COUNTRY_ID));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_INV_PAID"];
+                if (dataObj.EMAIL_EMPL_ON_INV_PAID != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} EMAIL_EMPL_ON_INV_PAID = {1}EMAIL_EMPL_ON_INV_PAID " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.EMAIL_EMPL_ON_INV_PAID));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_SHIPMENT"];
+                if (dataObj.EMAIL_EMPL_ON_SHIPMENT != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} EMAIL_EMPL_ON_SHIPMENT = {1}EMAIL_EMPL_ON_SHIPMENT " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.EMAIL_EMPL_ON_SHIPMENT));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_CHG_ORDER"];
+                if (dataObj.EMAIL_EMPL_ON_CHG_ORDER != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} EMAIL_EMPL_ON_CHG_ORDER = {1}EMAIL_EMPL_ON_CHG_ORDER " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.EMAIL_EMPL_ON_CHG_ORDER));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_NEW_ORDER"];
+                if (dataObj.EMAIL_EMPL_ON_NEW_ORDER != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} EMAIL_EMPL_ON_NEW_ORDER = {1}EMAIL_EMPL_ON_NEW_ORDER " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.EMAIL_EMPL_ON_NEW_ORDER));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["EMAIL_CUST_ON_SHIPMENT"];
+                if (dataObj.EMAIL_CUST_ON_SHIPMENT != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} EMAIL_CUST_ON_SHIPMENT = {1}EMAIL_CUST_ON_SHIPMENT " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.EMAIL_CUST_ON_SHIPMENT));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["EMAIL_CUST_ON_CHG_ORDER"];
+                if (dataObj.EMAIL_CUST_ON_CHG_ORDER != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} EMAIL_CUST_ON_CHG_ORDER = {1}EMAIL_CUST_ON_CHG_ORDER " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.EMAIL_CUST_ON_CHG_ORDER));   
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER"))
+            {       
+                fieldDef = _TableObjectSchema.Fields["EMAIL_CUST_ON_NEW_ORDER"];
+                if (dataObj.EMAIL_CUST_ON_NEW_ORDER != null)
+                {
+                if (sqlWhere == String.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
+                sqlSelect.AppendFormat("{0} EMAIL_CUST_ON_NEW_ORDER = {1}EMAIL_CUST_ON_NEW_ORDER " , sqlWhere, ParameterPrefix);
+                            cmd.Parameters.Add(GetParameter(fieldDef, dataObj.EMAIL_CUST_ON_NEW_ORDER));   
                 }
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID"))
@@ -2480,6 +2624,90 @@ public abstract partial class _CUSTOMER: BaseDomainObject
                         else
                             loadedObj._USER_10 = (string) ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(),typeof(string)); 
                     }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_GROUP_ID")) 
+                    {
+                        if (rdr["CUSTOMER_GROUP_ID"] == System.DBNull.Value)
+                            loadedObj._CUSTOMER_GROUP_ID = null;
+                        else
+                            loadedObj._CUSTOMER_GROUP_ID = (string) ConvertType(rdr["CUSTOMER_GROUP_ID"], rdr["CUSTOMER_GROUP_ID"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("BILL_TO_COUNTRY_ID")) 
+                    {
+                        if (rdr["BILL_TO_COUNTRY_ID"] == System.DBNull.Value)
+                            loadedObj._BILL_TO_COUNTRY_ID = null;
+                        else
+                            loadedObj._BILL_TO_COUNTRY_ID = (string) ConvertType(rdr["BILL_TO_COUNTRY_ID"], rdr["BILL_TO_COUNTRY_ID"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT")) 
+                    {
+                        if (rdr["CONTACT_PHONE_EXT"] == System.DBNull.Value)
+                            loadedObj._CONTACT_PHONE_EXT = null;
+                        else
+                            loadedObj._CONTACT_PHONE_EXT = (string) ConvertType(rdr["CONTACT_PHONE_EXT"], rdr["CONTACT_PHONE_EXT"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("INTERNAL_CUSTOMER")) 
+                    {
+                        if (rdr["INTERNAL_CUSTOMER"] == System.DBNull.Value)
+                            loadedObj._INTERNAL_CUSTOMER = null;
+                        else
+                            loadedObj._INTERNAL_CUSTOMER = (string) ConvertType(rdr["INTERNAL_CUSTOMER"], rdr["INTERNAL_CUSTOMER"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_COUNTRY_ID")) 
+                    {
+                        if (rdr["CUSTOMER_COUNTRY_ID"] == System.DBNull.Value)
+                            loadedObj._CUSTOMER_COUNTRY_ID = null;
+                        else
+                            loadedObj._CUSTOMER_COUNTRY_ID = (string) ConvertType(rdr["CUSTOMER_COUNTRY_ID"], rdr["CUSTOMER_COUNTRY_ID"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID")) 
+                    {
+                        if (rdr["EMAIL_EMPL_ON_INV_PAID"] == System.DBNull.Value)
+                            loadedObj._EMAIL_EMPL_ON_INV_PAID = null;
+                        else
+                            loadedObj._EMAIL_EMPL_ON_INV_PAID = (string) ConvertType(rdr["EMAIL_EMPL_ON_INV_PAID"], rdr["EMAIL_EMPL_ON_INV_PAID"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_SHIPMENT")) 
+                    {
+                        if (rdr["EMAIL_EMPL_ON_SHIPMENT"] == System.DBNull.Value)
+                            loadedObj._EMAIL_EMPL_ON_SHIPMENT = null;
+                        else
+                            loadedObj._EMAIL_EMPL_ON_SHIPMENT = (string) ConvertType(rdr["EMAIL_EMPL_ON_SHIPMENT"], rdr["EMAIL_EMPL_ON_SHIPMENT"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER")) 
+                    {
+                        if (rdr["EMAIL_EMPL_ON_CHG_ORDER"] == System.DBNull.Value)
+                            loadedObj._EMAIL_EMPL_ON_CHG_ORDER = null;
+                        else
+                            loadedObj._EMAIL_EMPL_ON_CHG_ORDER = (string) ConvertType(rdr["EMAIL_EMPL_ON_CHG_ORDER"], rdr["EMAIL_EMPL_ON_CHG_ORDER"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER")) 
+                    {
+                        if (rdr["EMAIL_EMPL_ON_NEW_ORDER"] == System.DBNull.Value)
+                            loadedObj._EMAIL_EMPL_ON_NEW_ORDER = null;
+                        else
+                            loadedObj._EMAIL_EMPL_ON_NEW_ORDER = (string) ConvertType(rdr["EMAIL_EMPL_ON_NEW_ORDER"], rdr["EMAIL_EMPL_ON_NEW_ORDER"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_SHIPMENT")) 
+                    {
+                        if (rdr["EMAIL_CUST_ON_SHIPMENT"] == System.DBNull.Value)
+                            loadedObj._EMAIL_CUST_ON_SHIPMENT = null;
+                        else
+                            loadedObj._EMAIL_CUST_ON_SHIPMENT = (string) ConvertType(rdr["EMAIL_CUST_ON_SHIPMENT"], rdr["EMAIL_CUST_ON_SHIPMENT"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_CHG_ORDER")) 
+                    {
+                        if (rdr["EMAIL_CUST_ON_CHG_ORDER"] == System.DBNull.Value)
+                            loadedObj._EMAIL_CUST_ON_CHG_ORDER = null;
+                        else
+                            loadedObj._EMAIL_CUST_ON_CHG_ORDER = (string) ConvertType(rdr["EMAIL_CUST_ON_CHG_ORDER"], rdr["EMAIL_CUST_ON_CHG_ORDER"].GetType(),typeof(string)); 
+                    }
+                                                                                        if (_TableObjectSchema.Fields.ContainsKey("EMAIL_CUST_ON_NEW_ORDER")) 
+                    {
+                        if (rdr["EMAIL_CUST_ON_NEW_ORDER"] == System.DBNull.Value)
+                            loadedObj._EMAIL_CUST_ON_NEW_ORDER = null;
+                        else
+                            loadedObj._EMAIL_CUST_ON_NEW_ORDER = (string) ConvertType(rdr["EMAIL_CUST_ON_NEW_ORDER"], rdr["EMAIL_CUST_ON_NEW_ORDER"].GetType(),typeof(string)); 
+                    }
                                                                                         if (_TableObjectSchema.Fields.ContainsKey("SUPPLIER_ID")) 
                     {
                         if (rdr["SUPPLIER_ID"] == System.DBNull.Value)
@@ -3101,7 +3329,7 @@ public abstract partial class _CUSTOMER: BaseDomainObject
                                      resultList.Add(loadedObj);
                 // Raised once per loaded row, in reader order, while the reader is still open.
                 // Handlers run during the read.
-                if (OnLoadEvent != null) this.OnLoadEvent(loadedObj, new EventArgs());
+                if (OnLoadEvent != null) OnLoadEvent(loadedObj, new EventArgs());
          }
          // The reader is closed here, and the using block disposes it as well.
          rdr.Close();
@@ -3110,7 +3338,7 @@ public abstract partial class _CUSTOMER: BaseDomainObject
         // objects, not the command.
         cmd.Dispose();
         // Raised once after all rows, with the full list. It fires even when the list is empty.
-        if (OnMultiLoadEvent != null)  this.OnMultiLoadEvent(resultList, new EventArgs());
+        if (OnMultiLoadEvent != null)  OnMultiLoadEvent(resultList, new EventArgs());
      // The returned list is the same instance passed to the multi-load handlers, so changes they
      // make to it are visible to the caller.
      return resultList;

@@ -16,7 +16,7 @@ namespace BelnoLin.VE
 	/// literal string. That literal must match the property name exactly, or bound screens and save
 	/// logic will listen for a name that never arrives.
 	/// </summary>
-	public abstract class _CUSTOMER : BaseDomainObject 
+	public abstract partial class _CUSTOMER : BaseDomainObject 
 	{
 
 		#region MEMBER_TYPES
@@ -100,6 +100,18 @@ namespace BelnoLin.VE
 		internal string		_USER_8;
 		internal string		_USER_9;
 		internal string		_USER_10;
+		internal string		_CUSTOMER_GROUP_ID;
+		internal string		_BILL_TO_COUNTRY_ID;
+		internal string		_CONTACT_PHONE_EXT;
+		internal string		_INTERNAL_CUSTOMER;
+		internal string		_CUSTOMER_COUNTRY_ID;
+		internal string		_EMAIL_EMPL_ON_INV_PAID;
+		internal string		_EMAIL_EMPL_ON_SHIPMENT;
+		internal string		_EMAIL_EMPL_ON_CHG_ORDER;
+		internal string		_EMAIL_EMPL_ON_NEW_ORDER;
+		internal string		_EMAIL_CUST_ON_SHIPMENT;
+		internal string		_EMAIL_CUST_ON_CHG_ORDER;
+		internal string		_EMAIL_CUST_ON_NEW_ORDER;
 		internal string		_SUPPLIER_ID;
 		internal string		_CARRIER_ID;
 		internal string		_TAX_ON_WHOLESALE;
@@ -811,6 +823,102 @@ namespace BelnoLin.VE
 			set     
 			{  _USER_10 = value;
 				NotifyChanged("USER_10");
+			} 
+		}
+		public string CUSTOMER_GROUP_ID
+		{
+			get { return _CUSTOMER_GROUP_ID;}
+			set     
+			{  _CUSTOMER_GROUP_ID = value;
+				NotifyChanged("CUSTOMER_GROUP_ID");
+			} 
+		}
+		public string BILL_TO_COUNTRY_ID
+		{
+			get { return _BILL_TO_COUNTRY_ID;}
+			set     
+			{  _BILL_TO_COUNTRY_ID = value;
+				NotifyChanged("BILL_TO_COUNTRY_ID");
+			} 
+		}
+		public string CONTACT_PHONE_EXT
+		{
+			get { return _CONTACT_PHONE_EXT;}
+			set     
+			{  _CONTACT_PHONE_EXT = value;
+				NotifyChanged("CONTACT_PHONE_EXT");
+			} 
+		}
+		public string INTERNAL_CUSTOMER
+		{
+			get { return _INTERNAL_CUSTOMER;}
+			set     
+			{  _INTERNAL_CUSTOMER = value;
+				NotifyChanged("INTERNAL_CUSTOMER");
+			} 
+		}
+		public string CUSTOMER_COUNTRY_ID
+		{
+			get { return _CUSTOMER_COUNTRY_ID;}
+			set     
+			{  _CUSTOMER_COUNTRY_ID = value;
+				NotifyChanged("CUSTOMER_COUNTRY_ID");
+			} 
+		}
+		public string EMAIL_EMPL_ON_INV_PAID
+		{
+			get { return _EMAIL_EMPL_ON_INV_PAID;}
+			set     
+			{  _EMAIL_EMPL_ON_INV_PAID = value;
+				NotifyChanged("EMAIL_EMPL_ON_INV_PAID");
+			} 
+		}
+		public string EMAIL_EMPL_ON_SHIPMENT
+		{
+			get { return _EMAIL_EMPL_ON_SHIPMENT;}
+			set     
+			{  _EMAIL_EMPL_ON_SHIPMENT = value;
+				NotifyChanged("EMAIL_EMPL_ON_SHIPMENT");
+			} 
+		}
+		public string EMAIL_EMPL_ON_CHG_ORDER
+		{
+			get { return _EMAIL_EMPL_ON_CHG_ORDER;}
+			set     
+			{  _EMAIL_EMPL_ON_CHG_ORDER = value;
+				NotifyChanged("EMAIL_EMPL_ON_CHG_ORDER");
+			} 
+		}
+		public string EMAIL_EMPL_ON_NEW_ORDER
+		{
+			get { return _EMAIL_EMPL_ON_NEW_ORDER;}
+			set     
+			{  _EMAIL_EMPL_ON_NEW_ORDER = value;
+				NotifyChanged("EMAIL_EMPL_ON_NEW_ORDER");
+			} 
+		}
+		public string EMAIL_CUST_ON_SHIPMENT
+		{
+			get { return _EMAIL_CUST_ON_SHIPMENT;}
+			set     
+			{  _EMAIL_CUST_ON_SHIPMENT = value;
+				NotifyChanged("EMAIL_CUST_ON_SHIPMENT");
+			} 
+		}
+		public string EMAIL_CUST_ON_CHG_ORDER
+		{
+			get { return _EMAIL_CUST_ON_CHG_ORDER;}
+			set     
+			{  _EMAIL_CUST_ON_CHG_ORDER = value;
+				NotifyChanged("EMAIL_CUST_ON_CHG_ORDER");
+			} 
+		}
+		public string EMAIL_CUST_ON_NEW_ORDER
+		{
+			get { return _EMAIL_CUST_ON_NEW_ORDER;}
+			set     
+			{  _EMAIL_CUST_ON_NEW_ORDER = value;
+				NotifyChanged("EMAIL_CUST_ON_NEW_ORDER");
 			} 
 		}
 		public string SUPPLIER_ID

@@ -47,6 +47,7 @@ namespace BelnoLin.VE
         internal System.String _USER_ID;
         internal System.String _TYPE;
         internal System.String _REALLOCATE;
+        internal System.String _SUPPLY_SITE_ID;
         #endregion
 
         #region Constructor
@@ -407,6 +408,15 @@ namespace BelnoLin.VE
                 NotifyChanged("REALLOCATE");
             }
         }
+        public System.String SUPPLY_SITE_ID
+        {
+            get { return _SUPPLY_SITE_ID; }
+            set
+            {
+                _SUPPLY_SITE_ID = value;
+                NotifyChanged("SUPPLY_SITE_ID");
+            }
+        }
         #endregion
 
         #region Events
@@ -598,6 +608,8 @@ namespace BelnoLin.VE
                 sSQL.Append(",TYPE ");
             if (_TableObjectSchema.Fields.ContainsKey("REALLOCATE"))
                 sSQL.Append(",REALLOCATE ");
+            if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+                sSQL.Append(",SUPPLY_SITE_ID ");
             sSQL.Append("FROM DEMAND_SUPPLY_LINK ");
             FieldObjectDefinition fld;
             string prefix = string.Empty;
@@ -817,6 +829,13 @@ namespace BelnoLin.VE
                         else
                             objDEMAND_SUPPLY_LINK._REALLOCATE = (System.String) ConvertType(rdr["REALLOCATE"], rdr["REALLOCATE"].GetType(), typeof(System.String));
                     }    
+                    if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+                    {
+                        if (rdr["SUPPLY_SITE_ID"] == DBNull.Value)
+                            objDEMAND_SUPPLY_LINK._SUPPLY_SITE_ID = null;
+                        else
+                            objDEMAND_SUPPLY_LINK._SUPPLY_SITE_ID = (System.String) ConvertType(rdr["SUPPLY_SITE_ID"], rdr["SUPPLY_SITE_ID"].GetType(), typeof(System.String));
+                    }    
                     // Only the first returned row is used. The break stops reading even if several
                     // rows share the ID, such as rows with a null ID.
                     obj = objDEMAND_SUPPLY_LINK;
@@ -924,6 +943,8 @@ namespace BelnoLin.VE
                 sSQL.Append(",TYPE ");
             if (_TableObjectSchema.Fields.ContainsKey("REALLOCATE"))
                 sSQL.Append(",REALLOCATE ");
+            if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+                sSQL.Append(",SUPPLY_SITE_ID ");
             sSQL.Append("FROM DEMAND_SUPPLY_LINK ");
             FieldObjectDefinition fld;
             string prefix = string.Empty;
@@ -1270,6 +1291,19 @@ namespace BelnoLin.VE
                     cmd.Parameters.Add(GetParameter(fld, dataObj.REALLOCATE));
                 }
             }
+            if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+            {
+                fld = _TableObjectSchema.Fields["SUPPLY_SITE_ID"];
+                if (dataObj.SUPPLY_SITE_ID != null)
+                {
+                    if (prefix == string.Empty)
+                        prefix = "WHERE";
+                    else
+                        prefix = "AND";
+                    sSQL.AppendFormat("{0} SUPPLY_SITE_ID = {1}SUPPLY_SITE_ID ", prefix, ParameterPrefix);
+                    cmd.Parameters.Add(GetParameter(fld, dataObj.SUPPLY_SITE_ID));
+                }
+            }
             // The extra text is appended as written, after all parameter conditions, and joined
             // with AND. It may contain any SQL that is valid in a WHERE clause, such as "DEMAND_NO
             // > 3".
@@ -1473,6 +1507,13 @@ namespace BelnoLin.VE
                         else
                             objDEMAND_SUPPLY_LINK._REALLOCATE = (System.String) ConvertType(rdr["REALLOCATE"], rdr["REALLOCATE"].GetType(), typeof(System.String));
                     }    
+                    if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+                    {
+                        if (rdr["SUPPLY_SITE_ID"] == DBNull.Value)
+                            objDEMAND_SUPPLY_LINK._SUPPLY_SITE_ID = null;
+                        else
+                            objDEMAND_SUPPLY_LINK._SUPPLY_SITE_ID = (System.String) ConvertType(rdr["SUPPLY_SITE_ID"], rdr["SUPPLY_SITE_ID"].GetType(), typeof(System.String));
+                    }    
                     // Results keep the order in which the database returns rows. No ORDER BY is
                     // added, so that order is not fixed.
                     listDEMAND_SUPPLY_LINK.Add(objDEMAND_SUPPLY_LINK);
@@ -1581,6 +1622,8 @@ namespace BelnoLin.VE
                 sSQL.Append(",TYPE ");
             if (_TableObjectSchema.Fields.ContainsKey("REALLOCATE"))
                 sSQL.Append(",REALLOCATE ");
+            if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+                sSQL.Append(",SUPPLY_SITE_ID ");
             sSQL.Append("FROM DEMAND_SUPPLY_LINK ");
             FieldObjectDefinition fld;
             string prefix = string.Empty;
@@ -1925,6 +1968,19 @@ namespace BelnoLin.VE
                     cmd.Parameters.Add(GetParameter(fld, dataObj.REALLOCATE));
                 }
             }
+            if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+            {
+                fld = _TableObjectSchema.Fields["SUPPLY_SITE_ID"];
+                if (dataObj.SUPPLY_SITE_ID != null)
+                {
+                    if (prefix == string.Empty)
+                        prefix = "WHERE";
+                    else
+                        prefix = "AND";
+                    sSQL.AppendFormat("{0} SUPPLY_SITE_ID LIKE {1}SUPPLY_SITE_ID ", prefix, ParameterPrefix);
+                    cmd.Parameters.Add(GetParameter(fld, dataObj.SUPPLY_SITE_ID));
+                }
+            }
             // Extra text is appended with AND after the LIKE conditions, in the same way as in
             // LoadBy.
             if (!string.IsNullOrEmpty(appendSqlWhere))
@@ -2124,6 +2180,13 @@ namespace BelnoLin.VE
                             objDEMAND_SUPPLY_LINK._REALLOCATE = null;
                         else
                             objDEMAND_SUPPLY_LINK._REALLOCATE = (System.String) ConvertType(rdr["REALLOCATE"], rdr["REALLOCATE"].GetType(), typeof(System.String));
+                    }    
+                    if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+                    {
+                        if (rdr["SUPPLY_SITE_ID"] == DBNull.Value)
+                            objDEMAND_SUPPLY_LINK._SUPPLY_SITE_ID = null;
+                        else
+                            objDEMAND_SUPPLY_LINK._SUPPLY_SITE_ID = (System.String) ConvertType(rdr["SUPPLY_SITE_ID"], rdr["SUPPLY_SITE_ID"].GetType(), typeof(System.String));
                     }    
                     listDEMAND_SUPPLY_LINK.Add(objDEMAND_SUPPLY_LINK);
 			        if (OnLoadEvent != null) OnLoadEvent(objDEMAND_SUPPLY_LINK, new EventArgs());
@@ -2363,6 +2426,13 @@ namespace BelnoLin.VE
                 cmd.Parameters.Add(GetParameter(fld, _REALLOCATE));
                 flag = true;
             }
+            if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID") && (!DNUFields.Contains("SUPPLY_SITE_ID")))
+            {
+                fld = _TableObjectSchema.Fields["SUPPLY_SITE_ID"];
+                sSQL.AppendFormat("{1} SUPPLY_SITE_ID = {0}SUPPLY_SITE_ID ", ParameterPrefix, flag?",":"SET");
+                cmd.Parameters.Add(GetParameter(fld, _SUPPLY_SITE_ID));
+                flag = true;
+            }
             // With a null ID, the update applies to every row whose ID is null.
             if (!_ID.HasValue)
             {
@@ -2446,6 +2516,8 @@ namespace BelnoLin.VE
                 sSQL.Append(",TYPE ");
             if (_TableObjectSchema.Fields.ContainsKey("REALLOCATE"))
                 sSQL.Append(",REALLOCATE ");
+            if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+                sSQL.Append(",SUPPLY_SITE_ID ");
             sSQL.Append(") ");
             sSQL.Append("VALUES ( ");
             FieldObjectDefinition fld;
@@ -2608,6 +2680,12 @@ namespace BelnoLin.VE
 					fld = _TableObjectSchema.Fields["REALLOCATE"];
 					sSQL.AppendFormat(", {0}REALLOCATE ", ParameterPrefix);
 					cmd.Parameters.Add(GetParameter(fld, _REALLOCATE));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID"))
+			{
+					fld = _TableObjectSchema.Fields["SUPPLY_SITE_ID"];
+					sSQL.AppendFormat(", {0}SUPPLY_SITE_ID ", ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(fld, _SUPPLY_SITE_ID));
 			}
             // Only the first value has no leading comma, so ID is expected to be present and to
             // open the VALUES list.

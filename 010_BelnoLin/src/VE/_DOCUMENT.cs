@@ -40,6 +40,7 @@ namespace BelnoLin.VE
 		internal string _USER_8 = null;
 		internal string _USER_9 = null;
 		internal string _USER_10 = null;
+		internal string _SITE_ID = null;
 		internal string _UDF_LAYOUT_ID = null;
 		internal string _ALLOW_EMAIL = null;
 		internal string _PATH_TYPE = null;
@@ -188,6 +189,12 @@ namespace BelnoLin.VE
 			set { _USER_10 = value; NotifyChanged("USER_10"); }
 		}
 		
+		public string SITE_ID
+		{
+			get { return _SITE_ID; }
+			set { _SITE_ID = value; NotifyChanged("SITE_ID"); }
+		}
+		
 		public string UDF_LAYOUT_ID
 		{
 			get { return _UDF_LAYOUT_ID; }
@@ -334,6 +341,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_EMAIL")) sql.Append(",ALLOW_EMAIL ");
 			if (_TableObjectSchema.Fields.ContainsKey("PATH_TYPE")) sql.Append(",PATH_TYPE ");
@@ -467,6 +475,11 @@ namespace BelnoLin.VE
 	            		if (rdr["USER_10"] == DBNull.Value) obj._USER_10 = null;
 	            		else obj._USER_10 = (String)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(System.String));
 					}
+	        		if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+	            		if (rdr["SITE_ID"] == DBNull.Value) obj._SITE_ID = null;
+	            		else obj._SITE_ID = (String)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(System.String));
+					}
 	        		if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{
 	            		if (rdr["UDF_LAYOUT_ID"] == DBNull.Value) obj._UDF_LAYOUT_ID = null;
@@ -548,6 +561,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_EMAIL")) sql.Append(",ALLOW_EMAIL ");
 			if (_TableObjectSchema.Fields.ContainsKey("PATH_TYPE")) sql.Append(",PATH_TYPE ");
@@ -750,6 +764,16 @@ namespace BelnoLin.VE
 					cmd.Parameters.Add( GetParameter(fieldObjDef, dataObj.USER_10));
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				fieldObjDef = _TableObjectSchema.Fields["SITE_ID"];
+				if(dataObj.SITE_ID != null)
+				{
+					if(selectSQLOperator == string.Empty) selectSQLOperator = "WHERE"; else selectSQLOperator = "AND";
+					sql.AppendFormat("{0} SITE_ID = {1}SITE_ID ", selectSQLOperator, ParameterPrefix);
+					cmd.Parameters.Add( GetParameter(fieldObjDef, dataObj.SITE_ID));
+				}
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{
 				fieldObjDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -897,6 +921,11 @@ namespace BelnoLin.VE
 	            		if (rdr["USER_10"] == DBNull.Value) obj._USER_10 = null;
 	            		else obj._USER_10 = (String)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(System.String));
 					}
+	        		if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+	            		if (rdr["SITE_ID"] == DBNull.Value) obj._SITE_ID = null;
+	            		else obj._SITE_ID = (String)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(System.String));
+					}
 	        		if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{
 	            		if (rdr["UDF_LAYOUT_ID"] == DBNull.Value) obj._UDF_LAYOUT_ID = null;
@@ -975,6 +1004,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_EMAIL")) sql.Append(",ALLOW_EMAIL ");
 			if (_TableObjectSchema.Fields.ContainsKey("PATH_TYPE")) sql.Append(",PATH_TYPE ");
@@ -1172,6 +1202,16 @@ namespace BelnoLin.VE
 					cmd.Parameters.Add( GetParameter(fieldObjDef, dataObj.USER_10));
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				fieldObjDef = _TableObjectSchema.Fields["SITE_ID"];
+				if(dataObj.SITE_ID != null)
+				{
+					if(selectSQLOperator == string.Empty) selectSQLOperator = "WHERE"; else selectSQLOperator = "AND";
+					sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", selectSQLOperator, ParameterPrefix);
+					cmd.Parameters.Add( GetParameter(fieldObjDef, dataObj.SITE_ID));
+				}
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{
 				fieldObjDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1310,6 +1350,11 @@ namespace BelnoLin.VE
 					{
 	            		if (rdr["USER_10"] == DBNull.Value) obj._USER_10 = null;
 	            		else obj._USER_10 = (String)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(System.String));
+					}
+	        		if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+	            		if (rdr["SITE_ID"] == DBNull.Value) obj._SITE_ID = null;
+	            		else obj._SITE_ID = (String)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(System.String));
 					}
 	        		if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{
@@ -1521,6 +1566,13 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add( GetParameter(fieldObjDef, _USER_10));
 				addComma = true;
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains( "SITE_ID" ))
+			{
+				fieldObjDef = _TableObjectSchema.Fields["SITE_ID"];
+				sql.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, (addComma ? "," : "SET"));
+				cmd.Parameters.Add( GetParameter(fieldObjDef, _SITE_ID));
+				addComma = true;
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains( "UDF_LAYOUT_ID" ))
 			{
 				fieldObjDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1595,6 +1647,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_EMAIL")) sql.Append(",ALLOW_EMAIL ");
 			if (_TableObjectSchema.Fields.ContainsKey("PATH_TYPE")) sql.Append(",PATH_TYPE ");
@@ -1718,6 +1771,12 @@ namespace BelnoLin.VE
 				fieldObjDef = _TableObjectSchema.Fields["USER_10"];
 				sql.AppendFormat(", {0}USER_10 ", ParameterPrefix);
 				cmd.Parameters.Add( GetParameter(fieldObjDef, _USER_10));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				fieldObjDef = _TableObjectSchema.Fields["SITE_ID"];
+				sql.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+				cmd.Parameters.Add( GetParameter(fieldObjDef, _SITE_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{

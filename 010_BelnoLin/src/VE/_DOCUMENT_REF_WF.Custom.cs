@@ -9,7 +9,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Constructor for DOCUMENT_REF_WF.
         /// </summary>
-        public DOCUMENT_REF_WF(DatabaseConnection db) : base(db){}
+        public DOCUMENT_REF_WF(DatabaseConnection db) : base(db, null, null, null, null, null, null){}
 
 	}
 

@@ -14,7 +14,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Constructor for DOCUMENT_REF_WO.
         /// </summary>
-        public DOCUMENT_REF_WO(DatabaseConnection db) : base(db) { }
+        public DOCUMENT_REF_WO(DatabaseConnection db) : base(db, null, null, null, null, null, null, null, null) { }
 
         /// <summary>
         /// Get the Document object this reference is related to.

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Constructor for DOC_CATEGORY.
         /// </summary>
-        public DOC_CATEGORY(DatabaseConnection db) : base(db) { }
+        public DOC_CATEGORY(DatabaseConnection db) : base(db, null) { }
 
 	}
 

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Constructor for DRILLBACK.
         /// </summary>
-        public DRILLBACK(DatabaseConnection db) : base(db){}
+        public DRILLBACK(DatabaseConnection db) : base(db, null, null){}
 
 	}
 

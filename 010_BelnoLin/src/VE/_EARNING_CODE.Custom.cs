@@ -9,7 +9,7 @@ namespace BelnoLin.VE
         /// <summary>
         /// Constructor for EARNING_CODE.
         /// </summary>
-        public EARNING_CODE(DatabaseConnection db) : base(db){}
+        public EARNING_CODE(DatabaseConnection db) : base(db, null){}
 
 	}
 

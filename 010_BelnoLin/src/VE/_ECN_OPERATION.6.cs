@@ -14,109 +14,16 @@ namespace BelnoLin.VE
 #region ECN_OPERATION
 abstract public partial  class _ECN_OPERATION : BaseDomainObject
 {
+
 	#region ECN_OPERATION Data Fields
-
-	internal string _ECN_ID;
 	private bool _ECN_ID_IsDirty;
-
-	internal Decimal?  _LINE_NO;
 	private bool _LINE_NO_IsDirty;
-
-	internal Decimal?  _ECN_ENTRY_NO;
 	private bool _ECN_ENTRY_NO_IsDirty;
-
-	internal string _WORKORDER_SUB_ID;
 	private bool _WORKORDER_SUB_ID_IsDirty;
-
-	internal Decimal?  _SEQUENCE_NO;
 	private bool _SEQUENCE_NO_IsDirty;
 
-
 	#endregion
-
 	#region ECN_OPERATION Property Accessors
-
-	public  string ECN_ID
-	{
-		set
-		{
-			ValidationException ex = null;
-			// On an invalid value the change is not recorded through SetModified, yet the field is
-			// still assigned and marked dirty below before the exception is thrown.
-			if(!IsReadablePropertyValue(value))
-				HandleException( new GenericValidationException(value + " is not a valid value for ECN_ID.", BaseCERObject.ECN_ENTRY_ID_ECN_OPERATIONTableComboID, "008B02AF449044669932CE62E6E968B3", "BDF60889BE2449B8914FB88999A6A228"), ref ex);
-			else
-				SetModified("ECN_ID", _ECN_ID, value, _ECN_ID_IsDirty);
-			_ECN_ID = value;
-			_ECN_ID_IsDirty = true;
-			if (ex != null) throw ex; // throw now, after the values have been set
-		}
-		get { return _ECN_ID; }
-	}
-	
-	public  Decimal?  LINE_NO
-	{
-		set
-		{
-			ValidationException ex = null;
-			if(!IsReadablePropertyValue(value))
-				HandleException( new GenericValidationException(value + " is not a valid value for LINE_NO.", BaseCERObject.ECN_ENTRY_ID_ECN_OPERATIONTableComboID, "008B02AF449044669932CE62E6E968B3", "28F0A49F84E14DE3A4D6F1F8A07D1543"), ref ex);
-			else
-				SetModified("LINE_NO", _LINE_NO, value, _LINE_NO_IsDirty);
-			_LINE_NO = value;
-			_LINE_NO_IsDirty = true;
-			if (ex != null) throw ex; // throw now, after the values have been set
-		}
-		get { return _LINE_NO; }
-	}
-	
-	public  Decimal?  ECN_ENTRY_NO
-	{
-		set
-		{
-			ValidationException ex = null;
-			if(!IsReadablePropertyValue(value))
-				HandleException( new GenericValidationException(value + " is not a valid value for ECN_ENTRY_NO.", BaseCERObject.ECN_ENTRY_ID_ECN_OPERATIONTableComboID, "008B02AF449044669932CE62E6E968B3", "91F0A46329804A35967AC73EFC9AE09D"), ref ex);
-			else
-				SetModified("ECN_ENTRY_NO", _ECN_ENTRY_NO, value, _ECN_ENTRY_NO_IsDirty);
-			_ECN_ENTRY_NO = value;
-			_ECN_ENTRY_NO_IsDirty = true;
-			if (ex != null) throw ex; // throw now, after the values have been set
-		}
-		get { return _ECN_ENTRY_NO; }
-	}
-	
-	public  string WORKORDER_SUB_ID
-	{
-		set
-		{
-			ValidationException ex = null;
-			if(!IsReadablePropertyValue(value))
-				HandleException( new GenericValidationException(value + " is not a valid value for WORKORDER_SUB_ID.", BaseCERObject.ECN_ENTRY_ID_ECN_OPERATIONTableComboID, "008B02AF449044669932CE62E6E968B3", "9952DC38AA4B41509014407CB6932BA1"), ref ex);
-			else
-				SetModified("WORKORDER_SUB_ID", _WORKORDER_SUB_ID, value, _WORKORDER_SUB_ID_IsDirty);
-			_WORKORDER_SUB_ID = value;
-			_WORKORDER_SUB_ID_IsDirty = true;
-			if (ex != null) throw ex; // throw now, after the values have been set
-		}
-		get { return _WORKORDER_SUB_ID; }
-	}
-	
-	public  Decimal?  SEQUENCE_NO
-	{
-		set
-		{
-			ValidationException ex = null;
-			if(!IsReadablePropertyValue(value))
-				HandleException( new GenericValidationException(value + " is not a valid value for SEQUENCE_NO.", BaseCERObject.ECN_ENTRY_ID_ECN_OPERATIONTableComboID, "008B02AF449044669932CE62E6E968B3", "A8A4B578FEB042F889E41F1F2E671C73"), ref ex);
-			else
-				SetModified("SEQUENCE_NO", _SEQUENCE_NO, value, _SEQUENCE_NO_IsDirty);
-			_SEQUENCE_NO = value;
-			_SEQUENCE_NO_IsDirty = true;
-			if (ex != null) throw ex; // throw now, after the values have been set
-		}
-		get { return _SEQUENCE_NO; }
-	}
 	
 
 	#endregion

@@ -20,7 +20,7 @@ namespace BelnoLin.VE
 	/// <summary>
 	/// This object represents the properties and methods of a ECN_OPERATION.
 	/// </summary>
-	public abstract class _ECN_OPERATION : BelnoLin.AllObjects.BaseDomainObject
+	public abstract partial class _ECN_OPERATION : BelnoLin.AllObjects.BaseDomainObject
 	{
 		/// <summary>
 		/// Backing fields are internal so that other code in the assembly can set them without

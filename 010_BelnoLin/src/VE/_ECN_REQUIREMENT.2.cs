@@ -14,7 +14,6 @@ using BelnoLin.CustomObjects;
 using BelnoLin.EmailObjects;
 using BelnoLin.GPCWM.Objects;
 using BelnoLin.MRP;
-using BelnoLin.Oracle;
 using BelnoLin.SDM;
 using BelnoLin.VE;
 using BelnoLin.VE.DI;

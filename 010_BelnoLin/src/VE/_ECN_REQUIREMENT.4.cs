@@ -1702,7 +1702,7 @@ namespace BelnoLin.VE
 			// The batch event fires once, after all rows are read and the reader is closed. It
 			// receives the same list instance that is returned, so changes a handler makes to the
 			// list are seen by the caller.
-			if (this.OnMultiLoadEvent != null)
+			if (OnMultiLoadEvent != null)
 				OnMultiLoadEvent(foundData, new EventArgs());
 			
 			return foundData;

@@ -1165,7 +1165,7 @@ namespace BelnoLin.VE
 
                     // OnLoadEvent fires once per row, in reader order, and only when something is
                     // subscribed to it.
-                    if (this.OnLoadEvent != null) this.OnLoadEvent(dataElementObj, new EventArgs());
+                    if (OnLoadEvent != null) OnLoadEvent(dataElementObj, new EventArgs());
                 }
                 // The reader is closed explicitly before the command is disposed. The using block
                 // disposes it afterwards as well.
@@ -1176,7 +1176,7 @@ namespace BelnoLin.VE
 
             // OnMultiLoadEvent fires once, after every per-row event and after the reader is
             // closed. It fires even when the list is empty.
-            if (this.OnMultiLoadEvent != null) this.OnMultiLoadEvent(returnList, new EventArgs());
+            if (OnMultiLoadEvent != null) OnMultiLoadEvent(returnList, new EventArgs());
             // The list is returned in the order the database produced the rows. No ORDER BY is
             // added here unless appendSqlWhere supplies one.
             return returnList;

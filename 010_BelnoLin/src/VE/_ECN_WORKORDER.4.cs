@@ -899,7 +899,7 @@ string whereClause = string.Empty;
 				_obos.Add(obo);
 				// The null test skips the call when nothing is subscribed. The record itself is
 				// passed as the sender.
-				if(null != this.OnLoadEvent)
+				if(null != OnLoadEvent)
 					OnLoadEvent.Invoke(obo, new System.EventArgs());
 			}//while
 			// The reader is closed before the command is disposed and before the batch event
@@ -910,7 +910,7 @@ string whereClause = string.Empty;
 		cmd.Dispose();
 		// The batch event fires once, after the reader has closed. It receives the whole list, and
 		// it fires even when no rows matched.
-		if(null != this.OnMultiLoadEvent)
+		if(null != OnMultiLoadEvent)
 			OnMultiLoadEvent.Invoke(_obos, new System.EventArgs());
 		// When nothing matches, an empty list is returned, never null.
 		return _obos;

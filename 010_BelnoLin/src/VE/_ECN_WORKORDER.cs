@@ -14,7 +14,7 @@ namespace BelnoLin.VE
 	/// <summary> 
 	/// This class is meant to represent an Object View or database table.
 	/// </summary>
-	public abstract class _ECN_WORKORDER : BaseDomainObject
+	public abstract partial class _ECN_WORKORDER : BaseDomainObject
 	{
 		/// <summary>
 		/// Each field maps to one column of ECN_WORKORDER. Nullable types let a database NULL be

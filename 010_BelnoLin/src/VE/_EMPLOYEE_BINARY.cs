@@ -12,7 +12,6 @@ using System.Text;
 using BelnoLin.Schema;
 using BelnoLin.Exceptions;
 
-using SynPermissions = BelnoLin.AllObjects.Permissions;
 using SynSecurity = BelnoLin.AllObjects.Security;
 using System.Data.OracleClient;
 

@@ -30,6 +30,7 @@ namespace BelnoLin.VE
 		internal string _ENTITY_ID; 
 		internal System.Nullable<DateTime> _CREATE_DATE; 
 		internal string _USER_ID; 
+		internal string _SITE_ID; 
 		internal string _CURRENCY_ID; 
 		internal string _POST_ALL_TRACKING; 
 		internal string _POST_AS_NATIVE; 
@@ -198,6 +199,19 @@ namespace BelnoLin.VE
 				NotifyChanged("USER_ID");
 			}
 		} // USER_ID
+
+		public string SITE_ID
+		{
+			get
+			{
+			    return this._SITE_ID;
+			}
+			set
+			{	
+			     this._SITE_ID = value;
+				NotifyChanged("SITE_ID");
+			}
+		} // SITE_ID
 
 		public string CURRENCY_ID
 		{
@@ -532,6 +546,9 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 					sql.Append(",USER_ID ");
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					sql.Append(",SITE_ID ");
+
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 					sql.Append(",CURRENCY_ID ");
 
@@ -696,6 +713,14 @@ namespace BelnoLin.VE
 					    newObj._USER_ID = null;
 				    else
 				        newObj._USER_ID = (string)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(string));
+				}
+				
+				if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				{
+				    if (reader["SITE_ID"] == DBNull.Value)
+					    newObj._SITE_ID = null;
+				    else
+				        newObj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
 				}
 				
 				if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
@@ -886,6 +911,9 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 					sql.Append(",USER_ID ");
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					sql.Append(",SITE_ID ");
+
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 					sql.Append(",CURRENCY_ID ");
 
@@ -1057,6 +1085,18 @@ namespace BelnoLin.VE
 					if (where == string.Empty) where = "WHERE";	else where = "AND";
 					sql.AppendFormat("{0} USER_ID = {1}USER_ID ", where, ParameterPrefix);
 					cmd.Parameters.Add( GetParameter(field, dataObj.USER_ID));
+				}
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				field = _TableObjectSchema.Fields["SITE_ID"];
+				
+				if (dataObj.SITE_ID != null) 
+				{					
+					if (where == string.Empty) where = "WHERE";	else where = "AND";
+					sql.AppendFormat("{0} SITE_ID = {1}SITE_ID ", where, ParameterPrefix);
+					cmd.Parameters.Add( GetParameter(field, dataObj.SITE_ID));
 				}
 			}
 
@@ -1315,6 +1355,14 @@ namespace BelnoLin.VE
 				        newObj._USER_ID = (string)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(string));
 				}
 				
+				if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				{
+				    if (reader["SITE_ID"] == DBNull.Value)
+					    newObj._SITE_ID = null;
+				    else
+				        newObj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
+				}
+				
 				if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 				{
 				    if (reader["CURRENCY_ID"] == DBNull.Value)
@@ -1498,6 +1546,9 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 					sql.Append(",USER_ID ");
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					sql.Append(",SITE_ID ");
+
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 					sql.Append(",CURRENCY_ID ");
 
@@ -1670,6 +1721,18 @@ namespace BelnoLin.VE
 					if (where == string.Empty) where = "WHERE";	else where = "AND";
 					sql.AppendFormat("{0} USER_ID LIKE {1}USER_ID ", where, ParameterPrefix);
 					cmd.Parameters.Add( GetParameter(field, dataObj.USER_ID));
+				}
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				field = _TableObjectSchema.Fields["SITE_ID"];
+				
+				if (dataObj.SITE_ID != null) 
+				{					
+					if (where == string.Empty) where = "WHERE";	else where = "AND";
+					sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", where, ParameterPrefix);
+					cmd.Parameters.Add( GetParameter(field, dataObj.SITE_ID));
 				}
 			}
 
@@ -1924,6 +1987,14 @@ namespace BelnoLin.VE
 					    newObj._USER_ID = null;
 				    else
 				        newObj._USER_ID = (string)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(string));
+				}
+				
+				if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				{
+				    if (reader["SITE_ID"] == DBNull.Value)
+					    newObj._SITE_ID = null;
+				    else
+				        newObj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
 				}
 				
 				if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
@@ -2234,6 +2305,17 @@ namespace BelnoLin.VE
 				hasParam = true;
 		    }
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
+			{
+			    field = _TableObjectSchema.Fields["SITE_ID"];
+			
+				sql.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, hasParam ? "," : "SET");
+
+				cmd.Parameters.Add( GetParameter(field, _SITE_ID));
+				
+				hasParam = true;
+		    }
+
 			
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
 			{
@@ -2452,6 +2534,9 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 					sql.Append(",USER_ID ");
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					sql.Append(",SITE_ID ");
+
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 					sql.Append(",CURRENCY_ID ");
 
@@ -2583,6 +2668,14 @@ namespace BelnoLin.VE
 			
 				sql.AppendFormat(", {0}USER_ID ", ParameterPrefix);
 				cmd.Parameters.Add( GetParameter(field, _USER_ID));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+			    field = _TableObjectSchema.Fields["SITE_ID"];
+			
+				sql.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+				cmd.Parameters.Add( GetParameter(field, _SITE_ID));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))

@@ -511,10 +511,10 @@ namespace BelnoLin.VE
             dbCommand.Dispose();
             // Subscribers are notified only after the reader and command are released, so a
             // handler may run its own queries. OnLoadEvent fires first, then OnSingleLoadEvent.
-            if (this.OnLoadEvent != null)
-                 this.OnLoadEvent((object)retVal, new EventArgs());
-            if (this.OnSingleLoadEvent != null)
-                 this.OnSingleLoadEvent((object)retVal, new EventArgs());
+            if (OnLoadEvent != null)
+                 OnLoadEvent((object)retVal, new EventArgs());
+            if (OnSingleLoadEvent != null)
+                 OnSingleLoadEvent((object)retVal, new EventArgs());
             return retVal;
         }
         /// <summary>

@@ -13,117 +13,12 @@ namespace BelnoLin.VE
 	/// the fields are internal, code in the same assembly can set them directly without going
 	/// through the properties.
 	/// </summary>
-	public abstract class _IBT : BaseDomainObject 
+	public abstract partial class _IBT : BaseDomainObject 
 	{
+
 		#region Private Storage Variables
-
-		/// <summary>
-		/// The field names are the column names with a leading underscore. _SQLInsertRow reads
-		/// these fields directly, not through the properties.
-		/// </summary>
-		internal string _ID; 
-		internal string _FROM_WHSE_ID; 
-		internal string _TO_WHSE_ID; 
-		internal DateTime? _ORDER_DATE; 
-		internal decimal? _TRANSIT_DAYS; 
-		internal DateTime? _DESIRED_RECV_DATE; 
-		internal DateTime? _DESIRED_SHIP_DATE; 
-		internal string _BUYER; 
-		internal string _SHIP_VIA; 
-		internal string _STATUS; 
-		internal DateTime? _RECEIVED_DATE; 
-		internal DateTime? _SHIPPED_DATE; 
-		internal decimal? _FREIGHT; 
-		internal string _SHIP_REASON_CD; 
-		internal DateTime? _RETURNED_DATE; 
-		internal string _CARRIER_ID; 
-		internal string _FREIGHT_TERMS; 
-		internal string _MARKED_FOR_PURGE; 
-		internal string _UDF_LAYOUT_ID; 
-		internal string _USER_1; 
-		internal string _USER_2; 
-		internal string _USER_3; 
-		internal string _USER_4; 
-		internal string _USER_5; 
-		internal string _USER_6; 
-		internal string _USER_7; 
-		internal string _USER_8; 
-		internal string _USER_9; 
-		internal string _USER_10; 
-		internal string _OWNER_ID; 
-		internal string _DISPATCHED; 
-		internal string _CONSIGNED_XFR_TYPE; 
-		internal string _CUSTOMER_ID; 
-		internal string _VENDOR_ID; 
-		internal decimal? _SHIP_FROM_ADDR_NO; 
-		internal decimal? _SHIP_TO_ADDR_NO; 
-		internal string _CONTACT_FIRST_NAME; 
-		internal string _CONTACT_LAST_NAME; 
-		internal string _CONTACT_INITIAL; 
-		internal string _CONTACT_POSITION; 
-		internal string _CONTACT_HONORIFIC; 
-		internal string _CONTACT_SALUTATION; 
-		internal string _CONTACT_PHONE; 
-		internal string _CONTACT_FAX; 
-		internal string _CONTACT_MOBILE; 
-		internal string _CONTACT_EMAIL; 
-		internal DateTime? _STATUS_EFF_DATE; 
-
 		#endregion
-
 		#region Public Properties
-
-        /// <summary>
-        /// The property names match the IBT column names exactly, so the same name appears in the
-        /// property, the backing field, the schema key and the parameter placeholder.
-        /// </summary>
-        public string ID { get { return _ID; } set { _ID = value; } }
-		public string FROM_WHSE_ID { get { return _FROM_WHSE_ID; } set { _FROM_WHSE_ID = value; } }
-		public string TO_WHSE_ID { get { return _TO_WHSE_ID; } set { _TO_WHSE_ID = value; } }
-		public DateTime? ORDER_DATE { get { return _ORDER_DATE; } set { _ORDER_DATE = value; } }
-		public decimal? TRANSIT_DAYS { get { return _TRANSIT_DAYS; } set { _TRANSIT_DAYS = value; } }
-		public DateTime? DESIRED_RECV_DATE { get { return _DESIRED_RECV_DATE; } set { _DESIRED_RECV_DATE = value; } }
-		public DateTime? DESIRED_SHIP_DATE { get { return _DESIRED_SHIP_DATE; } set { _DESIRED_SHIP_DATE = value; } }
-		public string BUYER { get { return _BUYER; } set { _BUYER = value; } }
-		public string SHIP_VIA { get { return _SHIP_VIA; } set { _SHIP_VIA = value; } }
-		public string STATUS { get { return _STATUS; } set { _STATUS = value; } }
-		public DateTime? RECEIVED_DATE { get { return _RECEIVED_DATE; } set { _RECEIVED_DATE = value; } }
-		public DateTime? SHIPPED_DATE { get { return _SHIPPED_DATE; } set { _SHIPPED_DATE = value; } }
-		public decimal? FREIGHT { get { return _FREIGHT; } set { _FREIGHT = value; } }
-		public string SHIP_REASON_CD { get { return _SHIP_REASON_CD; } set { _SHIP_REASON_CD = value; } }
-		public DateTime? RETURNED_DATE { get { return _RETURNED_DATE; } set { _RETURNED_DATE = value; } }
-		public string CARRIER_ID { get { return _CARRIER_ID; } set { _CARRIER_ID = value; } }
-		public string FREIGHT_TERMS { get { return _FREIGHT_TERMS; } set { _FREIGHT_TERMS = value; } }
-		public string MARKED_FOR_PURGE { get { return _MARKED_FOR_PURGE; } set { _MARKED_FOR_PURGE = value; } }
-		public string UDF_LAYOUT_ID { get { return _UDF_LAYOUT_ID; } set { _UDF_LAYOUT_ID = value; } }
-		public string USER_1 { get { return _USER_1; } set { _USER_1 = value; } }
-		public string USER_2 { get { return _USER_2; } set { _USER_2 = value; } }
-		public string USER_3 { get { return _USER_3; } set { _USER_3 = value; } }
-		public string USER_4 { get { return _USER_4; } set { _USER_4 = value; } }
-		public string USER_5 { get { return _USER_5; } set { _USER_5 = value; } }
-		public string USER_6 { get { return _USER_6; } set { _USER_6 = value; } }
-		public string USER_7 { get { return _USER_7; } set { _USER_7 = value; } }
-		public string USER_8 { get { return _USER_8; } set { _USER_8 = value; } }
-		public string USER_9 { get { return _USER_9; } set { _USER_9 = value; } }
-		public string USER_10 { get { return _USER_10; } set { _USER_10 = value; } }
-		public string OWNER_ID { get { return _OWNER_ID; } set { _OWNER_ID = value; } }
-		public string DISPATCHED { get { return _DISPATCHED; } set { _DISPATCHED = value; } }
-		public string CONSIGNED_XFR_TYPE { get { return _CONSIGNED_XFR_TYPE; } set { _CONSIGNED_XFR_TYPE = value; } }
-		public string CUSTOMER_ID { get { return _CUSTOMER_ID; } set { _CUSTOMER_ID = value; } }
-		public string VENDOR_ID { get { return _VENDOR_ID; } set { _VENDOR_ID = value; } }
-		public decimal? SHIP_FROM_ADDR_NO { get { return _SHIP_FROM_ADDR_NO; } set { _SHIP_FROM_ADDR_NO = value; } }
-		public decimal? SHIP_TO_ADDR_NO { get { return _SHIP_TO_ADDR_NO; } set { _SHIP_TO_ADDR_NO = value; } }
-		public string CONTACT_FIRST_NAME { get { return _CONTACT_FIRST_NAME; } set { _CONTACT_FIRST_NAME = value; } }
-		public string CONTACT_LAST_NAME { get { return _CONTACT_LAST_NAME; } set { _CONTACT_LAST_NAME = value; } }
-		public string CONTACT_INITIAL { get { return _CONTACT_INITIAL; } set { _CONTACT_INITIAL = value; } }
-		public string CONTACT_POSITION { get { return _CONTACT_POSITION; } set { _CONTACT_POSITION = value; } }
-		public string CONTACT_HONORIFIC { get { return _CONTACT_HONORIFIC; } set { _CONTACT_HONORIFIC = value; } }
-		public string CONTACT_SALUTATION { get { return _CONTACT_SALUTATION; } set { _CONTACT_SALUTATION = value; } }
-		public string CONTACT_PHONE { get { return _CONTACT_PHONE; } set { _CONTACT_PHONE = value; } }
-		public string CONTACT_FAX { get { return _CONTACT_FAX; } set { _CONTACT_FAX = value; } }
-		public string CONTACT_MOBILE { get { return _CONTACT_MOBILE; } set { _CONTACT_MOBILE = value; } }
-		public string CONTACT_EMAIL { get { return _CONTACT_EMAIL; } set { _CONTACT_EMAIL = value; } }
-		public DateTime? STATUS_EFF_DATE { get { return _STATUS_EFF_DATE; } set { _STATUS_EFF_DATE = value; } }
 
 		#endregion
 

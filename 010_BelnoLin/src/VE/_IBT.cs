@@ -13,7 +13,7 @@ namespace BelnoLin.VE
     /// Base record for one IBT row. Each property, except ID, reports its change through
     /// NotifyChanged so the base class can track what to save.
     /// </summary>
-    public abstract class _IBT : BaseDomainObject
+    public abstract partial class _IBT : BaseDomainObject
     {
 		#region Instance Variables
 		internal String _ID;

@@ -117,7 +117,7 @@ namespace BelnoLin.VE
 			sql.Append("SELECT COUNT(*) ");
 			sql.Append("FROM INVENTORY_BALANCE ");
 
-			BusinessObjects.Schema.FieldObjectDefinition fld;
+			BelnoLin.Schema.FieldObjectDefinition fld;
 			string concat = string.Empty;
 
 			if(this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
@@ -243,7 +243,7 @@ namespace BelnoLin.VE
 
 			sql.Append("FROM INVENTORY_BALANCE ");
 
-			BusinessObjects.Schema.FieldObjectDefinition fld;
+			BelnoLin.Schema.FieldObjectDefinition fld;
 			string concat = string.Empty;
 
 			if(this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
@@ -467,7 +467,7 @@ namespace BelnoLin.VE
 
 			sql.Append("FROM INVENTORY_BALANCE ");
 
-			BusinessObjects.Schema.FieldObjectDefinition fld;
+			BelnoLin.Schema.FieldObjectDefinition fld;
 			string concat = string.Empty;
 
 			if(this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
@@ -794,7 +794,7 @@ namespace BelnoLin.VE
 
 			sql.Append("FROM INVENTORY_BALANCE ");
 
-			BusinessObjects.Schema.FieldObjectDefinition fld;
+			BelnoLin.Schema.FieldObjectDefinition fld;
 			string concat = string.Empty;
 
 			if(this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
@@ -1069,7 +1069,7 @@ namespace BelnoLin.VE
 			sql.Append("DELETE ");
 			sql.Append("FROM INVENTORY_BALANCE ");
 
-			BusinessObjects.Schema.FieldObjectDefinition fld;
+			BelnoLin.Schema.FieldObjectDefinition fld;
 
 			// The WHERE clause always starts with PART_ID, and the other keys follow with AND.
 			// This key order must stay the same here and in the update.
@@ -1135,7 +1135,7 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE INVENTORY_BALANCE ");
 
-			BusinessObjects.Schema.FieldObjectDefinition fld;
+			BelnoLin.Schema.FieldObjectDefinition fld;
 			bool needsComma = false;
 			needsComma = false;
 			// A column is written only when the schema has it and it is not listed in DNUFields.
@@ -1306,7 +1306,7 @@ namespace BelnoLin.VE
 			sql.Append(") ");
 			sql.Append("VALUES ( ");
 
-			BusinessObjects.Schema.FieldObjectDefinition fld;
+			BelnoLin.Schema.FieldObjectDefinition fld;
 			if(this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
 			{
 				fld = this._TableObjectSchema.Fields["PART_ID"];

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using BelnoLin.AllObjects;
 using BelnoLin.Auxillary;
 using BelnoLin.DataLists;
-using BelnoLin.DataObjects;
 using BelnoLin.Query;
 using BelnoLin.Schema;
 

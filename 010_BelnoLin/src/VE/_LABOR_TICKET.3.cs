@@ -3,7 +3,6 @@
 using BelnoLin.AllObjects;
 using System.Collections.Generic;
 using System.Collections;
-using BelnoLin.System;
 using BelnoLin;
 using BelnoLin.VE;
 

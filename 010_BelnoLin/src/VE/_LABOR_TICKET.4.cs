@@ -984,7 +984,7 @@ namespace BelnoLin.VE
                     // The per-row event fires after the object is added to the list, so a handler
                     // sees it already counted. A handler that throws stops the loop, and the rows
                     // read so far are not returned.
-                    if(this.OnLoadEvent!=null)OnLoadEvent(newDataObj, new EventArgs());
+                    if(OnLoadEvent!=null)OnLoadEvent(newDataObj, new EventArgs());
 
                 }
                 // Closing the reader here finishes the row stream before the using block disposes

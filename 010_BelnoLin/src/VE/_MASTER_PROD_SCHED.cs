@@ -9,7 +9,6 @@ using Synergy.Helper.Module;
 using BelnoLin.Schema;
 using System.Collections;
 
-using EDocSysWS = BelnoLin.EDocSysWS;
 
 namespace BelnoLin.VE
 {

@@ -137,6 +137,7 @@ namespace BelnoLin.VE {
 			if(this._TableObjectSchema.Fields.ContainsKey("USER_8")) sb.Append( ",USER_8 " );
 			if(this._TableObjectSchema.Fields.ContainsKey("USER_9")) sb.Append( ",USER_9 " );
 			if(this._TableObjectSchema.Fields.ContainsKey("USER_10")) sb.Append( ",USER_10 " );
+			if(this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) sb.Append( ",SITE_ID " );
 			if(this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sb.Append( ",UDF_LAYOUT_ID " );
 			if(this._TableObjectSchema.Fields.ContainsKey("NUM_MEM_TO_SCHED")) sb.Append( ",NUM_MEM_TO_SCHED " );
 			if(this._TableObjectSchema.Fields.ContainsKey("SERVICE_BUFFER")) sb.Append( ",SERVICE_BUFFER " );
@@ -814,6 +815,12 @@ namespace BelnoLin.VE {
 				var fieldDefinition = this._TableObjectSchema.Fields["USER_10"];
 				sb.AppendFormat(", {0}USER_10 ", ParameterPrefix );
 				insertCommand.Parameters.Add(GetParameter(fieldDefinition, this._USER_10));
+			}
+			if(this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				var fieldDefinition = this._TableObjectSchema.Fields["SITE_ID"];
+				sb.AppendFormat(", {0}SITE_ID ", ParameterPrefix );
+				insertCommand.Parameters.Add(GetParameter(fieldDefinition, this._SITE_ID));
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{

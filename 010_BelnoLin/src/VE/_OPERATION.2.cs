@@ -47,6 +47,11 @@ namespace BelnoLin.VE
             get { return _USER_10; }
             set { _USER_10 = value; NotifyChanged("USER_10"); }
         }
+        public string SITE_ID
+        {
+            get { return _SITE_ID; }
+            set { _SITE_ID = value; NotifyChanged("SITE_ID"); }
+        }
         public string UDF_LAYOUT_ID
         {
             get { return _UDF_LAYOUT_ID; }
@@ -202,12 +207,12 @@ namespace BelnoLin.VE
         /// </summary>
         public new void Save()
         {
-            if (this.OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
+            if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
             // OnAfterSaveEvent fires only if the base save returns without throwing. OnSaveEvent
             // has already fired by then, so a failed save can leave handlers with a before event
             // and no after event.
             base.Save();
-            if (this.OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
+            if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
         }
         /// <summary>
         /// Saves with a row state given by the caller, with the same before and after events as the
@@ -215,9 +220,9 @@ namespace BelnoLin.VE
         /// </summary>
         public new void Save(DataRowState rowState)
         {
-            if (this.OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
+            if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
             base.Save(rowState);
-            if (this.OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
+            if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
         }
 
         /// <summary>

@@ -154,6 +154,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NUM_MEM_TO_SCHED")) sql.Append(",NUM_MEM_TO_SCHED ");
             if (_TableObjectSchema.Fields.ContainsKey("SERVICE_BUFFER")) sql.Append(",SERVICE_BUFFER ");
@@ -831,6 +832,11 @@ namespace BelnoLin.VE
                     {
                         if(rdr["USER_10"] == DBNull.Value) local._USER_10 = null;
                         else local._USER_10 = (string)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(string));
+                    }
+                    if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if(rdr["SITE_ID"] == DBNull.Value) local._SITE_ID = null;
+                        else local._SITE_ID = (string)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(string));
                     }
                     if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {

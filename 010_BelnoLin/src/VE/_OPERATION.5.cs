@@ -349,6 +349,9 @@ namespace BelnoLin.VE
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
 					sqlBuilder.Append(",USER_10 ");
 
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					sqlBuilder.Append(",SITE_ID ");
+
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					sqlBuilder.Append(",UDF_LAYOUT_ID ");
 
@@ -1916,6 +1919,20 @@ namespace BelnoLin.VE
 									cmd.Parameters.Add(GetParameter(f, dataObj.USER_10));
 								}
 							}
+						if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+							{
+								f = _TableObjectSchema.Fields["SITE_ID"];
+								if(dataObj.SITE_ID != null)
+								{
+									if (sqlWhere == string.Empty)
+										sqlWhere = "WHERE";
+									else
+										sqlWhere = "AND";
+				
+									sqlBuilder.AppendFormat("{0} SITE_ID = {1}SITE_ID ", sqlWhere, ParameterPrefix);
+									cmd.Parameters.Add(GetParameter(f, dataObj.SITE_ID));
+								}
+							}
 						if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 							{
 								f = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -2414,6 +2431,8 @@ namespace BelnoLin.VE
 						dataObjRet._USER_9 = reader["USER_9"] == DBNull.Value ? null : (System.String)base.ConvertType(reader["USER_9"], reader["USER_9"].GetType(), typeof(System.String));
 					if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
 						dataObjRet._USER_10 = reader["USER_10"] == DBNull.Value ? null : (System.String)base.ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(System.String));
+					if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+						dataObjRet._SITE_ID = reader["SITE_ID"] == DBNull.Value ? null : (System.String)base.ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(System.String));
 					if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 						dataObjRet._UDF_LAYOUT_ID = reader["UDF_LAYOUT_ID"] == DBNull.Value ? null : (System.String)base.ConvertType(reader["UDF_LAYOUT_ID"], reader["UDF_LAYOUT_ID"].GetType(), typeof(System.String));
 					if(_TableObjectSchema.Fields.ContainsKey("NUM_MEM_TO_SCHED"))

@@ -236,6 +236,8 @@ namespace BelnoLin.VE
                 sql.Append(",USER_9 ");
 	        if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
                 sql.Append(",USER_10 ");
+	        if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sql.Append(",SITE_ID ");
 	        if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                 sql.Append(",UDF_LAYOUT_ID ");
 	        if (_TableObjectSchema.Fields.ContainsKey("NUM_MEM_TO_SCHED"))
@@ -1639,6 +1641,19 @@ namespace BelnoLin.VE
                     command.Parameters.Add(GetParameter(field, dataObj.USER_10));
                 }
             }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                field = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (appendValue == string.Empty)
+                        appendValue = "WHERE";
+                    else
+                        appendValue = "AND";
+                    sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", appendValue, ParameterPrefix);
+                    command.Parameters.Add(GetParameter(field, dataObj.SITE_ID));
+                }
+            }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
                 field = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -2613,6 +2628,13 @@ namespace BelnoLin.VE
                             newObject._USER_10 = null;
                         else
                             newObject._USER_10 = (string)ConvertType(dr["USER_10"], dr["USER_10"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value)
+                            newObject._SITE_ID = null;
+                        else
+                            newObject._SITE_ID = (string)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {

@@ -852,6 +852,14 @@ namespace BelnoLin.VE
 						cmd.Parameters.Add(GetParameter(fieldDef, _USER_10));
 						requiresComma = true;
 					}
+		if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && (!(base.DNUFields.Contains("SITE_ID"))))
+					{
+						fieldDef	=	_TableObjectSchema.Fields["SITE_ID"];
+						
+						updateStatement.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, requiresComma ? "," : "SET");
+						cmd.Parameters.Add(GetParameter(fieldDef, _SITE_ID));
+						requiresComma = true;
+					}
 		if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && (!(base.DNUFields.Contains("UDF_LAYOUT_ID"))))
 					{
 						fieldDef	=	_TableObjectSchema.Fields["UDF_LAYOUT_ID"];

@@ -119,6 +119,7 @@ namespace BelnoLin.VE
 		internal string _USER_8;
 		internal string _USER_9;
 		internal string _USER_10;
+		internal string _SITE_ID;
 		internal string _UDF_LAYOUT_ID;
 		internal decimal? _NUM_MEM_TO_SCHED;
 		internal decimal? _SERVICE_BUFFER;

@@ -11,71 +11,12 @@ namespace BelnoLin.VE
 	/// change through NotifyChanged using the column name, and the Save overloads wrap the base
 	/// save with before and after events.
 	/// </summary>
-	public abstract class _PART : BaseDomainObject
+	public abstract partial class _PART : BaseDomainObject
 	{
+
 		#region Members
-		internal string _ID;
-		internal Nullable<decimal> _EXCISE_UNIT_PRICE;
-		internal string _VAT_CODE;
-		internal Nullable<decimal> _DEMAND_FENCE_1;
-		internal Nullable<decimal> _DEMAND_FENCE_2;
-		internal string _ROLL_FORECAST;
-		internal string _CONSUMABLE;
-		internal string _PRIMARY_SOURCE;
-		internal string _LABEL_UM;
-		internal string _HTS_CODE;
-		internal string _DEF_ORIG_COUNTRY;
-		internal string _MATERIAL_CODE;
-		internal string _DEF_LBL_FORMAT_ID;
-		internal string _VOLATILE_LEADTIME;
-		internal Nullable<decimal> _LT_PLUS_DAYS;
-		internal Nullable<decimal> _LT_MINUS_DAYS;
-		internal string _STATUS;
-		internal string _USE_SUPPLY_BEF_LT;
-		internal Nullable<decimal> _QTY_COMMITTED;
-		internal string _INTRASTAT_EXEMPT;
-		internal Nullable<decimal> _CASE_QTY;
-		internal Nullable<decimal> _PALLET_QTY;
-		internal Nullable<decimal> _MINIMUM_LEADTIME;
-		internal Nullable<decimal> _LEADTIME_BUFFER;
-		internal Nullable<decimal> _EMERGENCY_STOCKPCT;
-		internal Nullable<decimal> _REPLENISH_LEVEL;
-		internal Nullable<decimal> _MIN_BATCH_SIZE;
-		internal string _EFF_DATE_PRICE;
-		internal string _ECN_REVISION;
-		internal string _REVISION_ID;
-		internal string _STAGE_ID;
-		internal string _ECN_REV_CONTROL;
-		internal string _IS_KIT;
-		internal Nullable<decimal> _YELLOW_STOCKPCT;
-		internal string _UNIV_PLAN_MATERIAL;
-		internal Nullable<decimal> _RLS_NEAR_DAYS;
-		internal Nullable<decimal> _SUGG_RLS_NEAR_DAYS;
-		internal Nullable<DateTime> _LAST_IMPLODE_DATE;
-		internal Nullable<DateTime> _STATUS_EFF_DATE;
-		internal string _CONTROLLED_BY_ICS;
-		internal string _PRICE_GROUP;
-		internal Nullable<decimal> _DEF_PACKAGE_QTY;
-		internal Nullable<decimal> _DEF_PACKAGE_CAP;
-		internal string _DEF_SLS_TAX_GRP_ID;
 		#endregion Members
-		
 		#region Properties
-		public string ID
-		{
-			get { return _ID; }
-			set
-			{
-				// ID is the only property that compares before assigning, so setting the same ID
-				// again sends no change notification. Every other setter notifies even when the
-				// value is unchanged.
-				if(_ID != value )
-				{
-					_ID = value;
-					NotifyChanged("ID");
-				}
-			}
-		}
 		public Nullable<decimal> EXCISE_UNIT_PRICE
 		{
 			get { return _EXCISE_UNIT_PRICE; }
@@ -409,6 +350,24 @@ namespace BelnoLin.VE
 				NotifyChanged("LAST_IMPLODE_DATE");
 			}
 		}
+		public Nullable<DateTime> MODIFY_DATE
+		{
+			get { return _MODIFY_DATE; }
+			set
+			{
+				_MODIFY_DATE = value;
+				NotifyChanged("MODIFY_DATE");
+			}
+		}
+		public Nullable<DateTime> CREATE_DATE
+		{
+			get { return _CREATE_DATE; }
+			set
+			{
+				_CREATE_DATE = value;
+				NotifyChanged("CREATE_DATE");
+			}
+		}
 		public Nullable<DateTime> STATUS_EFF_DATE
 		{
 			get { return _STATUS_EFF_DATE; }
@@ -452,6 +411,33 @@ namespace BelnoLin.VE
 			{
 				_DEF_PACKAGE_CAP = value;
 				NotifyChanged("DEF_PACKAGE_CAP");
+			}
+		}
+		public Nullable<decimal> ADU_HORIZON
+		{
+			get { return _ADU_HORIZON; }
+			set
+			{
+				_ADU_HORIZON = value;
+				NotifyChanged("ADU_HORIZON");
+			}
+		}
+		public Nullable<decimal> ASR_LEADTIME
+		{
+			get { return _ASR_LEADTIME; }
+			set
+			{
+				_ASR_LEADTIME = value;
+				NotifyChanged("ASR_LEADTIME");
+			}
+		}
+		public Nullable<decimal> ONHAND_ALERT_RED_PCT
+		{
+			get { return _ONHAND_ALERT_RED_PCT; }
+			set
+			{
+				_ONHAND_ALERT_RED_PCT = value;
+				NotifyChanged("ONHAND_ALERT_RED_PCT");
 			}
 		}
 		public string DEF_SLS_TAX_GRP_ID

@@ -110,6 +110,13 @@ namespace BelnoLin.VE
 			if(_TableObjectSchema.Fields.ContainsKey( "USER_8" )) commandText_.Append( ",USER_8 " );
 			if(_TableObjectSchema.Fields.ContainsKey( "USER_9" )) commandText_.Append( ",USER_9 " );
 			if(_TableObjectSchema.Fields.ContainsKey( "USER_10" )) commandText_.Append( ",USER_10 " );
+			if(_TableObjectSchema.Fields.ContainsKey( "ALLOW_WO" )) commandText_.Append( ",ALLOW_WO " );
+			if(_TableObjectSchema.Fields.ContainsKey( "ALLOW_PO" )) commandText_.Append( ",ALLOW_PO " );
+			if(_TableObjectSchema.Fields.ContainsKey( "ALLOW_CO" )) commandText_.Append( ",ALLOW_CO " );
+			if(_TableObjectSchema.Fields.ContainsKey( "BID_RATE_CATEGORY_ID" )) commandText_.Append( ",BID_RATE_CATEGORY_ID " );
+			if(_TableObjectSchema.Fields.ContainsKey( "PROCESS_TYPE" )) commandText_.Append( ",PROCESS_TYPE " );
+			if(_TableObjectSchema.Fields.ContainsKey( "BUFFER_PROFILE_ID" )) commandText_.Append( ",BUFFER_PROFILE_ID " );
+			if(_TableObjectSchema.Fields.ContainsKey( "MRO_CLASS" )) commandText_.Append( ",MRO_CLASS " );
 			if(_TableObjectSchema.Fields.ContainsKey( "NMFC_CODE_ID" )) commandText_.Append( ",NMFC_CODE_ID " );
 			if(_TableObjectSchema.Fields.ContainsKey( "PACKAGE_TYPE" )) commandText_.Append( ",PACKAGE_TYPE " );
 			if(_TableObjectSchema.Fields.ContainsKey( "WHSALE_UNIT_COST" )) commandText_.Append( ",WHSALE_UNIT_COST " );
@@ -169,11 +176,16 @@ namespace BelnoLin.VE
 			if(_TableObjectSchema.Fields.ContainsKey( "RLS_NEAR_DAYS" )) commandText_.Append( ",RLS_NEAR_DAYS " );
 			if(_TableObjectSchema.Fields.ContainsKey( "SUGG_RLS_NEAR_DAYS" )) commandText_.Append( ",SUGG_RLS_NEAR_DAYS " );
 			if(_TableObjectSchema.Fields.ContainsKey( "LAST_IMPLODE_DATE" )) commandText_.Append( ",LAST_IMPLODE_DATE " );
+			if(_TableObjectSchema.Fields.ContainsKey( "MODIFY_DATE" )) commandText_.Append( ",MODIFY_DATE " );
+			if(_TableObjectSchema.Fields.ContainsKey( "CREATE_DATE" )) commandText_.Append( ",CREATE_DATE " );
 			if(_TableObjectSchema.Fields.ContainsKey( "STATUS_EFF_DATE" )) commandText_.Append( ",STATUS_EFF_DATE " );
 			if(_TableObjectSchema.Fields.ContainsKey( "CONTROLLED_BY_ICS" )) commandText_.Append( ",CONTROLLED_BY_ICS " );
 			if(_TableObjectSchema.Fields.ContainsKey( "PRICE_GROUP" )) commandText_.Append( ",PRICE_GROUP " );
 			if(_TableObjectSchema.Fields.ContainsKey( "DEF_PACKAGE_QTY" )) commandText_.Append( ",DEF_PACKAGE_QTY " );
 			if(_TableObjectSchema.Fields.ContainsKey( "DEF_PACKAGE_CAP" )) commandText_.Append( ",DEF_PACKAGE_CAP " );
+			if(_TableObjectSchema.Fields.ContainsKey( "ADU_HORIZON" )) commandText_.Append( ",ADU_HORIZON " );
+			if(_TableObjectSchema.Fields.ContainsKey( "ASR_LEADTIME" )) commandText_.Append( ",ASR_LEADTIME " );
+			if(_TableObjectSchema.Fields.ContainsKey( "ONHAND_ALERT_RED_PCT" )) commandText_.Append( ",ONHAND_ALERT_RED_PCT " );
 			if(_TableObjectSchema.Fields.ContainsKey( "DEF_SLS_TAX_GRP_ID" )) commandText_.Append( ",DEF_SLS_TAX_GRP_ID " );
 
 			// The trailing space left by the last column keeps FROM separated from it.
@@ -629,6 +641,41 @@ namespace BelnoLin.VE
 						if(reader_["USER_10"] == DBNull.Value) instance_._USER_10 = null;
 						else instance_._USER_10 = ( string )ConvertType( reader_["USER_10"], reader_["USER_10"].GetType(), typeof( string ) );
 					}
+					if(_TableObjectSchema.Fields.ContainsKey( "ALLOW_WO" )) 
+					{
+						if(reader_["ALLOW_WO"] == DBNull.Value) instance_._ALLOW_WO = null;
+						else instance_._ALLOW_WO = ( string )ConvertType( reader_["ALLOW_WO"], reader_["ALLOW_WO"].GetType(), typeof( string ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "ALLOW_PO" )) 
+					{
+						if(reader_["ALLOW_PO"] == DBNull.Value) instance_._ALLOW_PO = null;
+						else instance_._ALLOW_PO = ( string )ConvertType( reader_["ALLOW_PO"], reader_["ALLOW_PO"].GetType(), typeof( string ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "ALLOW_CO" )) 
+					{
+						if(reader_["ALLOW_CO"] == DBNull.Value) instance_._ALLOW_CO = null;
+						else instance_._ALLOW_CO = ( string )ConvertType( reader_["ALLOW_CO"], reader_["ALLOW_CO"].GetType(), typeof( string ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "BID_RATE_CATEGORY_ID" )) 
+					{
+						if(reader_["BID_RATE_CATEGORY_ID"] == DBNull.Value) instance_._BID_RATE_CATEGORY_ID = null;
+						else instance_._BID_RATE_CATEGORY_ID = ( string )ConvertType( reader_["BID_RATE_CATEGORY_ID"], reader_["BID_RATE_CATEGORY_ID"].GetType(), typeof( string ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "PROCESS_TYPE" )) 
+					{
+						if(reader_["PROCESS_TYPE"] == DBNull.Value) instance_._PROCESS_TYPE = null;
+						else instance_._PROCESS_TYPE = ( string )ConvertType( reader_["PROCESS_TYPE"], reader_["PROCESS_TYPE"].GetType(), typeof( string ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "BUFFER_PROFILE_ID" )) 
+					{
+						if(reader_["BUFFER_PROFILE_ID"] == DBNull.Value) instance_._BUFFER_PROFILE_ID = null;
+						else instance_._BUFFER_PROFILE_ID = ( string )ConvertType( reader_["BUFFER_PROFILE_ID"], reader_["BUFFER_PROFILE_ID"].GetType(), typeof( string ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "MRO_CLASS" )) 
+					{
+						if(reader_["MRO_CLASS"] == DBNull.Value) instance_._MRO_CLASS = null;
+						else instance_._MRO_CLASS = ( string )ConvertType( reader_["MRO_CLASS"], reader_["MRO_CLASS"].GetType(), typeof( string ) );
+					}
 					if(_TableObjectSchema.Fields.ContainsKey( "NMFC_CODE_ID" )) 
 					{
 						if(reader_["NMFC_CODE_ID"] == DBNull.Value) instance_._NMFC_CODE_ID = null;
@@ -926,6 +973,20 @@ namespace BelnoLin.VE
 						if(reader_["LAST_IMPLODE_DATE"] == DBNull.Value) instance_._LAST_IMPLODE_DATE = null;
 						else instance_._LAST_IMPLODE_DATE = ( DateTime? )ConvertType( reader_["LAST_IMPLODE_DATE"], reader_["LAST_IMPLODE_DATE"].GetType(), typeof( DateTime? ) );
 					}
+					if(_TableObjectSchema.Fields.ContainsKey( "MODIFY_DATE" )) 
+					{
+						// Date columns are converted to DateTime?, and a DBNull date stays null
+						// instead of becoming DateTime.MinValue.
+						if(reader_["MODIFY_DATE"] == DBNull.Value) instance_._MODIFY_DATE = null;
+						else instance_._MODIFY_DATE = ( DateTime? )ConvertType( reader_["MODIFY_DATE"], reader_["MODIFY_DATE"].GetType(), typeof( DateTime? ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "CREATE_DATE" )) 
+					{
+						// Date columns are converted to DateTime?, and a DBNull date stays null
+						// instead of becoming DateTime.MinValue.
+						if(reader_["CREATE_DATE"] == DBNull.Value) instance_._CREATE_DATE = null;
+						else instance_._CREATE_DATE = ( DateTime? )ConvertType( reader_["CREATE_DATE"], reader_["CREATE_DATE"].GetType(), typeof( DateTime? ) );
+					}
 					if(_TableObjectSchema.Fields.ContainsKey( "STATUS_EFF_DATE" )) 
 					{
 						if(reader_["STATUS_EFF_DATE"] == DBNull.Value) instance_._STATUS_EFF_DATE = null;
@@ -950,6 +1011,21 @@ namespace BelnoLin.VE
 					{
 						if(reader_["DEF_PACKAGE_CAP"] == DBNull.Value) instance_._DEF_PACKAGE_CAP = null;
 						else instance_._DEF_PACKAGE_CAP = ( decimal? )ConvertType( reader_["DEF_PACKAGE_CAP"], reader_["DEF_PACKAGE_CAP"].GetType(), typeof( decimal? ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "ADU_HORIZON" )) 
+					{
+						if(reader_["ADU_HORIZON"] == DBNull.Value) instance_._ADU_HORIZON = null;
+						else instance_._ADU_HORIZON = ( decimal? )ConvertType( reader_["ADU_HORIZON"], reader_["ADU_HORIZON"].GetType(), typeof( decimal? ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "ASR_LEADTIME" )) 
+					{
+						if(reader_["ASR_LEADTIME"] == DBNull.Value) instance_._ASR_LEADTIME = null;
+						else instance_._ASR_LEADTIME = ( decimal? )ConvertType( reader_["ASR_LEADTIME"], reader_["ASR_LEADTIME"].GetType(), typeof( decimal? ) );
+					}
+					if(_TableObjectSchema.Fields.ContainsKey( "ONHAND_ALERT_RED_PCT" )) 
+					{
+						if(reader_["ONHAND_ALERT_RED_PCT"] == DBNull.Value) instance_._ONHAND_ALERT_RED_PCT = null;
+						else instance_._ONHAND_ALERT_RED_PCT = ( decimal? )ConvertType( reader_["ONHAND_ALERT_RED_PCT"], reader_["ONHAND_ALERT_RED_PCT"].GetType(), typeof( decimal? ) );
 					}
 					if(_TableObjectSchema.Fields.ContainsKey( "DEF_SLS_TAX_GRP_ID" )) 
 					{

@@ -177,6 +177,20 @@ namespace BelnoLin.VE
                 fieldList.Append(",USER_9 ");
             if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
                 fieldList.Append(",USER_10 ");
+            if(_TableObjectSchema.Fields.ContainsKey("ALLOW_WO"))
+                fieldList.Append(",ALLOW_WO ");
+            if(_TableObjectSchema.Fields.ContainsKey("ALLOW_PO"))
+                fieldList.Append(",ALLOW_PO ");
+            if(_TableObjectSchema.Fields.ContainsKey("ALLOW_CO"))
+                fieldList.Append(",ALLOW_CO ");
+            if(_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID"))
+                fieldList.Append(",BID_RATE_CATEGORY_ID ");
+            if(_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
+                fieldList.Append(",PROCESS_TYPE ");
+            if(_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID"))
+                fieldList.Append(",BUFFER_PROFILE_ID ");
+            if(_TableObjectSchema.Fields.ContainsKey("MRO_CLASS"))
+                fieldList.Append(",MRO_CLASS ");
             if(_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID"))
                 fieldList.Append(",NMFC_CODE_ID ");
             if(_TableObjectSchema.Fields.ContainsKey("PACKAGE_TYPE"))
@@ -295,6 +309,10 @@ namespace BelnoLin.VE
                 fieldList.Append(",SUGG_RLS_NEAR_DAYS ");
             if(_TableObjectSchema.Fields.ContainsKey("LAST_IMPLODE_DATE"))
                 fieldList.Append(",LAST_IMPLODE_DATE ");
+            if(_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE"))
+                fieldList.Append(",MODIFY_DATE ");
+            if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
+                fieldList.Append(",CREATE_DATE ");
             if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
                 fieldList.Append(",STATUS_EFF_DATE ");
             if(_TableObjectSchema.Fields.ContainsKey("CONTROLLED_BY_ICS"))
@@ -305,6 +323,12 @@ namespace BelnoLin.VE
                 fieldList.Append(",DEF_PACKAGE_QTY ");
             if(_TableObjectSchema.Fields.ContainsKey("DEF_PACKAGE_CAP"))
                 fieldList.Append(",DEF_PACKAGE_CAP ");
+            if(_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON"))
+                fieldList.Append(",ADU_HORIZON ");
+            if(_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME"))
+                fieldList.Append(",ASR_LEADTIME ");
+            if(_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT"))
+                fieldList.Append(",ONHAND_ALERT_RED_PCT ");
             if(_TableObjectSchema.Fields.ContainsKey("DEF_SLS_TAX_GRP_ID"))
                 fieldList.Append(",DEF_SLS_TAX_GRP_ID ");
 
@@ -1594,6 +1618,118 @@ namespace BelnoLin.VE
                 } 
             }        
 
+            if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["ALLOW_WO"]; 
+                if (dataObj.ALLOW_WO != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} ALLOW_WO = {1}ALLOW_WO ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.ALLOW_WO)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["ALLOW_PO"]; 
+                if (dataObj.ALLOW_PO != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} ALLOW_PO = {1}ALLOW_PO ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.ALLOW_PO)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["ALLOW_CO"]; 
+                if (dataObj.ALLOW_CO != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} ALLOW_CO = {1}ALLOW_CO ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.ALLOW_CO)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"]; 
+                if (dataObj.BID_RATE_CATEGORY_ID != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} BID_RATE_CATEGORY_ID = {1}BID_RATE_CATEGORY_ID ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.BID_RATE_CATEGORY_ID)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["PROCESS_TYPE"]; 
+                if (dataObj.PROCESS_TYPE != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} PROCESS_TYPE = {1}PROCESS_TYPE ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.PROCESS_TYPE)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["BUFFER_PROFILE_ID"]; 
+                if (dataObj.BUFFER_PROFILE_ID != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} BUFFER_PROFILE_ID = {1}BUFFER_PROFILE_ID ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.BUFFER_PROFILE_ID)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["MRO_CLASS"]; 
+                if (dataObj.MRO_CLASS != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} MRO_CLASS = {1}MRO_CLASS ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.MRO_CLASS)); 
+                } 
+            }        
+
             if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID")) 
             { 
                 fieldObjectdefinition = _TableObjectSchema.Fields["NMFC_CODE_ID"]; 
@@ -2538,6 +2674,38 @@ namespace BelnoLin.VE
                 } 
             }        
 
+            if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["MODIFY_DATE"]; 
+                if (dataObj.MODIFY_DATE != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} MODIFY_DATE = {1}MODIFY_DATE ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.MODIFY_DATE)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["CREATE_DATE"]; 
+                if (dataObj.CREATE_DATE != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} CREATE_DATE = {1}CREATE_DATE ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.CREATE_DATE)); 
+                } 
+            }        
+
             if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE")) 
             { 
                 fieldObjectdefinition = _TableObjectSchema.Fields["STATUS_EFF_DATE"]; 
@@ -2615,6 +2783,54 @@ namespace BelnoLin.VE
                     fieldList.AppendFormat("{0} DEF_PACKAGE_CAP = {1}DEF_PACKAGE_CAP ", sqlWhereClause, ParameterPrefix); 
 
                     command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.DEF_PACKAGE_CAP)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["ADU_HORIZON"]; 
+                if (dataObj.ADU_HORIZON != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} ADU_HORIZON = {1}ADU_HORIZON ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.ADU_HORIZON)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["ASR_LEADTIME"]; 
+                if (dataObj.ASR_LEADTIME != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} ASR_LEADTIME = {1}ASR_LEADTIME ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.ASR_LEADTIME)); 
+                } 
+            }        
+
+            if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT")) 
+            { 
+                fieldObjectdefinition = _TableObjectSchema.Fields["ONHAND_ALERT_RED_PCT"]; 
+                if (dataObj.ONHAND_ALERT_RED_PCT != null )
+                { 
+                    if (sqlWhereClause == string.Empty) 
+                        sqlWhereClause = "WHERE"; 
+                    else 
+                        sqlWhereClause = "AND"; 
+
+                    fieldList.AppendFormat("{0} ONHAND_ALERT_RED_PCT = {1}ONHAND_ALERT_RED_PCT ", sqlWhereClause, ParameterPrefix); 
+
+                    command.Parameters.Add(GetParameter(fieldObjectdefinition, dataObj.ONHAND_ALERT_RED_PCT)); 
                 } 
             }        
 
@@ -3213,6 +3429,55 @@ namespace BelnoLin.VE
                         else
                             newObject._USER_10 = (string)ConvertType(dataReader["USER_10"], dataReader["USER_10"].GetType(), typeof(string)); 
                     } 
+                    if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO")) 
+                    {  
+                        if(dataReader["ALLOW_WO"] == DBNull.Value)
+                            newObject._ALLOW_WO = null; 
+                        else
+                            newObject._ALLOW_WO = (string)ConvertType(dataReader["ALLOW_WO"], dataReader["ALLOW_WO"].GetType(), typeof(string)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO")) 
+                    {  
+                        if(dataReader["ALLOW_PO"] == DBNull.Value)
+                            newObject._ALLOW_PO = null; 
+                        else
+                            newObject._ALLOW_PO = (string)ConvertType(dataReader["ALLOW_PO"], dataReader["ALLOW_PO"].GetType(), typeof(string)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO")) 
+                    {  
+                        if(dataReader["ALLOW_CO"] == DBNull.Value)
+                            newObject._ALLOW_CO = null; 
+                        else
+                            newObject._ALLOW_CO = (string)ConvertType(dataReader["ALLOW_CO"], dataReader["ALLOW_CO"].GetType(), typeof(string)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID")) 
+                    {  
+                        if(dataReader["BID_RATE_CATEGORY_ID"] == DBNull.Value)
+                            newObject._BID_RATE_CATEGORY_ID = null; 
+                        else
+                            newObject._BID_RATE_CATEGORY_ID = (string)ConvertType(dataReader["BID_RATE_CATEGORY_ID"], dataReader["BID_RATE_CATEGORY_ID"].GetType(), typeof(string)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE")) 
+                    {  
+                        if(dataReader["PROCESS_TYPE"] == DBNull.Value)
+                            newObject._PROCESS_TYPE = null; 
+                        else
+                            newObject._PROCESS_TYPE = (string)ConvertType(dataReader["PROCESS_TYPE"], dataReader["PROCESS_TYPE"].GetType(), typeof(string)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID")) 
+                    {  
+                        if(dataReader["BUFFER_PROFILE_ID"] == DBNull.Value)
+                            newObject._BUFFER_PROFILE_ID = null; 
+                        else
+                            newObject._BUFFER_PROFILE_ID = (string)ConvertType(dataReader["BUFFER_PROFILE_ID"], dataReader["BUFFER_PROFILE_ID"].GetType(), typeof(string)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS")) 
+                    {  
+                        if(dataReader["MRO_CLASS"] == DBNull.Value)
+                            newObject._MRO_CLASS = null; 
+                        else
+                            newObject._MRO_CLASS = (string)ConvertType(dataReader["MRO_CLASS"], dataReader["MRO_CLASS"].GetType(), typeof(string)); 
+                    } 
                     if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID")) 
                     {  
                         if(dataReader["NMFC_CODE_ID"] == DBNull.Value)
@@ -3626,6 +3891,20 @@ namespace BelnoLin.VE
                         else
                             newObject._LAST_IMPLODE_DATE = (DateTime ?)ConvertType(dataReader["LAST_IMPLODE_DATE"], dataReader["LAST_IMPLODE_DATE"].GetType(), typeof(DateTime ?)); 
                     } 
+                    if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE")) 
+                    {  
+                        if(dataReader["MODIFY_DATE"] == DBNull.Value)
+                            newObject._MODIFY_DATE = null; 
+                        else
+                            newObject._MODIFY_DATE = (DateTime ?)ConvertType(dataReader["MODIFY_DATE"], dataReader["MODIFY_DATE"].GetType(), typeof(DateTime ?)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) 
+                    {  
+                        if(dataReader["CREATE_DATE"] == DBNull.Value)
+                            newObject._CREATE_DATE = null; 
+                        else
+                            newObject._CREATE_DATE = (DateTime ?)ConvertType(dataReader["CREATE_DATE"], dataReader["CREATE_DATE"].GetType(), typeof(DateTime ?)); 
+                    } 
                     if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE")) 
                     {  
                         if(dataReader["STATUS_EFF_DATE"] == DBNull.Value)
@@ -3660,6 +3939,27 @@ namespace BelnoLin.VE
                             newObject._DEF_PACKAGE_CAP = null; 
                         else
                             newObject._DEF_PACKAGE_CAP = (Decimal ?)ConvertType(dataReader["DEF_PACKAGE_CAP"], dataReader["DEF_PACKAGE_CAP"].GetType(), typeof(Decimal ?)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON")) 
+                    {  
+                        if(dataReader["ADU_HORIZON"] == DBNull.Value)
+                            newObject._ADU_HORIZON = null; 
+                        else
+                            newObject._ADU_HORIZON = (Decimal ?)ConvertType(dataReader["ADU_HORIZON"], dataReader["ADU_HORIZON"].GetType(), typeof(Decimal ?)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME")) 
+                    {  
+                        if(dataReader["ASR_LEADTIME"] == DBNull.Value)
+                            newObject._ASR_LEADTIME = null; 
+                        else
+                            newObject._ASR_LEADTIME = (Decimal ?)ConvertType(dataReader["ASR_LEADTIME"], dataReader["ASR_LEADTIME"].GetType(), typeof(Decimal ?)); 
+                    } 
+                    if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT")) 
+                    {  
+                        if(dataReader["ONHAND_ALERT_RED_PCT"] == DBNull.Value)
+                            newObject._ONHAND_ALERT_RED_PCT = null; 
+                        else
+                            newObject._ONHAND_ALERT_RED_PCT = (Decimal ?)ConvertType(dataReader["ONHAND_ALERT_RED_PCT"], dataReader["ONHAND_ALERT_RED_PCT"].GetType(), typeof(Decimal ?)); 
                     } 
                     if (_TableObjectSchema.Fields.ContainsKey("DEF_SLS_TAX_GRP_ID")) 
                     {  

@@ -277,6 +277,27 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				sqlClause.Append(",USER_10 ");
 			
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO"))
+				sqlClause.Append(",ALLOW_WO ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO"))
+				sqlClause.Append(",ALLOW_PO ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO"))
+				sqlClause.Append(",ALLOW_CO ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID"))
+				sqlClause.Append(",BID_RATE_CATEGORY_ID ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
+				sqlClause.Append(",PROCESS_TYPE ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID"))
+				sqlClause.Append(",BUFFER_PROFILE_ID ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS"))
+				sqlClause.Append(",MRO_CLASS ");
+			
 			if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID"))
 				sqlClause.Append(",NMFC_CODE_ID ");
 			
@@ -454,6 +475,12 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_IMPLODE_DATE"))
 				sqlClause.Append(",LAST_IMPLODE_DATE ");
 			
+			if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE"))
+				sqlClause.Append(",MODIFY_DATE ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
+				sqlClause.Append(",CREATE_DATE ");
+			
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 				sqlClause.Append(",STATUS_EFF_DATE ");
 			
@@ -468,6 +495,15 @@ namespace BelnoLin.VE
 			
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_PACKAGE_CAP"))
 				sqlClause.Append(",DEF_PACKAGE_CAP ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON"))
+				sqlClause.Append(",ADU_HORIZON ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME"))
+				sqlClause.Append(",ASR_LEADTIME ");
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT"))
+				sqlClause.Append(",ONHAND_ALERT_RED_PCT ");
 			
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_SLS_TAX_GRP_ID"))
 				sqlClause.Append(",DEF_SLS_TAX_GRP_ID ");
@@ -1697,6 +1733,111 @@ namespace BelnoLin.VE
 				}
 			}
 			
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO"))
+			{
+				f = _TableObjectSchema.Fields["ALLOW_WO"];
+				if (dataObj.ALLOW_WO != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} ALLOW_WO LIKE {1}ALLOW_WO ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.ALLOW_WO));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO"))
+			{
+				f = _TableObjectSchema.Fields["ALLOW_PO"];
+				if (dataObj.ALLOW_PO != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} ALLOW_PO LIKE {1}ALLOW_PO ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.ALLOW_PO));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO"))
+			{
+				f = _TableObjectSchema.Fields["ALLOW_CO"];
+				if (dataObj.ALLOW_CO != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} ALLOW_CO LIKE {1}ALLOW_CO ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.ALLOW_CO));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID"))
+			{
+				f = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
+				if (dataObj.BID_RATE_CATEGORY_ID != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} BID_RATE_CATEGORY_ID LIKE {1}BID_RATE_CATEGORY_ID ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.BID_RATE_CATEGORY_ID));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
+			{
+				f = _TableObjectSchema.Fields["PROCESS_TYPE"];
+				if (dataObj.PROCESS_TYPE != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} PROCESS_TYPE LIKE {1}PROCESS_TYPE ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.PROCESS_TYPE));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID"))
+			{
+				f = _TableObjectSchema.Fields["BUFFER_PROFILE_ID"];
+				if (dataObj.BUFFER_PROFILE_ID != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} BUFFER_PROFILE_ID LIKE {1}BUFFER_PROFILE_ID ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.BUFFER_PROFILE_ID));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS"))
+			{
+				f = _TableObjectSchema.Fields["MRO_CLASS"];
+				if (dataObj.MRO_CLASS != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} MRO_CLASS LIKE {1}MRO_CLASS ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.MRO_CLASS));
+				}
+			}
+			
 			if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID"))
 			{
 				f = _TableObjectSchema.Fields["NMFC_CODE_ID"];
@@ -2582,6 +2723,36 @@ namespace BelnoLin.VE
 				}
 			}
 			
+			if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE"))
+			{
+				f = _TableObjectSchema.Fields["MODIFY_DATE"];
+				if (dataObj.MODIFY_DATE != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} MODIFY_DATE LIKE {1}MODIFY_DATE ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.MODIFY_DATE));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
+			{
+				f = _TableObjectSchema.Fields["CREATE_DATE"];
+				if (dataObj.CREATE_DATE != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} CREATE_DATE LIKE {1}CREATE_DATE ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.CREATE_DATE));
+				}
+			}
+			
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 			{
 				f = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
@@ -2654,6 +2825,51 @@ namespace BelnoLin.VE
 				
 					sqlClause.AppendFormat("{0} DEF_PACKAGE_CAP LIKE {1}DEF_PACKAGE_CAP ",whereOrAndClause,ParameterPrefix);
 					cmd.Parameters.Add(GetParameter(f,dataObj.DEF_PACKAGE_CAP));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON"))
+			{
+				f = _TableObjectSchema.Fields["ADU_HORIZON"];
+				if (dataObj.ADU_HORIZON != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} ADU_HORIZON LIKE {1}ADU_HORIZON ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.ADU_HORIZON));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME"))
+			{
+				f = _TableObjectSchema.Fields["ASR_LEADTIME"];
+				if (dataObj.ASR_LEADTIME != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} ASR_LEADTIME LIKE {1}ASR_LEADTIME ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.ASR_LEADTIME));
+				}
+			}
+			
+			if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT"))
+			{
+				f = _TableObjectSchema.Fields["ONHAND_ALERT_RED_PCT"];
+				if (dataObj.ONHAND_ALERT_RED_PCT != null)
+				{
+					if (whereOrAndClause == string.Empty)
+						whereOrAndClause = "WHERE";
+					else
+						whereOrAndClause = "AND";
+				
+					sqlClause.AppendFormat("{0} ONHAND_ALERT_RED_PCT LIKE {1}ONHAND_ALERT_RED_PCT ",whereOrAndClause,ParameterPrefix);
+					cmd.Parameters.Add(GetParameter(f,dataObj.ONHAND_ALERT_RED_PCT));
 				}
 			}
 			
@@ -3120,6 +3336,41 @@ namespace BelnoLin.VE
 						if (dataReader["USER_10"] ==System.DBNull.Value) tempObj._USER_10 = null; else tempObj._USER_10 = (string) ConvertType(dataReader["USER_10"],dataReader["USER_10"].GetType(),typeof(string)); 
 					}
 			
+					if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO")) 
+					{
+						if (dataReader["ALLOW_WO"] ==System.DBNull.Value) tempObj._ALLOW_WO = null; else tempObj._ALLOW_WO = (string) ConvertType(dataReader["ALLOW_WO"],dataReader["ALLOW_WO"].GetType(),typeof(string)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO")) 
+					{
+						if (dataReader["ALLOW_PO"] ==System.DBNull.Value) tempObj._ALLOW_PO = null; else tempObj._ALLOW_PO = (string) ConvertType(dataReader["ALLOW_PO"],dataReader["ALLOW_PO"].GetType(),typeof(string)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO")) 
+					{
+						if (dataReader["ALLOW_CO"] ==System.DBNull.Value) tempObj._ALLOW_CO = null; else tempObj._ALLOW_CO = (string) ConvertType(dataReader["ALLOW_CO"],dataReader["ALLOW_CO"].GetType(),typeof(string)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID")) 
+					{
+						if (dataReader["BID_RATE_CATEGORY_ID"] ==System.DBNull.Value) tempObj._BID_RATE_CATEGORY_ID = null; else tempObj._BID_RATE_CATEGORY_ID = (string) ConvertType(dataReader["BID_RATE_CATEGORY_ID"],dataReader["BID_RATE_CATEGORY_ID"].GetType(),typeof(string)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE")) 
+					{
+						if (dataReader["PROCESS_TYPE"] ==System.DBNull.Value) tempObj._PROCESS_TYPE = null; else tempObj._PROCESS_TYPE = (string) ConvertType(dataReader["PROCESS_TYPE"],dataReader["PROCESS_TYPE"].GetType(),typeof(string)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID")) 
+					{
+						if (dataReader["BUFFER_PROFILE_ID"] ==System.DBNull.Value) tempObj._BUFFER_PROFILE_ID = null; else tempObj._BUFFER_PROFILE_ID = (string) ConvertType(dataReader["BUFFER_PROFILE_ID"],dataReader["BUFFER_PROFILE_ID"].GetType(),typeof(string)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS")) 
+					{
+						if (dataReader["MRO_CLASS"] ==System.DBNull.Value) tempObj._MRO_CLASS = null; else tempObj._MRO_CLASS = (string) ConvertType(dataReader["MRO_CLASS"],dataReader["MRO_CLASS"].GetType(),typeof(string)); 
+					}
+			
 					if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID")) 
 					{
 						if (dataReader["NMFC_CODE_ID"] ==System.DBNull.Value) tempObj._NMFC_CODE_ID = null; else tempObj._NMFC_CODE_ID = (string) ConvertType(dataReader["NMFC_CODE_ID"],dataReader["NMFC_CODE_ID"].GetType(),typeof(string)); 
@@ -3416,6 +3667,18 @@ namespace BelnoLin.VE
 						if (dataReader["LAST_IMPLODE_DATE"] ==System.DBNull.Value) tempObj._LAST_IMPLODE_DATE = null; else tempObj._LAST_IMPLODE_DATE = (DateTime?) ConvertType(dataReader["LAST_IMPLODE_DATE"],dataReader["LAST_IMPLODE_DATE"].GetType(),typeof(DateTime?)); 
 					}
 			
+					if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE")) 
+					{
+						// Date columns are converted to DateTime?.
+						if (dataReader["MODIFY_DATE"] ==System.DBNull.Value) tempObj._MODIFY_DATE = null; else tempObj._MODIFY_DATE = (DateTime?) ConvertType(dataReader["MODIFY_DATE"],dataReader["MODIFY_DATE"].GetType(),typeof(DateTime?)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) 
+					{
+						// Date columns are converted to DateTime?.
+						if (dataReader["CREATE_DATE"] ==System.DBNull.Value) tempObj._CREATE_DATE = null; else tempObj._CREATE_DATE = (DateTime?) ConvertType(dataReader["CREATE_DATE"],dataReader["CREATE_DATE"].GetType(),typeof(DateTime?)); 
+					}
+			
 					if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE")) 
 					{
 						if (dataReader["STATUS_EFF_DATE"] ==System.DBNull.Value) tempObj._STATUS_EFF_DATE = null; else tempObj._STATUS_EFF_DATE = (DateTime?) ConvertType(dataReader["STATUS_EFF_DATE"],dataReader["STATUS_EFF_DATE"].GetType(),typeof(DateTime?)); 
@@ -3439,6 +3702,21 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("DEF_PACKAGE_CAP")) 
 					{
 						if (dataReader["DEF_PACKAGE_CAP"] ==System.DBNull.Value) tempObj._DEF_PACKAGE_CAP = null; else tempObj._DEF_PACKAGE_CAP = (decimal?) ConvertType(dataReader["DEF_PACKAGE_CAP"],dataReader["DEF_PACKAGE_CAP"].GetType(),typeof(decimal?)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON")) 
+					{
+						if (dataReader["ADU_HORIZON"] ==System.DBNull.Value) tempObj._ADU_HORIZON = null; else tempObj._ADU_HORIZON = (decimal?) ConvertType(dataReader["ADU_HORIZON"],dataReader["ADU_HORIZON"].GetType(),typeof(decimal?)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME")) 
+					{
+						if (dataReader["ASR_LEADTIME"] ==System.DBNull.Value) tempObj._ASR_LEADTIME = null; else tempObj._ASR_LEADTIME = (decimal?) ConvertType(dataReader["ASR_LEADTIME"],dataReader["ASR_LEADTIME"].GetType(),typeof(decimal?)); 
+					}
+			
+					if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT")) 
+					{
+						if (dataReader["ONHAND_ALERT_RED_PCT"] ==System.DBNull.Value) tempObj._ONHAND_ALERT_RED_PCT = null; else tempObj._ONHAND_ALERT_RED_PCT = (decimal?) ConvertType(dataReader["ONHAND_ALERT_RED_PCT"],dataReader["ONHAND_ALERT_RED_PCT"].GetType(),typeof(decimal?)); 
 					}
 			
 					if (_TableObjectSchema.Fields.ContainsKey("DEF_SLS_TAX_GRP_ID")) 

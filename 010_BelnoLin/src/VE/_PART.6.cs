@@ -7,14 +7,8 @@ namespace BelnoLin.VE
 {
 	public abstract partial class _PART: BaseDomainObject
 	{
-		#region base properties
 
-		internal string _ID;
-		public string ID
-		{
-			get {return _ID;}
-			set {_ID = value;}
-		}
+		#region base properties
 
 		#endregion
 

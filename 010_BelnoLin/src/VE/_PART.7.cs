@@ -622,6 +622,55 @@ namespace BelnoLin.VE
 				first = true;
 			}
 
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO") && !DNUFields.Contains("ALLOW_WO")) {
+				fd = _TableObjectSchema.Fields["ALLOW_WO"];
+				sql.AppendFormat("{1} ALLOW_WO = {0}ALLOW_WO ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _ALLOW_WO));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO") && !DNUFields.Contains("ALLOW_PO")) {
+				fd = _TableObjectSchema.Fields["ALLOW_PO"];
+				sql.AppendFormat("{1} ALLOW_PO = {0}ALLOW_PO ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _ALLOW_PO));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO") && !DNUFields.Contains("ALLOW_CO")) {
+				fd = _TableObjectSchema.Fields["ALLOW_CO"];
+				sql.AppendFormat("{1} ALLOW_CO = {0}ALLOW_CO ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _ALLOW_CO));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID") && !DNUFields.Contains("BID_RATE_CATEGORY_ID")) {
+				fd = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
+				sql.AppendFormat("{1} BID_RATE_CATEGORY_ID = {0}BID_RATE_CATEGORY_ID ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _BID_RATE_CATEGORY_ID));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE") && !DNUFields.Contains("PROCESS_TYPE")) {
+				fd = _TableObjectSchema.Fields["PROCESS_TYPE"];
+				sql.AppendFormat("{1} PROCESS_TYPE = {0}PROCESS_TYPE ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _PROCESS_TYPE));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID") && !DNUFields.Contains("BUFFER_PROFILE_ID")) {
+				fd = _TableObjectSchema.Fields["BUFFER_PROFILE_ID"];
+				sql.AppendFormat("{1} BUFFER_PROFILE_ID = {0}BUFFER_PROFILE_ID ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _BUFFER_PROFILE_ID));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS") && !DNUFields.Contains("MRO_CLASS")) {
+				fd = _TableObjectSchema.Fields["MRO_CLASS"];
+				sql.AppendFormat("{1} MRO_CLASS = {0}MRO_CLASS ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _MRO_CLASS));
+				first = true;
+			}
+
 			if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID") && !DNUFields.Contains("NMFC_CODE_ID")) {
 				fd = _TableObjectSchema.Fields["NMFC_CODE_ID"];
 				sql.AppendFormat("{1} NMFC_CODE_ID = {0}NMFC_CODE_ID ", ParameterPrefix, (first) ? "," : "SET");
@@ -1039,6 +1088,20 @@ namespace BelnoLin.VE
 				first = true;
 			}
 
+			if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE") && !DNUFields.Contains("MODIFY_DATE")) {
+				fd = _TableObjectSchema.Fields["MODIFY_DATE"];
+				sql.AppendFormat("{1} MODIFY_DATE = {0}MODIFY_DATE ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _MODIFY_DATE));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) {
+				fd = _TableObjectSchema.Fields["CREATE_DATE"];
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _CREATE_DATE));
+				first = true;
+			}
+
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE")) {
 				fd = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
 				sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, (first) ? "," : "SET");
@@ -1071,6 +1134,27 @@ namespace BelnoLin.VE
 				fd = _TableObjectSchema.Fields["DEF_PACKAGE_CAP"];
 				sql.AppendFormat("{1} DEF_PACKAGE_CAP = {0}DEF_PACKAGE_CAP ", ParameterPrefix, (first) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fd, _DEF_PACKAGE_CAP));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON") && !DNUFields.Contains("ADU_HORIZON")) {
+				fd = _TableObjectSchema.Fields["ADU_HORIZON"];
+				sql.AppendFormat("{1} ADU_HORIZON = {0}ADU_HORIZON ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _ADU_HORIZON));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME") && !DNUFields.Contains("ASR_LEADTIME")) {
+				fd = _TableObjectSchema.Fields["ASR_LEADTIME"];
+				sql.AppendFormat("{1} ASR_LEADTIME = {0}ASR_LEADTIME ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _ASR_LEADTIME));
+				first = true;
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT") && !DNUFields.Contains("ONHAND_ALERT_RED_PCT")) {
+				fd = _TableObjectSchema.Fields["ONHAND_ALERT_RED_PCT"];
+				sql.AppendFormat("{1} ONHAND_ALERT_RED_PCT = {0}ONHAND_ALERT_RED_PCT ", ParameterPrefix, (first) ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, _ONHAND_ALERT_RED_PCT));
 				first = true;
 			}
 

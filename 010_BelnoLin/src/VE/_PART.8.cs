@@ -121,6 +121,13 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) query.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) query.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) query.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO")) query.Append(",ALLOW_WO ");
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO")) query.Append(",ALLOW_PO ");
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO")) query.Append(",ALLOW_CO ");
+			if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID")) query.Append(",BID_RATE_CATEGORY_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE")) query.Append(",PROCESS_TYPE ");
+			if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID")) query.Append(",BUFFER_PROFILE_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS")) query.Append(",MRO_CLASS ");
 			if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID")) query.Append(",NMFC_CODE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("PACKAGE_TYPE")) query.Append(",PACKAGE_TYPE ");
 			if (_TableObjectSchema.Fields.ContainsKey("WHSALE_UNIT_COST")) query.Append(",WHSALE_UNIT_COST ");
@@ -180,11 +187,16 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("RLS_NEAR_DAYS")) query.Append(",RLS_NEAR_DAYS ");
 			if (_TableObjectSchema.Fields.ContainsKey("SUGG_RLS_NEAR_DAYS")) query.Append(",SUGG_RLS_NEAR_DAYS ");
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_IMPLODE_DATE")) query.Append(",LAST_IMPLODE_DATE ");
+			if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE")) query.Append(",MODIFY_DATE ");
+			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) query.Append(",CREATE_DATE ");
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE")) query.Append(",STATUS_EFF_DATE ");
 			if (_TableObjectSchema.Fields.ContainsKey("CONTROLLED_BY_ICS")) query.Append(",CONTROLLED_BY_ICS ");
 			if (_TableObjectSchema.Fields.ContainsKey("PRICE_GROUP")) query.Append(",PRICE_GROUP ");
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_PACKAGE_QTY")) query.Append(",DEF_PACKAGE_QTY ");
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_PACKAGE_CAP")) query.Append(",DEF_PACKAGE_CAP ");
+			if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON")) query.Append(",ADU_HORIZON ");
+			if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME")) query.Append(",ASR_LEADTIME ");
+			if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT")) query.Append(",ONHAND_ALERT_RED_PCT ");
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_SLS_TAX_GRP_ID")) query.Append(",DEF_SLS_TAX_GRP_ID ");
             // This closes the column list. What follows is the matching VALUES list, built in the
             // same order.
@@ -770,6 +782,55 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add(GetParameter(f, _USER_10));
 			}
 
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_WO"))
+			{
+				f = _TableObjectSchema.Fields["ALLOW_WO"];
+				query.AppendFormat(", {0}ALLOW_WO ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _ALLOW_WO));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_PO"))
+			{
+				f = _TableObjectSchema.Fields["ALLOW_PO"];
+				query.AppendFormat(", {0}ALLOW_PO ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _ALLOW_PO));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ALLOW_CO"))
+			{
+				f = _TableObjectSchema.Fields["ALLOW_CO"];
+				query.AppendFormat(", {0}ALLOW_CO ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _ALLOW_CO));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID"))
+			{
+				f = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
+				query.AppendFormat(", {0}BID_RATE_CATEGORY_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _BID_RATE_CATEGORY_ID));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
+			{
+				f = _TableObjectSchema.Fields["PROCESS_TYPE"];
+				query.AppendFormat(", {0}PROCESS_TYPE ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _PROCESS_TYPE));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("BUFFER_PROFILE_ID"))
+			{
+				f = _TableObjectSchema.Fields["BUFFER_PROFILE_ID"];
+				query.AppendFormat(", {0}BUFFER_PROFILE_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _BUFFER_PROFILE_ID));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("MRO_CLASS"))
+			{
+				f = _TableObjectSchema.Fields["MRO_CLASS"];
+				query.AppendFormat(", {0}MRO_CLASS ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _MRO_CLASS));
+			}
+
 			if (_TableObjectSchema.Fields.ContainsKey("NMFC_CODE_ID"))
 			{
 				f = _TableObjectSchema.Fields["NMFC_CODE_ID"];
@@ -1185,6 +1246,20 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add(GetParameter(f, _LAST_IMPLODE_DATE));
 			}
 
+			if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE"))
+			{
+				f = _TableObjectSchema.Fields["MODIFY_DATE"];
+				query.AppendFormat(", {0}MODIFY_DATE ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _MODIFY_DATE));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
+			{
+				f = _TableObjectSchema.Fields["CREATE_DATE"];
+				query.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _CREATE_DATE));
+			}
+
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 			{
 				f = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
@@ -1218,6 +1293,27 @@ namespace BelnoLin.VE
 				f = _TableObjectSchema.Fields["DEF_PACKAGE_CAP"];
 				query.AppendFormat(", {0}DEF_PACKAGE_CAP ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, _DEF_PACKAGE_CAP));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ADU_HORIZON"))
+			{
+				f = _TableObjectSchema.Fields["ADU_HORIZON"];
+				query.AppendFormat(", {0}ADU_HORIZON ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _ADU_HORIZON));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ASR_LEADTIME"))
+			{
+				f = _TableObjectSchema.Fields["ASR_LEADTIME"];
+				query.AppendFormat(", {0}ASR_LEADTIME ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _ASR_LEADTIME));
+			}
+
+			if (_TableObjectSchema.Fields.ContainsKey("ONHAND_ALERT_RED_PCT"))
+			{
+				f = _TableObjectSchema.Fields["ONHAND_ALERT_RED_PCT"];
+				query.AppendFormat(", {0}ONHAND_ALERT_RED_PCT ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(f, _ONHAND_ALERT_RED_PCT));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_SLS_TAX_GRP_ID"))

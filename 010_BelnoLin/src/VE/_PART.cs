@@ -128,6 +128,13 @@ namespace BelnoLin.VE
 		public string USER_8 { get { return this._USER_8; } set { this._USER_8 = value; NotifyChanged("USER_8"); } }
 		public string USER_9 { get { return this._USER_9; } set { this._USER_9 = value; NotifyChanged("USER_9"); } }
 		public string USER_10 { get { return this._USER_10; } set { this._USER_10 = value; NotifyChanged("USER_10"); } }
+		public string ALLOW_WO { get { return this._ALLOW_WO; } set { this._ALLOW_WO = value; NotifyChanged("ALLOW_WO"); } }
+		public string ALLOW_PO { get { return this._ALLOW_PO; } set { this._ALLOW_PO = value; NotifyChanged("ALLOW_PO"); } }
+		public string ALLOW_CO { get { return this._ALLOW_CO; } set { this._ALLOW_CO = value; NotifyChanged("ALLOW_CO"); } }
+		public string BID_RATE_CATEGORY_ID { get { return this._BID_RATE_CATEGORY_ID; } set { this._BID_RATE_CATEGORY_ID = value; NotifyChanged("BID_RATE_CATEGORY_ID"); } }
+		public string PROCESS_TYPE { get { return this._PROCESS_TYPE; } set { this._PROCESS_TYPE = value; NotifyChanged("PROCESS_TYPE"); } }
+		public string BUFFER_PROFILE_ID { get { return this._BUFFER_PROFILE_ID; } set { this._BUFFER_PROFILE_ID = value; NotifyChanged("BUFFER_PROFILE_ID"); } }
+		public string MRO_CLASS { get { return this._MRO_CLASS; } set { this._MRO_CLASS = value; NotifyChanged("MRO_CLASS"); } }
 		public string NMFC_CODE_ID { get { return this._NMFC_CODE_ID; } set { this._NMFC_CODE_ID = value; NotifyChanged("NMFC_CODE_ID"); } }
 		public string PACKAGE_TYPE { get { return this._PACKAGE_TYPE; } set { this._PACKAGE_TYPE = value; NotifyChanged("PACKAGE_TYPE"); } }
 		public decimal? WHSALE_UNIT_COST { get { return this._WHSALE_UNIT_COST; } set { this._WHSALE_UNIT_COST = value; NotifyChanged("WHSALE_UNIT_COST"); } }
@@ -239,6 +246,13 @@ namespace BelnoLin.VE
 		internal string _USER_8;
 		internal string _USER_9;
 		internal string _USER_10;
+		internal string _ALLOW_WO;
+		internal string _ALLOW_PO;
+		internal string _ALLOW_CO;
+		internal string _BID_RATE_CATEGORY_ID;
+		internal string _PROCESS_TYPE;
+		internal string _BUFFER_PROFILE_ID;
+		internal string _MRO_CLASS;
 		internal string _NMFC_CODE_ID;
 		internal string _PACKAGE_TYPE;
 		internal decimal? _WHSALE_UNIT_COST;
@@ -307,11 +321,16 @@ namespace BelnoLin.VE
         /// means no date was stored.
         /// </summary>
         internal DateTime? _LAST_IMPLODE_DATE;
+        internal DateTime? _MODIFY_DATE;
+        internal DateTime? _CREATE_DATE;
         internal DateTime? _STATUS_EFF_DATE;
         internal string _CONTROLLED_BY_ICS;
         internal string _PRICE_GROUP;
         internal decimal? _DEF_PACKAGE_QTY;
         internal decimal? _DEF_PACKAGE_CAP;
+        internal decimal? _ADU_HORIZON;
+        internal decimal? _ASR_LEADTIME;
+        internal decimal? _ONHAND_ALERT_RED_PCT;
         internal string _DEF_SLS_TAX_GRP_ID;
 
         /// <summary>

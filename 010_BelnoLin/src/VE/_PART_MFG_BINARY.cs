@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Collections;
-using DCD = BelnoLin.DataConnectionDefinition;
 using BelnoLin.AllObjects;
 
 namespace BelnoLin.VE

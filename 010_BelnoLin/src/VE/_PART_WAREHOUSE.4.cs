@@ -1096,7 +1096,7 @@ namespace BelnoLin.VE
                     // the list.
                     results.Add(result);
                     // OnLoadEvent fires once per row with that row as sender.
-                    if (this.OnLoadEvent != null) this.OnLoadEvent(result, new EventArgs());
+                    if (OnLoadEvent != null) OnLoadEvent(result, new EventArgs());
                 }
                 dataReader.Close();
             }
@@ -1104,7 +1104,7 @@ namespace BelnoLin.VE
 
             // OnMultiLoadEvent fires once with the whole list after the reader is closed. It also
             // fires when the list is empty.
-            if (this.OnMultiLoadEvent != null) this.OnMultiLoadEvent(results, new EventArgs());
+            if (OnMultiLoadEvent != null) OnMultiLoadEvent(results, new EventArgs());
             return results;
         }
 

@@ -744,12 +744,12 @@ namespace BelnoLin.VE
                         if (_r["COUNT_SEQUENCE"] == System.DBNull.Value) newObj_PART_WAREHOUSE._COUNT_SEQUENCE = null; else newObj_PART_WAREHOUSE._COUNT_SEQUENCE = (decimal?)this.ConvertType(_r["COUNT_SEQUENCE"], _r["COUNT_SEQUENCE"].GetType(), typeof(decimal?));
                     }
                     retVal.Add(newObj_PART_WAREHOUSE);
-                    if (this.OnLoadEvent != null) this.OnLoadEvent(newObj_PART_WAREHOUSE, new System.EventArgs());
+                    if (OnLoadEvent != null) OnLoadEvent(newObj_PART_WAREHOUSE, new System.EventArgs());
                 }
                 _r.Close();
             }
             selectCommand.Dispose();
-            if (this.OnMultiLoadEvent != null) this.OnMultiLoadEvent(retVal, new System.EventArgs());
+            if (OnMultiLoadEvent != null) OnMultiLoadEvent(retVal, new System.EventArgs());
             return retVal;
         }
 

@@ -95,6 +95,7 @@ namespace BelnoLin.VE
 			if(_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) sql.Append(",POSTING_CANDIDATE ");
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE")) sql.Append(",STATUS_EFF_DATE ");
 			if(_TableObjectSchema.Fields.ContainsKey("TERMS_ID")) sql.Append(",TERMS_ID ");
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			sql.Append("FROM PAYABLE ");
 			
 			// Starts empty so that the first condition appended chooses WHERE.
@@ -317,6 +318,9 @@ namespace BelnoLin.VE
 					if(_TableObjectSchema.Fields.ContainsKey("TERMS_ID"))
                         if (rdr["TERMS_ID"] == DBNull.Value) _myPAYABLE._TERMS_ID = null; 
 					    else _myPAYABLE._TERMS_ID = (System.String)ConvertType(rdr["TERMS_ID"], rdr["TERMS_ID"].GetType(), typeof(System.String));
+					if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                        if (rdr["SITE_ID"] == DBNull.Value) _myPAYABLE._SITE_ID = null; 
+					    else _myPAYABLE._SITE_ID = (System.String)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(System.String));
 					// Replaces the fallback object only after every column has been copied, so a
 					// conversion failure partway through never hands out a half-filled record.
 					_PAYABLE = _myPAYABLE;

@@ -110,6 +110,7 @@ if ( _TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE") ) sb.Append(",RETR
 if ( _TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE") ) sb.Append(",POSTING_CANDIDATE ");
 if ( _TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") ) sb.Append(",STATUS_EFF_DATE ");
 if ( _TableObjectSchema.Fields.ContainsKey("TERMS_ID") ) sb.Append(",TERMS_ID ");
+if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") ) sb.Append(",SITE_ID ");
 			// FROM follows straight on from the last column's trailing space.
 			sb.Append("FROM PAYABLE ");
 // fo holds the schema definition of the field being filtered. GetParameter uses it to build a
@@ -784,6 +785,18 @@ if ( _TableObjectSchema.Fields.ContainsKey("TERMS_ID") ) {
 			GetParameter( fo, dataObj.TERMS_ID ));
 	}
 }
+if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") ) {
+	fo = _TableObjectSchema.Fields["SITE_ID"];
+	if (dataObj.SITE_ID != null) {
+		if (WhereStmt == string.Empty)
+			WhereStmt = "WHERE";
+		else
+			WhereStmt = "AND";
+		sb.AppendFormat("{0} SITE_ID = {1}SITE_ID ", WhereStmt, ParameterPrefix);
+		sqlCommand.Parameters.Add(
+			GetParameter( fo, dataObj.SITE_ID ));
+	}
+}
             // The caller's extra condition goes in after all field filters. It is joined with
             // WHERE when no field filter was written, and with AND otherwise.
             if (! string.IsNullOrEmpty(appendSqlWhere)){
@@ -1206,6 +1219,14 @@ if ( _TableObjectSchema.Fields.ContainsKey("TERMS_ID") ) {
 						else
 							loadByInstance._TERMS_ID = 
 								(string) ConvertType(dr["TERMS_ID"], dr["TERMS_ID"].GetType(), typeof(String));
+					}
+
+					if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") ) {
+						if (dr["SITE_ID"] == System.DBNull.Value)
+							loadByInstance._SITE_ID = null;
+						else
+							loadByInstance._SITE_ID = 
+								(string) ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(String));
 					}
 
 					// The record is added to the list before OnLoadEvent fires, so the list

@@ -109,6 +109,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) sqlSB.Append(",POSTING_CANDIDATE ");
             if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE")) sqlSB.Append(",STATUS_EFF_DATE ");
             if (_TableObjectSchema.Fields.ContainsKey("TERMS_ID")) sqlSB.Append(",TERMS_ID ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sqlSB.Append(",SITE_ID ");
             // The trailing space after each column name keeps "FROM" and each following keyword
             // apart from the last column or condition written.
             sqlSB.Append("FROM PAYABLE ");
@@ -954,6 +955,21 @@ namespace BelnoLin.VE
                 }
             }
            
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))    // field exists in table?
+            {
+                fo = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (whereOrAnd == string.Empty)
+                        whereOrAnd = "WHERE";
+                    else
+                        whereOrAnd = "AND";
+
+                    sqlSB.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", whereOrAnd, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fo, dataObj.SITE_ID));
+                }
+            }
+           
             // appendSqlWhere is added to the SQL text word for word, with no parameter and no
             // brackets around it. It always comes after the field conditions, so it is joined to
             // them with AND. Brackets are not added. In SQL, AND binds tighter than OR, so an OR
@@ -1387,6 +1403,14 @@ namespace BelnoLin.VE
                             dataObject._TERMS_ID = null;
                         else
                             dataObject._TERMS_ID = (System.String)ConvertType(rdr["TERMS_ID"], rdr["TERMS_ID"].GetType(), typeof(System.String));
+                    }
+                     
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))		// field exists in table? 
+                    {
+                        if (rdr["SITE_ID"] == DBNull.Value)
+                            dataObject._SITE_ID = null;
+                        else
+                            dataObject._SITE_ID = (System.String)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(System.String));
                     }
                      
                     // The record is added to the list before OnLoadEvent is raised. A handler

@@ -448,6 +448,13 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add(GetParameter(fd, _TERMS_ID));  
 				firstClause=true; 
 			} 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID")) 
+			{ 
+				fd = _TableObjectSchema.Fields["SITE_ID"];  
+				query.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, firstClause ? "," : "SET");  
+				cmd.Parameters.Add(GetParameter(fd, _SITE_ID));  
+				firstClause=true; 
+			} 
 			// A key of null needs IS NULL, because "= NULL" never matches a row in SQL. This
 			// branch also adds no key parameter, so the parameter list holds only the SET values.
 			if (_VOUCHER_ID == null) 

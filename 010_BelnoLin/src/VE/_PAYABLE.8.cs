@@ -15,298 +15,11 @@ namespace BelnoLin.VE
 	/// Base for one voucher row of the PAYABLE table. It holds one field per column and adds a
 	/// schema-driven INSERT. It is abstract, so callers work through a derived type.
 	/// </summary>
-	public	 abstract class _PAYABLE : BaseDomainObject {
+	public	 abstract partial class _PAYABLE : BaseDomainObject {
+
 		#region "Attributes (54)" 
-		/// <summary>
-		/// These fields are internal, so code in the same assembly can set them without going
-		/// through the properties. _SQLInsertRow reads the fields directly, so any value set here
-		/// is what gets written.
-		/// </summary>
-		internal string _VOUCHER_ID;
-		internal string _VENDOR_ID;
-		internal string _INVOICE_ID;
-		internal string _TYPE;
-		/// <summary>
-		/// Date and amount columns use Nullable so an unset value stays distinct from a real zero
-		/// or a real date. Whether a null becomes a database NULL is decided by GetParameter.
-		/// </summary>
-		internal Nullable<DateTime> _INVOICE_DATE;
-		internal Nullable<DateTime> _PAYMENT_DATE;
-		internal Nullable<DateTime> _LAST_PAID_DATE;
-		internal Nullable<DateTime> _ZERO_DATE;
-		internal Nullable<DateTime> _CREATE_DATE;
-		internal string _USER_ID;
-		internal string _PAY_STATUS;
-		internal Nullable<decimal> _TOTAL_AMOUNT;
-		internal Nullable<decimal> _PAID_AMOUNT;
-		internal Nullable<decimal> _DISCOUNT_TAKEN;
-		internal Nullable<decimal> _AUTHORIZED_PAYMENT;
-		internal string _TERMS_NET_TYPE;
-		internal Nullable<decimal> _TERMS_NET_DAYS;
-		internal Nullable<DateTime> _TERMS_NET_DATE;
-		internal string _TERMS_DISC_TYPE;
-		internal Nullable<decimal> _TERMS_DISC_DAYS;
-		internal Nullable<DateTime> _TERMS_DISC_DATE;
-		internal Nullable<decimal> _TERMS_DISC_PERCENT;
-		internal string _TERMS_DESCRIPTION;
-		internal string _REPORT_1099_MISC;
-		internal Nullable<decimal> _SELL_RATE;
-		internal Nullable<decimal> _BUY_RATE;
-		internal Nullable<DateTime> _POSTING_DATE;
-		internal string _ENTITY_ID;
-		internal string _CUST_ORDER_ID;
-		internal string _PAYB_GL_ACCT_ID;
-		internal string _MARKED_FOR_PURGE;
-		internal Nullable<decimal> _NEW_SELL_RATE;
-		internal Nullable<decimal> _NEW_BUY_RATE;
-		internal string _VAT_BOOK_CODE;
-		internal Nullable<decimal> _VAT_REPORT_NO;
-		internal string _VAT_FILENAME;
-		internal string _WITHHOLDING_CODE;
-		internal Nullable<decimal> _WITHHELD_AMOUNT;
-		internal Nullable<decimal> _WH_ALLOWED_AMOUNT;
-		internal Nullable<decimal> _REMIT_ADDR_NO;
-		internal string _CURRENCY_ID;
-		/// <summary>
-		/// USER_EXCH_RATE is held as a string, while SELL_RATE and BUY_RATE are decimals. Treat it
-		/// as a flag or code rather than a rate value.
-		/// </summary>
-		internal string _USER_EXCH_RATE;
-		internal Nullable<DateTime> _VOID_DATE;
-		internal string _COMM_INVOICE_ID;
-		internal Nullable<decimal> _COMM_PAID_AMOUNT;
-		internal string _LANDED_COST_INV;
-		internal string _ACT_RATE_ID;
-		internal string _ACT_PERIOD_ID;
-		internal string _RETRO_RATE_ID;
-		internal string _RETRO_PERIOD_ID;
-		internal string _RETRO_RATE_CODE;
-		internal string _POSTING_CANDIDATE;
-		internal Nullable<DateTime> _STATUS_EFF_DATE;
-		internal string _TERMS_ID;
 		#endregion
 		#region "Properties (54)" 
-		/// <summary>
-		/// The properties only pass values through to the fields. They do no validation, trimming
-		/// or defaulting, so every rule about the column values is left to the database and to the
-		/// callers.
-		/// </summary>
-		public string VOUCHER_ID {
-		  get { return _VOUCHER_ID;}
-		  set {  _VOUCHER_ID = value; }
-		}
-		public string VENDOR_ID {
-		  get { return _VENDOR_ID;}
-		  set {  _VENDOR_ID = value; }
-		}
-		public string INVOICE_ID {
-		  get { return _INVOICE_ID;}
-		  set {  _INVOICE_ID = value; }
-		}
-		public string TYPE {
-		  get { return _TYPE;}
-		  set {  _TYPE = value; }
-		}
-		public Nullable<DateTime> INVOICE_DATE {
-		  get { return _INVOICE_DATE;}
-		  set {  _INVOICE_DATE = value; }
-		}
-		public Nullable<DateTime> PAYMENT_DATE {
-		  get { return _PAYMENT_DATE;}
-		  set {  _PAYMENT_DATE = value; }
-		}
-		public Nullable<DateTime> LAST_PAID_DATE {
-		  get { return _LAST_PAID_DATE;}
-		  set {  _LAST_PAID_DATE = value; }
-		}
-		public Nullable<DateTime> ZERO_DATE {
-		  get { return _ZERO_DATE;}
-		  set {  _ZERO_DATE = value; }
-		}
-		public Nullable<DateTime> CREATE_DATE {
-		  get { return _CREATE_DATE;}
-		  set {  _CREATE_DATE = value; }
-		}
-		public string USER_ID {
-		  get { return _USER_ID;}
-		  set {  _USER_ID = value; }
-		}
-		public string PAY_STATUS {
-		  get { return _PAY_STATUS;}
-		  set {  _PAY_STATUS = value; }
-		}
-		public Nullable<decimal> TOTAL_AMOUNT {
-		  get { return _TOTAL_AMOUNT;}
-		  set {  _TOTAL_AMOUNT = value; }
-		}
-		public Nullable<decimal> PAID_AMOUNT {
-		  get { return _PAID_AMOUNT;}
-		  set {  _PAID_AMOUNT = value; }
-		}
-		public Nullable<decimal> DISCOUNT_TAKEN {
-		  get { return _DISCOUNT_TAKEN;}
-		  set {  _DISCOUNT_TAKEN = value; }
-		}
-		public Nullable<decimal> AUTHORIZED_PAYMENT {
-		  get { return _AUTHORIZED_PAYMENT;}
-		  set {  _AUTHORIZED_PAYMENT = value; }
-		}
-		public string TERMS_NET_TYPE {
-		  get { return _TERMS_NET_TYPE;}
-		  set {  _TERMS_NET_TYPE = value; }
-		}
-		public Nullable<decimal> TERMS_NET_DAYS {
-		  get { return _TERMS_NET_DAYS;}
-		  set {  _TERMS_NET_DAYS = value; }
-		}
-		public Nullable<DateTime> TERMS_NET_DATE {
-		  get { return _TERMS_NET_DATE;}
-		  set {  _TERMS_NET_DATE = value; }
-		}
-		public string TERMS_DISC_TYPE {
-		  get { return _TERMS_DISC_TYPE;}
-		  set {  _TERMS_DISC_TYPE = value; }
-		}
-		public Nullable<decimal> TERMS_DISC_DAYS {
-		  get { return _TERMS_DISC_DAYS;}
-		  set {  _TERMS_DISC_DAYS = value; }
-		}
-		public Nullable<DateTime> TERMS_DISC_DATE {
-		  get { return _TERMS_DISC_DATE;}
-		  set {  _TERMS_DISC_DATE = value; }
-		}
-		public Nullable<decimal> TERMS_DISC_PERCENT {
-		  get { return _TERMS_DISC_PERCENT;}
-		  set {  _TERMS_DISC_PERCENT = value; }
-		}
-		public string TERMS_DESCRIPTION {
-		  get { return _TERMS_DESCRIPTION;}
-		  set {  _TERMS_DESCRIPTION = value; }
-		}
-		public string REPORT_1099_MISC {
-		  get { return _REPORT_1099_MISC;}
-		  set {  _REPORT_1099_MISC = value; }
-		}
-		public Nullable<decimal> SELL_RATE {
-		  get { return _SELL_RATE;}
-		  set {  _SELL_RATE = value; }
-		}
-		public Nullable<decimal> BUY_RATE {
-		  get { return _BUY_RATE;}
-		  set {  _BUY_RATE = value; }
-		}
-		public Nullable<DateTime> POSTING_DATE {
-		  get { return _POSTING_DATE;}
-		  set {  _POSTING_DATE = value; }
-		}
-		public string ENTITY_ID {
-		  get { return _ENTITY_ID;}
-		  set {  _ENTITY_ID = value; }
-		}
-		public string CUST_ORDER_ID {
-		  get { return _CUST_ORDER_ID;}
-		  set {  _CUST_ORDER_ID = value; }
-		}
-		public string PAYB_GL_ACCT_ID {
-		  get { return _PAYB_GL_ACCT_ID;}
-		  set {  _PAYB_GL_ACCT_ID = value; }
-		}
-		public string MARKED_FOR_PURGE {
-		  get { return _MARKED_FOR_PURGE;}
-		  set {  _MARKED_FOR_PURGE = value; }
-		}
-		public Nullable<decimal> NEW_SELL_RATE {
-		  get { return _NEW_SELL_RATE;}
-		  set {  _NEW_SELL_RATE = value; }
-		}
-		public Nullable<decimal> NEW_BUY_RATE {
-		  get { return _NEW_BUY_RATE;}
-		  set {  _NEW_BUY_RATE = value; }
-		}
-		public string VAT_BOOK_CODE {
-		  get { return _VAT_BOOK_CODE;}
-		  set {  _VAT_BOOK_CODE = value; }
-		}
-		public Nullable<decimal> VAT_REPORT_NO {
-		  get { return _VAT_REPORT_NO;}
-		  set {  _VAT_REPORT_NO = value; }
-		}
-		public string VAT_FILENAME {
-		  get { return _VAT_FILENAME;}
-		  set {  _VAT_FILENAME = value; }
-		}
-		public string WITHHOLDING_CODE {
-		  get { return _WITHHOLDING_CODE;}
-		  set {  _WITHHOLDING_CODE = value; }
-		}
-		public Nullable<decimal> WITHHELD_AMOUNT {
-		  get { return _WITHHELD_AMOUNT;}
-		  set {  _WITHHELD_AMOUNT = value; }
-		}
-		public Nullable<decimal> WH_ALLOWED_AMOUNT {
-		  get { return _WH_ALLOWED_AMOUNT;}
-		  set {  _WH_ALLOWED_AMOUNT = value; }
-		}
-		public Nullable<decimal> REMIT_ADDR_NO {
-		  get { return _REMIT_ADDR_NO;}
-		  set {  _REMIT_ADDR_NO = value; }
-		}
-		public string CURRENCY_ID {
-		  get { return _CURRENCY_ID;}
-		  set {  _CURRENCY_ID = value; }
-		}
-		public string USER_EXCH_RATE {
-		  get { return _USER_EXCH_RATE;}
-		  set {  _USER_EXCH_RATE = value; }
-		}
-		public Nullable<DateTime> VOID_DATE {
-		  get { return _VOID_DATE;}
-		  set {  _VOID_DATE = value; }
-		}
-		public string COMM_INVOICE_ID {
-		  get { return _COMM_INVOICE_ID;}
-		  set {  _COMM_INVOICE_ID = value; }
-		}
-		public Nullable<decimal> COMM_PAID_AMOUNT {
-		  get { return _COMM_PAID_AMOUNT;}
-		  set {  _COMM_PAID_AMOUNT = value; }
-		}
-		public string LANDED_COST_INV {
-		  get { return _LANDED_COST_INV;}
-		  set {  _LANDED_COST_INV = value; }
-		}
-		public string ACT_RATE_ID {
-		  get { return _ACT_RATE_ID;}
-		  set {  _ACT_RATE_ID = value; }
-		}
-		public string ACT_PERIOD_ID {
-		  get { return _ACT_PERIOD_ID;}
-		  set {  _ACT_PERIOD_ID = value; }
-		}
-		public string RETRO_RATE_ID {
-		  get { return _RETRO_RATE_ID;}
-		  set {  _RETRO_RATE_ID = value; }
-		}
-		public string RETRO_PERIOD_ID {
-		  get { return _RETRO_PERIOD_ID;}
-		  set {  _RETRO_PERIOD_ID = value; }
-		}
-		public string RETRO_RATE_CODE {
-		  get { return _RETRO_RATE_CODE;}
-		  set {  _RETRO_RATE_CODE = value; }
-		}
-		public string POSTING_CANDIDATE {
-		  get { return _POSTING_CANDIDATE;}
-		  set {  _POSTING_CANDIDATE = value; }
-		}
-		public Nullable<DateTime> STATUS_EFF_DATE {
-		  get { return _STATUS_EFF_DATE;}
-		  set {  _STATUS_EFF_DATE = value; }
-		}
-		public string TERMS_ID {
-		  get { return _TERMS_ID;}
-		  set {  _TERMS_ID = value; }
-		}
 		#endregion
 
 
@@ -393,6 +106,7 @@ namespace BelnoLin.VE
 			if( _TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE") ) sbInsert.Append(",POSTING_CANDIDATE ");
 			if( _TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") ) sbInsert.Append(",STATUS_EFF_DATE ");
 			if( _TableObjectSchema.Fields.ContainsKey("TERMS_ID") ) sbInsert.Append(",TERMS_ID ");
+			if( _TableObjectSchema.Fields.ContainsKey("SITE_ID") ) sbInsert.Append(",SITE_ID ");
 			// This closes the column list. The VALUES part that follows must produce one
 			// placeholder for each name appended above, in the same order.
 			sbInsert.Append(") ");
@@ -744,6 +458,12 @@ namespace BelnoLin.VE
 				FieldDef = _TableObjectSchema.Fields["TERMS_ID"];
 				sbInsert.AppendFormat(", {0}TERMS_ID ",ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(FieldDef, _TERMS_ID));
+			}
+			if( _TableObjectSchema.Fields.ContainsKey("SITE_ID") )
+			{
+				FieldDef = _TableObjectSchema.Fields["SITE_ID"];
+				sbInsert.AppendFormat(", {0}SITE_ID ",ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(FieldDef, _SITE_ID));
 			}
 			// This closes the VALUES list. The statement is now complete, for example "INSERT INTO
 			// PAYABLE ( VOUCHER_ID ,VENDOR_ID ) VALUES (  @VOUCHER_ID , @VENDOR_ID )".

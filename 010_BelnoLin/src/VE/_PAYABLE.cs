@@ -76,6 +76,8 @@ namespace BelnoLin.VE
         internal Nullable<DateTime> _STATUS_EFF_DATE;
         internal string _TERMS_ID;
         
+        internal string _SITE_ID;
+        
         /// <summary>
         /// Event that is called each time this BaseDomainObject is loaded by a SingleLoad or MultiLoad method.
         /// </summary>
@@ -808,6 +810,19 @@ namespace BelnoLin.VE
             {
                 this._TERMS_ID = value;
                 this.NotifyChanged("TERMS_ID");
+            }
+        }
+        
+        public string SITE_ID
+        {
+            get
+            {
+                return this._SITE_ID;
+            }
+            set
+            {
+                this._SITE_ID = value;
+                this.NotifyChanged("SITE_ID");
             }
         }
         

@@ -114,10 +114,17 @@ namespace BelnoLin.VE
                 set { _ENTITY_ID = value; NotifyChanged("ENTITY_ID"); }
         }
         internal string _NATIVE;
+        internal string _SITE_ID;
         public string NATIVE
         {
                 get { return _NATIVE; }
                 set { _NATIVE = value; NotifyChanged("NATIVE"); }
+        }
+
+        public string SITE_ID
+        {
+                get { return _SITE_ID; }
+                set { _SITE_ID = value; NotifyChanged("SITE_ID"); }
         }
 
         #endregion
@@ -343,6 +350,9 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
             strSQL.Append("FROM PAYABLE_DIST ");
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
+            strSQL.Append("FROM PAYABLE_DIST ");
+
             FieldObjectDefinition foDef;
             string strAppend = string.Empty;
 
@@ -499,6 +509,11 @@ namespace BelnoLin.VE
                         if (dr["NATIVE"] == DBNull.Value) t._NATIVE = null;
                         else t._NATIVE = (string)ConvertType(dr["NATIVE"], dr["NATIVE"].GetType(), typeof(string));
                     }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value) t._SITE_ID = null;
+                        else t._SITE_ID = (string)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(string));
+                    }
                     // Only the first row is used. If several rows share the key, for example when
                     // a key column is missing from the schema, the rest are ignored and their
                     // order depends on the database.
@@ -564,6 +579,9 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) strSQL.Append(",ENTITY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) strSQL.Append(",CURRENCY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
+            strSQL.Append("FROM PAYABLE_DIST ");
+
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
             strSQL.Append("FROM PAYABLE_DIST ");
 
             FieldObjectDefinition foDef;
@@ -781,6 +799,21 @@ namespace BelnoLin.VE
                 }
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                foDef = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (strAppend == string.Empty)
+                        strAppend = "WHERE";
+                    else
+                        strAppend = "AND";
+
+                    strSQL.AppendFormat("{0} SITE_ID = {1}SITE_ID ", strAppend, ParameterPrefix);
+                    cmd.Parameters.Add(GetParameter(foDef, dataObj.SITE_ID));
+                }
+            }
+
             // appendSqlWhere is added as raw SQL after the example conditions. It gets WHERE when
             // no example condition was added and AND otherwise. It must be a complete boolean
             // condition. Combining it with OR needs its own parentheses, or AND binds first. For
@@ -876,6 +909,11 @@ namespace BelnoLin.VE
                         if (dr["NATIVE"] == DBNull.Value) t._NATIVE = null;
                         else t._NATIVE = (string)ConvertType(dr["NATIVE"], dr["NATIVE"].GetType(), typeof(string));
                     }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value) t._SITE_ID = null;
+                        else t._SITE_ID = (string)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(string));
+                    }
                     objList.Add(t);
 
                     // OnLoadEvent fires per row as it is added, before the list is complete.
@@ -939,6 +977,9 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) strSQL.Append(",ENTITY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) strSQL.Append(",CURRENCY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
+            strSQL.Append("FROM PAYABLE_DIST ");
+
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
             strSQL.Append("FROM PAYABLE_DIST ");
 
             FieldObjectDefinition foDef;
@@ -1156,6 +1197,21 @@ namespace BelnoLin.VE
                 }
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                foDef = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (strAppend == string.Empty)
+                        strAppend = "WHERE";
+                    else
+                        strAppend = "AND";
+
+                    strSQL.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", strAppend, ParameterPrefix);
+                    cmd.Parameters.Add(GetParameter(foDef, dataObj.SITE_ID));
+                }
+            }
+
             // Appended after the LIKE conditions with the same WHERE/AND rule as in LoadBy.
             if( !string.IsNullOrEmpty(appendSqlWhere) )
             {
@@ -1245,6 +1301,11 @@ namespace BelnoLin.VE
                     {
                         if (dr["NATIVE"] == DBNull.Value) t._NATIVE = null;
                         else t._NATIVE = (string)ConvertType(dr["NATIVE"], dr["NATIVE"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value) t._SITE_ID = null;
+                        else t._SITE_ID = (string)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(string));
                     }
                     objList.Add(t);
 
@@ -1433,6 +1494,14 @@ namespace BelnoLin.VE
                 bAppend = true;
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
+            {
+                foDef = _TableObjectSchema.Fields["SITE_ID"];
+                strSQL.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, bAppend ? "," : "SET");
+                cmd.Parameters.Add(GetParameter(foDef, _SITE_ID));
+                bAppend = true;
+            }
+
             // The key conditions come after all SET parameters. Parameters are added in the same
             // order as their placeholders appear, which matters for providers that bind by
             // position.
@@ -1516,6 +1585,9 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) strSQL.Append(",ENTITY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) strSQL.Append(",CURRENCY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
+            strSQL.Append(") ");
+
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
             strSQL.Append(") ");
 
             strSQL.Append("VALUES ( ");
@@ -1605,6 +1677,12 @@ namespace BelnoLin.VE
                 foDef = _TableObjectSchema.Fields["NATIVE"];
                 strSQL.AppendFormat(", {0}NATIVE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(foDef, _NATIVE));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                foDef = _TableObjectSchema.Fields["SITE_ID"];
+                strSQL.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+                cmd.Parameters.Add(GetParameter(foDef, _SITE_ID));
             }
             // No check is made here for an existing row with the same key. Save(true) is the path
             // that decides between insert and update; otherwise a duplicate key is left to the

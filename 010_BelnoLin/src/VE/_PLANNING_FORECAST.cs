@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections;
 using System.Data;
 using FieldObjectDefinition = BelnoLin.Schema.FieldObjectDefinition;
-using TableObjectDefinition = BelnoLin.Schema.TableObjectDefinition;
 using BelnoLin.AllObjects;
 
 namespace BelnoLin.VE {

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Synergy.BusingalvaRa.SQLSelect;
 using BaseClasses = BelnoLin.AllObjects;
-using Data = BelnoLin.AccessDatabase;
-using Supplementary = BelnoLin.Supplementary;
 using Synergy.Utility;
 
 namespace BelnoLin.VE

@@ -90,6 +90,7 @@ public abstract partial class _PURCHASE_ORDER : BaseDomainObject {
                 if (this._TableObjectSchema.Fields.ContainsKey("USER_8")) strCmdText.Append(",USER_8 ");
                 if (this._TableObjectSchema.Fields.ContainsKey("USER_9")) strCmdText.Append(",USER_9 ");
                 if (this._TableObjectSchema.Fields.ContainsKey("USER_10")) strCmdText.Append(",USER_10 ");
+                if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) strCmdText.Append(",SITE_ID ");
                 if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) strCmdText.Append(",UDF_LAYOUT_ID ");
                 if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_ADDR_ID")) strCmdText.Append(",DISPATCH_ADDR_ID ");
                 if (this._TableObjectSchema.Fields.ContainsKey("CARRIER_ID")) strCmdText.Append(",CARRIER_ID ");
@@ -350,6 +351,9 @@ public abstract partial class _PURCHASE_ORDER : BaseDomainObject {
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("USER_10")) {
                         if (reader["USER_10"] == DBNull.Value) objPURCHASE_ORDER._USER_10 = null; else objPURCHASE_ORDER._USER_10 = (String) ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(String));
+                    }
+                    if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) {
+                        if (reader["SITE_ID"] == DBNull.Value) objPURCHASE_ORDER._SITE_ID = null; else objPURCHASE_ORDER._SITE_ID = (String) ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) {
                         if (reader["UDF_LAYOUT_ID"] == DBNull.Value) objPURCHASE_ORDER._UDF_LAYOUT_ID = null; else objPURCHASE_ORDER._UDF_LAYOUT_ID = (String) ConvertType(reader["UDF_LAYOUT_ID"], reader["UDF_LAYOUT_ID"].GetType(), typeof(String));

@@ -164,6 +164,8 @@ namespace BelnoLin.VE
 			    sql.Append(",USER_9 ");
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_10"))
 			    sql.Append(",USER_10 ");
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			    sql.Append(",SITE_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			    sql.Append(",UDF_LAYOUT_ID ");
 			if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_ADDR_ID"))
@@ -1043,6 +1045,20 @@ namespace BelnoLin.VE
 			        cmd.Parameters.Add(this.GetParameter(f, dataObj.USER_10));
 			    }
 			}
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+			    f = this._TableObjectSchema.Fields["SITE_ID"];
+			    if (dataObj.SITE_ID != null)
+			    {
+			        if (where == string.Empty)
+			            where = "WHERE";
+			        else
+			            where = "AND";
+
+			        sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", where, this.ParameterPrefix);
+			        cmd.Parameters.Add(this.GetParameter(f, dataObj.SITE_ID));
+			    }
+			}
 			if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{
 			    f = this._TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1727,6 +1743,13 @@ namespace BelnoLin.VE
 					        dObj._USER_10 = null;
 					    else
 					        dObj._USER_10 = (string) ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof (string));
+					}
+					if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+					    if (rdr["SITE_ID"] == DBNull.Value)
+					        dObj._SITE_ID = null;
+					    else
+					        dObj._SITE_ID = (string) ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof (string));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{

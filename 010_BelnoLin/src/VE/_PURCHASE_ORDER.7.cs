@@ -225,6 +225,9 @@ namespace BelnoLin.VE
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				sb.Append(",USER_10 ");
 
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				sb.Append(",SITE_ID ");
+
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 				sb.Append(",UDF_LAYOUT_ID ");
 
@@ -831,6 +834,13 @@ namespace BelnoLin.VE
 				fields__ = _TableObjectSchema.Fields["USER_10"];
 				sb.AppendFormat(", {0}USER_10 ", ParameterPrefix);
 														cmd.Parameters.Add(GetParameter(fields__, this._USER_10));
+			}
+
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				fields__ = _TableObjectSchema.Fields["SITE_ID"];
+				sb.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+														cmd.Parameters.Add(GetParameter(fields__, this._SITE_ID));
 			}
 
 

@@ -82,6 +82,7 @@ namespace BelnoLin.VE
 		internal String _USER_8;
 		internal String _USER_9;
 		internal String _USER_10;
+		internal String _SITE_ID;
 		internal String _UDF_LAYOUT_ID;
 		internal String _DISPATCH_ADDR_ID;
 		internal String _CARRIER_ID;
@@ -895,6 +896,19 @@ namespace BelnoLin.VE
 			{
 				_USER_10 = value;
 				NotifyChanged("USER_10");
+			}
+		}
+
+		public String SITE_ID
+		{
+			get
+			{
+				return _SITE_ID;
+			}
+			set
+			{
+				_SITE_ID = value;
+				NotifyChanged("SITE_ID");
 			}
 		}
 

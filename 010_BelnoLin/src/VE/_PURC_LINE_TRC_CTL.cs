@@ -199,7 +199,7 @@ namespace BelnoLin.VE
 		/// The schema must be loaded before any query runs, because every SQL builder reads
 		/// _TableObjectSchema. A null key argument leaves that key field null.
 		/// </summary>
-		public _PURC_LINE_TRC_CTL(BusinessObjects.DatabaseConnection db, string purcOrderId_, decimal? purcOrderLineNo_) : base ("PURC_LINE_TRC_CTL", "VE")
+		public _PURC_LINE_TRC_CTL(DatabaseConnection db, string purcOrderId_, decimal? purcOrderLineNo_) : base ("PURC_LINE_TRC_CTL", "VE")
 		{
 			this.Database = db;
 			LoadTableObjectSchema();

@@ -101,6 +101,8 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) sql.Append(",POSTING_CANDIDATE ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("VAT_CATEGORY")) sql.Append(",VAT_CATEGORY ");
 			if (_TableObjectSchema.Fields.ContainsKey("VAT_AMOUNT")) sql.Append(",VAT_AMOUNT ");
@@ -806,6 +808,24 @@ namespace BelnoLin.VE
 							newPURC_ORDER_LINE._USER_10 = null;
 						else
 							newPURC_ORDER_LINE._USER_10 = (string)ConvertType(dataReader["USER_10"], dataReader["USER_10"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) 
+					{
+						// Load property with value from data source.
+						// First check Nullable properties
+						if (dataReader["SITE_ID"] == System.DBNull.Value)
+							newPURC_ORDER_LINE._SITE_ID = null;
+						else
+							newPURC_ORDER_LINE._SITE_ID = (string)ConvertType(dataReader["SITE_ID"], dataReader["SITE_ID"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) 
+					{
+						// Load property with value from data source.
+						// First check Nullable properties
+						if (dataReader["POSTING_CANDIDATE"] == System.DBNull.Value)
+							newPURC_ORDER_LINE._POSTING_CANDIDATE = null;
+						else
+							newPURC_ORDER_LINE._POSTING_CANDIDATE = (string)ConvertType(dataReader["POSTING_CANDIDATE"], dataReader["POSTING_CANDIDATE"].GetType(), typeof(string));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) 
 					{

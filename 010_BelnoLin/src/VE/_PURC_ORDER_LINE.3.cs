@@ -95,6 +95,8 @@ namespace BelnoLin.VE
       if (_TableObjectSchema.Fields.ContainsKey("USER_8"))     sb.Append(",USER_8 ");
       if (_TableObjectSchema.Fields.ContainsKey("USER_9"))     sb.Append(",USER_9 ");
       if (_TableObjectSchema.Fields.ContainsKey("USER_10"))     sb.Append(",USER_10 ");
+      if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))     sb.Append(",SITE_ID ");
+      if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE"))     sb.Append(",POSTING_CANDIDATE ");
       if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))     sb.Append(",UDF_LAYOUT_ID ");
       if (_TableObjectSchema.Fields.ContainsKey("VAT_CATEGORY"))     sb.Append(",VAT_CATEGORY ");
       if (_TableObjectSchema.Fields.ContainsKey("VAT_AMOUNT"))     sb.Append(",VAT_AMOUNT ");
@@ -870,6 +872,28 @@ namespace BelnoLin.VE
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_10 = {1}USER_10 ", whereAdded, ParameterPrefix);
           dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_10));
+        }
+      }
+
+      if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+      {
+        fieldObjectDefinition = _TableObjectSchema.Fields["SITE_ID"];
+        if ((object)dataObj.SITE_ID != null)
+        {
+          if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
+          sb.AppendFormat("{0} SITE_ID = {1}SITE_ID ", whereAdded, ParameterPrefix);
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.SITE_ID));
+        }
+      }
+
+      if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE"))
+      {
+        fieldObjectDefinition = _TableObjectSchema.Fields["POSTING_CANDIDATE"];
+        if ((object)dataObj.POSTING_CANDIDATE != null)
+        {
+          if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
+          sb.AppendFormat("{0} POSTING_CANDIDATE = {1}POSTING_CANDIDATE ", whereAdded, ParameterPrefix);
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.POSTING_CANDIDATE));
         }
       }
 
@@ -1707,6 +1731,22 @@ namespace BelnoLin.VE
               obj._USER_10 = null;
             else
               obj._USER_10 = (string)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(string));
+          }
+
+          if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+          {
+            if (rdr["SITE_ID"] == DBNull.Value)
+              obj._SITE_ID = null;
+            else
+              obj._SITE_ID = (string)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(string));
+          }
+
+          if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE"))
+          {
+            if (rdr["POSTING_CANDIDATE"] == DBNull.Value)
+              obj._POSTING_CANDIDATE = null;
+            else
+              obj._POSTING_CANDIDATE = (string)ConvertType(rdr["POSTING_CANDIDATE"], rdr["POSTING_CANDIDATE"].GetType(), typeof(string));
           }
 
           if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))

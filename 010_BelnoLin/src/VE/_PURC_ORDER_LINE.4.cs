@@ -3,7 +3,6 @@ using System.Collections;
 using BelnoLin.AllObjects;
 using BelnoLin;
 using BelnoLin.VE;
-using static BelnoLin.General;
 using Synergy.Log;
 using Synergy.Security;
 using System.Data.SqlClient;

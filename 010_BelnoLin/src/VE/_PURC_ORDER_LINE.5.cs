@@ -159,6 +159,10 @@ namespace BelnoLin.VE{public abstract partial class _PURC_ORDER_LINE : BaseDomai
 
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 " ) ;
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID " ) ;
+
+			if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) sql.Append(",POSTING_CANDIDATE " ) ;
+
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID " ) ;
 
 			if (_TableObjectSchema.Fields.ContainsKey("VAT_CATEGORY")) sql.Append(",VAT_CATEGORY " ) ;
@@ -820,6 +824,24 @@ namespace BelnoLin.VE{public abstract partial class _PURC_ORDER_LINE : BaseDomai
 				} 
 			} 
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) { 
+				field = _TableObjectSchema.Fields["SITE_ID"]; 
+				if (dataObj.SITE_ID != null) { 
+					if (WhereOrAnd == string.Empty) WhereOrAnd = "WHERE"; else WhereOrAnd = "AND"; 
+					sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", WhereOrAnd, ParameterPrefix); 
+					command.Parameters.Add(GetParameter(field, dataObj.SITE_ID)); 
+				} 
+			} 
+
+			if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) { 
+				field = _TableObjectSchema.Fields["POSTING_CANDIDATE"]; 
+				if (dataObj.POSTING_CANDIDATE != null) { 
+					if (WhereOrAnd == string.Empty) WhereOrAnd = "WHERE"; else WhereOrAnd = "AND"; 
+					sql.AppendFormat("{0} POSTING_CANDIDATE LIKE {1}POSTING_CANDIDATE ", WhereOrAnd, ParameterPrefix); 
+					command.Parameters.Add(GetParameter(field, dataObj.POSTING_CANDIDATE)); 
+				} 
+			} 
+
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) { 
 				field = _TableObjectSchema.Fields["UDF_LAYOUT_ID"]; 
 				if (dataObj.UDF_LAYOUT_ID != null) { 
@@ -1137,6 +1159,8 @@ namespace BelnoLin.VE{public abstract partial class _PURC_ORDER_LINE : BaseDomai
 					if (_TableObjectSchema.Fields.ContainsKey("USER_8")) { if (reader["USER_8"] == DBNull.Value) result._USER_8 = null; else result._USER_8 = (string) ConvertType(reader["USER_8"], reader["USER_8"].GetType(), typeof(string) ); } 
 					if (_TableObjectSchema.Fields.ContainsKey("USER_9")) { if (reader["USER_9"] == DBNull.Value) result._USER_9 = null; else result._USER_9 = (string) ConvertType(reader["USER_9"], reader["USER_9"].GetType(), typeof(string) ); } 
 					if (_TableObjectSchema.Fields.ContainsKey("USER_10")) { if (reader["USER_10"] == DBNull.Value) result._USER_10 = null; else result._USER_10 = (string) ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(string) ); } 
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) { if (reader["SITE_ID"] == DBNull.Value) result._SITE_ID = null; else result._SITE_ID = (string) ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string) ); } 
+					if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) { if (reader["POSTING_CANDIDATE"] == DBNull.Value) result._POSTING_CANDIDATE = null; else result._POSTING_CANDIDATE = (string) ConvertType(reader["POSTING_CANDIDATE"], reader["POSTING_CANDIDATE"].GetType(), typeof(string) ); } 
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) { if (reader["UDF_LAYOUT_ID"] == DBNull.Value) result._UDF_LAYOUT_ID = null; else result._UDF_LAYOUT_ID = (string) ConvertType(reader["UDF_LAYOUT_ID"], reader["UDF_LAYOUT_ID"].GetType(), typeof(string) ); } 
 					if (_TableObjectSchema.Fields.ContainsKey("VAT_CATEGORY")) { if (reader["VAT_CATEGORY"] == DBNull.Value) result._VAT_CATEGORY = null; else result._VAT_CATEGORY = (string) ConvertType(reader["VAT_CATEGORY"], reader["VAT_CATEGORY"].GetType(), typeof(string) ); } 
 					if (_TableObjectSchema.Fields.ContainsKey("VAT_AMOUNT")) { if (reader["VAT_AMOUNT"] == DBNull.Value) result._VAT_AMOUNT = null; else result._VAT_AMOUNT = (decimal?) ConvertType(reader["VAT_AMOUNT"], reader["VAT_AMOUNT"].GetType(), typeof(decimal?) ); } 

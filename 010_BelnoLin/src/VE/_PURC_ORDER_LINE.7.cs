@@ -18,7 +18,7 @@ using BelnoLin.Schema;
 using BelnoLin.Transactions;
 namespace BelnoLin.VE
 {
-    public abstract class _PURC_ORDER_LINE : BelnoLin.AllObjects.BaseDomainObject
+    public abstract partial class _PURC_ORDER_LINE : BelnoLin.AllObjects.BaseDomainObject
     {
         /// <summary>
         /// Writes this object's current values to its PURC_ORDER_LINE row inside the given
@@ -577,6 +577,22 @@ namespace BelnoLin.VE
                 _FieldDef = _TableObjectSchema.Fields["USER_10"];
                 sb.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, (isFirst)? "," : "SET");
                 updateRowCMD.Parameters.Add(GetParameter(_FieldDef, this._USER_10));
+                isFirst = true;
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")
+                && !DNUFields.Contains("SITE_ID"))
+            {
+                _FieldDef = _TableObjectSchema.Fields["SITE_ID"];
+                sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, (isFirst)? "," : "SET");
+                updateRowCMD.Parameters.Add(GetParameter(_FieldDef, this._SITE_ID));
+                isFirst = true;
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")
+                && !DNUFields.Contains("POSTING_CANDIDATE"))
+            {
+                _FieldDef = _TableObjectSchema.Fields["POSTING_CANDIDATE"];
+                sb.AppendFormat("{1} POSTING_CANDIDATE = {0}POSTING_CANDIDATE ", ParameterPrefix, (isFirst)? "," : "SET");
+                updateRowCMD.Parameters.Add(GetParameter(_FieldDef, this._POSTING_CANDIDATE));
                 isFirst = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")

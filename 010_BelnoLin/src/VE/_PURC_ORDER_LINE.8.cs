@@ -1,7 +1,6 @@
 namespace BelnoLin.VE
 {
     using BelnoLin.AllObjects;
-    using BelnoLin.Attribute;
     using System.Data;
 
     public abstract partial class _PURC_ORDER_LINE : BaseDomainObject
@@ -118,6 +117,8 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("USER_8")) query.Append(",USER_8 ");
             if (this._TableObjectSchema.Fields.ContainsKey("USER_9")) query.Append(",USER_9 ");
             if (this._TableObjectSchema.Fields.ContainsKey("USER_10")) query.Append(",USER_10 ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) query.Append(",SITE_ID ");
+            if (this._TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE")) query.Append(",POSTING_CANDIDATE ");
             if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) query.Append(",UDF_LAYOUT_ID ");
             // The VAT columns sit apart from VAT_CODE above. The order here must still match the
             // order of the placeholders in the second pass.
@@ -638,6 +639,20 @@ namespace BelnoLin.VE
                 fieldtoinsert = this._TableObjectSchema.Fields["USER_10"];
                 query.AppendFormat(", {0}USER_10 ", this.ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(fieldtoinsert, this._USER_10));
+            }
+
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fieldtoinsert = this._TableObjectSchema.Fields["SITE_ID"];
+                query.AppendFormat(", {0}SITE_ID ", this.ParameterPrefix);
+                cmd.Parameters.Add(GetParameter(fieldtoinsert, this._SITE_ID));
+            }
+
+            if (this._TableObjectSchema.Fields.ContainsKey("POSTING_CANDIDATE"))
+            {
+                fieldtoinsert = this._TableObjectSchema.Fields["POSTING_CANDIDATE"];
+                query.AppendFormat(", {0}POSTING_CANDIDATE ", this.ParameterPrefix);
+                cmd.Parameters.Add(GetParameter(fieldtoinsert, this._POSTING_CANDIDATE));
             }
 
             if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))

@@ -18,7 +18,7 @@ namespace BelnoLin.VE
 	/// <summary>
 	/// Purchase order line object.
 	/// </summary>
-	public abstract class _PURC_ORDER_LINE : BaseDomainObject
+	public abstract partial class _PURC_ORDER_LINE : BaseDomainObject
 	{
 		#region Private Variable Declaration
 		
@@ -92,6 +92,8 @@ namespace BelnoLin.VE
 		internal string _USER_8;
 		internal string _USER_9;
 		internal string _USER_10;
+		internal string _SITE_ID;
+		internal string _POSTING_CANDIDATE;
 		internal string _UDF_LAYOUT_ID;
 		internal string _VAT_CATEGORY;
 		internal System.Nullable<decimal> _VAT_AMOUNT;
@@ -728,6 +730,24 @@ namespace BelnoLin.VE
 			{
 				_USER_10 = value; 
 				NotifyChanged("USER_10");
+			}
+		}
+		public string SITE_ID
+		{
+			get { return _SITE_ID; }
+			set	
+			{
+				_SITE_ID = value; 
+				NotifyChanged("SITE_ID");
+			}
+		}
+		public string POSTING_CANDIDATE
+		{
+			get { return _POSTING_CANDIDATE; }
+			set	
+			{
+				_POSTING_CANDIDATE = value; 
+				NotifyChanged("POSTING_CANDIDATE");
 			}
 		}
 		public string UDF_LAYOUT_ID

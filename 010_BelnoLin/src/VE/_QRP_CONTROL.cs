@@ -1,6 +1,5 @@
 using System;
 using BelnoLin.Schema;
-using BelnoLin.Console;
 using System.Text;
 using System.Data;
 using System.Collections;

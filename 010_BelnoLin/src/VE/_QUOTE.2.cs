@@ -484,8 +484,8 @@ namespace BelnoLin.VE
 			// Both events fire whether or not a row was found, so listeners receive either the
 			// loaded quote or the preset object with only ID set. The general load event is raised
 			// before the single-load event.
-			if(this.OnLoadEvent != null) this.OnLoadEvent(_result, new EventArgs());
-			if(this.OnSingleLoadEvent != null) this.OnSingleLoadEvent(_result, new EventArgs());
+			if(OnLoadEvent != null) OnLoadEvent(_result, new EventArgs());
+			if(OnSingleLoadEvent != null) OnSingleLoadEvent(_result, new EventArgs());
 			// The return value is never null. A caller that needs to detect a missing row cannot
 			// rely on the ID alone, because the preset object already carries the requested key.
 			return _result;

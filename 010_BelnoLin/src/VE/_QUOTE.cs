@@ -8,7 +8,7 @@ namespace BelnoLin.VE
 	/// <summary>
 	/// Business Object Layer Auto-Generated Class 
 	/// </summary>
-	public abstract class _QUOTE : BelnoLin.AllObjects.BaseDomainObject
+	public abstract partial class _QUOTE : BelnoLin.AllObjects.BaseDomainObject
 	{
 		//---------------------- PRIVATE MEMBERS ------------------------------
 		internal System.String _ID = null;

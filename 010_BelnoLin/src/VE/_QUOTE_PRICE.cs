@@ -5,7 +5,6 @@ using System.Data;
 using System.Text;
 using SD = System.Data;
 using BelnoLin.AllObjects;
-using BelnoLin.DataObjects;
 using BelnoLin.Schema;
 using BelnoLin;
 

@@ -7,7 +7,6 @@ using System.Data;
 using BelnoLin;
 using BelnoLin.AllObjects;
 using BelnoLin.Schema;
-using BelnoLin.DataObjects;
 namespace BelnoLin.VE {
 	/// <summary>
 	/// Base class for a row of the REASON table, with TYPE and CODE together as the key. Queries

@@ -909,8 +909,8 @@ namespace BelnoLin.VE
 
 						// Raised once per row while the reader is still open. A handler that
 						// throws ends the load, and no list is returned.
-						if (this.OnLoadEvent != null)
-							this.OnLoadEvent(_obj, new EventArgs());
+						if (OnLoadEvent != null)
+							OnLoadEvent(_obj, new EventArgs());
 					}
 
 					// Closed explicitly before the using block ends. Disposal then finds it
@@ -921,8 +921,8 @@ namespace BelnoLin.VE
 
 				// Raised once with the full list after the reader is closed, even when the list is
 				// empty.
-				if (this.OnMultiLoadEvent != null)
-					this.OnMultiLoadEvent(ObjColl, new EventArgs());
+				if (OnMultiLoadEvent != null)
+					OnMultiLoadEvent(ObjColl, new EventArgs());
 
 				// The list holds the rows in the order the reader returned them. With no ORDER BY
 				// in the query, that order is whatever the database produces.

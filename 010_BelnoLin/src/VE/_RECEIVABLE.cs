@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using BelnoLin.AllObjects;
-using BelnoLin.Array;
 using BelnoLin;
 using BelnoLin.Schema;
 

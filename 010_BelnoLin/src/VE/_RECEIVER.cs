@@ -34,6 +34,7 @@ namespace BelnoLin.VE
 		internal String _VEND_PACK_ID;
 		internal DateTime? _VEND_PACK_DATE;
 		internal String _VEND_FREIGHT_ID;
+		internal String _SITE_ID;
 		#endregion
 
 		#region Constructor Logic
@@ -133,6 +134,11 @@ namespace BelnoLin.VE
 		{
 			get { return _VEND_FREIGHT_ID; }
 			set { _VEND_FREIGHT_ID = value; NotifyChanged("VEND_FREIGHT_ID"); }
+		}
+		public String SITE_ID
+		{
+			get { return _SITE_ID; }
+			set { _SITE_ID = value; NotifyChanged("SITE_ID"); }
 		}
 		#endregion
 
@@ -261,6 +267,8 @@ namespace BelnoLin.VE
 			cmdText.Append(",VEND_PACK_DATE ");
 			if (_TableObjectSchema.Fields.ContainsKey("VEND_FREIGHT_ID"))
 			cmdText.Append(",VEND_FREIGHT_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			cmdText.Append(",SITE_ID ");
 			cmdText.Append("FROM RECEIVER ");
 			FieldObjectDefinition field ;
 			string appendage = string.Empty;
@@ -351,6 +359,11 @@ namespace BelnoLin.VE
 						if (cr["VEND_FREIGHT_ID"]==System.DBNull.Value) dbRECEIVER._VEND_FREIGHT_ID = null;
 						else dbRECEIVER._VEND_FREIGHT_ID = (String)ConvertType(cr["VEND_FREIGHT_ID"],cr["VEND_FREIGHT_ID"].GetType(),typeof(String));
 					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (cr["SITE_ID"]==System.DBNull.Value) dbRECEIVER._SITE_ID = null;
+						else dbRECEIVER._SITE_ID = (String)ConvertType(cr["SITE_ID"],cr["SITE_ID"].GetType(),typeof(String));
+					}
 					retRECEIVER = dbRECEIVER;
 					// Only the first row read is used, so a key that matches several rows yields
 					// an arbitrary one of them.
@@ -412,6 +425,8 @@ namespace BelnoLin.VE
 			cmdText.Append(",VEND_PACK_DATE ");
 			if (_TableObjectSchema.Fields.ContainsKey("VEND_FREIGHT_ID"))
 			cmdText.Append(",VEND_FREIGHT_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			cmdText.Append(",SITE_ID ");
 			cmdText.Append("FROM RECEIVER ");
 			FieldObjectDefinition field ;
 			// Holds "" until the first condition is added, then "WHERE"; every later condition
@@ -554,6 +569,16 @@ namespace BelnoLin.VE
 				sqlCommand.Parameters.Add(GetParameter(field,dataObj.VEND_FREIGHT_ID)); 
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				field = _TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null )
+				{
+			if (appendage == string.Empty) appendage = "WHERE"; else appendage = "AND";
+					cmdText.AppendFormat("{0} SITE_ID = {1}SITE_ID ",appendage,ParameterPrefix);
+				sqlCommand.Parameters.Add(GetParameter(field,dataObj.SITE_ID)); 
+				}
+			}
 			// appendSqlWhere is pasted into the SQL text verbatim after WHERE or AND, with no
 			// parameter binding. It must be a complete boolean expression, for example
 			// "RECEIVED_DATE > SYSDATE - 7".
@@ -629,6 +654,11 @@ namespace BelnoLin.VE
 						if (cr["VEND_FREIGHT_ID"]==System.DBNull.Value) dbRECEIVER._VEND_FREIGHT_ID = null;
 						else dbRECEIVER._VEND_FREIGHT_ID = (String)ConvertType(cr["VEND_FREIGHT_ID"],cr["VEND_FREIGHT_ID"].GetType(),typeof(String));
 					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (cr["SITE_ID"]==System.DBNull.Value) dbRECEIVER._SITE_ID = null;
+						else dbRECEIVER._SITE_ID = (String)ConvertType(cr["SITE_ID"],cr["SITE_ID"].GetType(),typeof(String));
+					}
 					dataCol.Add(dbRECEIVER);
 					// OnLoadEvent fires once per row as it is read, before the whole list is
 					// complete. OnMultiLoadEvent fires once at the end.
@@ -682,6 +712,8 @@ namespace BelnoLin.VE
 			cmdText.Append(",VEND_PACK_DATE ");
 			if (_TableObjectSchema.Fields.ContainsKey("VEND_FREIGHT_ID"))
 			cmdText.Append(",VEND_FREIGHT_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			cmdText.Append(",SITE_ID ");
 			cmdText.Append("FROM RECEIVER ");
 			FieldObjectDefinition field ;
 			string appendage = string.Empty;
@@ -818,6 +850,16 @@ namespace BelnoLin.VE
 					sqlCommand.Parameters.Add(GetParameter(field,dataObj.VEND_FREIGHT_ID)); 
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				field = _TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null )
+				{
+					if (appendage == string.Empty) appendage = "WHERE"; else appendage = "AND";
+					cmdText.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ",appendage,ParameterPrefix);
+					sqlCommand.Parameters.Add(GetParameter(field,dataObj.SITE_ID)); 
+				}
+			}
 			if (!string.IsNullOrEmpty(appendSqlWhere))
 			{
 				if (appendage == string.Empty) appendage = "WHERE"; else appendage = "AND";
@@ -889,6 +931,11 @@ namespace BelnoLin.VE
 					{
 						if (cr["VEND_FREIGHT_ID"]==System.DBNull.Value) dbRECEIVER._VEND_FREIGHT_ID = null;
 						else dbRECEIVER._VEND_FREIGHT_ID = (String)ConvertType(cr["VEND_FREIGHT_ID"],cr["VEND_FREIGHT_ID"].GetType(),typeof(String));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (cr["SITE_ID"]==System.DBNull.Value) dbRECEIVER._SITE_ID = null;
+						else dbRECEIVER._SITE_ID = (String)ConvertType(cr["SITE_ID"],cr["SITE_ID"].GetType(),typeof(String));
 					}
 					dataCol.Add(dbRECEIVER);
 					if (OnLoadEvent != null) OnLoadEvent(dbRECEIVER, new EventArgs());
@@ -1037,6 +1084,13 @@ namespace BelnoLin.VE
 			cmdText.AppendFormat("{1} VEND_FREIGHT_ID = {0}VEND_FREIGHT_ID ",ParameterPrefix, firstDone ? "," : "SET" );
 			sqlCommand.Parameters.Add(GetParameter(field,_VEND_FREIGHT_ID)); firstDone = true;
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") &&
+				this.DNUFields.Contains("SITE_ID") == false)
+			{
+			field = _TableObjectSchema.Fields["SITE_ID"];
+			cmdText.AppendFormat("{1} SITE_ID = {0}SITE_ID ",ParameterPrefix, firstDone ? "," : "SET" );
+			sqlCommand.Parameters.Add(GetParameter(field,_SITE_ID)); firstDone = true;
+			}
 			// A null _ID updates every row whose ID is NULL.
 			if (_ID == null)
 			{
@@ -1094,6 +1148,8 @@ namespace BelnoLin.VE
 				cmdText.Append(",VEND_PACK_DATE ");
 			if (_TableObjectSchema.Fields.ContainsKey("VEND_FREIGHT_ID"))
 				cmdText.Append(",VEND_FREIGHT_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				cmdText.Append(",SITE_ID ");
 			cmdText.Append(") ");
 			cmdText.Append("VALUES ( ");
 			FieldObjectDefinition field ;
@@ -1171,6 +1227,12 @@ namespace BelnoLin.VE
 			field = _TableObjectSchema.Fields["VEND_FREIGHT_ID"];
 			cmdText.AppendFormat(", {0}VEND_FREIGHT_ID ",ParameterPrefix);
 			sqlCommand.Parameters.Add(GetParameter(field,_VEND_FREIGHT_ID));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+			field = _TableObjectSchema.Fields["SITE_ID"];
+			cmdText.AppendFormat(", {0}SITE_ID ",ParameterPrefix);
+			sqlCommand.Parameters.Add(GetParameter(field,_SITE_ID));
 			}
 			// Closes the VALUES list that was opened above.
 			cmdText.Append(")");

@@ -4,7 +4,6 @@ using System.Web;
 using Synergy.BusinessClassLayer.AllClasses;
 using BelnoLin.AllClasses;
 using BelnoLin.AllObjects;
-using BelnoLin.BusinessObjects;
 using BelnoLinDataAccessLayer.AllObjectsSQL;
 using BelnoLinDataAccessLayer.AllSQLServer;
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Text;
 using BelnoLin.Schema;
 using BelnoLin.AllObjects;
-using BelnoLin.DataObjects;
 
 namespace BelnoLin.VE
 {

@@ -7,7 +7,7 @@ using BelnoLin.Schema;
 namespace BelnoLin.VE
 {
   // CLASS:  _RFQ_VENDOR_QUOTE
-  public abstract class _RFQ_VENDOR_QUOTE : BelnoLin.AllObjects.BaseDomainObject
+  public abstract partial class _RFQ_VENDOR_QUOTE : BelnoLin.AllObjects.BaseDomainObject
   {
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Text;
 using BelnoLin.AllObjects;
-using BelnoLin.BusinessObjects;
 using BelnoLin.Collections;
 using BelnoLin.Schema;
 using BelnoLin.VE;

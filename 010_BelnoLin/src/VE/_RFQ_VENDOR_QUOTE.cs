@@ -11,7 +11,7 @@ namespace BelnoLin.VE
 	/// <para><b>RFQ_VENDOR_QUOTE</b>: 
 	/// </para>	/// </summary>
 	[Serializable]
-	public abstract class _RFQ_VENDOR_QUOTE : BaseDomainObject
+	public abstract partial class _RFQ_VENDOR_QUOTE : BaseDomainObject
 	{
 		/// <summary>
 		/// The fields are internal so other code in this assembly can set them without going

@@ -28,6 +28,7 @@ namespace BelnoLin.VE
 		internal String _PAY_METHOD;
 		internal Decimal? _DEF_COMMISSION_PCT;
 		internal String _EARNING_CODE_ID;
+		internal String _ACTIVE;
 #endregion
 		
 		#region Class Events
@@ -114,6 +115,16 @@ namespace BelnoLin.VE
 				set {
 					_EARNING_CODE_ID = value;
 					NotifyChanged("EARNING_CODE_ID");
+				}
+		}
+		public String ACTIVE
+		{
+			get {
+				return _ACTIVE;
+			}
+				set {
+					_ACTIVE = value;
+					NotifyChanged("ACTIVE");
 				}
 		}
 		#endregion
@@ -260,6 +271,8 @@ namespace BelnoLin.VE
 				sqlCmd.Append ( ",DEF_COMMISSION_PCT " );
 			if ( _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" ) )
 				sqlCmd.Append ( ",EARNING_CODE_ID " );
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) )
+				sqlCmd.Append ( ",ACTIVE " );
 			sqlCmd.Append ( "FROM SALES_REP " );
 			FieldObjectDefinition fieldObj;
 			String appendWhere = String.Empty;
@@ -335,6 +348,13 @@ namespace BelnoLin.VE
 						else
 							newLoadDAO._EARNING_CODE_ID = (String)ConvertType ( reader["EARNING_CODE_ID"], reader["EARNING_CODE_ID"].GetType(), typeof ( String ) );
 					} // if _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" )
+					if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) )
+					{
+						if ( reader[ "ACTIVE" ] == DBNull.Value )
+							newLoadDAO._ACTIVE = null;
+						else
+							newLoadDAO._ACTIVE = (String)ConvertType ( reader["ACTIVE"], reader["ACTIVE"].GetType(), typeof ( String ) );
+					} // if _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" )
 					returnObject = newLoadDAO;
 					// Only the first row read is used. If duplicate IDs exist, the rest are
 					// ignored, and with no ORDER BY it is not defined which row comes first.
@@ -396,6 +416,8 @@ namespace BelnoLin.VE
 				sqlCmd.Append ( ",DEF_COMMISSION_PCT " );
 			if ( _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" ) )
 				sqlCmd.Append ( ",EARNING_CODE_ID " );
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) )
+				sqlCmd.Append ( ",ACTIVE " );
 			sqlCmd.Append ( "FROM SALES_REP " );
 			FieldObjectDefinition fieldObj;
 			String appendWhere = String.Empty;
@@ -480,6 +502,18 @@ namespace BelnoLin.VE
 				} // if ( dataObj.EARNING_CODE_ID != null )
 			} // _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" )
 
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) ) {
+				fieldObj = _TableObjectSchema.Fields [ "ACTIVE" ];
+				if ( dataObj.ACTIVE != null ) {
+					if ( appendWhere == String.Empty )
+						appendWhere = "WHERE";
+					else 
+						appendWhere = "AND";					
+					sqlCmd.AppendFormat ( "{0} ACTIVE = {1}ACTIVE ", appendWhere, ParameterPrefix );
+					myCmd.Parameters.Add ( GetParameter ( fieldObj, dataObj.ACTIVE ) );
+				} // if ( dataObj.ACTIVE != null )
+			} // _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" )
+
 			// appendSqlWhere is copied into the SQL text as it is, not passed as a parameter. It
 			// must be a complete, valid condition, and it is added after the generated filters
 			// with AND, or with WHERE if there are none.
@@ -547,6 +581,13 @@ namespace BelnoLin.VE
 						else
 							newLoadDAO._EARNING_CODE_ID = (String)ConvertType ( reader["EARNING_CODE_ID"], reader["EARNING_CODE_ID"].GetType(), typeof ( String ) );
 					} // if _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" )
+					if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) )
+					{
+						if ( reader[ "ACTIVE" ] == DBNull.Value )
+							newLoadDAO._ACTIVE = null;
+						else
+							newLoadDAO._ACTIVE = (String)ConvertType ( reader["ACTIVE"], reader["ACTIVE"].GetType(), typeof ( String ) );
+					} // if _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" )
 					// OnLoadEvent fires once per row while the reader is still open.
 					// OnMultiLoadEvent fires once after the reader closes, and it receives the
 					// whole list, which may be empty.
@@ -603,6 +644,8 @@ namespace BelnoLin.VE
 				sqlCmd.Append ( ",DEF_COMMISSION_PCT " );
 			if ( _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" ) )
 				sqlCmd.Append ( ",EARNING_CODE_ID " );
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) )
+				sqlCmd.Append ( ",ACTIVE " );
 			sqlCmd.Append ( "FROM SALES_REP " );
 			FieldObjectDefinition fieldObj;
 			String appendWhere = String.Empty;
@@ -688,6 +731,18 @@ namespace BelnoLin.VE
 				} // if ( dataObj.EARNING_CODE_ID != null )
 			} // _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" )
 
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) ) {
+				fieldObj = _TableObjectSchema.Fields [ "ACTIVE" ];
+				if ( dataObj.ACTIVE != null ) {
+					if ( appendWhere == String.Empty )
+						appendWhere = "WHERE";
+					else 
+						appendWhere = "AND";					
+					sqlCmd.AppendFormat ( "{0} ACTIVE LIKE {1}ACTIVE ", appendWhere, ParameterPrefix );
+					myCmd.Parameters.Add ( GetParameter ( fieldObj, dataObj.ACTIVE ) );
+				} // if ( dataObj.ACTIVE != null )
+			} // _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" )
+
 			if ( !String.IsNullOrEmpty( appendSqlWhere ) )
 			{
 				if ( appendWhere == String.Empty )
@@ -752,6 +807,13 @@ namespace BelnoLin.VE
 						else
 							newLoadDAO._EARNING_CODE_ID = (String)ConvertType ( reader["EARNING_CODE_ID"], reader["EARNING_CODE_ID"].GetType(), typeof ( String ) );
 					} // if _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" )
+					if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) )
+					{
+						if ( reader[ "ACTIVE" ] == DBNull.Value )
+							newLoadDAO._ACTIVE = null;
+						else
+							newLoadDAO._ACTIVE = (String)ConvertType ( reader["ACTIVE"], reader["ACTIVE"].GetType(), typeof ( String ) );
+					} // if _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" )
 					returnCollection.Add ( newLoadDAO );
 					
 					// Call the class load event
@@ -857,6 +919,13 @@ namespace BelnoLin.VE
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _EARNING_CODE_ID ) );
 				isFirstSetClause = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" ) ...
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) &&
+				 !DNUFields.Contains ( "ACTIVE" ) ) {
+				fieldObj = _TableObjectSchema.Fields [ "ACTIVE" ];
+				sqlCmd.AppendFormat ( "{1} ACTIVE = {0}ACTIVE ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				myCmd.Parameters.Add ( GetParameter ( fieldObj, _ACTIVE ) );
+				isFirstSetClause = true;
+			} // if _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) ...
 			// If no column qualifies for the SET list, the statement has no SET clause and the
 			// database rejects it.
 			if ( _ID == null ) {
@@ -897,6 +966,8 @@ namespace BelnoLin.VE
 				sqlCmd.Append ( ",DEF_COMMISSION_PCT " );
 			if ( _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" ) )
 				sqlCmd.Append ( ",EARNING_CODE_ID " );
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) )
+				sqlCmd.Append ( ",ACTIVE " );
 			sqlCmd.Append ( ") " );
 			sqlCmd.Append ( "VALUES ( " );
 			FieldObjectDefinition fieldObj;
@@ -937,6 +1008,11 @@ namespace BelnoLin.VE
 				sqlCmd.AppendFormat ( ", {0}EARNING_CODE_ID ", ParameterPrefix );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _EARNING_CODE_ID ) );
 			} // if _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" )
+			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) ) {
+				fieldObj = _TableObjectSchema.Fields [ "ACTIVE" ];
+				sqlCmd.AppendFormat ( ", {0}ACTIVE ", ParameterPrefix );
+				myCmd.Parameters.Add ( GetParameter ( fieldObj, _ACTIVE ) );
+			} // if _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" )
 			sqlCmd.Append ( ")" );
 
 			myCmd.CommandText = sqlCmd.ToString ();

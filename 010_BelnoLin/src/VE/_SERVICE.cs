@@ -55,6 +55,7 @@ namespace BelnoLin.VE
 		internal decimal? _MINIMUM_MOVE_QTY;
 		internal byte[] _LONG_DESCRIPTION;
 		internal string _INTRASTAT_INCLUDE;
+		internal string _STATUS;
 		#endregion
 		#region Properties
 		/// <summary>
@@ -288,6 +289,18 @@ namespace BelnoLin.VE
 				NotifyChanged(new string[] {"INTRASTAT_INCLUDE"});
 			}
 		}
+		public string STATUS
+		{
+			get
+			{
+				return _STATUS;
+			}
+			set
+			{
+				_STATUS = value;
+				NotifyChanged(new string[] {"STATUS"});
+			}
+		}
 		#endregion
 		#region Save & Reset Data Section
         /// <summary>
@@ -454,6 +467,9 @@ namespace BelnoLin.VE
  
             if (_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE"))
                 sSQL.Append(",INTRASTAT_INCLUDE ");
+ 
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+                sSQL.Append(",STATUS ");
  
             sSQL.Append("FROM SERVICE ");
             FieldObjectDefinition fieldDef;
@@ -665,6 +681,16 @@ namespace BelnoLin.VE
  
                     }
  
+                    if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+                    {
+                        if (dr["STATUS"] == DBNull.Value)                           
+                            curObject._STATUS = null;
+ 
+                        else
+                            curObject._STATUS = (System.String)ConvertType(dr["STATUS"], dr["STATUS"].GetType(), typeof(System.String));
+ 
+                    }
+ 
                     // The object filled from the row replaces the placeholder, so the ID it
                     // carries is the one stored in the database.
                     dataObject = curObject;
@@ -763,6 +789,9 @@ namespace BelnoLin.VE
  
             if (_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE"))
                 sSQL.Append(",INTRASTAT_INCLUDE ");
+ 
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+                sSQL.Append(",STATUS ");
  
             sSQL.Append("FROM SERVICE ");
             FieldObjectDefinition fieldDef;
@@ -1025,6 +1054,21 @@ namespace BelnoLin.VE
                 }
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+            {
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
+                if (dataObj.STATUS != null)
+                {
+                    if (CONNECTOR == string.Empty)
+                        CONNECTOR = "WHERE";
+                    else
+                        CONNECTOR = "AND";
+ 
+                    sSQL.AppendFormat("{0} STATUS = {1}STATUS ", CONNECTOR, this.ParameterPrefix);
+                    command.Parameters.Add(GetParameter(fieldDef, dataObj.STATUS));
+                }
+            }
+
             // appendSqlWhere is added to the command text as written, after the example conditions
             // and joined to them with AND. It takes no parameters, so any values in it must
             // already be part of the string.
@@ -1219,6 +1263,16 @@ namespace BelnoLin.VE
  
                     }
  
+                    if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+                    {
+                        if (dr["STATUS"] == DBNull.Value)                           
+                            curObject._STATUS = null;
+ 
+                        else
+                            curObject._STATUS = (System.String)ConvertType(dr["STATUS"], dr["STATUS"].GetType(), typeof(System.String));
+ 
+                    }
+ 
                     // Each row raises OnLoadEvent with the new object as sender. After the reader
                     // closes, OnMultiLoadEvent fires once with the whole list, even when the list
                     // is empty.
@@ -1315,6 +1369,9 @@ namespace BelnoLin.VE
  
             if (_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE"))
                 sSQL.Append(",INTRASTAT_INCLUDE ");
+ 
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+                sSQL.Append(",STATUS ");
  
             sSQL.Append("FROM SERVICE ");
             FieldObjectDefinition fieldDef;
@@ -1577,6 +1634,21 @@ namespace BelnoLin.VE
                 }
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+            {
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
+                if (dataObj.STATUS != null)
+                {
+                    if (CONNECTOR == string.Empty)
+                        CONNECTOR = "WHERE";
+                    else
+                        CONNECTOR = "AND";
+ 
+                    sSQL.AppendFormat("{0} STATUS LIKE {1}STATUS ", CONNECTOR, this.ParameterPrefix);
+                    command.Parameters.Add(GetParameter(fieldDef, dataObj.STATUS));
+                }
+            }
+
             // This raw condition is joined with AND exactly as in LoadBy.
             if (!String.IsNullOrEmpty(appendSqlWhere))
             {
@@ -1764,6 +1836,16 @@ namespace BelnoLin.VE
  
                         else
                             curObject._INTRASTAT_INCLUDE = (System.String)ConvertType(dr["INTRASTAT_INCLUDE"], dr["INTRASTAT_INCLUDE"].GetType(), typeof(System.String));
+ 
+                    }
+ 
+                    if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+                    {
+                        if (dr["STATUS"] == DBNull.Value)                           
+                            curObject._STATUS = null;
+ 
+                        else
+                            curObject._STATUS = (System.String)ConvertType(dr["STATUS"], dr["STATUS"].GetType(), typeof(System.String));
  
                     }
  
@@ -1965,6 +2047,14 @@ namespace BelnoLin.VE
                 hasComma = true;
             }
  
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
+            {
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
+                sSQL.AppendFormat("{1} STATUS = {0}STATUS ", this.ParameterPrefix, hasComma ? "," : "SET");
+                command.Parameters.Add(GetParameter(fieldDef, _STATUS));
+                hasComma = true;
+            }
+ 
             // A null key is matched with "IS NULL" so that a row stored with a null ID can still
             // be updated.
             if (_ID == null)
@@ -2050,6 +2140,9 @@ namespace BelnoLin.VE
  
             if (_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE"))
                 sSQL.Append(",INTRASTAT_INCLUDE ");
+ 
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+                sSQL.Append(",STATUS ");
  
             sSQL.Append(") ");
             sSQL.Append("VALUES ( ");
@@ -2174,6 +2267,13 @@ namespace BelnoLin.VE
                 fieldDef = _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
                 sSQL.AppendFormat(", {0}INTRASTAT_INCLUDE ", this.ParameterPrefix);
                 command.Parameters.Add(GetParameter(fieldDef, _INTRASTAT_INCLUDE));
+            }
+ 
+            if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
+            {
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
+                sSQL.AppendFormat(", {0}STATUS ", this.ParameterPrefix);
+                command.Parameters.Add(GetParameter(fieldDef, _STATUS));
             }
  
             sSQL.Append(")");

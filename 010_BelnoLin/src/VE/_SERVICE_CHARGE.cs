@@ -34,6 +34,8 @@ namespace BelnoLin.VE
 		internal System.String _GL_REVENUE_ACCT_ID;
 		internal System.String _INTRASTAT_INCLUDE;
 
+		internal System.String _SITE_ID;
+
 		#endregion
 
 		#region Constructors
@@ -265,6 +267,15 @@ namespace BelnoLin.VE
 				this.NotifyChanged("INTRASTAT_INCLUDE");
 			}
 		}
+		public System.String SITE_ID
+		{
+			get { return _SITE_ID; }
+			set
+			{
+				this._SITE_ID = value;
+				this.NotifyChanged("SITE_ID");
+			}
+		}
 		#endregion
 		#endregion
 
@@ -397,6 +408,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("UNIT_PRICE")) sql.Append(",UNIT_PRICE ");
             if (this._TableObjectSchema.Fields.ContainsKey("GL_REVENUE_ACCT_ID")) sql.Append(",GL_REVENUE_ACCT_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE")) sql.Append(",INTRASTAT_INCLUDE ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
             sql.Append("FROM SERVICE_CHARGE ");
 
 			FieldObjectDefinition field;
@@ -521,6 +533,13 @@ namespace BelnoLin.VE
                         else
                             temp._INTRASTAT_INCLUDE = (System.String)ConvertType(dr["INTRASTAT_INCLUDE"], dr["INTRASTAT_INCLUDE"].GetType(), typeof(System.String));
                     }
+                    if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value)
+                            temp._SITE_ID = null;
+                        else
+                            temp._SITE_ID = (System.String)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(System.String));
+                    }
                     result = temp;
                     // Only the first row read is kept; any further rows with the same key are
                     // ignored.
@@ -592,6 +611,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("UNIT_PRICE")) sql.Append(",UNIT_PRICE ");
             if (this._TableObjectSchema.Fields.ContainsKey("GL_REVENUE_ACCT_ID")) sql.Append(",GL_REVENUE_ACCT_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE")) sql.Append(",INTRASTAT_INCLUDE ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			sql.Append("FROM SERVICE_CHARGE ");
 
 			#region FIELD ID
@@ -775,6 +795,17 @@ namespace BelnoLin.VE
 				}
 			}
 
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				field = this._TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null)
+				{
+					if (appendWhere == string.Empty) appendWhere = "WHERE"; else appendWhere = "AND";
+					sql.AppendFormat("{0} SITE_ID = {1}SITE_ID ", appendWhere, this.ParameterPrefix);
+					cmd.Parameters.Add(this.GetParameter(field, dataObj.SITE_ID));
+				}
+			}
+
 
 			#endregion
 
@@ -887,6 +918,13 @@ namespace BelnoLin.VE
                         else
                             temp._INTRASTAT_INCLUDE = (System.String)ConvertType(dr["INTRASTAT_INCLUDE"], dr["INTRASTAT_INCLUDE"].GetType(), typeof(System.String));
                     }
+                    if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value)
+                            temp._SITE_ID = null;
+                        else
+                            temp._SITE_ID = (System.String)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(System.String));
+                    }
                     result.Add(temp);
 					// OnLoadEvent fires once per row, during the read, before the list is
 					// complete.
@@ -949,6 +987,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("UNIT_PRICE")) sql.Append(",UNIT_PRICE ");
             if (this._TableObjectSchema.Fields.ContainsKey("GL_REVENUE_ACCT_ID")) sql.Append(",GL_REVENUE_ACCT_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE")) sql.Append(",INTRASTAT_INCLUDE ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			sql.Append("FROM SERVICE_CHARGE ");
 
 			#region FIELD ID
@@ -1129,6 +1168,17 @@ namespace BelnoLin.VE
 				}
 			}
 
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				field = this._TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null)
+				{
+					if (appendWhere == string.Empty) appendWhere = "WHERE"; else appendWhere = "AND";
+					sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", appendWhere, this.ParameterPrefix);
+					cmd.Parameters.Add(this.GetParameter(field, dataObj.SITE_ID));
+				}
+			}
+
 
 			#endregion
 
@@ -1234,6 +1284,13 @@ namespace BelnoLin.VE
                             temp._INTRASTAT_INCLUDE = null;
                         else
                             temp._INTRASTAT_INCLUDE = (System.String)ConvertType(dr["INTRASTAT_INCLUDE"], dr["INTRASTAT_INCLUDE"].GetType(), typeof(System.String));
+                    }
+                    if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value)
+                            temp._SITE_ID = null;
+                        else
+                            temp._SITE_ID = (System.String)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(System.String));
                     }
                     result.Add(temp);
 					if (OnLoadEvent != null) OnLoadEvent(temp, new EventArgs());
@@ -1410,6 +1467,14 @@ namespace BelnoLin.VE
 				tempAppendFlag = true;
 			}
 
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !this.DNUFields.Contains("SITE_ID")) 
+			{
+				field = this._TableObjectSchema.Fields["SITE_ID"];
+				sql.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				cmd.Parameters.Add(this.GetParameter(field, this._SITE_ID));
+				tempAppendFlag = true;
+			}
+
 			#endregion
 
 			// The row is found by the current _ID. If ID was changed after loading, the update
@@ -1452,6 +1517,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("UNIT_PRICE")) sql.Append(",UNIT_PRICE ");
             if (this._TableObjectSchema.Fields.ContainsKey("GL_REVENUE_ACCT_ID")) sql.Append(",GL_REVENUE_ACCT_ID ");
             if (this._TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE")) sql.Append(",INTRASTAT_INCLUDE ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
 			sql.Append(") ");
 			sql.Append("VALUES ( ");
 
@@ -1584,6 +1650,13 @@ namespace BelnoLin.VE
 				field = this._TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
 				sql.AppendFormat(", {0}INTRASTAT_INCLUDE ", this.ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field, this._INTRASTAT_INCLUDE));
+			}
+
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) 
+			{
+				field = this._TableObjectSchema.Fields["SITE_ID"];
+				sql.AppendFormat(", {0}SITE_ID ", this.ParameterPrefix);
+				cmd.Parameters.Add(this.GetParameter(field, this._SITE_ID));
 			}
 
 

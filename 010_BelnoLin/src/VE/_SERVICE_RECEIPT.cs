@@ -73,6 +73,7 @@ namespace BelnoLin.VE
 		internal String _RETRO_RATE_ID;
 		internal String _RETRO_PERIOD_ID;
 		internal String _RETRO_RATE_CODE;
+		internal String _SITE_ID;
 		#endregion
 		#region Properties
 		/// <summary>
@@ -436,6 +437,15 @@ namespace BelnoLin.VE
 			}
 			get { return _RETRO_RATE_CODE;}
 		}
+		public String SITE_ID 
+		{
+			set 
+			{
+				this._SITE_ID= value;
+				this.NotifyChanged("SITE_ID");
+			}
+			get { return _SITE_ID;}
+		}
 		#endregion
 		#region Constructors
 		/// <summary>
@@ -587,6 +597,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_ID"))  selectString.Append(",RETRO_RATE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_PERIOD_ID"))  selectString.Append(",RETRO_PERIOD_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE"))  selectString.Append(",RETRO_RATE_CODE ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))  selectString.Append(",SITE_ID ");
 			selectString.Append("FROM SERVICE_RECEIPT ");
 			FieldObjectDefinition fieldDef;
 			string prependWhere = String.Empty;
@@ -815,6 +826,11 @@ namespace BelnoLin.VE
 					//System.String
 						if(dr["RETRO_RATE_CODE"]==DBNull.Value) oFound._RETRO_RATE_CODE=null; else oFound._RETRO_RATE_CODE=(String) ConvertType(dr["RETRO_RATE_CODE"], dr["RETRO_RATE_CODE"].GetType(),typeof(String));
 					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+					//System.String
+						if(dr["SITE_ID"]==DBNull.Value) oFound._SITE_ID=null; else oFound._SITE_ID=(String) ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(),typeof(String));
+					}
 					// The found row replaces the placeholder object, so the caller gets the
 					// database values and the Unchanged state.
 					newLoad=oFound;
@@ -895,6 +911,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_ID"))  selectString.Append(",RETRO_RATE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_PERIOD_ID"))  selectString.Append(",RETRO_PERIOD_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE"))  selectString.Append(",RETRO_RATE_CODE ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))  selectString.Append(",SITE_ID ");
 			selectString.Append("FROM SERVICE_RECEIPT ");
 			FieldObjectDefinition fieldDef;
 			string prependWhere = String.Empty;
@@ -1180,6 +1197,13 @@ namespace BelnoLin.VE
 				selectString.AppendFormat("{0} RETRO_RATE_CODE = {1}RETRO_RATE_CODE ", prependWhere, ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, dataObj.RETRO_RATE_CODE));
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")&& dataObj.SITE_ID!=null)
+			{
+				fieldDef=_TableObjectSchema.Fields["SITE_ID"];
+				if (prependWhere == String.Empty) prependWhere="WHERE"; else prependWhere = "AND";
+				selectString.AppendFormat("{0} SITE_ID = {1}SITE_ID ", prependWhere, ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fieldDef, dataObj.SITE_ID));
+			}
 			// appendSqlWhere is placed into the statement verbatim after the generated conditions,
 			// preceded by WHERE or AND. It must therefore be a complete boolean SQL expression in
 			// the target database's dialect. Example: with one property set and appendSqlWhere
@@ -1398,6 +1422,11 @@ namespace BelnoLin.VE
 					//System.String
 						if(dr["RETRO_RATE_CODE"]==DBNull.Value) oFound._RETRO_RATE_CODE=null; else oFound._RETRO_RATE_CODE=(String) ConvertType(dr["RETRO_RATE_CODE"], dr["RETRO_RATE_CODE"].GetType(),typeof(String));
 					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+					//System.String
+						if(dr["SITE_ID"]==DBNull.Value) oFound._SITE_ID=null; else oFound._SITE_ID=(String) ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(),typeof(String));
+					}
 					objList.Add(oFound);
 					// OnLoadEvent fires for each row as soon as that row is filled, before the
 					// remaining rows are read. Handlers therefore run while the reader is still
@@ -1475,6 +1504,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_ID"))  selectString.Append(",RETRO_RATE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_PERIOD_ID"))  selectString.Append(",RETRO_PERIOD_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE"))  selectString.Append(",RETRO_RATE_CODE ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))  selectString.Append(",SITE_ID ");
 			selectString.Append("FROM SERVICE_RECEIPT ");
 			FieldObjectDefinition fieldDef;
 			string prependWhere = String.Empty;
@@ -1758,6 +1788,13 @@ namespace BelnoLin.VE
 				selectString.AppendFormat("{0} RETRO_RATE_CODE LIKE {1}RETRO_RATE_CODE ", prependWhere, ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, dataObj.RETRO_RATE_CODE));
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")&& dataObj.SITE_ID!=null)
+			{
+				fieldDef=_TableObjectSchema.Fields["SITE_ID"];
+				if (prependWhere == String.Empty) prependWhere="WHERE"; else prependWhere = "AND";
+				selectString.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", prependWhere, ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fieldDef, dataObj.SITE_ID));
+			}
 			// appendSqlWhere is inserted verbatim after the generated conditions, in the same way
 			// as in LoadBy.
 			if (!string.IsNullOrEmpty(appendSqlWhere))
@@ -1971,6 +2008,11 @@ namespace BelnoLin.VE
 					{
 					//System.String
 						if(dr["RETRO_RATE_CODE"]==DBNull.Value) oFound._RETRO_RATE_CODE=null; else oFound._RETRO_RATE_CODE=(String) ConvertType(dr["RETRO_RATE_CODE"], dr["RETRO_RATE_CODE"].GetType(),typeof(String));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+					//System.String
+						if(dr["SITE_ID"]==DBNull.Value) oFound._SITE_ID=null; else oFound._SITE_ID=(String) ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(),typeof(String));
 					}
 					objList.Add(oFound);
 					if (OnLoadEvent!= null) OnLoadEvent(oFound, new EventArgs()); 
@@ -2306,6 +2348,13 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add(GetParameter(fieldDef, _RETRO_RATE_CODE));
 				appendComma = true;
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
+			{
+				fieldDef=_TableObjectSchema.Fields["SITE_ID"];
+				updateString.AppendFormat("{0} SITE_ID = {1}SITE_ID ", (appendComma ? ",":"SET"), ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fieldDef, _SITE_ID));
+				appendComma = true;
+			}
 			// The row is matched on the current TRANSACTION_ID value. If the key was changed after
 			// loading, a different row is updated, or none.
 			if(_TRANSACTION_ID==null)
@@ -2377,6 +2426,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_ID")) insertString.Append(",RETRO_RATE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_PERIOD_ID")) insertString.Append(",RETRO_PERIOD_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE")) insertString.Append(",RETRO_RATE_CODE ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) insertString.Append(",SITE_ID ");
 			insertString.Append(") ");
 			insertString.Append("VALUES ( ");
 			FieldObjectDefinition fieldDef;
@@ -2621,6 +2671,12 @@ namespace BelnoLin.VE
 				fieldDef=_TableObjectSchema.Fields["RETRO_RATE_CODE"];
 				insertString.AppendFormat(", {0}RETRO_RATE_CODE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _RETRO_RATE_CODE));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				fieldDef=_TableObjectSchema.Fields["SITE_ID"];
+				insertString.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fieldDef, _SITE_ID));
 			}
 			// Parameters were added in the same order as their placeholders appear, which keeps
 			// providers that bind parameters by position in step with the statement.

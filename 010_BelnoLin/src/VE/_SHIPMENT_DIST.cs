@@ -6,7 +6,6 @@ using System.Text;
 using BelnoLin.AllObjects;
 using BelnoLin.Attributes;
 using BelnoLin.Schema;
-using BelnoLin.DataObjects;
 using System.Collections.Generic;
 
 namespace BelnoLin.VE

@@ -126,6 +126,8 @@ namespace BelnoLin.VE
 				sb.Append(",USER_9 ");
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				sb.Append(",USER_10 ");
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				sb.Append(",SITE_ID ");
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 				sb.Append(",UDF_LAYOUT_ID ");
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
@@ -534,6 +536,13 @@ namespace BelnoLin.VE
 							myProduct._USER_10 = (System.String)null;
 						else
 							myProduct._USER_10 = (System.String)ConvertType(colReader["USER_10"], colReader["USER_10"].GetType(), typeof(System.String));
+					}
+					if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (colReader["SITE_ID"] == DBNull.Value)
+							myProduct._SITE_ID = (System.String)null;
+						else
+							myProduct._SITE_ID = (System.String)ConvertType(colReader["SITE_ID"], colReader["SITE_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{

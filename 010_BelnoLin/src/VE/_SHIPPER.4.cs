@@ -135,6 +135,8 @@ namespace BelnoLin.VE
 				sbSql.Append(",USER_9 ");
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				sbSql.Append(",USER_10 ");
+			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				sbSql.Append(",SITE_ID ");
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 				sbSql.Append(",UDF_LAYOUT_ID ");
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
@@ -661,6 +663,16 @@ if (_TableObjectSchema.Fields.ContainsKey("USER_10") )
 	}
 }
 
+if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") )
+{
+	fld = _TableObjectSchema.Fields["SITE_ID"];
+	if (dataObj.SITE_ID != null) {
+        if (sqlConector == string.Empty) sqlConector = "WHERE"; else sqlConector = "AND";
+		sbSql.AppendFormat( "{0} SITE_ID = {1}SITE_ID ", sqlConector, ParameterPrefix);
+		cmd.Parameters.Add(GetParameter(fld, dataObj.SITE_ID));
+	}
+}
+
 if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") )
 {
 	fld = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1022,6 +1034,12 @@ if (_TableObjectSchema.Fields.ContainsKey("ACTUAL_DEL_DATE") )
 						    rec._USER_10 = null;
 						else
 						    rec._USER_10 = (string)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) {
+						if( rdr["SITE_ID"] == DBNull.Value ) 
+						    rec._SITE_ID = null;
+						else
+						    rec._SITE_ID = (string)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(string));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) {
 						if( rdr["UDF_LAYOUT_ID"] == DBNull.Value ) 

@@ -139,6 +139,8 @@ namespace BelnoLin.VE
 				oSQL.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				oSQL.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				oSQL.Append(",SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 				oSQL.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
@@ -676,6 +678,16 @@ namespace BelnoLin.VE
 					oCmd.Parameters.Add(GetParameter(oField, dataObj.USER_10));
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				oField = _TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null)
+				{
+					if (oWhereOrAnd == string.Empty) oWhereOrAnd = "WHERE"; else oWhereOrAnd = "AND";
+					oSQL.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", oWhereOrAnd, ParameterPrefix);
+					oCmd.Parameters.Add(GetParameter(oField, dataObj.SITE_ID));
+				}
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{
 				oField = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1144,6 +1156,14 @@ namespace BelnoLin.VE
 							newObj._USER_10 = null;
 						else
 							newObj._USER_10 = (String) ConvertType(oReader["USER_10"], oReader["USER_10"].GetType(), typeof (String));
+					}
+
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (oReader["SITE_ID"] == DBNull.Value)
+							newObj._SITE_ID = null;
+						else
+							newObj._SITE_ID = (String) ConvertType(oReader["SITE_ID"], oReader["SITE_ID"].GetType(), typeof (String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))

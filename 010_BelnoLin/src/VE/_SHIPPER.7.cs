@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Text;
-using BelnoLin.BusinessObjects;
 using BelnoLin.AllObjects;
 using BelnoLin.Schema;
 using BelnoLin.Collections;
-using BelnoLin.Functions.Dynamic.Arguments;
 using Synergy.Common;
 
 namespace BelnoLin.VE
@@ -14,129 +12,12 @@ namespace BelnoLin.VE
     /// Holds one SHIPPER row, keyed by PACKLIST_ID, and writes it back through parameterised SQL.
     /// Column names in the SQL must match the keys of _TableObjectSchema.Fields exactly.
     /// </summary>
-    public abstract class _SHIPPER : BaseDomainObject
+    public abstract partial class _SHIPPER : BaseDomainObject
 	{
+
 		#region Fields
-
-		/// <summary>
-		/// This is the row key used in the WHERE clause of both the delete and the update. The
-		/// update never writes it.
-		/// </summary>
-		internal String _PACKLIST_ID;
-		internal String _CUST_ORDER_ID;
-		internal DateTime? _SHIPPED_DATE;
-		internal String _INVOICE_ID;
-		internal DateTime? _INVOICED_DATE;
-		internal DateTime? _CREATE_DATE;
-		internal String _USER_ID;
-		internal String _MARKED_FOR_PURGE;
-		/// <summary>
-		/// This field is stored as raw bytes, not text.
-		/// </summary>
-		internal byte[] _LONG_DESCRIPTION;
-		internal String _BOL_ID;
-		internal String _ASN_ID;
-		internal DateTime? _PRINTED_DATE;
-		internal String _STATUS;
-		internal String _STATUS_USER_ID;
-		internal Decimal? _SHIP_TO_ADDR_NO;
-		internal String _FREE_ON_BOARD;
-		internal String _SHIP_VIA;
-		internal String _SALES_TAX_GROUP_ID;
-		internal String _ENTITY_ID;
-		internal Decimal? _ESL_REPORT_NO;
-		internal String _ESL_FILENAME;
-		internal String _SHIP_REASON_CD;
-		internal String _CUSTOMS_DOC_ID;
-		internal String _POOL_CODE;
-		internal String _VEHICLE_NUMBER;
-		internal String _INTER_CONSIGNEE;
-		internal Decimal? _TARE_WEIGHT;
-		internal Decimal? _TOTAL_NET_WEIGHT;
-		internal Decimal? _TOTAL_GROSS_WEIGHT;
-		internal DateTime? _SHIPPED_TIME;
-		internal DateTime? _EXPECTED_DEL_DATE;
-		internal DateTime? _EXPECTED_DEL_TIME;
-		internal String _WAYBILL_NUMBER;
-		internal String _WSA_ID;
-		internal DateTime? _LOAD_START_DATE;
-		internal DateTime? _LOAD_START_TIME;
-		internal DateTime? _LOAD_COMPLETE_DATE;
-		internal DateTime? _LOAD_COMPLETE_TIME;
-		/// <summary>
-		/// The duration is held as a DateTime? like the date and time columns, not as a TimeSpan.
-		/// </summary>
-		internal DateTime? _LOAD_DURATION;
-		internal String _SALESREP_ID;
-		internal String _USER_1;
-		internal String _USER_2;
-		internal String _USER_3;
-		internal String _USER_4;
-		internal String _USER_5;
-		internal String _USER_6;
-		internal String _USER_7;
-		internal String _USER_8;
-		internal String _USER_9;
-		internal String _USER_10;
-		internal String _UDF_LAYOUT_ID;
-		internal DateTime? _STATUS_EFF_DATE;
-		internal DateTime? _ACTUAL_DEL_DATE;
-
 		#endregion Fields
         #region Public Attributes
-        public String PACKLIST_ID { get { return _PACKLIST_ID; } set { _PACKLIST_ID = value; } }
-        public String CUST_ORDER_ID { get { return _CUST_ORDER_ID; } set { _CUST_ORDER_ID = value; } }
-        public DateTime? SHIPPED_DATE { get { return _SHIPPED_DATE; } set { _SHIPPED_DATE = value; } }
-        public String INVOICE_ID { get { return _INVOICE_ID; } set { _INVOICE_ID = value; } }
-        public DateTime? INVOICED_DATE { get { return _INVOICED_DATE; } set { _INVOICED_DATE = value; } }
-        public DateTime? CREATE_DATE { get { return _CREATE_DATE; } set { _CREATE_DATE = value; } }
-        public String USER_ID { get { return _USER_ID; } set { _USER_ID = value; } }
-        public String MARKED_FOR_PURGE { get { return _MARKED_FOR_PURGE; } set { _MARKED_FOR_PURGE = value; } }
-        public byte[] LONG_DESCRIPTION { get { return _LONG_DESCRIPTION; } set { _LONG_DESCRIPTION = value; } }
-        public String BOL_ID { get { return _BOL_ID; } set { _BOL_ID = value; } }
-        public String ASN_ID { get { return _ASN_ID; } set { _ASN_ID = value; } }
-        public DateTime? PRINTED_DATE { get { return _PRINTED_DATE; } set { _PRINTED_DATE = value; } }
-        public String STATUS { get { return _STATUS; } set { _STATUS = value; } }
-        public String STATUS_USER_ID { get { return _STATUS_USER_ID; } set { _STATUS_USER_ID = value; } }
-        public Decimal? SHIP_TO_ADDR_NO { get { return _SHIP_TO_ADDR_NO; } set { _SHIP_TO_ADDR_NO = value; } }
-        public String FREE_ON_BOARD { get { return _FREE_ON_BOARD; } set { _FREE_ON_BOARD = value; } }
-        public String SHIP_VIA { get { return _SHIP_VIA; } set { _SHIP_VIA = value; } }
-        public String SALES_TAX_GROUP_ID { get { return _SALES_TAX_GROUP_ID; } set { _SALES_TAX_GROUP_ID = value; } }
-        public String ENTITY_ID { get { return _ENTITY_ID; } set { _ENTITY_ID = value; } }
-        public Decimal? ESL_REPORT_NO { get { return _ESL_REPORT_NO; } set { _ESL_REPORT_NO = value; } }
-        public String ESL_FILENAME { get { return _ESL_FILENAME; } set { _ESL_FILENAME = value; } }
-        public String SHIP_REASON_CD { get { return _SHIP_REASON_CD; } set { _SHIP_REASON_CD = value; } }
-        public String CUSTOMS_DOC_ID { get { return _CUSTOMS_DOC_ID; } set { _CUSTOMS_DOC_ID = value; } }
-        public String POOL_CODE { get { return _POOL_CODE; } set { _POOL_CODE = value; } }
-        public String VEHICLE_NUMBER { get { return _VEHICLE_NUMBER; } set { _VEHICLE_NUMBER = value; } }
-        public String INTER_CONSIGNEE { get { return _INTER_CONSIGNEE; } set { _INTER_CONSIGNEE = value; } }
-        public Decimal? TARE_WEIGHT { get { return _TARE_WEIGHT; } set { _TARE_WEIGHT = value; } }
-        public Decimal? TOTAL_NET_WEIGHT { get { return _TOTAL_NET_WEIGHT; } set { _TOTAL_NET_WEIGHT = value; } }
-        public Decimal? TOTAL_GROSS_WEIGHT { get { return _TOTAL_GROSS_WEIGHT; } set { _TOTAL_GROSS_WEIGHT = value; } }
-        public DateTime? SHIPPED_TIME { get { return _SHIPPED_TIME; } set { _SHIPPED_TIME = value; } }
-        public DateTime? EXPECTED_DEL_DATE { get { return _EXPECTED_DEL_DATE; } set { _EXPECTED_DEL_DATE = value; } }
-        public DateTime? EXPECTED_DEL_TIME { get { return _EXPECTED_DEL_TIME; } set { _EXPECTED_DEL_TIME = value; } }
-        public String WAYBILL_NUMBER { get { return _WAYBILL_NUMBER; } set { _WAYBILL_NUMBER = value; } }
-        public String WSA_ID { get { return _WSA_ID; } set { _WSA_ID = value; } }
-        public DateTime? LOAD_START_DATE { get { return _LOAD_START_DATE; } set { _LOAD_START_DATE = value; } }
-        public DateTime? LOAD_START_TIME { get { return _LOAD_START_TIME; } set { _LOAD_START_TIME = value; } }
-        public DateTime? LOAD_COMPLETE_DATE { get { return _LOAD_COMPLETE_DATE; } set { _LOAD_COMPLETE_DATE = value; } }
-        public DateTime? LOAD_COMPLETE_TIME { get { return _LOAD_COMPLETE_TIME; } set { _LOAD_COMPLETE_TIME = value; } }
-        public DateTime? LOAD_DURATION { get { return _LOAD_DURATION; } set { _LOAD_DURATION = value; } }
-        public String SALESREP_ID { get { return _SALESREP_ID; } set { _SALESREP_ID = value; } }
-        public String USER_1 { get { return _USER_1; } set { _USER_1 = value; } }
-        public String USER_2 { get { return _USER_2; } set { _USER_2 = value; } }
-        public String USER_3 { get { return _USER_3; } set { _USER_3 = value; } }
-        public String USER_4 { get { return _USER_4; } set { _USER_4 = value; } }
-        public String USER_5 { get { return _USER_5; } set { _USER_5 = value; } }
-        public String USER_6 { get { return _USER_6; } set { _USER_6 = value; } }
-        public String USER_7 { get { return _USER_7; } set { _USER_7 = value; } }
-        public String USER_8 { get { return _USER_8; } set { _USER_8 = value; } }
-        public String USER_9 { get { return _USER_9; } set { _USER_9 = value; } }
-        public String USER_10 { get { return _USER_10; } set { _USER_10 = value; } }
-        public String UDF_LAYOUT_ID { get { return _UDF_LAYOUT_ID; } set { _UDF_LAYOUT_ID = value; } }
-        public DateTime? STATUS_EFF_DATE { get { return _STATUS_EFF_DATE; } set { _STATUS_EFF_DATE = value; } }
-        public DateTime? ACTUAL_DEL_DATE { get { return _ACTUAL_DEL_DATE; } set { _ACTUAL_DEL_DATE = value; } }
         #endregion //Public Attributes
 
         #region Data Access
@@ -541,6 +422,13 @@ namespace BelnoLin.VE
 				fd = this._TableObjectSchema.Fields["USER_10"];
 				sqlCmd.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, needComma ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fd, this._USER_10));
+				needComma = true;
+			}
+			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !this.DNUFields.Contains("SITE_ID"))
+			{
+				fd = this._TableObjectSchema.Fields["SITE_ID"];
+				sqlCmd.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, needComma ? "," : "SET");
+				cmd.Parameters.Add(GetParameter(fd, this._SITE_ID));
 				needComma = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !this.DNUFields.Contains("UDF_LAYOUT_ID"))

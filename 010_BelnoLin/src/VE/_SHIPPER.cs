@@ -96,6 +96,7 @@ public abstract partial class _SHIPPER : BaseDomainObject
     internal string _USER_8;
     internal string _USER_9;
     internal string _USER_10;
+    internal string _SITE_ID;
     internal string _UDF_LAYOUT_ID;
     internal DateTime? _STATUS_EFF_DATE;
     internal DateTime? _ACTUAL_DEL_DATE;
@@ -653,6 +654,16 @@ public abstract partial class _SHIPPER : BaseDomainObject
         }
     }
      
+    public string  SITE_ID 
+    {
+        get { return _SITE_ID; }
+        set
+        {
+            _SITE_ID = value;
+            NotifyChanged("SITE_ID");
+        }
+    }
+     
     //  UDF_LAYOUT_ID
     public string  UDF_LAYOUT_ID 
     {
@@ -707,7 +718,7 @@ public abstract partial class _SHIPPER : BaseDomainObject
         // re-evaluated state.
         Save();
     }
-    public override void Save()
+    public new void Save()
     {
         // OnSaveEvent is static, so it fires for every shipper instance. It runs before the base
         // save, so handlers can still change fields that will be written.
@@ -720,7 +731,7 @@ public abstract partial class _SHIPPER : BaseDomainObject
     /// This overload saves with the state passed in by the caller. It raises the same before and
     /// after events as Save().
     /// </summary>
-    public override void Save(DataRowState rowState)
+    public new void Save(DataRowState rowState)
     {
         if ( OnSaveEvent != null ) OnSaveEvent(this, new EventArgs());
         base.Save((DataRowState)rowState);

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using BelnoLin.Validation;
 using BelnoLin.Schema;
 using BelnoLin.AllObjects;
-using BelnoLin.Oracle;
 using BelnoLin.SqlServer;
 using BelnoLin.SqlServer.SDO;
 using BelnoLin.EFD;

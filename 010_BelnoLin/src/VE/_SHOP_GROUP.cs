@@ -7,7 +7,6 @@ namespace BelnoLin.VE
     using System.Text;
     using System.Data;
     using BelnoLin.AllObjects;
-    using BelnoLin.DataObjects;
     using BelnoLin.Schema;
     
     /// <summary>

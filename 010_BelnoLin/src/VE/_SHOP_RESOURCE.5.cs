@@ -843,7 +843,7 @@ namespace BelnoLin.VE
 				// The per-row event fires once for each row, in reader order, while the reader is
 				// still open. A listener that throws stops the load at that row and leaves later
 				// rows unread.
-				if (this.OnLoadEvent != null) this.OnLoadEvent(tmp, new EventArgs());
+				if (OnLoadEvent != null) OnLoadEvent(tmp, new EventArgs());
 			}	
 			// Closing here releases the reader before the collection event runs. The using block
 			// would also close it if an exception skipped this line.
@@ -855,7 +855,7 @@ namespace BelnoLin.VE
 			// The collection event fires exactly once, after all rows are loaded, and receives the
 			// same list object that is returned. It fires even when no row matched, with an empty
 			// list.
-			if (this.OnMultiLoadEvent != null) this.OnMultiLoadEvent(list, new EventArgs());		
+			if (OnMultiLoadEvent != null) OnMultiLoadEvent(list, new EventArgs());		
 			// The result is never null: no matching rows gives an empty list. Row order is
 			// whatever the database returns, because the query has no ORDER BY unless the appended
 			// filter adds one.

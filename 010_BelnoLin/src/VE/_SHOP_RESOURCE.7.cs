@@ -12,117 +12,14 @@ namespace BelnoLin.VE
     /// the insert reads directly. The public auto-properties keep their own separate storage, so
     /// values meant for the insert have to be placed in the underscore fields.
     /// </summary>
-    public abstract class _SHOP_RESOURCE : BaseDomainObject
+    public abstract partial class _SHOP_RESOURCE : BaseDomainObject
     {
+
         #region _SHOP_RESOURCE private variables
-
-        /// <summary>
-        /// These internal fields are the values the insert writes. Nullable decimals go to numeric
-        /// columns and strings go to text columns.
-        /// </summary>
-        internal string _ID;
-        internal string _DESCRIPTION;
-        internal string _SCHEDULE_NORMALLY;
-        internal string _AUTO_REPORTING;
-        internal string _TYPE;
-        internal string _EXCLUSIVITY;
-        internal Decimal? _SHIFT_1_CAPACITY;
-        internal Decimal? _SHIFT_2_CAPACITY;
-        internal Decimal? _SHIFT_3_CAPACITY;
-        internal string _SCHEDULE_GROUP_ID;
-        internal Decimal? _STATUS_RANK;
-        internal Decimal? _SETUP_COST_PER_HR;
-        internal Decimal? _RUN_COST_PER_HR;
-        internal Decimal? _RUN_COST_PER_UNIT;
-        internal Decimal? _BUR_PER_HR_SETUP;
-        internal Decimal? _BUR_PER_HR_RUN;
-        internal Decimal? _BUR_PER_UNIT_RUN;
-        internal Decimal? _BUR_PERCENT_SETUP;
-        internal Decimal? _BUR_PERCENT_RUN;
-        internal Decimal? _BUR_PER_OPERATION;
-        internal string _GL_ACCT_ID;
-        internal string _AFC_GL_ACCT_ID;
-        internal string _AFB_GL_ACCT_ID;
-        internal Decimal? _GRID_ROW;
-        internal Decimal? _GRID_COLUMN;
-        internal Decimal? _SCHEDULE_TYPE;
-        internal Decimal? _MIN_SEGMENT_SIZE;
-        internal Decimal? _EFFICIENCY_FACTOR;
-        internal Decimal? _SERVICE_BUFFER;
-        internal string _MONITOR_LOAD;
-        internal string _WBS_RESOURCE_TYPE;
-        internal string _COST_CATEGORY_ID;
-        internal string _DEPARTMENT_ID;
-        internal string _USER_1;
-        internal string _USER_2;
-        internal string _USER_3;
-        internal string _USER_4;
-        internal string _USER_5;
-        internal string _USER_6;
-        internal string _USER_7;
-        internal string _USER_8;
-        internal string _USER_9;
-        internal string _USER_10;
-        internal string _UDF_LAYOUT_ID;
-        internal string _STATUS;
-
         #endregion
-
         #region _SHOP_RESOURCE Constructors
-		
         #endregion
-
         #region _SHOP_RESOURCE public properties
-
-		/// <summary>
-		/// Auto-properties with their own backing storage. Setting one does not change the matching
-		/// underscore field used by _SQLInsertRow.
-		/// </summary>
-		public string ID { get; set; }
-		public string DESCRIPTION { get; set; }
-		public string SCHEDULE_NORMALLY { get; set; }
-		public string AUTO_REPORTING { get; set; }
-		public string TYPE { get; set; }
-		public string EXCLUSIVITY { get; set; }
-		public Decimal? SHIFT_1_CAPACITY { get; set; }
-		public Decimal? SHIFT_2_CAPACITY { get; set; }
-		public Decimal? SHIFT_3_CAPACITY { get; set; }
-		public string SCHEDULE_GROUP_ID { get; set; }
-		public Decimal? STATUS_RANK { get; set; }
-		public Decimal? SETUP_COST_PER_HR { get; set; }
-		public Decimal? RUN_COST_PER_HR { get; set; }
-		public Decimal? RUN_COST_PER_UNIT { get; set; }
-		public Decimal? BUR_PER_HR_SETUP { get; set; }
-		public Decimal? BUR_PER_HR_RUN { get; set; }
-		public Decimal? BUR_PER_UNIT_RUN { get; set; }
-		public Decimal? BUR_PERCENT_SETUP { get; set; }
-		public Decimal? BUR_PERCENT_RUN { get; set; }
-		public Decimal? BUR_PER_OPERATION { get; set; }
-		public string GL_ACCT_ID { get; set; }
-		public string AFC_GL_ACCT_ID { get; set; }
-		public string AFB_GL_ACCT_ID { get; set; }
-		public Decimal? GRID_ROW { get; set; }
-		public Decimal? GRID_COLUMN { get; set; }
-		public Decimal? SCHEDULE_TYPE { get; set; }
-		public Decimal? MIN_SEGMENT_SIZE { get; set; }
-		public Decimal? EFFICIENCY_FACTOR { get; set; }
-		public Decimal? SERVICE_BUFFER { get; set; }
-		public string MONITOR_LOAD { get; set; }
-		public string WBS_RESOURCE_TYPE { get; set; }
-		public string COST_CATEGORY_ID { get; set; }
-		public string DEPARTMENT_ID { get; set; }
-		public string USER_1 { get; set; }
-		public string USER_2 { get; set; }
-		public string USER_3 { get; set; }
-		public string USER_4 { get; set; }
-		public string USER_5 { get; set; }
-		public string USER_6 { get; set; }
-		public string USER_7 { get; set; }
-		public string USER_8 { get; set; }
-		public string USER_9 { get; set; }
-		public string USER_10 { get; set; }
-		public string UDF_LAYOUT_ID { get; set; }
-		public string STATUS { get; set; }
         #endregion
 
        /// <summary>

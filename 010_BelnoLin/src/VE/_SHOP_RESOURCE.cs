@@ -13,7 +13,7 @@ namespace BelnoLin.VE
     /// <summary>
     /// A base class for <see cref="SHOP_RESOURCE"/> objects.
     /// </summary>
-    public abstract class _SHOP_RESOURCE : BaseDomainObject
+    public abstract partial class _SHOP_RESOURCE : BaseDomainObject
     {
         // Public Events //
         public static event EventHandler OnLoadEvent;

@@ -8,129 +8,12 @@ namespace BelnoLin.VE
 	/// <summary>
 	/// DOs for 'SHIPPER'. This is primarily used via the 'Shipper' DO.
 	/// </summary>
-	public abstract class _SHIPPER : BaseDomainObject
+	public abstract partial class _SHIPPER : BaseDomainObject
 	{
+
 		#region Private Backing Fields
-
-		/// <summary>
-		/// _SQLInsertRow reads these internal fields when it builds the insert parameters. Each one
-		/// maps to the SHIPPER column of the same name once the leading underscore is dropped.
-		/// </summary>
-		internal String _PACKLIST_ID;
-		internal String _CUST_ORDER_ID;
-		internal DateTime? _SHIPPED_DATE;
-		internal String _INVOICE_ID;
-		internal DateTime? _INVOICED_DATE;
-		internal DateTime? _CREATE_DATE;
-		internal String _USER_ID;
-		internal String _MARKED_FOR_PURGE;
-		internal Byte[] _LONG_DESCRIPTION;
-		internal String _BOL_ID;
-		internal String _ASN_ID;
-		internal DateTime? _PRINTED_DATE;
-		internal String _STATUS;
-		internal String _STATUS_USER_ID;
-		internal decimal? _SHIP_TO_ADDR_NO;
-		internal String _FREE_ON_BOARD;
-		internal String _SHIP_VIA;
-		internal String _SALES_TAX_GROUP_ID;
-		internal String _ENTITY_ID;
-		internal decimal? _ESL_REPORT_NO;
-		internal String _ESL_FILENAME;
-		internal String _SHIP_REASON_CD;
-		internal String _CUSTOMS_DOC_ID;
-		internal String _POOL_CODE;
-		internal String _VEHICLE_NUMBER;
-		internal String _INTER_CONSIGNEE;
-		internal decimal? _TARE_WEIGHT;
-		internal decimal? _TOTAL_NET_WEIGHT;
-		internal decimal? _TOTAL_GROSS_WEIGHT;
-		internal DateTime? _SHIPPED_TIME;
-		internal DateTime? _EXPECTED_DEL_DATE;
-		internal DateTime? _EXPECTED_DEL_TIME;
-		internal String _WAYBILL_NUMBER;
-		internal String _WSA_ID;
-		internal DateTime? _LOAD_START_DATE;
-		internal DateTime? _LOAD_START_TIME;
-		internal DateTime? _LOAD_COMPLETE_DATE;
-		internal DateTime? _LOAD_COMPLETE_TIME;
-		internal DateTime? _LOAD_DURATION;
-		internal String _SALESREP_ID;
-		internal String _USER_1;
-		internal String _USER_2;
-		internal String _USER_3;
-		internal String _USER_4;
-		internal String _USER_5;
-		internal String _USER_6;
-		internal String _USER_7;
-		internal String _USER_8;
-		internal String _USER_9;
-		internal String _USER_10;
-		internal String _UDF_LAYOUT_ID;
-		internal DateTime? _STATUS_EFF_DATE;
-		internal DateTime? _ACTUAL_DEL_DATE;
-
 		#endregion
-
 		#region Public Properties
-
-		/// <summary>
-		/// These auto-properties have their own storage. They are not the internal fields above,
-		/// and _SQLInsertRow does not read them.
-		/// </summary>
-		public String PACKLIST_ID { get; set; }
-		public String CUST_ORDER_ID { get; set; }
-		public DateTime? SHIPPED_DATE { get; set; }
-		public String INVOICE_ID { get; set; }
-		public DateTime? INVOICED_DATE { get; set; }
-		public DateTime? CREATE_DATE { get; set; }
-		public String USER_ID { get; set; }
-		public String MARKED_FOR_PURGE { get; set; }
-		public Byte[] LONG_DESCRIPTION { get; set; }
-		public String BOL_ID { get; set; }
-		public String ASN_ID { get; set; }
-		public DateTime? PRINTED_DATE { get; set; }
-		public String STATUS { get; set; }
-		public String STATUS_USER_ID { get; set; }
-		public decimal? SHIP_TO_ADDR_NO { get; set; }
-		public String FREE_ON_BOARD { get; set; }
-		public String SHIP_VIA { get; set; }
-		public String SALES_TAX_GROUP_ID { get; set; }
-		public String ENTITY_ID { get; set; }
-		public decimal? ESL_REPORT_NO { get; set; }
-		public String ESL_FILENAME { get; set; }
-		public String SHIP_REASON_CD { get; set; }
-		public String CUSTOMS_DOC_ID { get; set; }
-		public String POOL_CODE { get; set; }
-		public String VEHICLE_NUMBER { get; set; }
-		public String INTER_CONSIGNEE { get; set; }
-		public decimal? TARE_WEIGHT { get; set; }
-		public decimal? TOTAL_NET_WEIGHT { get; set; }
-		public decimal? TOTAL_GROSS_WEIGHT { get; set; }
-		public DateTime? SHIPPED_TIME { get; set; }
-		public DateTime? EXPECTED_DEL_DATE { get; set; }
-		public DateTime? EXPECTED_DEL_TIME { get; set; }
-		public String WAYBILL_NUMBER { get; set; }
-		public String WSA_ID { get; set; }
-		public DateTime? LOAD_START_DATE { get; set; }
-		public DateTime? LOAD_START_TIME { get; set; }
-		public DateTime? LOAD_COMPLETE_DATE { get; set; }
-		public DateTime? LOAD_COMPLETE_TIME { get; set; }
-		public DateTime? LOAD_DURATION { get; set; }
-		public String SALESREP_ID { get; set; }
-		public String USER_1 { get; set; }
-		public String USER_2 { get; set; }
-		public String USER_3 { get; set; }
-		public String USER_4 { get; set; }
-		public String USER_5 { get; set; }
-		public String USER_6 { get; set; }
-		public String USER_7 { get; set; }
-		public String USER_8 { get; set; }
-		public String USER_9 { get; set; }
-		public String USER_10 { get; set; }
-		public String UDF_LAYOUT_ID { get; set; }
-		public DateTime? STATUS_EFF_DATE { get; set; }
-		public DateTime? ACTUAL_DEL_DATE { get; set; }
 
 		#endregion
 
@@ -197,6 +80,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey(@"USER_8")) sql.Append(@",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey(@"USER_9")) sql.Append(@",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey(@"USER_10")) sql.Append(@",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey(@"SITE_ID")) sql.Append(@",SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey(@"UDF_LAYOUT_ID")) sql.Append(@",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey(@"STATUS_EFF_DATE")) sql.Append(@",STATUS_EFF_DATE ");
 			if (_TableObjectSchema.Fields.ContainsKey(@"ACTUAL_DEL_DATE")) sql.Append(@",ACTUAL_DEL_DATE ");
@@ -524,6 +408,12 @@ namespace BelnoLin.VE
 				var fieldDef = _TableObjectSchema.Fields[@"USER_10"];
 				sql.AppendFormat(@", {0}USER_10 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _USER_10));
+			}
+			if (_TableObjectSchema.Fields.ContainsKey(@"SITE_ID"))
+			{
+				var fieldDef = _TableObjectSchema.Fields[@"SITE_ID"];
+				sql.AppendFormat(@", {0}SITE_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fieldDef, _SITE_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey(@"UDF_LAYOUT_ID"))
 			{

@@ -45,6 +45,7 @@ namespace BelnoLin.VE
 		internal String _OWNER_ID;
 		internal String _LOT_ID;
 		internal String _SERIAL_ID;
+		internal String _SITE_ID;
 		internal Decimal? _COMMITTED_QTY;
 		internal DateTime? _PRODUCTION_DATE;
 		internal DateTime? _RECEIVE_BY_DATE;
@@ -85,6 +86,7 @@ namespace BelnoLin.VE
 		public String OWNER_ID { get {return _OWNER_ID;} set {_OWNER_ID=value; NotifyChanged("OWNER_ID"); } }
 		public String LOT_ID { get {return _LOT_ID;} set {_LOT_ID=value; NotifyChanged("LOT_ID"); } }
 		public String SERIAL_ID { get {return _SERIAL_ID;} set {_SERIAL_ID=value; NotifyChanged("SERIAL_ID"); } }
+		public String SITE_ID { get {return _SITE_ID;} set {_SITE_ID=value; NotifyChanged("SITE_ID"); } }
 		public Decimal? COMMITTED_QTY { get {return _COMMITTED_QTY;} set {_COMMITTED_QTY=value; NotifyChanged("COMMITTED_QTY"); } }
 		public DateTime? PRODUCTION_DATE { get {return _PRODUCTION_DATE;} set {_PRODUCTION_DATE=value; NotifyChanged("PRODUCTION_DATE"); } }
 		public DateTime? RECEIVE_BY_DATE { get {return _RECEIVE_BY_DATE;} set {_RECEIVE_BY_DATE=value; NotifyChanged("RECEIVE_BY_DATE"); } }
@@ -303,6 +305,8 @@ namespace BelnoLin.VE
 					sql.Append( ",LOT_ID " );
 				if( _TableObjectSchema.Fields.ContainsKey( "SERIAL_ID" ) )
 					sql.Append( ",SERIAL_ID " );
+				if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+					sql.Append( ",SITE_ID " );
 				if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 					sql.Append( ",COMMITTED_QTY " );
 				if( _TableObjectSchema.Fields.ContainsKey( "PRODUCTION_DATE" ) )
@@ -499,6 +503,11 @@ namespace BelnoLin.VE
 						if(reader[ "SERIAL_ID"]==DBNull.Value) loadObj._SERIAL_ID=null; else
 					        loadObj._SERIAL_ID        = (String)ConvertType( reader[ "SERIAL_ID"],reader[ "SERIAL_ID"].GetType(),typeof(String) );
 					}
+					if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+					{
+						if(reader[ "SITE_ID"]==DBNull.Value) loadObj._SITE_ID=null; else
+					        loadObj._SITE_ID        = (String)ConvertType( reader[ "SITE_ID"],reader[ "SITE_ID"].GetType(),typeof(String) );
+					}
 					if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 					{
 						if(reader[ "COMMITTED_QTY"]==DBNull.Value) loadObj._COMMITTED_QTY=null; else
@@ -630,6 +639,8 @@ namespace BelnoLin.VE
 					sql.Append( ",LOT_ID " );
 				if( _TableObjectSchema.Fields.ContainsKey( "SERIAL_ID" ) )
 					sql.Append( ",SERIAL_ID " );
+				if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+					sql.Append( ",SITE_ID " );
 				if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 					sql.Append( ",COMMITTED_QTY " );
 				if( _TableObjectSchema.Fields.ContainsKey( "PRODUCTION_DATE" ) )
@@ -985,6 +996,19 @@ namespace BelnoLin.VE
 						cmd.Parameters.Add( GetParameter( field,dataObj.SERIAL_ID ) );
 					}
 				}
+				if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+				{
+					field = _TableObjectSchema.Fields[ "SITE_ID" ];
+					if( dataObj.SITE_ID != null )
+					{
+						if( stmtAdd == String.Empty )
+							stmtAdd = "WHERE";
+						else
+							stmtAdd = "AND";
+						sql.AppendFormat( "{0} SITE_ID = {1}SITE_ID ",stmtAdd,this.ParameterPrefix );
+						cmd.Parameters.Add( GetParameter( field,dataObj.SITE_ID ) );
+					}
+				}
 				if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 				{
 					field = _TableObjectSchema.Fields[ "COMMITTED_QTY" ];
@@ -1206,6 +1230,11 @@ namespace BelnoLin.VE
 						if(reader[ "SERIAL_ID"]==DBNull.Value) loadObj._SERIAL_ID=null; else
 					        loadObj._SERIAL_ID        = (String)ConvertType( reader[ "SERIAL_ID"],reader[ "SERIAL_ID"].GetType(),typeof(String) );
 					}
+					if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+					{
+						if(reader[ "SITE_ID"]==DBNull.Value) loadObj._SITE_ID=null; else
+					        loadObj._SITE_ID        = (String)ConvertType( reader[ "SITE_ID"],reader[ "SITE_ID"].GetType(),typeof(String) );
+					}
 					if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 					{
 						if(reader[ "COMMITTED_QTY"]==DBNull.Value) loadObj._COMMITTED_QTY=null; else
@@ -1336,6 +1365,8 @@ namespace BelnoLin.VE
 					sql.Append( ",LOT_ID " );
 				if( _TableObjectSchema.Fields.ContainsKey( "SERIAL_ID" ) )
 					sql.Append( ",SERIAL_ID " );
+				if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+					sql.Append( ",SITE_ID " );
 				if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 					sql.Append( ",COMMITTED_QTY " );
 				if( _TableObjectSchema.Fields.ContainsKey( "PRODUCTION_DATE" ) )
@@ -1693,6 +1724,19 @@ namespace BelnoLin.VE
 						cmd.Parameters.Add( GetParameter( field,dataObj.SERIAL_ID ) );
 					}
 				}
+				if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+				{
+					field = _TableObjectSchema.Fields[ "SITE_ID" ];
+					if( dataObj.SITE_ID != null )
+					{
+						if( stmtAdd == String.Empty )
+							stmtAdd = "WHERE";
+						else
+							stmtAdd = "AND";
+						sql.AppendFormat( "{0} SITE_ID LIKE {1}SITE_ID ",stmtAdd,this.ParameterPrefix );
+						cmd.Parameters.Add( GetParameter( field,dataObj.SITE_ID ) );
+					}
+				}
 				if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 				{
 					field = _TableObjectSchema.Fields[ "COMMITTED_QTY" ];
@@ -1910,6 +1954,11 @@ namespace BelnoLin.VE
 						if(reader[ "SERIAL_ID"]==DBNull.Value) loadObj._SERIAL_ID=null; else
 					        loadObj._SERIAL_ID        = (String)ConvertType( reader[ "SERIAL_ID"],reader[ "SERIAL_ID"].GetType(),typeof(String) );
 					}
+					if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+					{
+						if(reader[ "SITE_ID"]==DBNull.Value) loadObj._SITE_ID=null; else
+					        loadObj._SITE_ID        = (String)ConvertType( reader[ "SITE_ID"],reader[ "SITE_ID"].GetType(),typeof(String) );
+					}
 					if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 					{
 						if(reader[ "COMMITTED_QTY"]==DBNull.Value) loadObj._COMMITTED_QTY=null; else
@@ -2044,6 +2093,7 @@ namespace BelnoLin.VE
 			if( _TableObjectSchema.Fields.ContainsKey( "OWNER_ID" ) && !DNUFields.Contains( "OWNER_ID" ) ) { field = _TableObjectSchema.Fields[ "OWNER_ID" ]; sql.AppendFormat( "{1} OWNER_ID = {0}OWNER_ID ", this.ParameterPrefix, DataWritten ? "," : "SET"); cmd.Parameters.Add( GetParameter( field,this._OWNER_ID ) ); DataWritten=true; }
 			if( _TableObjectSchema.Fields.ContainsKey( "LOT_ID" ) && !DNUFields.Contains( "LOT_ID" ) ) { field = _TableObjectSchema.Fields[ "LOT_ID" ]; sql.AppendFormat( "{1} LOT_ID = {0}LOT_ID ", this.ParameterPrefix, DataWritten ? "," : "SET"); cmd.Parameters.Add( GetParameter( field,this._LOT_ID ) ); DataWritten=true; }
 			if( _TableObjectSchema.Fields.ContainsKey( "SERIAL_ID" ) && !DNUFields.Contains( "SERIAL_ID" ) ) { field = _TableObjectSchema.Fields[ "SERIAL_ID" ]; sql.AppendFormat( "{1} SERIAL_ID = {0}SERIAL_ID ", this.ParameterPrefix, DataWritten ? "," : "SET"); cmd.Parameters.Add( GetParameter( field,this._SERIAL_ID ) ); DataWritten=true; }
+			if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) && !DNUFields.Contains( "SITE_ID" ) ) { field = _TableObjectSchema.Fields[ "SITE_ID" ]; sql.AppendFormat( "{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, DataWritten ? "," : "SET"); cmd.Parameters.Add( GetParameter( field,this._SITE_ID ) ); DataWritten=true; }
 			if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) && !DNUFields.Contains( "COMMITTED_QTY" ) ) { field = _TableObjectSchema.Fields[ "COMMITTED_QTY" ]; sql.AppendFormat( "{1} COMMITTED_QTY = {0}COMMITTED_QTY ", this.ParameterPrefix, DataWritten ? "," : "SET"); cmd.Parameters.Add( GetParameter( field,this._COMMITTED_QTY ) ); DataWritten=true; }
 			if( _TableObjectSchema.Fields.ContainsKey( "PRODUCTION_DATE" ) && !DNUFields.Contains( "PRODUCTION_DATE" ) ) { field = _TableObjectSchema.Fields[ "PRODUCTION_DATE" ]; sql.AppendFormat( "{1} PRODUCTION_DATE = {0}PRODUCTION_DATE ", this.ParameterPrefix, DataWritten ? "," : "SET"); cmd.Parameters.Add( GetParameter( field,this._PRODUCTION_DATE ) ); DataWritten=true; }
 			if( _TableObjectSchema.Fields.ContainsKey( "RECEIVE_BY_DATE" ) && !DNUFields.Contains( "RECEIVE_BY_DATE" ) ) { field = _TableObjectSchema.Fields[ "RECEIVE_BY_DATE" ]; sql.AppendFormat( "{1} RECEIVE_BY_DATE = {0}RECEIVE_BY_DATE ", this.ParameterPrefix, DataWritten ? "," : "SET"); cmd.Parameters.Add( GetParameter( field,this._RECEIVE_BY_DATE ) ); DataWritten=true; }
@@ -2145,6 +2195,8 @@ namespace BelnoLin.VE
 				sql.Append( ",LOT_ID " );
 			if( _TableObjectSchema.Fields.ContainsKey( "SERIAL_ID" ) )
 				sql.Append( ",SERIAL_ID " );
+			if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) )
+				sql.Append( ",SITE_ID " );
 			if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) )
 				sql.Append( ",COMMITTED_QTY " );
 			if( _TableObjectSchema.Fields.ContainsKey( "PRODUCTION_DATE" ) )
@@ -2189,6 +2241,7 @@ namespace BelnoLin.VE
 			if( _TableObjectSchema.Fields.ContainsKey( "OWNER_ID" ) ) { field = _TableObjectSchema.Fields[ "OWNER_ID" ]; sql.AppendFormat( ", {0}OWNER_ID ", this.ParameterPrefix ); cmd.Parameters.Add( GetParameter( field,this._OWNER_ID ) ); }
 			if( _TableObjectSchema.Fields.ContainsKey( "LOT_ID" ) ) { field = _TableObjectSchema.Fields[ "LOT_ID" ]; sql.AppendFormat( ", {0}LOT_ID ", this.ParameterPrefix ); cmd.Parameters.Add( GetParameter( field,this._LOT_ID ) ); }
 			if( _TableObjectSchema.Fields.ContainsKey( "SERIAL_ID" ) ) { field = _TableObjectSchema.Fields[ "SERIAL_ID" ]; sql.AppendFormat( ", {0}SERIAL_ID ", this.ParameterPrefix ); cmd.Parameters.Add( GetParameter( field,this._SERIAL_ID ) ); }
+			if( _TableObjectSchema.Fields.ContainsKey( "SITE_ID" ) ) { field = _TableObjectSchema.Fields[ "SITE_ID" ]; sql.AppendFormat( ", {0}SITE_ID ", this.ParameterPrefix ); cmd.Parameters.Add( GetParameter( field,this._SITE_ID ) ); }
 			if( _TableObjectSchema.Fields.ContainsKey( "COMMITTED_QTY" ) ) { field = _TableObjectSchema.Fields[ "COMMITTED_QTY" ]; sql.AppendFormat( ", {0}COMMITTED_QTY ", this.ParameterPrefix ); cmd.Parameters.Add( GetParameter( field,this._COMMITTED_QTY ) ); }
 			if( _TableObjectSchema.Fields.ContainsKey( "PRODUCTION_DATE" ) ) { field = _TableObjectSchema.Fields[ "PRODUCTION_DATE" ]; sql.AppendFormat( ", {0}PRODUCTION_DATE ", this.ParameterPrefix ); cmd.Parameters.Add( GetParameter( field,this._PRODUCTION_DATE ) ); }
 			if( _TableObjectSchema.Fields.ContainsKey( "RECEIVE_BY_DATE" ) ) { field = _TableObjectSchema.Fields[ "RECEIVE_BY_DATE" ]; sql.AppendFormat( ", {0}RECEIVE_BY_DATE ", this.ParameterPrefix ); cmd.Parameters.Add( GetParameter( field,this._RECEIVE_BY_DATE ) ); }

@@ -5,7 +5,6 @@ using System.Text;
 using System.Collections;
 using System.Collections.Generic;
 using BelnoLin.AllObjects;
-using BelnoLin.DataObjects;
 using BelnoLin.Schema;
 
 namespace BelnoLin.VE

@@ -643,8 +643,8 @@ namespace BelnoLin.VE
             cmd.Dispose();
             // Listeners get the returned object whether or not a row was found. OnLoadEvent always
             // fires before OnSingleLoadEvent.
-            if (this.OnLoadEvent != null) this.OnLoadEvent(ret_obj, new System.EventArgs());
-            if (this.OnSingleLoadEvent != null) this.OnSingleLoadEvent(ret_obj, new System.EventArgs());
+            if (OnLoadEvent != null) OnLoadEvent(ret_obj, new System.EventArgs());
+            if (OnSingleLoadEvent != null) OnSingleLoadEvent(ret_obj, new System.EventArgs());
             return ret_obj;
         }
     }

@@ -10,7 +10,7 @@ namespace BelnoLin.VE
     /// column of the same name, and every setter except PART_ID's reports the change through
     /// NotifyChanged.
     /// </summary>
-    public abstract class _TRACE_PROFILE : BaseDomainObject
+    public abstract partial class _TRACE_PROFILE : BaseDomainObject
     {
         /// <summary>
         /// Flag and label columns are kept as strings exactly as they are read and written. No

@@ -98,7 +98,7 @@ namespace BelnoLin.VE
         /// <param name="userId_">user id key, ignored when null.</param>
         /// <param name="programId_">program id key, ignored when null.</param>
         /// <param name="programField_">program field key, ignored when null.</param>
-        public _USER_FLD_AUTHORITY(Synergy.DBFramework.DatabaseConnection db, string userId_, string programId_, string programField_)
+        public _USER_FLD_AUTHORITY(BelnoLin.DatabaseConnection db, string userId_, string programId_, string programField_)
             : base("USER_FLD_AUTHORITY", "VE")
         {
             this.Database = db;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 
-using DBACCESS = Synergy.App.DataHandler.DBAccess;
-using DataDefinition = Synergy.App.DataHandler.DataDefinition;
 using Synergy.App.Common;
 using BelnoLin.AllObjects;
 using DataObjects = BelnoLin.VE;
@@ -20,7 +18,7 @@ namespace BelnoLin.VE
         /// </summary>
         public ArrayList LoadByA(object dataObj, String SQLAppend = null)
         {
-            List<DataObjects.VENDOR_QUOTE> objects = LoadBy((DataObjects.VENDOR_QUOTE)dataObj, SQLAppend);
+            List<VENDOR_QUOTE> objects = LoadBy((VENDOR_QUOTE)dataObj, SQLAppend);
 
             // Copies the typed list, so later changes to either collection don't affect the other.
             ArrayList result = new ArrayList(objects);
@@ -28,7 +26,7 @@ namespace BelnoLin.VE
             return result;
         }
 
-        public List<DataObjects.VENDOR_QUOTE> LoadBy(DataObjects.VENDOR_QUOTE dataObj)
+        public List<VENDOR_QUOTE> LoadBy(VENDOR_QUOTE dataObj)
         {
             // Null means no SQL clause is appended.
             return LoadBy(dataObj, null);

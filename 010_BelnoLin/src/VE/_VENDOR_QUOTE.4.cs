@@ -1382,7 +1382,7 @@ namespace BelnoLin.VE
                     results.Add(data);
 
                     // Check for calling the virtual OnLoad
-		            this.OnLoadEvent?.Invoke( data, new EventArgs());
+		            OnLoadEvent?.Invoke( data, new EventArgs());
 				}
 				// Close is called explicitly inside the using block, and the using then disposes
 				// the reader as well. Both steps finish before the command is disposed below.
@@ -1393,7 +1393,7 @@ namespace BelnoLin.VE
 		    command.Dispose();
 
 		    // Check for calling the virtual OnMultiLoad
-		    this.OnMultiLoadEvent?.Invoke( results, new EventArgs());
+		    OnMultiLoadEvent?.Invoke( results, new EventArgs());
 
 
 			// OnMultiLoadEvent has already fired by this point, even when the list is empty. The

@@ -817,15 +817,15 @@ namespace BelnoLin.VE
 			
 			
 				retData.Add(c);
-				if (this.OnLoadEvent != null)
-					this.OnLoadEvent(c, new EventArgs());
+				if (OnLoadEvent != null)
+					OnLoadEvent(c, new EventArgs());
 				}
 
 				reader.Close();
 			}
 			Command.Dispose();
-			if (this.OnMultiLoadEvent != null)
-				this.OnMultiLoadEvent(retData, new EventArgs());
+			if (OnMultiLoadEvent != null)
+				OnMultiLoadEvent(retData, new EventArgs());
 			return retData;
 		}
 	}	

@@ -12,114 +12,12 @@ namespace BelnoLin.VE
     /// <summary>
     /// Synergy Class VENDOR_SERV_QUOTE : BelnoLin.AllObjects.BaseDomainObject
     /// </summary>
-    public abstract class _VENDOR_SERV_QUOTE : BaseDomainObject
+    public abstract partial class _VENDOR_SERV_QUOTE : BaseDomainObject
     {
-        #region Variable Declarations
-		/// <summary>
-		/// VENDOR_ID and VENDOR_SERVICE_ID together form the row key used in every WHERE clause
-		/// below. They are never written by the update.
-		/// </summary>
-		internal String _VENDOR_ID;
-		internal String _VENDOR_SERVICE_ID;
-		internal String _CURRENCY_ID;
-		/// <summary>
-		/// Quantity breaks 1 to 10 pair by number with UNIT_PRICE_n and UNIT_PRICE_CURR_n. Each
-		/// slot is nullable, so an unused break is stored as null.
-		/// </summary>
-		internal Decimal? _QTY_BREAK_1;
-		internal Decimal? _QTY_BREAK_2;
-		internal Decimal? _QTY_BREAK_3;
-		internal Decimal? _QTY_BREAK_4;
-		internal Decimal? _QTY_BREAK_5;
-		internal Decimal? _QTY_BREAK_6;
-		internal Decimal? _QTY_BREAK_7;
-		internal Decimal? _QTY_BREAK_8;
-		internal Decimal? _QTY_BREAK_9;
-		internal Decimal? _QTY_BREAK_10;
-		internal Decimal? _UNIT_PRICE_1;
-		internal Decimal? _UNIT_PRICE_2;
-		internal Decimal? _UNIT_PRICE_3;
-		internal Decimal? _UNIT_PRICE_4;
-		internal Decimal? _UNIT_PRICE_5;
-		internal Decimal? _UNIT_PRICE_6;
-		internal Decimal? _UNIT_PRICE_7;
-		internal Decimal? _UNIT_PRICE_8;
-		internal Decimal? _UNIT_PRICE_9;
-		internal Decimal? _UNIT_PRICE_10;
-		internal Decimal? _DEFAULT_UNIT_PRICE;
-		internal Decimal? _UNIT_PRICE_CURR_1;
-		internal Decimal? _UNIT_PRICE_CURR_2;
-		internal Decimal? _UNIT_PRICE_CURR_3;
-		internal Decimal? _UNIT_PRICE_CURR_4;
-		internal Decimal? _UNIT_PRICE_CURR_5;
-		internal Decimal? _UNIT_PRICE_CURR_6;
-		internal Decimal? _UNIT_PRICE_CURR_7;
-		internal Decimal? _UNIT_PRICE_CURR_8;
-		internal Decimal? _UNIT_PRICE_CURR_9;
-		internal Decimal? _UNIT_PRICE_CURR_10;
-		internal Decimal? _DEF_UNIT_PRICE_CURR;
-		internal Decimal? _MINIMUM_CHARGE;
-		internal Decimal? _BASE_CHARGE;
-		internal String _PURCHASE_UM;
-		internal DateTime? _QUOTE_DATE;
-		/// <summary>
-		/// Held as raw bytes and bound as a single parameter. The update rewrites the whole value,
-		/// never part of it.
-		/// </summary>
-		internal Byte[] _LONG_DESCRIPTION;
-		internal String _CONTRACT_ID;
-		internal Decimal? _CONTRACT_LINE_NO;
-		internal String _VENDOR_CLIN;
-		internal DateTime? _EFFECTIVE_DATE;
-		internal DateTime? _EXPIRATION_DATE;
-        #endregion
 
+        #region Variable Declarations
+        #endregion
         #region Public Properties
-        public String VENDOR_ID { get; set; }
-        public String VENDOR_SERVICE_ID { get; set; }
-        public String CURRENCY_ID { get; set; }
-        public Decimal? QTY_BREAK_1 { get; set; }
-        public Decimal? QTY_BREAK_2 { get; set; }
-        public Decimal? QTY_BREAK_3 { get; set; }
-        public Decimal? QTY_BREAK_4 { get; set; }
-        public Decimal? QTY_BREAK_5 { get; set; }
-        public Decimal? QTY_BREAK_6 { get; set; }
-        public Decimal? QTY_BREAK_7 { get; set; }
-        public Decimal? QTY_BREAK_8 { get; set; }
-        public Decimal? QTY_BREAK_9 { get; set; }
-        public Decimal? QTY_BREAK_10 { get; set; }
-        public Decimal? UNIT_PRICE_1 { get; set; }
-        public Decimal? UNIT_PRICE_2 { get; set; }
-        public Decimal? UNIT_PRICE_3 { get; set; }
-        public Decimal? UNIT_PRICE_4 { get; set; }
-        public Decimal? UNIT_PRICE_5 { get; set; }
-        public Decimal? UNIT_PRICE_6 { get; set; }
-        public Decimal? UNIT_PRICE_7 { get; set; }
-        public Decimal? UNIT_PRICE_8 { get; set; }
-        public Decimal? UNIT_PRICE_9 { get; set; }
-        public Decimal? UNIT_PRICE_10 { get; set; }
-        public Decimal? DEFAULT_UNIT_PRICE { get; set; }
-        public Decimal? UNIT_PRICE_CURR_1 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_2 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_3 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_4 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_5 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_6 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_7 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_8 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_9 { get; set; }
-        public Decimal? UNIT_PRICE_CURR_10 { get; set; }
-        public Decimal? DEF_UNIT_PRICE_CURR { get; set; }
-        public Decimal? MINIMUM_CHARGE { get; set; }
-        public Decimal? BASE_CHARGE { get; set; }
-        public String PURCHASE_UM { get; set; }
-        public DateTime? QUOTE_DATE { get; set; }
-        public Byte[] LONG_DESCRIPTION { get; set; }
-        public String CONTRACT_ID { get; set; }
-        public Decimal? CONTRACT_LINE_NO { get; set; }
-        public String VENDOR_CLIN { get; set; }
-        public DateTime? EFFECTIVE_DATE { get; set; }
-        public DateTime? EXPIRATION_DATE { get; set; }
         #endregion
 
         #region SQL Methods

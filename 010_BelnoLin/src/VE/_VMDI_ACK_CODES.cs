@@ -4,7 +4,6 @@ namespace BelnoLin.VE {
 	using System.Data;
 	using System.Text;
 	using BelnoLin.AllObjects;
-	using BelnoLin.DataTable;
 	using BelnoLin.Schema;
 	using BelnoLin.UIItems;
 	

@@ -18,7 +18,7 @@ namespace BelnoLin.VE
 	/// Data object class for table WAREHOUSE_WIP_VAS.
 	/// </summary>
 
-	public abstract class _WAREHOUSE_WIP_VAS : BusinessObjects.AllObjects.BaseDomainObject
+	public abstract class _WAREHOUSE_WIP_VAS : BelnoLin.AllObjects.BaseDomainObject
 	{
 		#region Fields
 		internal System.String _WAREHOUSE_ID = null;
@@ -85,7 +85,7 @@ namespace BelnoLin.VE
 		/// <summary>
 		/// The data object class for table WAREHOUSE_WIP_VAS
 		/// </summary>
-		public _WAREHOUSE_WIP_VAS(BusinessObjects.DatabaseConnection db, 
+		public _WAREHOUSE_WIP_VAS(DatabaseConnection db, 
 			System.String warehouseId_,
 			System.String partId_,
 			System.String wipVasId_)

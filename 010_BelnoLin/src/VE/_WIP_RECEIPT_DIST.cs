@@ -342,7 +342,7 @@ namespace BelnoLin.VE
 		/// <summary>
 		/// Save() override - raises OnSaveEvent, calls base save, then raises OnAfterSaveEvent
 		/// </summary>
-		public override void Save()
+		public new void Save()
 		{
 			// The handlers are static, so every subscriber sees saves of every WIP_RECEIPT_DIST
 			// instance, with the instance as sender. OnSaveEvent runs before the base save, so a

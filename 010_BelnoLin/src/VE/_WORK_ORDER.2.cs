@@ -94,7 +94,7 @@ namespace BelnoLin.VE
 	///  UPDATE_ENG_MASTER = update_eng_master; 
 	///  UPDATE_DATE = update_date; 
 	/// </summary>
-	public abstract class _WORK_ORDER : BaseDomainObject 
+	public abstract partial class _WORK_ORDER : BaseDomainObject 
 	{
 
 		/// <summary>Loads an instance of WORK_ORDER using the primary keys specified.</summary>
@@ -332,6 +332,9 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
 				sql.Append(",USER_10 ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				sql.Append(",SITE_ID ");
 
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 				sql.Append(",UDF_LAYOUT_ID ");
@@ -1046,6 +1049,14 @@ namespace BelnoLin.VE
 			                temp._USER_10 = null;
 			            else
 			                temp._USER_10 = (string)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			        {
+			            if (rdr["SITE_ID"] == DBNull.Value)
+			                temp._SITE_ID = null;
+			            else
+			                temp._SITE_ID = (string)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(string));
 			        }
 
 			        if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))

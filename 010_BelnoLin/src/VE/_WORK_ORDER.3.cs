@@ -101,6 +101,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sqlText.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sqlText.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sqlText.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sqlText.Append(",SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sqlText.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("DBR_TYPE")) sqlText.Append(",DBR_TYPE ");
 			if (_TableObjectSchema.Fields.ContainsKey("DBR_PRIORITY")) sqlText.Append(",DBR_PRIORITY ");
@@ -794,6 +795,16 @@ namespace BelnoLin.VE
 					command.Parameters.Add(GetParameter(fDef, dataObj.USER_10));
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+			{
+				fDef = _TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} SITE_ID = {1}SITE_ID ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.SITE_ID));
+				}
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{
 				fDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1305,6 +1316,10 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
 					{
 						if (reader["USER_10"] == DBNull.Value) obj._USER_10 = null; else obj._USER_10 = (string)ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (reader["SITE_ID"] == DBNull.Value) obj._SITE_ID = null; else obj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{

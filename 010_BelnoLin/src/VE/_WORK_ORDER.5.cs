@@ -95,6 +95,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sbSql.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sbSql.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sbSql.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sbSql.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sbSql.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("DBR_TYPE")) sbSql.Append(",DBR_TYPE ");
             if (_TableObjectSchema.Fields.ContainsKey("DBR_PRIORITY")) sbSql.Append(",DBR_PRIORITY ");
@@ -787,6 +788,16 @@ namespace BelnoLin.VE
                     dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.USER_10));
                 }
             }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fieldObject = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.SITE_ID));
+                }
+            }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
                 fieldObject = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1291,6 +1302,10 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
                     {
                         if (dataReader["USER_10"] == DBNull.Value) newObj._USER_10 = null; else newObj._USER_10 = (string)ConvertType(dataReader["USER_10"], dataReader["USER_10"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dataReader["SITE_ID"] == DBNull.Value) newObj._SITE_ID = null; else newObj._SITE_ID = (string)ConvertType(dataReader["SITE_ID"], dataReader["SITE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {

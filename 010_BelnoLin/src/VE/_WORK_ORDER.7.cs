@@ -160,6 +160,8 @@ namespace BelnoLin.VE
                 sb.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
                 sb.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sb.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                 sb.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("DBR_TYPE"))
@@ -611,6 +613,12 @@ namespace BelnoLin.VE
                 fd = _TableObjectSchema.Fields["USER_10"];
                 sb.AppendFormat(", {0}USER_10 ", ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(fd, this._USER_10));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fd = _TableObjectSchema.Fields["SITE_ID"];
+                sb.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, this._SITE_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {

@@ -82,6 +82,7 @@ namespace BelnoLin.VE
 		internal String _USER_8;
 		internal String _USER_9;
 		internal String _USER_10;
+		internal String _SITE_ID;
 		internal String _UDF_LAYOUT_ID;
 		internal String _DBR_TYPE;
 		internal String _DBR_PRIORITY;
@@ -698,6 +699,15 @@ namespace BelnoLin.VE
 			 set {
 						_USER_10 = value;
 				NotifyChanged("USER_10");
+			 }
+		}
+
+		public String SITE_ID
+		{
+			 get { return _SITE_ID; }
+			 set {
+						_SITE_ID = value;
+				NotifyChanged("SITE_ID");
 			 }
 		}
 

@@ -207,7 +207,7 @@ namespace BelnoLin.VE
 			whereSql.Append("FROM RECEIVABLE_CURR ");
 
 
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			string whereText = String.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
@@ -279,7 +279,7 @@ namespace BelnoLin.VE
 			whereSql.Append("FROM RECEIVABLE_CURR ");
 
 
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			string whereText = String.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
@@ -387,7 +387,7 @@ namespace BelnoLin.VE
 			whereSql.Append("FROM RECEIVABLE_CURR ");
 
 
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			string whereText = String.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
@@ -527,7 +527,7 @@ namespace BelnoLin.VE
 			whereSql.Append("FROM RECEIVABLE_CURR ");
 
 
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			string whereText = String.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
@@ -642,7 +642,7 @@ namespace BelnoLin.VE
 			whereSql.Append("DELETE ");
 			whereSql.Append("FROM RECEIVABLE_CURR ");
 
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 
 			// A null key part is matched with IS NULL rather than with a bound parameter, because
 			// an equality test against NULL matches nothing.
@@ -681,7 +681,7 @@ namespace BelnoLin.VE
 
 			whereSql.Append("UPDATE RECEIVABLE_CURR ");
 
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 
 			bool isFieldSet = false;
 			// Columns listed in DNUFields are left out of SET, so this UPDATE keeps their stored
@@ -757,7 +757,7 @@ namespace BelnoLin.VE
 
 			sql.Append(") ");
 			sql.Append("VALUES ( ");
-			BusinessObjects.Schema.FieldObjectDefinition field;
+			BelnoLin.Schema.FieldObjectDefinition field;
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
 			{
 				field = _TableObjectSchema.Fields["INVOICE_ID"];

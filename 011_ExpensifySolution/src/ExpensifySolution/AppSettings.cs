@@ -5,6 +5,26 @@ namespace ExpensifySolution
 {
     static public class AppSettings
     {
+        public static String EndPoint
+        {
+            get
+            {
+                try
+                {
+                    if (Registry.CurrentUser.CreateSubKey(@"Software\SeldaRex\Products\Expensify").GetValue("EndPoint") == null) return Form1.DefaultEndPoint;
+                    return Registry.CurrentUser.CreateSubKey(@"Software\SeldaRex\Products\Expensify").GetValue("EndPoint").ToString();
+                }
+                catch
+                {
+                    return Form1.DefaultEndPoint;
+                }
+            }
+            set
+            {
+                Registry.CurrentUser.CreateSubKey(@"Software\SeldaRex\Products\Expensify").SetValue("EndPoint", value);
+            }
+        }
+
         public static String PartnerId
         {
             get
@@ -135,6 +155,10 @@ namespace ExpensifySolution
                 {
                     return "False";
                 }
+            }
+            set
+            {
+                Registry.CurrentUser.CreateSubKey(@"Software\SeldaRex\Products\Expensify").SetValue("CreateGeneralJournal", value);
             }
         }
 

@@ -26,8 +26,6 @@ using ExpensifySolution;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using DevExpress.XtraGrid;
-using ZenveBex;
-using RalraZo = BelnoLin.RalraZo;
 
 namespace ExpensifySolution
 {
@@ -110,9 +108,11 @@ namespace ExpensifySolution
 
         /// <summary>
         /// 09/04/2023
-        /// This the the URL end point for Expensify
+        /// This the the URL end point for Expensify: the EndPoint setting, by default DefaultEndPoint
         /// </summary>
-        public const string EndPoint = @"https://integrations.expensify.com/Integration-Server/ExpensifyIntegrations";
+        public static string EndPoint { get { return AppSettings.EndPoint; } }
+
+        public const string DefaultEndPoint = @"https://integrations.expensify.com/Integration-Server/ExpensifyIntegrations";
 
         /// <summary>
         /// 09/04/2023
@@ -522,7 +522,7 @@ ${report.accountEmail}<#lt>
 
                 // Must run after the JSON is complete, because "{0}" is the only placeholder and
                 // is replaced with the configured report state.
-                initScript = initScript.Replace("{0}", AppSettings.ReportStatus);
+                initScript = initScript.Replace("{0}", AppSettings.ReportStatus.ToString());
 
 
                 /*--------------------------- Send request            --------------------------*/

@@ -69,8 +69,8 @@ namespace ExpensifySolution
             chkPayable.EditValue = AppSettings.UsePayable;
             chkSumByGl.EditValue = AppSettings.SumByGL;
             cbeReportStatus.SelectedItem = AppSettings.ReportStatus;
-            // The stored timeout is written straight into a spinner that counts minutes, so a
-            // saved millisecond value lands there unconverted.
+            // The stored timeout is in milliseconds; the getter gives it in minutes, as the spinner
+            // counts them.
             nudTimeout.Value = AppSettings.ConnectionTimeout;
             teGJGL.Text = AppSettings.GeneralJournalGL;
             cbeJournalReference.SelectedItem = AppSettings.GeneralJournalLineReference;
@@ -89,9 +89,9 @@ namespace ExpensifySolution
                 AppSettings.SumByGL = (object)chkSumByGl.EditValue;
                 AppSettings.PolicyID = txtPolicyID.Text;
                 AppSettings.ReportStatus = cbeReportStatus.SelectedItem;
-                // The spinner holds minutes, but the stored value is milliseconds; the cast to int
+                // The spinner holds minutes, which the setter stores as milliseconds; the cast to int
                 // drops any fraction first. Example: 3 minutes is saved as 180000.
-                AppSettings.ConnectionTimeout = (decimal)TimeSpan.FromMinutes((double)(int)nudTimeout.Value).TotalMilliseconds;
+                AppSettings.ConnectionTimeout = (int)nudTimeout.Value;
                 AppSettings.GeneralJournalGL = teGJGL.Text;
                 AppSettings.GeneralJournalLineReference = cbeJournalReference.SelectedItem;
                 AppSettings.SetVoucherLine = (object)chkVoucherReference.EditValue;

@@ -32,8 +32,7 @@ namespace ExpensifySolution
         {
             get
             {
-                // Cached on first use. If Db is later replaced through its setter, this still
-                // returns the earlier connection.
+                // Cached on first use, until Db is replaced through its setter.
                 if (_dbConnection == null)
                     _dbConnection = Db.Connection;
 
@@ -92,7 +91,7 @@ namespace ExpensifySolution
                     // including an empty one, is treated as Oracle.
                     if (ConnectionString.Contains("Initial Catalog"))
                     {
-                        _db.UserCredentials.DatabaseType = DatabaseEngineType.Sql;
+                        _db.UserCredentials.DatabaseType = DatabaseEngineType.SqlServer;
 
                         // Keys are matched exactly, case and spaces included. A value is cut at
                         // its first '=', so "Password=a=b" gives "a". A segment without '='
@@ -147,6 +146,7 @@ namespace ExpensifySolution
             set
             {
                 _db = value;
+                _dbConnection = null;
             }
         }
 
@@ -434,7 +434,7 @@ namespace ExpensifySolution
 
                             // Compared to the exact string "True", so "true" does not match.
                             // REFERENCE is set only in per-expense mode.
-                            if (AppSettings.SetVoucherLine == "True")
+                            if (AppSettings.SetVoucherLine.ToString() == "True")
                             {
                                 // The version's dots are stripped before parsing. "8.0.0" becomes
                                 // 800, which is not above 800, so the limit is 40; "9.0.0" becomes

@@ -9,5 +9,15 @@ namespace BelnoLin.AllObjects
 		public APPLICATION_GLOBAL() : base(null, null)
 		{
 		}
+
+		public APPLICATION_GLOBAL(DatabaseConnection db) : base(db, null)
+		{
+		}
+
+		AccountingSettings _AccountingSettings;
+		public AccountingSettings AccountingSettings
+		{
+			get { return _AccountingSettings ?? (_AccountingSettings = new AccountingSettings(this)); }
+		}
 	}
 }

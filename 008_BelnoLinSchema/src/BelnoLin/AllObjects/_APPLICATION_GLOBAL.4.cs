@@ -1488,8 +1488,8 @@ namespace BelnoLin.AllObjects
 					Elements.Add(c);
 
 					// OnLoadEvent is raised once per row, while the reader is still open.
-					if (this.OnLoadEvent != null)
-						this.OnLoadEvent(c, new EventArgs());
+					if (OnLoadEvent != null)
+						OnLoadEvent(c, new EventArgs());
 				}
 				// The reader is closed before the command is disposed and before the multi-load
 				// event is raised.
@@ -1499,8 +1499,8 @@ namespace BelnoLin.AllObjects
 
 			// OnMultiLoadEvent is raised once, after all rows have been read, even when the list
 			// is empty. Handlers receive the same list instance that this method returns.
-			if (this.OnMultiLoadEvent != null)
-				this.OnMultiLoadEvent(Elements, new EventArgs());
+			if (OnMultiLoadEvent != null)
+				OnMultiLoadEvent(Elements, new EventArgs());
 				
 			return Elements;
 		}

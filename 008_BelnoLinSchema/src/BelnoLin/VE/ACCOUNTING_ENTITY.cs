@@ -10,7 +10,7 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class ACCOUNTING_ENTITY : _ACCOUNTING_ENTITY
 	{
-		public ACCOUNTING_ENTITY(DatabaseConnection db) : base(db)
+		public ACCOUNTING_ENTITY(DatabaseConnection db) : base(db, null)
 		{
 		}
 

@@ -7,7 +7,7 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class ACCOUNT_BAL_DIM : _ACCOUNT_BAL_DIM
 	{
-		public ACCOUNT_BAL_DIM(DatabaseConnection db) : base(db)
+		public ACCOUNT_BAL_DIM(DatabaseConnection db) : base(db, null, null, null, null, null, null, null, null, null)
 		{
 		}		
 

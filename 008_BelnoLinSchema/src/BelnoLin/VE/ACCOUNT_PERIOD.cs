@@ -10,7 +10,7 @@ namespace BelnoLin.VE
 	/// <summary>
 	/// Account period row for a site, with a lookup that finds the period containing a given date.
 	/// </summary>
-	public class ACCOUNT_PERIOD : _ACCOUNT_PERIOD
+	public partial class ACCOUNT_PERIOD : _ACCOUNT_PERIOD
 	{
 		public ACCOUNT_PERIOD(DatabaseConnection db) : base(db,null,null,null) {}
 

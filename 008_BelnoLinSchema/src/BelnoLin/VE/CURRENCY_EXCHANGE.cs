@@ -6,7 +6,7 @@ using BelnoLin.Schema;
 
 namespace BelnoLin.VE
 {
-	public class CURRENCY_EXCHANGE : _CURRENCY_EXCHANGE
+	public partial class CURRENCY_EXCHANGE : _CURRENCY_EXCHANGE
 	{
 		[NonSerialized]
 		private CURRENCY _Currency;
@@ -165,6 +165,6 @@ namespace BelnoLin.VE
 				}
 			}
 		}
-		public CURRENCY_EXCHANGE(DatabaseConnection db) : base(db) {}
+		public CURRENCY_EXCHANGE(DatabaseConnection db) : base(db, null, null, null) {}
 	}
 }

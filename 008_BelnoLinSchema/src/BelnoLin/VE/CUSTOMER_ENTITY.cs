@@ -27,7 +27,7 @@ namespace BelnoLin.VE
 			}
 		}
 
-		public CUSTOMER_ENTITY(DatabaseConnection db) : base(db) {}
+		public CUSTOMER_ENTITY(DatabaseConnection db) : base(db, null, null) {}
 		
 		protected override void BaseDomainObject_BeforeDatabaseInsert(object sender, DatabaseEventArgs args)
 		{

@@ -9,6 +9,6 @@ namespace BelnoLin.VE
 		/// <summary>
 		/// Adds nothing beyond the generated base type.
 		/// </summary>
-		public CUSTOMER_GROUP(DatabaseConnection db) : base(db) {}
+		public CUSTOMER_GROUP(DatabaseConnection db) : base(db, null) {}
 	}
 }

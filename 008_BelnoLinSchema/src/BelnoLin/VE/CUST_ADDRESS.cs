@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     /// Customer ship-to address. On insert it is numbered, must have a unique SHIPTO_ID per
     /// customer, and takes defaults from its customer.
     /// </summary>
-    public class CUST_ADDRESS : _CUST_ADDRESS
+    public partial class CUST_ADDRESS : _CUST_ADDRESS
     {
         #region Members
         private CUSTOMER _Customer;

@@ -12,7 +12,7 @@ namespace BelnoLin.VE
     public class CUST_CONTACT : _CUST_CONTACT
     {
         #region Constructors
-        public CUST_CONTACT(DatabaseConnection db) : base(db)
+        public CUST_CONTACT(DatabaseConnection db) : base(db, null, null)
         {
         }
 

@@ -6,7 +6,7 @@ namespace BelnoLin.VE
     public class CUST_GROUP_RELATION : _CUST_GROUP_RELATION
     {
         #region Constructors
-        public CUST_GROUP_RELATION(DatabaseConnection db) : base(db) { }
+        public CUST_GROUP_RELATION(DatabaseConnection db) : base(db, null, null) { }
         #endregion
     }
 }

@@ -7,6 +7,6 @@ namespace BelnoLin.VE {
     /// Allocation record for a customer order.
     /// </summary>
     public class CUST_ORDER_ALLOC:_CUST_ORDER_ALLOC {
-        public CUST_ORDER_ALLOC(DatabaseConnection db) : base(db) { }
+        public CUST_ORDER_ALLOC(DatabaseConnection db) : base(db, null, null, null, null, null, null, null) { }
     }
 }

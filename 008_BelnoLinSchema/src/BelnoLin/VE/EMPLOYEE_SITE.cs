@@ -36,7 +36,7 @@ namespace BelnoLin.VE
 		}
 
 		public EMPLOYEE_SITE(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null)
 		{
 		}
 		/* CustomerCodeEnd */

@@ -13,7 +13,7 @@ namespace BelnoLin.VE
 	{
 		/* CustomerCodeStart Constructors */
 		public ENTITY_SETTINGS(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null)
 		{
 		}
 		/* CustomerCodeEnd */

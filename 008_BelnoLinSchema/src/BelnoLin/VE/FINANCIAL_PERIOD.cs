@@ -13,7 +13,7 @@ namespace BelnoLin.VE
 	{
 		/* CustomerCodeStart Constructors */
 		public FINANCIAL_PERIOD(DatabaseConnection db)
-			: base(db)
+			: base(db, null, null, null)
 		{
 		}
 		/* CustomerCodeEnd */

@@ -8,7 +8,7 @@ namespace BelnoLin.VE
 {
     public class FIN_DIST_DETAIL : _FIN_DIST_DETAIL //derived class
     {
-        public FIN_DIST_DETAIL(DatabaseConnection db) : base(db)
+        public FIN_DIST_DETAIL(DatabaseConnection db) : base(db, null, null, null, null, null, null, null, null)
         { }
 
         /// <summary>

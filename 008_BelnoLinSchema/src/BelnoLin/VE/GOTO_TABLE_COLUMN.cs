@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class GOTO_TABLE_COLUMN : _GOTO_TABLE_COLUMN //derived class
 	{
 		
-	    public GOTO_TABLE_COLUMN(DatabaseConnection db) : base(db)
+	    public GOTO_TABLE_COLUMN(DatabaseConnection db) : base(db, null, null, null, null, null)
 	    {
 	        
 	    }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
 	public class GOTO_VMPGM : _GOTO_VMPGM //derived class
 	{
 		
-	    public GOTO_VMPGM(DatabaseConnection db) : base(db)
+	    public GOTO_VMPGM(DatabaseConnection db) : base(db, null, null)
 	    {
 	        
 	    }

@@ -5,6 +5,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class JOURNAL_DIM : _JOURNAL_DIM
     {
-        public JOURNAL_DIM(DatabaseConnection db) : base(db) { }
+        public JOURNAL_DIM(DatabaseConnection db) : base(db, null, null, null, null, null) { }
     }
 }

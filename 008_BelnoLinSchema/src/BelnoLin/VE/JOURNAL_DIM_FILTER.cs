@@ -7,6 +7,6 @@ namespace BelnoLin.VE
     /// </summary>
     public class JOURNAL_DIM_FILTER : _JOURNAL_DIM_FILTER
     {
-        public JOURNAL_DIM_FILTER(DatabaseConnection db) : base(db) { }
+        public JOURNAL_DIM_FILTER(DatabaseConnection db) : base(db, null, null, null) { }
     }
 }

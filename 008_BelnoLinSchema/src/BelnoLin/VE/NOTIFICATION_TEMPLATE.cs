@@ -7,7 +7,7 @@ namespace BelnoLin.VE
 		/// <summary>
 		/// Both key parts are left null here.
 		/// </summary>
-		public NOTIFICATION_TEMPLATE(BelnoLin.AllObjects.DatabaseConnection db) : base(db, null, null)
+		public NOTIFICATION_TEMPLATE(BelnoLin.DatabaseConnection db) : base(db, null, null)
 		{
 		}
 	}

@@ -7,7 +7,7 @@ namespace BelnoLin.VE
 		/// <summary>
 		/// All three key parts are left null here.
 		/// </summary>
-		public NOTIFICATION_TOKEN(BelnoLin.AllObjects.DatabaseConnection db) : base(db, null, null, null)
+		public NOTIFICATION_TOKEN(BelnoLin.DatabaseConnection db) : base(db, null, null, null)
 		{
 		}
 	}

@@ -5,7 +5,7 @@ namespace BelnoLin.VE
     /// three groups: site-only, part-only, and site-first with a fallback to the part. Either
     /// record may be null, and every getter then returns null rather than throwing.
     /// </summary>
-    public class PART_SITE_VIEW
+    public partial class PART_SITE_VIEW
     {
         public readonly PART_SITE PartSite;
         public readonly PART Part;

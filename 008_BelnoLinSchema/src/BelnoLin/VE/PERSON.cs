@@ -11,7 +11,7 @@ namespace BelnoLin.VE
         /// Maps the PERSON table; all behaviour comes from _PERSON.
         /// </summary>
         public PERSON( DatabaseConnection db )
-            :base( db )
+            :base( db, null )
         {
 
         }       

@@ -5,7 +5,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class PREFERENCES : _PREFERENCES
     {
-         public PREFERENCES( BelnoLin.AllObjects.DatabaseConnection db ): base( db )
+         public PREFERENCES( BelnoLin.DatabaseConnection db ): base( db, null, null, null )
         {
         
         }

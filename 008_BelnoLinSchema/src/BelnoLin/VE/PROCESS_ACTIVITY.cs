@@ -11,7 +11,7 @@ namespace BelnoLin.VE
         /// Maps the PROCESS_ACTIVITY table; behaviour comes from its base class.
         /// </summary>
         public PROCESS_ACTIVITY( DatabaseConnection db )
-            :base( db )
+            :base( db, null, null, null, null, null )
         {
 
         }                

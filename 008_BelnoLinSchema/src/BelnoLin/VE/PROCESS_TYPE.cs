@@ -11,7 +11,7 @@ namespace BelnoLin.VE
         /// Maps the PROCESS_TYPE table; behaviour comes from its base class.
         /// </summary>
         public PROCESS_TYPE( DatabaseConnection db )
-            :base( db )
+            :base( db, null, null )
         {
 
         }                

@@ -11,7 +11,7 @@ namespace BelnoLin.VE
         /// Maps the PROCESS_TYPE_LINE table; behaviour comes from its base class.
         /// </summary>
         public PROCESS_TYPE_LINE( DatabaseConnection db )
-            :base( db )
+            :base( db, null, null, null )
         {
 
         }                

@@ -7,6 +7,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class QUOTE_LINE_BILLING : _QUOTE_LINE_BILLING
 	{
-		public QUOTE_LINE_BILLING(DatabaseConnection db) : base(db) { }
+		public QUOTE_LINE_BILLING(DatabaseConnection db) : base(db, null, null, null) { }
 	}
 }

@@ -7,6 +7,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class QUOTE_ORDER_LINE : _QUOTE_ORDER_LINE
 	{
-		public QUOTE_ORDER_LINE(DatabaseConnection db) : base(db) { }
+		public QUOTE_ORDER_LINE(DatabaseConnection db) : base(db, null, null, null, null) { }
 	}
 }

@@ -19,7 +19,7 @@ namespace BelnoLin.VE
 		}
 		#endregion
 
-		public QUOTE_PRICING_BIN(Synergy.Database.DatabaseConnection db) : base(db) { }
+		public QUOTE_PRICING_BIN(BelnoLin.DatabaseConnection db) : base(db, null, null) { }
 
 		#region Save/Delete Overrides
 		#endregion Save/Delete Overrides

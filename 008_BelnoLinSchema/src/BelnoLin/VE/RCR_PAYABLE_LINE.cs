@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     /// </summary>
     public class RCR_PAYABLE_LINE : _RCR_PAYABLE_LINE
     {
-		public RCR_PAYABLE_LINE(Synergy.Database.DatabaseConnection db) : base(db) { }
+		public RCR_PAYABLE_LINE(BelnoLin.DatabaseConnection db) : base(db, null, null) { }
 		#region Custom Code
 		#endregion
     }

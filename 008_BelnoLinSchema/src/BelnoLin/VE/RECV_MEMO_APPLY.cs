@@ -2,7 +2,6 @@ using BelnoLin.AllObjects;
 using System;
 using System.Data;
 using static BelnoLin.VE.FormulaConstants;
-using BelnoLin.Functions;
 using MobileGeneratedFunctions = BelnoLin.Functions.MobileGeneratedFunctions;
 using BelnoLin.IFS.cust_addr;
 using static Functions.CommonFunctions;

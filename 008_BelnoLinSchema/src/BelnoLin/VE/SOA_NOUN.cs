@@ -1,9 +1,7 @@
 namespace BelnoLin.VE
 {
-    public class SOA_NOUN : _SOA_NOUN
+    public partial class SOA_NOUN : _SOA_NOUN
     {
-        //Overloaded constructor SOA_NOUN()
-        public SOA_NOUN(DatabaseConnection db) : base(db, null, null) { }
 
         /// <summary>
         /// True when at least one noun matches the ID and name with USE_GEN_SERVICE set to Y.

@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class USER_DIMENSION : _USER_DIMENSION
 	{
-		public USER_DIMENSION(DatabaseConnection db) : base(db) { }
+		public USER_DIMENSION(DatabaseConnection db) : base(db, null, null) { }
 	}
 }

@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class USER_DIMENSION_SETUP : _USER_DIMENSION_SETUP
 	{
-		public USER_DIMENSION_SETUP(DatabaseConnection db) : base(db) { }
+		public USER_DIMENSION_SETUP(DatabaseConnection db) : base(db, null) { }
 	}
 }

@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class USER_DIM_MAPPING : _USER_DIM_MAPPING
 	{
-		public USER_DIM_MAPPING(DatabaseConnection db) : base(db) { }
+		public USER_DIM_MAPPING(DatabaseConnection db) : base(db, null, null, null, null, null) { }
 	}
 }

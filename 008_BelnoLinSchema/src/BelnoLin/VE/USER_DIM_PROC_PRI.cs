@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class USER_DIM_PROC_PRI : _USER_DIM_PROC_PRI
 	{
-		public USER_DIM_PROC_PRI(DatabaseConnection db) : base(db) { }
+		public USER_DIM_PROC_PRI(DatabaseConnection db) : base(db, null, null, null) { }
 	}
 }

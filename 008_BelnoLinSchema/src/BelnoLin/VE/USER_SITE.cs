@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class USER_SITE : _USER_SITE
 	{
-		public USER_SITE(DatabaseConnection db) : base(db) { }
+		public USER_SITE(DatabaseConnection db) : base(db, null, null) { }
 	}
 }

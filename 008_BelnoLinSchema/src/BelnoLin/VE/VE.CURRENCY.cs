@@ -3,7 +3,7 @@ using BelnoLin.AllObjects;
 
 namespace BelnoLin.VE
 {
-    public class CURRENCY : _CURRENCY
+    public partial class CURRENCY : _CURRENCY
     {
         /// <summary>
         /// Key argument is null, so the key is set after construction.

@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class VENDOR_ENTITY : _VENDOR_ENTITY
 	{
-		public VENDOR_ENTITY(DatabaseConnection db) : base(db) { }
+		public VENDOR_ENTITY(DatabaseConnection db) : base(db, null, null) { }
 	}
 }

@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class VENDOR_GROUP : _VENDOR_GROUP
 	{
-		public VENDOR_GROUP(DatabaseConnection db) : base(db) { }
+		public VENDOR_GROUP(DatabaseConnection db) : base(db, null) { }
 	}
 }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     public class VEND_CONTACT : _VEND_CONTACT
     {
         #region Constructors
-        public VEND_CONTACT(DatabaseConnection db) : base(db) { }
+        public VEND_CONTACT(DatabaseConnection db) : base(db, null, null) { }
         #endregion
 
         protected override void BaseDomainObject_BeforeDatabaseInsert(object sender, DatabaseEventArgs args)

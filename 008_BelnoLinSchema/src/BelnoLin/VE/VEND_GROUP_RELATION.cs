@@ -8,6 +8,6 @@ namespace BelnoLin.VE
 	/// </summary>
 	public class VEND_GROUP_RELATION : _VEND_GROUP_RELATION
 	{
-		public VEND_GROUP_RELATION(DatabaseConnection db) : base(db) { }
+		public VEND_GROUP_RELATION(DatabaseConnection db) : base(db, null, null) { }
 	}
 }

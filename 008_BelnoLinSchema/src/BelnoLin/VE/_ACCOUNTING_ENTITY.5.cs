@@ -1304,7 +1304,7 @@ namespace BelnoLin.VE
 					objectArrayReturn.Add(data);
 					// This fires once per row while the reader is still open and before later rows
 					// are read.
-					if(OnLoadEvent != null) this.OnLoadEvent(data, new EventArgs());
+					if(OnLoadEvent != null) OnLoadEvent(data, new EventArgs());
 				} // End of while read
 				// This closes the reader explicitly before the using block disposes it.
 				dr.Close();
@@ -1312,7 +1312,7 @@ namespace BelnoLin.VE
 			cmd.Dispose();
 			// This fires once with the whole list after the reader is closed, even when no rows
 			// matched.
-			if(OnMultiLoadEvent != null) this.OnMultiLoadEvent(objectArrayReturn, new EventArgs());
+			if(OnMultiLoadEvent != null) OnMultiLoadEvent(objectArrayReturn, new EventArgs());
 			// The result is never null. When nothing matches, the list is empty.
 			return objectArrayReturn;
 		} // End of LoadBy()

@@ -27,7 +27,7 @@ namespace BelnoLin.VE
         /// The schema must be loaded before any query method runs, because every statement checks
         /// the schema for its columns. Null arguments leave the key fields unset.
         /// </summary>
-        public _BID_RATE_GROUP_CATEGORY(Database.DatabaseConnection db, string bidRateGroupId_, string bidRateCategoryId_) : base("BID_RATE_GROUP_CATEGORY", "VE")
+        public _BID_RATE_GROUP_CATEGORY(DatabaseConnection db, string bidRateGroupId_, string bidRateCategoryId_) : base("BID_RATE_GROUP_CATEGORY", "VE")
         {
             Database = db;
             LoadTableObjectSchema();

@@ -623,13 +623,13 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) { if (reader["UDF_LAYOUT_ID"] == DBNull.Value) { objectInstance._UDF_LAYOUT_ID = null; } else { objectInstance._UDF_LAYOUT_ID = (string)ConvertType(reader["UDF_LAYOUT_ID"], reader["UDF_LAYOUT_ID"].GetType(), typeof(string)); } }
 
 					list.Add(objectInstance);
-					if (this.OnLoadEvent != null) { OnLoadEvent(objectInstance, new EventArgs()); }
+					if (OnLoadEvent != null) { OnLoadEvent(objectInstance, new EventArgs()); }
 				}
 				reader.Close();
 			}
 
 			cmd.Dispose();
-			if (this.OnMultiLoadEvent != null) { OnMultiLoadEvent(list, new EventArgs()); }
+			if (OnMultiLoadEvent != null) { OnMultiLoadEvent(list, new EventArgs()); }
 			return list;
 		}
 

@@ -42,7 +42,7 @@ namespace BelnoLin.VE
         /// Arguments that are null leave their fields at null. The schema is loaded before any
         /// query is built, because every statement checks _TableObjectSchema.Fields.
         /// </summary>
-        public _DOCUMENT_REFERENCE(BelnoLin.AllObjects.DatabaseConnection db, String id_, String documentId_, decimal? lineNo_, String sourceType_)
+        public _DOCUMENT_REFERENCE(BelnoLin.DatabaseConnection db, String id_, String documentId_, decimal? lineNo_, String sourceType_)
             : base("DOCUMENT_REFERENCE", "VE")
     {
       Database = db;

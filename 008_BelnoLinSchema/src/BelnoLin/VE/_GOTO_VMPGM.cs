@@ -63,7 +63,7 @@ namespace BelnoLin.VE
         /// The schema is loaded before any key is set, since every query here checks
         /// _TableObjectSchema.Fields. A null key argument leaves its field null.
         /// </summary>
-        public _GOTO_VMPGM(BelnoLin.Schema.DatabaseConnection db,
+        public _GOTO_VMPGM(BelnoLin.DatabaseConnection db,
            string programId_, decimal? gotoId_)
             : base("GOTO_VMPGM", "VE")
         {

@@ -1086,8 +1086,8 @@ namespace BelnoLin.VE
  							obj._RET_COST_ZERO = (string)ConvertType(reader["RET_COST_ZERO"], reader["RET_COST_ZERO"].GetType(), typeof(string));
 					} 
 					results.Add(obj);
-					if (this.OnLoadEvent != null)
-					this.OnLoadEvent(obj, new System.EventArgs());
+					if (OnLoadEvent != null)
+					OnLoadEvent(obj, new System.EventArgs());
 				}
 				reader.Close();
 			}

@@ -10,7 +10,7 @@ using BelnoLin.Schema;
 namespace BelnoLin.VE
 {
     // Wrapper class for table NOTIFICATION_EMPLOYEE_DOC
-    public abstract class _NOTIFICATION_EMPLOYEE_DOC: BusinessObjects.AllObjects.BaseDomainObject
+    public abstract class _NOTIFICATION_EMPLOYEE_DOC: BelnoLin.AllObjects.BaseDomainObject
     {
         // Variables
         internal string _PROGRAM_ID;

@@ -325,8 +325,8 @@ namespace BelnoLin.VE
 
             // Both events are raised after the reader and command are released. They fire whether
             // or not a row was found, so a handler receives the placeholder when nothing matched.
-            if (this.OnLoadEvent != null) this.OnLoadEvent(part_site, new System.EventArgs());
-            if (this.OnSingleLoadEvent != null) this.OnSingleLoadEvent(part_site, new EventArgs());
+            if (OnLoadEvent != null) OnLoadEvent(part_site, new System.EventArgs());
+            if (OnSingleLoadEvent != null) OnSingleLoadEvent(part_site, new EventArgs());
             return part_site;
         }
     }

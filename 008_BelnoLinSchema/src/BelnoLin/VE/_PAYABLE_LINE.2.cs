@@ -561,10 +561,10 @@ namespace BelnoLin.VE
       // Both events are raised after the reader and command are released, and also when no row was
       // found. The returned object is the sender, and OnLoadEvent always runs before
       // OnSingleLoadEvent.
-      if(this.OnLoadEvent != null)
-        this.OnLoadEvent(payablelineReturn, new EventArgs());
-      if(this.OnSingleLoadEvent != null)
-        this.OnSingleLoadEvent(payablelineReturn, new EventArgs());
+      if(OnLoadEvent != null)
+        OnLoadEvent(payablelineReturn, new EventArgs());
+      if(OnSingleLoadEvent != null)
+        OnSingleLoadEvent(payablelineReturn, new EventArgs());
       // Never null: either the row read from the table or the fallback built at 23.
       return payablelineReturn;
     }

@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     /// <summary>
     /// Object generated for table: PAYABLE_LINE in Database.
     /// </summary>
-    public abstract class _PAYABLE_LINE : BelnoLin.AllObjects.BaseDomainObject
+    public abstract partial class _PAYABLE_LINE : BelnoLin.AllObjects.BaseDomainObject
     {
         #region Protected Data members
         /// <summary>

@@ -12,7 +12,7 @@ namespace BelnoLin.VE
 {
 	#region _SITE
 
-	public abstract class _SITE : BaseDomainObject	
+	public abstract partial class _SITE : BaseDomainObject	
 	{
 		#region Selects
 	

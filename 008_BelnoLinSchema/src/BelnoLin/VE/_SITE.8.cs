@@ -34,7 +34,7 @@ namespace BelnoLin.VE
 	/// 
 	/// <para>Natural Primary Keys:</para> <para>   ID Type:VARCHAR2, Size:30 - ID</para>
 	/// </summary>
-	public abstract partial class _SITE : BusinessObjects.AllObjects.BaseDomainObject
+	public abstract partial class _SITE : BelnoLin.AllObjects.BaseDomainObject
 	{
 		/// <summary>
 		///  Delete a row from the database table using supplied transaction (Do Not Use).

@@ -102,14 +102,14 @@ namespace BelnoLin.VE
       stringBldr.Append("SELECT COUNT(*) ");
       stringBldr.Append("FROM USER_DIMENSION_SETUP ");
 
-      BusinessObjects.Schema.FieldObjectDefinition fieldDef;
+      BelnoLin.Schema.FieldObjectDefinition fieldDef;
       string varAppend = string.Empty;
 
       // If the schema lacks DIMENSION, no WHERE clause is added and the count covers the whole
       // table.
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
 
         if (varAppend == string.Empty) varAppend = "WHERE"; else varAppend = "AND";
 
@@ -161,12 +161,12 @@ namespace BelnoLin.VE
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL")) stringBldr.Append(",DIMENSION_LABEL ");
       stringBldr.Append("FROM USER_DIMENSION_SETUP ");
 
-      BusinessObjects.Schema.FieldObjectDefinition fieldDef;
+      BelnoLin.Schema.FieldObjectDefinition fieldDef;
       string varAppend = string.Empty;
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
 
         if (varAppend == string.Empty) varAppend = "WHERE"; else varAppend = "AND";
 
@@ -260,12 +260,12 @@ namespace BelnoLin.VE
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL")) stringBldr.Append(",DIMENSION_LABEL ");
       stringBldr.Append("FROM USER_DIMENSION_SETUP ");
 
-      BusinessObjects.Schema.FieldObjectDefinition fieldDef;
+      BelnoLin.Schema.FieldObjectDefinition fieldDef;
       string varAppend = string.Empty;
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
 
         if (dataObj.DIMENSION != null)
         {
@@ -276,7 +276,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
 
         if (dataObj.DIMENSION_LABEL != null)
         {
@@ -365,12 +365,12 @@ namespace BelnoLin.VE
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL")) stringBldr.Append(",DIMENSION_LABEL ");
       stringBldr.Append("FROM USER_DIMENSION_SETUP ");
 
-      BusinessObjects.Schema.FieldObjectDefinition fieldDef;
+      BelnoLin.Schema.FieldObjectDefinition fieldDef;
       string varAppend = string.Empty;
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
 
         if (dataObj.DIMENSION != null)
         {
@@ -381,7 +381,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
 
         if (dataObj.DIMENSION_LABEL != null)
         {
@@ -458,7 +458,7 @@ namespace BelnoLin.VE
         stringBldr.AppendFormat("WHERE DIMENSION = {0}DIMENSION ", ParameterPrefix);
         // This lookup indexes Fields directly with no ContainsKey check, unlike the select
         // methods, so it requires DIMENSION in the schema.
-        BusinessObjects.Schema.FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["DIMENSION"];
+        BelnoLin.Schema.FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["DIMENSION"];
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION));
       }
 
@@ -485,13 +485,13 @@ namespace BelnoLin.VE
       stringBldr.Append("UPDATE USER_DIMENSION_SETUP ");
 
       bool varComma = false; //for flagging
-      BusinessObjects.Schema.FieldObjectDefinition fieldDef;
+      BelnoLin.Schema.FieldObjectDefinition fieldDef;
 
       // If DIMENSION_LABEL is missing from the schema or excluded by DNUFields, no SET clause is
       // produced and the statement lacks one.
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL") && !DNUFields.Contains("DIMENSION_LABEL"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
 
         // The arguments are swapped relative to the other format calls: {1} takes "SET" for the
         // first column and "," afterwards, and {0} takes the parameter prefix.
@@ -508,7 +508,7 @@ namespace BelnoLin.VE
       else
       {
         stringBldr.AppendFormat("WHERE DIMENSION = {0}DIMENSION ", ParameterPrefix);
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION));
       }
 
@@ -531,7 +531,7 @@ namespace BelnoLin.VE
 
       System.Text.StringBuilder stringBldr = new System.Text.StringBuilder();
 
-      BusinessObjects.Schema.FieldObjectDefinition fieldDef;
+      BelnoLin.Schema.FieldObjectDefinition fieldDef;
 
       stringBldr.Append("INSERT INTO USER_DIMENSION_SETUP ( ");
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION")) stringBldr.Append("DIMENSION ");
@@ -544,14 +544,14 @@ namespace BelnoLin.VE
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
         stringBldr.AppendFormat(" {0}DIMENSION ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION));
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL"))
       {
-        fieldDef = (BusinessObjects.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
         stringBldr.AppendFormat(", {0}DIMENSION_LABEL ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION_LABEL));
       }

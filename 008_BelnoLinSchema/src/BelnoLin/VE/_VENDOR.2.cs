@@ -110,6 +110,7 @@ namespace BelnoLin.VE {
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")){SQL.Append(",USER_8 ");}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")){SQL.Append(",USER_9 ");}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")){SQL.Append(",USER_10 ");}
+			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")){SQL.Append(",ENTITY_ID ");}
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")){SQL.Append(",DEF_PAYB_ACCT_ID ");}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")){SQL.Append(",UDF_LAYOUT_ID ");}
 			if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")){SQL.Append(",ARRIVAL_CODE ");}
@@ -284,6 +285,7 @@ namespace BelnoLin.VE {
 				if (_TableObjectSchema.Fields.ContainsKey("USER_8")){if (rdr["USER_8"] == DBNull.Value){ tmpVENDOR._USER_8 = null; } else{tmpVENDOR._USER_8 = (string)ConvertType(rdr["USER_8"], rdr["USER_8"].GetType(), typeof(string));}}
 				if (_TableObjectSchema.Fields.ContainsKey("USER_9")){if (rdr["USER_9"] == DBNull.Value){ tmpVENDOR._USER_9 = null; } else{tmpVENDOR._USER_9 = (string)ConvertType(rdr["USER_9"], rdr["USER_9"].GetType(), typeof(string));}}
 				if (_TableObjectSchema.Fields.ContainsKey("USER_10")){if (rdr["USER_10"] == DBNull.Value){ tmpVENDOR._USER_10 = null; } else{tmpVENDOR._USER_10 = (string)ConvertType(rdr["USER_10"], rdr["USER_10"].GetType(), typeof(string));}}
+				if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")){if (rdr["ENTITY_ID"] == DBNull.Value){ tmpVENDOR._ENTITY_ID = null; } else{tmpVENDOR._ENTITY_ID = (string)ConvertType(rdr["ENTITY_ID"], rdr["ENTITY_ID"].GetType(), typeof(string));}}
 				if (_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")){if (rdr["DEF_PAYB_ACCT_ID"] == DBNull.Value){ tmpVENDOR._DEF_PAYB_ACCT_ID = null; } else{tmpVENDOR._DEF_PAYB_ACCT_ID = (string)ConvertType(rdr["DEF_PAYB_ACCT_ID"], rdr["DEF_PAYB_ACCT_ID"].GetType(), typeof(string));}}
 				if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")){if (rdr["UDF_LAYOUT_ID"] == DBNull.Value){ tmpVENDOR._UDF_LAYOUT_ID = null; } else{tmpVENDOR._UDF_LAYOUT_ID = (string)ConvertType(rdr["UDF_LAYOUT_ID"], rdr["UDF_LAYOUT_ID"].GetType(), typeof(string));}}
 				if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")){if (rdr["ARRIVAL_CODE"] == DBNull.Value){ tmpVENDOR._ARRIVAL_CODE = null; } else{tmpVENDOR._ARRIVAL_CODE = (string)ConvertType(rdr["ARRIVAL_CODE"], rdr["ARRIVAL_CODE"].GetType(), typeof(string));}}

@@ -11,7 +11,7 @@ namespace BelnoLin.VE
     /// Base for VENDOR that builds and runs a select-by-example query against the VENDOR table and
     /// maps each row into a VENDOR object.
     /// </summary>
-    public abstract class _VENDOR : BaseDomainObject
+    public abstract partial class _VENDOR : BaseDomainObject
     {
 /// <summary>
 /// Every non-null field on dataObj becomes an equality filter joined with AND, and appendSqlWhere,
@@ -87,6 +87,7 @@ public List<VENDOR> LoadBy(VENDOR dataObj, string appendSqlWhere)
 	if (this._TableObjectSchema.Fields.ContainsKey("USER_8")) sbSQL.Append(",USER_8 ");
 	if (this._TableObjectSchema.Fields.ContainsKey("USER_9")) sbSQL.Append(",USER_9 ");
 	if (this._TableObjectSchema.Fields.ContainsKey("USER_10")) sbSQL.Append(",USER_10 ");
+	if (this._TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) sbSQL.Append(",ENTITY_ID ");
 	if (this._TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")) sbSQL.Append(",DEF_PAYB_ACCT_ID ");
 	if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sbSQL.Append(",UDF_LAYOUT_ID ");
 	if (this._TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")) sbSQL.Append(",ARRIVAL_CODE ");
@@ -912,6 +913,19 @@ public List<VENDOR> LoadBy(VENDOR dataObj, string appendSqlWhere)
 				appendWhere = "AND";
 			sbSQL.AppendFormat("{0} USER_10 = {1}USER_10 ", appendWhere, this.ParameterPrefix);
 			newCommand.Parameters.Add(this.GetParameter(fld, dataObj.USER_10));
+		}
+	}
+	if ((this._TableObjectSchema.Fields.ContainsKey("ENTITY_ID")))
+	{
+		fld = _TableObjectSchema.Fields["ENTITY_ID"];
+		if ((dataObj.ENTITY_ID != null))
+		{
+			if ((appendWhere == string.Empty))
+				appendWhere = "WHERE";
+			else
+				appendWhere = "AND";
+			sbSQL.AppendFormat("{0} ENTITY_ID = {1}ENTITY_ID ", appendWhere, this.ParameterPrefix);
+			newCommand.Parameters.Add(this.GetParameter(fld, dataObj.ENTITY_ID));
 		}
 	}
 	if ((this._TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")))
@@ -2317,6 +2331,17 @@ public List<VENDOR> LoadBy(VENDOR dataObj, string appendSqlWhere)
 					newDataObj._USER_10 = ((string)(ConvertType(dr["USER_10"], dr["USER_10"].GetType(), typeof(string))));
 				}
 			}
+			if ((this._TableObjectSchema.Fields.ContainsKey("ENTITY_ID")))
+			{
+				if ((dr["ENTITY_ID"] == System.DBNull.Value))
+				{
+					newDataObj._ENTITY_ID = null;
+				}
+				else
+				{
+					newDataObj._ENTITY_ID = ((string)(ConvertType(dr["ENTITY_ID"], dr["ENTITY_ID"].GetType(), typeof(string))));
+				}
+			}
 			if ((this._TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")))
 			{
 				if ((dr["DEF_PAYB_ACCT_ID"] == System.DBNull.Value))
@@ -2938,8 +2963,8 @@ public List<VENDOR> LoadBy(VENDOR dataObj, string appendSqlWhere)
 			dataObjState.Add(newDataObj);
 			// The per-row event fires after the object is fully populated and already in the
 			// result list. No event fires for a row that failed to map.
-			if ((this.OnLoadEvent != null))
-				this.OnLoadEvent(newDataObj, new EventArgs());
+			if ((OnLoadEvent != null))
+				OnLoadEvent(newDataObj, new EventArgs());
 		}
 		// Closing here happens before the command is disposed. The using block also disposes the
 		// reader.
@@ -2950,8 +2975,8 @@ public List<VENDOR> LoadBy(VENDOR dataObj, string appendSqlWhere)
 	newCommand.Dispose();
 	// Fires once per call with the complete list, including when the list is empty, and after all
 	// per-row events.
-	if ((this.OnMultiLoadEvent != null))
-		this.OnMultiLoadEvent(dataObjState, new EventArgs());
+	if ((OnMultiLoadEvent != null))
+		OnMultiLoadEvent(dataObjState, new EventArgs());
 	// The caller owns the returned list. It is built fresh on each call and not kept by this
 	// object.
 	return dataObjState;

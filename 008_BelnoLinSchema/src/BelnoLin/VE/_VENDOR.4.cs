@@ -71,6 +71,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sb.Append(",USER_8 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sb.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sb.Append(",USER_10 ");
+			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) sb.Append(",ENTITY_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")) sb.Append(",DEF_PAYB_ACCT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sb.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")) sb.Append(",ARRIVAL_CODE ");
@@ -537,6 +538,13 @@ namespace BelnoLin.VE
 					cmd.Parameters.Add(this.GetParameter(column,dataObj.USER_10));
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) { column = _TableObjectSchema.Fields["ENTITY_ID"];
+				if(dataObj.ENTITY_ID!=null){
+					if (conjector==string.Empty) conjector="WHERE"; else conjector="AND";
+					sb.AppendFormat("{0} ENTITY_ID LIKE {1}ENTITY_ID ",conjector,ParameterPrefix);
+					cmd.Parameters.Add(this.GetParameter(column,dataObj.ENTITY_ID));
+				}
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")) { column = _TableObjectSchema.Fields["DEF_PAYB_ACCT_ID"];
 				if(dataObj.DEF_PAYB_ACCT_ID!=null){
 					if (conjector==string.Empty) conjector="WHERE"; else conjector="AND";
@@ -996,6 +1004,7 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("USER_8")) { if(reader["USER_8"]==System.DBNull.Value) dataObject._USER_8=null;  else  dataObject._USER_8=(System.String)ConvertType(reader["USER_8"],reader["USER_8"].GetType(),typeof(System.String));   }
 					if (_TableObjectSchema.Fields.ContainsKey("USER_9")) { if(reader["USER_9"]==System.DBNull.Value) dataObject._USER_9=null;  else  dataObject._USER_9=(System.String)ConvertType(reader["USER_9"],reader["USER_9"].GetType(),typeof(System.String));   }
 					if (_TableObjectSchema.Fields.ContainsKey("USER_10")) { if(reader["USER_10"]==System.DBNull.Value) dataObject._USER_10=null;  else  dataObject._USER_10=(System.String)ConvertType(reader["USER_10"],reader["USER_10"].GetType(),typeof(System.String));   }
+					if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) { if(reader["ENTITY_ID"]==System.DBNull.Value) dataObject._ENTITY_ID=null;  else  dataObject._ENTITY_ID=(System.String)ConvertType(reader["ENTITY_ID"],reader["ENTITY_ID"].GetType(),typeof(System.String));   }
 					if (_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")) { if(reader["DEF_PAYB_ACCT_ID"]==System.DBNull.Value) dataObject._DEF_PAYB_ACCT_ID=null;  else  dataObject._DEF_PAYB_ACCT_ID=(System.String)ConvertType(reader["DEF_PAYB_ACCT_ID"],reader["DEF_PAYB_ACCT_ID"].GetType(),typeof(System.String));   }
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) { if(reader["UDF_LAYOUT_ID"]==System.DBNull.Value) dataObject._UDF_LAYOUT_ID=null;  else  dataObject._UDF_LAYOUT_ID=(System.String)ConvertType(reader["UDF_LAYOUT_ID"],reader["UDF_LAYOUT_ID"].GetType(),typeof(System.String));   }
 					if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")) { if(reader["ARRIVAL_CODE"]==System.DBNull.Value) dataObject._ARRIVAL_CODE=null;  else  dataObject._ARRIVAL_CODE=(System.String)ConvertType(reader["ARRIVAL_CODE"],reader["ARRIVAL_CODE"].GetType(),typeof(System.String));   }

@@ -5,7 +5,6 @@ namespace BelnoLin.VE {
 
     using BelnoLin.AllObjects;
     using BelnoLin.Schema;
-    using Database = BelnoLin.DB.Database;
 
     public abstract partial class _VENDOR : BaseDomainObject {
 
@@ -105,6 +104,7 @@ namespace BelnoLin.VE {
             if(_TableObjectSchema.Fields.ContainsKey("USER_8")) Sql.Append(",USER_8 ");
             if(_TableObjectSchema.Fields.ContainsKey("USER_9")) Sql.Append(",USER_9 ");
             if(_TableObjectSchema.Fields.ContainsKey("USER_10")) Sql.Append(",USER_10 ");
+            if(_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) Sql.Append(",ENTITY_ID ");
             if(_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")) Sql.Append(",DEF_PAYB_ACCT_ID ");
             if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) Sql.Append(",UDF_LAYOUT_ID ");
             if(_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")) Sql.Append(",ARRIVAL_CODE ");
@@ -547,6 +547,12 @@ namespace BelnoLin.VE {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_10"];
                 Sql.AppendFormat(", {0}USER_10 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_10)); 
+            }
+
+            if(_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) {
+                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"];
+                Sql.AppendFormat(", {0}ENTITY_ID ", ParameterPrefix);
+                SQLCMD.Parameters.Add(GetParameter(fieldDef, _ENTITY_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")) {

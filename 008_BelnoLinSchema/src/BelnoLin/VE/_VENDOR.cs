@@ -89,25 +89,25 @@ namespace BelnoLin.VE
 			// OnSaveEvent fires before the write and OnAfterSaveEvent only after it returns, so an
 			// exception during the save skips the after-save handlers.
 			if (OnSaveEvent != null)
-				this.OnSaveEvent(this, new System.EventArgs());
+				OnSaveEvent(this, new System.EventArgs());
 
 			// The null overload leaves the row state to the base save; the typed overload below
 			// passes an explicit state instead.
 			this.Save(null);
 
 			if (OnAfterSaveEvent != null)
-				this.OnAfterSaveEvent(this, new System.EventArgs());
+				OnAfterSaveEvent(this, new System.EventArgs());
 		}
 		
 		public void Save(System.Data.DataRowState rowState)
 		{
 			if (OnSaveEvent != null)
-				this.OnSaveEvent(this, new System.EventArgs());
+				OnSaveEvent(this, new System.EventArgs());
 
 			this.Save((System.Data.DataRowState?)rowState);
 
 			if (OnAfterSaveEvent != null)
-				this.OnAfterSaveEvent(this, new System.EventArgs());
+				OnAfterSaveEvent(this, new System.EventArgs());
 		}
 		#endregion Save Method
 

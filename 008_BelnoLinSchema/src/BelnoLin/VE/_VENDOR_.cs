@@ -94,6 +94,7 @@ namespace BelnoLin.VE
         internal string _USER_8 = null; 
         internal string _USER_9 = null; 
         internal string _USER_10 = null; 
+        internal string _ENTITY_ID = null; 
         internal string _DEF_PAYB_ACCT_ID = null; 
         internal string _UDF_LAYOUT_ID = null; 
         internal string _ARRIVAL_CODE = null; 
@@ -708,6 +709,12 @@ namespace BelnoLin.VE
         {            
         	get { return _USER_10; }
             set { _USER_10 = value; NotifyChanged("USER_10"); }
+        }
+        
+        public string ENTITY_ID
+        {            
+        	get { return _ENTITY_ID; }
+            set { _ENTITY_ID = value; NotifyChanged("ENTITY_ID"); }
         }
         
         /// <summary>

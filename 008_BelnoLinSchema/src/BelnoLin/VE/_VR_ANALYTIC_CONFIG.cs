@@ -9,7 +9,7 @@ namespace BelnoLin.VE {
 	/// <summary>
 	/// Holds one VR_ANALYTIC_CONFIG row as typed fields. Nullable fields map database NULL to null.
 	/// </summary>
-	public abstract class _VR_ANALYTIC_CONFIG : BaseDomainObject {
+	public abstract partial class _VR_ANALYTIC_CONFIG : BaseDomainObject {
 		internal string _ID;
 		internal string _DESCRIPTION;
 		internal decimal? _SCOPE_TYPE;

@@ -201,7 +201,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		/// <param name="db">DatabaseConnection object</param>
 		/// <param name="id_">Initial value for the ID property.</param>
-		public _VR_GRID_CONFIG(Infrastructure.DatabaseConnection db, string id_)
+		public _VR_GRID_CONFIG(BelnoLin.DatabaseConnection db, string id_)
 			: base("VR_GRID_CONFIG", "VE")
 		{
 			// The connection is assigned before the schema is loaded, and every query below

@@ -1554,7 +1554,7 @@ namespace BelnoLin.VE
 
                     dataObjects.Add(dtObj);
 
-                    if (OnLoadEvent != null) this.OnLoadEvent(dtObj, new System.EventArgs());
+                    if (OnLoadEvent != null) OnLoadEvent(dtObj, new System.EventArgs());
                 }
 
                 rdr.Close();
@@ -1562,7 +1562,7 @@ namespace BelnoLin.VE
 
             selectCmd.Dispose();
 
-            if (OnMultiLoadEvent != null) this.OnMultiLoadEvent(dataObjects, new System.EventArgs());
+            if (OnMultiLoadEvent != null) OnMultiLoadEvent(dataObjects, new System.EventArgs());
 
             return dataObjects;
         }

@@ -10,7 +10,7 @@ namespace BelnoLin.VE
 /// ID calls NotifyChanged with the column name, so the name passed there must match the column name
 /// for change tracking to reach the right field.
 /// </summary>
-public abstract class _V_HISTORY : BaseDomainObject
+public abstract partial class _V_HISTORY : BaseDomainObject
   {
     #region Data Members
     internal string _ID;

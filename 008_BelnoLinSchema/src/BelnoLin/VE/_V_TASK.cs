@@ -12,7 +12,7 @@ namespace BelnoLin.VE
 	/// Base record for one V_TASK row in the VE schema. Setters report each change by column name,
 	/// and saves raise static events shared by every instance.
 	/// </summary>
-	public abstract class _V_TASK : BaseDomainObject
+	public abstract partial class _V_TASK : BaseDomainObject
 	{
 		#region Events
 		/// <summary>

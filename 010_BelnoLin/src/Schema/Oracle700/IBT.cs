@@ -24,7 +24,7 @@ namespace BelnoLin.Schema.Oracle700
             {
                 // The version numbers and engine type must match the Oracle700 namespace this
                 // layout sits in.
-                return new BelnoLin.Persistance.ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle);
+                return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle);
             }
         }
         public string TableName

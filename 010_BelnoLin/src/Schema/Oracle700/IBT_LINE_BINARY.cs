@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle700
         {
             get
             {
-                return new BelnoLin.Persistance.ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle);
+                return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle);
             }
         }
         public string TableName

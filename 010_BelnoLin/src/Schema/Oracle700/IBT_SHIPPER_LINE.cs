@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle700
         private static SortedList<string,FieldObjectDefinition> ret;
         #region iTableObjectSchema Members
 
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             // A new ObjectVersion is built on every read. Callers that compare versions must
             // compare by value, not by reference.

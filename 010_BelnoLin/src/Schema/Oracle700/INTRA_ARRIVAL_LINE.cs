@@ -12,7 +12,7 @@ namespace BelnoLin.Schema.Oracle700
         private static SortedList<string,FieldObjectDefinition> ret;
         #region iTableObjectSchema Members
 
-        public BelnoLin.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
             get { return new ObjectVersion(7,0,0,EngineTypeEnum.Oracle); }
         }

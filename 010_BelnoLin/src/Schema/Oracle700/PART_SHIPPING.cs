@@ -18,7 +18,7 @@ namespace BelnoLin.Schema.Oracle700
         {
             // A new ObjectVersion is built on every read, marking this description as engine
             // version 7.0.0 on Oracle.
-            get { return new ObjectVersion(7, 0, 0, Data.EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle); }
         }
 
         /// <summary>

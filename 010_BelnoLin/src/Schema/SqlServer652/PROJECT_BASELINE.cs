@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.SqlServer652
 
         public ObjectVersion ObjectVersion
         {
-            get { return new BelnoLin.ObjectVersion(6, 5, 2, BelnoLin.EngineTypeEnum.SqlServer); }
+            get { return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer); }
         }
 
         public string TableName

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.SqlServer652
 		{
 			get
 			{
-				return new ObjectVersion(6,5,2, BelnoLin.EngineTypeEnum.SqlServer);
+				return new ObjectVersion(6,5,2, EngineTypeEnum.SqlServer);
 			}
 		}
 

@@ -6,12 +6,12 @@ namespace BelnoLin.Schema.SqlServer652
 	/// <summary>
 	/// Class RECV_LINE_BINARY.
 	/// </summary>
-	public class RECV_LINE_BINARY : BelnoLin.iTableObjectSchema
+	public class RECV_LINE_BINARY : iTableObjectSchema
 	{
 		/// <summary>
 		/// Column map shared by all instances and built lazily on the first Fields read.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<System.String, BelnoLin.FieldObjectDefinition> ret;
+		private static System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> ret;
 
 
 
@@ -19,11 +19,11 @@ namespace BelnoLin.Schema.SqlServer652
 		/// Gets the object version.
 		/// </summary>
 		/// <value>The object version.</value>
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new ObjectVersion(6, 5, 2, BelnoLin.EngineTypeEnum.SqlServer);
+				return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer);
 			}
 		}
 
@@ -43,23 +43,23 @@ namespace BelnoLin.Schema.SqlServer652
 		/// Gets the fields.
 		/// </summary>
 		/// <value>The fields.</value>
-		public System.Collections.Generic.SortedList<System.String, BelnoLin.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> Fields
 		{
 			get
 			{
 				if (ret == null)
 				{
-					ret = new System.Collections.Generic.SortedList<System.String, BelnoLin.FieldObjectDefinition>();
+					ret = new System.Collections.Generic.SortedList<System.String, FieldObjectDefinition>();
 
 					// INVOICE_ID, RECV_LINE_NO and TYPE together form the key, so one line can
 					// hold one binary entry for each TYPE value.
-					ret.Add("INVOICE_ID", new BelnoLin.FieldObjectDefinition("INVOICE_ID", System.Type.GetType("System.String"), 22, true, 15));
-					ret.Add("RECV_LINE_NO", new BelnoLin.FieldObjectDefinition("RECV_LINE_NO", System.Type.GetType("System.Decimal"), 16, true, 5));
-					ret.Add("TYPE", new BelnoLin.FieldObjectDefinition("TYPE", System.Type.GetType("System.String"), 3, true, 1));
+					ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", System.Type.GetType("System.String"), 22, true, 15));
+					ret.Add("RECV_LINE_NO", new FieldObjectDefinition("RECV_LINE_NO", System.Type.GetType("System.Decimal"), 16, true, 5));
+					ret.Add("TYPE", new FieldObjectDefinition("TYPE", System.Type.GetType("System.String"), 3, true, 1));
 					// The size is int.MaxValue because the byte content has no fixed limit.
-					ret.Add("BITS", new BelnoLin.FieldObjectDefinition("BITS", System.Type.GetType("System.Byte[]"), 7, false, int.MaxValue));
+					ret.Add("BITS", new FieldObjectDefinition("BITS", System.Type.GetType("System.Byte[]"), 7, false, int.MaxValue));
 					// BITS_LENGTH is kept separately from BITS and is not part of the key.
-					ret.Add("BITS_LENGTH", new BelnoLin.FieldObjectDefinition("BITS_LENGTH", System.Type.GetType("System.Decimal"), 8, false, 10));
+					ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", System.Type.GetType("System.Decimal"), 8, false, 10));
 				}
 				return ret;
 			}

@@ -6,12 +6,12 @@ namespace BelnoLin.Schema.SqlServer652
 	/// <summary>
 	/// Class REQ_TRC_CTL.
 	/// </summary>
-	public class REQ_TRC_CTL : BelnoLin.iTableObjectSchema
+	public class REQ_TRC_CTL : iTableObjectSchema
 	{
 		/// <summary>
 		/// Column map shared by all instances and built lazily on the first Fields read.
 		/// </summary>
-		private static System.Collections.Generic.SortedList<System.String, BelnoLin.FieldObjectDefinition> ret;
+		private static System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> ret;
 
 
 
@@ -19,11 +19,11 @@ namespace BelnoLin.Schema.SqlServer652
 		/// Gets the object version.
 		/// </summary>
 		/// <value>The object version.</value>
-		public BelnoLin.ObjectVersion ObjectVersion
+		public ObjectVersion ObjectVersion
 		{
 			get
 			{
-				return new ObjectVersion(6, 5, 2, BelnoLin.EngineTypeEnum.SqlServer);
+				return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer);
 			}
 		}
 
@@ -43,25 +43,25 @@ namespace BelnoLin.Schema.SqlServer652
 		/// Gets the fields.
 		/// </summary>
 		/// <value>The fields.</value>
-		public System.Collections.Generic.SortedList<System.String, BelnoLin.FieldObjectDefinition> Fields
+		public System.Collections.Generic.SortedList<System.String, FieldObjectDefinition> Fields
 		{
 			get
 			{
 				if (ret == null)
 				{
-					ret = new System.Collections.Generic.SortedList<System.String, BelnoLin.FieldObjectDefinition>();
+					ret = new System.Collections.Generic.SortedList<System.String, FieldObjectDefinition>();
 
 					// The seven key columns here use the same names and sizes as the first seven
 					// in REQUIREMENT. That lets a row here be matched to one requirement.
-					ret.Add("WORKORDER_TYPE", new BelnoLin.FieldObjectDefinition("WORKORDER_TYPE", System.Type.GetType("System.String"), 3, true, 1));
-					ret.Add("WORKORDER_BASE_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_BASE_ID", System.Type.GetType("System.String"), 22, true, 30));
-					ret.Add("WORKORDER_LOT_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_LOT_ID", System.Type.GetType("System.String"), 22, true, 3));
-					ret.Add("WORKORDER_SPLIT_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_SPLIT_ID", System.Type.GetType("System.String"), 22, true, 3));
-					ret.Add("WORKORDER_SUB_ID", new BelnoLin.FieldObjectDefinition("WORKORDER_SUB_ID", System.Type.GetType("System.String"), 22, true, 3));
-					ret.Add("OPERATION_SEQ_NO", new BelnoLin.FieldObjectDefinition("OPERATION_SEQ_NO", System.Type.GetType("System.Decimal"), 16, true, 5));
-					ret.Add("PIECE_NO", new BelnoLin.FieldObjectDefinition("PIECE_NO", System.Type.GetType("System.Decimal"), 16, true, 5));
+					ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", System.Type.GetType("System.String"), 3, true, 1));
+					ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", System.Type.GetType("System.String"), 22, true, 30));
+					ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", System.Type.GetType("System.String"), 22, true, 3));
+					ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", System.Type.GetType("System.String"), 22, true, 3));
+					ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", System.Type.GetType("System.String"), 22, true, 3));
+					ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", System.Type.GetType("System.Decimal"), 16, true, 5));
+					ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO", System.Type.GetType("System.Decimal"), 16, true, 5));
 					// OWNER_ID is the only column outside the key.
-					ret.Add("OWNER_ID", new BelnoLin.FieldObjectDefinition("OWNER_ID", System.Type.GetType("System.String"), 22, false, 15));
+					ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", System.Type.GetType("System.String"), 22, false, 15));
 				}
 				return ret;
 			}

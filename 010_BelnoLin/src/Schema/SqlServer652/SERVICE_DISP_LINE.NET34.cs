@@ -17,12 +17,12 @@ namespace BelnoLin.Schema.SqlServer652
         /// </summary>
         private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = null;
         
-        public Synergy.DatabaseEngine.Schemas.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
 			get{
                 // A new ObjectVersion is built on each read, so callers never share or change one
                 // version object.
-                return new Synergy.DatabaseEngine.Schemas.ObjectVersion(6, 5, 2, Synergy.DatabaseEngine.Schemas.EngineTypeEnum.SqlServer);
+                return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer);
             }
         }
         

@@ -12,10 +12,10 @@ namespace BelnoLin.Schema.SqlServer652
     {
         private static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = null;
         
-        public Synergy.DatabaseEngine.Schemas.ObjectVersion ObjectVersion
+        public ObjectVersion ObjectVersion
         {
 			get{
-                return new Synergy.DatabaseEngine.Schemas.ObjectVersion(6, 5, 2, Synergy.DatabaseEngine.Schemas.EngineTypeEnum.SqlServer);
+                return new ObjectVersion(6, 5, 2, EngineTypeEnum.SqlServer);
             }
         }
         

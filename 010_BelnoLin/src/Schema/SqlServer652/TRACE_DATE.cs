@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of the TRACE_DATE table for the 6.5.2 SQL Server layout. PART_ID and DATE_NAME are the
 /// two key columns, so one part can hold several named dates.
 /// </summary>
-public class TRACE_DATE:BelnoLin.iTableObjectSchema
+public class TRACE_DATE:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRACE_DOCUMENTS. TRACE_ID and REFERENCE together form the key, so one trace can carry
 /// several document references.
 /// </summary>
-public class TRACE_DOCUMENTS:BelnoLin.iTableObjectSchema
+public class TRACE_DOCUMENTS:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRACE_HISTORY. The key is PART_ID, TRACE_ID and CREATE_DATE, so one trace can have
 /// several history rows as long as their creation times differ.
 /// </summary>
-public class TRACE_HISTORY:BelnoLin.iTableObjectSchema
+public class TRACE_HISTORY:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

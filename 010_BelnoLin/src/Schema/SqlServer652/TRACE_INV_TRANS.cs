@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRACE_INV_TRANS. Each row ties a part and trace to one transaction through the
 /// three-column key PART_ID, TRACE_ID and TRANSACTION_ID.
 /// </summary>
-public class TRACE_INV_TRANS:BelnoLin.iTableObjectSchema
+public class TRACE_INV_TRANS:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

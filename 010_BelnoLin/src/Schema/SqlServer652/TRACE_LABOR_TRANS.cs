@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRACE_LABOR_TRANS. It has the same key and columns as TRACE_INV_TRANS except that
 /// COSTED_QTY is absent.
 /// </summary>
-public class TRACE_LABOR_TRANS:BelnoLin.iTableObjectSchema
+public class TRACE_LABOR_TRANS:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

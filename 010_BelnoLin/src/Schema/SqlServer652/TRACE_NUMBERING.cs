@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRACE_NUMBERING, keyed by ID alone. NUMBERING_ID in TRACE_PROFILE and TRACE_HISTORY
 /// holds values of the same type and size as this key.
 /// </summary>
-public class TRACE_NUMBERING:BelnoLin.iTableObjectSchema
+public class TRACE_NUMBERING:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

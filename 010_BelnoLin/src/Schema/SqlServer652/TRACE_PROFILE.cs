@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRACE_PROFILE, keyed by PART_ID alone, so each part has at most one profile. Most
 /// columns are one-character flags with type code 3 and size 1.
 /// </summary>
-public class TRACE_PROFILE:BelnoLin.iTableObjectSchema
+public class TRACE_PROFILE:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

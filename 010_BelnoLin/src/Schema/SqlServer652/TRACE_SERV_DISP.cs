@@ -8,7 +8,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRACE_SERV_DISP. Its key has four columns, PART_ID, TRACE_ID, DISPATCH_ID and
 /// DISP_LINE_NO, so the trace is recorded for each dispatch line.
 /// </summary>
-public class TRACE_SERV_DISP:BelnoLin.iTableObjectSchema
+public class TRACE_SERV_DISP:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

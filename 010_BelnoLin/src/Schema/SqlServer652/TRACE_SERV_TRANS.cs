@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// <summary>
 /// Schema of TRACE_SERV_TRANS. It has the same key and columns as TRACE_LABOR_TRANS.
 /// </summary>
-public class TRACE_SERV_TRANS:BelnoLin.iTableObjectSchema
+public class TRACE_SERV_TRANS:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRANSIT_TIME, keyed by the pair of source and destination warehouses. A to-from pair
 /// is its own key, so the reverse direction needs a separate row.
 /// </summary>
-public class TRANSIT_TIME:BelnoLin.iTableObjectSchema
+public class TRANSIT_TIME:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

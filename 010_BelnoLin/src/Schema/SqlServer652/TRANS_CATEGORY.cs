@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of TRANS_CATEGORY. It is a lookup table with a 15-character ID and an 80-character
 /// description.
 /// </summary>
-public class TRANS_CATEGORY:BelnoLin.iTableObjectSchema
+public class TRANS_CATEGORY:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

@@ -7,7 +7,7 @@ namespace BelnoLin.Schema.SqlServer652
 /// Schema of UDF_LAYOUT. Each layout ID has a single text column of up to 250 characters for its
 /// labels.
 /// </summary>
-public class UDF_LAYOUT:BelnoLin.iTableObjectSchema
+public class UDF_LAYOUT:iTableObjectSchema
 {
 private static SortedList<string, FieldObjectDefinition> ret;
 public ObjectVersion ObjectVersion

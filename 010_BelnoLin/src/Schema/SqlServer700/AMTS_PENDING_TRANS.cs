@@ -33,7 +33,7 @@ namespace BelnoLin.Schema.SqlServer700
             get { return "AMTS_PENDING_TRANS"; }
         }
 
-        public SortedList<string, BelnoLin.Schema.SqlServer700.FieldObjectDefinition> Fields
+        public SortedList<string, FieldObjectDefinition> Fields
 
         {
             get {

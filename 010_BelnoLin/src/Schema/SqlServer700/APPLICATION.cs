@@ -27,7 +27,7 @@ namespace BelnoLin.Schema.SqlServer700
             get { return "APPLICATION"; }
         }
 
-        public SortedList<string, BelnoLin.Schema.SqlServer700.FieldObjectDefinition> Fields
+        public SortedList<string, FieldObjectDefinition> Fields
 
         {
             get {

@@ -26,7 +26,7 @@ namespace BelnoLin.Schema.SqlServer700
             get { return "APPLICATION_FIELDS"; }
         }
 
-        public SortedList<string, BelnoLin.Schema.SqlServer700.FieldObjectDefinition> Fields
+        public SortedList<string, FieldObjectDefinition> Fields
 
         {
             get {

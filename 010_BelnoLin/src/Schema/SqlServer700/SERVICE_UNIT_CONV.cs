@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BelnoLin.Schema.SqlServer700;
-using BelnoLin.Enum;
 using BelnoLin.Exceptions;
 using BelnoLin.DatabaseOperations;
 

@@ -22,7 +22,7 @@ namespace BelnoLin.Schema.SqlServer700
 		/// </summary>
 		public ObjectVersion ObjectVersion
 		{
-			get { return new ObjectVersion(7, 0, 0, BusinessObjects.EngineTypeEnum.SqlServer); }
+			get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.SqlServer); }
 		}
 
 		public string TableName

@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.SqlServer700
 		private static SortedList<string, FieldObjectDefinition> ret;
 		public ObjectVersion ObjectVersion
 		{
-			get { return new ObjectVersion(7, 0, 0, BusinessObjects.EngineTypeEnum.SqlServer); }
+			get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.SqlServer); }
 		}
 
 		public string TableName

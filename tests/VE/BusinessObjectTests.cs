@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BelnoLin;
+using BelnoLin.VE;
+using BackEnd.Tests.Shared;
+using Xunit;
+
+namespace VE.Tests
+{
+	/// <summary>
+	/// BelnoLin's VE business objects against the SQL Server stand-in (version 11.0.0 tables), with
+	/// rows that each test makes: the generated base's Save, Load and LoadBy, and a derived class's
+	/// insert rules (an ID drawn from NEXT_NUMBER_GEN, defaults filled, a child row saved).
+	/// </summary>
+	public class BusinessObjectTests
+	{
+		static readonly string Database = SqlServerStandIn.CreateDatabase("belnolin_ve");
+
+		static void Execute(DatabaseConnection db, string sql, params object[] values)
+		{
+			using (IDbCommand cmd = db.CreateNewCommand)
+			{
+				cmd.CommandText = sql;
+				for (int i = 0; i < values.Length; i++)
+				{
+					IDbDataParameter p = cmd.CreateParameter();
+					p.ParameterName = "@p" + i;
+					p.Value = values[i] ?? DBNull.Value;
+					cmd.Parameters.Add(p);
+				}
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		[Fact]
+		public void RowIsInsertedLoadedUpdatedAndDeletedThroughSave()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			new CURRENCY(db) { ID = "RTC", NAME = "Round trip", I_CURR_DIGITS = 2 }.Save();
+
+			CURRENCY loaded = new CURRENCY(db).Load("RTC");
+			Assert.Equal(DataRowState.Unchanged, loaded.RowState);
+			Assert.Equal("Round trip", loaded.NAME);
+
+			loaded.NAME = "Renamed";
+			loaded.Save();
+			Assert.Equal("Renamed", new CURRENCY(db).Load("RTC").NAME);
+
+			loaded.Delete();
+			loaded.Save();
+			// No row: Load hands back a new object carrying the key.
+			Assert.Equal(DataRowState.Added, new CURRENCY(db).Load("RTC").RowState);
+		}
+
+		[Fact]
+		public void LoadByMatchesTheSetPropertiesAndTheWhereClause()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			new CURRENCY(db) { ID = "LB1", NAME = "One", SHORT_NAME = "LBY" }.Save();
+			new CURRENCY(db) { ID = "LB2", NAME = "Two", SHORT_NAME = "LBY" }.Save();
+			new CURRENCY(db) { ID = "LB3", NAME = "Three", SHORT_NAME = "LBN" }.Save();
+
+			CURRENCY template = new CURRENCY(db) { SHORT_NAME = "LBY" };
+			Assert.Equal(new[] { "LB1", "LB2" }, template.LoadBy(template).Select(c => c.ID).OrderBy(id => id));
+			Assert.Equal(new[] { "LB2" }, template.LoadBy(template, "ID = 'LB2'").Select(c => c.ID));
+		}
+
+		static DatabaseConnection CustomerDatabase(string name)
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase(name));
+			new CURRENCY(db) { ID = "USD", NAME = "US Dollar", I_CURR_DIGITS = 2 }.Save();
+			Execute(db, "INSERT INTO ACCOUNTING_ENTITY (ID, ENTITY_NAME, FUNCTIONAL_CURRENCY_ID) VALUES (@p0, @p1, @p2)", "ENT1", "Entity one", "USD");
+			Execute(db, "INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, ALPHA_PREFIX, NEXT_NUMBER, LEADING_ZEROS, DECIMAL_PLACES, SITE_ID) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+				"CUSTOMER", "ID", "C", 7, "Y", 4, "**SYS**");
+			return db;
+		}
+
+		[Fact]
+		public void NewCustomerDrawsItsIdFillsDefaultsAndSavesItsEntity()
+		{
+			DatabaseConnection db = CustomerDatabase("belnolin_ve_customer");
+			// C0007 is taken already, so the counter moves past it.
+			Execute(db, "INSERT INTO CUSTOMER (ID, NAME) VALUES (@p0, @p1)", "C0007", "Taken");
+
+			CUSTOMER customer = new CUSTOMER(db) { NAME = "New customer", CURRENCY_ID = "USD" };
+			customer.CustomerEntities = new List<CUSTOMER_ENTITY> { new CUSTOMER_ENTITY(db) { ENTITY_ID = "ENT1" } };
+			customer.Save();
+
+			Assert.Equal("C0008", customer.ID);
+			CUSTOMER saved = new CUSTOMER(db).Load("C0008");
+			Assert.Equal("New customer", saved.NAME);
+			Assert.Equal("Y", saved.ACTIVE_FLAG);
+			Assert.Equal(DateTime.Today, saved.OPEN_DATE);
+			CUSTOMER_ENTITY entity = new CUSTOMER_ENTITY(db) { CUSTOMER_ID = "C0008" };
+			Assert.Equal("ENT1", entity.LoadBy(entity).Single().ENTITY_ID);
+		}
+
+		[Fact]
+		public void CustomerWithAnUnknownCurrencyIsRefused()
+		{
+			DatabaseConnection db = CustomerDatabase("belnolin_ve_refused");
+			CUSTOMER customer = new CUSTOMER(db) { NAME = "No currency", CURRENCY_ID = "XXX" };
+			customer.CustomerEntities = new List<CUSTOMER_ENTITY> { new CUSTOMER_ENTITY(db) { ENTITY_ID = "ENT1" } };
+
+			Exception e = Assert.ThrowsAny<Exception>(() => customer.Save());
+			Assert.Contains("Invalid CURRENCY_ID: XXX", e.Message);
+			Assert.Equal(DataRowState.Added, new CUSTOMER(db).Load("C0007").RowState);
+		}
+	}
+}
