@@ -145,6 +145,7 @@ CREATE FUNCTION object_id(text) RETURNS integer LANGUAGE sql STABLE AS
                             session.Login(user, password, template + "_build");
                             session.Script("BEGIN TRANSACTION\n" + ddl + "\nCOMMIT");
                         }
+                        using (var build = Session.Connect(user, password, template + "_build")) Execute(build, ErpTables.ShippedTotals);
                         Execute(admin, $"ALTER DATABASE {template}_build RENAME TO {template}");
                     }
                 }
@@ -207,6 +208,28 @@ CREATE FUNCTION object_id(text) RETURNS integer LANGUAGE sql STABLE AS
             if (!tables.ContainsKey("SYSUSERAUTH")) sql.Append("CREATE TABLE [SYSUSERAUTH] ([NAME] nvarchar(30) NOT NULL PRIMARY KEY)\n");
             return sql.ToString();
         }
+
+        /// <summary>
+        /// The ERP database keeps each order line's shipped totals from the packlist lines written
+        /// against it (its own trigger, not BelnoLin's code): the stand-in's tables do the same.
+        /// </summary>
+        public const string ShippedTotals = @"
+CREATE FUNCTION erp_shipped_totals() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  IF TG_OP <> 'INSERT' THEN
+    UPDATE cust_order_line SET total_shipped_qty = COALESCE(total_shipped_qty, 0) - COALESCE(OLD.shipped_qty, 0),
+        total_usr_ship_qty = COALESCE(total_usr_ship_qty, 0) - COALESCE(OLD.user_shipped_qty, 0)
+      WHERE cust_order_id = OLD.cust_order_id AND line_no = OLD.cust_order_line_no;
+  END IF;
+  IF TG_OP <> 'DELETE' THEN
+    UPDATE cust_order_line SET total_shipped_qty = COALESCE(total_shipped_qty, 0) + COALESCE(NEW.shipped_qty, 0),
+        total_usr_ship_qty = COALESCE(total_usr_ship_qty, 0) + COALESCE(NEW.user_shipped_qty, 0)
+      WHERE cust_order_id = NEW.cust_order_id AND line_no = NEW.cust_order_line_no;
+  END IF;
+  RETURN NULL;
+END $$;
+CREATE TRIGGER shipper_line_shipped_totals AFTER INSERT OR UPDATE OR DELETE ON shipper_line
+  FOR EACH ROW EXECUTE FUNCTION erp_shipped_totals();";
 
         static void Add(SortedDictionary<string, List<Column>> tables, Type[] classes, bool sqlServer)
         {

@@ -77,6 +77,7 @@ namespace BelnoLin.Schema.SqlServer1100
                            ret.Add("DRAWING_LOCATOR", new FieldObjectDefinition("DRAWING_LOCATOR",typeof(string), 12, false, 128));
                            ret.Add("DRAWING_VIEWER", new FieldObjectDefinition("DRAWING_VIEWER",typeof(string), 12, false, 128));
                            ret.Add("EURO_CURRENCY_ID", new FieldObjectDefinition("EURO_CURRENCY_ID",typeof(string), 12, false, 15));
+                           ret.Add("SYSTEM_CURRENCY_ID", new FieldObjectDefinition("SYSTEM_CURRENCY_ID",typeof(string), 12, false, 15));
                            ret.Add("BARCODE_MULTI_JOB", new FieldObjectDefinition("BARCODE_MULTI_JOB",typeof(decimal), 8, false, 10));
                            ret.Add("WO_PRIORITY_PATH", new FieldObjectDefinition("WO_PRIORITY_PATH",typeof(string), 12, false, 128));
                            ret.Add("SESSION_TIMELIMIT", new FieldObjectDefinition("SESSION_TIMELIMIT",typeof(decimal), 8, false, 10));

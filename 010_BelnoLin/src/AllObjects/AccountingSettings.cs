@@ -267,6 +267,8 @@ namespace BelnoLin.AllObjects
         {
             ByPart = 0,
             ByPartLocation = 1,
+            // FIFO by plant, which INVENTORY_TRANS names from another version; no stored code maps to it here.
+            ByPlant = 2,
         }
 
         public enum LaborCostBasisEnum

@@ -29,6 +29,17 @@ namespace BelnoLin.VE
             return VNumberRound(value, (int)right);
         }
 
+        /// <summary>Rounds a quantity to the scale of the part's stock unit.</summary>
+        public static decimal VNumberRound(decimal qty, string visualVersion, PART part)
+        {
+            return Ceiling(qty, visualVersion, part, null, false);
+        }
+
+        public static decimal Round(decimal value, int places)
+        {
+            return VNumberRound(value, places);
+        }
+
         /// <summary>A null value stays null.</summary>
         public static decimal? Round(decimal? value, int places)
         {

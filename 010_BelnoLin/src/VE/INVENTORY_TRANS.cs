@@ -7,7 +7,7 @@ using System.Data;
 
 namespace BelnoLin.VE
 {
-    public partial class INVENTORY_TRANS : _INVENTORY_TRANS
+    public class INVENTORY_TRANS : _INVENTORY_TRANS
     {
         public class TraceLot
         {
@@ -161,7 +161,7 @@ namespace BelnoLin.VE
         {
             get
             {
-                return SITE_ID == null ? ApplicationGlobal.AccountingSettings : new SITE(Database, null).Load(SITE_ID).AccountingSettings;
+                return ApplicationGlobal.AccountingSettings;
             }
         }
         /// <summary>

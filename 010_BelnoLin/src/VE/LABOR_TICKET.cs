@@ -5,7 +5,7 @@ namespace BelnoLin.VE {
   using System.Collections.Generic;
   using System.Text;
   
-  public class LABOR_TICKET:_LABOR_TICKET    {
+  public partial class LABOR_TICKET:_LABOR_TICKET    {
 
     //added to allow auto issue of material without 
     // pulling all the req just for when clicking "Run Complete"

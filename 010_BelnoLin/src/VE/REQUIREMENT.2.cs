@@ -104,6 +104,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CALC_FIXED_SCRAP")) sql.Append(",CALC_FIXED_SCRAP ");
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE")) sql.Append(",WBS_CODE ");
@@ -896,6 +897,17 @@ namespace BelnoLin.VE
                 }
             }
             
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fd = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (extraWhere == String.Empty) { extraWhere = "WHERE"; } else { extraWhere = "AND"; }
+                    sql.AppendFormat("{0} SITE_ID = {1}SITE_ID ",extraWhere,ParameterPrefix);
+                    cmd.Parameters.Add(GetParameter(fd, dataObj.SITE_ID));
+                }
+            }
+            
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
                 fd = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1169,6 +1181,7 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("USER_8")) { if(reader["USER_8"] == DBNull.Value) b._USER_8 = null; else b._USER_8 = (string)ConvertType(reader["USER_8"], reader["USER_8"].GetType(), typeof(string)); }
                     if (_TableObjectSchema.Fields.ContainsKey("USER_9")) { if(reader["USER_9"] == DBNull.Value) b._USER_9 = null; else b._USER_9 = (string)ConvertType(reader["USER_9"], reader["USER_9"].GetType(), typeof(string)); }
                     if (_TableObjectSchema.Fields.ContainsKey("USER_10")) { if(reader["USER_10"] == DBNull.Value) b._USER_10 = null; else b._USER_10 = (string)ConvertType(reader["USER_10"], reader["USER_10"].GetType(), typeof(string)); }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) { if(reader["SITE_ID"] == DBNull.Value) b._SITE_ID = null; else b._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string)); }
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) { if(reader["UDF_LAYOUT_ID"] == DBNull.Value) b._UDF_LAYOUT_ID = null; else b._UDF_LAYOUT_ID = (string)ConvertType(reader["UDF_LAYOUT_ID"], reader["UDF_LAYOUT_ID"].GetType(), typeof(string)); }
                     if (_TableObjectSchema.Fields.ContainsKey("CALC_FIXED_SCRAP")) { if(reader["CALC_FIXED_SCRAP"] == DBNull.Value) b._CALC_FIXED_SCRAP = null; else b._CALC_FIXED_SCRAP = (decimal?)ConvertType(reader["CALC_FIXED_SCRAP"], reader["CALC_FIXED_SCRAP"].GetType(), typeof(decimal?)); }
                     if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE")) { if(reader["WBS_CODE"] == DBNull.Value) b._WBS_CODE = null; else b._WBS_CODE = (string)ConvertType(reader["WBS_CODE"], reader["WBS_CODE"].GetType(), typeof(string)); }

@@ -3,7 +3,7 @@ namespace BelnoLin.VE
     /// <summary>
     /// Thin wrapper that only passes the connection to the base.
     /// </summary>
-    public class TRACE_PROFILE : _TRACE_PROFILE
+    public partial class TRACE_PROFILE : _TRACE_PROFILE
     {
         public TRACE_PROFILE(DatabaseConnection db) : base(db, null) { }
     }

@@ -226,6 +226,9 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE"))
 				statement.Append(",RETRO_RATE_CODE ");
 			
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+				statement.Append(",SITE_ID ");
+			
 
 			// The table name is fixed here. Schema checks only choose columns and never the table.
 			statement.Append("FROM LABOR_TICKET ");
@@ -785,6 +788,14 @@ namespace BelnoLin.VE
 							obj._RETRO_RATE_CODE = null;
 						else
 							obj._RETRO_RATE_CODE = (string)ConvertType(reader["RETRO_RATE_CODE"], reader["RETRO_RATE_CODE"].GetType(), typeof(string));
+					}
+					
+					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+					{
+						if (reader["SITE_ID"] == DBNull.Value)
+							obj._SITE_ID = null;
+						else
+							obj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
 					}
 					
 

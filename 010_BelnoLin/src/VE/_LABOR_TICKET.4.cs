@@ -89,6 +89,7 @@ namespace BelnoLin.VE
 											if(_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_ID"))sb.Append(",RETRO_RATE_ID ");
 											if(_TableObjectSchema.Fields.ContainsKey("RETRO_PERIOD_ID"))sb.Append(",RETRO_PERIOD_ID ");
 											if(_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE"))sb.Append(",RETRO_RATE_CODE ");
+											if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))sb.Append(",SITE_ID ");
 					// The trailing space after each column name lets FROM follow without a
 					// separator.
 					sb.Append("FROM LABOR_TICKET ");
@@ -601,6 +602,15 @@ namespace BelnoLin.VE
 							}
 						}
             
+										if(_TableObjectSchema.Fields.ContainsKey("SITE_ID")){
+							objSchema=_TableObjectSchema.Fields["SITE_ID"];
+								if(dataObj.SITE_ID!=null){
+							if(sqlWhere==String.Empty)sqlWhere="WHERE";else sqlWhere="AND";
+							sb.AppendFormat("{0} SITE_ID = {1}SITE_ID ", sqlWhere,ParameterPrefix);
+							cm.Parameters.Add(GetParameter(objSchema, dataObj.SITE_ID));
+							}
+						}
+            
             // A null or empty appendSqlWhere adds nothing. Any other text goes into the statement
             // as written and is joined to the field filters with AND, or opens the clause with
             // WHERE if no field was set. An example is "WO_TYPE LIKE '5%'".
@@ -977,6 +987,11 @@ namespace BelnoLin.VE
 					if(_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE")){
 						if (reader["RETRO_RATE_CODE"] == DBNull.Value) newDataObj._RETRO_RATE_CODE = null;
 						else newDataObj._RETRO_RATE_CODE = (string)ConvertType(reader["RETRO_RATE_CODE"], reader["RETRO_RATE_CODE"].GetType(), typeof(string));
+						}
+					
+					if(_TableObjectSchema.Fields.ContainsKey("SITE_ID")){
+						if (reader["SITE_ID"] == DBNull.Value) newDataObj._SITE_ID = null;
+						else newDataObj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
 						}
 					
                     //Insert this item into the collection

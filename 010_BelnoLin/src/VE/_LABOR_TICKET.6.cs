@@ -177,6 +177,8 @@ namespace BelnoLin.VE
                 sql.Append(",RETRO_PERIOD_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE"))
                 sql.Append(",RETRO_RATE_CODE ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                sql.Append(",SITE_ID ");
             // FROM follows directly after the last column. The space left by the previous fragment
             // keeps the column name and the keyword apart.
             sql.Append("FROM LABOR_TICKET ");
@@ -1148,6 +1150,21 @@ namespace BelnoLin.VE
 				}
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                field = _TableObjectSchema.Fields["SITE_ID"];
+				if (dataObj.SITE_ID != null)
+				{
+					if (whereKeyword == string.Empty)
+   		            	whereKeyword = "WHERE";
+	                else
+		                whereKeyword = "AND";
+
+                    sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", whereKeyword, ParameterPrefix);
+					command.Parameters.Add(GetParameter(field, dataObj.SITE_ID));
+				}
+            }
+
             //add any append where clause that was provided in the parameter list.
             if (!string.IsNullOrEmpty(appendSqlWhere)) {
                 // The caller's clause is joined with the same rule as the generated ones. It opens
@@ -1677,6 +1694,14 @@ namespace BelnoLin.VE
 							record._RETRO_RATE_CODE = null;
 						else
 							record._RETRO_RATE_CODE = (string)ConvertType(reader["RETRO_RATE_CODE"], reader["RETRO_RATE_CODE"].GetType(), typeof(string));
+                    }
+
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (reader["SITE_ID"] == DBNull.Value)
+							record._SITE_ID = null;
+						else
+							record._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
                     }
 
 

@@ -478,6 +478,13 @@ namespace BelnoLin.VE {
 			firstAdded = true;
 		}
 
+		if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !(DNUFields.Contains("SITE_ID"))) {
+			field = _TableObjectSchema.Fields["SITE_ID"];
+			cmdText.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, firstAdded ? "," : "SET");
+			command.Parameters.Add(GetParameter(field, _SITE_ID));
+			firstAdded = true;
+		}
+
 			// write primary key
 			if (null == _TRANSACTION_ID) {							
 				// When the key is null, no key parameter is added, and the condition matches every

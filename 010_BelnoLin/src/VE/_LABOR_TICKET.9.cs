@@ -107,6 +107,8 @@ namespace BelnoLin.VE
     		if(_TableObjectSchema.Fields.ContainsKey("RETRO_PERIOD_ID")) sql.Append(",RETRO_PERIOD_ID ");
     		if(_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE")) sql.Append(",RETRO_RATE_CODE ");
 
+    		if(_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
+
             // Closes the column list. The VALUES block that follows must repeat the same fields in
             // the same order, because the database pairs columns with values by position, not by
             // name.
@@ -204,6 +206,8 @@ namespace BelnoLin.VE
     		// This is the last optional column. A new column would be added after it, both here
     		// and in the column list, so that the two sequences stay matched.
     		if (_TableObjectSchema.Fields.ContainsKey("RETRO_RATE_CODE")) { fieldObject = _TableObjectSchema.Fields["RETRO_RATE_CODE"]; sql.AppendFormat(", {0}RETRO_RATE_CODE ", ParameterPrefix); cmd.Parameters.Add(GetParameter(fieldObject, _RETRO_RATE_CODE)); }
+
+    		if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) { fieldObject = _TableObjectSchema.Fields["SITE_ID"]; sql.AppendFormat(", {0}SITE_ID ", ParameterPrefix); cmd.Parameters.Add(GetParameter(fieldObject, _SITE_ID)); }
 
             //Complete the SQL
             sql.Append(")");

@@ -81,6 +81,8 @@ namespace BelnoLin.VE {
         internal string _RETRO_PERIOD_ID;
         internal string _RETRO_RATE_CODE;    
             
+        internal string _SITE_ID;    
+            
         /// <summary>
         /// These events are static and shared by all instances. A handler added here stays attached
         /// for the life of the application unless it is removed, and it keeps its target object
@@ -655,6 +657,14 @@ namespace BelnoLin.VE {
             set {
                 this._RETRO_RATE_CODE = value;
                 NotifyChanged("RETRO_RATE_CODE");            }
+        }
+        public string SITE_ID {
+            get {
+                return this._SITE_ID;
+            }
+            set {
+                this._SITE_ID = value;
+                NotifyChanged("SITE_ID");            }
         }
         #endregion
 

@@ -39,6 +39,23 @@ namespace BelnoLin.VE
         }
     }
 
+    public partial class TRACE_PROFILE
+    {
+        /// <summary>The profile of a part at a site: the form of the versions whose profiles are kept per site.</summary>
+        public TRACE_PROFILE Load(string partId_, string siteId_)
+        {
+            TRACE_PROFILE key = new TRACE_PROFILE(Database) { PART_ID = partId_, SITE_ID = siteId_ };
+            List<TRACE_PROFILE> rows = LoadBy(key);
+            return rows.Count > 0 ? rows[0] : key;
+        }
+    }
+
+    public partial class LABOR_TICKET
+    {
+        /// <summary>The form without the auto-issue switch: material requirements are issued, as OPERATION's default has it.</summary>
+        internal void LaborBackflush(WORK_ORDER wo, decimal seqNo, decimal percentComplete) { LaborBackflush(wo, seqNo, percentComplete, true); }
+    }
+
     public abstract partial class _PAYABLE_LINE
     {
         public List<PAYABLE_LINE> LoadBy(PAYABLE_LINE dataObj) { return LoadBy(dataObj, null); }
@@ -47,11 +64,6 @@ namespace BelnoLin.VE
     public abstract partial class _WORK_ORDER
     {
         public List<WORK_ORDER> LoadBy(WORK_ORDER dataObj) { return LoadBy(dataObj, null); }
-    }
-
-    public partial class INVENTORY_TRANS
-    {
-        public INVENTORY_TRANS(DatabaseConnection db, decimal? transactionId_) : base(db, transactionId_) { }
     }
 
     public abstract partial class _INVENTORY_TRANS

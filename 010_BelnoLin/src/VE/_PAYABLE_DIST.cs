@@ -348,8 +348,6 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) strSQL.Append(",ENTITY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) strSQL.Append(",CURRENCY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
-            strSQL.Append("FROM PAYABLE_DIST ");
-
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
             strSQL.Append("FROM PAYABLE_DIST ");
 
@@ -579,8 +577,6 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) strSQL.Append(",ENTITY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) strSQL.Append(",CURRENCY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
-            strSQL.Append("FROM PAYABLE_DIST ");
-
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
             strSQL.Append("FROM PAYABLE_DIST ");
 
@@ -977,8 +973,6 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) strSQL.Append(",ENTITY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) strSQL.Append(",CURRENCY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
-            strSQL.Append("FROM PAYABLE_DIST ");
-
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
             strSQL.Append("FROM PAYABLE_DIST ");
 
@@ -1585,8 +1579,6 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) strSQL.Append(",ENTITY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) strSQL.Append(",CURRENCY_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) strSQL.Append(",NATIVE ");
-            strSQL.Append(") ");
-
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) strSQL.Append(",SITE_ID ");
             strSQL.Append(") ");
 

@@ -123,6 +123,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) query.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) query.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) query.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) query.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) query.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CALC_FIXED_SCRAP")) query.Append(",CALC_FIXED_SCRAP ");
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE")) query.Append(",WBS_CODE ");
@@ -684,6 +685,10 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
                     {
                         if (dr["USER_10"] == DBNull.Value) row_requirement2._USER_10 = null; else row_requirement2._USER_10 = (string)ConvertType(dr["USER_10"], dr["USER_10"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value) row_requirement2._SITE_ID = null; else row_requirement2._SITE_ID = (string)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(string));
                     }
                     /* UDF_LAYOUT_ID property for Requirement */
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))

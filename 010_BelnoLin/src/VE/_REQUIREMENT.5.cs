@@ -87,6 +87,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_8")) sql.Append(",USER_8 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sql.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sql.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sql.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sql.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CALC_FIXED_SCRAP")) sql.Append(",CALC_FIXED_SCRAP ");
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE")) sql.Append(",WBS_CODE ");
@@ -795,6 +796,16 @@ namespace BelnoLin.VE
                     cmd.Parameters.Add(GetParameter(field, dataObj.USER_10));
                 }
             }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                field = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (whereCrit == string.Empty) whereCrit = "WHERE"; else whereCrit = "AND";
+                    sql.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", whereCrit, ParameterPrefix);
+                    cmd.Parameters.Add(GetParameter(field, dataObj.SITE_ID));
+                }
+            }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
                 field = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1302,6 +1313,11 @@ namespace BelnoLin.VE
                     {
                         if (dr["USER_10"] == DBNull.Value) tmpDataObj._USER_10 = null;
                         else tmpDataObj._USER_10 = (string)ConvertType(dr["USER_10"], dr["USER_10"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dr["SITE_ID"] == DBNull.Value) tmpDataObj._SITE_ID = null;
+                        else tmpDataObj._SITE_ID = (string)ConvertType(dr["SITE_ID"], dr["SITE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {

@@ -551,6 +551,14 @@ namespace BelnoLin.VE
 				fldCntr = true;
 			}
 
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && (!DNUFields.Contains("SITE_ID"))) 
+			{
+				fd = _TableObjectSchema.Fields["SITE_ID"];
+				_sbSQLstring.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, (fldCntr == true)?",":"SET");
+				cmd.Parameters.Add(GetParameter(fd, this._SITE_ID));
+				fldCntr = true;
+			}
+
 			// UDF_LAYOUT_ID is written as stored, with no check against any layout.
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && (!DNUFields.Contains("UDF_LAYOUT_ID"))) 
 			{

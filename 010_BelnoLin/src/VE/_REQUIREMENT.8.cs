@@ -185,6 +185,8 @@ namespace BelnoLin.VE
                 query.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
                 query.Append(",USER_10 ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                query.Append(",SITE_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                 query.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("CALC_FIXED_SCRAP"))
@@ -667,6 +669,12 @@ namespace BelnoLin.VE
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_10"];
                 query.AppendFormat(", {0}USER_10 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_10));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+                query.AppendFormat(", {0}SITE_ID ", this.ParameterPrefix);
+                createCommand.Parameters.Add(GetParameter(fieldDef, this._SITE_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {

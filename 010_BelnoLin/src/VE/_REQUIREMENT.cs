@@ -95,6 +95,7 @@ public abstract partial class _REQUIREMENT : BaseDomainObject
 		internal string _USER_8;
 		internal string _USER_9;
 		internal string _USER_10;
+		internal string _SITE_ID;
 		internal string _UDF_LAYOUT_ID;
 		internal Decimal? _CALC_FIXED_SCRAP;
 		internal string _WBS_CODE;
@@ -937,6 +938,18 @@ public abstract partial class _REQUIREMENT : BaseDomainObject
 		  {
 		    _USER_10 = value;
 			NotifyChanged("USER_10");
+		  }
+		}
+		public string SITE_ID
+		{
+		  get
+		  {
+		    return _SITE_ID;
+		  }
+		  set
+		  {
+		    _SITE_ID = value;
+			NotifyChanged("SITE_ID");
 		  }
 		}
 		public string UDF_LAYOUT_ID

@@ -122,6 +122,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("SHIP_BY")) querySql.Append(",SHIP_BY ");
             if (this._TableObjectSchema.Fields.ContainsKey("SHIP_BY_KNOWN")) querySql.Append(",SHIP_BY_KNOWN ");
             if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_SHIP_BY")) querySql.Append(",COLOCATE_SHIP_BY ");
+            if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID")) querySql.Append(",SITE_ID ");
             // The trailing spaces on each column name keep this FROM clause from running into the
             // last selected column.
             querySql.Append(@"FROM TRACE_PROFILE ");
@@ -630,6 +631,11 @@ namespace BelnoLin.VE
                     {
                         if (le["COLOCATE_SHIP_BY"] == (object)DBNull.Value) obj._COLOCATE_SHIP_BY = null;
                         else obj._COLOCATE_SHIP_BY = (System.String)ConvertType(le["COLOCATE_SHIP_BY"], le["COLOCATE_SHIP_BY"].GetType(), typeof(System.String));
+                    }
+                    if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (le["SITE_ID"] == (object)DBNull.Value) obj._SITE_ID = null;
+                        else obj._SITE_ID = (System.String)ConvertType(le["SITE_ID"], le["SITE_ID"].GetType(), typeof(System.String));
                     }
                     // The populated row replaces the placeholder, so the PART_ID on the result
                     // comes from the database value.

@@ -124,6 +124,8 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_BY_KNOWN")) sb.Append(",SHIP_BY_KNOWN ");
             if (_TableObjectSchema.Fields.ContainsKey("COLOCATE_SHIP_BY")) sb.Append(",COLOCATE_SHIP_BY ");
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sb.Append(",SITE_ID ");
+
             // The column list ends with a trailing space, so FROM always follows a separator.
             // Every appended fragment ends in a space for the same reason.
             sb.Append("FROM TRACE_PROFILE ");
@@ -1183,6 +1185,17 @@ namespace BelnoLin.VE
                 }
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fod = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (WhereClause == String.Empty) WhereClause = "WHERE"; else WhereClause = "AND";
+                    sb.AppendFormat("{0} SITE_ID = {1}SITE_ID ", WhereClause, ParameterPrefix);
+                    dynCmd.Parameters.Add(GetParameter(fod, dataObj.SITE_ID));
+                }
+            }
+
             // appendSqlWhere is copied into the SQL text as it stands, with no parameter and no
             // escaping. It must already be a complete boolean condition written in this database's
             // dialect. It cannot refer to parameters of its own, because only the parameters for
@@ -1693,6 +1706,11 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("COLOCATE_SHIP_BY"))
                     {
                         if (dataReader["COLOCATE_SHIP_BY"] == System.DBNull.Value ) obj._COLOCATE_SHIP_BY = null; else obj._COLOCATE_SHIP_BY = (System.String) ConvertType(dataReader["COLOCATE_SHIP_BY"], dataReader["COLOCATE_SHIP_BY"].GetType(), typeof(System.String));
+                    }
+
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+                    {
+                        if (dataReader["SITE_ID"] == System.DBNull.Value ) obj._SITE_ID = null; else obj._SITE_ID = (System.String) ConvertType(dataReader["SITE_ID"], dataReader["SITE_ID"].GetType(), typeof(System.String));
                     }
 
                     // The record is added to Results before OnLoadEvent runs, so a handler sees it

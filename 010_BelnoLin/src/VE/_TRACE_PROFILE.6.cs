@@ -136,6 +136,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_BY")) SQLQuery.Append(",SHIP_BY ");
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_BY_KNOWN")) SQLQuery.Append(",SHIP_BY_KNOWN ");
             if (_TableObjectSchema.Fields.ContainsKey("COLOCATE_SHIP_BY")) SQLQuery.Append(",COLOCATE_SHIP_BY ");
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) SQLQuery.Append(",SITE_ID ");
             // Every appended fragment ends with a space, so the next keyword or condition never
             // runs into the previous token.
             SQLQuery.Append("FROM TRACE_PROFILE ");
@@ -1268,6 +1269,17 @@ namespace BelnoLin.VE
                 }
             }
 
+            if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
+            {
+                fieldMap = _TableObjectSchema.Fields["SITE_ID"];
+                if (dataObj.SITE_ID != null)
+                {
+                    if (FWhere == string.Empty) FWhere = "WHERE"; else FWhere = "AND";
+                    SQLQuery.AppendFormat("{0} SITE_ID LIKE {1}SITE_ID ", FWhere, ParameterPrefix);
+                    SQLCmdLoad.Parameters.Add(GetParameter(fieldMap, dataObj.SITE_ID));
+                }
+            }
+
 
             // Append To where statement if provided.
              if (!string.IsNullOrEmpty(appendSqlWhere))
@@ -1393,6 +1405,7 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("SHIP_BY")) { if (reader["SHIP_BY"] == DBNull.Value) obj._SHIP_BY = null; else obj._SHIP_BY = (string)ConvertType(reader["SHIP_BY"], reader["SHIP_BY"].GetType(), typeof(string)); }
                     if (_TableObjectSchema.Fields.ContainsKey("SHIP_BY_KNOWN")) { if (reader["SHIP_BY_KNOWN"] == DBNull.Value) obj._SHIP_BY_KNOWN = null; else obj._SHIP_BY_KNOWN = (string)ConvertType(reader["SHIP_BY_KNOWN"], reader["SHIP_BY_KNOWN"].GetType(), typeof(string)); }
                     if (_TableObjectSchema.Fields.ContainsKey("COLOCATE_SHIP_BY")) { if (reader["COLOCATE_SHIP_BY"] == DBNull.Value) obj._COLOCATE_SHIP_BY = null; else obj._COLOCATE_SHIP_BY = (string)ConvertType(reader["COLOCATE_SHIP_BY"], reader["COLOCATE_SHIP_BY"].GetType(), typeof(string)); }
+                    if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) { if (reader["SITE_ID"] == DBNull.Value) obj._SITE_ID = null; else obj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string)); }
                     // Records are added in the order the reader returns them; the query has no
                     // ORDER BY, so that order is not fixed.
                     TRACE_PROFILEList.Add(obj);

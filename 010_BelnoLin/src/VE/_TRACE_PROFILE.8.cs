@@ -705,6 +705,13 @@ namespace BelnoLin.VE
 				cmd.Parameters.Add(GetParameter(column, _COLOCATE_SHIP_BY));
 				anyColumns = true;
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
+			{
+				column = _TableObjectSchema.Fields["SITE_ID"];
+				sql.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, (anyColumns ? "," : "SET"));
+				cmd.Parameters.Add(GetParameter(column, _SITE_ID));
+				anyColumns = true;
+			}
 			// The key column is matched with IS NULL when the part key is null, because an
 			// equality test against a null parameter matches no row in SQL. Both branches append
 			// the WHERE clause after every SET item, so the key condition always closes the

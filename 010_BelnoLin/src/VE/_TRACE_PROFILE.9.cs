@@ -141,6 +141,7 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("SHIP_BY")) sqlBuilder.Append(",SHIP_BY ");
 			if (_TableObjectSchema.Fields.ContainsKey("SHIP_BY_KNOWN")) sqlBuilder.Append(",SHIP_BY_KNOWN ");
 			if (_TableObjectSchema.Fields.ContainsKey("COLOCATE_SHIP_BY")) sqlBuilder.Append(",COLOCATE_SHIP_BY ");
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sqlBuilder.Append(",SITE_ID ");
 			// This closes the column list. The statement is incomplete until the matching VALUES
 			// list is closed at the end.
 			sqlBuilder.Append(") ");
@@ -724,6 +725,12 @@ namespace BelnoLin.VE
 				Schema.FieldObjectDefinition fieldSchema = _TableObjectSchema.Fields["COLOCATE_SHIP_BY"];
 				sqlBuilder.AppendFormat(", {0}COLOCATE_SHIP_BY ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldSchema, _COLOCATE_SHIP_BY));
+			}  
+			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) 
+			{
+				Schema.FieldObjectDefinition fieldSchema = _TableObjectSchema.Fields["SITE_ID"];
+				sqlBuilder.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
+				cmd.Parameters.Add(GetParameter(fieldSchema, _SITE_ID));
 			}  
 			// This closes the VALUES list. The column count and the placeholder count are equal
 			// because both passes test the same keys.

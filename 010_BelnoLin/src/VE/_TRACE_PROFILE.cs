@@ -113,6 +113,7 @@ namespace BelnoLin.VE
         internal string _SHIP_BY;
         internal string _SHIP_BY_KNOWN;
         internal string _COLOCATE_SHIP_BY;
+        internal string _SITE_ID;
         #region EventHandlers
 
         /// <summary>
@@ -689,6 +690,12 @@ namespace BelnoLin.VE
         {
             get { return _COLOCATE_SHIP_BY; }
             set { _COLOCATE_SHIP_BY = value; NotifyChanged("COLOCATE_SHIP_BY"); }
+        }
+
+        public string SITE_ID
+        {
+            get { return _SITE_ID; }
+            set { _SITE_ID = value; NotifyChanged("SITE_ID"); }
         }
 
         #endregion

@@ -1,0 +1,8 @@
+namespace ShipmentConsolidationApp.Models
+{
+    public enum ReportType
+    {
+        PickReport,
+        PackReport
+    }
+}

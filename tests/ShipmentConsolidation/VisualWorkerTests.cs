@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ShipmentConsolidationApp.Visual;
+using Xunit;
+
+namespace ShipmentConsolidation.Tests
+{
+	/// <summary>
+	/// The data jobs of ShipmentConsolidationApp.Visual.VisualWorker against the SQL Server
+	/// stand-in: sites, open orders and stock of a site, and shipments made from order lines.
+	/// </summary>
+	public class VisualWorkerTests
+	{
+		[Fact]
+		public void SitesOpenOrdersAndStockOfTheSiteAreListed()
+		{
+			string database = ShipmentDatabase.Create("shipcons_list");
+			VisualWorker worker = ShipmentDatabase.Worker(database);
+
+			// The user's sites, matched without the '#' of the user ID.
+			Assert.Equal(new[] { "S1" }, worker.GetSites());
+			Assert.Equal(new[] { "FEDEX", "UPS" }, worker.GetCarriers());
+
+			// Fully shipped lines, closed orders and other sites' orders are left out.
+			List<OpenCustomerOrder> orders = worker.GetOpenOrders("S1");
+			Assert.Equal(new[] { "CO1/1", "CO2/1" }, orders.Select(u => u.CustomerOrderId + "/" + u.LineNo));
+
+			OpenCustomerOrder toDock = orders[0];
+			Assert.Equal(10m, toDock.OrderQty);
+			Assert.Equal(4m, toDock.ShippedQty);
+			Assert.Equal("P1", toDock.Item);
+			Assert.Equal("Bracket", toDock.Description);
+			Assert.Equal("UPS", toDock.CarrierId);
+			Assert.Equal("GROUND", toDock.ShipVia);
+			Assert.Equal("W1", toDock.Warehouse);
+			// The line's ship-to ID is a customer address: its number and address are shown.
+			Assert.Equal(1, toDock.AddressNumber);
+			Assert.Equal("DOCK", toDock.ShipToId);
+			Assert.Equal("9 Dock Rd", toDock.ShipToAddress1);
+
+			// Without a ship-to address the customer's own address is shown, as address 0.
+			OpenCustomerOrder toCustomer = orders[1];
+			Assert.Equal(0, toCustomer.AddressNumber);
+			Assert.Equal("2 Side St", toCustomer.ShipToAddress1);
+			Assert.Equal("Beta", toCustomer.CustomerName);
+			Assert.Null(toCustomer.CarrierId);
+
+			// Stock on hand at the site's locations only.
+			List<PartInventory> stock = worker.GetInventory(new List<string> { "P1", "P2" }, "S1");
+			Assert.Equal(new[] { "P1 W1 A1 12", "P2 W1 A1 7" }, stock.Select(u => $"{u.PartID} {u.WarehouseID} {u.Location} {u.Qty:0}"));
+			Assert.Empty(worker.GetInventory(new List<string>(), "S1"));
+		}
+
+		static List<OpenCustomerOrder> TwoLines(VisualWorker worker)
+		{
+			List<OpenCustomerOrder> rows = worker.GetOpenOrders("S1");
+			rows[0].UnboundShipQty = 6;     // CO1 line 1: its whole balance
+			rows[1].UnboundShipQty = 2;     // CO2 line 1: 2 of 3, the rest closed short
+			rows[1].CloseShort = true;
+			return rows;
+		}
+
+		[Fact]
+		public void EachOrderGetsItsOwnPacklistAndALineClosedShortClosesItsOrder()
+		{
+			string database = ShipmentDatabase.Create("shipcons_ship");
+			VisualWorker worker = ShipmentDatabase.Worker(database);
+
+			List<string> packlists = worker.CreateShipments(TwoLines(worker), false, false);
+
+			Assert.Equal(new[] { "PL100", "PL101" }, packlists);
+			Assert.Equal("CO1", ShipmentDatabase.Scalar(database, "SELECT CUST_ORDER_ID FROM SHIPPER WHERE PACKLIST_ID = 'PL100'"));
+			Assert.Equal("CO2", ShipmentDatabase.Scalar(database, "SELECT CUST_ORDER_ID FROM SHIPPER WHERE PACKLIST_ID = 'PL101'"));
+			Assert.Equal("GROUND", ShipmentDatabase.Scalar(database, "SELECT SHIP_VIA FROM SHIPPER WHERE PACKLIST_ID = 'PL100'"));
+			Assert.Equal("AIR", ShipmentDatabase.Scalar(database, "SELECT SHIP_VIA FROM SHIPPER WHERE PACKLIST_ID = 'PL101'"));
+			Assert.Equal(6m, Convert.ToDecimal(ShipmentDatabase.Scalar(database, "SELECT USER_SHIPPED_QTY FROM SHIPPER_LINE WHERE PACKLIST_ID = 'PL100' AND CUST_ORDER_ID = 'CO1' AND CUST_ORDER_LINE_NO = 1")));
+			Assert.Equal(2m, Convert.ToDecimal(ShipmentDatabase.Scalar(database, "SELECT USER_SHIPPED_QTY FROM SHIPPER_LINE WHERE PACKLIST_ID = 'PL101' AND CUST_ORDER_ID = 'CO2' AND CUST_ORDER_LINE_NO = 1")));
+			// Each line issues its quantity from the line's warehouse, at the part's primary location.
+			Assert.Equal("W1/A1 2", ShipmentDatabase.Scalar(database, "SELECT it.WAREHOUSE_ID + '/' + it.LOCATION_ID + ' ' + CAST(CAST(it.QTY AS INT) AS NVARCHAR(10)) FROM INVENTORY_TRANS it INNER JOIN SHIPPER_LINE sl ON sl.TRANSACTION_ID = it.TRANSACTION_ID WHERE sl.PACKLIST_ID = 'PL101'"));
+
+			// The short line is closed, and with it its order; CO1 keeps its shipped line 2 open.
+			Assert.Equal("C", ShipmentDatabase.Scalar(database, "SELECT LINE_STATUS FROM CUST_ORDER_LINE WHERE CUST_ORDER_ID = 'CO2' AND LINE_NO = 1"));
+			Assert.Equal("C", ShipmentDatabase.Scalar(database, "SELECT STATUS FROM CUSTOMER_ORDER WHERE ID = 'CO2'"));
+			Assert.Equal("A", ShipmentDatabase.Scalar(database, "SELECT LINE_STATUS FROM CUST_ORDER_LINE WHERE CUST_ORDER_ID = 'CO1' AND LINE_NO = 1"));
+			Assert.Equal(0, Convert.ToInt32(ShipmentDatabase.Scalar(database, "SELECT COUNT(*) FROM BOL")));
+			// Both lines are shipped in full or closed: the site has no open order line left.
+			Assert.Empty(worker.GetOpenOrders("S1"));
+		}
+
+		[Fact]
+		public void ConsolidatedPacklistsShareTheBasePacklistIdTheFirstShipViaAndOneBillOfLading()
+		{
+			string database = ShipmentDatabase.Create("shipcons_group");
+			VisualWorker worker = ShipmentDatabase.Worker(database);
+			List<OpenCustomerOrder> rows = TwoLines(worker);
+			rows.ForEach(u => u.CarrierId = "FEDEX");
+
+			List<string> packlists = worker.CreateShipments(rows, true, true);
+
+			Assert.Equal(new[] { "PL100", "PL100-2" }, packlists);
+			Assert.Equal("CO2", ShipmentDatabase.Scalar(database, "SELECT CUST_ORDER_ID FROM SHIPPER WHERE PACKLIST_ID = 'PL100-2'"));
+			// The first order's Ship Via takes precedence.
+			Assert.Equal("GROUND", ShipmentDatabase.Scalar(database, "SELECT SHIP_VIA FROM SHIPPER WHERE PACKLIST_ID = 'PL100-2'"));
+			// Both packlists of the carrier go on one bill of lading.
+			Assert.Equal(1, Convert.ToInt32(ShipmentDatabase.Scalar(database, "SELECT COUNT(*) FROM BOL")));
+			object bol = ShipmentDatabase.Scalar(database, "SELECT ID FROM BOL");
+			Assert.Equal("FEDEX", ShipmentDatabase.Scalar(database, "SELECT CARRIER_ID FROM BOL"));
+			Assert.Equal(2, Convert.ToInt32(ShipmentDatabase.Scalar(database, $"SELECT COUNT(*) FROM SHIPPER WHERE BOL_ID = '{bol}'")));
+			// The next packlist number is taken once for the group.
+			Assert.Equal(101, Convert.ToInt32(ShipmentDatabase.Scalar(database, "SELECT NEXT_NUMBER FROM NEXT_NUMBER_GEN WHERE TABLE_NAME = 'SHIPPER'")));
+		}
+
+		[Fact]
+		public void AShipmentThatFailsLeavesNothingWritten()
+		{
+			string database = ShipmentDatabase.Create("shipcons_fail");
+			VisualWorker worker = ShipmentDatabase.Worker(database);
+			List<OpenCustomerOrder> rows = TwoLines(worker);
+			rows[1].CustomerOrderId = "NOSUCH";
+
+			Exception error = Assert.Throws<Exception>(() => worker.CreateShipments(rows, false, false));
+
+			Assert.Equal("CreateShipments Error", error.Message);
+			Assert.Equal(0, Convert.ToInt32(ShipmentDatabase.Scalar(database, "SELECT COUNT(*) FROM SHIPPER")));
+			Assert.Equal(0, Convert.ToInt32(ShipmentDatabase.Scalar(database, "SELECT COUNT(*) FROM SHIPPER_LINE")));
+			Assert.Equal(100, Convert.ToInt32(ShipmentDatabase.Scalar(database, "SELECT NEXT_NUMBER FROM NEXT_NUMBER_GEN WHERE TABLE_NAME = 'SHIPPER'")));
+		}
+	}
+}
