@@ -228,7 +228,7 @@ namespace SqlServerStandIn
             }
         }
 
-        /// <summary>Transaction manager requests: begin, commit, rollback, save.</summary>
+        /// <summary>Transaction manager requests: begin, commit, rollback.</summary>
         void TransactionManager(byte[] data, TokenWriter w)
         {
             var r = new PayloadReader(data);
@@ -237,25 +237,18 @@ namespace SqlServerStandIn
             switch (request)
             {
                 case 5:
-                    {
-                        byte isolation = r.Byte();
-                        session.BeginTransaction(isolation, r.BVarChar(), w);
-                        break;
-                    }
+                    session.BeginTransaction(r.Byte(), w);
+                    break;
                 case 7:
                 case 8:
                     {
-                        string name = r.BVarChar();
+                        r.BVarChar();
                         byte flags = r.Byte();
                         if (request == 7) session.CommitTransaction(w);
-                        else if (name.Length > 0) session.RollbackTo(name, w);
                         else session.RollbackTransaction(w);
-                        if ((flags & 1) != 0) { byte isolation = r.Byte(); session.BeginTransaction(isolation, r.BVarChar(), w); }
+                        if ((flags & 1) != 0) session.BeginTransaction(r.Byte(), w);
                         break;
                     }
-                case 9:
-                    session.SaveTransaction(r.BVarChar());
-                    break;
                 default:
                     throw new SqlError(8525, "Distributed transactions are not supported by the stand-in.");
             }

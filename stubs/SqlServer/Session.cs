@@ -1,6 +1,6 @@
 // Stand-in for SQL Server that hands statements on to PostgreSQL: one client session. It runs a
-// batch statement by statement on its own PostgreSQL connection, keeps T-SQL's variables,
-// transactions and session options, and writes the results as TDS tokens.
+// batch statement by statement on its own PostgreSQL connection, keeps sp_executesql's parameters
+// and the transaction, and writes the results as TDS tokens.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -32,12 +32,9 @@ namespace SqlServerStandIn
         NpgsqlTransaction transaction;
         int transactionCount;
         long transactionId;
-        string transactionName;
         readonly Dictionary<string, Variable> variables = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
         readonly HashSet<string> used = new HashSet<string>();
         long rowCount;
-        bool noCount, formatOnly;
-        string password;
         volatile NpgsqlCommand current;
         public volatile bool Cancelled;
 
@@ -45,7 +42,6 @@ namespace SqlServerStandIn
         public string DatabaseName { get; private set; }
         public string LoginName { get; private set; }
         public long RowCount => rowCount;
-        public int TransactionCount => transactionCount;
         public bool Broken => connection == null || connection.State != ConnectionState.Open;
 
         /// <summary>SQL Server's database "master" is PostgreSQL's "postgres"; names are case-insensitive.</summary>
@@ -82,7 +78,6 @@ namespace SqlServerStandIn
                 throw new SqlError(18456, $"Login failed for user '{user}'.", 14);
             }
             LoginName = user;
-            this.password = password;
             DatabaseName = database;
         }
 
@@ -96,7 +91,6 @@ namespace SqlServerStandIn
         {
             if (transaction != null) { try { transaction.Rollback(); } catch (Exception) { } transaction = null; }
             transactionCount = 0;
-            noCount = formatOnly = false;
         }
 
         public void Cancel()
@@ -131,11 +125,6 @@ namespace SqlServerStandIn
                 if (rpc) { w.ReturnStatus(0); w.WriteDone(TokenWriter.DoneProc, 0, 0, 0); }
                 else w.WriteDone(TokenWriter.Done, 0, 0, 0);
             }
-            catch (ReturnSignal)
-            {
-                if (rpc) { w.ReturnStatus(0); w.WriteDone(TokenWriter.DoneProc, 0, 0, 0); }
-                else w.WriteDone(TokenWriter.Done, 0, 0, 0);
-            }
             catch (SqlError e)
             {
                 if (Cancelled) throw new AttentionException();
@@ -144,8 +133,6 @@ namespace SqlServerStandIn
                 w.WriteDone(rpc ? TokenWriter.DoneProc : TokenWriter.Done, TokenWriter.DoneError, 0, 0);
             }
         }
-
-        sealed class ReturnSignal : Exception { }
 
         /// <summary>Runs a batch for the stand-in itself; an error is thrown.</summary>
         public void Script(string sql)
@@ -187,157 +174,33 @@ namespace SqlServerStandIn
             switch (statement.Verb)
             {
                 case "SET": Set(t); return;
-                case "DECLARE": DeclareStatement(t); return;
-                case "BEGIN": BeginTransaction(2, t[2].Name, w); w.WriteDone(done, TokenWriter.DoneMore, 0, 0); return;
+                case "BEGIN": BeginTransaction(2, w); w.WriteDone(done, TokenWriter.DoneMore, 0, 0); return;
                 case "COMMIT": CommitTransaction(w); w.WriteDone(done, TokenWriter.DoneMore, 0, 0); return;
-                case "ROLLBACK":
-                    {
-                        int n = 1;
-                        if (t[n].Is("TRAN") || t[n].Is("TRANSACTION") || t[n].Is("WORK")) n++;
-                        if (t[n].Kind != TokenKind.End) RollbackTo(t[n].Name ?? t[n].Text, w); else RollbackTransaction(w);
-                        w.WriteDone(done, TokenWriter.DoneMore, 0, 0);
-                        return;
-                    }
-                case "SAVE": SaveTransaction(t[2].Name ?? t[2].Text); return;
-                case "USE": Use(t[1].Name, w); w.WriteDone(done, TokenWriter.DoneMore, 0, 0); return;
-                case "PRINT":
-                    {
-                        var expr = new List<Token> { Token.Word("SELECT", "") };
-                        expr.AddRange(t.Skip(1));
-                        w.Message(0, 1, 0, Convert.ToString(Scalar(expr), CultureInfo.InvariantCulture), ServerName);
-                        return;
-                    }
-                case "RETURN": throw new ReturnSignal();
                 case "EXEC":
                 case "EXECUTE":
                     throw new SqlError(2812, $"Could not find stored procedure '{(t[1].Name ?? t[1].Text)}'.");
                 case "WHILE": case "RAISERROR": case "THROW": case "GOTO": case "WAITFOR":
                     throw new SqlError(156, $"The stand-in does not run '{statement.Verb}'.", 15);
-                case "CREATE" when t[1].Is("DATABASE"):
-                    CreateDatabase(t[2].Name);
-                    w.WriteDone(done, TokenWriter.DoneMore, 0, 0);
-                    return;
-                case "DROP" when t[1].Is("DATABASE"):
-                    {
-                        int n = t[2].Is("IF") ? 4 : 2;
-                        DropDatabase(t[n].Name, n == 4);
-                        w.WriteDone(done, TokenWriter.DoneMore, 0, 0);
-                        return;
-                    }
             }
             Sql(t, w, done);
         }
 
-        // ---- SET / DECLARE -------------------------------------------------------------------
+        // ---- SET ---------------------------------------------------------------------------
 
         void Set(List<Token> t)
         {
-            if (t[1].Kind == TokenKind.Variable)
-            {
-                if (!variables.TryGetValue(t[1].Text, out var v)) throw new SqlError(137, $"Must declare the scalar variable \"{t[1].Text}\".", 15);
-                var expr = new List<Token> { Token.Word("SELECT", "") };
-                expr.AddRange(t.Skip(3));
-                Assign(v, Scalar(expr));
-                return;
-            }
-            string option = t[1].Upper;
-            bool on = t.Any(x => x.Is("ON"));
-            switch (option)
-            {
-                case "NOCOUNT": noCount = on; break;
-                case "FMTONLY": formatOnly = on; break;
-                case "TRANSACTION":
-                    {
-                        string level = string.Join(" ", t.Skip(4).Where(x => x.Kind == TokenKind.Word).Select(x => x.Upper));
-                        if (level == "SNAPSHOT") level = "REPEATABLE READ";
-                        Command($"SET SESSION CHARACTERISTICS AS TRANSACTION ISOLATION LEVEL {level}");
-                        break;
-                    }
-                case "IDENTITY_INSERT":
-                    if (!on)
-                    {
-                        // Explicit values went past the identity: the next generated one follows the largest.
-                        string table = Translator.Identifier(t[2].Name);
-                        var column = Query("SELECT attname::text FROM pg_attribute WHERE attrelid = @name::regclass AND attidentity <> ''", table);
-                        if (column != null)
-                        {
-                            string c = "\"" + column + "\"";
-                            Command($"SELECT setval(pg_get_serial_sequence('{table.Replace("'", "''")}', '{column}'), (SELECT COALESCE(MAX({c}), 0) + 1 FROM {table}), false)");
-                        }
-                    }
-                    break;
-                // Options that PostgreSQL has no counterpart for, or already behaves by.
-                default: break;
-            }
-        }
-
-        void DeclareStatement(List<Token> t)
-        {
-            int i = 1;
-            while (t[i].Kind == TokenKind.Variable)
-            {
-                string name = t[i++].Text;
-                int typeStart = i, depth = 0;
-                while (t[i].Kind != TokenKind.End && !(depth == 0 && (t[i].IsSymbol(",") || t[i].IsSymbol("="))))
-                {
-                    if (t[i].IsSymbol("(")) depth++; else if (t[i].IsSymbol(")")) depth--;
-                    i++;
-                }
-                if (t[typeStart].Is("TABLE") || t[typeStart].Is("CURSOR")) throw new SqlError(156, "The stand-in does not run table or cursor variables.", 15);
-                string args = null;
-                if (i - typeStart > 3 && t[typeStart + 1].IsSymbol("("))
-                    args = string.Concat(t.Skip(typeStart + 2).Take(i - typeStart - 3).Select(x => x.Text));
-                var v = Declare(name, ClrType(Translator.MapType(t[typeStart].Name ?? t[typeStart].Text, args)), null);
-                if (t[i].IsSymbol("="))
-                {
-                    int exprStart = ++i;
-                    depth = 0;
-                    while (t[i].Kind != TokenKind.End && !(depth == 0 && t[i].IsSymbol(",")))
-                    {
-                        if (t[i].IsSymbol("(")) depth++; else if (t[i].IsSymbol(")")) depth--;
-                        i++;
-                    }
-                    var expr = new List<Token> { Token.Word("SELECT", "") };
-                    expr.AddRange(t.Skip(exprStart).Take(i - exprStart));
-                    Assign(v, Scalar(expr));
-                }
-                if (t[i].IsSymbol(",")) i++;
-            }
-        }
-
-        static Type ClrType(string pgType)
-        {
-            if (pgType == null) return typeof(string);
-            if (pgType.StartsWith("numeric")) return typeof(decimal);
-            switch (pgType)
-            {
-                case "integer": return typeof(int);
-                case "smallint": return typeof(short);
-                case "bigint": return typeof(long);
-                case "boolean": return typeof(bool);
-                case "timestamp": case "date": case "timestamptz": return typeof(DateTime);
-                case "double precision": return typeof(double);
-                case "real": return typeof(float);
-                case "bytea": return typeof(byte[]);
-                case "uuid": return typeof(Guid);
-                case "time": return typeof(TimeSpan);
-                default: return typeof(string);
-            }
-        }
-
-        void Assign(Variable v, object value)
-        {
-            if (value == null || value is DBNull) { v.Value = null; return; }
-            try { v.Value = v.Type == typeof(string) ? Convert.ToString(value, CultureInfo.InvariantCulture) : Convert.ChangeType(value, v.Type, CultureInfo.InvariantCulture); }
-            catch (Exception) { v.Value = value; v.Type = value.GetType(); }
+            // SET TRANSACTION ISOLATION LEVEL …; PostgreSQL has no counterpart for the other options, or already behaves by them.
+            if (!t[1].Is("TRANSACTION")) return;
+            string level = string.Join(" ", t.Skip(4).Where(x => x.Kind == TokenKind.Word).Select(x => x.Upper));
+            if (level == "SNAPSHOT") level = "REPEATABLE READ";
+            Command($"SET SESSION CHARACTERISTICS AS TRANSACTION ISOLATION LEVEL {level}");
         }
 
         // ---- transactions --------------------------------------------------------------------
 
-        public void BeginTransaction(byte isolation, string name, TokenWriter w)
+        public void BeginTransaction(byte isolation, TokenWriter w)
         {
             if (transaction != null) { transactionCount++; return; }
-            transactionName = name;
             IsolationLevel level = isolation == 1 ? IsolationLevel.ReadUncommitted : isolation == 3 || isolation == 5 ? IsolationLevel.RepeatableRead
                 : isolation == 4 ? IsolationLevel.Serializable : IsolationLevel.ReadCommitted;
             transaction = connection.BeginTransaction(level);
@@ -365,73 +228,12 @@ namespace SqlServerStandIn
             w.EnvChange(10, null, BitConverter.GetBytes(transactionId));
         }
 
-        public void SaveTransaction(string name)
-        {
-            if (transaction == null) throw new SqlError(628, "Cannot issue SAVE TRANSACTION when there is no active transaction.");
-            transaction.Save("sp_" + name);
-        }
-
-        /// <summary>Back to a savepoint; the name of the transaction itself rolls all of it back.</summary>
-        public void RollbackTo(string name, TokenWriter w)
-        {
-            if (transaction == null) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-            if (string.Equals(name, transactionName, StringComparison.OrdinalIgnoreCase)) { RollbackTransaction(w); return; }
-            try { transaction.Rollback("sp_" + name); }
-            catch (PostgresException) { throw new SqlError(6401, $"Cannot roll back {name}. No transaction or savepoint of that name was found."); }
-        }
-
-        // ---- databases -----------------------------------------------------------------------
-
-        void Use(string database, TokenWriter w)
-        {
-            if (transaction != null) throw new SqlError(3902, "USE is not allowed inside a transaction in the stand-in.");
-            NpgsqlConnection next;
-            try { next = Connect(LoginName, password, database); }
-            catch (PostgresException e) when (e.SqlState == "3D000")
-            {
-                throw new SqlError(911, $"Database '{database}' does not exist. Make sure that the name is entered correctly.");
-            }
-            connection.Dispose();
-            connection = next;
-            known = null;
-            w.EnvChange(1, database, DatabaseName);
-            DatabaseName = database;
-        }
-
-        void CreateDatabase(string name)
-        {
-            if (transaction != null) throw new SqlError(226, "CREATE DATABASE statement not allowed within multi-statement transaction.");
-            string model = Model.Ensure(LoginName, password);
-            try { Command($"CREATE DATABASE {Translator.Identifier(PgDatabase(name))} TEMPLATE {model}"); }
-            catch (SqlError e) when (e.Number == 42004) { throw new SqlError(1801, $"Database '{name}' already exists. Choose a different database name."); }
-        }
-
-        void DropDatabase(string name, bool ifExists)
-        {
-            if (!ifExists && Query("SELECT datname FROM pg_database WHERE datname = @name", PgDatabase(name)) == null)
-                throw new SqlError(3701, $"Cannot drop the database '{name}', because it does not exist or you do not have permission.", 11);
-            Command($"DROP DATABASE IF EXISTS {Translator.Identifier(PgDatabase(name))} WITH (FORCE)");
-        }
-
         // ---- statements ----------------------------------------------------------------------
 
         /// <summary>A statement of the stand-in's own, with no T-SQL to translate.</summary>
         void Command(string sql)
         {
             try { using (var cmd = new NpgsqlCommand(sql, connection, transaction)) cmd.ExecuteNonQuery(); }
-            catch (PostgresException e) { throw Map(e, null); }
-        }
-
-        string Query(string sql, string name)
-        {
-            try
-            {
-                using (var cmd = new NpgsqlCommand(sql, connection, transaction))
-                {
-                    cmd.Parameters.AddWithValue("name", name);
-                    return cmd.ExecuteScalar() as string;
-                }
-            }
             catch (PostgresException e) { throw Map(e, null); }
         }
 
@@ -449,7 +251,7 @@ namespace SqlServerStandIn
 
         /// <summary>Translates a statement and runs it, inside a savepoint when a transaction is open,
         /// so that a failing statement leaves the transaction as SQL Server does.</summary>
-        void RunTranslated(List<Token> tokens, Action<NpgsqlDataReader, Translation> read, CommandBehavior behavior = CommandBehavior.Default)
+        void RunTranslated(List<Token> tokens, Action<NpgsqlDataReader, Translation> read)
         {
             used.Clear();
             var translation = Translator.Translate(tokens, this);
@@ -463,7 +265,7 @@ namespace SqlServerStandIn
                     foreach (var v in variables.Values)
                         if (used.Contains(v.Name.ToLowerInvariant())) cmd.Parameters.Add(Parameter(v));
                     current = cmd;
-                    using (var reader = cmd.ExecuteReader(behavior)) read(reader, translation);
+                    using (var reader = cmd.ExecuteReader()) read(reader, translation);
                     if (translation.CreatedColumns != null) NameColumns(translation);
                 }
                 if (savepoint) transaction.Release("tds_statement");
@@ -504,16 +306,6 @@ namespace SqlServerStandIn
         {
             string verb = tokens[0].Upper ?? "";
             ushort command = verb == "SELECT" ? (ushort)0xC1 : verb == "INSERT" ? (ushort)0xC3 : verb == "DELETE" ? (ushort)0xC4 : verb == "UPDATE" ? (ushort)0xC5 : (ushort)0;
-            if (formatOnly)
-            {
-                if (verb != "SELECT") return;
-                RunTranslated(tokens, (reader, translation) =>
-                {
-                    w.ColumnMetadata(Describe(reader, new List<object[]>(), translation));
-                    w.WriteDone(done, TokenWriter.DoneMore, command, 0);
-                }, CommandBehavior.SchemaOnly);
-                return;
-            }
             RunTranslated(tokens, (reader, translation) =>
             {
                 bool results = false;
@@ -533,13 +325,13 @@ namespace SqlServerStandIn
                     w.ColumnMetadata(columns);
                     foreach (var row in rows) w.Row(columns, row);
                     rowCount = rows.Count;
-                    w.WriteDone(done, (ushort)(TokenWriter.DoneMore | (noCount ? 0 : TokenWriter.DoneCount)), 0xC1, rows.Count);
+                    w.WriteDone(done, (ushort)(TokenWriter.DoneMore | TokenWriter.DoneCount), 0xC1, rows.Count);
                 } while (reader.NextResult());
                 if (!results)
                 {
                     int affected = reader.RecordsAffected;
                     rowCount = Math.Max(affected, 0);
-                    bool count = affected >= 0 && command != 0 && !noCount;
+                    bool count = affected >= 0 && command != 0;
                     w.WriteDone(done, (ushort)(TokenWriter.DoneMore | (count ? TokenWriter.DoneCount : 0)), command, Math.Max(affected, 0));
                 }
             });

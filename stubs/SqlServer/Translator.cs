@@ -117,7 +117,7 @@ namespace SqlServerStandIn
                 else
                 {
                     string two = i + 1 < n ? sql.Substring(i, 2) : "";
-                    if (two == "<>" || two == "<=" || two == ">=" || two == "!=" || two == "!<" || two == "!>" || two == "::" || two == "||")
+                    if (two == "<>" || two == "<=" || two == ">=" || two == "!=" || two == "::" || two == "||")
                         i += 2;
                     else
                         i++;
@@ -166,7 +166,6 @@ namespace SqlServerStandIn
         string DatabaseName { get; }
         string LoginName { get; }
         long RowCount { get; }
-        int TransactionCount { get; }
         /// <summary>
         /// The placeholder for a T-SQL parameter or variable (e.g. "@p1::citext"), or null if it
         /// isn't declared; after LIKE, a number or date as the text that SQL Server would compare.
@@ -369,7 +368,6 @@ namespace SqlServerStandIn
                     case "ISNULL": t[i].Text = "COALESCE"; break;
                     case "DB_NAME":
                     case "SUSER_NAME":
-                    case "SUSER_SNAME":
                         if (t[i + 2].IsSymbol(")"))
                         {
                             string value = t[i].Upper == "DB_NAME" ? context.DatabaseName : context.LoginName;
@@ -378,8 +376,6 @@ namespace SqlServerStandIn
                         }
                         break;
                     case "SCOPE_IDENTITY": t[i].Text = "lastval"; break;
-                    case "NEWID": t[i].Text = "gen_random_uuid"; break;
-                    case "LEN": t[i].Text = "length"; break;
                     case "CAST":
                         {
                             int close = Close(t, i + 1), depth = 0;
@@ -737,22 +733,13 @@ namespace SqlServerStandIn
                     case TokenKind.String:
                         if (k.Text[0] == 'N' || k.Text[0] == 'n') k.Text = k.Text.Substring(1);
                         break;
-                    case TokenKind.Symbol:
-                        if (k.Text == "!<") k.Text = ">=";
-                        else if (k.Text == "!>") k.Text = "<=";
-                        break;
                     case TokenKind.Variable:
                         if (k.Text.StartsWith("@@"))
                         {
                             switch (k.Text.ToUpperInvariant())
                             {
                                 case "@@ROWCOUNT": k.Text = context.RowCount.ToString(CultureInfo.InvariantCulture); break;
-                                case "@@TRANCOUNT": k.Text = context.TransactionCount.ToString(CultureInfo.InvariantCulture); break;
                                 case "@@SERVERNAME": k.Text = Literal(context.ServerName); break;
-                                case "@@VERSION": k.Text = Literal("SQL Server stand-in 11.0 on PostgreSQL"); break;
-                                case "@@IDENTITY": k.Text = "lastval()"; break;
-                                case "@@SPID": k.Text = "pg_backend_pid()"; break;
-                                case "@@ERROR": k.Text = "0"; break;
                                 default: throw new SqlError(195, $"'{k.Text}' is not a recognized built-in function name.");
                             }
                         }

@@ -25,13 +25,10 @@ namespace BelnoLin.Tests
 			using (IDbCommand cmd = db.CreateNewCommand)
 			{
 				cmd.CommandText = sql;
-				if (terms != null)
-				{
-					IDbDataParameter parameter = cmd.CreateParameter();
-					parameter.ParameterName = "@TERMS";
-					parameter.Value = terms;
-					cmd.Parameters.Add(parameter);
-				}
+				IDbDataParameter parameter = cmd.CreateParameter();
+				parameter.ParameterName = "@TERMS";
+				parameter.Value = terms;
+				cmd.Parameters.Add(parameter);
 				cmd.ExecuteNonQuery();
 			}
 		}

@@ -3,7 +3,7 @@
 // XtraReport keeps its DisplayName and its layout XML (any XML document, kept whole, with the
 // DisplayName as an attribute of its root) as a real round trip, and XRDesignPanel is a plain panel
 // that shows that XML for editing, with Save, and hands its commands (SaveFile, SaveFileAs,
-// Closing) to the command handlers added to it before doing its own default.
+// Closing) to the command handlers added to it; PickTickets' handler takes SaveFileAs and Closing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,11 +28,6 @@ namespace DevExpress.XtraReports.UI
 
         public string DisplayName { get; set; } = "";
 
-        public void LoadLayoutFromXml(Stream stream)
-        {
-            LoadLayoutFromXml(stream, true);
-        }
-
         /// <summary>Loads a layout saved by SaveLayoutToXml (or any XML document); with <paramref name="throwOnError"/> false an unreadable stream leaves the report as it was.</summary>
         public void LoadLayoutFromXml(Stream stream, bool throwOnError)
         {
@@ -56,11 +51,6 @@ namespace DevExpress.XtraReports.UI
                 LayoutDocument().Save(writer);
         }
 
-        public void SaveLayoutToXml(string fileName)
-        {
-            using (FileStream file = File.Create(fileName)) SaveLayoutToXml(file);
-        }
-
         XDocument LayoutDocument()
         {
             var root = new XElement(_layout);
@@ -76,7 +66,7 @@ namespace DevExpress.XtraReports.UserDesigner
 {
     public enum ReportCommand { None, SaveFile, SaveFileAs, Closing }
 
-    public enum ReportState { None, Opening, Opened, Changed, Saved }
+    public enum ReportState { None, Saved }
 
     /// <summary>Takes over designer commands: CanHandleCommand says whether it handles one and whether the next handler (and then the designer's default) still runs.</summary>
     public interface ICommandHandler
@@ -100,9 +90,8 @@ namespace DevExpress.XtraReports.UserDesigner
 
     /// <summary>
     /// The designer of one report: a "Designer" tab with the layout XML, a "Preview" tab, and a Save
-    /// button. Commands go to the handlers last added first; a command that no handler stops gets
-    /// the default: SaveFile saves to the file the report came from or else runs SaveFileAs,
-    /// SaveFileAs asks for a file, Closing asks to save unsaved changes.
+    /// button. Commands go to the handlers last added first; a SaveFile that no handler stops goes on
+    /// as SaveFileAs (the report came from no file).
     /// </summary>
     public class XRDesignPanel : UserControl
     {
@@ -125,26 +114,18 @@ namespace DevExpress.XtraReports.UserDesigner
             _tabs.TabPages.Add(preview);
             var tools = new ToolStrip();
             tools.Items.Add("Save", null, (s, e) => ExecCommand(ReportCommand.SaveFile));
-            _layoutText.TextChanged += (s, e) =>
-            {
-                if (_showing) return;
-                _textChanged = true;
-                ReportState = ReportState.Changed;
-            };
+            _layoutText.TextChanged += (s, e) => { if (!_showing) _textChanged = true; };
             Controls.Add(_tabs);
             Controls.Add(tools);
             Size = new Size(600, 400);
         }
 
         /// <summary>Raised when a report has been opened, with the designer's host.</summary>
-        public event DesignerLoadedEventHandler DesignerHostLoaded;
+        internal event DesignerLoadedEventHandler DesignerHostLoaded;
 
         public XtraReport Report { get; private set; }
 
         public ReportState ReportState { get; set; }
-
-        /// <summary>The file the layout was last saved to by the default SaveFileAs.</summary>
-        public string FileName { get; private set; } = "";
 
         public int SelectedTabIndex
         {
@@ -152,12 +133,10 @@ namespace DevExpress.XtraReports.UserDesigner
             set { _tabs.SelectedIndex = value; }
         }
 
-        public void OpenReport(XtraReport report)
+        internal void OpenReport(XtraReport report)
         {
             Report = report;
-            ReportState = ReportState.Opening;
             ShowLayout();
-            ReportState = ReportState.Opened;
             if (_surface == null)
             {
                 var services = new ServiceContainer();
@@ -173,37 +152,16 @@ namespace DevExpress.XtraReports.UserDesigner
             _handlers.Add(handler);
         }
 
-        public void ExecCommand(ReportCommand command)
-        {
-            ExecCommand(command, new object[0]);
-        }
-
-        public void ExecCommand(ReportCommand command, object[] args)
+        void ExecCommand(ReportCommand command)
         {
             if (Report == null || !TakeEditedLayout()) return;
             foreach (ICommandHandler handler in Enumerable.Reverse(_handlers).ToList())
             {
                 bool useNextHandler = true;
-                if (handler.CanHandleCommand(command, ref useNextHandler)) handler.HandleCommand(command, args);
+                if (handler.CanHandleCommand(command, ref useNextHandler)) handler.HandleCommand(command, new object[0]);
                 if (!useNextHandler) return;
             }
-            switch (command)
-            {
-                case ReportCommand.SaveFile:
-                    if (string.IsNullOrEmpty(FileName)) ExecCommand(ReportCommand.SaveFileAs, args);
-                    else SaveTo(FileName);
-                    break;
-                case ReportCommand.SaveFileAs:
-                    using (var dialog = new SaveFileDialog { Filter = "Report layouts (*.repx)|*.repx|All files (*.*)|*.*", FileName = Report.DisplayName })
-                        if (dialog.ShowDialog(this) == DialogResult.OK) SaveTo(dialog.FileName);
-                    break;
-                case ReportCommand.Closing:
-                    if (ReportState != ReportState.Changed) break;
-                    DialogResult answer = MessageBox.Show("The report \"" + Report.DisplayName + "\" has been changed. Save the changes?", "Report Designer", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (answer == DialogResult.Yes) ExecCommand(ReportCommand.SaveFile, args);
-                    else if (answer == DialogResult.Cancel && args.Length > 0 && args[0] is CancelEventArgs cancel) cancel.Cancel = true;
-                    break;
-            }
+            if (command == ReportCommand.SaveFile) ExecCommand(ReportCommand.SaveFileAs);
         }
 
         protected override void OnParentChanged(EventArgs e)
@@ -218,16 +176,7 @@ namespace DevExpress.XtraReports.UserDesigner
 
         void OnHostFormClosing(object sender, FormClosingEventArgs e)
         {
-            var cancel = new CancelEventArgs();
-            ExecCommand(ReportCommand.Closing, new object[] { cancel });
-            e.Cancel = cancel.Cancel;
-        }
-
-        void SaveTo(string fileName)
-        {
-            Report.SaveLayoutToXml(fileName);
-            FileName = fileName;
-            ReportState = ReportState.Saved;
+            ExecCommand(ReportCommand.Closing);
         }
 
         /// <summary>Loads the XML edited in the Designer tab into the report; false (with a message) when it is not well-formed.</summary>
@@ -272,11 +221,7 @@ namespace DevExpress.XtraReports.UserDesigner
     /// <summary>Opens reports in design panels on a form and tells when each panel has loaded.</summary>
     public class XRDesignMdiController : Component
     {
-        public XRDesignMdiController()
-        {
-        }
-
-        public XRDesignMdiController(IContainer container) : this()
+        public XRDesignMdiController(IContainer container)
         {
             container?.Add(this);
         }
@@ -287,15 +232,12 @@ namespace DevExpress.XtraReports.UserDesigner
         /// <summary>The form (or other control) in which the panels are shown.</summary>
         public Control Form { get; set; }
 
-        public XRDesignPanel ActiveDesignPanel { get; private set; }
-
         public void OpenReport(XtraReport report)
         {
             var panel = new XRDesignPanel { Dock = DockStyle.Fill };
             panel.DesignerHostLoaded += (s, e) => DesignPanelLoaded?.Invoke(s, e);
             Form?.Controls.Add(panel);
             panel.BringToFront();
-            ActiveDesignPanel = panel;
             panel.OpenReport(report);
         }
     }

@@ -1,43 +1,27 @@
 // Stand-in for the DevExpress spreadsheet document API (DevExpress.Spreadsheet): a Workbook loads an
-// .xls or .xlsx stream through NPOI and exposes its worksheets, rows, cells, used range and cell
-// values, the members that ExpensifySolution calls.
+// .xls stream through NPOI and exposes its worksheets, rows, cells, used range and cell values, the
+// members that ExpensifySolution calls.
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using NPOI.XSSF.UserModel;
 
 namespace DevExpress.Spreadsheet
 {
-    public enum DocumentFormat { Undefined, Xls, Xlsx }
+    public enum DocumentFormat { Xls }
 
-    public class Workbook : IDisposable
+    public class Workbook
     {
         IWorkbook _book;
 
         public WorksheetCollection Worksheets => new WorksheetCollection(_book ?? throw new InvalidOperationException("No document is loaded."));
 
-        /// <summary>Reads a workbook from <paramref name="stream"/> in the given format.</summary>
+        /// <summary>Reads an .xls workbook from <paramref name="stream"/>.</summary>
         public void LoadDocument(Stream stream, DocumentFormat format)
         {
-            switch (format)
-            {
-                case DocumentFormat.Xls:
-                    _book = new HSSFWorkbook(stream);
-                    break;
-                case DocumentFormat.Xlsx:
-                    _book = new XSSFWorkbook(stream);
-                    break;
-                default:
-                    _book = WorkbookFactory.Create(stream);
-                    break;
-            }
-        }
-
-        public void Dispose()
-        {
-            _book?.Close();
+            _book = new HSSFWorkbook(stream);
         }
     }
 
@@ -49,8 +33,6 @@ namespace DevExpress.Spreadsheet
         {
             _book = book;
         }
-
-        public int Count => _book.NumberOfSheets;
 
         public Worksheet this[int index] => new Worksheet(_book.GetSheetAt(index));
     }
@@ -70,17 +52,10 @@ namespace DevExpress.Spreadsheet
         /// <summary>The range from the first to the last row and column that hold a cell.</summary>
         public CellRange GetUsedRange()
         {
-            if (_sheet.PhysicalNumberOfRows == 0) return new CellRange(_sheet, 0, 0, 0, 0);
-            int firstColumn = int.MaxValue, lastColumn = -1;
-            for (int r = _sheet.FirstRowNum; r <= _sheet.LastRowNum; r++)
-            {
-                IRow row = _sheet.GetRow(r);
-                if (row == null || row.FirstCellNum < 0) continue;
-                firstColumn = Math.Min(firstColumn, row.FirstCellNum);
-                lastColumn = Math.Max(lastColumn, row.LastCellNum - 1);
-            }
-            if (lastColumn < 0) return new CellRange(_sheet, _sheet.FirstRowNum, 0, _sheet.LastRowNum - _sheet.FirstRowNum + 1, 0);
-            return new CellRange(_sheet, _sheet.FirstRowNum, firstColumn, _sheet.LastRowNum - _sheet.FirstRowNum + 1, lastColumn - firstColumn + 1);
+            if (_sheet.PhysicalNumberOfRows == 0) return new CellRange(_sheet, 0, 0, 0);
+            int firstColumn = Enumerable.Range(_sheet.FirstRowNum, _sheet.LastRowNum - _sheet.FirstRowNum + 1)
+                .Select(r => (int)(_sheet.GetRow(r)?.FirstCellNum ?? -1)).Where(c => c >= 0).DefaultIfEmpty(0).Min();
+            return new CellRange(_sheet, _sheet.FirstRowNum, firstColumn, _sheet.LastRowNum - _sheet.FirstRowNum + 1);
         }
     }
 
@@ -117,26 +92,24 @@ namespace DevExpress.Spreadsheet
     {
         readonly ISheet _sheet;
 
-        internal CellRange(ISheet sheet, int topRow, int leftColumn, int rowCount, int columnCount)
+        readonly int _topRow, _leftColumn;
+
+        internal CellRange(ISheet sheet, int topRow, int leftColumn, int rowCount)
         {
             _sheet = sheet;
-            TopRowIndex = topRow;
-            LeftColumnIndex = leftColumn;
+            _topRow = topRow;
+            _leftColumn = leftColumn;
             RowCount = rowCount;
-            ColumnCount = columnCount;
         }
 
-        internal int TopRowIndex { get; }
-        internal int LeftColumnIndex { get; }
         public int RowCount { get; }
-        public int ColumnCount { get; }
 
-        public CellValue Value => CellValue.Of(_sheet.GetRow(TopRowIndex)?.GetCell(LeftColumnIndex));
+        public CellValue Value => CellValue.Of(_sheet.GetRow(_topRow)?.GetCell(_leftColumn));
     }
 
     public class Cell : CellRange
     {
-        internal Cell(ISheet sheet, int row, int column) : base(sheet, row, column, 1, 1)
+        internal Cell(ISheet sheet, int row, int column) : base(sheet, row, column, 1)
         {
         }
     }
