@@ -6,8 +6,8 @@ namespace PickTickets
 {
     /// <summary>
     /// The report designer for one site's pick-ticket layout. The report opens in the designer when
-    /// the form loads; the caller hooks mdiController's DesignPanelLoaded before that, to take over
-    /// the panel's save into the layout.
+    /// the form loads, with the layout's preview rows as its data source; the caller hooks
+    /// mdiController's DesignPanelLoaded before that, to take over the panel's save into the layout.
     /// </summary>
     public partial class frmReportDesigner : Form
     {
@@ -26,6 +26,7 @@ namespace PickTickets
 
         void frmReportDesigner_Load(object sender, EventArgs e)
         {
+            Report.DataSource = VmWorker.CreateDataSet(Layout, false);
             mdiController.OpenReport(Report);
         }
     }

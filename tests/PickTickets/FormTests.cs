@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,15 +13,13 @@ using Xunit;
 
 namespace PickTickets.Tests
 {
-    /// <summary>frmLayouts under Xvfb, on the layouts of sites S1 and S2 that VisualWorker reads.</summary>
+    /// <summary>frmLayouts under Xvfb, on the layouts that the part's script gives sites S1 and S2.</summary>
     [Collection("PickTickets")]
     public class FormTests
     {
         static (frmLayouts form, GridView view, VisualWorker worker) OpenLayouts(string name)
         {
             VisualWorker worker = PickTicketsDatabase.Worker(PickTicketsDatabase.Create(name));
-            worker.SaveLayout(new ReportLayout { SiteId = "S1", LayoutName = "Standard", IsNew = true });
-            worker.SaveLayout(new ReportLayout { SiteId = "S2", LayoutName = "Compact", IsNew = true });
             var form = new frmLayouts(worker, new BindingList<ReportLayout>(worker.GetReportLayouts().OrderBy(l => l.SiteId).ToList()), worker.GetSites());
             form.Show();
             Application.DoEvents();
@@ -39,20 +38,20 @@ namespace PickTickets.Tests
         }
 
         [Fact]
-        public void LayoutsAreListedAndAnEditedNameIsSaved()
+        public void EachSiteHasItsLayoutListedAndAnEditedNameIsSaved()
         {
             var (form, view, worker) = OpenLayouts("picktickets_form");
             using (form)
             {
-                Assert.Equal("S1 Standard;S2 Compact", Cells(view));
+                Assert.Equal("S1 Standard;S2 Standard", Cells(view));
                 var sites = (RepositoryItemComboBox)form.Controls.OfType<GridControl>().Single().RepositoryItems[0];
                 Assert.Equal(new object[] { "S1", "S2" }, sites.Items.Cast<object>().OrderBy(s => s));
 
                 view.FocusedRowHandle = 1;
-                view.SetRowCellValue(1, view.Columns["LayoutName"], "Compact 2");
+                view.SetRowCellValue(1, view.Columns["LayoutName"], "Wide");
                 Assert.True(view.UpdateCurrentRow());
 
-                Assert.Equal("S1 Standard;S2 Compact 2", SavedNames(worker));
+                Assert.Equal("S1 Standard;S2 Wide", SavedNames(worker));
             }
         }
 
@@ -63,7 +62,7 @@ namespace PickTickets.Tests
             using (form)
             {
                 view.FocusedRowHandle = 1;
-                view.SetRowCellValue(1, view.Columns["LayoutName"], "Compact 2");
+                view.SetRowCellValue(1, view.Columns["LayoutName"], "Wide");
                 // A changed credential ends the login, so the save fails.
                 worker.Password = "changed";
 
@@ -71,7 +70,7 @@ namespace PickTickets.Tests
                     f => f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
 
                 Assert.StartsWith("Error: System.Exception: User must 'Connect' before usage", Assert.Single(shown));
-                Assert.Equal("S1 Standard;S2 Compact", Cells(view));
+                Assert.Equal("S1 Standard;S2 Standard", Cells(view));
             }
         }
 
@@ -87,28 +86,40 @@ namespace PickTickets.Tests
                 Assert.False(view.UpdateCurrentRow());
                 DataGridView grid = form.Controls.OfType<GridControl>().Single().Controls.OfType<DataGridView>().Single();
                 Assert.Contains("Site 'S1' is already defined.", grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.ErrorText));
-                Assert.Equal("S1 Standard;S2 Compact", SavedNames(worker));
+                Assert.Equal("S1 Standard;S2 Standard", SavedNames(worker));
             }
         }
 
         [Fact]
-        public void TheDesignerSavesTheReportLayoutIntoTheLayout()
+        public void TheDesignerPreviewsTheSitesLinesAndSavesTheReportLayoutIntoTheLayout()
         {
             var (form, view, worker) = OpenLayouts("picktickets_designer");
             using (form)
             {
                 view.FocusedRowHandle = 0;
-                ((ReportLayout)view.GetRow(0)).ReportLayoutXml = "<XtraReportsLayout><Band Name=\"Detail\" /></XtraReportsLayout>";
+                var layout = (ReportLayout)view.GetRow(0);
+                string shippedSql = layout.ReportSQL;
+                layout.ReportLayoutXml = "<XtraReportsLayout><Band Name=\"Detail\" /></XtraReportsLayout>";
 
+                DataTable preview = null;
                 var shown = PickTicketsDatabase.WithForms(
                     () => form.Controls.OfType<SimpleButton>().Single(b => b.Text == "Designer").PerformClick(),
                     f => f is frmReportDesigner,
-                    f => f.Text + ":" + f.Controls.OfType<XRDesignPanel>().Single().SelectedTabIndex);
+                    f =>
+                    {
+                        XRDesignPanel panel = f.Controls.OfType<XRDesignPanel>().Single();
+                        preview = ((DataSet)panel.Report.DataSource).Tables["PickTable"];
+                        return f.Text + ":" + panel.SelectedTabIndex;
+                    });
 
                 Assert.Equal("Report Designer - S1 - Standard:1", Assert.Single(shown));
-                string saved = worker.GetReportLayouts().Single(l => l.SiteId == "S1").ReportLayoutXml;
-                Assert.Contains("<Band Name=\"Detail\" />", saved);
-                Assert.Contains("DisplayName=\"S1 - Standard\"", saved);
+                // S1's lines that have a part, with made-up picked quantities.
+                Assert.Equal(new[] { "CO1/1 P1", "T1/1 P2" }, preview.Rows.Cast<DataRow>().Select(r => $"{r["DOCUMENT_ID"]}/{r["LINE_NO"]} {r["PART_ID"]}").OrderBy(s => s));
+                Assert.All(preview.Rows.Cast<DataRow>(), r => Assert.InRange((decimal)r["PickedQty"], 1m, 99m));
+                ReportLayout saved = worker.GetReportLayouts().Single(l => l.SiteId == "S1");
+                Assert.Contains("<Band Name=\"Detail\" />", saved.ReportLayoutXml);
+                Assert.Contains("DisplayName=\"S1 - Standard\"", saved.ReportLayoutXml);
+                Assert.Equal((shippedSql, "col", "cdl", "ibtl"), (saved.ReportSQL, saved.OrderLineAlias, saved.DelLineAlias, saved.IBTLineAlias));
             }
         }
     }

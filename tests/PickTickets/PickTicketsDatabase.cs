@@ -11,8 +11,9 @@ using PickTickets.Visual;
 namespace PickTickets.Tests
 {
     /// <summary>
-    /// A database of the SQL Server stand-in with the ERP's tables, the part's own script and the
-    /// tests' rows (PickTicketRows.sql), and VisualWorkers on it. A VisualWorker's constructor holds
+    /// A database of the SQL Server stand-in with the ERP's tables, the tests' rows
+    /// (PickTicketRows.sql) and then the part's own script, which gives each site its layout, and
+    /// VisualWorkers on it. A VisualWorker's constructor holds
     /// the licence check (new DatabaseConnection), so the tests' workers are made without it, on a
     /// connection made behind it (BelnoLinTestDatabase), with the '#' user SYSADM#.
     /// </summary>
@@ -22,7 +23,7 @@ namespace PickTickets.Tests
 
         public static string Create(string name)
         {
-            return SqlServerStandIn.CreateDatabase(name, true, "11.0.0", Path.Combine(Folder, "Database", "QUARAREL_LMS_PICK_TICKETS.sql"), Path.Combine(Folder, "PickTicketRows.sql"));
+            return SqlServerStandIn.CreateDatabase(name, true, "11.0.0", Path.Combine(Folder, "PickTicketRows.sql"), Path.Combine(Folder, "Database", "QUARAREL_LMS_PICK_TICKETS.sql"));
         }
 
         public static VisualWorker Worker(string database)

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
+using BackEnd.Tests.Shared;
 using PickTickets.Visual;
 using Xunit;
 
@@ -11,14 +13,10 @@ namespace PickTickets.Tests
     [Collection("PickTickets")]
     public class VisualWorkerTests
     {
-        const string ReportSql = @"
-SELECT L.CUST_ORDER_ID DOCUMENT_ID, L.LINE_NO, L.PART_ID, N'CO' DOCUMENT_TYPE FROM CUST_ORDER_LINE L @CustOrderLineToken
-UNION ALL
-SELECT IL.IBT_ID, IL.LINE_NO, IL.PART_ID, N'IBT' FROM IBT_LINE IL INNER JOIN IBT ON IBT.ID = IL.IBT_ID @IBTToken";
-
-        static ReportLayout Layout(string sql)
+        /// <summary>The layout that the part's script gives site S1.</summary>
+        static ReportLayout Shipped(VisualWorker worker)
         {
-            return new ReportLayout { SiteId = "S1", LayoutName = "Standard", ReportSQL = sql, OrderLineAlias = "L", IBTLineAlias = "IL" };
+            return worker.GetReportLayouts().Single(l => l.SiteId == "S1");
         }
 
         [Fact]
@@ -83,14 +81,16 @@ SELECT IL.IBT_ID, IL.LINE_NO, IL.PART_ID, N'IBT' FROM IBT_LINE IL INNER JOIN IBT
         }
 
         [Fact]
-        public void DataSetOfALayoutHasThePickedLinesMergedIntoItsSql()
+        public void DataSetOfTheShippedLayoutHasThePickedLinesMergedIntoItsSql()
         {
-            VisualWorker worker = PickTicketsDatabase.Worker(PickTicketsDatabase.Create("picktickets_dataset"));
+            string database = PickTicketsDatabase.Create("picktickets_dataset");
+            VisualWorker worker = PickTicketsDatabase.Worker(database);
+            ReportLayout layout = Shipped(worker);
             List<OpenDocuments> documents = worker.GetOpenDocuments("S1");
             documents.Single(d => d.DocumentType == "CO").UnboundPickQty = 6;
             documents.Single(d => d.DocumentType == "IBT").UnboundPickQty = 2;
 
-            DataSet printed = worker.CreateDataSet(Layout(ReportSql), true, documents);
+            DataSet printed = worker.CreateDataSet(layout, true, documents);
 
             DataTable pick = printed.Tables["PickTable"];
             Assert.Equal(new[] { "CO CO1/1 P1 6", "IBT T1/1 P2 2" },
@@ -100,39 +100,33 @@ SELECT IL.IBT_ID, IL.LINE_NO, IL.PART_ID, N'IBT' FROM IBT_LINE IL INNER JOIN IBT
             Assert.Equal(("W1", "A-1", 7.4m), ((string)stock["WAREHOUSE_ID"], (string)stock["LOCATION_ID"], (decimal)stock["QTY"]));
 
             // With only the transfer line picked, the order half of the SQL returns nothing.
-            DataSet transferOnly = worker.CreateDataSet(Layout(ReportSql), true, documents.Where(d => d.DocumentType == "IBT").ToList());
+            DataSet transferOnly = worker.CreateDataSet(layout, true, documents.Where(d => d.DocumentType == "IBT").ToList());
             Assert.Equal("T1", (string)Assert.Single(transferOnly.Tables["PickTable"].Rows.Cast<DataRow>())["DOCUMENT_ID"]);
 
-            // The designer's preview takes the site's lines that have a part, with made-up picked quantities.
-            DataTable preview = worker.CreateDataSet(Layout(ReportSql), false).Tables["PickTable"];
-            Assert.Equal(new[] { "CO1", "T1" }, preview.Rows.Cast<DataRow>().Select(r => (string)r["DOCUMENT_ID"]).OrderBy(s => s));
-            Assert.All(preview.Rows.Cast<DataRow>(), r => Assert.InRange((decimal)r["PickedQty"], 1m, 99m));
-
             // SQL without the tokens returns lines that were not picked, which the data set refuses.
-            Exception refused = Assert.Throws<Exception>(() => worker.CreateDataSet(Layout("SELECT CUST_ORDER_ID DOCUMENT_ID, LINE_NO, PART_ID, N'CO' DOCUMENT_TYPE FROM CUST_ORDER_LINE"), true, documents));
+            var untokened = new ReportLayout { SiteId = "S1", ReportSQL = layout.ReportSQL.Replace("@CustOrderLineToken", "").Replace("@IBTToken", "") };
+            Exception refused = Assert.Throws<Exception>(() => worker.CreateDataSet(untokened, true, documents));
             Assert.Equal("Invalid picked document", refused.Message);
             Assert.Empty(worker.CreateDataSet(new ReportLayout { SiteId = "S1" }, true, documents).Tables);
         }
 
         [Fact]
-        public void LayoutIsSavedAndReadBack()
+        public void APickedDeliveryLineIsTheOnlyRowOfItsOrderLine()
         {
-            VisualWorker worker = PickTicketsDatabase.Worker(PickTicketsDatabase.Create("picktickets_layouts"));
-            var layout = new ReportLayout { SiteId = "S1", LayoutName = "Standard", IsNew = true };
+            string database = PickTicketsDatabase.Create("picktickets_delivery");
+            using (var connection = new SqlConnection(SqlServerStandIn.ConnectionString(database)))
+            {
+                connection.Open();
+                new SqlCommand(@"INSERT INTO CUST_LINE_DEL (CUST_ORDER_ID, CUST_ORDER_LINE_NO, DEL_SCHED_LINE_NO, ORDER_QTY, SHIPPED_QTY, LINE_STATUS, DESIRED_SHIP_DATE) VALUES ('CO1', 1, 1, 4, 0, 'A', '2024-03-08')
+INSERT INTO CUST_LINE_DEL (CUST_ORDER_ID, CUST_ORDER_LINE_NO, DEL_SCHED_LINE_NO, ORDER_QTY, SHIPPED_QTY, LINE_STATUS, DESIRED_SHIP_DATE) VALUES ('CO1', 1, 2, 6, 0, 'A', '2024-03-09')", connection).ExecuteNonQuery();
+            }
+            VisualWorker worker = PickTicketsDatabase.Worker(database);
+            OpenDocuments second = worker.GetOpenDocuments("S1").Single(d => d.DocumentType == "CO" && d.DelLineNo == 2);
+            second.UnboundPickQty = 5;
 
-            worker.SaveLayout(layout);
-            Assert.False(layout.IsNew);
-            layout.LayoutName = "Wide";
-            layout.ReportLayoutXml = "<XtraReportsLayout DisplayName=\"S1 - Wide\" />";
-            layout.ReportSQL = ReportSql;
-            layout.OrderLineAlias = "L";
-            layout.DelLineAlias = "D";
-            layout.IBTLineAlias = "IL";
-            worker.SaveLayout(layout);
+            DataRow row = Assert.Single(worker.CreateDataSet(Shipped(worker), true, new List<OpenDocuments> { second }).Tables["PickTable"].Rows.Cast<DataRow>());
 
-            ReportLayout read = Assert.Single(worker.GetReportLayouts());
-            Assert.Equal(("S1", "Wide", layout.ReportLayoutXml, ReportSql), (read.SiteId, read.LayoutName, read.ReportLayoutXml, read.ReportSQL));
-            Assert.Equal(("L", "D", "IL", false), (read.OrderLineAlias, read.DelLineAlias, read.IBTLineAlias, read.IsNew));
+            Assert.Equal(("CO1", 1, 2, 6m, 5m), ((string)row["DOCUMENT_ID"], Convert.ToInt32(row["LINE_NO"]), Convert.ToInt32(row["DEL_SCHED_LINE_NO"]), (decimal)row["ORDER_QTY"], (decimal)row["PickedQty"]));
         }
     }
 }

@@ -1,14 +1,17 @@
 // Stand-in for the DevExpress report classes (DevExpress.XtraReports.UI and .UserDesigner) that
 // PickTickets uses. The report designer and preview are a renderer and are not rebuilt: an
 // XtraReport keeps its DisplayName and its layout XML (any XML document, kept whole, with the
-// DisplayName as an attribute of its root) as a real round trip, and XRDesignPanel is a plain panel
-// that shows that XML for editing, with Save, and hands its commands (SaveFile, SaveFileAs,
-// Closing) to the command handlers added to it; PickTickets' handler takes SaveFileAs and Closing.
+// DisplayName as an attribute of its root) as a real round trip, and its data source; XRDesignPanel
+// is a plain panel that shows that XML for editing, with Save, and hands its commands (SaveFile,
+// SaveFileAs, Closing) to the command handlers added to it; PickTickets' handler takes SaveFileAs
+// and Closing. Its Preview tab lists the tables and rows of the report's data source (a DataSet)
+// as plain text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Design;
 using System.IO;
@@ -27,6 +30,9 @@ namespace DevExpress.XtraReports.UI
         XElement _layout = new XElement(RootName);
 
         public string DisplayName { get; set; } = "";
+
+        /// <summary>The report's data; the preview shows the tables of a DataSet.</summary>
+        public object DataSource { get; set; }
 
         /// <summary>Loads a layout saved by SaveLayoutToXml (or any XML document); with <paramref name="throwOnError"/> false an unreadable stream leaves the report as it was.</summary>
         public void LoadLayoutFromXml(Stream stream, bool throwOnError)
@@ -89,8 +95,8 @@ namespace DevExpress.XtraReports.UserDesigner
     }
 
     /// <summary>
-    /// The designer of one report: a "Designer" tab with the layout XML, a "Preview" tab, and a Save
-    /// button. Commands go to the handlers last added first; a SaveFile that no handler stops goes on
+    /// The designer of one report: a "Designer" tab with the layout XML, a "Preview" tab with the
+    /// report's name and its data source's rows, and a Save button. Commands go to the handlers last added first; a SaveFile that no handler stops goes on
     /// as SaveFileAs (the report came from no file).
     /// </summary>
     public class XRDesignPanel : UserControl
@@ -98,7 +104,7 @@ namespace DevExpress.XtraReports.UserDesigner
         readonly List<ICommandHandler> _handlers = new List<ICommandHandler>();
         readonly TabControl _tabs = new TabControl { Dock = DockStyle.Fill };
         readonly TextBox _layoutText = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, AcceptsReturn = true, AcceptsTab = true, Font = new Font(FontFamily.GenericMonospace, 9f) };
-        readonly Label _preview = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+        readonly TextBox _preview = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Font = new Font(FontFamily.GenericMonospace, 9f) };
         readonly ToolboxStandIn _toolbox = new ToolboxStandIn();
         DesignSurface _surface;
         bool _showing, _textChanged;
@@ -203,12 +209,28 @@ namespace DevExpress.XtraReports.UserDesigner
             try
             {
                 _layoutText.Text = Report.LayoutText;
-                _preview.Text = Report.DisplayName + Environment.NewLine + "(the preview is not drawn by this stand-in)";
+                _preview.Text = PreviewText();
             }
             finally
             {
                 _showing = false;
             }
+        }
+
+        /// <summary>The report's name, then each table of its data source: its name, the column names and the rows, in aligned columns.</summary>
+        string PreviewText()
+        {
+            var text = new StringBuilder(Report.DisplayName).AppendLine();
+            if (Report.DataSource is DataSet data)
+                foreach (DataTable table in data.Tables)
+                {
+                    var lines = new[] { table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray() }
+                        .Concat(table.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(v => Convert.ToString(v)).ToArray())).ToList();
+                    int[] widths = Enumerable.Range(0, table.Columns.Count).Select(i => lines.Max(l => l[i].Length)).ToArray();
+                    text.AppendLine().AppendLine(table.TableName);
+                    foreach (string[] line in lines) text.AppendLine(string.Join("  ", line.Select((v, i) => v.PadRight(widths[i]))).TrimEnd());
+                }
+            return text.ToString();
         }
 
         protected override void Dispose(bool disposing)
