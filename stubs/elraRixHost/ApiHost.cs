@@ -2,7 +2,8 @@
 // quality system's server and is not rebuilt here; this one lets the API client (001) and its dialogs
 // (002) run. It answers each call for real from the records it keeps in memory for the process
 // (HostDatabase), seeded from Data/elraRix.xml under the configured server path, in the contracts' own
-// XML. It judges no licence token. The record list dialog is a plain WinForms list (RecordListForm).
+// XML. It judges every licence token as unlicensed. The record list dialog is a plain WinForms list
+// (RecordListForm).
 using System;
 using System.Reflection;
 using System.Runtime.Serialization;

@@ -1,7 +1,7 @@
 // Part of the stand-in for the quality system's host (see ApiHost.cs): the records it keeps. Each
 // server path gets its databases from Data/elraRix.xml there (users, options, field labels,
-// templates and records); records created and saved through the API are kept in memory for the
-// process.
+// templates, records and training keys); records created and saved through the API are kept in
+// memory for the process.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -32,6 +32,7 @@ namespace elraRix.Api.ApiCore
         public readonly Dictionary<string, XElement> Labels = new Dictionary<string, XElement>();
         public readonly List<HostTemplate> Templates = new List<HostTemplate>();
         public readonly List<object> Records = new List<object>();
+        public readonly HashSet<string> Training = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
         /// The databases of the server at the given path, read once per process. The same errors as
@@ -82,6 +83,8 @@ namespace elraRix.Api.ApiCore
                 hostTemplate.Record = Fill(Activator.CreateInstance(RecordType(hostTemplate.Module)), template.Element("Fields"));
                 database.Templates.Add(hostTemplate);
             }
+            foreach (XElement training in element.Elements("Training"))
+                database.Training.Add((string)training.Attribute("PrimaryKey"));
             foreach (XElement record in element.Elements("Record"))
                 database.Records.Add(Fill(Activator.CreateInstance(RecordType((string)record.Attribute("Module"))), record, "Module"));
             return database;

@@ -20,11 +20,9 @@ namespace elraRix.Api.ApiCore
         public static void Run(ApiConfiguration configuration, string method, object input, OutputDataContract output)
         {
             Dictionary<string, HostDatabase> server = Server(configuration.ServerPath);
+            // No licence token is judged valid here: the configuration check answers the licence error.
             if (method == "ValidateConfiguration")
-            {
-                Set(output, "IsValid", true);
-                return;
-            }
+                throw new HostException("License", null, "The token license is not valid for the elraRix Advanced Integration (API).");
             if (method == "GetElrarixDatabase")
             {
                 Set(output, "DatabaseName", ElrarixDatabase(server, (string)Get(input, "SqlServerName"), (string)Get(input, "SqlServerDatabaseName")));
@@ -76,9 +74,10 @@ namespace elraRix.Api.ApiCore
                     break;
                 case "Open":
                     // The client window is the quality system's own; the call is answered once the
-                    // record is known.
-                    if (module != "Client" && module != "ToDo" && (module == "Training" || database.Find(module, (string)Get(input, "PrimaryKey")) == null))
-                        throw NotFound(module, (string)Get(input, "PrimaryKey"));
+                    // record is known (a training record by its key alone).
+                    string key = (string)Get(input, "PrimaryKey");
+                    if (module != "Client" && module != "ToDo" && (module == "Training" ? !database.Training.Contains(key ?? string.Empty) : database.Find(module, key) == null))
+                        throw NotFound(module, key);
                     break;
                 default:
                     throw new InvalidOperationException("Unknown API method " + module + operation + ".");

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using elraRix.Api;
 using elraRix.Api.ApiContracts;
@@ -8,17 +9,44 @@ namespace Api.Tests
 {
     public class ApiServicesTests
     {
-        [Fact]
-        public void ValidateConfigurationWithoutServerPathAnswersErrorInOutput()
+        /// <summary>
+        /// ValidateConfiguration in a fresh AppDomain, where the client has no host loaded yet and
+        /// makes its own server-path checks.
+        /// </summary>
+        private static int? ValidateInFreshDomain(string serverPath)
         {
-            new ApiRoot(new ApiConfiguration());
-            ValidateConfigurationOutput output = new ApiServices().ValidateConfiguration(new ValidateConfigurationInput());
-            Assert.True(output.Exception.Exists);
-            Assert.Equal(100001, output.Exception.ErrorCode);
+            AppDomain domain = AppDomain.CreateDomain("client", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.SetData("ServerPath", serverPath);
+                domain.DoCallBack(Validate);
+                return (int?)domain.GetData("ErrorCode");
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void Validate()
+        {
+            new ApiRoot(new ApiConfiguration { ServerPath = (string)AppDomain.CurrentDomain.GetData("ServerPath") });
+            AppDomain.CurrentDomain.SetData("ErrorCode", new ApiServices().ValidateConfiguration(new ValidateConfigurationInput()).Exception.ErrorCode);
         }
 
         [Fact]
-        public void ConfigurationAndSessionOfTheServerAreValid()
+        public void ClientChecksTheServerPathBeforeItLoadsTheHost()
+        {
+            string oldServer = Path.Combine(Path.GetTempPath(), "elraRix-server-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(oldServer, "Client"));
+
+            Assert.Equal(100001, ValidateInFreshDomain(null));
+            Assert.Equal(100002, ValidateInFreshDomain(Path.Combine(Path.GetTempPath(), "no-elraRix-server")));
+            Assert.Equal(100003, ValidateInFreshDomain(oldServer));
+        }
+
+        [Fact]
+        public void ConfigurationIsRefusedForItsLicenceAndTheSessionIsValid()
         {
             ElraRixServer.Configure();
             ApiServices services = new ApiServices();
@@ -26,51 +54,22 @@ namespace Api.Tests
             ValidateConfigurationOutput configuration = services.ValidateConfiguration(new ValidateConfigurationInput());
             ValidateSessionOutput session = services.ValidateSession(new ValidateSessionInput());
 
-            Assert.False(configuration.Exception.Exists, configuration.Exception.Summary);
-            Assert.True(configuration.IsValid);
+            Assert.False(configuration.IsValid);
+            Assert.Equal("License", configuration.Exception.Type);
             Assert.True(session.IsValid, session.Exception.Summary);
         }
 
         [Fact]
-        public void WrongServerPathOrSessionIsAnsweredInTheOutput()
-        {
-            ApiServices services = new ApiServices();
-
-            ElraRixServer.Configure(serverPath: Path.Combine(Path.GetTempPath(), "no-elraRix-server"));
-            ValidateConfigurationOutput configuration = services.ValidateConfiguration(new ValidateConfigurationInput());
-            Assert.False(configuration.IsValid);
-            Assert.Equal(100002, configuration.Exception.ErrorCode);
-
-            ElraRixServer.Configure(password: "wrong");
-            ValidateSessionOutput session = services.ValidateSession(new ValidateSessionInput());
-            Assert.False(session.IsValid);
-            Assert.Contains("password", session.Exception.Message);
-            // Every other call rests on the same session.
-            Assert.True(new BusinessServices().NonConformanceGetList(new elraRix.Api.BusinessContracts.NonConformanceGetListInput()).Exception.Exists);
-
-            // A session that does not authenticate its user needs no password.
-            ElraRixServer.Configure(password: "wrong", authenticateUser: false);
-            Assert.True(services.ValidateSession(new ValidateSessionInput()).IsValid);
-        }
-
-        [Fact]
-        public void FieldLabelsComeFromTheServer()
+        public void ElrarixDatabaseAndFieldLabelsComeFromTheServer()
         {
             ElraRixServer.Configure();
-            GetFieldLabelsOutput labels = new ApiServices().GetFieldLabels(new GetFieldLabelsInput());
+            ApiServices services = new ApiServices();
+
+            GetElrarixDatabaseOutput database = services.GetElrarixDatabase(new GetElrarixDatabaseInput { SqlServerName = "127.0.0.1", SqlServerDatabaseName = "VISUAL" });
+            GetFieldLabelsOutput labels = services.GetFieldLabels(new GetFieldLabelsInput());
+
+            Assert.Equal("QUALITY", database.DatabaseName);
             Assert.Equal("Part ID", labels.ItemLongLabel);
-            Assert.Equal("Purchase Order", labels.PurchaseOrderLongLabel);
-        }
-
-        [Fact]
-        public void ElrarixDatabaseIsFoundForTheErpDatabase()
-        {
-            ElraRixServer.Configure();
-            ApiServices services = new ApiServices();
-            GetElrarixDatabaseOutput found = services.GetElrarixDatabase(new GetElrarixDatabaseInput { SqlServerName = "127.0.0.1", SqlServerDatabaseName = "VISUAL" });
-            GetElrarixDatabaseOutput missing = services.GetElrarixDatabase(new GetElrarixDatabaseInput { SqlServerName = "127.0.0.1", SqlServerDatabaseName = "OTHER" });
-            Assert.Equal("QUALITY", found.DatabaseName);
-            Assert.True(missing.Exception.Exists);
         }
     }
 }

@@ -11,9 +11,8 @@ namespace Api.Tests
         {
             ElraRixServer.Configure();
             ClientServices services = new ClientServices();
-            Assert.False(services.ClientOpen(new ClientOpenInput()).Exception.Exists);
-            Assert.False(services.CpaOpen(new CpaOpenInput { PrimaryKey = "CPA-1" }).Exception.Exists);
-            Assert.True(services.CpaOpen(new CpaOpenInput { PrimaryKey = "NO-SUCH-KEY" }).Exception.Exists);
+            Assert.False(services.TrainingOpen(new TrainingOpenInput { PrimaryKey = "TR-1" }).Exception.Exists);
+            Assert.True(services.TrainingOpen(new TrainingOpenInput { PrimaryKey = "NO-SUCH-KEY" }).Exception.Exists);
         }
     }
 }

@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Api.Tests;
 using Synergy.ElraRixConnector;
@@ -18,6 +21,20 @@ namespace Synergy.Tests
         {
             ListView list = form.Controls["ListViewRecords"] as ListView;
             return list == null ? "question" : string.Join(",", list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void InitializeLooksUpTheDatabaseInSqlIniAndStopsAtTheLicenceCheck()
+        {
+            string windir = Path.Combine(Path.GetTempPath(), "synergy-windir-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(windir);
+            File.WriteAllText(Path.Combine(windir, "sql.ini"), "[sqlserver]\nVISUAL=127.0.0.1,VE\n");
+            Environment.SetEnvironmentVariable("windir", windir);
+            Func<string, string> initialize = arguments => Assert.Single(ElraRixServer.WithDialogs(() => new ElraRix().Initialize(new object[] { arguments }),
+                form => (string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form)));
+
+            Assert.StartsWith("System.Exception: 'sql.ini' File error: Can't find database name: 'OTHER'", initialize("'OTHER,SYSADM#,secret'"));
+            Assert.Contains("is not an Authorized Synergy Assembly", initialize("'VISUAL,SYSADM#,secret'"));
         }
 
         [Fact]
