@@ -218,10 +218,9 @@ namespace BelnoLin.VE
 
 
 			sb.Append("SELECT ");
-			// The key column carries no leading comma and the later columns do: ENTITY_ID, or
-			// SITE_ID in the schemas that key the table by site, which entityId_ then fills.
+			// ENTITY_ID carries no leading comma and the later columns do. This relies on
+			// ENTITY_ID being present in the schema whenever any other column is.
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) sb.Append("ENTITY_ID ");
-			else if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sb.Append("SITE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("INTERFACE_ID")) sb.Append(",INTERFACE_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("GL_GROUP_ID")) sb.Append(",GL_GROUP_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID")) sb.Append(",GL_ACCOUNT_ID ");
@@ -241,12 +240,6 @@ namespace BelnoLin.VE
 				}
 				else sb.AppendFormat("{0} ENTITY_ID IS NULL ", firstWhereAndFilter, ParameterPrefix);
 
-			}
-			else if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
-			{
-				firstWhereAndFilter = "WHERE";
-				sb.AppendFormat("WHERE SITE_ID = {0}SITE_ID ", ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["SITE_ID"], entityId_));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INTERFACE_ID"))
 			{

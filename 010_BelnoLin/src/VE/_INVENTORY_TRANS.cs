@@ -532,10 +532,10 @@ namespace BelnoLin.VE
 
 			// OnLoadEvent fires whether or not a row was found, so handlers may receive the
 			// placeholder object and should not assume every field is populated.
-			if (OnLoadEvent != null) { OnLoadEvent(aINVENTORY_TRANS, new System.EventArgs()); }
+			if (this.OnLoadEvent != null) { this.OnLoadEvent(aINVENTORY_TRANS, new System.EventArgs()); }
 			// OnSingleLoadEvent fires after OnLoadEvent for this single-record load. Handlers that
 			// depend on work done in OnLoadEvent rely on this order.
-			if (OnSingleLoadEvent != null) { OnSingleLoadEvent(aINVENTORY_TRANS, new System.EventArgs()); }
+			if (this.OnSingleLoadEvent != null) { this.OnSingleLoadEvent(aINVENTORY_TRANS, new System.EventArgs()); }
 
 			// The result is never null. It is either the loaded row marked Unchanged or the
 			// placeholder holding only the requested id.

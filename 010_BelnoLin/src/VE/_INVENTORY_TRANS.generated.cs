@@ -4,7 +4,7 @@ namespace BelnoLin.VE
 	/// <summary>
 	/// Represents the INVENTORY_TRANS table, type 1 version.
 	/// </summary>
-	public abstract partial class _INVENTORY_TRANS : BelnoLin.AllObjects.BaseDomainObject 
+	public abstract class _INVENTORY_TRANS : BelnoLin.AllObjects.BaseDomainObject 
 	{
 
 		#region Private Fields

@@ -18,6 +18,833 @@ namespace BelnoLin.VE
   public abstract partial class _PAYABLE_LINE : BaseDomainObject
   {
 
+    // Fields
+    internal string _VOUCHER_ID;
+    /// <summary>
+    /// The fields are internal, so code in the same assembly can write them directly. Such writes
+    /// skip _FieldChanged and are not recorded as changes.
+    /// </summary>
+    internal System.Nullable<decimal> _LINE_NO;
+    internal string _REFERENCE;
+    internal string _PURC_ORDER_ID;
+    internal System.Nullable<decimal> _PURC_ORDER_LINE_NO;
+    internal string _RECEIVER_ID;
+    internal System.Nullable<decimal> _RECEIVER_LINE_NO;
+    internal System.Nullable<decimal> _QTY;
+    internal System.Nullable<decimal> _AMOUNT;
+    internal System.Nullable<decimal> _VAT_PERCENT;
+    internal System.Nullable<decimal> _VAT_AMOUNT;
+    internal string _VAT_GL_ACCT_ID;
+    internal System.Nullable<decimal> _FIXED_CHARGE;
+    internal string _DISC_ALLOWED;
+    internal string _GL_ACCOUNT_ID;
+    internal System.Nullable<decimal> _PO_ACT_FREIGHT;
+    internal System.Nullable<decimal> _PO_RECV_QTY;
+    internal System.Nullable<decimal> _PO_DISC_PERCENT;
+    internal string _PO_GL_ACCOUNT_ID;
+    internal string _WORKORDER_TYPE;
+    internal string _WORKORDER_BASE_ID;
+    internal string _WORKORDER_LOT_ID;
+    internal string _WORKORDER_SPLIT_ID;
+    internal string _WORKORDER_SUB_ID;
+    internal string _COST_CATEGORY;
+    internal string _VAT_CODE;
+    internal System.Nullable<decimal> _VAT_RCV_PERCENT;
+    internal System.Nullable<decimal> _VAT_RCV_AMOUNT;
+    internal string _VAT_RCV_GL_ACCT_ID;
+    internal string _WITHHOLD_TYPE;
+    internal System.Nullable<decimal> _PO_UNIT_PRICE;
+    internal string _HTS_CODE;
+    internal string _ORIG_COUNTRY_ID;
+    internal System.Nullable<decimal> _DUTY_PERCENT;
+    internal System.Nullable<decimal> _DUTY_AMOUNT;
+    internal string _DUTY_GL_ACCT_ID;
+    internal string _VAT_CATEGORY;
+    internal string _WBS_CODE;
+    internal string _PROJECT_ID;
+    internal string _GL_OVERRIDE_ACCT;
+    internal string _COST_CATEGORY_ID;
+    internal string _DEPARTMENT_ID;
+    internal System.Nullable<decimal> _PROJ_REF_SEQ_NO;
+    internal string _PROJ_REF_SUB_ID;
+    internal System.Nullable<decimal> _ACT_BURDEN_COST;
+    internal System.Nullable<decimal> _ACT_PO_UNIT_PRICE;
+    internal string _FT_TYPE;
+
+    
+		/// <summary>
+		/// Database Column VOUCHER_ID, Type VARCHAR2
+		/// </summary>
+    public string VOUCHER_ID
+    {
+      // The getter returns the stored value unchanged; only the setter records a change.
+      get { return _VOUCHER_ID; }
+			set 
+			{ 
+				// The change is recorded only when the new value differs, so assigning the same
+				// value again does not mark the field as changed. For strings, != compares
+				// content, not reference.
+				if (value != _VOUCHER_ID)
+				{
+					// VOUCHER_ID is the other key column. Once it is reassigned, the delete and
+					// the update address the row with the new value, not the original one.
+					_VOUCHER_ID = value;
+					// The column name passed here must match the database column name exactly,
+					// because change tracking is keyed on that string.
+					_FieldChanged("VOUCHER_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column LINE_NO, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> LINE_NO
+    {
+      get { return _LINE_NO; }
+			set 
+			{ 
+				// Nullable comparison treats null as equal to null and as different from any
+				// number. Changing between null and 0 therefore counts as a change.
+				if (value != _LINE_NO)
+				{
+					_LINE_NO = value;
+					// LINE_NO is one of the two key columns used in the WHERE clause of update and
+					// delete. Changing it here makes later saves target the row with the new
+					// number, not the row it was loaded from.
+					_FieldChanged("LINE_NO");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column REFERENCE, Type VARCHAR2
+		/// </summary>
+    public string REFERENCE
+    {
+      get { return _REFERENCE; }
+			set 
+			{ 
+				if (value != _REFERENCE)
+				{
+					_REFERENCE = value;
+					// Every setter below follows the same pattern: compare, store, then report the
+					// column name.
+					_FieldChanged("REFERENCE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PURC_ORDER_ID, Type VARCHAR2
+		/// </summary>
+    public string PURC_ORDER_ID
+    {
+      get { return _PURC_ORDER_ID; }
+			set 
+			{ 
+				if (value != _PURC_ORDER_ID)
+				{
+					_PURC_ORDER_ID = value;
+					_FieldChanged("PURC_ORDER_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PURC_ORDER_LINE_NO, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> PURC_ORDER_LINE_NO
+    {
+      get { return _PURC_ORDER_LINE_NO; }
+			set 
+			{ 
+				if (value != _PURC_ORDER_LINE_NO)
+				{
+					_PURC_ORDER_LINE_NO = value;
+					_FieldChanged("PURC_ORDER_LINE_NO");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column RECEIVER_ID, Type VARCHAR2
+		/// </summary>
+    public string RECEIVER_ID
+    {
+      get { return _RECEIVER_ID; }
+			set 
+			{ 
+				if (value != _RECEIVER_ID)
+				{
+					_RECEIVER_ID = value;
+					_FieldChanged("RECEIVER_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column RECEIVER_LINE_NO, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> RECEIVER_LINE_NO
+    {
+      get { return _RECEIVER_LINE_NO; }
+			set 
+			{ 
+				if (value != _RECEIVER_LINE_NO)
+				{
+					_RECEIVER_LINE_NO = value;
+					_FieldChanged("RECEIVER_LINE_NO");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column QTY, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> QTY
+    {
+      get { return _QTY; }
+			set 
+			{ 
+				if (value != _QTY)
+				{
+					_QTY = value;
+					_FieldChanged("QTY");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column AMOUNT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> AMOUNT
+    {
+      get { return _AMOUNT; }
+			set 
+			{ 
+				if (value != _AMOUNT)
+				{
+					_AMOUNT = value;
+					_FieldChanged("AMOUNT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_PERCENT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> VAT_PERCENT
+    {
+      get { return _VAT_PERCENT; }
+			set 
+			{ 
+				if (value != _VAT_PERCENT)
+				{
+					_VAT_PERCENT = value;
+					_FieldChanged("VAT_PERCENT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_AMOUNT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> VAT_AMOUNT
+    {
+      get { return _VAT_AMOUNT; }
+			set 
+			{ 
+				if (value != _VAT_AMOUNT)
+				{
+					_VAT_AMOUNT = value;
+					_FieldChanged("VAT_AMOUNT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_GL_ACCT_ID, Type VARCHAR2
+		/// </summary>
+    public string VAT_GL_ACCT_ID
+    {
+      get { return _VAT_GL_ACCT_ID; }
+			set 
+			{ 
+				if (value != _VAT_GL_ACCT_ID)
+				{
+					_VAT_GL_ACCT_ID = value;
+					_FieldChanged("VAT_GL_ACCT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column FIXED_CHARGE, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> FIXED_CHARGE
+    {
+      get { return _FIXED_CHARGE; }
+			set 
+			{ 
+				if (value != _FIXED_CHARGE)
+				{
+					_FIXED_CHARGE = value;
+					_FieldChanged("FIXED_CHARGE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column DISC_ALLOWED, Type CHAR
+		/// </summary>
+    public string DISC_ALLOWED
+    {
+      // This column is CHAR in the database. Oracle pads CHAR values with trailing spaces, so a
+      // value read back may differ from the one assigned and will then be recorded as changed.
+      get { return _DISC_ALLOWED; }
+			set 
+			{ 
+				if (value != _DISC_ALLOWED)
+				{
+					_DISC_ALLOWED = value;
+					_FieldChanged("DISC_ALLOWED");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column GL_ACCOUNT_ID, Type VARCHAR2
+		/// </summary>
+    public string GL_ACCOUNT_ID
+    {
+      get { return _GL_ACCOUNT_ID; }
+			set 
+			{ 
+				if (value != _GL_ACCOUNT_ID)
+				{
+					_GL_ACCOUNT_ID = value;
+					_FieldChanged("GL_ACCOUNT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PO_ACT_FREIGHT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> PO_ACT_FREIGHT
+    {
+      get { return _PO_ACT_FREIGHT; }
+			set 
+			{ 
+				if (value != _PO_ACT_FREIGHT)
+				{
+					_PO_ACT_FREIGHT = value;
+					_FieldChanged("PO_ACT_FREIGHT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PO_RECV_QTY, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> PO_RECV_QTY
+    {
+      get { return _PO_RECV_QTY; }
+			set 
+			{ 
+				if (value != _PO_RECV_QTY)
+				{
+					_PO_RECV_QTY = value;
+					_FieldChanged("PO_RECV_QTY");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PO_DISC_PERCENT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> PO_DISC_PERCENT
+    {
+      get { return _PO_DISC_PERCENT; }
+			set 
+			{ 
+				if (value != _PO_DISC_PERCENT)
+				{
+					_PO_DISC_PERCENT = value;
+					_FieldChanged("PO_DISC_PERCENT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PO_GL_ACCOUNT_ID, Type VARCHAR2
+		/// </summary>
+    public string PO_GL_ACCOUNT_ID
+    {
+      get { return _PO_GL_ACCOUNT_ID; }
+			set 
+			{ 
+				if (value != _PO_GL_ACCOUNT_ID)
+				{
+					_PO_GL_ACCOUNT_ID = value;
+					_FieldChanged("PO_GL_ACCOUNT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column WORKORDER_TYPE, Type CHAR
+		/// </summary>
+    public string WORKORDER_TYPE
+    {
+      // This is a CHAR column, so the same padding rule as DISC_ALLOWED applies.
+      get { return _WORKORDER_TYPE; }
+			set 
+			{ 
+				if (value != _WORKORDER_TYPE)
+				{
+					_WORKORDER_TYPE = value;
+					_FieldChanged("WORKORDER_TYPE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column WORKORDER_BASE_ID, Type VARCHAR2
+		/// </summary>
+    public string WORKORDER_BASE_ID
+    {
+      get { return _WORKORDER_BASE_ID; }
+			set 
+			{ 
+				if (value != _WORKORDER_BASE_ID)
+				{
+					_WORKORDER_BASE_ID = value;
+					_FieldChanged("WORKORDER_BASE_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column WORKORDER_LOT_ID, Type CHAR
+		/// </summary>
+    public string WORKORDER_LOT_ID
+    {
+      // This is a CHAR column, so the same padding rule as DISC_ALLOWED applies.
+      get { return _WORKORDER_LOT_ID; }
+			set 
+			{ 
+				if (value != _WORKORDER_LOT_ID)
+				{
+					_WORKORDER_LOT_ID = value;
+					_FieldChanged("WORKORDER_LOT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column WORKORDER_SPLIT_ID, Type CHAR
+		/// </summary>
+    public string WORKORDER_SPLIT_ID
+    {
+      // This is a CHAR column, so the same padding rule as DISC_ALLOWED applies.
+      get { return _WORKORDER_SPLIT_ID; }
+			set 
+			{ 
+				if (value != _WORKORDER_SPLIT_ID)
+				{
+					_WORKORDER_SPLIT_ID = value;
+					_FieldChanged("WORKORDER_SPLIT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column WORKORDER_SUB_ID, Type CHAR
+		/// </summary>
+    public string WORKORDER_SUB_ID
+    {
+      // This is a CHAR column, so the same padding rule as DISC_ALLOWED applies.
+      get { return _WORKORDER_SUB_ID; }
+			set 
+			{ 
+				if (value != _WORKORDER_SUB_ID)
+				{
+					_WORKORDER_SUB_ID = value;
+					_FieldChanged("WORKORDER_SUB_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column COST_CATEGORY, Type VARCHAR2
+		/// </summary>
+    public string COST_CATEGORY
+    {
+      get { return _COST_CATEGORY; }
+			set 
+			{ 
+				if (value != _COST_CATEGORY)
+				{
+					_COST_CATEGORY = value;
+					_FieldChanged("COST_CATEGORY");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_CODE, Type VARCHAR2
+		/// </summary>
+    public string VAT_CODE
+    {
+      get { return _VAT_CODE; }
+			set 
+			{ 
+				if (value != _VAT_CODE)
+				{
+					_VAT_CODE = value;
+					_FieldChanged("VAT_CODE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_RCV_PERCENT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> VAT_RCV_PERCENT
+    {
+      get { return _VAT_RCV_PERCENT; }
+			set 
+			{ 
+				if (value != _VAT_RCV_PERCENT)
+				{
+					_VAT_RCV_PERCENT = value;
+					_FieldChanged("VAT_RCV_PERCENT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_RCV_AMOUNT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> VAT_RCV_AMOUNT
+    {
+      get { return _VAT_RCV_AMOUNT; }
+			set 
+			{ 
+				if (value != _VAT_RCV_AMOUNT)
+				{
+					_VAT_RCV_AMOUNT = value;
+					_FieldChanged("VAT_RCV_AMOUNT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_RCV_GL_ACCT_ID, Type VARCHAR2
+		/// </summary>
+    public string VAT_RCV_GL_ACCT_ID
+    {
+      get { return _VAT_RCV_GL_ACCT_ID; }
+			set 
+			{ 
+				if (value != _VAT_RCV_GL_ACCT_ID)
+				{
+					_VAT_RCV_GL_ACCT_ID = value;
+					_FieldChanged("VAT_RCV_GL_ACCT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column WITHHOLD_TYPE, Type VARCHAR2
+		/// </summary>
+    public string WITHHOLD_TYPE
+    {
+      get { return _WITHHOLD_TYPE; }
+			set 
+			{ 
+				if (value != _WITHHOLD_TYPE)
+				{
+					_WITHHOLD_TYPE = value;
+					_FieldChanged("WITHHOLD_TYPE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PO_UNIT_PRICE, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> PO_UNIT_PRICE
+    {
+      get { return _PO_UNIT_PRICE; }
+			set 
+			{ 
+				if (value != _PO_UNIT_PRICE)
+				{
+					_PO_UNIT_PRICE = value;
+					_FieldChanged("PO_UNIT_PRICE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column HTS_CODE, Type VARCHAR2
+		/// </summary>
+    public string HTS_CODE
+    {
+      get { return _HTS_CODE; }
+			set 
+			{ 
+				if (value != _HTS_CODE)
+				{
+					_HTS_CODE = value;
+					_FieldChanged("HTS_CODE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column ORIG_COUNTRY_ID, Type VARCHAR2
+		/// </summary>
+    public string ORIG_COUNTRY_ID
+    {
+      get { return _ORIG_COUNTRY_ID; }
+			set 
+			{ 
+				if (value != _ORIG_COUNTRY_ID)
+				{
+					_ORIG_COUNTRY_ID = value;
+					_FieldChanged("ORIG_COUNTRY_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column DUTY_PERCENT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> DUTY_PERCENT
+    {
+      get { return _DUTY_PERCENT; }
+			set 
+			{ 
+				if (value != _DUTY_PERCENT)
+				{
+					_DUTY_PERCENT = value;
+					_FieldChanged("DUTY_PERCENT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column DUTY_AMOUNT, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> DUTY_AMOUNT
+    {
+      get { return _DUTY_AMOUNT; }
+			set 
+			{ 
+				if (value != _DUTY_AMOUNT)
+				{
+					_DUTY_AMOUNT = value;
+					_FieldChanged("DUTY_AMOUNT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column DUTY_GL_ACCT_ID, Type VARCHAR2
+		/// </summary>
+    public string DUTY_GL_ACCT_ID
+    {
+      get { return _DUTY_GL_ACCT_ID; }
+			set 
+			{ 
+				if (value != _DUTY_GL_ACCT_ID)
+				{
+					_DUTY_GL_ACCT_ID = value;
+					_FieldChanged("DUTY_GL_ACCT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column VAT_CATEGORY, Type VARCHAR2
+		/// </summary>
+    public string VAT_CATEGORY
+    {
+      get { return _VAT_CATEGORY; }
+			set 
+			{ 
+				if (value != _VAT_CATEGORY)
+				{
+					_VAT_CATEGORY = value;
+					_FieldChanged("VAT_CATEGORY");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column WBS_CODE, Type VARCHAR2
+		/// </summary>
+    public string WBS_CODE
+    {
+      get { return _WBS_CODE; }
+			set 
+			{ 
+				if (value != _WBS_CODE)
+				{
+					_WBS_CODE = value;
+					_FieldChanged("WBS_CODE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PROJECT_ID, Type VARCHAR2
+		/// </summary>
+    public string PROJECT_ID
+    {
+      get { return _PROJECT_ID; }
+			set 
+			{ 
+				if (value != _PROJECT_ID)
+				{
+					_PROJECT_ID = value;
+					_FieldChanged("PROJECT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column GL_OVERRIDE_ACCT, Type VARCHAR2
+		/// </summary>
+    public string GL_OVERRIDE_ACCT
+    {
+      get { return _GL_OVERRIDE_ACCT; }
+			set 
+			{ 
+				if (value != _GL_OVERRIDE_ACCT)
+				{
+					_GL_OVERRIDE_ACCT = value;
+					_FieldChanged("GL_OVERRIDE_ACCT");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column COST_CATEGORY_ID, Type VARCHAR2
+		/// </summary>
+    public string COST_CATEGORY_ID
+    {
+      get { return _COST_CATEGORY_ID; }
+			set 
+			{ 
+				if (value != _COST_CATEGORY_ID)
+				{
+					_COST_CATEGORY_ID = value;
+					_FieldChanged("COST_CATEGORY_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column DEPARTMENT_ID, Type VARCHAR2
+		/// </summary>
+    public string DEPARTMENT_ID
+    {
+      get { return _DEPARTMENT_ID; }
+			set 
+			{ 
+				if (value != _DEPARTMENT_ID)
+				{
+					_DEPARTMENT_ID = value;
+					_FieldChanged("DEPARTMENT_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PROJ_REF_SEQ_NO, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> PROJ_REF_SEQ_NO
+    {
+      get { return _PROJ_REF_SEQ_NO; }
+			set 
+			{ 
+				if (value != _PROJ_REF_SEQ_NO)
+				{
+					_PROJ_REF_SEQ_NO = value;
+					_FieldChanged("PROJ_REF_SEQ_NO");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column PROJ_REF_SUB_ID, Type VARCHAR2
+		/// </summary>
+    public string PROJ_REF_SUB_ID
+    {
+      get { return _PROJ_REF_SUB_ID; }
+			set 
+			{ 
+				if (value != _PROJ_REF_SUB_ID)
+				{
+					_PROJ_REF_SUB_ID = value;
+					_FieldChanged("PROJ_REF_SUB_ID");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column ACT_BURDEN_COST, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> ACT_BURDEN_COST
+    {
+      get { return _ACT_BURDEN_COST; }
+			set 
+			{ 
+				if (value != _ACT_BURDEN_COST)
+				{
+					_ACT_BURDEN_COST = value;
+					_FieldChanged("ACT_BURDEN_COST");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column ACT_PO_UNIT_PRICE, Type NUMBER
+		/// </summary>
+    public System.Nullable<decimal> ACT_PO_UNIT_PRICE
+    {
+      get { return _ACT_PO_UNIT_PRICE; }
+			set 
+			{ 
+				if (value != _ACT_PO_UNIT_PRICE)
+				{
+					_ACT_PO_UNIT_PRICE = value;
+					_FieldChanged("ACT_PO_UNIT_PRICE");
+				}
+			}
+    }
+
+		/// <summary>
+		/// Database Column FT_TYPE, Type VARCHAR2
+		/// </summary>
+    public string FT_TYPE
+    {
+      get { return _FT_TYPE; }
+			set 
+			{ 
+				if (value != _FT_TYPE)
+				{
+					_FT_TYPE = value;
+					_FieldChanged("FT_TYPE");
+				}
+			}
+    }
+
 
 		/// <summary>
 		/// Delete from schema table PAYABLE_LINE

@@ -13,10 +13,381 @@ namespace BelnoLin.VE
     /// Base for a payable voucher line. Each public property maps to one PAYABLE_LINE column of the
     /// same name, and _SQLInsertRow writes only the columns that the loaded table schema reports.
     /// </summary>
-    public abstract partial class _PAYABLE_LINE : BaseDomainObject
+    public abstract class _PAYABLE_LINE : BaseDomainObject
     {
+        /// <summary>
+        /// The backing fields are internal. Code in this assembly can assign them directly, which
+        /// bypasses SetValue. The getters always return these fields, and the insert always reads
+        /// them.
+        /// </summary>
+        internal string _VOUCHER_ID;
+        /// <summary>
+        /// Numeric columns use Decimal?, so an unset value stays null rather than becoming zero.
+        /// The null is passed on to GetParameter unchanged.
+        /// </summary>
+        internal Decimal? _LINE_NO;
+        internal string _REFERENCE;
+        internal string _PURC_ORDER_ID;
+        internal Decimal? _PURC_ORDER_LINE_NO;
+        internal string _RECEIVER_ID;
+        internal Decimal? _RECEIVER_LINE_NO;
+        internal Decimal? _QTY;
+        internal Decimal? _AMOUNT;
+        internal Decimal? _VAT_PERCENT;
+        internal Decimal? _VAT_AMOUNT;
+        internal string _VAT_GL_ACCT_ID;
+        internal Decimal? _FIXED_CHARGE;
+        internal string _DISC_ALLOWED;
+        internal string _GL_ACCOUNT_ID;
+        internal Decimal? _PO_ACT_FREIGHT;
+        internal Decimal? _PO_RECV_QTY;
+        internal Decimal? _PO_DISC_PERCENT;
+        internal string _PO_GL_ACCOUNT_ID;
+        internal string _WORKORDER_TYPE;
+        internal string _WORKORDER_BASE_ID;
+        internal string _WORKORDER_LOT_ID;
+        internal string _WORKORDER_SPLIT_ID;
+        internal string _WORKORDER_SUB_ID;
+        internal string _COST_CATEGORY;
+        internal string _VAT_CODE;
+        internal Decimal? _VAT_RCV_PERCENT;
+        internal Decimal? _VAT_RCV_AMOUNT;
+        internal string _VAT_RCV_GL_ACCT_ID;
+        internal string _WITHHOLD_TYPE;
+        internal Decimal? _PO_UNIT_PRICE;
+        internal string _HTS_CODE;
+        internal string _ORIG_COUNTRY_ID;
+        internal Decimal? _DUTY_PERCENT;
+        internal Decimal? _DUTY_AMOUNT;
+        internal string _DUTY_GL_ACCT_ID;
+        internal string _VAT_CATEGORY;
+        internal string _WBS_CODE;
+        internal string _PROJECT_ID;
+        internal string _GL_OVERRIDE_ACCT;
+        internal string _COST_CATEGORY_ID;
+        internal string _DEPARTMENT_ID;
+        internal Decimal? _PROJ_REF_SEQ_NO;
+        internal string _PROJ_REF_SUB_ID;
+        internal Decimal? _ACT_BURDEN_COST;
+        internal Decimal? _ACT_PO_UNIT_PRICE;
+        internal string _FT_TYPE;
 
         #region Public Properties to read data
+        /// <summary>Voucher Id</summary>
+        public string VOUCHER_ID
+        {
+            get { return this._VOUCHER_ID; }
+            // Setters route through SetValue with the column name as a string. That string must
+            // match the schema field name exactly, because the insert looks columns up by the same
+            // text.
+            set { SetValue("VOUCHER_ID", value); }
+        }
+
+        /// <summary>
+        /// LINE_NO identifies the line within its voucher, together with VOUCHER_ID.
+        /// </summary>
+        public Decimal? LINE_NO
+        {
+            get { return this._LINE_NO; }
+            set { SetValue("LINE_NO", value); }
+        }
+
+        public string REFERENCE
+        {
+            get { return this._REFERENCE; }
+            set { SetValue("REFERENCE", value); }
+        }
+
+        /// <summary>
+        /// PURC_ORDER_ID and PURC_ORDER_LINE_NO together reference a purchase order line. Either
+        /// one can be null.
+        /// </summary>
+        public string PURC_ORDER_ID
+        {
+            get { return this._PURC_ORDER_ID; }
+            set { SetValue("PURC_ORDER_ID", value); }
+        }
+
+        public Decimal? PURC_ORDER_LINE_NO
+        {
+            get { return this._PURC_ORDER_LINE_NO; }
+            set { SetValue("PURC_ORDER_LINE_NO", value); }
+        }
+
+        /// <summary>
+        /// RECEIVER_ID and RECEIVER_LINE_NO together reference a receiver line.
+        /// </summary>
+        public string RECEIVER_ID
+        {
+            get { return this._RECEIVER_ID; }
+            set { SetValue("RECEIVER_ID", value); }
+        }
+
+        public Decimal? RECEIVER_LINE_NO
+        {
+            get { return this._RECEIVER_LINE_NO; }
+            set { SetValue("RECEIVER_LINE_NO", value); }
+        }
+
+        public Decimal? QTY
+        {
+            get { return this._QTY; }
+            set { SetValue("QTY", value); }
+        }
+
+        public Decimal? AMOUNT
+        {
+            get { return this._AMOUNT; }
+            set { SetValue("AMOUNT", value); }
+        }
+
+        /// <summary>
+        /// VAT_PERCENT and VAT_AMOUNT are stored exactly as given. Nothing here derives one from
+        /// the other or checks that they agree.
+        /// </summary>
+        public Decimal? VAT_PERCENT
+        {
+            get { return this._VAT_PERCENT; }
+            set { SetValue("VAT_PERCENT", value); }
+        }
+
+        public Decimal? VAT_AMOUNT
+        {
+            get { return this._VAT_AMOUNT; }
+            set { SetValue("VAT_AMOUNT", value); }
+        }
+
+        public string VAT_GL_ACCT_ID
+        {
+            get { return this._VAT_GL_ACCT_ID; }
+            set { SetValue("VAT_GL_ACCT_ID", value); }
+        }
+
+        public Decimal? FIXED_CHARGE
+        {
+            get { return this._FIXED_CHARGE; }
+            set { SetValue("FIXED_CHARGE", value); }
+        }
+
+        public string DISC_ALLOWED
+        {
+            get { return this._DISC_ALLOWED; }
+            set { SetValue("DISC_ALLOWED", value); }
+        }
+
+        public string GL_ACCOUNT_ID
+        {
+            get { return this._GL_ACCOUNT_ID; }
+            set { SetValue("GL_ACCOUNT_ID", value); }
+        }
+
+        public Decimal? PO_ACT_FREIGHT
+        {
+            get { return this._PO_ACT_FREIGHT; }
+            set { SetValue("PO_ACT_FREIGHT", value); }
+        }
+
+        public Decimal? PO_RECV_QTY
+        {
+            get { return this._PO_RECV_QTY; }
+            set { SetValue("PO_RECV_QTY", value); }
+        }
+
+        public Decimal? PO_DISC_PERCENT
+        {
+            get { return this._PO_DISC_PERCENT; }
+            set { SetValue("PO_DISC_PERCENT", value); }
+        }
+
+        public string PO_GL_ACCOUNT_ID
+        {
+            get { return this._PO_GL_ACCOUNT_ID; }
+            set { SetValue("PO_GL_ACCOUNT_ID", value); }
+        }
+
+        /// <summary>
+        /// The five WORKORDER_ fields together identify a work order. Each one is stored
+        /// independently.
+        /// </summary>
+        public string WORKORDER_TYPE
+        {
+            get { return this._WORKORDER_TYPE; }
+            set { SetValue("WORKORDER_TYPE", value); }
+        }
+
+        public string WORKORDER_BASE_ID
+        {
+            get { return this._WORKORDER_BASE_ID; }
+            set { SetValue("WORKORDER_BASE_ID", value); }
+        }
+
+        public string WORKORDER_LOT_ID
+        {
+            get { return this._WORKORDER_LOT_ID; }
+            set { SetValue("WORKORDER_LOT_ID", value); }
+        }
+
+        public string WORKORDER_SPLIT_ID
+        {
+            get { return this._WORKORDER_SPLIT_ID; }
+            set { SetValue("WORKORDER_SPLIT_ID", value); }
+        }
+
+        public string WORKORDER_SUB_ID
+        {
+            get { return this._WORKORDER_SUB_ID; }
+            set { SetValue("WORKORDER_SUB_ID", value); }
+        }
+
+        public string COST_CATEGORY
+        {
+            get { return this._COST_CATEGORY; }
+            set { SetValue("COST_CATEGORY", value); }
+        }
+
+        public string VAT_CODE
+        {
+            get { return this._VAT_CODE; }
+            set { SetValue("VAT_CODE", value); }
+        }
+
+        /// <summary>
+        /// The VAT_RCV_ fields are stored independently of the VAT_ fields above. No relation
+        /// between the two sets is enforced here.
+        /// </summary>
+        public Decimal? VAT_RCV_PERCENT
+        {
+            get { return this._VAT_RCV_PERCENT; }
+            set { SetValue("VAT_RCV_PERCENT", value); }
+        }
+
+        public Decimal? VAT_RCV_AMOUNT
+        {
+            get { return this._VAT_RCV_AMOUNT; }
+            set { SetValue("VAT_RCV_AMOUNT", value); }
+        }
+
+        public string VAT_RCV_GL_ACCT_ID
+        {
+            get { return this._VAT_RCV_GL_ACCT_ID; }
+            set { SetValue("VAT_RCV_GL_ACCT_ID", value); }
+        }
+
+        public string WITHHOLD_TYPE
+        {
+            get { return this._WITHHOLD_TYPE; }
+            set { SetValue("WITHHOLD_TYPE", value); }
+        }
+
+        public Decimal? PO_UNIT_PRICE
+        {
+            get { return this._PO_UNIT_PRICE; }
+            set { SetValue("PO_UNIT_PRICE", value); }
+        }
+
+        public string HTS_CODE
+        {
+            get { return this._HTS_CODE; }
+            set { SetValue("HTS_CODE", value); }
+        }
+
+        public string ORIG_COUNTRY_ID
+        {
+            get { return this._ORIG_COUNTRY_ID; }
+            set { SetValue("ORIG_COUNTRY_ID", value); }
+        }
+
+        /// <summary>
+        /// DUTY_PERCENT and DUTY_AMOUNT are not cross-checked here either. Each value is written
+        /// exactly as set.
+        /// </summary>
+        public Decimal? DUTY_PERCENT
+        {
+            get { return this._DUTY_PERCENT; }
+            set { SetValue("DUTY_PERCENT", value); }
+        }
+
+        public Decimal? DUTY_AMOUNT
+        {
+            get { return this._DUTY_AMOUNT; }
+            set { SetValue("DUTY_AMOUNT", value); }
+        }
+
+        public string DUTY_GL_ACCT_ID
+        {
+            get { return this._DUTY_GL_ACCT_ID; }
+            set { SetValue("DUTY_GL_ACCT_ID", value); }
+        }
+
+        public string VAT_CATEGORY
+        {
+            get { return this._VAT_CATEGORY; }
+            set { SetValue("VAT_CATEGORY", value); }
+        }
+
+        public string WBS_CODE
+        {
+            get { return this._WBS_CODE; }
+            set { SetValue("WBS_CODE", value); }
+        }
+
+        public string PROJECT_ID
+        {
+            get { return this._PROJECT_ID; }
+            set { SetValue("PROJECT_ID", value); }
+        }
+
+        /// <summary>
+        /// GL_OVERRIDE_ACCT is written exactly as set. Nothing in this class chooses between it and
+        /// GL_ACCOUNT_ID.
+        /// </summary>
+        public string GL_OVERRIDE_ACCT
+        {
+            get { return this._GL_OVERRIDE_ACCT; }
+            set { SetValue("GL_OVERRIDE_ACCT", value); }
+        }
+
+        public string COST_CATEGORY_ID
+        {
+            get { return this._COST_CATEGORY_ID; }
+            set { SetValue("COST_CATEGORY_ID", value); }
+        }
+
+        public string DEPARTMENT_ID
+        {
+            get { return this._DEPARTMENT_ID; }
+            set { SetValue("DEPARTMENT_ID", value); }
+        }
+
+        public Decimal? PROJ_REF_SEQ_NO
+        {
+            get { return this._PROJ_REF_SEQ_NO; }
+            set { SetValue("PROJ_REF_SEQ_NO", value); }
+        }
+
+        public string PROJ_REF_SUB_ID
+        {
+            get { return this._PROJ_REF_SUB_ID; }
+            set { SetValue("PROJ_REF_SUB_ID", value); }
+        }
+
+        public Decimal? ACT_BURDEN_COST
+        {
+            get { return this._ACT_BURDEN_COST; }
+            set { SetValue("ACT_BURDEN_COST", value); }
+        }
+
+        public Decimal? ACT_PO_UNIT_PRICE
+        {
+            get { return this._ACT_PO_UNIT_PRICE; }
+            set { SetValue("ACT_PO_UNIT_PRICE", value); }
+        }
+
+        public string FT_TYPE
+        {
+            get { return this._FT_TYPE; }
+            set { SetValue("FT_TYPE", value); }
+        }
         #endregion
 
         /// <summary>

@@ -1,5 +1,6 @@
 using BelnoLin.AllObjects;
 using static BelnoLin.VE.FormulaConstants;
+using BelnoLin.Functions;
 using MobileGeneratedFunctions = BelnoLin.Functions.MobileGeneratedFunctions;
 using BelnoLin.IFS.cust_addr;
 using static Functions.CommonFunctions;

@@ -2,6 +2,7 @@ using BelnoLin.AllObjects;
 using System;
 using System.Data;
 using static BelnoLin.VE.FormulaConstants;
+using BelnoLin.Functions;
 using MobileGeneratedFunctions = BelnoLin.Functions.MobileGeneratedFunctions;
 using BelnoLin.IFS.cust_addr;
 using static Functions.CommonFunctions;

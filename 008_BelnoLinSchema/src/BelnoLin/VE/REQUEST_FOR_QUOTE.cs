@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using static BelnoLin.VE.FormulaConstants;
+using BelnoLin.Functions;
 using MobileGeneratedFunctions = BelnoLin.Functions.MobileGeneratedFunctions;
 using BelnoLin.IFS.cust_addr;
 using static Functions.CommonFunctions;

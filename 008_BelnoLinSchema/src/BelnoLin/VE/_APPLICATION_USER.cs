@@ -16,7 +16,7 @@ namespace  BelnoLin.VE
  	/// 
 	/// APPLICATION_USER Object.
  	/// </summary>
-	public abstract partial class _APPLICATION_USER : BaseDomainObject
+	public abstract class _APPLICATION_USER : BaseDomainObject
 	{
 		//============================================================================================
 		#region FIELDS
