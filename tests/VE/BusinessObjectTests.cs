@@ -55,6 +55,23 @@ namespace VE.Tests
 		}
 
 		[Fact]
+		public void VendorIsUpdatedAndDeletedThroughSave()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			Execute(db, "INSERT INTO VENDOR (ID, NAME) VALUES (@p0, @p1)", "VUD", "Old name");
+
+			VENDOR vendor = new VENDOR(db).Load("VUD");
+			vendor.NAME = "New name";
+			vendor.Save();
+			Assert.Equal(DataRowState.Unchanged, vendor.RowState);
+			Assert.Equal("New name", new VENDOR(db).Load("VUD").NAME);
+
+			vendor.Delete();
+			vendor.Save();
+			Assert.Equal(DataRowState.Added, new VENDOR(db).Load("VUD").RowState);
+		}
+
+		[Fact]
 		public void LoadByMatchesTheSetPropertiesAndTheWhereClause()
 		{
 			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);

@@ -22,7 +22,7 @@ namespace BelnoLin
 		// ------------------------------
 		//        Automated Editable Class
 		// ------------------------------
-		public abstract class _VENDOR : BaseDomainObject
+		public abstract partial class _VENDOR : BaseDomainObject
 		{
 			#region SQLUpdateRow
 			//         Instance Overload

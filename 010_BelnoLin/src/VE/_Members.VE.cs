@@ -84,5 +84,8 @@ namespace BelnoLin.Schema
     {
         /// <summary>The column's name in the table (_EC_GROUP_USER's update names it so).</summary>
         public string DataColumnName { get { return FieldName; } }
+
+        /// <summary>The column's name in the table (_VENDOR's update names it so).</summary>
+        public string Name { get { return FieldName; } }
     }
 }

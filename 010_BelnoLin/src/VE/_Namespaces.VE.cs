@@ -553,3 +553,9 @@ namespace BelnoLin.AllObjects.Meta { }
 namespace BelnoLin.VE.Helper { }
 namespace Synergy.FrameworkCore.CommonUtils { }
 namespace Synergy.FrameworkCore.DataAccess { }
+namespace BelnoLin.Background { }
+namespace BelnoLin.Classification { }
+namespace BelnoLin.Expressions { }
+namespace BelnoLin.MT { }
+namespace BelnoLin.Meta.Client { }
+namespace Synergy.BusinessUtils { }

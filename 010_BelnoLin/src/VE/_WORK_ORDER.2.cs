@@ -336,6 +336,30 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 				sql.Append(",SITE_ID ");
 
+			if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+				sql.Append(",PROD_ORDER_TYPE ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+				sql.Append(",PLANNER_ID ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+				sql.Append(",INACTIVE ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+				sql.Append(",ENTERED_BY ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+				sql.Append(",PERCENT_COMPL ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+				sql.Append(",QTY_COMPL_BY_HRS ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+				sql.Append(",MAX_QTY_COMPLETE ");
+
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+				sql.Append(",CUSTOMER_PRIORITY ");
+
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 				sql.Append(",UDF_LAYOUT_ID ");
 
@@ -1057,6 +1081,70 @@ namespace BelnoLin.VE
 			                temp._SITE_ID = null;
 			            else
 			                temp._SITE_ID = (string)ConvertType(rdr["SITE_ID"], rdr["SITE_ID"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+			        {
+			            if (rdr["PROD_ORDER_TYPE"] == DBNull.Value)
+			                temp._PROD_ORDER_TYPE = null;
+			            else
+			                temp._PROD_ORDER_TYPE = (string)ConvertType(rdr["PROD_ORDER_TYPE"], rdr["PROD_ORDER_TYPE"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+			        {
+			            if (rdr["PLANNER_ID"] == DBNull.Value)
+			                temp._PLANNER_ID = null;
+			            else
+			                temp._PLANNER_ID = (string)ConvertType(rdr["PLANNER_ID"], rdr["PLANNER_ID"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+			        {
+			            if (rdr["INACTIVE"] == DBNull.Value)
+			                temp._INACTIVE = null;
+			            else
+			                temp._INACTIVE = (string)ConvertType(rdr["INACTIVE"], rdr["INACTIVE"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+			        {
+			            if (rdr["ENTERED_BY"] == DBNull.Value)
+			                temp._ENTERED_BY = null;
+			            else
+			                temp._ENTERED_BY = (string)ConvertType(rdr["ENTERED_BY"], rdr["ENTERED_BY"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+			        {
+			            if (rdr["PERCENT_COMPL"] == DBNull.Value)
+			                temp._PERCENT_COMPL = null;
+			            else
+			                temp._PERCENT_COMPL = (string)ConvertType(rdr["PERCENT_COMPL"], rdr["PERCENT_COMPL"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+			        {
+			            if (rdr["QTY_COMPL_BY_HRS"] == DBNull.Value)
+			                temp._QTY_COMPL_BY_HRS = null;
+			            else
+			                temp._QTY_COMPL_BY_HRS = (string)ConvertType(rdr["QTY_COMPL_BY_HRS"], rdr["QTY_COMPL_BY_HRS"].GetType(), typeof(string));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+			        {
+			            if (rdr["MAX_QTY_COMPLETE"] == DBNull.Value)
+			                temp._MAX_QTY_COMPLETE = null;
+			            else
+			                temp._MAX_QTY_COMPLETE = (decimal?)ConvertType(rdr["MAX_QTY_COMPLETE"], rdr["MAX_QTY_COMPLETE"].GetType(), typeof(decimal?));
+			        }
+
+			        if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+			        {
+			            if (rdr["CUSTOMER_PRIORITY"] == DBNull.Value)
+			                temp._CUSTOMER_PRIORITY = null;
+			            else
+			                temp._CUSTOMER_PRIORITY = (decimal?)ConvertType(rdr["CUSTOMER_PRIORITY"], rdr["CUSTOMER_PRIORITY"].GetType(), typeof(decimal?));
 			        }
 
 			        if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))

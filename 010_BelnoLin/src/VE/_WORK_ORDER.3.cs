@@ -102,6 +102,14 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sqlText.Append(",USER_9 ");
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sqlText.Append(",USER_10 ");
 			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sqlText.Append(",SITE_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE")) sqlText.Append(",PROD_ORDER_TYPE ");
+			if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID")) sqlText.Append(",PLANNER_ID ");
+			if (_TableObjectSchema.Fields.ContainsKey("INACTIVE")) sqlText.Append(",INACTIVE ");
+			if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY")) sqlText.Append(",ENTERED_BY ");
+			if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL")) sqlText.Append(",PERCENT_COMPL ");
+			if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS")) sqlText.Append(",QTY_COMPL_BY_HRS ");
+			if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE")) sqlText.Append(",MAX_QTY_COMPLETE ");
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY")) sqlText.Append(",CUSTOMER_PRIORITY ");
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sqlText.Append(",UDF_LAYOUT_ID ");
 			if (_TableObjectSchema.Fields.ContainsKey("DBR_TYPE")) sqlText.Append(",DBR_TYPE ");
 			if (_TableObjectSchema.Fields.ContainsKey("DBR_PRIORITY")) sqlText.Append(",DBR_PRIORITY ");
@@ -805,6 +813,86 @@ namespace BelnoLin.VE
 					command.Parameters.Add(GetParameter(fDef, dataObj.SITE_ID));
 				}
 			}
+			if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+			{
+				fDef = _TableObjectSchema.Fields["PROD_ORDER_TYPE"];
+				if (dataObj.PROD_ORDER_TYPE != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} PROD_ORDER_TYPE = {1}PROD_ORDER_TYPE ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.PROD_ORDER_TYPE));
+				}
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+			{
+				fDef = _TableObjectSchema.Fields["PLANNER_ID"];
+				if (dataObj.PLANNER_ID != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} PLANNER_ID = {1}PLANNER_ID ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.PLANNER_ID));
+				}
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+			{
+				fDef = _TableObjectSchema.Fields["INACTIVE"];
+				if (dataObj.INACTIVE != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} INACTIVE = {1}INACTIVE ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.INACTIVE));
+				}
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+			{
+				fDef = _TableObjectSchema.Fields["ENTERED_BY"];
+				if (dataObj.ENTERED_BY != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} ENTERED_BY = {1}ENTERED_BY ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.ENTERED_BY));
+				}
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+			{
+				fDef = _TableObjectSchema.Fields["PERCENT_COMPL"];
+				if (dataObj.PERCENT_COMPL != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} PERCENT_COMPL = {1}PERCENT_COMPL ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.PERCENT_COMPL));
+				}
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+			{
+				fDef = _TableObjectSchema.Fields["QTY_COMPL_BY_HRS"];
+				if (dataObj.QTY_COMPL_BY_HRS != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} QTY_COMPL_BY_HRS = {1}QTY_COMPL_BY_HRS ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.QTY_COMPL_BY_HRS));
+				}
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+			{
+				fDef = _TableObjectSchema.Fields["MAX_QTY_COMPLETE"];
+				if (dataObj.MAX_QTY_COMPLETE != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} MAX_QTY_COMPLETE = {1}MAX_QTY_COMPLETE ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.MAX_QTY_COMPLETE));
+				}
+			}
+			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+			{
+				fDef = _TableObjectSchema.Fields["CUSTOMER_PRIORITY"];
+				if (dataObj.CUSTOMER_PRIORITY != null)
+				{
+					if (sqlOp == string.Empty) sqlOp = "WHERE"; else sqlOp = "AND";
+					sqlText.AppendFormat("{0} CUSTOMER_PRIORITY = {1}CUSTOMER_PRIORITY ", sqlOp, ParameterPrefix);
+					command.Parameters.Add(GetParameter(fDef, dataObj.CUSTOMER_PRIORITY));
+				}
+			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 			{
 				fDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1320,6 +1408,38 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 					{
 						if (reader["SITE_ID"] == DBNull.Value) obj._SITE_ID = null; else obj._SITE_ID = (string)ConvertType(reader["SITE_ID"], reader["SITE_ID"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+					{
+						if (reader["PROD_ORDER_TYPE"] == DBNull.Value) obj._PROD_ORDER_TYPE = null; else obj._PROD_ORDER_TYPE = (string)ConvertType(reader["PROD_ORDER_TYPE"], reader["PROD_ORDER_TYPE"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+					{
+						if (reader["PLANNER_ID"] == DBNull.Value) obj._PLANNER_ID = null; else obj._PLANNER_ID = (string)ConvertType(reader["PLANNER_ID"], reader["PLANNER_ID"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+					{
+						if (reader["INACTIVE"] == DBNull.Value) obj._INACTIVE = null; else obj._INACTIVE = (string)ConvertType(reader["INACTIVE"], reader["INACTIVE"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+					{
+						if (reader["ENTERED_BY"] == DBNull.Value) obj._ENTERED_BY = null; else obj._ENTERED_BY = (string)ConvertType(reader["ENTERED_BY"], reader["ENTERED_BY"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+					{
+						if (reader["PERCENT_COMPL"] == DBNull.Value) obj._PERCENT_COMPL = null; else obj._PERCENT_COMPL = (string)ConvertType(reader["PERCENT_COMPL"], reader["PERCENT_COMPL"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+					{
+						if (reader["QTY_COMPL_BY_HRS"] == DBNull.Value) obj._QTY_COMPL_BY_HRS = null; else obj._QTY_COMPL_BY_HRS = (string)ConvertType(reader["QTY_COMPL_BY_HRS"], reader["QTY_COMPL_BY_HRS"].GetType(), typeof(string));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+					{
+						if (reader["MAX_QTY_COMPLETE"] == DBNull.Value) obj._MAX_QTY_COMPLETE = null; else obj._MAX_QTY_COMPLETE = (decimal?)ConvertType(reader["MAX_QTY_COMPLETE"], reader["MAX_QTY_COMPLETE"].GetType(), typeof(decimal?));
+					}
+					if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+					{
+						if (reader["CUSTOMER_PRIORITY"] == DBNull.Value) obj._CUSTOMER_PRIORITY = null; else obj._CUSTOMER_PRIORITY = (decimal?)ConvertType(reader["CUSTOMER_PRIORITY"], reader["CUSTOMER_PRIORITY"].GetType(), typeof(decimal?));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{

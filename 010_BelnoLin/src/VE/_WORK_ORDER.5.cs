@@ -96,6 +96,14 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_9")) sbSql.Append(",USER_9 ");
             if (_TableObjectSchema.Fields.ContainsKey("USER_10")) sbSql.Append(",USER_10 ");
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID")) sbSql.Append(",SITE_ID ");
+            if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE")) sbSql.Append(",PROD_ORDER_TYPE ");
+            if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID")) sbSql.Append(",PLANNER_ID ");
+            if (_TableObjectSchema.Fields.ContainsKey("INACTIVE")) sbSql.Append(",INACTIVE ");
+            if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY")) sbSql.Append(",ENTERED_BY ");
+            if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL")) sbSql.Append(",PERCENT_COMPL ");
+            if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS")) sbSql.Append(",QTY_COMPL_BY_HRS ");
+            if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE")) sbSql.Append(",MAX_QTY_COMPLETE ");
+            if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY")) sbSql.Append(",CUSTOMER_PRIORITY ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) sbSql.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("DBR_TYPE")) sbSql.Append(",DBR_TYPE ");
             if (_TableObjectSchema.Fields.ContainsKey("DBR_PRIORITY")) sbSql.Append(",DBR_PRIORITY ");
@@ -798,6 +806,86 @@ namespace BelnoLin.VE
                     dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.SITE_ID));
                 }
             }
+            if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+            {
+                fieldObject = _TableObjectSchema.Fields["PROD_ORDER_TYPE"];
+                if (dataObj.PROD_ORDER_TYPE != null)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} PROD_ORDER_TYPE LIKE {1}PROD_ORDER_TYPE ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.PROD_ORDER_TYPE));
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+            {
+                fieldObject = _TableObjectSchema.Fields["PLANNER_ID"];
+                if (dataObj.PLANNER_ID != null)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} PLANNER_ID LIKE {1}PLANNER_ID ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.PLANNER_ID));
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+            {
+                fieldObject = _TableObjectSchema.Fields["INACTIVE"];
+                if (dataObj.INACTIVE != null)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} INACTIVE LIKE {1}INACTIVE ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.INACTIVE));
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+            {
+                fieldObject = _TableObjectSchema.Fields["ENTERED_BY"];
+                if (dataObj.ENTERED_BY != null)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} ENTERED_BY LIKE {1}ENTERED_BY ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.ENTERED_BY));
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+            {
+                fieldObject = _TableObjectSchema.Fields["PERCENT_COMPL"];
+                if (dataObj.PERCENT_COMPL != null)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} PERCENT_COMPL LIKE {1}PERCENT_COMPL ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.PERCENT_COMPL));
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+            {
+                fieldObject = _TableObjectSchema.Fields["QTY_COMPL_BY_HRS"];
+                if (dataObj.QTY_COMPL_BY_HRS != null)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} QTY_COMPL_BY_HRS LIKE {1}QTY_COMPL_BY_HRS ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.QTY_COMPL_BY_HRS));
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+            {
+                fieldObject = _TableObjectSchema.Fields["MAX_QTY_COMPLETE"];
+                if (dataObj.MAX_QTY_COMPLETE.HasValue)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} MAX_QTY_COMPLETE LIKE {1}MAX_QTY_COMPLETE ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.MAX_QTY_COMPLETE));
+                }
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+            {
+                fieldObject = _TableObjectSchema.Fields["CUSTOMER_PRIORITY"];
+                if (dataObj.CUSTOMER_PRIORITY.HasValue)
+                {
+                    if (appendText == string.Empty) appendText = "WHERE"; else appendText = "AND";
+                    sbSql.AppendFormat("{0} CUSTOMER_PRIORITY LIKE {1}CUSTOMER_PRIORITY ", appendText, ParameterPrefix);
+                    dbCommand.Parameters.Add(GetParameter(fieldObject, dataObj.CUSTOMER_PRIORITY));
+                }
+            }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
                 fieldObject = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
@@ -1306,6 +1394,38 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
                     {
                         if (dataReader["SITE_ID"] == DBNull.Value) newObj._SITE_ID = null; else newObj._SITE_ID = (string)ConvertType(dataReader["SITE_ID"], dataReader["SITE_ID"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+                    {
+                        if (dataReader["PROD_ORDER_TYPE"] == DBNull.Value) newObj._PROD_ORDER_TYPE = null; else newObj._PROD_ORDER_TYPE = (string)ConvertType(dataReader["PROD_ORDER_TYPE"], dataReader["PROD_ORDER_TYPE"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+                    {
+                        if (dataReader["PLANNER_ID"] == DBNull.Value) newObj._PLANNER_ID = null; else newObj._PLANNER_ID = (string)ConvertType(dataReader["PLANNER_ID"], dataReader["PLANNER_ID"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+                    {
+                        if (dataReader["INACTIVE"] == DBNull.Value) newObj._INACTIVE = null; else newObj._INACTIVE = (string)ConvertType(dataReader["INACTIVE"], dataReader["INACTIVE"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+                    {
+                        if (dataReader["ENTERED_BY"] == DBNull.Value) newObj._ENTERED_BY = null; else newObj._ENTERED_BY = (string)ConvertType(dataReader["ENTERED_BY"], dataReader["ENTERED_BY"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+                    {
+                        if (dataReader["PERCENT_COMPL"] == DBNull.Value) newObj._PERCENT_COMPL = null; else newObj._PERCENT_COMPL = (string)ConvertType(dataReader["PERCENT_COMPL"], dataReader["PERCENT_COMPL"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+                    {
+                        if (dataReader["QTY_COMPL_BY_HRS"] == DBNull.Value) newObj._QTY_COMPL_BY_HRS = null; else newObj._QTY_COMPL_BY_HRS = (string)ConvertType(dataReader["QTY_COMPL_BY_HRS"], dataReader["QTY_COMPL_BY_HRS"].GetType(), typeof(string));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+                    {
+                        if (dataReader["MAX_QTY_COMPLETE"] == DBNull.Value) newObj._MAX_QTY_COMPLETE = null; else newObj._MAX_QTY_COMPLETE = (decimal?)ConvertType(dataReader["MAX_QTY_COMPLETE"], dataReader["MAX_QTY_COMPLETE"].GetType(), typeof(decimal?));
+                    }
+                    if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+                    {
+                        if (dataReader["CUSTOMER_PRIORITY"] == DBNull.Value) newObj._CUSTOMER_PRIORITY = null; else newObj._CUSTOMER_PRIORITY = (decimal?)ConvertType(dataReader["CUSTOMER_PRIORITY"], dataReader["CUSTOMER_PRIORITY"].GetType(), typeof(decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                     {

@@ -162,6 +162,22 @@ namespace BelnoLin.VE
                 sb.Append(",USER_10 ");
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
                 sb.Append(",SITE_ID ");
+            if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+                sb.Append(",PROD_ORDER_TYPE ");
+            if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+                sb.Append(",PLANNER_ID ");
+            if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+                sb.Append(",INACTIVE ");
+            if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+                sb.Append(",ENTERED_BY ");
+            if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+                sb.Append(",PERCENT_COMPL ");
+            if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+                sb.Append(",QTY_COMPL_BY_HRS ");
+            if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+                sb.Append(",MAX_QTY_COMPLETE ");
+            if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+                sb.Append(",CUSTOMER_PRIORITY ");
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
                 sb.Append(",UDF_LAYOUT_ID ");
             if (_TableObjectSchema.Fields.ContainsKey("DBR_TYPE"))
@@ -619,6 +635,54 @@ namespace BelnoLin.VE
                 fd = _TableObjectSchema.Fields["SITE_ID"];
                 sb.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(fd, this._SITE_ID));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("PROD_ORDER_TYPE"))
+            {
+                fd = _TableObjectSchema.Fields["PROD_ORDER_TYPE"];
+                sb.AppendFormat(", {0}PROD_ORDER_TYPE ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, this._PROD_ORDER_TYPE));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("PLANNER_ID"))
+            {
+                fd = _TableObjectSchema.Fields["PLANNER_ID"];
+                sb.AppendFormat(", {0}PLANNER_ID ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, this._PLANNER_ID));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("INACTIVE"))
+            {
+                fd = _TableObjectSchema.Fields["INACTIVE"];
+                sb.AppendFormat(", {0}INACTIVE ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, this._INACTIVE));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("ENTERED_BY"))
+            {
+                fd = _TableObjectSchema.Fields["ENTERED_BY"];
+                sb.AppendFormat(", {0}ENTERED_BY ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, this._ENTERED_BY));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPL"))
+            {
+                fd = _TableObjectSchema.Fields["PERCENT_COMPL"];
+                sb.AppendFormat(", {0}PERCENT_COMPL ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, this._PERCENT_COMPL));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("QTY_COMPL_BY_HRS"))
+            {
+                fd = _TableObjectSchema.Fields["QTY_COMPL_BY_HRS"];
+                sb.AppendFormat(", {0}QTY_COMPL_BY_HRS ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, this._QTY_COMPL_BY_HRS));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("MAX_QTY_COMPLETE"))
+            {
+                fd = _TableObjectSchema.Fields["MAX_QTY_COMPLETE"];
+                sb.AppendFormat(", {0}MAX_QTY_COMPLETE ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, (object) this._MAX_QTY_COMPLETE));
+            }
+            if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
+            {
+                fd = _TableObjectSchema.Fields["CUSTOMER_PRIORITY"];
+                sb.AppendFormat(", {0}CUSTOMER_PRIORITY ", ParameterPrefix);
+                cmd.Parameters.Add(this.GetParameter(fd, (object) this._CUSTOMER_PRIORITY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {

@@ -83,6 +83,14 @@ namespace BelnoLin.VE
 		internal String _USER_9;
 		internal String _USER_10;
 		internal String _SITE_ID;
+		internal String _PROD_ORDER_TYPE;
+		internal String _PLANNER_ID;
+		internal String _INACTIVE;
+		internal String _ENTERED_BY;
+		internal String _PERCENT_COMPL;
+		internal String _QTY_COMPL_BY_HRS;
+		internal Nullable<decimal> _MAX_QTY_COMPLETE;
+		internal Nullable<decimal> _CUSTOMER_PRIORITY;
 		internal String _UDF_LAYOUT_ID;
 		internal String _DBR_TYPE;
 		internal String _DBR_PRIORITY;
@@ -708,6 +716,78 @@ namespace BelnoLin.VE
 			 set {
 						_SITE_ID = value;
 				NotifyChanged("SITE_ID");
+			 }
+		}
+
+		public String PROD_ORDER_TYPE
+		{
+			 get { return _PROD_ORDER_TYPE; }
+			 set {
+						_PROD_ORDER_TYPE = value;
+				NotifyChanged("PROD_ORDER_TYPE");
+			 }
+		}
+
+		public String PLANNER_ID
+		{
+			 get { return _PLANNER_ID; }
+			 set {
+						_PLANNER_ID = value;
+				NotifyChanged("PLANNER_ID");
+			 }
+		}
+
+		public String INACTIVE
+		{
+			 get { return _INACTIVE; }
+			 set {
+						_INACTIVE = value;
+				NotifyChanged("INACTIVE");
+			 }
+		}
+
+		public String ENTERED_BY
+		{
+			 get { return _ENTERED_BY; }
+			 set {
+						_ENTERED_BY = value;
+				NotifyChanged("ENTERED_BY");
+			 }
+		}
+
+		public String PERCENT_COMPL
+		{
+			 get { return _PERCENT_COMPL; }
+			 set {
+						_PERCENT_COMPL = value;
+				NotifyChanged("PERCENT_COMPL");
+			 }
+		}
+
+		public String QTY_COMPL_BY_HRS
+		{
+			 get { return _QTY_COMPL_BY_HRS; }
+			 set {
+						_QTY_COMPL_BY_HRS = value;
+				NotifyChanged("QTY_COMPL_BY_HRS");
+			 }
+		}
+
+		public Nullable<decimal> MAX_QTY_COMPLETE
+		{
+			 get { return _MAX_QTY_COMPLETE; }
+			 set {
+						_MAX_QTY_COMPLETE = value;
+				NotifyChanged("MAX_QTY_COMPLETE");
+			 }
+		}
+
+		public Nullable<decimal> CUSTOMER_PRIORITY
+		{
+			 get { return _CUSTOMER_PRIORITY; }
+			 set {
+						_CUSTOMER_PRIORITY = value;
+				NotifyChanged("CUSTOMER_PRIORITY");
 			 }
 		}
 
