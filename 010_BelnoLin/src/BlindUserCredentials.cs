@@ -19,12 +19,14 @@ namespace BelnoLin
 		}
 
 		/// <summary>
-		/// The mapping from a login to the ERP's hidden database login is the ERP's own and is not
-		/// part of this project, so every request is refused.
+		/// A user ID ending in '#' is its own database login and comes back as given. The mapping
+		/// from any other login to the ERP's hidden database login is the ERP's own and is not part
+		/// of this project, so every other request is refused.
 		/// </summary>
 		public static BlindUserCredentials GetBlindCredentials(BlindUserCredentials credentials)
 		{
-			throw new Exception(string.Format("No blind login is available for user '{0}': log in with a database user ID that ends in '#', which turns UseBlind off.", credentials.UserID));
+			if (credentials.UserID != null && credentials.UserID.EndsWith("#")) return credentials;
+			throw new Exception(string.Format("No blind login is available for user '{0}': log in with a database user ID that ends in '#'.", credentials.UserID));
 		}
 	}
 }

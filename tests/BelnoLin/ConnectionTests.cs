@@ -68,9 +68,20 @@ namespace BelnoLin.Tests
 		[Fact]
 		public void BlindLoginIsRefused()
 		{
-			DatabaseConnection db = Unconnected(SqlServerStandIn.Password, true);
+			// A database login whose user ID doesn't end in '#'.
+			using (IDbCommand command = BelnoLinTestDatabase.Open(Database).CreateNewCommand)
+			{
+				command.CommandText = "SELECT COUNT(*) FROM pg_roles WHERE rolname = 'clerk'";
+				if (Convert.ToInt32(command.ExecuteScalar()) == 0)
+				{
+					command.CommandText = "CREATE ROLE clerk LOGIN PASSWORD 'secret'";
+					command.ExecuteNonQuery();
+				}
+			}
+			DatabaseConnection db = Unconnected("secret", true);
+			db.UserCredentials.UserID = "clerk";
 			Exception ex = Assert.Throws<Exception>(() => db.Connect());
-			Assert.StartsWith("0x0000700: ", ex.Message);
+			Assert.StartsWith("0x0000700: No blind login is available for user 'clerk'", ex.Message);
 			Assert.False(db.Connected);
 		}
 

@@ -1,7 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using BackEnd.Tests.Shared;
+using DevExpress.XtraEditors;
+using ExpenseApi;
 using ExpensifySolution;
 using Microsoft.Data.ConnectionUI;
 using Microsoft.Win32;
@@ -52,6 +57,42 @@ namespace Expensify.Tests
 				Assert.Equal(chosen, offered);
 				Assert.Same(DataSource.SqlDataSource, source);
 			}
+		}
+
+		[Fact]
+		public void GetExpensesAndImportPayableLogInWithTheStoredHashUser()
+		{
+			string file;
+			using (ExpenseServer api = Api(Holder(Report(3001, "APPROVED", "POL1", "2024-03-05 10:00:00", @"MAIN\V100", Transaction("2024-03-04", true, false, "6100", "Hotel", "", 4200))), out file))
+			using (Database.BehindTheLicenceCheck())
+			using (Form1 form = new Form1())
+			{
+				AppSettings.EndPoint = api.Url;
+				AppSettings.PartnerId = "partner";
+				AppSettings.PartnerSecret = "secret";
+				((DateEdit)Field(form, "deBeginning")).DateTime = new DateTime(2024, 3, 1);
+				((DateEdit)Field(form, "deEndDate")).DateTime = new DateTime(2024, 3, 7);
+				// The data connection dialog stores the '#' login; vmData logs in with it.
+				Answering(() => Call(form, "mnuDataConnection_ItemClick", null, null), f =>
+				{
+					DataConnectionDialog dialog = (DataConnectionDialog)f;
+					dialog.SelectedDataSource = DataSource.SqlDataSource;
+					dialog.SelectedDataProvider = DataProvider.SqlDataProvider;
+					dialog.ConnectionString = SqlServerStandIn.ConnectionString(Erp);
+				});
+
+				Assert.Empty(Answering(() =>
+				{
+					Call(form, "backgroundWorker1_DoWork", null, new DoWorkEventArgs(null));
+					Call(form, "backgroundWorker1_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
+				}));
+				Expense hotel = form.Expenses.Single();
+				Assert.True(hotel.VendorExists && hotel.GLExists && hotel.SiteExists);
+
+				Assert.Empty(Answering(() => Call(form, "backgroundWorkerVMImport_DoWork", null, new DoWorkEventArgs(null))));
+				Assert.Equal("V100", Database.Rows(Erp, "SELECT VENDOR_ID FROM PAYABLE WHERE INVOICE_ID = '3001'").Single()[0]);
+			}
+			File.Delete(file);
 		}
 	}
 }

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using BackEnd.Tests.Shared;
 using BelnoLin;
+using HarmonyLib;
 using ExpensifySolution;
 
 namespace Expensify.Tests
@@ -19,6 +20,29 @@ namespace Expensify.Tests
 		public static string Create(string name)
 		{
 			return SqlServerStandIn.CreateDatabase(name, true, "11.0.0", Script);
+		}
+
+		/// <summary>
+		/// Until disposed, DatabaseConnection's constructor (its licence check) is skipped, as BelnoLinTestDatabase makes
+		/// a connection: for the jobs where vmData makes the connection itself from the stored connection string.
+		/// </summary>
+		public static IDisposable BehindTheLicenceCheck()
+		{
+			Harmony harmony = new Harmony("Expensify.Tests");
+			harmony.Patch(AccessTools.Constructor(typeof(DatabaseConnection), new[] { typeof(Uri) }), new HarmonyMethod(typeof(Database), nameof(SkipConstructor)));
+			return new Unpatching(harmony);
+		}
+
+		static bool SkipConstructor()
+		{
+			return false;
+		}
+
+		sealed class Unpatching : IDisposable
+		{
+			readonly Harmony harmony;
+			public Unpatching(Harmony harmony) { this.harmony = harmony; }
+			public void Dispose() { harmony.UnpatchAll(harmony.Id); }
 		}
 
 		/// <summary>The program's data access, connected to the database behind the licence check.</summary>
