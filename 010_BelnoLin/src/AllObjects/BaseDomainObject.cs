@@ -468,15 +468,15 @@ namespace BelnoLin.AllObjects
         }
 
         /// <summary>
-        /// Order: BeforeSave, then the state's Before query, Before event, _SQL* call, After event
-        /// and After query, then AfterSave. If any step throws, the state is kept, and a retry
-        /// reruns every query. OnAcceptChanges is not raised, so children keep their state.
-        /// </summary>
-        /// <summary>
         /// Raised after a save that wrote the row, with the state the object had before it (BODSyncObject).
         /// </summary>
         public event Action<object, DataRowState> AfterSBOSave;
 
+        /// <summary>
+        /// Order: BeforeSave, then the state's Before query, Before event, _SQL* call, After event
+        /// and After query, then AfterSave. If any step throws, the state is kept, and a retry
+        /// reruns every query. OnAcceptChanges is not raised, so children keep their state.
+        /// </summary>
         public void Save()
         {
             try

@@ -42,7 +42,7 @@ namespace BelnoLin.VE
         }
 
         /// <summary>
-        /// Provides access to the accounting setting data for this application.
+        /// Provides access to the accounting setting data: the order's site's when SITE_ID is set, else the application's.
         /// </summary>
         public AccountingSettings AccountingSettings
         {
