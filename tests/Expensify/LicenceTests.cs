@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,16 +19,36 @@ namespace Expensify.Tests
 		[Fact]
 		public void GetExpensesAndImportsStopAtTheLicenceCheck()
 		{
-			using (Form1 form = new Form1())
+			new vmData().ConnectionString = "Data Source=127.0.0.1;Initial Catalog=ERP;User ID=u;Password=p";
+			AppSettings.UseReceivable = "True";
+			List<string> shown = new List<string>();
+			Form1 started = null;
+			using (Timer click = new Timer { Interval = 50 })
 			{
-				form.VisualData.ConnectionString = "Data Source=127.0.0.1;Initial Catalog=ERP;User ID=u;Password=p";
-				Assert.Equal(new[] { Invalid }, Answering(() => Call(form, "btnGetData_Click", null, EventArgs.Empty)));
-				Assert.Equal(new[] { Invalid }, Answering(() => Call(form, "btnImport_Click", null, EventArgs.Empty)));
-				Assert.Equal(new[] { Invalid }, Answering(() => Call(form, "btnImportReceivable_Click", null, EventArgs.Empty)));
-				Assert.False(((System.ComponentModel.BackgroundWorker)Field(form, "backgroundWorker1")).IsBusy);
-				Assert.False(((System.ComponentModel.BackgroundWorker)Field(form, "backgroundWorkerVMImport")).IsBusy);
-				Assert.False(((System.ComponentModel.BackgroundWorker)Field(form, "backgroundWorkerVMReceivable")).IsBusy);
+				// Once the program's window is up, each job's button is pressed as a user would, then the window is closed.
+				click.Tick += (sender, e) =>
+				{
+					started = Application.OpenForms.OfType<Form1>().SingleOrDefault();
+					if (started == null) return;
+					click.Stop();
+					try
+					{
+						foreach (string button in new[] { "btnGetData", "btnImportPayable", "btnImportReceivable" })
+							shown.AddRange(Answering(((SimpleButton)Field(started, button)).PerformClick));
+					}
+					finally
+					{
+						started.Close();
+					}
+				};
+				click.Start();
+				// The program's start: Main runs Form1.
+				typeof(Form1).Assembly.EntryPoint.Invoke(null, new object[0]);
 			}
+			Assert.Equal(new[] { Invalid, Invalid, Invalid }, shown);
+			Assert.False(((System.ComponentModel.BackgroundWorker)Field(started, "backgroundWorker1")).IsBusy);
+			Assert.False(((System.ComponentModel.BackgroundWorker)Field(started, "backgroundWorkerVMImport")).IsBusy);
+			Assert.False(((System.ComponentModel.BackgroundWorker)Field(started, "backgroundWorkerVMReceivable")).IsBusy);
 		}
 
 		[Fact]
