@@ -1,7 +1,7 @@
 using System;
+using System.Data.SqlClient;
 
 using TeldeNo.Common.Data;
-using TeldeNo.Common.ExtensionMethods;
 
 namespace TeldeNo.Manifest.DataTypes
 {
@@ -31,16 +31,20 @@ namespace TeldeNo.Manifest.DataTypes
         {
             try
             {
-                string SQL = "SELECT CarrierID, Description FROM Carrier WHERE CarrierID = " + CarrierID.SQLText();
-                Resultset rs = DataConnection.OpenResultset(SQL, Connection.pgtLockType.ltReadOnly);
-                if (!rs.EOF)
+                string SQL = "SELECT CarrierID, Description FROM Carrier WHERE CarrierID = @CarrierID";
+                using (SqlCommand command = new SqlCommand(SQL, DataConnection.SqlConnection) { CommandTimeout = DataConnection.CommandTimeout })
                 {
-                    CarrierID = rs.get_Field("CarrierID").ToString();
-                    Description = rs.get_Field("Description").ToString();
-                    IsValid = true;
+                    command.Parameters.AddWithValue("@CarrierID", CarrierID ?? "");
+                    using (SqlDataReader reader = command.ExecuteReader())
+                    {
+                        if (reader.Read())
+                        {
+                            CarrierID = reader["CarrierID"].ToString();
+                            Description = reader["Description"].ToString();
+                            IsValid = true;
+                        }
+                    }
                 }
-
-                rs.CloseResultset();
             }
             catch (Exception ex)
             {

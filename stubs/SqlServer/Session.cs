@@ -178,6 +178,7 @@ namespace SqlServerStandIn
                 case "COMMIT": CommitTransaction(w); w.WriteDone(done, TokenWriter.DoneMore, 0, 0); return;
                 case "EXEC":
                 case "EXECUTE":
+                    if (t[1].Is("sp_columns") && t[2].Kind == TokenKind.String) { Columns(t[2].Text.Substring(1, t[2].Text.Length - 2).Replace("''", "'"), w, done); return; }
                     throw new SqlError(2812, $"Could not find stored procedure '{(t[1].Name ?? t[1].Text)}'.");
                 case "WHILE": case "RAISERROR": case "THROW": case "GOTO": case "WAITFOR":
                     throw new SqlError(156, $"The stand-in does not run '{statement.Verb}'.", 15);
@@ -335,6 +336,32 @@ namespace SqlServerStandIn
                     w.WriteDone(done, (ushort)(TokenWriter.DoneMore | (count ? TokenWriter.DoneCount : 0)), command, Math.Max(affected, 0));
                 }
             });
+        }
+
+        /// <summary>sp_columns: one row per column of the table, in column order, named as the table was made.</summary>
+        void Columns(string table, TokenWriter w, byte done)
+        {
+            if (known == null) known = LoadSpellings();
+            const string sql = "SELECT attname AS column_name FROM pg_attribute WHERE attrelid = to_regclass(@p1) AND attnum > 0 AND NOT attisdropped ORDER BY attnum";
+            using (var cmd = new NpgsqlCommand(sql, connection, transaction))
+            {
+                cmd.Parameters.AddWithValue("p1", table);
+                List<ResultColumn> columns;
+                var rows = new List<object[]>();
+                try
+                {
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read()) rows.Add(new object[] { ColumnName(reader.GetString(0), null) });
+                        columns = Describe(reader, rows, null);
+                    }
+                }
+                catch (PostgresException e) { throw Map(e, null); }
+                w.ColumnMetadata(columns);
+                foreach (var row in rows) w.Row(columns, row);
+                rowCount = rows.Count;
+                w.WriteDone(done, (ushort)(TokenWriter.DoneMore | TokenWriter.DoneCount), 0xC1, rows.Count);
+            }
         }
 
         /// <summary>The TDS types of a result set, fitted to the values it holds.</summary>

@@ -5,7 +5,8 @@ using Xunit;
 namespace Manifest.Tests
 {
     /// <summary>
-    /// The host carriers the plug-in lists and edits, and the carrier mapping kept per branch.
+    /// The host carriers the plug-in lists and edits, the carriers they name, and the carrier
+    /// mapping kept per branch.
     /// </summary>
     [Collection("Manifest")]
     public class HostCarrierTests
@@ -34,6 +35,13 @@ namespace Manifest.Tests
             DocumentStatus unknown = new DocumentStatus();
             Assert.False(host.Plugin.onHostCarriersSetCarrier(unknown, "FEDEX", changed));
             Assert.Contains("Host Carrier Code FEDEX Not Found.", unknown.Errors);
+
+            // The manifest carrier a host carrier names: a known ID loads, an unknown one doesn't.
+            host.Execute("INSERT INTO Carrier (CarrierID, Description) VALUES ('UPS', 'United Parcel Service')");
+            var ups = new TeldeNo.Manifest.DataTypes.Carrier(host.Plugin.ApplicationMain.DataConnection, "UPS");
+            Assert.True(ups.IsValid);
+            Assert.Equal("United Parcel Service", ups.Description);
+            Assert.False(new TeldeNo.Manifest.DataTypes.Carrier(host.Plugin.ApplicationMain.DataConnection, "FEDEX").IsValid);
         }
 
         [Fact]

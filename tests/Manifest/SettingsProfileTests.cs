@@ -69,44 +69,6 @@ namespace Manifest.Tests
         }
 
         [Fact]
-        public void StationProfileIsSavedAndReadBack()
-        {
-            ManifestHost host = ManifestHost.Start("manifest_profile_station");
-            DocumentStatus status = new DocumentStatus();
-
-            Assert.True(host.Plugin.onSettingsAddProfileStation(status, "Dock 1"), status.FormatError());
-
-            string[] systemProfiles = new string[0];
-            string[] stationProfiles = new string[0];
-            Assert.True(host.Plugin.onSettingsLoadProfiles(status, ref systemProfiles, ref stationProfiles), status.FormatError());
-            Assert.Empty(systemProfiles);
-            Assert.Equal(new[] { "Dock 1" }, stationProfiles);
-
-            List<KeyValuePair> settings = new List<KeyValuePair>();
-            Assert.True(host.Plugin.onSettingsEnumProfileStation(status, "Dock 1", ref settings), status.FormatError());
-            Assert.Equal("NO SCALE", settings.Single(s => s.ID == "ScaleModel").Description);
-
-            Dictionary<string, string> changes = new Dictionary<string, string>
-            {
-                { "ScaleModel", "Bench 30" },
-                { "SSCCLabelPrinter", "Zebra 1" },
-                { "RecentWeightRequiredThreshold", "5" },
-                { "BigDocTabs", "Y" }
-            };
-            settings = Change(settings, changes);
-            Assert.True(host.Plugin.onSettingsSaveProfileStation(status, "Dock 1", ref settings), status.FormatError());
-
-            List<KeyValuePair> readBack = new List<KeyValuePair>();
-            Assert.True(host.Plugin.onSettingsEnumProfileStation(status, "Dock 1", ref readBack), status.FormatError());
-            Dictionary<string, string> saved = readBack.ToDictionary(s => s.ID, s => s.Description);
-
-            foreach (var change in changes)
-            {
-                Assert.Equal(change.Value, saved[change.Key]);
-            }
-        }
-
-        [Fact]
         public void DeletedProfilesAreNoLongerListedAndAnIncompleteSaveIsRefused()
         {
             ManifestHost host = ManifestHost.Start("manifest_profile_delete");

@@ -38,6 +38,16 @@ namespace ShipmentConsolidation.Tests
 		}
 
 		[Fact]
+		public void MainStopsAtTheLicenceCheckInVisualWorkersConstructor()
+		{
+			using (var answers = new DialogAnswerer(text => DialogResult.OK))
+			{
+				typeof(FrmMain).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "'VISUAL,SYSADM#,SYSADM,0'" } });
+				Assert.Contains("is not an Authorized Synergy Assembly", Assert.Single(answers.Texts));
+			}
+		}
+
+		[Fact]
 		public void ChoosingASiteFillsTheGridWithItsOpenOrdersCarriersAndStock()
 		{
 			string database = ShipmentDatabase.Create("shipcons_screen");
@@ -50,11 +60,19 @@ namespace ShipmentConsolidation.Tests
 				ChooseSite(form, "S1");
 
 				GridView grid = Private.Get<GridView>(form, "GvOpenOrders");
+				// Fully shipped lines, closed orders and other sites' orders are left out.
 				Assert.Equal(2, grid.DataRowCount);
-				Assert.Equal("CO1", ((OpenCustomerOrder)grid.GetRow(0)).CustomerOrderId);
+				var toDock = (OpenCustomerOrder)grid.GetRow(0);
+				Assert.Equal("CO1/1 10 4 P1 Bracket UPS GROUND W1", $"{toDock.CustomerOrderId}/{toDock.LineNo} {toDock.OrderQty:0} {toDock.ShippedQty:0} {toDock.Item} {toDock.Description} {toDock.CarrierId} {toDock.ShipVia} {toDock.Warehouse}");
+				// The line's ship-to ID is a customer address: its number and address are shown.
+				Assert.Equal("1 DOCK 9 Dock Rd", $"{toDock.AddressNumber} {toDock.ShipToId} {toDock.ShipToAddress1}");
 				Assert.Equal("CO2", grid.GetRowCellValue(1, "CustomerOrderId"));
+				// Without a ship-to address the customer's own address is shown, as address 0.
+				var toCustomer = (OpenCustomerOrder)grid.GetRow(1);
+				Assert.Equal("0 2 Side St Beta", $"{toCustomer.AddressNumber} {toCustomer.ShipToAddress1} {toCustomer.CustomerName}");
 				Assert.Equal(new object[] { "FEDEX", "UPS" }, Private.Get<RepositoryItemComboBox>(form, "riComboBoxCarrierID").Items.Cast<object>());
-				Assert.Equal(new[] { "P1 A1", "P2 A1" }, Private.Get<List<PartInventory>>(form, "PartInventoryList").Select(u => u.PartID + " " + u.Location));
+				// Stock on hand at the site's locations only.
+				Assert.Equal(new[] { "P1 A1 12", "P2 A1 7" }, Private.Get<List<PartInventory>>(form, "PartInventoryList").Select(u => $"{u.PartID} {u.Location} {u.Qty:0}"));
 				Assert.True(Private.Get<SimpleButton>(form, "BtnShipment").Enabled);
 				// The site is remembered for the next start.
 				Assert.Equal("S1", MainScreen.LastSiteID);

@@ -8,50 +8,11 @@ namespace ShipmentConsolidation.Tests
 {
 	/// <summary>
 	/// The data jobs of ShipmentConsolidationApp.Visual.VisualWorker against the SQL Server
-	/// stand-in: sites, open orders and stock of a site, and shipments made from order lines.
+	/// stand-in: shipments made from order lines (the site's open orders and stock are read
+	/// through the main screen, MainScreenTests).
 	/// </summary>
 	public class VisualWorkerTests
 	{
-		[Fact]
-		public void SitesOpenOrdersAndStockOfTheSiteAreListed()
-		{
-			string database = ShipmentDatabase.Create("shipcons_list");
-			VisualWorker worker = ShipmentDatabase.Worker(database);
-
-			// The user's sites, matched without the '#' of the user ID.
-			Assert.Equal(new[] { "S1" }, worker.GetSites());
-			Assert.Equal(new[] { "FEDEX", "UPS" }, worker.GetCarriers());
-
-			// Fully shipped lines, closed orders and other sites' orders are left out.
-			List<OpenCustomerOrder> orders = worker.GetOpenOrders("S1");
-			Assert.Equal(new[] { "CO1/1", "CO2/1" }, orders.Select(u => u.CustomerOrderId + "/" + u.LineNo));
-
-			OpenCustomerOrder toDock = orders[0];
-			Assert.Equal(10m, toDock.OrderQty);
-			Assert.Equal(4m, toDock.ShippedQty);
-			Assert.Equal("P1", toDock.Item);
-			Assert.Equal("Bracket", toDock.Description);
-			Assert.Equal("UPS", toDock.CarrierId);
-			Assert.Equal("GROUND", toDock.ShipVia);
-			Assert.Equal("W1", toDock.Warehouse);
-			// The line's ship-to ID is a customer address: its number and address are shown.
-			Assert.Equal(1, toDock.AddressNumber);
-			Assert.Equal("DOCK", toDock.ShipToId);
-			Assert.Equal("9 Dock Rd", toDock.ShipToAddress1);
-
-			// Without a ship-to address the customer's own address is shown, as address 0.
-			OpenCustomerOrder toCustomer = orders[1];
-			Assert.Equal(0, toCustomer.AddressNumber);
-			Assert.Equal("2 Side St", toCustomer.ShipToAddress1);
-			Assert.Equal("Beta", toCustomer.CustomerName);
-			Assert.Null(toCustomer.CarrierId);
-
-			// Stock on hand at the site's locations only.
-			List<PartInventory> stock = worker.GetInventory(new List<string> { "P1", "P2" }, "S1");
-			Assert.Equal(new[] { "P1 W1 A1 12", "P2 W1 A1 7" }, stock.Select(u => $"{u.PartID} {u.WarehouseID} {u.Location} {u.Qty:0}"));
-			Assert.Empty(worker.GetInventory(new List<string>(), "S1"));
-		}
-
 		static List<OpenCustomerOrder> TwoLines(VisualWorker worker)
 		{
 			List<OpenCustomerOrder> rows = worker.GetOpenOrders("S1");
