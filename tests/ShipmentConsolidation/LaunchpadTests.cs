@@ -46,6 +46,29 @@ namespace ShipmentConsolidation.Tests
 			public void Dispose() { process.Kill(); process.WaitForExit(); }
 		}
 
+		/// <summary>
+		/// Under mono, a synchronous WCF call made on a WinForms thread at times sees its answer only
+		/// after the call's timeout, though the answer came at once: its completion goes through the
+		/// thread's synchronization context, which the waiting call blocks. The prints run without
+		/// that context (and without one installed by the save dialog's forms).
+		/// </summary>
+		sealed class WithoutSynchronizationContext : IDisposable
+		{
+			readonly System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+
+			public WithoutSynchronizationContext()
+			{
+				System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+				System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+			}
+
+			public void Dispose()
+			{
+				System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+				System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = true;
+			}
+		}
+
 		static XElement Job(string folder, int number)
 		{
 			return XElement.Load(Path.Combine(folder, $"print-{number}.xml")).Descendants(Service + "data").Single();
@@ -82,6 +105,7 @@ namespace ShipmentConsolidation.Tests
 
 			using (LaunchpadProcess(port, folder))
 			using (FrmMain form = MainScreen.Open(worker))
+			using (new WithoutSynchronizationContext())
 			{
 				// With Save PDF the packlist is also downloaded, under the name the save dialog proposes.
 				Private.Get<DevExpress.XtraEditors.CheckEdit>(form, "ChkSavePDF").Checked = true;
