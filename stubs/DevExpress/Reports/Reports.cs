@@ -96,8 +96,9 @@ namespace DevExpress.XtraReports.UserDesigner
 
     /// <summary>
     /// The designer of one report: a "Designer" tab with the layout XML, a "Preview" tab with the
-    /// report's name and its data source's rows, and a Save button. Commands go to the handlers last added first; a SaveFile that no handler stops goes on
-    /// as SaveFileAs (the report came from no file).
+    /// report's name and its data source's rows, and a Save button. Commands go to the handlers
+    /// last added first; a SaveFile that no handler stops goes on as SaveFileAs (the report came
+    /// from no file).
     /// </summary>
     public class XRDesignPanel : UserControl
     {
