@@ -68,8 +68,7 @@ namespace elraRix.Api.WinForms
                 m_DocumentControlCriteria = new DocumentControlCriteria();
                 m_InspectionCriteria = new InspectionCriteria();
                 m_NonConformanceCriteria = new NonConformanceCriteria();
-                // InspectionSpecificationCriteria is not created here, so that property can return
-                // null when the caller has not supplied it.
+                m_InspectionSpecificationCriteria = new InspectionSpecificationCriteria();
                 m_RequestCriteria = new RequestCriteria();
             }
             #endregion
@@ -238,8 +237,8 @@ namespace elraRix.Api.WinForms
                 }
             }
             /// <summary>
-            /// A caller that sets this to true gets no InspectionSpecificationCriteria object by
-            /// default, because SetDefaults never creates one.
+            /// A caller that sets this to true fills in the InspectionSpecificationCriteria object
+            /// created in SetDefaults.
             /// </summary>
             public bool InspectionSpecificationShowRecords
             {
