@@ -19,7 +19,10 @@ namespace TeldeNo.Manifest.TransactionObjects {
 				// themselves and leaves the position at the end.
 				MemStream.Write(ByteArray, 0, ByteArray.Length);
 
-				var ReturnValue = Image.FromStream(MemStream, true);
+				Image ReturnValue;
+
+				using (var SourceImage = Image.FromStream(MemStream, true))
+					ReturnValue = new Bitmap(SourceImage);
 
 				MemStream.Close();
 
