@@ -190,8 +190,8 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
                     Out.Add(A1);
                 }
                 // When both Address2 and Address3 are blank, A2 is the single space " ", which is
-                // not empty, so it is still added as a line.
-                if (!string.IsNullOrEmpty(A2))
+                // whitespace only, so it is dropped.
+                if (!string.IsNullOrWhiteSpace(A2))
                 {
                     Out.Add(A2);
                 }
