@@ -74,10 +74,10 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         [DefaultValue("")]
         public string CarrierGroupID { get; set; } = "";
         /// <summary>
-        /// Explicit interface members are not public, so the data contract and XML serializers do
-        /// not pick this one up; CarrierGroupID carries the ID.
+        /// Explicit interface members are not public, so the XML serializer does not pick this one
+        /// up, and IgnoreDataMember keeps it out of the data contract; CarrierGroupID carries the ID.
         /// </summary>
-        [DataMember]
+        [IgnoreDataMember]
         [XmlAttribute("ID")]
         [DefaultValue("")]
         string IKey.ID
