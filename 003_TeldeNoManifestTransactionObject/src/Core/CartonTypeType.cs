@@ -9,7 +9,7 @@ using TeldeNo.Common.ExtensionMethods;
 namespace TeldeNo.Manifest.TransactionObjects.Core
 {
     /// <summary>
-    /// PackageTypeID is emitted under the same element name both here and through the explicit
+    /// PackageTypeID carries the same element name both here and on the explicit
     /// interface ID. Keep the two names in step if either one is renamed.
     /// </summary>
     [Serializable]
@@ -17,7 +17,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
     [DataContract(Name = "CartonPackageTypeType", Namespace = "")]
     public class CartonPackageTypeType : IKeyValuePair
     {
-        [DataMember()][XmlElement("PackageTypeID")] string IKeyValuePair.ID { get { return this.PackageTypeID; } }
+        [XmlElement("PackageTypeID")] string IKeyValuePair.ID { get { return this.PackageTypeID; } }
         [DataMember()][XmlElement("PackageTypeID")] public string PackageTypeID { get; set; } = "";
         [DataMember()][XmlElement("Code")] public string Code { get; set; } = "";
         [DataMember()][XmlElement("Description")] public string Description { get; set; } = "";
