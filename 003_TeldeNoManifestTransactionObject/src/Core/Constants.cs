@@ -56,7 +56,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
         [EnumMember, XmlEnum("DAP")] Delivered_At_Place_DAP = 20,
 
-        [EnumMember, XmlEnum("DAP")] UNKNOWN = 99,
+        [EnumMember, XmlEnum("UNKNOWN")] UNKNOWN = 99,
     }
 
 
