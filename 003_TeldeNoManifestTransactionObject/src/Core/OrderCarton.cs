@@ -22,7 +22,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         [XmlElement("OrderUID")]
         public int OrderUID { get; set; }
 
-        [DataMember]
+        [IgnoreDataMember]
         [XmlElement("CartonID")]
         string IKeyValuePair.ID => CartonID;
 
