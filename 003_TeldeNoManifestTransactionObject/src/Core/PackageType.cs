@@ -22,7 +22,6 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 		/// follows whatever PackageTypeID holds at the time of the call. IgnoreDataMember keeps it
 		/// out of the data contract, so PackageTypeID is the only member serialized with that name.
 		/// </summary>
-		[DataMember] //  required for the WebAPI serializer.
 #pragma warning disable 108
 			[XmlElement("PackageTypeID")]
 			[DefaultValue("")]
