@@ -806,15 +806,15 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         public string AmazonShipFromPartyID { get; set; } = "";
 
         /// <summary>
-        /// The declared DefaultValue is "N", but the initializer sets "Y". XmlSerializer leaves out
+        /// The declared DefaultValue and the initializer are both "N". XmlSerializer leaves out
         /// a member only when its value equals DefaultValue. As a result, "Y" is always written and
-        /// "N" is always dropped. On read, a missing element keeps the "Y" from the initializer, so
-        /// an "N" set before serialization does not survive a round trip through XML.
+        /// "N" is always dropped. On read, a missing element keeps the "N" from the initializer, so
+        /// both values survive a round trip through XML.
         /// </summary>
         [DataMember]
         [XmlElement("HandlingChargeOverridden")]
         [DefaultValue("N")]
-        public string HandlingChargeOverridden { get; set; } = "Y";
+        public string HandlingChargeOverridden { get; set; } = "N";
 
         [DataMember]
         [XmlElement("HealthcareFg")]
