@@ -934,12 +934,12 @@ namespace TeldeNo.Manifest.TransactionObjects.LatitudeWMS
 
 		/// <summary>
 		/// The value is omitted from XML only while it equals the DefaultValue of "N". The
-		/// initializer is "", and an empty value is still written as an empty element.
+		/// initializer is also "N", so an omitted element reads back as "N".
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("AutoManifestedErrorFg")]
 		[System.ComponentModel.DefaultValue("N")]
-		public string AutoManifestedErrorFg { get; set; } = "";
+		public string AutoManifestedErrorFg { get; set; } = "N";
 
 		/// <summary>
 		/// Written as repeated &lt;AutoManifestedErrorText&gt; elements with no wrapper element.
@@ -951,7 +951,7 @@ namespace TeldeNo.Manifest.TransactionObjects.LatitudeWMS
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("AutoManifestedFg")]
 		[System.ComponentModel.DefaultValue("N")]
-		public string AutoManifestedFg { get; set; } = "";
+		public string AutoManifestedFg { get; set; } = "N";
 
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("ReasonForExport")]
@@ -961,22 +961,22 @@ namespace TeldeNo.Manifest.TransactionObjects.LatitudeWMS
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("PreventAirServicesFg")]
 		[System.ComponentModel.DefaultValue("N")]
-		public string PreventAirServicesFg { get; set; } = "";
+		public string PreventAirServicesFg { get; set; } = "N";
 
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("MustShipLTLFg")]
 		[System.ComponentModel.DefaultValue("N")]
-		public string MustShipLTLFg { get; set; } = "";
+		public string MustShipLTLFg { get; set; } = "N";
 
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("LiftGateDeliveryFg")]
 		[System.ComponentModel.DefaultValue("N")]
-		public string LiftGateDeliveryFg { get; set; } = "";
+		public string LiftGateDeliveryFg { get; set; } = "N";
 
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("InsideDeliveryFg")]
 		[System.ComponentModel.DefaultValue("N")]
-		public string InsideDeliveryFg { get; set; } = "";
+		public string InsideDeliveryFg { get; set; } = "N";
 
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlElement("TermsOfShipment")]
