@@ -216,11 +216,10 @@ namespace TeldeNo.Manifest.TransactionObjects.Request {
     }
 
     /// <summary>
-    /// The XML root is HostCarriers while the data-contract name is Profiles, so a data-contract
-    /// payload for this type carries the same root name as the Profiles request.
+    /// The XML root and the data-contract name are both HostCarriers.
     /// </summary>
     [Serializable]
-    [DataContract(Name = "Profiles", Namespace = "")]
+    [DataContract(Name = "HostCarriers", Namespace = "")]
     [XmlRoot("HostCarriers")]
     public class HostCarriers : Base {
         [DataMember]
