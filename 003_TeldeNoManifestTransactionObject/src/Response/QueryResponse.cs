@@ -114,6 +114,12 @@ namespace TeldeNo.Manifest.TransactionObjects.Response {
 			Records.Clear();
 
 			reader.MoveToContent();
+			int depth = reader.Depth;
+			if (reader.IsEmptyElement) {
+				reader.Read();
+				return;
+			}
+
 			while (reader.Read()) {
 				if (reader.IsStartElement()) {
 					type = "System.String";
@@ -161,6 +167,11 @@ namespace TeldeNo.Manifest.TransactionObjects.Response {
 
 					rec.Add(name, value);
 				} else if (reader.NodeType == XmlNodeType.EndElement) {
+					if (reader.Depth == depth) {
+						reader.Read();
+						break;
+					}
+
 					// An end tag met with no open record creates an empty one, so a closing Record
 					// tag always has a dictionary to add.
 					if (rec == null) {
