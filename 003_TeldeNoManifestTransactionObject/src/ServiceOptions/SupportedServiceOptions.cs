@@ -12,6 +12,11 @@ namespace TeldeNo.Manifest.TransactionObjects.ServiceOptions {
     [XmlRoot("SupportedServiceOptions")]
     [System.Serializable]
     public class SupportedServiceOptions {
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context) {
+            MiscellaneousOptions = new MiscServiceOptions();
+        }
+
         /// <summary>
         /// Flags are the strings "Y" or "N", not booleans. A flag left out of incoming XML keeps
         /// the default set here, so most options count as unsupported unless stated.
