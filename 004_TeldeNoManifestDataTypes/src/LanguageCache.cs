@@ -47,13 +47,18 @@ namespace TeldeNo.Manifest.DataTypes
                 // TextEN reuse one entry. The query itself still matches TextEN with its own
                 // casing.
                 var LCkey = LanguageID + "|" + TextEN.ToUpper();
-                if (_LanguageCache.Keys.Contains(LCkey))
+                LanguageCacheValue cachedValue;
+                lock (_LanguageCache)
                 {
-                    ResultValue = _LanguageCache[LCkey];
+                    _LanguageCache.TryGetValue(LCkey, out cachedValue);
+                }
+                if (cachedValue != null)
+                {
+                    ResultValue = cachedValue;
                 }
                 else
                 {
-                    // Only the miss path holds the lock. The key is checked again before Add so
+                    // The miss path holds the lock across the query. The key is checked again before Add so
                     // that a second caller, having already missed, does not throw on a duplicate
                     // key.
                     lock (_LanguageCache)
