@@ -194,6 +194,7 @@ namespace TeldeNo.Manifest.DataTypes
 						{
 							//save it for next time if we don't need to lookup		
 							SQLText = OrderLine.OrderID;
+							SavedOrderHeaderUID = 0;
 							SQL = "SELECT OrderUID FROM OrderHeader WHERE OrderID = " + OrderLine.OrderID.SQLText();
 							Resultset rsOUID = DataConnection.OpenResultset(SQL, Connection.pgtLockType.ltReadOptimistic);
 							if (!rsOUID.EOF)
@@ -201,6 +202,10 @@ namespace TeldeNo.Manifest.DataTypes
 								SavedOrderHeaderUID = rsOUID.get_Field("OrderUID").ToInt();
 							}
 							rsOUID.CloseResultset();
+						}
+						if (SavedOrderHeaderUID == 0)
+						{
+							continue;
 						}
 						// A line is identified by its header's OrderUID plus LineNumber, not by
 						// OrderID.
@@ -264,6 +269,7 @@ namespace TeldeNo.Manifest.DataTypes
 						rsOL.set_Field("ModAt", DateTime.Now);
 						rsOL.set_Field("ModBy", UserID);
 						rsOL.Update();
+						rsOL.CloseResultset();
 
 							if (StatusMessage != null)
 								{
