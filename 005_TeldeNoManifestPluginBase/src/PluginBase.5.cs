@@ -176,6 +176,8 @@ namespace TeldeNo.Manifest.Plugin.Base
                 {
                     DangerousGoodsLabeling deLabel = Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.DangerousGoodsLabeling;
 
+                    deLabel.Labels.Clear();
+
                     // Distinct removes duplicate IDs that several content lines contributed. For
                     // example, ";A;B;A" gives "", "A", "B".
                     foreach (string labelID in deLabel.LabelIDList.Split(';').Distinct())
