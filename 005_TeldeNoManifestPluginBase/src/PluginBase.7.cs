@@ -542,7 +542,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                                 ICI.UnitValue.Amount = rs2.get_Field("UnitPrice").ToDecimal();
 
                                 ICI.CustomsValue = new AmountDetails();
-                                ICI.CustomsValue.Amount = rs2.get_Field("UnitPrice").ToDecimal();
+                                ICI.CustomsValue.Amount = rs2.get_Field("UnitPrice").ToDecimal() * rs2.get_Field("QtyShipped").ToDecimal();
 
                                 // Each customs line counts as one piece whatever the shipped
                                 // quantity, and the unit weight is zero pounds.
