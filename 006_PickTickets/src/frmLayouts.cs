@@ -55,9 +55,8 @@ namespace PickTickets
             // A blank layout leaves the report at its built-in default design.
             if (!string.IsNullOrWhiteSpace(GetSelectedLayout.ReportLayoutXml))
             {
-                // The layout string is encoded as ASCII, so any non-ASCII character in it becomes
-                // '?' before loading.
-                using (MemoryStream ms = new MemoryStream(Encoding.ASCII.GetBytes(GetSelectedLayout.ReportLayoutXml)))
+                // The layout string is encoded as UTF-8 before loading.
+                using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(GetSelectedLayout.ReportLayoutXml)))
                 {
                     _xtraReport.LoadLayoutFromXml(ms, false);
                 }
