@@ -197,7 +197,7 @@ namespace ShipmentConsolidationApp
         }
         void PopulateGrid()
         {
-            if (!string.IsNullOrWhiteSpace(CbSites.SelectedItem.ToString()))
+            if (CbSites.SelectedItem != null && !string.IsNullOrWhiteSpace(CbSites.SelectedItem.ToString()))
             {
                 List<string> Carriers = this._VisualWorker.GetCarriers();
                 List<string> Sites = this._VisualWorker.GetSites();
@@ -552,6 +552,9 @@ namespace ShipmentConsolidationApp
                 // The mappings list is filled in place by this call.
                 _VisualWorker.GetLaunchpadParameterMapping(_LaunchpadMappings);
 
+                // The report IDs below are read from the settings list, so it is loaded first.
+                ShipmentSettings = _VisualWorker.GetSettings();
+
                 // The picklist and packlist report IDs are stored as text and converted with
                 // Convert.ToInt32 to match ProgramID.
                 if (string.IsNullOrWhiteSpace(PicklistReportId) == false) _LaunchpadMappings.Where(u => u.ProgramID == Convert.ToInt32(PicklistReportId)).FirstOrDefault().ReportType = ReportType.PickReport;
@@ -582,7 +585,7 @@ namespace ShipmentConsolidationApp
                 PopulateSites();
 
                 // The settings properties, such as LaunchpadUrl and PrinterName, read this list,
-                // which is loaded only at this step.
+                // which is loaded again at this step.
                 ShipmentSettings = _VisualWorker.GetSettings();
             }
             catch (Exception ex)
@@ -737,7 +740,7 @@ namespace ShipmentConsolidationApp
 
             if (ChkCreateBOL.Checked)
             {
-                if (Orders.Where(u => u.UnboundShipQty.HasValue && string.IsNullOrWhiteSpace(u.CarrierId)).Count() > 0)
+                if (Orders.Where(u => string.IsNullOrWhiteSpace(u.CarrierId)).Count() > 0)
                 {
                     XtraMessageBox.Show("Carrier ID must be filled in on all shipping rows if Create BOL is checked.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
