@@ -110,6 +110,7 @@ namespace ShipmentConsolidationApp
             {
                 MessageBox.Show(ex.ToString(), "Shipment Consolidation Tool", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            GC.KeepAlive(mtx);
         }
 
         /// <summary>
