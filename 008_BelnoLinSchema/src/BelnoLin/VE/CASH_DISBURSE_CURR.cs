@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Text;
 using BelnoLin.AllObjects;
 using BelnoLin.Schema;
@@ -112,8 +113,8 @@ namespace BelnoLin.VE
                 //update CASH_DISBURSEMEMT to SELL_RATE and BUY_RATE.
                 var aSB1 = new StringBuilder();
                 aSB1.Append("UPDATE CASH_DISBURSEMENT ");
-                aSB1.AppendFormat(" SET SELL_RATE = {0}  ", r.SELL_RATE.Value);
-                aSB1.AppendFormat(" , BUY_RATE = {0}  ", r.BUY_RATE.Value);
+                aSB1.AppendFormat(CultureInfo.InvariantCulture, " SET SELL_RATE = {0}  ", r.SELL_RATE.Value);
+                aSB1.AppendFormat(CultureInfo.InvariantCulture, " , BUY_RATE = {0}  ", r.BUY_RATE.Value);
                 aSB1.AppendFormat("WHERE BANK_ACCOUNT_ID = '{0}' ", r.BANK_ACCOUNT_ID.Replace("'", "''"));
                 // Rates on the header are written straight to the table, outside r's own save.
                 aSB1.AppendFormat("AND CONTROL_NO = {0} ", r.CONTROL_NO);
