@@ -190,9 +190,9 @@ WHERE BANK_ACCOUNT_ID = '{0}'
                 #region NATIVE
                 if (string.IsNullOrEmpty(NATIVE))
                 {
-                    // The entity is loaded by SITE_ID; NATIVE is Y only when the posting currency
+                    // The entity is loaded by the site's ENTITY_ID; NATIVE is Y only when the posting currency
                     // equals its functional currency.
-                    ACCOUNTING_ENTITY aEntity = new ACCOUNTING_ENTITY(Database).Load(SITE_ID);
+                    ACCOUNTING_ENTITY aEntity = new ACCOUNTING_ENTITY(Database).Load(Site.ENTITY_ID);
                     if (CURRENCY_ID == aEntity.FUNCTIONAL_CURRENCY_ID)
                         NATIVE = "Y";
                     else
