@@ -937,7 +937,7 @@ namespace BelnoLin.VE
             // record.
             if (!(string.IsNullOrWhiteSpace(CONTACT_FIRST_NAME) && string.IsNullOrWhiteSpace(CONTACT_LAST_NAME) && string.IsNullOrWhiteSpace(CONTACT_POSITION) && string.IsNullOrWhiteSpace(CONTACT_EMAIL) && string.IsNullOrWhiteSpace(CONTACT_HONORIFIC) && string.IsNullOrWhiteSpace(CONTACT_INITIAL) && string.IsNullOrWhiteSpace(CONTACT_MOBILE) && string.IsNullOrWhiteSpace(CONTACT_PHONE) && string.IsNullOrWhiteSpace(CONTACT_PHONE_EXT) && string.IsNullOrWhiteSpace(WEB_USER_ID) && string.IsNullOrWhiteSpace(WEB_PASSWORD) && string.IsNullOrWhiteSpace(CONTACT_FAX)) || !string.IsNullOrWhiteSpace(CONTACT_SALUTATION))
             {
-                if (PrimaryContact == null && Contacts.Count == 0) _PrimaryContact = new CONTACT(Database);
+                if (PrimaryContact == null) _PrimaryContact = new CONTACT(Database);
                 PrimaryContact.FIRST_NAME      = CONTACT_FIRST_NAME;
                 PrimaryContact.LAST_NAME       = CONTACT_LAST_NAME;
                 PrimaryContact.POSITION        = CONTACT_POSITION;
@@ -1103,7 +1103,7 @@ namespace BelnoLin.VE
             else if (Carrier.RowState == DataRowState.Added) throw new Exception("Invalid CARRIER_ID: " + CARRIER_ID);
 
             if      (string.IsNullOrWhiteSpace(SHIPTO_ID))                  SHIPTO_ID = null;
-            else if (DefaultShipTo.RowState == DataRowState.Added)       { throw new Exception("Invalid SHIPTO_ID: " + SHIPTO_ID);
+            else if (DefaultShipTo == null || DefaultShipTo.RowState == DataRowState.Added) { throw new Exception("Invalid SHIPTO_ID: " + SHIPTO_ID);
             }
             if      (string.IsNullOrWhiteSpace(FREE_ON_BOARD))              FREE_ON_BOARD = null;
             else if (FreeOnBoard.RowState == DataRowState.Added)          { throw new Exception("Invalid FREE_ON_BOARD: " + FREE_ON_BOARD);
