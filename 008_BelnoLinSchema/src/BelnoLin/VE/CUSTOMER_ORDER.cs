@@ -1114,7 +1114,7 @@ namespace BelnoLin.VE
 				if (string.IsNullOrWhiteSpace(CONTACT_ID) && CustomerSiteView?.PrimaryContact != null)
 					// Use the switch for auto and we update the contact properties
 					Contact = CustomerSiteView.PrimaryContact;
-				else if (Contact?.RowState == DataRowState.Added)
+				else if (Contact == null || Contact.RowState == DataRowState.Added)
 				{
 					// Only use Customer Site and not customer contact data if an explicit Contact is not specified
 					if (string.IsNullOrWhiteSpace(CONTACT_HONORIFIC))
