@@ -62,7 +62,7 @@ namespace BelnoLin.VE {
                 {
                     StringBuilder sql = new StringBuilder();
                     sql.Append("INSERT INTO CUST_ORDER_CURR (CUST_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE) ");
-                    sql.Append("(SELECT CO.ID CUST_ORDER_ID , FUNCTIONAL_CURRENCY_ID ,TOTAL_AMT_ORDERED * sell_rate AMOUNT, 1 SELL_RATE, 1 BUY_RATE ");
+                    sql.Append("(SELECT CO.ID CUST_ORDER_ID , FUNCTIONAL_CURRENCY_ID ,TOTAL_AMT_ORDERED * COALESCE((SELECT MAX(COC.SELL_RATE) FROM CUST_ORDER_CURR COC WHERE COC.CUST_ORDER_ID = CO.ID AND COC.CURRENCY_ID = CO.CURRENCY_ID), 1) AMOUNT, 1 SELL_RATE, 1 BUY_RATE ");
                     sql.Append("FROM CUSTOMER_ORDER CO, SITE S, ACCOUNTING_ENTITY AE ");
                     sql.Append("WHERE AE.ID = S.ENTITY_ID ");
                     sql.Append("AND S.ID = CO.SITE_ID ");
@@ -74,7 +74,7 @@ namespace BelnoLin.VE {
                 {
                     StringBuilder sql = new StringBuilder();
                     sql.Append("INSERT INTO CUST_ORDER_CURR (CUST_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE)  ");
-                    sql.Append("(SELECT CO.ID CUST_ORDER_ID,CE.CURRENCY_ID , CO.TOTAL_AMT_ORDERED  * CE.BUY_RATE  * CO.SELL_RATE AMOUNT,    CE.SELL_RATE, CE.BUY_RATE  ");
+                    sql.Append("(SELECT CO.ID CUST_ORDER_ID,CE.CURRENCY_ID , CO.TOTAL_AMT_ORDERED  * CE.BUY_RATE  * COALESCE((SELECT MAX(COC.SELL_RATE) FROM CUST_ORDER_CURR COC WHERE COC.CUST_ORDER_ID = CO.ID AND COC.CURRENCY_ID = CO.CURRENCY_ID), 1) AMOUNT,    CE.SELL_RATE, CE.BUY_RATE  ");
                     sql.Append("FROM CUSTOMER_ORDER CO ");
                     sql.Append(", CURRENCY_EXCHANGE CE ");
                     sql.Append(", SITE S ");
