@@ -988,9 +988,9 @@ namespace BelnoLin.VE
             using (var cmd = this.CreateNewCommand)
             {
                 cmd.CommandText = "SELECT SUM(TOTAL_AMT_ORDERED) TOTAL_AMT_ORDERED FROM CUST_ORDER_LINE WHERE CUST_ORDER_ID = " + ParameterPrefix + "CUST_ORDER_ID";
-                // On SQL Server, the read is prefixed to run as read uncommitted. Other providers
-                // run it as given.
-                if(cmd is SqlCommand) cmd.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED " + cmd.CommandText;
+                // On SQL Server, the read uses a NOLOCK table hint, so only this statement reads
+                // uncommitted data. Other providers run it as given.
+                if(cmd is SqlCommand) cmd.CommandText = cmd.CommandText.Replace("FROM CUST_ORDER_LINE WHERE", "FROM CUST_ORDER_LINE WITH (NOLOCK) WHERE");
                 cmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["CUST_ORDER_ID"], this.CUST_ORDER_ID));
                 decimal total = 0;
                 object returnValue = cmd.ExecuteScalar();
