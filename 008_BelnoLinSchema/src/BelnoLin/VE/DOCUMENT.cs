@@ -235,6 +235,15 @@ namespace BelnoLin.VE
                 var siteTenant = new DOCUMENT_SITE(Database).Load(SITE_ID, ID);
                 siteTenant.Save();
             }
+            else
+            {
+                var siteTenant = new DOCUMENT_SITE(Database).Load("** Tenant **", ID);
+                if (siteTenant.RowState != System.Data.DataRowState.Added)
+                {
+                    siteTenant.Delete();
+                    siteTenant.Save();
+                }
+            }
 
             var sites = new SITE(Database);
             foreach (var site in sites.LoadBy(sites))
