@@ -37,6 +37,7 @@ namespace BelnoLin.VE
             set
             {
                 _WorkOrder = value;
+                _Operation = null; _Requirement = null;
                 WORKORDER_TYPE = value?.TYPE;
                 WORKORDER_BASE_ID = value?.BASE_ID;
                 WORKORDER_LOT_ID = value?.LOT_ID;
@@ -77,6 +78,7 @@ namespace BelnoLin.VE
             set
             {
                 _Operation = value;
+                _WorkOrder = null; _Requirement = null;
                 WORKORDER_TYPE = value?.WORKORDER_TYPE;
                 WORKORDER_BASE_ID = value?.WORKORDER_BASE_ID;
                 WORKORDER_LOT_ID = value?.WORKORDER_LOT_ID;
