@@ -70,8 +70,8 @@ namespace BelnoLin.VE
 
 		protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, DatabaseEventArgs args)
 		{
-			// Throws if BITS is null at update, as nothing checks it first.
-			BITS_LENGTH = BITS.Length;
+			// Length is zero when BITS is null at update.
+			BITS_LENGTH = (BITS == null) ? (Decimal)0 : BITS.Length;
 		}
 		/* CustomerCodeEnd */
 	}
