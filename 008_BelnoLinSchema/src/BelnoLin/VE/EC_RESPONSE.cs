@@ -69,8 +69,8 @@ namespace BelnoLin.VE
 
 		protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, DatabaseEventArgs args)
 		{
-			// Throws if BITS is null at update, as nothing checks it first.
-			BITS_LENGTH = BITS.Length;
+			// A null BITS (text cleared) is stored with a zero length.
+			BITS_LENGTH = (BITS == null) ? (Decimal)0 : BITS.Length;
 		}
 		/* CustomerCodeEnd */
 	}
