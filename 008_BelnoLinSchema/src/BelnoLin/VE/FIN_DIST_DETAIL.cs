@@ -32,7 +32,7 @@ namespace BelnoLin.VE
                 // Each line's share of a distribution is that line's amount divided by the
                 // functional-currency amount of the same distribution, times this row's amount.
                 // For example, a line of 40 against a native amount of 100 with a row amount of
-                // 250 gives 100. A native amount of zero makes the division fail.
+                // 250 gives 100. A native amount of zero gives an amount of zero.
                 cmd.CommandText = string.Format(@"
 SELECT CDL.LINE_NO as SOURCE_LINE_NO ,
        CDD.DIST_NO as SOURCE_DIST_NO,
@@ -41,7 +41,7 @@ SELECT CDL.LINE_NO as SOURCE_LINE_NO ,
        COALESCE(CDL.GL_ACCOUNT_ID, P.PAYB_GL_ACCT_ID) AS GL_ACCOUNT_ID,
        CDD.CURRENCY_ID,
        CDL.SITE_ID,
-       CDL.AMOUNT / NAT.AMOUNT * CDD.AMOUNT as AMOUNT
+       COALESCE(CDL.AMOUNT / NULLIF(NAT.AMOUNT, 0) * CDD.AMOUNT, 0) as AMOUNT
   FROM CASH_DISBURSE_DIST CDD
  INNER JOIN SITE S
     ON S.ID = CDD.SITE_ID
