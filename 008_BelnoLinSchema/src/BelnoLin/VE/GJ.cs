@@ -179,10 +179,10 @@ namespace BelnoLin.VE
                     {
                         var ad = new AccountData();
                         ad.AccountID = dr["GL_ACCOUNT_ID"].ToString();
-                        // Parses the SQL SUM values as text. A null sum for an account would fail
-                        // here.
-                        ad.DebitAmount = decimal.Parse(dr["DEBIT_AMOUNT"].ToString());
-                        ad.CreditAmount = decimal.Parse(dr["CREDIT_AMOUNT"].ToString());
+                        // Parses the SQL SUM values as text. A null sum for an account counts
+                        // as zero.
+                        ad.DebitAmount = dr["DEBIT_AMOUNT"] is DBNull ? 0m : decimal.Parse(dr["DEBIT_AMOUNT"].ToString());
+                        ad.CreditAmount = dr["CREDIT_AMOUNT"] is DBNull ? 0m : decimal.Parse(dr["CREDIT_AMOUNT"].ToString());
                         accountDatas.Add(ad);
                     }
                 }
