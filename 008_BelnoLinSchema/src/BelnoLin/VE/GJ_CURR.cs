@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using BelnoLin.AllObjects;
 
@@ -49,10 +50,10 @@ namespace BelnoLin.VE
                 }
                 var sb = new StringBuilder();
                 sb.Append("UPDATE GJ ");
-                // Numbers are formatted with the current culture. Where the culture uses a comma
-                // as the decimal separator, the SQL would break.
-                sb.AppendFormat(" SET SELL_RATE = {0}  ",  gj.SELL_RATE.Value);
-                sb.AppendFormat(" , BUY_RATE = {0}  ",  gj.BUY_RATE.Value);
+                // Numbers are formatted with the invariant culture, so the decimal separator
+                // is always a period in the SQL.
+                sb.AppendFormat(CultureInfo.InvariantCulture, " SET SELL_RATE = {0}  ",  gj.SELL_RATE.Value);
+                sb.AppendFormat(CultureInfo.InvariantCulture, " , BUY_RATE = {0}  ",  gj.BUY_RATE.Value);
                 sb.AppendFormat("WHERE ID = '{0}' ", gj.ID.Replace("'", "''"));
                 cmd.CommandText = sb.ToString();
                 cmd.ExecuteNonQuery();
