@@ -174,8 +174,8 @@ namespace BelnoLin.VE
                     /// Update Summaries
                     query = new StringBuilder();
                     query.Append("UPDATE IBT_LINE ");
-                    query.AppendFormat("SET USER_RECV_QTY = {0} ", userReceivedQty);
-                    query.AppendFormat(", RECEIVED_QTY = {0} ", receivedQty);
+                    query.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "SET USER_RECV_QTY = {0} ", userReceivedQty);
+                    query.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, ", RECEIVED_QTY = {0} ", receivedQty);
                     query.AppendFormat("WHERE IBT_ID = {0}IBT_ID ", this.ParameterPrefix.ToString());
                     query.AppendFormat("AND LINE_NO = {0} ", this.IBT_LINE_NO);
 
