@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using BelnoLin.Schema;
 using BelnoLin.Collections;
 using BelnoLin.AllObjects;
@@ -167,7 +168,7 @@ deleted before the shipper can be deleted");
 
                     // Subtracts rather than recomputes, so totals stay correct only if each
                     // shipment line was added exactly once; null quantities subtract zero.
-                    cmd.CommandText = string.Format(@"
+                    cmd.CommandText = string.Format(CultureInfo.InvariantCulture, @"
 UPDATE IBT_LINE
 SET SHIPPED_QTY -= {0}
 , USER_SHIPPED_QTY -= {1}
