@@ -1074,10 +1074,10 @@ namespace BelnoLin.VE
                 {
                     TRANSACTION_ID = TRANSACTION_ID
                 };
-                // The currency rows are read back from the database, so this loop depends on
-                // AfterDatabaseInsertUpdate having already saved them. The insert handler calls
+                // The currency rows are taken from the in-memory list built by ProcessCurrEntries,
+                // because AfterDatabaseInsertUpdate has not saved them yet. The insert handler calls
                 // InsertInvTransAve before AfterDatabaseInsertUpdate.
-                foreach (INV_TRANS_CURR currRecord in invTransCurrBy.LoadBy(invTransCurrBy))
+                foreach (INV_TRANS_CURR currRecord in _InvTransCurrRecords ?? new List<INV_TRANS_CURR>())
                 {
                     invTransAveRecord = new INV_TRANS_AVE(Database).Load(this.TRANSACTION_ID, currRecord.CURRENCY_ID);
 
@@ -1130,11 +1130,22 @@ namespace BelnoLin.VE
 
                     // The average is recomputed from the new totals. For example, 10 units at 50
                     // plus 5 units at 40 gives 15 units at 90, so the average is 6. An issue that
-                    // empties the chain leaves INVENTORY_QTY at 0, and the division then fails.
-                    invTransAveRecord.AVE_MATERIAL_COST = invTransAveRecord.INV_MATERIAL_COST / invTransAveRecord.INVENTORY_QTY;
-                    invTransAveRecord.AVE_LABOR_COST = invTransAveRecord.INV_LABOR_COST / invTransAveRecord.INVENTORY_QTY;
-                    invTransAveRecord.AVE_BURDEN_COST = invTransAveRecord.INV_BURDEN_COST / invTransAveRecord.INVENTORY_QTY;
-                    invTransAveRecord.AVE_SERVICE_COST = invTransAveRecord.INV_SERVICE_COST / invTransAveRecord.INVENTORY_QTY;
+                    // empties the chain leaves INVENTORY_QTY at 0, and the previous average is
+                    // then carried forward.
+                    if (invTransAveRecord.INVENTORY_QTY == 0)
+                    {
+                        invTransAveRecord.AVE_MATERIAL_COST = invTransAve.AVE_MATERIAL_COST;
+                        invTransAveRecord.AVE_LABOR_COST = invTransAve.AVE_LABOR_COST;
+                        invTransAveRecord.AVE_BURDEN_COST = invTransAve.AVE_BURDEN_COST;
+                        invTransAveRecord.AVE_SERVICE_COST = invTransAve.AVE_SERVICE_COST;
+                    }
+                    else
+                    {
+                        invTransAveRecord.AVE_MATERIAL_COST = invTransAveRecord.INV_MATERIAL_COST / invTransAveRecord.INVENTORY_QTY;
+                        invTransAveRecord.AVE_LABOR_COST = invTransAveRecord.INV_LABOR_COST / invTransAveRecord.INVENTORY_QTY;
+                        invTransAveRecord.AVE_BURDEN_COST = invTransAveRecord.INV_BURDEN_COST / invTransAveRecord.INVENTORY_QTY;
+                        invTransAveRecord.AVE_SERVICE_COST = invTransAveRecord.INV_SERVICE_COST / invTransAveRecord.INVENTORY_QTY;
+                    }
 
                     invTransAveRecord.Save();
                 }
@@ -1334,11 +1345,14 @@ namespace BelnoLin.VE
                         throw new Exception(String.Format("Inventory Qty {0} must match Dimension Inventory Qty {1}", QTY, qty));
 
                     // Piece stock is keyed by part, dimensions, warehouse, location and unit.
-                    // Receipts add PIECE_COUNT and issues subtract it. The piece row is saved
-                    // here, before the transaction itself is written.
-                    var invPieces = new INV_PIECES(Database).Load(PART_ID, LENGTH, WIDTH, HEIGHT, WAREHOUSE_ID, LOCATION_ID, DIMENSIONS_UM);
-                    invPieces.QTY = (invPieces.QTY ?? 0) + ((TYPE == "I" ? 1 : -1) * PIECE_COUNT);
-                    invPieces.Save();
+                    // Receipts add PIECE_COUNT and issues subtract it. On insert only, the piece
+                    // row is saved here, before the transaction itself is written.
+                    if (RowState == DataRowState.Added)
+                    {
+                        var invPieces = new INV_PIECES(Database).Load(PART_ID, LENGTH, WIDTH, HEIGHT, WAREHOUSE_ID, LOCATION_ID, DIMENSIONS_UM);
+                        invPieces.QTY = (invPieces.QTY ?? 0) + ((TYPE == "I" ? 1 : -1) * PIECE_COUNT);
+                        invPieces.Save();
+                    }
                 }
                 else
                 {
