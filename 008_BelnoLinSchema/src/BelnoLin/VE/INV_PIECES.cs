@@ -91,6 +91,7 @@ namespace BelnoLin.VE
                 WAREHOUSE_ID = value == null ? null : value.WAREHOUSE_ID;
                 _Warehouse = value == null ? null : value.Warehouse;
                 _Location = null;
+                _Part = null;
             }
         }
 
