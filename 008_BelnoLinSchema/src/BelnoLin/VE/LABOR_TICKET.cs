@@ -238,7 +238,7 @@ namespace BelnoLin.VE
                 // another writer's number can be seen or missed. The retry in Save handles the
                 // resulting key clash.
                 if(cmd is SqlCommand)
-                    cmd.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED " + cmd.CommandText;
+                    cmd.CommandText = cmd.CommandText + " WITH (NOLOCK)";
                 Object obj = cmd.ExecuteScalar();
                 if (obj != null && obj != System.DBNull.Value)
                     return int.Parse(obj.ToString()) + 1;
@@ -484,10 +484,10 @@ namespace BelnoLin.VE
             if (BUR_PER_OPERATION == null)
                 BUR_PER_OPERATION = 0;
             // The burden is (per hour × hours) + (per unit × (good + bad)) + per operation +
-            // (percent × (good + bad)). For example, 4 × 2 + 0.1 × 50 + 10 + 0 gives 23.
+            // (percent / 100 × labour cost). For example, 4 × 2 + 0.1 × 50 + 10 + 0 gives 23.
             Decimal calcBurdenOverHrs = (Decimal)BURDEN_PER_HR * (HOURS_WORKED ?? 0),
                 calcBurdenOverQty = (Decimal)BURDEN_PER_UNIT * ((Decimal)GOOD_QTY + (Decimal)BAD_QTY),
-                calcBurdenPercent = (Decimal)BURDEN_PERCENT * ((Decimal)GOOD_QTY + (Decimal)BAD_QTY);
+                calcBurdenPercent = (Decimal)BURDEN_PERCENT / 100 * (Decimal)ACT_LABOR_COST;
             ACT_BURDEN_COST = GuptaHelper.VNumberRound(calcBurdenOverQty + calcBurdenOverHrs + (Decimal)BUR_PER_OPERATION + calcBurdenPercent, 2);
             // 1/1/1900 marks the clock times as unset, as on generated tickets. The actual and
             // unadjusted times are then left empty.
