@@ -46,6 +46,10 @@ namespace BelnoLin.VE
             //MemberwiseClone() only does shallow copy so this is better.
             foreach (FieldInfo info in this.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
                 info.SetValue(this, info.GetValue(clone));
+            // Child objects belong to the source part; the copy starts without them.
+            _PartSites = null; _Specs = null; _SpecsCO = null; _SpecsPO = null; _SpecsMFG = null;
+            _PartSubstitutes = null; _PartCrossSellings = null; _PartAliases = null; _PartAlternates = null;
+            _UserDefinedFields = null; _DocumentReferences = null;
             // Clearing the ID forces the caller to assign a new key; the insert checks reject an
             // empty ID.
             _ID = null;
