@@ -78,6 +78,7 @@ namespace BelnoLin.VE {
                 WAREHOUSE_ID = value?.WAREHOUSE_ID;
                 _Warehouse = value?.Warehouse;
                 _Location = null;
+                _Part = null;
             }
         }
         public HOLD_REASON HoldReason {
