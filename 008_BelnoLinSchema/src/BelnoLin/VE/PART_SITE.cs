@@ -75,6 +75,8 @@ namespace BelnoLin.VE
             // included in this copy.
             foreach (System.Reflection.FieldInfo field in this.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
                 field.SetValue(this, field.GetValue(clone));
+            _BODObject = null; _PartSiteView = null; _Site = null; _Part = null; _EngMasterBOM = null;
+            _Product = null; _PreferredVendor = null; _PrimaryWarehouse = null; _PrimaryLocation = null; _UDFLayout = null;
             this._PART_ID = null;
             this._SITE_ID = null;
             this._DataElementState = System.Data.DataRowState.Added;
@@ -248,9 +250,10 @@ namespace BelnoLin.VE
             {
                 _PrimaryLocation = value;
                 PRIMARY_LOC_ID = value == null ? null : value.ID;
-                // Sets the cached warehouse object but not PRIMARY_WHS_ID, so the saved warehouse
-                // ID does not change through this setter.
+                // Sets the cached warehouse object and, for a non-null location, PRIMARY_WHS_ID to
+                // the location's warehouse.
                 _PrimaryWarehouse = value == null ? null : value.Warehouse;
+                if (_PrimaryWarehouse != null) PRIMARY_WHS_ID = _PrimaryWarehouse.ID;
                 if (_PrimaryLocation != null)
                     _PrimaryLocation.Parent = this;
             }
