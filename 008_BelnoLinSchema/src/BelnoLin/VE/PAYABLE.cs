@@ -944,7 +944,7 @@ ORDER BY LINE_NO
                         }
                     }
 
-                    if (sENTITY_COSTING_METHOD == "A" && sENTITY_COSTING_METHOD == "I")
+                    if (sENTITY_COSTING_METHOD == "A" && sENTITY_COSTING_SOURCE == "I")
                     {
                         if (bReceiverExists)
                         {
@@ -2031,13 +2031,12 @@ WHERE TRANSACTION_ID = " + ParameterPrefix + @"TRANSACTION_ID
         }
 
         /// <summary>
-        /// BitConverter gives the int's bytes in machine order. This method returns the smallest
-        /// non-zero byte, or 0 when every byte is zero. For 515 (bytes 3, 2, 0, 0) it returns 2.
-        /// For any value from 1 to 255 only one byte is non-zero, so it returns the value itself.
+        /// This method returns bits 8 to 15 of the value, the month count. For 515 it returns 2.
+        /// For any value from 0 to 255 it returns 0.
         /// </summary>
         private int VisNumberHighByte(int nTermsDiscDays)
         {
-            byte[] lngBytes = BitConverter.GetBytes(nTermsDiscDays);
+            byte[] lngBytes = BitConverter.GetBytes((nTermsDiscDays >> 8) & 0xFF);
 
             int? retVal = null;
 
@@ -2065,13 +2064,12 @@ WHERE TRANSACTION_ID = " + ParameterPrefix + @"TRANSACTION_ID
         }
 
         /// <summary>
-        /// This is the counterpart of VisNumberHighByte. It returns the largest non-zero byte, or
-        /// 0. For 515 (bytes 3, 2, 0, 0) it returns 3. For values from 1 to 255 both methods return
-        /// the same number, so the month count and the day are equal.
+        /// This is the counterpart of VisNumberHighByte. It returns bits 0 to 7 of the value, the
+        /// day. For 515 it returns 3. For values from 0 to 255 it returns the value itself.
         /// </summary>
         private int VisNumberLowByte(int nTermsDiscDays)
         {
-            byte[] lngBytes = BitConverter.GetBytes(nTermsDiscDays);
+            byte[] lngBytes = BitConverter.GetBytes(nTermsDiscDays & 0xFF);
 
             int? retVal = null;
 
