@@ -383,6 +383,7 @@ SELECT PL.AMOUNT
 , P.SITE_ID
 FROM PAYABLE_LINE PL, PAYABLE P
 WHERE P.LANDED_COST_INV != 'Y'
+AND P.PAY_STATUS != 'L'
 AND P.PAY_STATUS != 'X'
 AND PL.VOUCHER_ID = P.VOUCHER_ID
 AND PL.RECEIVER_ID = {ParameterPrefix}RECEIVER_ID
@@ -581,7 +582,7 @@ WHERE PL.RECEIVER_ID = {ParameterPrefix}RECEIVER_ID
 				VAT_PERCENT = 0m;
 			if (!VAT_AMOUNT.HasValue && currTaxEnabled == "Y")
 			{
-				VAT_AMOUNT = GuptaHelper.VNumberRound((AMOUNT.Value + FIXED_CHARGE.Value) * (VAT_PERCENT.Value / 100m), 2);
+				VAT_AMOUNT = GuptaHelper.VNumberRound((AMOUNT.Value + FIXED_CHARGE.Value) * (VAT_PERCENT.GetValueOrDefault() / 100m), 2);
 			}
 			if (!VAT_RCV_PERCENT.HasValue) VAT_RCV_PERCENT = 0m;
 			if (!VAT_RCV_AMOUNT.HasValue)
@@ -633,7 +634,7 @@ WHERE RECEIVER_ID = {ParameterPrefix}RECEIVER_ID AND RECEIVER_LINE_NO = {Paramet
 				if (!DUTY_AMOUNT.HasValue)
 				{
 					decimal tTotal = AMOUNT.GetValueOrDefault() + FIXED_CHARGE.GetValueOrDefault();
-					DUTY_AMOUNT = GuptaHelper.VNumberRound(tTotal * ht.DUTY_PERCENT.GetValueOrDefault(), 2);
+					DUTY_AMOUNT = GuptaHelper.VNumberRound(tTotal * (ht.DUTY_PERCENT.GetValueOrDefault() / 100m), 2);
 				}
 			}
 			if (PURC_ORDER_ID != null)
