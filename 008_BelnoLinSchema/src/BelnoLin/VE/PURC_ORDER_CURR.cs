@@ -78,10 +78,10 @@ namespace BelnoLin.VE
                 str = new StringBuilder();
                 str.Append("INSERT INTO PURC_ORDER_CURR (PURC_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE) ");
                 // Functional currency row: amount is the order total times the order's SELL_RATE,
-                // e.g. 1000 at 1.25 gives 1250, with both rates fixed at 1. PO.SELL_RATE is read
-                // before this method resets it, so it is the rate from the previous save.
+                // e.g. 1000 at 1.25 gives 1250, with both rates fixed at 1. The SELL_RATE is taken
+                // from the order currency row written above, or 1 when there is none.
                 str.Append("(SELECT PO.ID OURC_ORDER_ID , FUNCTIONAL_CURRENCY_ID " +
-                    ",TOTAL_AMT_ORDERED * sell_rate AMOUNT, 1 SELL_RATE, 1 BUY_RATE ");
+                    ",TOTAL_AMT_ORDERED * COALESCE((SELECT MAX(CURR.SELL_RATE) FROM PURC_ORDER_CURR CURR WHERE CURR.PURC_ORDER_ID = PO.ID AND CURR.CURRENCY_ID = PO.CURRENCY_ID), 1) AMOUNT, 1 SELL_RATE, 1 BUY_RATE ");
                 str.Append("FROM PURCHASE_ORDER PO, SITE S, ACCOUNTING_ENTITY AE ");
                 str.Append("WHERE AE.ID = S.ENTITY_ID " +
                     "AND S.ID = PO.SITE_ID ");
@@ -92,11 +92,11 @@ namespace BelnoLin.VE
 
                 str = new StringBuilder();
                 str.Append("INSERT INTO PURC_ORDER_CURR (PURC_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE)  ");
-                // Tracking currency rows: amount goes order currency to functional via
-                // PO.SELL_RATE, then to tracking via CE.BUY_RATE, e.g. 1000 × 1.25 × 0.8 = 1000.
+                // Tracking currency rows: amount goes order currency to functional via the
+                // order currency row's SELL_RATE, then to tracking via CE.BUY_RATE, e.g. 1000 × 1.25 × 0.8 = 1000.
                 str.Append("(SELECT PO.ID PURC_ORDER_ID" +
                     ",CE.CURRENCY_ID " +
-                    ", PO.TOTAL_AMT_ORDERED  * CE.BUY_RATE  * PO.SELL_RATE AMOUNT" +
+                    ", PO.TOTAL_AMT_ORDERED  * CE.BUY_RATE  * COALESCE((SELECT MAX(CURR.SELL_RATE) FROM PURC_ORDER_CURR CURR WHERE CURR.PURC_ORDER_ID = PO.ID AND CURR.CURRENCY_ID = PO.CURRENCY_ID), 1) AMOUNT" +
                     "," +
                     "    CE.SELL_RATE, CE.BUY_RATE" +
                     "  ");
