@@ -408,6 +408,7 @@ namespace BelnoLin.VE
             if (UNIT_PRICE == null && SERVICE_ID != null)
                 UNIT_PRICE = ServiceSiteView.EST_BASE_CHARGE;
 
+            if (USER_ORDER_QTY == null) USER_ORDER_QTY = ORDER_QTY;
             // UNIT_PRICE is being refreshed based on the quantity entered in this order
             if (UNIT_PRICE == null && _PART != null)
             {
@@ -425,7 +426,7 @@ namespace BelnoLin.VE
                     else UNIT_PRICE = vendorQuote.DEFAULT_UNIT_PRICE;
                     // From here each quantity band overwrites the price; when USER_ORDER_QTY is
                     // null every comparison is false and the starting default is kept.
-                    if (USER_ORDER_QTY < vendorQuote.QTY_BREAK_1 && USER_ORDER_QTY != null) UNIT_PRICE = vendorQuote.DEFAULT_UNIT_PRICE;
+                    if (USER_ORDER_QTY < vendorQuote.QTY_BREAK_1 && USER_ORDER_QTY != null) UNIT_PRICE = OutOfCurrency ? vendorQuote.DEF_UNIT_PRICE_CURR : vendorQuote.DEFAULT_UNIT_PRICE;
                     // A band is open-ended when the next break is null. With breaks 10 and 50, a
                     // quantity of 30 gets UNIT_PRICE_1 and 60 gets UNIT_PRICE_2.
                     if ((USER_ORDER_QTY >= vendorQuote.QTY_BREAK_1) && (USER_ORDER_QTY < vendorQuote.QTY_BREAK_2) || ((USER_ORDER_QTY >= vendorQuote.QTY_BREAK_1) && (vendorQuote.QTY_BREAK_2 == null))) UNIT_PRICE = vendorQuote.UNIT_PRICE_1;
