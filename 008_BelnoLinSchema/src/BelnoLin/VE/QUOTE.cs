@@ -69,10 +69,11 @@ namespace BelnoLin.VE
             set
             {
                 // A change of site drops the same three caches as a change of customer, because
-                // the customer site is keyed on both IDs.
+                // the customer site is keyed on both IDs. It also drops the cached site.
                 if (base.SITE_ID != value)
                 {
                     base.SITE_ID = value;
+                    _Site = null;
                     _CustomerSiteView = null;
                     _CustomerSite = null;
                     _Customer = null;
@@ -628,7 +629,7 @@ namespace BelnoLin.VE
                     ACTIVE_FLAG = "Y"
                 };
                 var l = terms.LoadBy(terms);
-                this.Terms = l.Count > 0 ? l[0] : null ;
+                if (l.Count > 0) this.Terms = l[0];
             }
             // Still no terms ID, so the terms fields are copied one by one from the site view.
             // Freight terms fall back to "B".
@@ -749,7 +750,7 @@ namespace BelnoLin.VE
             else if (this.State.RowState == DataRowState.Added) throw new Exception("Invalid STATE: " + this.STATE);
             if (string.IsNullOrWhiteSpace(this.QUOTE_COUNTRY_ID)) this.QUOTE_COUNTRY_ID = null;
             else if (this.Country.RowState == DataRowState.Added) throw new Exception("Invalid QUOTE_COUNTRY_ID: " + this.QUOTE_COUNTRY_ID);
-            if (string.IsNullOrWhiteSpace(this.CONTACT_ID)) this.CONTACT_ID = null;
+            if (string.IsNullOrWhiteSpace(this.CONTACT_ID)) base.CONTACT_ID = null;
             else if (this.Contact.RowState == DataRowState.Added) throw new Exception("Invalid CONTACT_ID: " + this.CONTACT_ID);
             if (!this.EXPECTED_WIN_DATE.HasValue) throw new Exception("EXPECTED_WIN_DATE is a required field");
             this.EXPECTED_WIN_DATE = this.EXPECTED_WIN_DATE.Value.Date;
