@@ -30,7 +30,7 @@ namespace BelnoLin.VE
 		/// product, price group and commodity from the part's site view. Those fields are
 		/// overwritten, and a blank id leaves them unchanged.
 		/// </summary>
-		public override string PART_ID { get { return base.PART_ID; } set { if (base.PART_ID != value) { base.PART_ID = value; _PartSiteView = null; _PartSite = null; _Part = null; if (!string.IsNullOrWhiteSpace(value)) { DESCRIPTION = PartSiteView?.DESCRIPTION; DRAWING_ID = PartSiteView?.DRAWING_ID; DRAWING_REV_NO = PartSiteView?.DRAWING_REV_NO; PRODUCT_CODE = PartSiteView?.PRODUCT_CODE; PRICE_GROUP_ID = PartSiteView?.PRICE_GROUP; COMMODITY_CODE = PartSiteView?.COMMODITY_CODE; } } } }
+		public override string PART_ID { get { return base.PART_ID; } set { if (base.PART_ID != value) { base.PART_ID = value; _PartSiteView = null; if (_PartSite?.PART_ID != value) _PartSite = null; _Part = null; if (!string.IsNullOrWhiteSpace(value)) { DESCRIPTION = PartSiteView?.DESCRIPTION; DRAWING_ID = PartSiteView?.DRAWING_ID; DRAWING_REV_NO = PartSiteView?.DRAWING_REV_NO; PRODUCT_CODE = PartSiteView?.PRODUCT_CODE; PRICE_GROUP_ID = PartSiteView?.PRICE_GROUP; COMMODITY_CODE = PartSiteView?.COMMODITY_CODE; } } } }
 
 		private PRODUCT _Product = null;
 		public PRODUCT Product { get { if (_Product == null && !string.IsNullOrWhiteSpace(PRODUCT_CODE)) _Product = new PRODUCT(Database).Load(PRODUCT_CODE); return _Product; } set { _Product = value; PRODUCT_CODE = value?.CODE; } }
