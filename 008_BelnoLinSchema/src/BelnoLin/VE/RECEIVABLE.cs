@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Reflection;
+using System.Globalization;
 using BelnoLin.VE;
 using BelnoLin.AllObjects;
 namespace BelnoLin.VE
@@ -260,9 +261,10 @@ namespace BelnoLin.VE
 				};
 				installment.Lines.Add(iit);
 				// Only the RECEIVABLE_INST row is saved here. The INSTALLMENT header and its lines
-				// are only built in memory by this loop.
+				// are built in memory by this loop and saved after it.
 				inst.Save();
 			}
+			installment.Save();
 		}
 		private GL_INTERFACE_ACCT LoadDefaultInterface(ReceivableInterfaceEnum id)
 		{
@@ -382,7 +384,7 @@ namespace BelnoLin.VE
 					ORIG_COUNTRY_ID = rl.ORIG_COUNTRY_ID,
 					PACKLIST_ID = rl.PACKLIST_ID,
 					PACKLIST_LINE_NO = rl.PACKLIST_LINE_NO,
-					VAT_AMOUNT = rl.VAT_AMOUNT,
+					VAT_AMOUNT = rl.VAT_AMOUNT * multiplyValue,
 					VAT_CATEGORY = rl.VAT_CATEGORY,
 					VAT_CODE = rl.VAT_CODE,
 					VAT_GL_ACCT_ID = rl.VAT_GL_ACCT_ID,
@@ -568,9 +570,9 @@ namespace BelnoLin.VE
 		{
 			// TOTAL_AMOUNT is rebuilt from the saved lines as amount plus VAT plus duty. The
 			// UPDATE writes it back because this runs after the row itself has been written.
-			TOTAL_AMOUNT = 0;
 			if (this._ReceivableLines != null)
 			{
+				TOTAL_AMOUNT = 0;
 				foreach (RECEIVABLE_LINE rl in this._ReceivableLines)
 				{
 					rl.INVOICE_ID = INVOICE_ID;
@@ -582,7 +584,7 @@ namespace BelnoLin.VE
 				}
 				using (IDbCommand cmd = CreateNewCommand)
 				{
-					cmd.CommandText = string.Format("UPDATE RECEIVABLE SET TOTAL_AMOUNT={0} WHERE INVOICE_ID='{1}'", TOTAL_AMOUNT, INVOICE_ID.Replace("'", "''"));
+					cmd.CommandText = string.Format(CultureInfo.InvariantCulture, "UPDATE RECEIVABLE SET TOTAL_AMOUNT={0} WHERE INVOICE_ID='{1}'", TOTAL_AMOUNT, INVOICE_ID.Replace("'", "''"));
 					cmd.ExecuteNonQuery();
 				}
 			}
