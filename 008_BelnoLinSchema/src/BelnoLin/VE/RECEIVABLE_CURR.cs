@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Text;
 using BelnoLin.AllObjects;
 
@@ -124,10 +125,9 @@ namespace BelnoLin.VE
                 //Save the SELL_RATE and BUY_RATE on the Receivable Object.  They reflect the current exchange rate of the invoice currency.
                 StringBuilder UpdateReceivableCommand = new StringBuilder();
                 UpdateReceivableCommand.Append("UPDATE RECEIVABLE ");
-                // Rates are formatted with the current culture, so a comma decimal separator would
-                // produce invalid SQL.
-                UpdateReceivableCommand.AppendFormat(" SET SELL_RATE = {0}  ",r.SELL_RATE.Value);
-                UpdateReceivableCommand.AppendFormat(" , BUY_RATE = {0}  ",r.BUY_RATE.Value);
+                // Rates are formatted with the invariant culture, so the decimal separator is always a period.
+                UpdateReceivableCommand.AppendFormat(CultureInfo.InvariantCulture, " SET SELL_RATE = {0}  ",r.SELL_RATE.Value);
+                UpdateReceivableCommand.AppendFormat(CultureInfo.InvariantCulture, " , BUY_RATE = {0}  ",r.BUY_RATE.Value);
                 UpdateReceivableCommand.AppendFormat("WHERE INVOICE_ID = '{0}' ", r.INVOICE_ID.Replace("'", "''"));
                 cdCommand.CommandText = UpdateReceivableCommand.ToString();
                 cdCommand.ExecuteNonQuery();
