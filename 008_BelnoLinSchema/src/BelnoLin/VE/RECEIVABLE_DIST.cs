@@ -158,8 +158,8 @@ WHERE INVOICE_ID = '{0}'
                 POSTING_DATE = DateTime.Today;
             if (String.IsNullOrEmpty(NATIVE))
             {
-                // Loaded by SITE_ID, not by the site's ENTITY_ID.
-                ACCOUNTING_ENTITY ae = new ACCOUNTING_ENTITY(Database).Load(SITE_ID);
+                // Loaded by the site's ENTITY_ID.
+                ACCOUNTING_ENTITY ae = new ACCOUNTING_ENTITY(Database).Load(Site.ENTITY_ID);
                 // NATIVE is Y only when the row is in the entity's functional currency.
                 NATIVE = CURRENCY_ID == ae.FUNCTIONAL_CURRENCY_ID ? "Y" : "N";
             }
