@@ -206,7 +206,7 @@ namespace BelnoLin.VE
                             VAT_PERCENT = vat.TAX_PERCENT;
                         // Example: AMOUNT 200.00 at 7.5 percent gives VAT_AMOUNT 15.00.
                         if (VAT_AMOUNT == null)
-                            VAT_AMOUNT = GuptaHelper.VNumberRound(AMOUNT.Value * (VAT_PERCENT.Value / 100), 2);
+                            VAT_AMOUNT = GuptaHelper.VNumberRound(AMOUNT.Value * (VAT_PERCENT.GetValueOrDefault() / 100), 2);
                         // The site's RECV_VAT interface account is the fallback when the VAT code
                         // has no GL account.
                         if (VAT_GL_ACCT_ID == null)
