@@ -514,6 +514,7 @@ namespace BelnoLin.VE {
                     WORKORDER_SPLIT_ID = WORKORDER_SPLIT_ID,
                     WORKORDER_SUB_ID = WORKORDER_SUB_ID,
                     OPERATION_SEQ_NO = OPERATION_SEQ_NO,
+                    SITE_ID = SITE_ID,
                     PIECE_NO = num
                 };
                 // The placeholder row has to exist before the specs row is re-keyed onto it. This
