@@ -256,7 +256,7 @@ namespace BelnoLin.VE
                     this.ACT_BURDEN_COST = 0.0M;
 
                 if (!this.ACT_SERVICE_COST.HasValue)
-                    this.ACT_SERVICE_COST = GuptaHelper.VNumberRound((this._PurcOrderLine.FIXED_CHARGE.Value + this.UNIT_COST.Value), 2);
+                    this.ACT_SERVICE_COST = GuptaHelper.VNumberRound((this._PurcOrderLine.FIXED_CHARGE.GetValueOrDefault() + this.UNIT_COST.Value), 2);
 
             }
 
@@ -264,13 +264,13 @@ namespace BelnoLin.VE
             // the total quantity, rounded to 6 places. For example 1.25 × (8 good + 2 bad) = 12.5,
             // and with a base charge of 40 the service cost is 52.5.
             if (!this.UNIT_COST.HasValue)
-                this.UNIT_COST = GuptaHelper.VNumberRound(this._Service.EST_COST_PER_UNIT.Value * ((this.GOOD_QTY.Value + this.BAD_QTY.Value)), 6);
+                this.UNIT_COST = GuptaHelper.VNumberRound(this._Service.EST_COST_PER_UNIT.GetValueOrDefault() * ((this.GOOD_QTY.Value + this.BAD_QTY.Value)), 6);
 
             if (!this.ACT_BURDEN_COST.HasValue)
                 this.ACT_BURDEN_COST = 0.0M;
 
             if (!this.ACT_SERVICE_COST.HasValue)
-                this.ACT_SERVICE_COST = GuptaHelper.VNumberRound(this._Service.EST_BASE_CHARGE.Value + this.UNIT_COST.Value, 2);
+                this.ACT_SERVICE_COST = GuptaHelper.VNumberRound(this._Service.EST_BASE_CHARGE.GetValueOrDefault() + this.UNIT_COST.Value, 2);
 
 
             // The date is the receiver's received date when a receiver is attached, otherwise
@@ -334,6 +334,7 @@ namespace BelnoLin.VE
                 sb.Append("         ,CURRENCY_EXCHANGE CE ");
                 sb.AppendFormat(      "     WHERE SR.TRANSACTION_ID = {0} ",
                     this.TRANSACTION_ID.Value.ToString());
+                sb.Append("     AND CE.CURRENCY_ID IN (SELECT C.ID FROM CURRENCY C WHERE C.REPORTING_CURRENCY = 'Y') ");
                 sb.Append("     AND CE.EFFECTIVE_DATE in ");
                 sb.Append("           (SELECT max(ce1.effective_date) ");
                 sb.Append("            FROM SERVICE_RECEIPT   SR1 ");
