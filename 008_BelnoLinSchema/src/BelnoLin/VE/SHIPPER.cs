@@ -94,6 +94,7 @@ namespace BelnoLin.VE
             get
             {
                 var add = this.AddressInfo;
+                if (add == null) return string.Empty;
                 return this.FormatedAddress(add.NAME, add.ADDR_1, add.ADDR_2, add.ADDR_3, add.CITY, add.STATE, add.ZIPCODE, add.COUNTRY);
             }
         }
