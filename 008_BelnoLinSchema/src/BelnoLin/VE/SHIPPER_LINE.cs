@@ -644,10 +644,11 @@ ORDER BY LOCATION_ID
 UPDATE SHIPPER_LINE
 SET CARTON_COUNT = COALESCE(CARTON_COUNT + {pd.CARTON_COUNT}, {pd.CARTON_COUNT})
 , PALLET_COUNT = COALESCE(PALLET_COUNT + 1, 1)
-WHERE PACKLIST_ID = '{this.PACKLIST_ID.Replace("'", "''")}
+WHERE PACKLIST_ID = '{this.PACKLIST_ID.Replace("'", "''")}'
 AND LINE_NO = {this.LINE_NO}
 
 ";
+					c.ExecuteNonQuery();
 				}
 
 				// Containers leave stock through an adjust-out transaction only when the part
