@@ -139,6 +139,7 @@ SET SHIPPED_QTY = SHIPPED_QTY - " + ParameterPrefix + @"SHIPPED_QTY
                         FROM SHIPPER_LINE INNER JOIN SHIPPER ON SHIPPER_LINE.pACKLIST_ID=SHIPPER.PACKLIST_ID
                         INNER JOIN SHIPPER_LINE_DEL ON SHIPPER_LINE.PACKLIST_ID = SHIPPER_LINE_DEL.PACKLIST_ID 
                         WHERE SHIPPER.CUST_ORDER_ID = " + ParameterPrefix + @"CUST_ORDER_ID
+                        AND SHIPPER_LINE.LINE_NO = SHIPPER_LINE_DEL.PACKLIST_LINE_NO
                         AND SHIPPER_LINE.CUST_ORDER_LINE_NO = " + ParameterPrefix + @"CUST_ORDER_LINE_NO
                         AND SHIPPER_LINE_DEL.CUST_DEL_LINE_NO = " + ParameterPrefix + @"DEL_SCHED_LINE_NO
                         )
