@@ -536,6 +536,8 @@ namespace BelnoLin.VE
 
             System.Text.StringBuilder sb = new StringBuilder();
             sb.Append("UPDATE DOCUMENT_DEFLT_REF_TYPE ");
+            // Every column is part of the key, so the SET clause only assigns a key to itself.
+            sb.Append("SET SITE_ID = SITE_ID ");
 
             // ---------------------------------------------------
             // Construct the statement
