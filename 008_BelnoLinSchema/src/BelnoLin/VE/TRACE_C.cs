@@ -25,7 +25,7 @@ namespace BelnoLin.VE
 			}
 			// Changing the part drops the cached part site and view, so they reload for the new
 			// PART_ID.
-			set { _Part = value; PART_ID = value?.ID; _PartSite = null; _PartSiteView = null; }
+			set { _Part = value; PART_ID = value?.ID; _PartSite = null; _PartSiteView = null; _TraceProfile = null; }
 		}
 
 		public SITE Site
@@ -35,8 +35,8 @@ namespace BelnoLin.VE
 				if ((_Site == null) && !string.IsNullOrWhiteSpace(SITE_ID)) _Site = new SITE(Database).Load(SITE_ID);
 				return _Site;
 			}
-			// Changing the site drops only the cached view; the cached PartSite is left as it is.
-			set { _Site = value; SITE_ID = value?.ID; _PartSiteView = null; }
+			// Changing the site drops the cached part site, view and trace profile, so they reload for the new SITE_ID.
+			set { _Site = value; SITE_ID = value?.ID; _PartSite = null; _PartSiteView = null; _TraceProfile = null; }
 		}
 
 		public PART_SITE PartSite
@@ -48,7 +48,7 @@ namespace BelnoLin.VE
 			}
 			// Setting the part site rewrites both keys and drops the cached Part and view so they
 			// follow the new keys.
-			set { _PartSite = value; PART_ID = value?.PART_ID; SITE_ID = value?.SITE_ID; _Part = null; _PartSiteView = null; }
+			set { _PartSite = value; PART_ID = value?.PART_ID; SITE_ID = value?.SITE_ID; _Part = null; _Site = null; _PartSiteView = null; _TraceProfile = null; }
 		}
 
 		public PART_SITE_VIEW PartSiteView
@@ -70,7 +70,7 @@ namespace BelnoLin.VE
 			}
 			// The profile carries both keys, so assigning it moves this trace to that part and
 			// site.
-			set { _TraceProfile = value; PART_ID = value?.PART_ID; SITE_ID = value?.SITE_ID; }
+			set { _TraceProfile = value; PART_ID = value?.PART_ID; SITE_ID = value?.SITE_ID; _Part = null; _Site = null; _PartSite = null; _PartSiteView = null; }
 		}
 
 		public TRACE(DatabaseConnection db, string partID = null, string ID = null) 
