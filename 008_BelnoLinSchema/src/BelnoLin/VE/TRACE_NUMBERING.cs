@@ -66,8 +66,7 @@ namespace BelnoLin.VE
 				AlphaSuffix = TN.ALPHA_SUFFIX;
 				LeadingZeros = TN.LEADING_ZEROS;
 				DecimalPlaces = (decimal)TN.DECIMAL_PLACES;
-				// Without leading zeros a width of 1 is used. Substring then keeps only the last
-				// digit of a multi-digit number.
+				// Without leading zeros a width of 1 is used and the number is taken as is.
 				if ((DecimalPlaces < 1) || (LeadingZeros != "Y")) DecimalPlaces = 1;
 				if (DecimalPlaces > 15) DecimalPlaces = 15;
 				for (int i = 0; i < DecimalPlaces; i++) PaddedZeros += "0";
@@ -76,18 +75,12 @@ namespace BelnoLin.VE
 					NewTraceID = PaddedZeros + NextNumber;
 					// Keeps the rightmost DecimalPlaces characters. Example: width 5, number 42
 					// gives "00000"+"42", which becomes "00042".
-					NewTraceID = NewTraceID.Substring((int)(NewTraceID.Length - DecimalPlaces));
+					NewTraceID = (LeadingZeros == "Y") ? NewTraceID.Substring((int)(NewTraceID.Length - DecimalPlaces)) : NextNumber.ToString();
 					NewTraceID = AlphaPrefix + NewTraceID + AlphaSuffix;
-					TRACE tt = new TRACE(Database, null, null) { NUMBERING_ID = NewTraceID };
-					NotDuplicate = true;
+					NotDuplicate = T.SelectCount(partID, NewTraceID) == 0;
 					// The counter moves forward even when the candidate is free, so the saved
 					// NEXT_NUMBER is one past the returned ID.
 					NextNumber++;
-					foreach (TRACE trace in T.LoadBy(tt))
-					{
-						NotDuplicate = false;
-						break;
-					}
 				}
 				// The new counter is saved in the same transaction as the duplicate check.
 				TN.NEXT_NUMBER = NextNumber;
