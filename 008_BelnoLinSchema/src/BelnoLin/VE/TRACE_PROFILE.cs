@@ -52,9 +52,11 @@ namespace BelnoLin.VE
             }
             set
             {
-                // Only the cached view is cleared here. The cached PartSite is kept.
+                // Changing the site invalidates the cached part-site row and view, which depend on
+                // SITE_ID.
                 _Site = value;
                 SITE_ID = (value == null ? null : value.ID);
+                _PartSite = null;
                 _PartSiteView = null;
             }
         }
