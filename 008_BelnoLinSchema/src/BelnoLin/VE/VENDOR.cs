@@ -44,9 +44,9 @@ namespace BelnoLin.VE
         {
             get
             {
-                if (_primarycontact == null)
+                if (_primarycontact == null && this.Contacts != null)
                 {
-                    // Throws when Contacts is null, which happens for a vendor without an ID.
+                    // Contacts is null for a vendor without an ID, which yields no primary contact.
                     foreach (VEND_CONTACT vc in this.Contacts)
                     {
                         if (vc.PRIMARY_CONTACT == "Y")
