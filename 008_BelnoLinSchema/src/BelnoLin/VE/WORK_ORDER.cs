@@ -112,6 +112,7 @@ namespace BelnoLin.VE
             {
                 this._Site = value;
                 this.SITE_ID = value != null ? value.ID : null;
+                this._PartSite = null;
                 this._PartSiteView = null;
             }
         }
@@ -912,7 +913,7 @@ GROUP BY SUB_ID
             // database.
             if (string.IsNullOrEmpty(this.SUB_ID) || this.SUB_ID == "0")
             {
-                foreach (CO_PRODUCT coProduct in this.CoProducts)
+                foreach (CO_PRODUCT coProduct in this.CoProducts ?? new List<CO_PRODUCT>())
                 {
                     if (coProduct.QTY_IS_RATIO == "Y")
                     {
