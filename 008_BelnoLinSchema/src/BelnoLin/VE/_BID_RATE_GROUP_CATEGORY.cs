@@ -511,6 +511,7 @@ namespace BelnoLin.VE
             StringBuilder SQLStmt = new StringBuilder();
 
             SQLStmt.Append("UPDATE BID_RATE_GROUP_CATEGORY ");
+            SQLStmt.Append("SET BID_RATE_GROUP_ID = BID_RATE_GROUP_ID ");
 
             BelnoLin.Schema.FieldObjectDefinition _field;
 
