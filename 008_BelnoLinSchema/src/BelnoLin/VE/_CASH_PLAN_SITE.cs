@@ -577,6 +577,7 @@ namespace BelnoLin.VE
 			IDbCommand dbcmd = CreateNewCommand;
 			StringBuilder sqlText = new StringBuilder();
 			sqlText.Append("UPDATE CASH_PLAN_SITE ");
+			sqlText.Append("SET CASH_PLAN_ID = CASH_PLAN_ID ");
 			
 			FieldObjectDefinition field;
 			
