@@ -49,7 +49,16 @@ namespace BelnoLin.VE
     #endregion
 
     #region public members declaration
-    public string ID { get; set; }
+    public string ID
+		{
+			get { return _ID; }
+			set 
+			{
+				_ID = value;  
+				NotifyChanged("ID");
+			}
+		}
+ 
 		/// <summary>
 		/// Every property below follows this pattern: store the value, then report the column name.
 		/// </summary>
