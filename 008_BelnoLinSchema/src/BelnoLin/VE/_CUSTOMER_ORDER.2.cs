@@ -26,7 +26,17 @@ namespace BelnoLin.VE
         /// <summary>
         /// The ID setter does not call NotifyChanged, so assigning ID is not reported as a change.
         /// </summary>
-        public string ID { get; set; }
+        public string ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                _ID = value;
+            }
+        }
         public string ENTERED_BY
         {
             get
