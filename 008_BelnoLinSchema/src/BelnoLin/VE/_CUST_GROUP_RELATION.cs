@@ -566,6 +566,7 @@ namespace BelnoLin.VE
 			StringBuilder sqlSB = new StringBuilder();
 
 			sqlSB.Append("UPDATE CUST_GROUP_RELATION ");
+			sqlSB.Append("SET GROUP_ID = GROUP_ID ");
 
 			FieldObjectDefinition fieldObjectDefinition;
 			//GROUP_ID
