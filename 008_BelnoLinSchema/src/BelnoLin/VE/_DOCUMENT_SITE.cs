@@ -635,6 +635,8 @@ namespace BelnoLin.VE
             StringBuilder sbSql = new StringBuilder();
     
             sbSql.Append("UPDATE DOCUMENT_SITE ");
+            // Both columns are keys, so the row keeps its values; the SET clause keeps the statement valid.
+            sbSql.Append("SET SITE_ID = SITE_ID ");
 
             FieldObjectDefinition fieldDefinition;
 
