@@ -596,6 +596,8 @@ namespace BelnoLin.VE
     		IDbCommand cmd = CreateNewCommand;
     		StringBuilder SQLStmt=new StringBuilder();
     		SQLStmt.Append("UPDATE MACRO_PROFILE ");
+    		// Every column is part of the key, so the SET clause leaves the row's values as they are.
+    		SQLStmt.Append("SET PROGRAM_ID = PROGRAM_ID ");
     		FieldObjectDefinition fod;
 
     		if( _PROGRAM_ID==null)
