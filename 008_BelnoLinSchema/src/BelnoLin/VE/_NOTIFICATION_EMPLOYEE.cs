@@ -598,6 +598,8 @@ namespace BelnoLin.VE
 			IDbCommand cmd = CreateNewCommand;
 			StringBuilder SQL = new StringBuilder();
 			SQL.Append("UPDATE NOTIFICATION_EMPLOYEE ");
+			// Every column is part of the key, so the matched row already holds these values.
+			SQL.Append("SET ID = ID ");
 			BelnoLin.Schema.FieldObjectDefinition colDef;
 			
 				if(_ID == null)
