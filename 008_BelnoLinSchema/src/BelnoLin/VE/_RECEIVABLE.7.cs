@@ -10,8 +10,8 @@ namespace BelnoLin.VE {
   public abstract class _RECEIVABLE : BaseDomainObject {
     /// <summary>
     /// These fields, not the public properties of the same names, are what _SQLInsertRow reads when
-    /// building the row. Setting only a property leaves the matching field unchanged, so the
-    /// inserted column gets the field's value.
+    /// building the row. Each property reads and writes its matching field, so the inserted
+    /// column gets the value set through the property.
     /// </summary>
     internal string _INVOICE_ID;
     internal string _CUSTOMER_ID;
@@ -66,157 +66,157 @@ namespace BelnoLin.VE {
     internal string _DIST_DOC_FILE_TYPE;
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string INVOICE_ID { get; set; }
+    public string INVOICE_ID { get { return _INVOICE_ID; } set { _INVOICE_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string CUSTOMER_ID { get; set; }
+    public string CUSTOMER_ID { get { return _CUSTOMER_ID; } set { _CUSTOMER_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string TYPE { get; set; }
+    public string TYPE { get { return _TYPE; } set { _TYPE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? INVOICE_DATE { get; set; }
+    public DateTime? INVOICE_DATE { get { return _INVOICE_DATE; } set { _INVOICE_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? TOTAL_AMOUNT { get; set; }
+    public decimal? TOTAL_AMOUNT { get { return _TOTAL_AMOUNT; } set { _TOTAL_AMOUNT = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? PAID_AMOUNT { get; set;  }
+    public decimal? PAID_AMOUNT { get { return _PAID_AMOUNT; } set { _PAID_AMOUNT = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? DISCOUNT_GIVEN { get; set; }
+    public decimal? DISCOUNT_GIVEN { get { return _DISCOUNT_GIVEN; } set { _DISCOUNT_GIVEN = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? LAST_PAID_DATE { get; set; }
+    public DateTime? LAST_PAID_DATE { get { return _LAST_PAID_DATE; } set { _LAST_PAID_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? ZERO_DATE { get; set; }
+    public DateTime? ZERO_DATE { get { return _ZERO_DATE; } set { _ZERO_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string TERMS_NET_TYPE { get; set; }
+    public string TERMS_NET_TYPE { get { return _TERMS_NET_TYPE; } set { _TERMS_NET_TYPE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? TERMS_NET_DAYS { get; set; }
+    public decimal? TERMS_NET_DAYS { get { return _TERMS_NET_DAYS; } set { _TERMS_NET_DAYS = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? TERMS_NET_DATE { get; set; }
+    public DateTime? TERMS_NET_DATE { get { return _TERMS_NET_DATE; } set { _TERMS_NET_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string TERMS_DISC_TYPE { get; set; }
+    public string TERMS_DISC_TYPE { get { return _TERMS_DISC_TYPE; } set { _TERMS_DISC_TYPE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? TERMS_DISC_DAYS { get; set; }
+    public decimal? TERMS_DISC_DAYS { get { return _TERMS_DISC_DAYS; } set { _TERMS_DISC_DAYS = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? TERMS_DISC_DATE { get; set; }
+    public DateTime? TERMS_DISC_DATE { get { return _TERMS_DISC_DATE; } set { _TERMS_DISC_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? TERMS_DISC_PERCENT { get; set; }
+    public decimal? TERMS_DISC_PERCENT { get { return _TERMS_DISC_PERCENT; } set { _TERMS_DISC_PERCENT = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string TERMS_DESCRIPTION { get; set; }
+    public string TERMS_DESCRIPTION { get { return _TERMS_DESCRIPTION; } set { _TERMS_DESCRIPTION = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string FREIGHT_TERMS { get; set; }
+    public string FREIGHT_TERMS { get { return _FREIGHT_TERMS; } set { _FREIGHT_TERMS = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? CREATE_DATE { get; set; }
+    public DateTime? CREATE_DATE { get { return _CREATE_DATE; } set { _CREATE_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string USER_ID { get; set; }
+    public string USER_ID { get { return _USER_ID; } set { _USER_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string STATUS { get; set; }
+    public string STATUS { get { return _STATUS; } set { _STATUS = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string PREPAY_ORDER_ID { get; set; }
+    public string PREPAY_ORDER_ID { get { return _PREPAY_ORDER_ID; } set { _PREPAY_ORDER_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string PREPAY_INVOICE_ID { get; set; }
+    public string PREPAY_INVOICE_ID { get { return _PREPAY_INVOICE_ID; } set { _PREPAY_INVOICE_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? SELL_RATE { get; set; }
+    public decimal? SELL_RATE { get { return _SELL_RATE; } set { _SELL_RATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? BUY_RATE { get; set; }
+    public decimal? BUY_RATE { get { return _BUY_RATE; } set { _BUY_RATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? POSTING_DATE { get; set; }
+    public DateTime? POSTING_DATE { get { return _POSTING_DATE; } set { _POSTING_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string SITE_ID { get; set; }
+    public string SITE_ID { get { return _SITE_ID; } set { _SITE_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string RECV_GL_ACCT_ID { get; set; }
+    public string RECV_GL_ACCT_ID { get { return _RECV_GL_ACCT_ID; } set { _RECV_GL_ACCT_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string MARKED_FOR_PURGE { get; set; }
+    public string MARKED_FOR_PURGE { get { return _MARKED_FOR_PURGE; } set { _MARKED_FOR_PURGE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? NEW_SELL_RATE { get; set; }
+    public decimal? NEW_SELL_RATE { get { return _NEW_SELL_RATE; } set { _NEW_SELL_RATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? NEW_BUY_RATE { get; set; }
+    public decimal? NEW_BUY_RATE { get { return _NEW_BUY_RATE; } set { _NEW_BUY_RATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? PRINTED_DATE { get; set; }
+    public DateTime? PRINTED_DATE { get { return _PRINTED_DATE; } set { _PRINTED_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string VAT_BOOK_CODE { get; set; }
+    public string VAT_BOOK_CODE { get { return _VAT_BOOK_CODE; } set { _VAT_BOOK_CODE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? VAT_REPORT_NO { get; set; }
+    public decimal? VAT_REPORT_NO { get { return _VAT_REPORT_NO; } set { _VAT_REPORT_NO = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string VAT_FILENAME { get; set; }
+    public string VAT_FILENAME { get { return _VAT_FILENAME; } set { _VAT_FILENAME = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string RCR_INVOICE_ID { get; set; }
+    public string RCR_INVOICE_ID { get { return _RCR_INVOICE_ID; } set { _RCR_INVOICE_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string CURRENCY_ID { get; set; }
+    public string CURRENCY_ID { get { return _CURRENCY_ID; } set { _CURRENCY_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string USER_EXCH_RATE { get; set; }
+    public string USER_EXCH_RATE { get { return _USER_EXCH_RATE; } set { _USER_EXCH_RATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string SALESREP_ID { get; set; }
+    public string SALESREP_ID { get { return _SALESREP_ID; } set { _SALESREP_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? COMM_PAID_AMOUNT { get; set; }
+    public decimal? COMM_PAID_AMOUNT { get { return _COMM_PAID_AMOUNT; } set { _COMM_PAID_AMOUNT = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? VOID_DATE { get; set; }
+    public DateTime? VOID_DATE { get { return _VOID_DATE; } set { _VOID_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public decimal? PREPAY_APPLIED_AMT { get; set; }
+    public decimal? PREPAY_APPLIED_AMT { get { return _PREPAY_APPLIED_AMT; } set { _PREPAY_APPLIED_AMT = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string LAST_PREPAY_INVOICE_ID { get; set; }
+    public string LAST_PREPAY_INVOICE_ID { get { return _LAST_PREPAY_INVOICE_ID; } set { _LAST_PREPAY_INVOICE_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string TERMS_ID { get; set; }
+    public string TERMS_ID { get { return _TERMS_ID; } set { _TERMS_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string USER_DIMENSION_1 { get; set; }
+    public string USER_DIMENSION_1 { get { return _USER_DIMENSION_1; } set { _USER_DIMENSION_1 = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string USER_DIMENSION_2 { get; set; }
+    public string USER_DIMENSION_2 { get { return _USER_DIMENSION_2; } set { _USER_DIMENSION_2 = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string DISTRIBUTION_METHOD { get; set; }
+    public string DISTRIBUTION_METHOD { get { return _DISTRIBUTION_METHOD; } set { _DISTRIBUTION_METHOD = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public DateTime? DISTRIBUTED_DATE { get; set; }
+    public DateTime? DISTRIBUTED_DATE { get { return _DISTRIBUTED_DATE; } set { _DISTRIBUTED_DATE = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string DOC_FILE_PATH { get; set; }
+    public string DOC_FILE_PATH { get { return _DOC_FILE_PATH; } set { _DOC_FILE_PATH = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string DOCUMENT_ID { get; set; }
+    public string DOCUMENT_ID { get { return _DOCUMENT_ID; } set { _DOCUMENT_ID = value; } }
 
     // ReSharper disable once UnusedAutoPropertyAccessor.Global
-    public string DIST_DOC_FILE_TYPE { get; set; }
+    public string DIST_DOC_FILE_TYPE { get { return _DIST_DOC_FILE_TYPE; } set { _DIST_DOC_FILE_TYPE = value; } }
 
     /// <summary>
     /// Inserts this record as one new RECEIVABLE row inside tx. Only columns listed in
