@@ -565,6 +565,7 @@ namespace BelnoLin.VE
             IDbCommand cmd = this.CreateNewCommand;
             StringBuilder sb = new StringBuilder();
             sb.Append("UPDATE VEND_GROUP_RELATION ");
+            sb.Append("SET GROUP_ID = GROUP_ID ");
 
             FieldObjectDefinition field;
             if (this._GROUP_ID == null)
