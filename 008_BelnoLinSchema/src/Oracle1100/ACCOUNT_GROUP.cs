@@ -31,11 +31,11 @@ namespace BelnoLin.Schema.Oracle1100
               // GROUP_ID is at most 15 characters, and ACCOUNT_ID is at most 30, the same size it
               // has in the other account tables.
               ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(System.String), 126, true, 15));
-              ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(System.String), 119, true, 15));
-              ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(System.String), 126, true, 15));
+              ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(System.String), 119, true, 15);
+              ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(System.String), 126, true, 15);
               ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, true, 30));
-              ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 119, true, 30));
-              ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, true, 30));
+              ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 119, true, 30);
+              ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, true, 30);
               retInit=true;
             }
           }
