@@ -31,12 +31,12 @@ namespace BelnoLin.Schema.Oracle1100
               // ACCOUNT_ID holds up to 30 characters and SITE_ID up to 15, the same as in
               // ACCOUNT_PERIOD.
               ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, true, 30));
-              ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 119, true, 30));
+              ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 119, true, 30);
               ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, true, 15));
-              ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, true, 15));
+              ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, true, 15);
               // IS_VIEWABLE is a single-character flag and is not part of the key.
               ret.Add("IS_VIEWABLE", new FieldObjectDefinition("IS_VIEWABLE", typeof(System.String), 104, false, 1));
-              ret.Add("IS_VIEWABLE", new FieldObjectDefinition("IS_VIEWABLE", typeof(System.String), 117, false, 1));
+              ret["IS_VIEWABLE"] = new FieldObjectDefinition("IS_VIEWABLE", typeof(System.String), 117, false, 1);
               retInit=true;
             }
           }
