@@ -68,35 +68,35 @@ namespace BelnoLin.Schema.Oracle1100
 	                        // argument), so together they identify a row. The last argument is the
 	                        // column size.
 	                        ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), 126, true, 30));		
-							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), 119, true, 30));		
-							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), 126, true, 30));		
+							ret["COUNTRY"] = new FieldObjectDefinition("COUNTRY", typeof(string), 119, true, 30);		
+							ret["COUNTRY"] = new FieldObjectDefinition("COUNTRY", typeof(string), 126, true, 30);		
 	                        ret.Add("FIELD_NO", new FieldObjectDefinition("FIELD_NO", typeof(decimal), 107, true, 22));		
-							ret.Add("FIELD_NO", new FieldObjectDefinition("FIELD_NO", typeof(decimal), 107, true, 22));		
-							ret.Add("FIELD_NO", new FieldObjectDefinition("FIELD_NO", typeof(decimal), 107, true, 22));		
+							ret["FIELD_NO"] = new FieldObjectDefinition("FIELD_NO", typeof(decimal), 107, true, 22);		
+							ret["FIELD_NO"] = new FieldObjectDefinition("FIELD_NO", typeof(decimal), 107, true, 22);		
 	                        ret.Add("FIELD_TYPE", new FieldObjectDefinition("FIELD_TYPE", typeof(string), 104, true, 1));		
-							ret.Add("FIELD_TYPE", new FieldObjectDefinition("FIELD_TYPE", typeof(string), 117, true, 1));		
-							ret.Add("FIELD_TYPE", new FieldObjectDefinition("FIELD_TYPE", typeof(string), 104, true, 1));		
+							ret["FIELD_TYPE"] = new FieldObjectDefinition("FIELD_TYPE", typeof(string), 117, true, 1);		
+							ret["FIELD_TYPE"] = new FieldObjectDefinition("FIELD_TYPE", typeof(string), 104, true, 1);		
 	                        ret.Add("TITLE", new FieldObjectDefinition("TITLE", typeof(string), 126, false, 80));		
-							ret.Add("TITLE", new FieldObjectDefinition("TITLE", typeof(string), 119, false, 80));		
-							ret.Add("TITLE", new FieldObjectDefinition("TITLE", typeof(string), 126, false, 80));		
+							ret["TITLE"] = new FieldObjectDefinition("TITLE", typeof(string), 119, false, 80);		
+							ret["TITLE"] = new FieldObjectDefinition("TITLE", typeof(string), 126, false, 80);		
 	                        ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, false, 22));		
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, false, 22));		
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, false, 22));		
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, false, 22);		
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, false, 22);		
 	                        ret.Add("POSITION_NO", new FieldObjectDefinition("POSITION_NO", typeof(decimal), 107, false, 22));		
-							ret.Add("POSITION_NO", new FieldObjectDefinition("POSITION_NO", typeof(decimal), 107, false, 22));		
-							ret.Add("POSITION_NO", new FieldObjectDefinition("POSITION_NO", typeof(decimal), 107, false, 22));		
+							ret["POSITION_NO"] = new FieldObjectDefinition("POSITION_NO", typeof(decimal), 107, false, 22);		
+							ret["POSITION_NO"] = new FieldObjectDefinition("POSITION_NO", typeof(decimal), 107, false, 22);		
 	                        ret.Add("VISIBLE", new FieldObjectDefinition("VISIBLE", typeof(decimal), 107, false, 22));		
-							ret.Add("VISIBLE", new FieldObjectDefinition("VISIBLE", typeof(decimal), 107, false, 22));		
-							ret.Add("VISIBLE", new FieldObjectDefinition("VISIBLE", typeof(decimal), 107, false, 22));		
+							ret["VISIBLE"] = new FieldObjectDefinition("VISIBLE", typeof(decimal), 107, false, 22);		
+							ret["VISIBLE"] = new FieldObjectDefinition("VISIBLE", typeof(decimal), 107, false, 22);		
 	                        ret.Add("PERCENTAGE", new FieldObjectDefinition("PERCENTAGE", typeof(decimal), 107, false, 22));		
-							ret.Add("PERCENTAGE", new FieldObjectDefinition("PERCENTAGE", typeof(decimal), 107, false, 22));		
-							ret.Add("PERCENTAGE", new FieldObjectDefinition("PERCENTAGE", typeof(decimal), 107, false, 22));		
+							ret["PERCENTAGE"] = new FieldObjectDefinition("PERCENTAGE", typeof(decimal), 107, false, 22);		
+							ret["PERCENTAGE"] = new FieldObjectDefinition("PERCENTAGE", typeof(decimal), 107, false, 22);		
 	                        ret.Add("DOWN_HEIGHT", new FieldObjectDefinition("DOWN_HEIGHT", typeof(decimal), 107, false, 22));		
-							ret.Add("DOWN_HEIGHT", new FieldObjectDefinition("DOWN_HEIGHT", typeof(decimal), 107, false, 22));		
-							ret.Add("DOWN_HEIGHT", new FieldObjectDefinition("DOWN_HEIGHT", typeof(decimal), 107, false, 22));		
+							ret["DOWN_HEIGHT"] = new FieldObjectDefinition("DOWN_HEIGHT", typeof(decimal), 107, false, 22);		
+							ret["DOWN_HEIGHT"] = new FieldObjectDefinition("DOWN_HEIGHT", typeof(decimal), 107, false, 22);		
 	                        ret.Add("ACROSS_WIDTH", new FieldObjectDefinition("ACROSS_WIDTH", typeof(decimal), 107, false, 22));		
-							ret.Add("ACROSS_WIDTH", new FieldObjectDefinition("ACROSS_WIDTH", typeof(decimal), 107, false, 22));		
-							ret.Add("ACROSS_WIDTH", new FieldObjectDefinition("ACROSS_WIDTH", typeof(decimal), 107, false, 22));		
+							ret["ACROSS_WIDTH"] = new FieldObjectDefinition("ACROSS_WIDTH", typeof(decimal), 107, false, 22);		
+							ret["ACROSS_WIDTH"] = new FieldObjectDefinition("ACROSS_WIDTH", typeof(decimal), 107, false, 22);		
                             // The flag is set only after the list is complete. If it were set any
                             // earlier, another thread could pass the outer check and read a
                             // half-built list.
