@@ -64,14 +64,14 @@ namespace BelnoLin.Schema.Oracle1100
 	                        // ID is the only column flagged as key. DESCRIPTION and ADJ_GL_ACCT_ID
 	                        // are not keys.
 	                        ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));		
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));		
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));		
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 15);		
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);		
 	                        ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));		
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));		
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));		
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);		
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);		
 	                        ret.Add("ADJ_GL_ACCT_ID", new FieldObjectDefinition("ADJ_GL_ACCT_ID", typeof(string), 126, false, 30));		
-							ret.Add("ADJ_GL_ACCT_ID", new FieldObjectDefinition("ADJ_GL_ACCT_ID", typeof(string), 119, false, 30));		
-							ret.Add("ADJ_GL_ACCT_ID", new FieldObjectDefinition("ADJ_GL_ACCT_ID", typeof(string), 126, false, 30));		
+							ret["ADJ_GL_ACCT_ID"] = new FieldObjectDefinition("ADJ_GL_ACCT_ID", typeof(string), 119, false, 30);		
+							ret["ADJ_GL_ACCT_ID"] = new FieldObjectDefinition("ADJ_GL_ACCT_ID", typeof(string), 126, false, 30);		
                             // The flag is set last, so that no reader sees the list before every
                             // column has been added.
                             retInit = true;
