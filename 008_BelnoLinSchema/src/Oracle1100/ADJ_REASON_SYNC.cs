@@ -64,25 +64,25 @@ namespace BelnoLin.Schema.Oracle1100
 	                        // EVENT_ID is the only key column. The other columns, including
 	                        // REASON_ID, are not flagged as keys.
 	                        ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));		
-							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));		
-							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));		
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22);		
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22);		
 	                        ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));		
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1));		
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));		
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1);		
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);		
 	                        // Date columns are defined with a size of 7, and numeric columns with
 	                        // a size of 22.
 	                        ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));		
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));		
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));		
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);		
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);		
 	                        ret.Add("REASON_ID", new FieldObjectDefinition("REASON_ID", typeof(string), 126, false, 15));		
-							ret.Add("REASON_ID", new FieldObjectDefinition("REASON_ID", typeof(string), 119, false, 15));		
-							ret.Add("REASON_ID", new FieldObjectDefinition("REASON_ID", typeof(string), 126, false, 15));		
+							ret["REASON_ID"] = new FieldObjectDefinition("REASON_ID", typeof(string), 119, false, 15);		
+							ret["REASON_ID"] = new FieldObjectDefinition("REASON_ID", typeof(string), 126, false, 15);		
 	                        ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));		
-							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 117, false, 1));		
-							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));		
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), 117, false, 1);		
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1);		
 	                        ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));		
-							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));		
-							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));		
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22);		
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22);		
                             // The flag is set only after every column has been added, so that
                             // concurrent readers never get a partial list.
                             retInit = true;
