@@ -30,25 +30,25 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY",typeof(string),117,true,3));
-                                                           ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3));
-                                                           ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3));
+                                                           ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3);
+                                                           ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3);
                                                            ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),104,true,3));
-                                                           ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),104,true,3));
-                                                           ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),117,true,3));
+                                                           ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),104,true,3);
+                                                           ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),117,true,3);
                                                            ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME",typeof(string),119,true,18));
-                                                           ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18));
-                                                           ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18));
+                                                           ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18);
+                                                           ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18);
                                                            // JOIN is read as byte[] with type code 102. Its
                                                            // entries give sizes of 4000 and 0, and the size
                                                            // kept depends on which entry the list holds.
                                                            ret.Add("JOIN", new FieldObjectDefinition("JOIN",typeof(byte[]),102,false,4000));
-                                                           ret.Add("JOIN", new FieldObjectDefinition("JOIN",typeof(byte[]),102,false,4000));
-                                                           ret.Add("JOIN", new FieldObjectDefinition("JOIN",typeof(byte[]),102,false,0));
+                                                           ret["JOIN"] = new FieldObjectDefinition("JOIN",typeof(byte[]),102,false,4000);
+                                                           ret["JOIN"] = new FieldObjectDefinition("JOIN",typeof(byte[]),102,false,0);
                                                            // PRIMARY_KEY is a string column of up to 250
                                                            // characters and does not carry the key flag.
                                                            ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY",typeof(string),119,false,250));
-                                                           ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY",typeof(string),126,false,250));
-                                                           ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY",typeof(string),126,false,250));
+                                                           ret["PRIMARY_KEY"] = new FieldObjectDefinition("PRIMARY_KEY",typeof(string),126,false,250);
+                                                           ret["PRIMARY_KEY"] = new FieldObjectDefinition("PRIMARY_KEY",typeof(string),126,false,250);
 
                             // The flag is set after the last column has been added.
                             retInit = true;
