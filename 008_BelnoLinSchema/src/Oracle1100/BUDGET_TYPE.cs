@@ -48,13 +48,13 @@ namespace BelnoLin.Schema.Oracle1100 {
 						if (!retInit) {
 							// ID
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 							
 							// DESCRIPTION
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40);
 							
 							// This is set last, so the list is complete once the flag is true.
 							retInit = true;
