@@ -25,19 +25,19 @@ public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fiel
 					if (!retInit)
 				{
 					ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string),126,true,15));
-					ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string),126,true,15));
-					ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string),119,true,15));
+					ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(string),126,true,15);
+					ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(string),119,true,15);
 					ret.Add("BURDEN_RATE_ID", new FieldObjectDefinition("BURDEN_RATE_ID", typeof(string),119,false,15));
-					ret.Add("BURDEN_RATE_ID", new FieldObjectDefinition("BURDEN_RATE_ID", typeof(string),126,false,15));
-					ret.Add("BURDEN_RATE_ID", new FieldObjectDefinition("BURDEN_RATE_ID", typeof(string),126,false,15));
+					ret["BURDEN_RATE_ID"] = new FieldObjectDefinition("BURDEN_RATE_ID", typeof(string),126,false,15);
+					ret["BURDEN_RATE_ID"] = new FieldObjectDefinition("BURDEN_RATE_ID", typeof(string),126,false,15);
 					ret.Add("BURDEN_PERIOD_ID", new FieldObjectDefinition("BURDEN_PERIOD_ID", typeof(string),126,false,15));
-					ret.Add("BURDEN_PERIOD_ID", new FieldObjectDefinition("BURDEN_PERIOD_ID", typeof(string),126,false,15));
-					ret.Add("BURDEN_PERIOD_ID", new FieldObjectDefinition("BURDEN_PERIOD_ID", typeof(string),119,false,15));
+					ret["BURDEN_PERIOD_ID"] = new FieldObjectDefinition("BURDEN_PERIOD_ID", typeof(string),126,false,15);
+					ret["BURDEN_PERIOD_ID"] = new FieldObjectDefinition("BURDEN_PERIOD_ID", typeof(string),119,false,15);
 					ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string),117,false,1));
-					ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string),104,false,1));
-					ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string),104,false,1));
+					ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", typeof(string),104,false,1);
+					ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", typeof(string),104,false,1);
 					ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),126,true,15));
-					ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),119,true,15));
+					ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string),119,true,15);
 						// Set last, so a failed Add leaves the list to be built again on the next
 						// read.
 						retInit=true;
