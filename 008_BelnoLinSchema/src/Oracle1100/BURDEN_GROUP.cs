@@ -21,11 +21,11 @@ public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fiel
 					if (!retInit)
 				{
 					ret.Add("ID", new FieldObjectDefinition("ID", typeof(string),119,true,15));
-					ret.Add("ID", new FieldObjectDefinition("ID", typeof(string),126,true,15));
-					ret.Add("ID", new FieldObjectDefinition("ID", typeof(string),126,true,15));
+					ret["ID"] = new FieldObjectDefinition("ID", typeof(string),126,true,15);
+					ret["ID"] = new FieldObjectDefinition("ID", typeof(string),126,true,15);
 					ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,80));
-					ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,80));
-					ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,80));
+					ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,80);
+					ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,80);
 						// Set only after every Add has completed.
 						retInit=true;
 				}
