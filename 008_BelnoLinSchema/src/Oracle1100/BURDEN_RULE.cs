@@ -20,18 +20,18 @@ public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fiel
 				lock (ret)
 					if (!retInit)
 				{
-					ret.Add("BURDEN_GROUP_ID", new FieldObjectDefinition("BURDEN_GROUP_ID", typeof(string),119,true,15));
-					ret.Add("BURDEN_GROUP_ID", new FieldObjectDefinition("BURDEN_GROUP_ID", typeof(string),126,true,15));
-					ret.Add("BURDEN_GROUP_ID", new FieldObjectDefinition("BURDEN_GROUP_ID", typeof(string),126,true,15));
-					ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string),126,true,15));
-					ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string),126,true,15));
-					ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string),119,true,15));
-					ret.Add("DEBIT_GL_ACCOUNT", new FieldObjectDefinition("DEBIT_GL_ACCOUNT", typeof(string),119,false,30));
-					ret.Add("DEBIT_GL_ACCOUNT", new FieldObjectDefinition("DEBIT_GL_ACCOUNT", typeof(string),126,false,30));
-					ret.Add("DEBIT_GL_ACCOUNT", new FieldObjectDefinition("DEBIT_GL_ACCOUNT", typeof(string),126,false,30));
-					ret.Add("CREDIT_GL_ACCOUNT", new FieldObjectDefinition("CREDIT_GL_ACCOUNT", typeof(string),126,false,30));
-					ret.Add("CREDIT_GL_ACCOUNT", new FieldObjectDefinition("CREDIT_GL_ACCOUNT", typeof(string),126,false,30));
-					ret.Add("CREDIT_GL_ACCOUNT", new FieldObjectDefinition("CREDIT_GL_ACCOUNT", typeof(string),119,false,30));
+					ret["BURDEN_GROUP_ID"] = new FieldObjectDefinition("BURDEN_GROUP_ID", typeof(string),119,true,15);
+					ret["BURDEN_GROUP_ID"] = new FieldObjectDefinition("BURDEN_GROUP_ID", typeof(string),126,true,15);
+					ret["BURDEN_GROUP_ID"] = new FieldObjectDefinition("BURDEN_GROUP_ID", typeof(string),126,true,15);
+					ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string),126,true,15);
+					ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string),126,true,15);
+					ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string),119,true,15);
+					ret["DEBIT_GL_ACCOUNT"] = new FieldObjectDefinition("DEBIT_GL_ACCOUNT", typeof(string),119,false,30);
+					ret["DEBIT_GL_ACCOUNT"] = new FieldObjectDefinition("DEBIT_GL_ACCOUNT", typeof(string),126,false,30);
+					ret["DEBIT_GL_ACCOUNT"] = new FieldObjectDefinition("DEBIT_GL_ACCOUNT", typeof(string),126,false,30);
+					ret["CREDIT_GL_ACCOUNT"] = new FieldObjectDefinition("CREDIT_GL_ACCOUNT", typeof(string),126,false,30);
+					ret["CREDIT_GL_ACCOUNT"] = new FieldObjectDefinition("CREDIT_GL_ACCOUNT", typeof(string),126,false,30);
+					ret["CREDIT_GL_ACCOUNT"] = new FieldObjectDefinition("CREDIT_GL_ACCOUNT", typeof(string),119,false,30);
 						// The flag is raised last. An exception in any Add leaves it false.
 						retInit=true;
 				}
