@@ -28,36 +28,36 @@ public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fiel
 				lock (ret)
 					if (!retInit)
 				{
-					ret.Add("BURDEN_ID", new FieldObjectDefinition("BURDEN_ID", typeof(string),126,true,30));
-					ret.Add("BURDEN_ID", new FieldObjectDefinition("BURDEN_ID", typeof(string),119,true,30));
-					ret.Add("BURDEN_ID", new FieldObjectDefinition("BURDEN_ID", typeof(string),126,true,30));
-					ret.Add("BURDEN_CATEGORY_ID", new FieldObjectDefinition("BURDEN_CATEGORY_ID", typeof(string),126,true,15));
-					ret.Add("BURDEN_CATEGORY_ID", new FieldObjectDefinition("BURDEN_CATEGORY_ID", typeof(string),119,true,15));
-					ret.Add("BURDEN_CATEGORY_ID", new FieldObjectDefinition("BURDEN_CATEGORY_ID", typeof(string),126,true,15));
-					ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(string),126,true,20));
-					ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(string),119,true,20));
-					ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(string),126,true,20));
-					ret.Add("SOURCE_TRANS_ID", new FieldObjectDefinition("SOURCE_TRANS_ID", typeof(decimal),107,true,22));
-					ret.Add("SOURCE_TRANS_ID", new FieldObjectDefinition("SOURCE_TRANS_ID", typeof(decimal),107,true,22));
-					ret.Add("SOURCE_TRANS_ID", new FieldObjectDefinition("SOURCE_TRANS_ID", typeof(decimal),107,true,22));
-					ret.Add("SOURCE_ID", new FieldObjectDefinition("SOURCE_ID", typeof(string),126,true,30));
-					ret.Add("SOURCE_ID", new FieldObjectDefinition("SOURCE_ID", typeof(string),119,true,30));
-					ret.Add("SOURCE_ID", new FieldObjectDefinition("SOURCE_ID", typeof(string),126,true,30));
-					ret.Add("SOURCE_LINE_NO", new FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal),107,true,22));
-					ret.Add("SOURCE_LINE_NO", new FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal),107,true,22));
-					ret.Add("SOURCE_LINE_NO", new FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal),107,true,22));
-					ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal),107,true,22));
-					ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal),107,true,22));
-					ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal),107,true,22));
-					ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal),107,false,22));
-					ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal),107,false,22));
-					ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal),107,false,22));
-					ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15));
-					ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string),119,true,15));
-					ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15));
-					ret.Add("IS_RETRO", new FieldObjectDefinition("IS_RETRO", typeof(string),104,false,1));
-					ret.Add("IS_RETRO", new FieldObjectDefinition("IS_RETRO", typeof(string),117,false,1));
-					ret.Add("IS_RETRO", new FieldObjectDefinition("IS_RETRO", typeof(string),104,false,1));
+					ret["BURDEN_ID"] = new FieldObjectDefinition("BURDEN_ID", typeof(string),126,true,30);
+					ret["BURDEN_ID"] = new FieldObjectDefinition("BURDEN_ID", typeof(string),119,true,30);
+					ret["BURDEN_ID"] = new FieldObjectDefinition("BURDEN_ID", typeof(string),126,true,30);
+					ret["BURDEN_CATEGORY_ID"] = new FieldObjectDefinition("BURDEN_CATEGORY_ID", typeof(string),126,true,15);
+					ret["BURDEN_CATEGORY_ID"] = new FieldObjectDefinition("BURDEN_CATEGORY_ID", typeof(string),119,true,15);
+					ret["BURDEN_CATEGORY_ID"] = new FieldObjectDefinition("BURDEN_CATEGORY_ID", typeof(string),126,true,15);
+					ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(string),126,true,20);
+					ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(string),119,true,20);
+					ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(string),126,true,20);
+					ret["SOURCE_TRANS_ID"] = new FieldObjectDefinition("SOURCE_TRANS_ID", typeof(decimal),107,true,22);
+					ret["SOURCE_TRANS_ID"] = new FieldObjectDefinition("SOURCE_TRANS_ID", typeof(decimal),107,true,22);
+					ret["SOURCE_TRANS_ID"] = new FieldObjectDefinition("SOURCE_TRANS_ID", typeof(decimal),107,true,22);
+					ret["SOURCE_ID"] = new FieldObjectDefinition("SOURCE_ID", typeof(string),126,true,30);
+					ret["SOURCE_ID"] = new FieldObjectDefinition("SOURCE_ID", typeof(string),119,true,30);
+					ret["SOURCE_ID"] = new FieldObjectDefinition("SOURCE_ID", typeof(string),126,true,30);
+					ret["SOURCE_LINE_NO"] = new FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal),107,true,22);
+					ret["SOURCE_LINE_NO"] = new FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal),107,true,22);
+					ret["SOURCE_LINE_NO"] = new FieldObjectDefinition("SOURCE_LINE_NO", typeof(decimal),107,true,22);
+					ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal),107,true,22);
+					ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal),107,true,22);
+					ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal),107,true,22);
+					ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal),107,false,22);
+					ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal),107,false,22);
+					ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal),107,false,22);
+					ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15);
+					ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string),119,true,15);
+					ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15);
+					ret["IS_RETRO"] = new FieldObjectDefinition("IS_RETRO", typeof(string),104,false,1);
+					ret["IS_RETRO"] = new FieldObjectDefinition("IS_RETRO", typeof(string),117,false,1);
+					ret["IS_RETRO"] = new FieldObjectDefinition("IS_RETRO", typeof(string),104,false,1);
 						// The flag is set only after every Add has run. If an Add throws, the flag
 						// stays false and the next read tries to fill the list again.
 						retInit=true;
