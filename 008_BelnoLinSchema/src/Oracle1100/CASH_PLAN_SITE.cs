@@ -36,9 +36,9 @@ namespace BelnoLin.Schema.Oracle1100
 
 
 ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 119, true, 15));
-ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15));
+ret["CASH_PLAN_ID"] = new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15);
 ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(string), 126, true, 15));
-ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(string), 119, true, 15));
+ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID",typeof(string), 119, true, 15);
                             retInit = true;
                         }
                     }
