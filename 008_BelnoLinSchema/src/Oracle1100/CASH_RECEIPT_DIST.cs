@@ -56,65 +56,65 @@ namespace BelnoLin.Schema.Oracle1100
                             // CHECK_ID, DIST_NO, ENTRY_NO and CURRENCY_ID form the key of a row
                             // here. String sizes are character lengths.
                             ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 119, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15));
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15);
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15);
 							
 							ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID", typeof(String), 126, true, 15));
-                            ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID", typeof(String), 126, true, 15));
-                            ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID", typeof(String), 119, true, 15));
+                            ret["CHECK_ID"] = new FieldObjectDefinition("CHECK_ID", typeof(String), 126, true, 15);
+                            ret["CHECK_ID"] = new FieldObjectDefinition("CHECK_ID", typeof(String), 119, true, 15);
 
 							// Size 22 on a Decimal column matches the maximum byte length of an
 							// Oracle NUMBER.
 							ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(Decimal), 107, true, 22));
+                            ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(Decimal), 107, true, 22);
+                            ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(Decimal), 107, true, 22);
 							
 							ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(Decimal), 107, true, 22));
+                            ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", typeof(Decimal), 107, true, 22);
+                            ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", typeof(Decimal), 107, true, 22);
 
 							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22));
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22);
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(String), 104, false, 2));
-                            ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(String), 104, false, 2));
-                            ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(String), 117, false, 2));
+                            ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE", typeof(String), 104, false, 2);
+                            ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE", typeof(String), 117, false, 2);
 							
 							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 119, false, 30));
-                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30));
-                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30));
+                            ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30);
+                            ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30);
 							
 							ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(String), 104, false, 1));
-                            ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(String), 104, false, 1));
-                            ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(String), 117, false, 1));
+                            ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", typeof(String), 104, false, 1);
+                            ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", typeof(String), 117, false, 1);
 							
 							// Size 7 on DateTime columns matches the fixed byte length of an
 							// Oracle DATE.
 							ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7));
+                            ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7);
+                            ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7);
 							
 							ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(String), 126, false, 15));
-                            ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(String), 126, false, 15));
-                            ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(String), 119, false, 15));
+                            ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(String), 126, false, 15);
+                            ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(String), 119, false, 15);
 							
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
 							
 							ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(String), 126, false, 5));
 							
 							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(String), 126, false, 15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(String), 119, false, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(String), 119, false, 15);
 							
 							ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(String), 119, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(String), 126, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(String), 126, true, 15));
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(String), 126, true, 15);
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(String), 126, true, 15);
 							
 							ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(String), 104, false, 1));
-                            ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(String), 104, false, 1));
-                            ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(String), 117, false, 1));
+                            ret["NATIVE"] = new FieldObjectDefinition("NATIVE", typeof(String), 104, false, 1);
+                            ret["NATIVE"] = new FieldObjectDefinition("NATIVE", typeof(String), 117, false, 1);
 
                             retInit = true;
                         }
