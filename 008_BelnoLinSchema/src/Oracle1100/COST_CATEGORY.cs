@@ -56,29 +56,29 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
 							ret.Add("COST_TYPE", new FieldObjectDefinition("COST_TYPE", typeof(System.String), 104, false, 1));
-							ret.Add("COST_TYPE", new FieldObjectDefinition("COST_TYPE", typeof(System.String), 117, false, 1));
-							ret.Add("COST_TYPE", new FieldObjectDefinition("COST_TYPE", typeof(System.String), 104, false, 1));
+							ret["COST_TYPE"] = new FieldObjectDefinition("COST_TYPE", typeof(System.String), 117, false, 1);
+							ret["COST_TYPE"] = new FieldObjectDefinition("COST_TYPE", typeof(System.String), 104, false, 1);
 							ret.Add("COST_GROUP_ID", new FieldObjectDefinition("COST_GROUP_ID", typeof(System.String), 126, false, 15));
-							ret.Add("COST_GROUP_ID", new FieldObjectDefinition("COST_GROUP_ID", typeof(System.String), 119, false, 15));
-							ret.Add("COST_GROUP_ID", new FieldObjectDefinition("COST_GROUP_ID", typeof(System.String), 126, false, 15));
+							ret["COST_GROUP_ID"] = new FieldObjectDefinition("COST_GROUP_ID", typeof(System.String), 119, false, 15);
+							ret["COST_GROUP_ID"] = new FieldObjectDefinition("COST_GROUP_ID", typeof(System.String), 126, false, 15);
 							ret.Add("SPREAD_TYPE", new FieldObjectDefinition("SPREAD_TYPE", typeof(System.String), 104, false, 1));
-							ret.Add("SPREAD_TYPE", new FieldObjectDefinition("SPREAD_TYPE", typeof(System.String), 117, false, 1));
-							ret.Add("SPREAD_TYPE", new FieldObjectDefinition("SPREAD_TYPE", typeof(System.String), 104, false, 1));
+							ret["SPREAD_TYPE"] = new FieldObjectDefinition("SPREAD_TYPE", typeof(System.String), 117, false, 1);
+							ret["SPREAD_TYPE"] = new FieldObjectDefinition("SPREAD_TYPE", typeof(System.String), 104, false, 1);
 							ret.Add("BURDEN_APPLY_TYPE", new FieldObjectDefinition("BURDEN_APPLY_TYPE", typeof(System.String), 126, false, 2));
-							ret.Add("BURDEN_APPLY_TYPE", new FieldObjectDefinition("BURDEN_APPLY_TYPE", typeof(System.String), 119, false, 2));
-							ret.Add("BURDEN_APPLY_TYPE", new FieldObjectDefinition("BURDEN_APPLY_TYPE", typeof(System.String), 126, false, 2));
+							ret["BURDEN_APPLY_TYPE"] = new FieldObjectDefinition("BURDEN_APPLY_TYPE", typeof(System.String), 119, false, 2);
+							ret["BURDEN_APPLY_TYPE"] = new FieldObjectDefinition("BURDEN_APPLY_TYPE", typeof(System.String), 126, false, 2);
 							ret.Add("ACTGRP_BURCAT_POOL", new FieldObjectDefinition("ACTGRP_BURCAT_POOL", typeof(System.String), 126, false, 15));
-							ret.Add("ACTGRP_BURCAT_POOL", new FieldObjectDefinition("ACTGRP_BURCAT_POOL", typeof(System.String), 119, false, 15));
-							ret.Add("ACTGRP_BURCAT_POOL", new FieldObjectDefinition("ACTGRP_BURCAT_POOL", typeof(System.String), 126, false, 15));
+							ret["ACTGRP_BURCAT_POOL"] = new FieldObjectDefinition("ACTGRP_BURCAT_POOL", typeof(System.String), 119, false, 15);
+							ret["ACTGRP_BURCAT_POOL"] = new FieldObjectDefinition("ACTGRP_BURCAT_POOL", typeof(System.String), 126, false, 15);
 							ret.Add("ACTGRP_BURCAT_BASE", new FieldObjectDefinition("ACTGRP_BURCAT_BASE", typeof(System.String), 126, false, 15));
-							ret.Add("ACTGRP_BURCAT_BASE", new FieldObjectDefinition("ACTGRP_BURCAT_BASE", typeof(System.String), 119, false, 15));
-							ret.Add("ACTGRP_BURCAT_BASE", new FieldObjectDefinition("ACTGRP_BURCAT_BASE", typeof(System.String), 126, false, 15));
+							ret["ACTGRP_BURCAT_BASE"] = new FieldObjectDefinition("ACTGRP_BURCAT_BASE", typeof(System.String), 119, false, 15);
+							ret["ACTGRP_BURCAT_BASE"] = new FieldObjectDefinition("ACTGRP_BURCAT_BASE", typeof(System.String), 126, false, 15);
 							// This is set only after every column is added, so a reader that sees
 							// true never gets a partly built list.
 							retInit = true;
