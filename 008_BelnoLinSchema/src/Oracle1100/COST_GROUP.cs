@@ -49,14 +49,14 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 117, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 117, false, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1);
 							// This flag is raised last, so the outer check passes only once all
 							// columns are in place.
 							retInit = true;
