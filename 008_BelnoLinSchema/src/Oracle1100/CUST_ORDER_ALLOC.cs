@@ -41,28 +41,28 @@ namespace BelnoLin.Schema.Oracle1100
 						{
 							// SITE_ID is the only column with a true key flag. CUST_ORDER_ID and
 							// CUST_ORDER_LINE_NO are not key columns in this table.
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(String), 119, true, 15));
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(String), 126, true, 15));
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(String), 119, true, 15);
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(String), 126, true, 15);
 							// CUST_ORDER_ID has size 30 here, while the other order tables shown
 							// use 15.
-							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, false, 30));
-							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 119, false, 30));
-							ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(Decimal), 107, false, 22));
-							ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(Decimal), 107, false, 22));
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 126, false, 30));
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 119, false, 30));
-							ret.Add("WO_BASE_ID", new FieldObjectDefinition("WO_BASE_ID", typeof(String), 119, false, 40));
-							ret.Add("WO_BASE_ID", new FieldObjectDefinition("WO_BASE_ID", typeof(String), 126, false, 40));
+							ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, false, 30);
+							ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 119, false, 30);
+							ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(Decimal), 107, false, 22);
+							ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(Decimal), 107, false, 22);
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 126, false, 30);
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 119, false, 30);
+							ret["WO_BASE_ID"] = new FieldObjectDefinition("WO_BASE_ID", typeof(String), 119, false, 40);
+							ret["WO_BASE_ID"] = new FieldObjectDefinition("WO_BASE_ID", typeof(String), 126, false, 40);
 							// WO_LOT_ID and WO_SPLIT_ID are strings of size 3. WO_BASE_ID has size
 							// 40.
-							ret.Add("WO_LOT_ID", new FieldObjectDefinition("WO_LOT_ID", typeof(String), 126, false, 3));
-							ret.Add("WO_LOT_ID", new FieldObjectDefinition("WO_LOT_ID", typeof(String), 119, false, 3));
-							ret.Add("WO_SPLIT_ID", new FieldObjectDefinition("WO_SPLIT_ID", typeof(String), 119, false, 3));
-							ret.Add("WO_SPLIT_ID", new FieldObjectDefinition("WO_SPLIT_ID", typeof(String), 126, false, 3));
-							ret.Add("SUPPLY_DATE", new FieldObjectDefinition("SUPPLY_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("SUPPLY_DATE", new FieldObjectDefinition("SUPPLY_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("QUANTITY", new FieldObjectDefinition("QUANTITY", typeof(Decimal), 107, false, 22));
-							ret.Add("QUANTITY", new FieldObjectDefinition("QUANTITY", typeof(Decimal), 107, false, 22));
+							ret["WO_LOT_ID"] = new FieldObjectDefinition("WO_LOT_ID", typeof(String), 126, false, 3);
+							ret["WO_LOT_ID"] = new FieldObjectDefinition("WO_LOT_ID", typeof(String), 119, false, 3);
+							ret["WO_SPLIT_ID"] = new FieldObjectDefinition("WO_SPLIT_ID", typeof(String), 119, false, 3);
+							ret["WO_SPLIT_ID"] = new FieldObjectDefinition("WO_SPLIT_ID", typeof(String), 126, false, 3);
+							ret["SUPPLY_DATE"] = new FieldObjectDefinition("SUPPLY_DATE", typeof(DateTime), 106, false, 7);
+							ret["SUPPLY_DATE"] = new FieldObjectDefinition("SUPPLY_DATE", typeof(DateTime), 106, false, 7);
+							ret["QUANTITY"] = new FieldObjectDefinition("QUANTITY", typeof(Decimal), 107, false, 22);
+							ret["QUANTITY"] = new FieldObjectDefinition("QUANTITY", typeof(Decimal), 107, false, 22);
 							retInit = true;
 						}
 					}
