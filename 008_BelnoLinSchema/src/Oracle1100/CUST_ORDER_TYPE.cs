@@ -32,11 +32,11 @@ namespace BelnoLin.Schema.Oracle1100
                 if(!retInit)
                 {
             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 126, true, 20));
-            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 126, true, 20));
-            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 119, true, 20));
+            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 126, true, 20);
+            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 119, true, 20);
             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 40));
-            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 40));
-            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 40));
+            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 40);
+            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 40);
                 // Marks setup done only after every column is in the shared list.
                 retInit = true;
                 }
