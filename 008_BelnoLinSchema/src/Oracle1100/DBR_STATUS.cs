@@ -38,31 +38,31 @@ namespace BelnoLin.Schema.Oracle1100 {
               if (!retInit)
                  lock (ret) 
                     if (!retInit) {
-                        ret.Add("CCR_ID", new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.NVarchar2, false, 15));
-                        ret.Add("CCR_ID", new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.Varchar2, false, 15));
-                        ret.Add("CCR_ID", new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.Varchar2, false, 15));
-                        ret.Add("STATUS_TYPE", new FieldObjectDefinition(@"STATUS_TYPE", typeof(System.String), OracleDbType.Char, false, 1));
-                        ret.Add("STATUS_TYPE", new FieldObjectDefinition(@"STATUS_TYPE", typeof(System.String), OracleDbType.Char, false, 1));
-                        ret.Add("STATUS_TYPE", new FieldObjectDefinition(@"STATUS_TYPE", typeof(System.String), OracleDbType.NChar, false, 1));
+                        ret["CCR_ID"] = new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.NVarchar2, false, 15);
+                        ret["CCR_ID"] = new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.Varchar2, false, 15);
+                        ret["CCR_ID"] = new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.Varchar2, false, 15);
+                        ret["STATUS_TYPE"] = new FieldObjectDefinition(@"STATUS_TYPE", typeof(System.String), OracleDbType.Char, false, 1);
+                        ret["STATUS_TYPE"] = new FieldObjectDefinition(@"STATUS_TYPE", typeof(System.String), OracleDbType.Char, false, 1);
+                        ret["STATUS_TYPE"] = new FieldObjectDefinition(@"STATUS_TYPE", typeof(System.String), OracleDbType.NChar, false, 1);
                         // Size 7 is the byte length of an Oracle DATE.
-                        ret.Add("STATUS_DATE", new FieldObjectDefinition(@"STATUS_DATE", typeof(System.DateTime), OracleDbType.Date, false, 7));
-                        ret.Add("STATUS_DATE", new FieldObjectDefinition(@"STATUS_DATE", typeof(System.DateTime), OracleDbType.Date, false, 7));
-                        ret.Add("STATUS_DATE", new FieldObjectDefinition(@"STATUS_DATE", typeof(System.DateTime), OracleDbType.Date, false, 7));
+                        ret["STATUS_DATE"] = new FieldObjectDefinition(@"STATUS_DATE", typeof(System.DateTime), OracleDbType.Date, false, 7);
+                        ret["STATUS_DATE"] = new FieldObjectDefinition(@"STATUS_DATE", typeof(System.DateTime), OracleDbType.Date, false, 7);
+                        ret["STATUS_DATE"] = new FieldObjectDefinition(@"STATUS_DATE", typeof(System.DateTime), OracleDbType.Date, false, 7);
                         // Count columns are NUMBER columns, so they read as decimal and not int.
-                        ret.Add("NUM_OPEN_ITEMS", new FieldObjectDefinition(@"NUM_OPEN_ITEMS", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_OPEN_ITEMS", new FieldObjectDefinition(@"NUM_OPEN_ITEMS", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_OPEN_ITEMS", new FieldObjectDefinition(@"NUM_OPEN_ITEMS", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_BUFFER_INTRS", new FieldObjectDefinition(@"NUM_BUFFER_INTRS", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_BUFFER_INTRS", new FieldObjectDefinition(@"NUM_BUFFER_INTRS", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_BUFFER_INTRS", new FieldObjectDefinition(@"NUM_BUFFER_INTRS", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_EMERG_ZONE_INT", new FieldObjectDefinition(@"NUM_EMERG_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_EMERG_ZONE_INT", new FieldObjectDefinition(@"NUM_EMERG_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_EMERG_ZONE_INT", new FieldObjectDefinition(@"NUM_EMERG_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_YELLO_ZONE_INT", new FieldObjectDefinition(@"NUM_YELLO_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_YELLO_ZONE_INT", new FieldObjectDefinition(@"NUM_YELLO_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("NUM_YELLO_ZONE_INT", new FieldObjectDefinition(@"NUM_YELLO_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("SITE_ID", new FieldObjectDefinition(@"SITE_ID", typeof(System.String), OracleDbType.Varchar2, false, 15));
-                        ret.Add("SITE_ID", new FieldObjectDefinition(@"SITE_ID", typeof(System.String), OracleDbType.NVarchar2, false, 15));
+                        ret["NUM_OPEN_ITEMS"] = new FieldObjectDefinition(@"NUM_OPEN_ITEMS", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_OPEN_ITEMS"] = new FieldObjectDefinition(@"NUM_OPEN_ITEMS", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_OPEN_ITEMS"] = new FieldObjectDefinition(@"NUM_OPEN_ITEMS", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_BUFFER_INTRS"] = new FieldObjectDefinition(@"NUM_BUFFER_INTRS", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_BUFFER_INTRS"] = new FieldObjectDefinition(@"NUM_BUFFER_INTRS", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_BUFFER_INTRS"] = new FieldObjectDefinition(@"NUM_BUFFER_INTRS", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_EMERG_ZONE_INT"] = new FieldObjectDefinition(@"NUM_EMERG_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_EMERG_ZONE_INT"] = new FieldObjectDefinition(@"NUM_EMERG_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_EMERG_ZONE_INT"] = new FieldObjectDefinition(@"NUM_EMERG_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_YELLO_ZONE_INT"] = new FieldObjectDefinition(@"NUM_YELLO_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_YELLO_ZONE_INT"] = new FieldObjectDefinition(@"NUM_YELLO_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["NUM_YELLO_ZONE_INT"] = new FieldObjectDefinition(@"NUM_YELLO_ZONE_INT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["SITE_ID"] = new FieldObjectDefinition(@"SITE_ID", typeof(System.String), OracleDbType.Varchar2, false, 15);
+                        ret["SITE_ID"] = new FieldObjectDefinition(@"SITE_ID", typeof(System.String), OracleDbType.NVarchar2, false, 15);
                         retInit = true;
                     }
               // Callers share this instance, so a change made through it affects all of them.
