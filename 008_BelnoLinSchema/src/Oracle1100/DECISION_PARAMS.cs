@@ -58,35 +58,35 @@ namespace BelnoLin.Schema.Oracle1100 //G_SCH_NAMESPACE
                         if (retInit == false)
                         {
                             ret.Add("PARAM_ID", new FieldObjectDefinition("PARAM_ID", typeof(System.Decimal), 107, true, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|3|1|0|22|N|0
-                            ret.Add("PARAM_ID", new FieldObjectDefinition("PARAM_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("PARAM_ID", new FieldObjectDefinition("PARAM_ID", typeof(System.Decimal), 107, true, 22));
+                            ret["PARAM_ID"] = new FieldObjectDefinition("PARAM_ID", typeof(System.Decimal), 107, true, 22);
+                            ret["PARAM_ID"] = new FieldObjectDefinition("PARAM_ID", typeof(System.Decimal), 107, true, 22);
                             ret.Add("PTS_INA_ROW_ONE_SI", new FieldObjectDefinition("PTS_INA_ROW_ONE_SI", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("PTS_INA_ROW_ONE_SI", new FieldObjectDefinition("PTS_INA_ROW_ONE_SI", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("PTS_INA_ROW_ONE_SI", new FieldObjectDefinition("PTS_INA_ROW_ONE_SI", typeof(System.Decimal), 107, false, 22));
+                            ret["PTS_INA_ROW_ONE_SI"] = new FieldObjectDefinition("PTS_INA_ROW_ONE_SI", typeof(System.Decimal), 107, false, 22);
+                            ret["PTS_INA_ROW_ONE_SI"] = new FieldObjectDefinition("PTS_INA_ROW_ONE_SI", typeof(System.Decimal), 107, false, 22);
                             ret.Add("STEADY_UP_OR_DOWN", new FieldObjectDefinition("STEADY_UP_OR_DOWN", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("STEADY_UP_OR_DOWN", new FieldObjectDefinition("STEADY_UP_OR_DOWN", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("STEADY_UP_OR_DOWN", new FieldObjectDefinition("STEADY_UP_OR_DOWN", typeof(System.Decimal), 107, false, 22));
+                            ret["STEADY_UP_OR_DOWN"] = new FieldObjectDefinition("STEADY_UP_OR_DOWN", typeof(System.Decimal), 107, false, 22);
+                            ret["STEADY_UP_OR_DOWN"] = new FieldObjectDefinition("STEADY_UP_OR_DOWN", typeof(System.Decimal), 107, false, 22);
                             ret.Add("ALTERNATING_UP_AND", new FieldObjectDefinition("ALTERNATING_UP_AND", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("ALTERNATING_UP_AND", new FieldObjectDefinition("ALTERNATING_UP_AND", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("ALTERNATING_UP_AND", new FieldObjectDefinition("ALTERNATING_UP_AND", typeof(System.Decimal), 107, false, 22));
+                            ret["ALTERNATING_UP_AND"] = new FieldObjectDefinition("ALTERNATING_UP_AND", typeof(System.Decimal), 107, false, 22);
+                            ret["ALTERNATING_UP_AND"] = new FieldObjectDefinition("ALTERNATING_UP_AND", typeof(System.Decimal), 107, false, 22);
                             ret.Add("TWO_SIGMAS_ACTUAL", new FieldObjectDefinition("TWO_SIGMAS_ACTUAL", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("TWO_SIGMAS_ACTUAL", new FieldObjectDefinition("TWO_SIGMAS_ACTUAL", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("TWO_SIGMAS_ACTUAL", new FieldObjectDefinition("TWO_SIGMAS_ACTUAL", typeof(System.Decimal), 107, false, 22));
+                            ret["TWO_SIGMAS_ACTUAL"] = new FieldObjectDefinition("TWO_SIGMAS_ACTUAL", typeof(System.Decimal), 107, false, 22);
+                            ret["TWO_SIGMAS_ACTUAL"] = new FieldObjectDefinition("TWO_SIGMAS_ACTUAL", typeof(System.Decimal), 107, false, 22);
                             ret.Add("OUT_OF_TWO_SIGMA", new FieldObjectDefinition("OUT_OF_TWO_SIGMA", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("OUT_OF_TWO_SIGMA", new FieldObjectDefinition("OUT_OF_TWO_SIGMA", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("OUT_OF_TWO_SIGMA", new FieldObjectDefinition("OUT_OF_TWO_SIGMA", typeof(System.Decimal), 107, false, 22));
+                            ret["OUT_OF_TWO_SIGMA"] = new FieldObjectDefinition("OUT_OF_TWO_SIGMA", typeof(System.Decimal), 107, false, 22);
+                            ret["OUT_OF_TWO_SIGMA"] = new FieldObjectDefinition("OUT_OF_TWO_SIGMA", typeof(System.Decimal), 107, false, 22);
                             ret.Add("ONE_SIGMA_ACTUAL", new FieldObjectDefinition("ONE_SIGMA_ACTUAL", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("ONE_SIGMA_ACTUAL", new FieldObjectDefinition("ONE_SIGMA_ACTUAL", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("ONE_SIGMA_ACTUAL", new FieldObjectDefinition("ONE_SIGMA_ACTUAL", typeof(System.Decimal), 107, false, 22));
+                            ret["ONE_SIGMA_ACTUAL"] = new FieldObjectDefinition("ONE_SIGMA_ACTUAL", typeof(System.Decimal), 107, false, 22);
+                            ret["ONE_SIGMA_ACTUAL"] = new FieldObjectDefinition("ONE_SIGMA_ACTUAL", typeof(System.Decimal), 107, false, 22);
                             ret.Add("OUT_OF_ONE_SIGMA", new FieldObjectDefinition("OUT_OF_ONE_SIGMA", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("OUT_OF_ONE_SIGMA", new FieldObjectDefinition("OUT_OF_ONE_SIGMA", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("OUT_OF_ONE_SIGMA", new FieldObjectDefinition("OUT_OF_ONE_SIGMA", typeof(System.Decimal), 107, false, 22));
+                            ret["OUT_OF_ONE_SIGMA"] = new FieldObjectDefinition("OUT_OF_ONE_SIGMA", typeof(System.Decimal), 107, false, 22);
+                            ret["OUT_OF_ONE_SIGMA"] = new FieldObjectDefinition("OUT_OF_ONE_SIGMA", typeof(System.Decimal), 107, false, 22);
                             ret.Add("LESS_THAN_1_SIGMA", new FieldObjectDefinition("LESS_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("LESS_THAN_1_SIGMA", new FieldObjectDefinition("LESS_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("LESS_THAN_1_SIGMA", new FieldObjectDefinition("LESS_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22));
+                            ret["LESS_THAN_1_SIGMA"] = new FieldObjectDefinition("LESS_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22);
+                            ret["LESS_THAN_1_SIGMA"] = new FieldObjectDefinition("LESS_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22);
                             ret.Add("GRTR_THAN_1_SIGMA", new FieldObjectDefinition("GRTR_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|2|0|1|22|Y|0
-                            ret.Add("GRTR_THAN_1_SIGMA", new FieldObjectDefinition("GRTR_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("GRTR_THAN_1_SIGMA", new FieldObjectDefinition("GRTR_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22));
+                            ret["GRTR_THAN_1_SIGMA"] = new FieldObjectDefinition("GRTR_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22);
+                            ret["GRTR_THAN_1_SIGMA"] = new FieldObjectDefinition("GRTR_THAN_1_SIGMA", typeof(System.Decimal), 107, false, 22);
                             // This is set last, inside the lock. A thread that sees true on the
                             // unlocked check therefore finds a list that was filled while the lock
                             // was held.
