@@ -45,8 +45,8 @@ namespace BelnoLin.Schema.Oracle1100 //G_SCH_NAMESPACE
                         if (retInit == false)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, false, 15));//G_TABLE_COL_DEFINITIONS_ADD 106|1|20|0|15|N|0
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, false, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, false, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, false, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, false, 15);
                             retInit = true;
                         }
                     }
