@@ -49,8 +49,8 @@ namespace BelnoLin.Schema.Oracle1100
                         // The table's single column has the same name as the table itself, is its
                         // key, and has size 20.
                         ret.Add(@"DIMENSION_DESC", new FieldObjectDefinition(@"DIMENSION_DESC", typeof(System.String), 119, true, 20));
-                        ret.Add(@"DIMENSION_DESC", new FieldObjectDefinition(@"DIMENSION_DESC", typeof(System.String), 126, true, 20));
-                        ret.Add(@"DIMENSION_DESC", new FieldObjectDefinition(@"DIMENSION_DESC", typeof(System.String), 126, true, 20));
+                        ret[@"DIMENSION_DESC"] = new FieldObjectDefinition(@"DIMENSION_DESC", typeof(System.String), 126, true, 20);
+                        ret[@"DIMENSION_DESC"] = new FieldObjectDefinition(@"DIMENSION_DESC", typeof(System.String), 126, true, 20);
                         retInit = true;
                     }
                 }
