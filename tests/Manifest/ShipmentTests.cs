@@ -377,4 +377,31 @@ namespace Manifest.Tests
             Assert.Empty(documents);
         }
     }
+
+    /// <summary>
+    /// Shipments and requests as the host sends them on: through XmlSerializer and through the
+    /// data contract XML of Serialization.
+    /// </summary>
+    public class TransactionObjectXmlTests
+    {
+        [Fact]
+        public void ShipmentKeepsItsValuesThroughXml()
+        {
+            string xml = null;
+            TeldeNo.Manifest.TransactionObjects.SerializerXML.Serialize(new Shipment { ShipmentID = "C1", HandlingChargeOverridden = "N", TermsOfSale = ShipmentTerms.UNKNOWN }, ref xml);
+            Type type = typeof(Shipment);
+            Shipment read = (Shipment)TeldeNo.Manifest.TransactionObjects.SerializerXML.Deserialize(ref type, xml);
+            Assert.Equal("N", read.HandlingChargeOverridden);
+            Assert.Equal(ShipmentTerms.UNKNOWN, read.TermsOfSale);
+        }
+
+        [Fact]
+        public void RequestsAndCartonsGoThroughTheDataContractXml()
+        {
+            string xml = TeldeNo.Manifest.TransactionObjects.Serialization.SerializeXML<Base>(new HostCarriers { HostCarrierID = "UPSGND" });
+            Assert.Equal("UPSGND", Assert.IsType<HostCarriers>(TeldeNo.Manifest.TransactionObjects.Serialization.DeserializeXML<Base>(xml)).HostCarrierID);
+            xml = TeldeNo.Manifest.TransactionObjects.Serialization.SerializeXML(new OrderCarton { CartonID = "C1" });
+            Assert.Equal("C1", TeldeNo.Manifest.TransactionObjects.Serialization.DeserializeXML<OrderCarton>(xml).CartonID);
+        }
+    }
 }
