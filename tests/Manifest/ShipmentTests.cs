@@ -154,11 +154,13 @@ namespace Manifest.Tests
             Assert.Equal(6m, Convert.ToDecimal(host.Scalar("SELECT QtyOrdered FROM OrderLine WHERE LineNumber = 2")));
 
             // Lines without a header are still written, but the import reports the missing order.
-            OrderHeaderRequest linesOnly = new OrderHeaderRequest { OrderLines = new List<OrderLine> { Line("SO-100", 3, "SPROCKET", 1) } };
+            // A line of an order that exists nowhere is not put under the order before it.
+            OrderHeaderRequest linesOnly = new OrderHeaderRequest { OrderLines = new List<OrderLine> { Line("SO-100", 3, "SPROCKET", 1), Line("SO-404", 1, "ROGUE", 1) } };
             OrderHeaderResponse linesResponse = new OrderHeaderResponse();
             DocumentStatus missing = new DocumentStatus();
             Assert.False(host.Plugin.ImportOrders(missing, ManifestHost.BranchID, ref linesOnly, ref linesResponse, "S"));
             Assert.Contains("Order was not found", missing.Errors);
+            Assert.Equal("WIDGET", host.Scalar("SELECT ItemID FROM OrderLine WHERE LineNumber = 1"));
         }
 
         [Fact]
@@ -193,6 +195,9 @@ namespace Manifest.Tests
             Assert.Equal("Y", first.ServiceOptions.DangerousGoodsLabeling.DangerousGoodsLabelingRequiredFg);
             Assert.Equal("3;", first.ServiceOptions.DangerousGoodsLabeling.LabelIDList);
             Assert.Equal("DG3", Assert.Single(first.ServiceOptions.DangerousGoodsLabeling.Labels).BarcodeID);
+            // Loading the carton again keeps its one label.
+            Assert.True(LoadPackage(host.Plugin, status, shipment, "C1"), status.FormatError());
+            Assert.Single(shipment.Packages[0].PackageDetails.ServiceOptions.DangerousGoodsLabeling.Labels);
 
             // The second carton is scanned by its SSCC18 label, with a two-digit prefix.
             shipment.Packages.Add(new ClientShipmentPackage());
@@ -254,6 +259,8 @@ namespace Manifest.Tests
             Assert.Equal("555-555-5555", shipment.ShipmentDetails.DeliverToAddress.PhoneNumber);
             Assert.Equal(new[] { "WIDGET", "GADGET" }, shipment.Packages[0].PackageDetails.ListOfPackingListCommodities.Select(c => c.CommodityCode));
             Assert.All(shipment.ShipmentDetails.InternationalInformation.InternationalCommodities, c => Assert.Equal("PCS", c.QuantityUnits));
+            // The customs value of a line is its shipped quantity at the unit price.
+            Assert.Equal(new[] { 25m, 50m }, shipment.ShipmentDetails.InternationalInformation.InternationalCommodities.Select(c => c.CustomsValue.Amount));
             Assert.Contains("WIDGET", shipment.Properties.OrderDetailText);
 
             DocumentStatus missing = new DocumentStatus();

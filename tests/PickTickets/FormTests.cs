@@ -99,7 +99,7 @@ namespace PickTickets.Tests
                 view.FocusedRowHandle = 0;
                 var layout = (ReportLayout)view.GetRow(0);
                 string shippedSql = layout.ReportSQL;
-                layout.ReportLayoutXml = "<XtraReportsLayout><Band Name=\"Detail\" /></XtraReportsLayout>";
+                layout.ReportLayoutXml = "<XtraReportsLayout><Band Name=\"Detail\" /><Label Text=\"Qté\" /></XtraReportsLayout>";
 
                 DataTable preview = null;
                 var shown = PickTicketsDatabase.WithForms(
@@ -118,6 +118,8 @@ namespace PickTickets.Tests
                 Assert.All(preview.Rows.Cast<DataRow>(), r => Assert.InRange((decimal)r["PickedQty"], 1m, 99m));
                 ReportLayout saved = worker.GetReportLayouts().Single(l => l.SiteId == "S1");
                 Assert.Contains("<Band Name=\"Detail\" />", saved.ReportLayoutXml);
+                // Text beyond ASCII comes back as it was.
+                Assert.Contains("<Label Text=\"Qté\" />", saved.ReportLayoutXml);
                 Assert.Contains("DisplayName=\"S1 - Standard\"", saved.ReportLayoutXml);
                 Assert.Equal((shippedSql, "col", "cdl", "ibtl"), (saved.ReportSQL, saved.OrderLineAlias, saved.DelLineAlias, saved.IBTLineAlias));
             }

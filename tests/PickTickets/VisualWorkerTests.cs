@@ -81,6 +81,24 @@ namespace PickTickets.Tests
         }
 
         [Fact]
+        public void EachTransferLineShowsItsOwnPick()
+        {
+            string database = PickTicketsDatabase.Create("picktickets_transfer");
+            using (var connection = new SqlConnection(SqlServerStandIn.ConnectionString(database)))
+            {
+                connection.Open();
+                new SqlCommand("INSERT INTO IBT_LINE (IBT_ID, LINE_NO, PART_ID, LINE_STATUS, ORDER_QTY, USER_ORDER_QTY, SHIPPED_QTY, USER_SHIPPED_QTY) VALUES ('T1', 2, 'P1', 'A', 5, 5, 0, 0)", connection).ExecuteNonQuery();
+            }
+            VisualWorker worker = PickTicketsDatabase.Worker(database);
+            List<OpenDocuments> transfer = worker.GetOpenDocuments("S1").Where(d => d.DocumentType == "IBT").ToList();
+            transfer.ForEach(d => d.UnboundPickQty = d.LineNo + 1);
+
+            worker.WritePickTicketToDatabase(transfer);
+
+            Assert.Equal(new[] { "T1/1 2", "T1/2 3" }, worker.GetOpenDocuments("S1").Where(d => d.DocumentType == "IBT").Select(d => $"{d.DocumentId}/{d.LineNo} {d.PickedQty}").OrderBy(s => s));
+        }
+
+        [Fact]
         public void DataSetOfTheShippedLayoutHasThePickedLinesMergedIntoItsSql()
         {
             string database = PickTicketsDatabase.Create("picktickets_dataset");

@@ -76,6 +76,10 @@ namespace ShipmentConsolidation.Tests
 				Assert.True(Private.Get<SimpleButton>(form, "BtnShipment").Enabled);
 				// The site is remembered for the next start.
 				Assert.Equal("S1", MainScreen.LastSiteID);
+
+				// With no site chosen the controls are disabled.
+				sites.EditValue = null;
+				Assert.False(Private.Get<SimpleButton>(form, "BtnShipment").Enabled);
 			}
 		}
 
@@ -169,6 +173,16 @@ namespace ShipmentConsolidation.Tests
 
 				grid.ActiveFilterString = "[CustomerId] <> 'C9'";
 				Assert.True(shipAll.Enabled);
+
+				// With Create BOL every line needs a carrier, with or without a Ship Qty; CO2 has none.
+				Private.Get<CheckEdit>(form, "ChkCreateBOL").Checked = true;
+				using (var answers = new DialogAnswerer(text => DialogResult.No))
+				{
+					Private.Call(form, "btnShipAll_Click", shipAll, EventArgs.Empty);
+					MainScreen.WaitFor(() => answers.Texts.Count == 1);
+					Assert.Equal("Carrier ID must be filled in on all shipping rows if Create BOL is checked.", answers.Texts[0]);
+				}
+				Private.Get<CheckEdit>(form, "ChkCreateBOL").Checked = false;
 
 				// CO1 goes to its customer's dock (address 1), CO2 to the customer (address 0).
 				Private.Get<CheckEdit>(form, "CeConsolidate").Checked = true;
