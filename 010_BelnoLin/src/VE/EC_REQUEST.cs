@@ -62,11 +62,11 @@ namespace BelnoLin.VE
           if (TYPE == null) TYPE = "D";
       }
       /// <summary>
-      /// BITS_LENGTH is recomputed on every update. A null BITS makes this throw.
+      /// BITS_LENGTH is recomputed on every update; a null BITS (text cleared) gives 0.
       /// </summary>
       protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, DatabaseEventArgs args)
       {
-          BITS_LENGTH = BITS.Length;
+          BITS_LENGTH = (BITS == null) ? 0 : BITS.Length;
       }
 	}
 } // End namespace 

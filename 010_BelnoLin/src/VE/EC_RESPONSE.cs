@@ -62,11 +62,11 @@ namespace BelnoLin.VE
           if (TYPE == null) TYPE = "D";
       }
       /// <summary>
-      /// The length is resynced from BITS on update. This throws if BITS is null.
+      /// The length is resynced from BITS on update; a null BITS (text cleared) gives 0.
       /// </summary>
       protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, DatabaseEventArgs args)
       {
-          BITS_LENGTH = BITS.Length;
+          BITS_LENGTH = (BITS == null) ? 0 : BITS.Length;
       }
 	}
 } // End namespace 
