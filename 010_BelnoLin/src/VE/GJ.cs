@@ -170,10 +170,9 @@ namespace BelnoLin.VE
                      {
                          AccountData ad = new AccountData();
                          ad.AccountID = reader["GL_ACCOUNT_ID"].ToString();
-                         // The sums are parsed from text; a NULL sum would make decimal.Parse
-                         // throw.
-                         ad.DebitAmount = decimal.Parse(reader["DEBIT_AMOUNT"].ToString());
-                         ad.CreditAmount = decimal.Parse(reader["CREDIT_AMOUNT"].ToString());
+                         // The sums are parsed from text; a NULL sum counts as zero.
+                         ad.DebitAmount = reader["DEBIT_AMOUNT"] is DBNull ? 0m : decimal.Parse(reader["DEBIT_AMOUNT"].ToString());
+                         ad.CreditAmount = reader["CREDIT_AMOUNT"] is DBNull ? 0m : decimal.Parse(reader["CREDIT_AMOUNT"].ToString());
                          accountData.Add(ad);
                      }
                  }
