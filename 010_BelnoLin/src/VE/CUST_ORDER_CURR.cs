@@ -69,9 +69,10 @@ namespace BelnoLin.VE
                 // insert the system Currency record 
                 sb = new StringBuilder();
                 sb.Append("INSERT INTO CUST_ORDER_CURR (CUST_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE) ");
-                // System currency row; the amount is the order total times the order's current
-                // sell rate, for example 100 × 1.25 = 125, with rates of 1.
-                sb.Append("(SELECT CO.ID CUST_ORDER_ID , SYSTEM_CURRENCY_ID ,TOTAL_AMT_ORDERED * sell_rate AMOUNT, 1 SELL_RATE, 1 BUY_RATE ");
+                // System currency row; the amount is the order total times the sell rate of the
+                // order-currency row inserted above (1 without one), for example 100 × 1.25 = 125,
+                // with rates of 1.
+                sb.Append("(SELECT CO.ID CUST_ORDER_ID , SYSTEM_CURRENCY_ID ,TOTAL_AMT_ORDERED * COALESCE((SELECT MAX(COC.SELL_RATE) FROM CUST_ORDER_CURR COC WHERE COC.CUST_ORDER_ID = CO.ID AND COC.CURRENCY_ID = CO.CURRENCY_ID), 1) AMOUNT, 1 SELL_RATE, 1 BUY_RATE ");
                 sb.Append("FROM CUSTOMER_ORDER CO, APPLICATION_GLOBAL AG ");
                 sb.AppendFormat("WHERE CO.ID = '{0}') ", co.ID.Replace("'", "''"));
 
@@ -82,7 +83,7 @@ namespace BelnoLin.VE
                 sb.Append("INSERT INTO CUST_ORDER_CURR (CUST_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE)  ");
                 // Rows for each tracking currency other than the order's, converted from the
                 // system amount with that currency's buy rate.
-                sb.Append("(SELECT CO.ID CUST_ORDER_ID,CE.CURRENCY_ID , CO.TOTAL_AMT_ORDERED  * CE.BUY_RATE  * CO.SELL_RATE AMOUNT,    CE.SELL_RATE, CE.BUY_RATE  ");
+                sb.Append("(SELECT CO.ID CUST_ORDER_ID,CE.CURRENCY_ID , CO.TOTAL_AMT_ORDERED  * CE.BUY_RATE  * COALESCE((SELECT MAX(COC.SELL_RATE) FROM CUST_ORDER_CURR COC WHERE COC.CUST_ORDER_ID = CO.ID AND COC.CURRENCY_ID = CO.CURRENCY_ID), 1) AMOUNT,    CE.SELL_RATE, CE.BUY_RATE  ");
                 sb.Append("FROM CUSTOMER_ORDER CO ");
                 sb.Append(", CURRENCY_EXCHANGE CE ");
                 sb.Append(",(SELECT MAX(CE1.EFFECTIVE_DATE) EFFECTIVE_DATE, CE1.CURRENCY_ID  ");
