@@ -125,5 +125,84 @@ namespace VE.Tests
 			Assert.Contains("Invalid CURRENCY_ID: XXX", e.Message);
 			Assert.Equal(DataRowState.Added, new CUSTOMER(db).Load("C0007").RowState);
 		}
+
+		// Saves that write other rows too: contacts, document sites, order currency amounts.
+
+		static CUSTOMER NewCustomer(DatabaseConnection db)
+		{
+			Execute(db, "INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, ALPHA_PREFIX, NEXT_NUMBER, LEADING_ZEROS, DECIMAL_PLACES, SITE_ID) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+				"CONTACT", "ID", "K", 1, "Y", 4, "TENANT_CONTACT");
+			CUSTOMER customer = new CUSTOMER(db) { NAME = "With contacts", CURRENCY_ID = "USD" };
+			customer.CustomerEntities = new List<CUSTOMER_ENTITY> { new CUSTOMER_ENTITY(db) { ENTITY_ID = "ENT1" } };
+			return customer;
+		}
+
+		[Fact]
+		public void CustomerWithContactFieldsAndAnAddedContactGetsAPrimaryContact()
+		{
+			DatabaseConnection db = CustomerDatabase("belnolin_ve_contacts");
+			CUSTOMER customer = NewCustomer(db);
+			customer.CONTACT_FIRST_NAME = "Pat";
+			customer.Contacts.Add(new CONTACT(db) { FIRST_NAME = "Lee" });
+			customer.Save();
+
+			CUST_CONTACT link = new CUST_CONTACT(db) { CUSTOMER_ID = customer.ID, PRIMARY_CONTACT = "Y" };
+			Assert.Equal("Pat", new CONTACT(db).Load(link.LoadBy(link).Single().CONTACT_ID).FIRST_NAME);
+		}
+
+		[Fact]
+		public void NewPrimaryContactIsNumberedAfterTheCustomersOtherContacts()
+		{
+			DatabaseConnection db = CustomerDatabase("belnolin_ve_contact_no");
+			CUSTOMER customer = NewCustomer(db);
+			customer.Save();
+			Execute(db, "INSERT INTO CUSTOMER_CONTACT (CUSTOMER_ID, CONTACT_NO, CONTACT_FIRST_NAME) VALUES (@p0, 1, @p1)", customer.ID, "Old");
+
+			CUSTOMER loaded = new CUSTOMER(db).Load(customer.ID);
+			loaded.CONTACT_FIRST_NAME = "New";
+			loaded.Save();
+
+			CUST_CONTACT link = new CUST_CONTACT(db) { CUSTOMER_ID = customer.ID };
+			Assert.Equal(2m, link.LoadBy(link).Single().CONTACT_NO);
+			CUSTOMER_CONTACT first = new CUSTOMER_CONTACT(db) { CUSTOMER_ID = customer.ID, CONTACT_NO = 1 };
+			Assert.Equal("Old", first.LoadBy(first).Single().CONTACT_FIRST_NAME);
+		}
+
+		[Fact]
+		public void DocumentPeggedToASiteLeavesTheOtherSitesAndTheTenant()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase("belnolin_ve_document"));
+			Execute(db, "INSERT INTO SITE (ID) VALUES (@p0)", "S1");
+			Execute(db, "INSERT INTO SITE (ID) VALUES (@p0)", "S2");
+			DOCUMENT document = new DOCUMENT(db) { ID = "DOC1", DOC_FILE_PATH = @"\\files\doc1.pdf" };
+			document.Save();
+
+			document.SITE_ID = "S1";
+			document.Save();
+
+			DOCUMENT_SITE sites = new DOCUMENT_SITE(db) { DOCUMENT_ID = "DOC1" };
+			Assert.Equal(new[] { "S1" }, sites.LoadBy(sites).Select(s => s.SITE_ID));
+		}
+
+		[Fact]
+		public void SavedOrderConvertsItsTotalAtTheRateInForceOnItsDate()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase("belnolin_ve_order_curr"));
+			Execute(db, "UPDATE APPLICATION_GLOBAL SET SYSTEM_CURRENCY_ID = @p0", "USD");
+			new CURRENCY(db) { ID = "USD", NAME = "US Dollar", I_CURR_DIGITS = 2 }.Save();
+			new CURRENCY(db) { ID = "EUR", NAME = "Euro", I_CURR_DIGITS = 2 }.Save();
+			// The order was entered at 1.10; the rate in force on its date is 1.25.
+			Execute(db, "INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, ENTITY_ID, EFFECTIVE_DATE, SELL_RATE, BUY_RATE) VALUES (@p0, @p1, @p2, 1.25, 0.8)", "EUR", "ENT1", new DateTime(2026, 1, 1));
+			Execute(db, "INSERT INTO CUSTOMER_ORDER (ID, CUSTOMER_ID, CURRENCY_ID, ORDER_DATE, TOTAL_AMT_ORDERED, SELL_RATE, BUY_RATE) VALUES (@p0, @p1, @p2, @p3, 100, 1.1, 0.9)",
+				"CO1", "C1", "EUR", new DateTime(2026, 2, 1));
+
+			CUSTOMER_ORDER order = new CUSTOMER_ORDER(db).Load("CO1");
+			order.CUSTOMER_PO_REF = "PO-2";
+			order.Save();
+
+			CUST_ORDER_CURR usd = new CUST_ORDER_CURR(db) { CUST_ORDER_ID = "CO1", CURRENCY_ID = "USD" };
+			Assert.Equal(125m, usd.LoadBy(usd).Single().AMOUNT);
+			Assert.Equal(1.25m, new CUSTOMER_ORDER(db).Load("CO1").SELL_RATE);
+		}
 	}
 }
