@@ -243,7 +243,7 @@ namespace BelnoLin.VE
                         if (VAT_PERCENT == null) VAT_PERCENT = vat.TAX_PERCENT;
                         // The amount is AMOUNT × percent / 100, rounded to 2 places. For example,
                         // 200 × 7.5% gives 15.00.
-                        if (VAT_AMOUNT == null) VAT_AMOUNT = GuptaHelper.VNumberRound(AMOUNT.Value * ((decimal)VAT_PERCENT / 100), 23, 2);
+                        if (VAT_AMOUNT == null) VAT_AMOUNT = GuptaHelper.VNumberRound(AMOUNT.Value * (VAT_PERCENT.GetValueOrDefault() / 100), 23, 2);
 
                         // When the VAT rate has no GL account, the entity's RECV_VAT interface
                         // account is used. The insert fails if that account is not set.
