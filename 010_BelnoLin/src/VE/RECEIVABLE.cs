@@ -242,10 +242,11 @@ namespace BelnoLin.VE {
           PERIOD = terms_inst.PERIOD
         };
         // Only the RECEIVABLE_INST rows are saved inside this loop. The INSTALLMENT header and its
-        // lines are built in memory here and are not saved by this method.
+        // lines are built in memory here and saved after it.
         inst.Lines.Add(instline);
         recinst.Save();
       }
+      inst.Save();
     }
 
     /// <summary>
@@ -344,7 +345,7 @@ namespace BelnoLin.VE {
 
     /// <summary>
     /// Builds an unsaved credit memo (TYPE "M") that mirrors r. The header total and each line
-    /// AMOUNT are negated. QTY, VAT_AMOUNT and DUTY_AMOUNT are copied with their original sign.
+    /// AMOUNT and VAT_AMOUNT are negated. QTY and DUTY_AMOUNT are copied with their original sign.
     /// </summary>
     public static RECEIVABLE CreateCreditMemo(RECEIVABLE r) {
       int Sign = -1;
@@ -376,7 +377,7 @@ namespace BelnoLin.VE {
         retLine.ORIG_COUNTRY_ID = line.ORIG_COUNTRY_ID;
         retLine.PACKLIST_ID = line.PACKLIST_ID;
         retLine.PACKLIST_LINE_NO = line.PACKLIST_LINE_NO;
-        retLine.VAT_AMOUNT = line.VAT_AMOUNT;
+        retLine.VAT_AMOUNT = line.VAT_AMOUNT * Sign;
         retLine.VAT_CATEGORY = line.VAT_CATEGORY;
         retLine.VAT_CODE = line.VAT_CODE;
         retLine.VAT_GL_ACCT_ID = line.VAT_GL_ACCT_ID;
@@ -562,8 +563,8 @@ namespace BelnoLin.VE {
     /// </summary>
     private void SaveDependencies(object sender, DatabaseEventArgs args) {
       int Sign = -1;
-      this.TOTAL_AMOUNT = 0M;
       if (this._ReceivableLines != null) {
+        this.TOTAL_AMOUNT = 0M;
         foreach (RECEIVABLE_LINE line in _ReceivableLines) {
           line.INVOICE_ID = this.INVOICE_ID;
           line.Save();
@@ -575,7 +576,7 @@ namespace BelnoLin.VE {
         // this runs.
         using (IDbCommand cmdrectotal = this.CreateNewCommand) {
           cmdrectotal.CommandText =
-            String.Format(
+            String.Format(System.Globalization.CultureInfo.InvariantCulture,
             "UPDATE RECEIVABLE SET TOTAL_AMOUNT={0} WHERE INVOICE_ID='{1}'",
             this.TOTAL_AMOUNT,
             this.INVOICE_ID.Replace("'", "''"));
