@@ -110,8 +110,8 @@ namespace BelnoLin.VE
 				// Update Invoice Rate
 				StringBuilder sb = new StringBuilder();
 				sb.Append("UPDATE RECEIVABLE ");
-				sb.AppendFormat(" SET SELL_RATE = {0}  ", r.SELL_RATE.Value);
-				sb.AppendFormat(" , BUY_RATE = {0}  ", r.BUY_RATE.Value);
+				sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, " SET SELL_RATE = {0}  ", r.SELL_RATE.Value);
+				sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, " , BUY_RATE = {0}  ", r.BUY_RATE.Value);
 				sb.AppendFormat("WHERE INVOICE_ID = '{0}' ", r.INVOICE_ID.Replace("'", "''"));
 				cmd.CommandText = sb.ToString();
 				cmd.ExecuteNonQuery();
