@@ -817,11 +817,11 @@ ORDER BY LOCATION_ID
                 // update shipper line
                 using (var cmd = Database.CreateNewCommand)
                 {
-                    cmd.CommandText = string.Format(@"
+                    cmd.CommandText = string.Format(System.Globalization.CultureInfo.InvariantCulture, @"
 UPDATE SHIPPER_LINE
 SET CARTON_COUNT = COALESCE(CARTON_COUNT + {0}, {1})
 , PALLET_COUNT = COALESCE(PALLET_COUNT + 1, 1)
-WHERE PACKLIST_ID = '{2}
+WHERE PACKLIST_ID = '{2}'
 AND LINE_NO = {3}
 
 "
@@ -830,6 +830,7 @@ AND LINE_NO = {3}
                         , PACKLIST_ID.Replace("'", "''")
                         , LINE_NO
                     );
+                    cmd.ExecuteNonQuery();
                 }
 
                 // With container tracking on, the cartons are issued out of the line's warehouse
