@@ -421,6 +421,7 @@ public abstract class _ACCOUNT_GROUP : BaseDomainObject
 
 		StringBuilder sqlText = new StringBuilder();
 		sqlText.Append("UPDATE ACCOUNT_GROUP ");
+		sqlText.Append("SET GROUP_ID = GROUP_ID ");
 
 		FieldObjectDefinition fieldObj;
 		if(_GROUP_ID == null) 

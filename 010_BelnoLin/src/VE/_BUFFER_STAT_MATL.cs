@@ -808,6 +808,7 @@ namespace BelnoLin.VE
 
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("UPDATE BUFFER_STAT_MATL ");
+            sbSql.Append("SET BUFFER_STATUS_ID = BUFFER_STATUS_ID ");
             FieldObjectDefinition fod;
             
 			// Rows are identified by all five key columns, with a null key matched by IS NULL

@@ -792,6 +792,7 @@ namespace BelnoLin.VE
             IDbCommand cmd=CreateNewCommand;
             StringBuilder sqlCmd = new StringBuilder();
             sqlCmd.Append("UPDATE CASH_PLAN_ACCOUNT ");
+            sqlCmd.Append("SET CASH_PLAN_ID = CASH_PLAN_ID ");
 
             FieldObjectDefinition field;
  

@@ -522,6 +522,7 @@ namespace BelnoLin.VE
             
 			StringBuilder sbSqlA = new StringBuilder();
 			sbSqlA.Append("UPDATE CUSTOMER_RELATION ");
+			sbSqlA.Append("SET OWNER_CUST_ID = OWNER_CUST_ID ");
 			
 
             FieldObjectDefinition f;

@@ -554,6 +554,7 @@ namespace BelnoLin.VE {
 			StringBuilder sql = new StringBuilder();
 			
             sql.Append("UPDATE CUST_CONT_EML_DOC ");
+            sql.Append("SET CUSTOMER_ID = CUSTOMER_ID ");
 			FieldObjectDefinition field;
 			bool hasWhere;
 			hasWhere = false;

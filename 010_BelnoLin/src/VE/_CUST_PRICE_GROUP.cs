@@ -352,6 +352,7 @@ namespace BelnoLin.VE
             StringBuilder sb = new StringBuilder();
 
             sb.Append("UPDATE CUST_PRICE_GROUP ");
+            sb.Append("SET CODE = CODE ");
 
             BelnoLin.Schema.FieldObjectDefinition propertyDef;
             if (_CODE == null)

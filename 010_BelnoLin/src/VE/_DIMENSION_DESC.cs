@@ -420,6 +420,7 @@ namespace BelnoLin.VE
             
             StringBuilder sqlCommand = new StringBuilder();
             sqlCommand.Append("UPDATE DIMENSION_DESC ");
+            sqlCommand.Append("SET DIMENSION_DESC = DIMENSION_DESC ");
             
             FieldObjectDefinition field;
 

@@ -448,6 +448,7 @@ namespace BelnoLin.VE
 			StringBuilder SQL = new StringBuilder();
 
 			SQL.Append("UPDATE HONORIFIC ");
+			SQL.Append("SET NAME = NAME ");
 
 			FieldObjectDefinition fld;
 

@@ -541,6 +541,7 @@ namespace BelnoLin.VE
             System.Text.StringBuilder _sql = new StringBuilder();
 
             _sql.Append("UPDATE LABEL_GROUP_LINE ");
+            _sql.Append("SET LABEL_GROUP_ID = LABEL_GROUP_ID ");
 
             FieldObjectDefinition _fieldObjectDef;
             Boolean _commaFlg;

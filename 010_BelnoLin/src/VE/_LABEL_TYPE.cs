@@ -392,6 +392,7 @@ namespace BelnoLin.VE {
          StringBuilder sql = new StringBuilder();
 
     sql.Append("UPDATE LABEL_TYPE ");
+    sql.Append("SET ID = ID ");
 
 	FieldObjectDefinition fieldObjectDef;
      if (this._ID == null) {

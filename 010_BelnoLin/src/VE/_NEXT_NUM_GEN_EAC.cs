@@ -466,6 +466,7 @@ namespace BelnoLin.VE
 			IDbCommand dbCommand = CreateNewCommand;
 			StringBuilder SQL = new StringBuilder();
 			SQL.Append("UPDATE NEXT_NUM_GEN_EAC ");
+			SQL.Append("SET PROJECT_ID = PROJECT_ID ");
 
 			FieldObjectDefinition dictField;
 			if (_PROJECT_ID == null)

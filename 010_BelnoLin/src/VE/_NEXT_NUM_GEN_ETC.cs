@@ -511,6 +511,7 @@ namespace BelnoLin.VE
             IDbCommand cmd = CreateNewCommand;
             StringBuilder sqlBuilder = new StringBuilder();
             sqlBuilder.Append("UPDATE NEXT_NUM_GEN_ETC ");
+            sqlBuilder.Append("SET PROJECT_ID = PROJECT_ID ");
             FieldObjectDefinition cfd;
 
             // The row is identified by the same two-key rule as the delete, using IS NULL for null

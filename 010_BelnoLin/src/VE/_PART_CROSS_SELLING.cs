@@ -637,6 +637,7 @@ namespace BelnoLin.VE
 
 			StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE PART_CROSS_SELLING ");
+			sb.Append("SET PART_ID = PART_ID ");
 		
 			FieldObjectDefinition fd; 
 			

@@ -768,6 +768,7 @@ namespace BelnoLin.VE
             StringBuilder sql = new StringBuilder();
 
             sql.Append("UPDATE PHYS_COUNT_LOC ");
+            sql.Append("SET PHYS_COUNT_ID = PHYS_COUNT_ID ");
 
 
             FieldObjectDefinition fieldObj;

@@ -522,6 +522,7 @@ namespace BelnoLin.VE
 
             StringBuilder _sql = new StringBuilder();
             _sql.Append("UPDATE PROJECT_BASELINE ");
+            _sql.Append("SET WORKORDER_BASE_ID = WORKORDER_BASE_ID ");
 
             Schema.FieldObjectDefinition fieldDef;
             if (_WORKORDER_BASE_ID == null)

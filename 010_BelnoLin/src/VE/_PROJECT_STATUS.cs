@@ -429,6 +429,7 @@ namespace BelnoLin.VE
             firstSegment = firstSegment = false;
 
             sqlCmd.Append("UPDATE " + "PROJECT_STATUS" + " ");
+            sqlCmd.Append("SET CODE = CODE ");
             
             if (_CODE == null)
             {

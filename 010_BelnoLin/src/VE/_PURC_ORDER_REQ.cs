@@ -555,6 +555,7 @@ namespace BelnoLin.VE
 
             StringBuilder sqlQuery = new StringBuilder();
             sqlQuery.Append("UPDATE PURC_ORDER_REQ ");
+            sqlQuery.Append("SET PURC_ORD_ID = PURC_ORD_ID ");
             FieldObjectDefinition fieldObj;
             
             // The key filter follows the same null handling as the delete: a null key is matched

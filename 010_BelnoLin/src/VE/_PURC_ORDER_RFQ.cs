@@ -759,6 +759,7 @@ namespace BelnoLin.VE
 			
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE PURC_ORDER_RFQ ");
+			sql.Append("SET PURC_ORD_ID = PURC_ORD_ID ");
 			
 			FieldObjectDefinition field;
 			bool hasWhere = false;

@@ -778,6 +778,7 @@ namespace BelnoLin.VE
             IDbCommand cmd = CreateNewCommand;
             StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE PURC_RFQ_REQ ");
+            sql.Append("SET RFQ_ID = RFQ_ID ");
             FieldObjectDefinition field;
             if (_RFQ_ID == null)
             {

@@ -384,6 +384,7 @@ namespace BelnoLin.VE
 
             StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE SHIPTO_PRICE_GROUP ");
+            sql.Append("SET CODE = CODE ");
 
 			FieldObjectDefinition field;
 

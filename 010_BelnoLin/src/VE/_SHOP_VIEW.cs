@@ -714,6 +714,7 @@ namespace BelnoLin.VE
             System.Text.StringBuilder sb = new System.Text.StringBuilder();   
          
             sb.Append("UPDATE SHOP_VIEW ");
+            sb.Append("SET VIEW_ID = VIEW_ID ");
 
             FieldObjectDefinition fd;
 

@@ -515,6 +515,7 @@ namespace BelnoLin.VE
             IDbCommand dbCmd = CreateNewCommand;
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("UPDATE SLS_TAX_GRP_TAX ");
+            strSQL.Append("SET SALES_TAX_GROUP_ID = SALES_TAX_GROUP_ID ");
             FieldObjectDefinition column;
             // The key conditions follow the same null-to-IS NULL rule as the delete, so both
             // statements target the same rows for a given key pair.

@@ -521,6 +521,7 @@ namespace BelnoLin.VE
             // UPDATE COMMAND
 
             sql.Append("UPDATE SUMMARY_CODE ");
+            sql.Append("SET CODE = CODE ");
 
             FieldObjectDefinition field;
             

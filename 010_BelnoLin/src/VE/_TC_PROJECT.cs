@@ -529,6 +529,7 @@ namespace BelnoLin.VE
             StringBuilder builder = new StringBuilder();
 
             builder.Append("UPDATE TC_PROJECT ");
+            builder.Append("SET TC_ID = TC_ID ");
             FieldObjectDefinition meta;
 
             // The key conditions are built the same way as in _SQLDeleteRow: null parts use IS

@@ -792,6 +792,7 @@ namespace BelnoLin.VE {
             // Setup the SQL Command
             StringBuilder sb = new StringBuilder();
             sb.Append("UPDATE UNP_MNT_STD_REPAIR ");
+            sb.Append("SET EQUIPMENT_TYPE = EQUIPMENT_TYPE ");
             FieldObjectDefinition field;
             Boolean firstParam;
             firstParam = false;

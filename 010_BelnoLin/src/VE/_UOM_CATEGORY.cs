@@ -409,8 +409,7 @@ namespace BelnoLin.VE
 		}
 
 		/// <summary>
-		/// There is no non-key column to set, so no SET clause is built and the statement is UPDATE
-		/// UOM_CATEGORY WHERE ..., which is not valid SQL.
+		/// There is no non-key column to set, so the SET clause assigns the key to itself.
 		/// </summary>
 		public override void _SQLUpdateRow(IDbTransaction tx)
 		{
@@ -422,6 +421,7 @@ namespace BelnoLin.VE
 			
 			//"UOM_CATEGORY" UPDATE
 			aStr.Append("UPDATE UOM_CATEGORY ");
+			aStr.Append("SET CODE = CODE ");
 			
 			FieldObjectDefinition aFieldObject;
 			

@@ -492,6 +492,7 @@ public abstract class _USER_PROFILE : BelnoLin.AllObjects.BaseDomainObject {
 		System.Data.IDbCommand dbcmd = CreateNewCommand;
 		System.Text.StringBuilder sbSQL = new System.Text.StringBuilder();
 		sbSQL.Append("UPDATE USER_PROFILE ");
+		sbSQL.Append("SET USER_ID = USER_ID ");
 
 		BelnoLin.Schema.FieldObjectDefinition fieldDef;
 		bool firstField = false;

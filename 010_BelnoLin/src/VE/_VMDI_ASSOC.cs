@@ -978,6 +978,7 @@ namespace BelnoLin.VE
       
            StringBuilder sb = new StringBuilder();
            sb.Append("UPDATE VMDI_ASSOC ");
+           sb.Append("SET LAYOUT_KEY = LAYOUT_KEY ");
 
            FieldObjectDefinition fld;
                 

@@ -473,6 +473,7 @@ namespace BelnoLin.VE
       // Build the SQL 
       StringBuilder SqlBuilder = new StringBuilder();
       SqlBuilder.Append("UPDATE WORKFLOW_EVENT ");
+      SqlBuilder.Append("SET CREATE_DATE = CREATE_DATE ");
       // Table has a NON-Object Primary keys
     if (_CREATE_DATE == null)
     {
