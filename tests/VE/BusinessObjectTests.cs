@@ -250,5 +250,18 @@ INSERT INTO ACCOUNT_PERIOD (SITE_ID, ACCT_YEAR, ACCT_PERIOD, BEGIN_DATE, END_DAT
 			Assert.Equal(2m, line.PALLET_COUNT);
 			Assert.Equal(3m, line.CARTON_COUNT);
 		}
+
+		[Fact]
+		public void KeyOnlyRowIsSavedAgainWithKeyReEvaluation()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			new CUST_GROUP_RELATION(db) { GROUP_ID = "GRP1", CUSTOMER_ID = "C1" }.Save(true);
+
+			// The pair is stored already, so this save becomes an update of that row.
+			new CUST_GROUP_RELATION(db) { GROUP_ID = "GRP1", CUSTOMER_ID = "C1" }.Save(true);
+
+			CUST_GROUP_RELATION template = new CUST_GROUP_RELATION(db) { GROUP_ID = "GRP1" };
+			Assert.Equal("C1", template.LoadBy(template).Single().CUSTOMER_ID);
+		}
 	}
 }
