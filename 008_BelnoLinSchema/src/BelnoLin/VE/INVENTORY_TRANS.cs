@@ -193,6 +193,7 @@ namespace BelnoLin.VE
             {
                 _Site = value;
                 SITE_ID = value == null ? null : value.ID;
+                _PartSite = null;
                 _PartSiteView = null;
                 _TraceProfile = null;
             }
