@@ -26,46 +26,46 @@ namespace BelnoLin.Schema.Oracle1100 {
                     lock (ret) {
                         if (!retInit) {
                             ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(string), 126, true, 30));
-                            ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(string), 126, true, 30));
-                            ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(string), 119, true, 30));
+                            ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(string), 126, true, 30);
+                            ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(string), 119, true, 30);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, true, 15));
                             // ENTITY_ID sits among the key columns but is not part of the key.
                             ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), 126, false, 5));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, true, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 126, true, 15);
                             ret.Add("ACCT_YEAR", new FieldObjectDefinition("ACCT_YEAR", typeof(decimal), 107, true, 22));
-                            ret.Add("ACCT_YEAR", new FieldObjectDefinition("ACCT_YEAR", typeof(decimal), 107, true, 22));
-                            ret.Add("ACCT_YEAR", new FieldObjectDefinition("ACCT_YEAR", typeof(decimal), 107, true, 22));
+                            ret["ACCT_YEAR"] = new FieldObjectDefinition("ACCT_YEAR", typeof(decimal), 107, true, 22);
+                            ret["ACCT_YEAR"] = new FieldObjectDefinition("ACCT_YEAR", typeof(decimal), 107, true, 22);
                             ret.Add("ACCT_PERIOD", new FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), 107, true, 22));
-                            ret.Add("ACCT_PERIOD", new FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), 107, true, 22));
-                            ret.Add("ACCT_PERIOD", new FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), 107, true, 22));
+                            ret["ACCT_PERIOD"] = new FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), 107, true, 22);
+                            ret["ACCT_PERIOD"] = new FieldObjectDefinition("ACCT_PERIOD", typeof(decimal), 107, true, 22);
                             ret.Add("DEBIT_AMOUNT", new FieldObjectDefinition("DEBIT_AMOUNT", typeof(decimal), 107, false, 22));
-                            ret.Add("DEBIT_AMOUNT", new FieldObjectDefinition("DEBIT_AMOUNT", typeof(decimal), 107, false, 22));
-                            ret.Add("DEBIT_AMOUNT", new FieldObjectDefinition("DEBIT_AMOUNT", typeof(decimal), 107, false, 22));
+                            ret["DEBIT_AMOUNT"] = new FieldObjectDefinition("DEBIT_AMOUNT", typeof(decimal), 107, false, 22);
+                            ret["DEBIT_AMOUNT"] = new FieldObjectDefinition("DEBIT_AMOUNT", typeof(decimal), 107, false, 22);
                             ret.Add("CREDIT_AMOUNT", new FieldObjectDefinition("CREDIT_AMOUNT", typeof(decimal), 107, false, 22));
-                            ret.Add("CREDIT_AMOUNT", new FieldObjectDefinition("CREDIT_AMOUNT", typeof(decimal), 107, false, 22));
-                            ret.Add("CREDIT_AMOUNT", new FieldObjectDefinition("CREDIT_AMOUNT", typeof(decimal), 107, false, 22));
+                            ret["CREDIT_AMOUNT"] = new FieldObjectDefinition("CREDIT_AMOUNT", typeof(decimal), 107, false, 22);
+                            ret["CREDIT_AMOUNT"] = new FieldObjectDefinition("CREDIT_AMOUNT", typeof(decimal), 107, false, 22);
                             // The budget columns sit beside the actual debit and credit amounts,
                             // and all are non-key decimals of length 22.
                             ret.Add("DEBIT_BUDGET", new FieldObjectDefinition("DEBIT_BUDGET", typeof(decimal), 107, false, 22));
-                            ret.Add("DEBIT_BUDGET", new FieldObjectDefinition("DEBIT_BUDGET", typeof(decimal), 107, false, 22));
-                            ret.Add("DEBIT_BUDGET", new FieldObjectDefinition("DEBIT_BUDGET", typeof(decimal), 107, false, 22));
+                            ret["DEBIT_BUDGET"] = new FieldObjectDefinition("DEBIT_BUDGET", typeof(decimal), 107, false, 22);
+                            ret["DEBIT_BUDGET"] = new FieldObjectDefinition("DEBIT_BUDGET", typeof(decimal), 107, false, 22);
                             ret.Add("CREDIT_BUDGET", new FieldObjectDefinition("CREDIT_BUDGET", typeof(decimal), 107, false, 22));
-                            ret.Add("CREDIT_BUDGET", new FieldObjectDefinition("CREDIT_BUDGET", typeof(decimal), 107, false, 22));
-                            ret.Add("CREDIT_BUDGET", new FieldObjectDefinition("CREDIT_BUDGET", typeof(decimal), 107, false, 22));
+                            ret["CREDIT_BUDGET"] = new FieldObjectDefinition("CREDIT_BUDGET", typeof(decimal), 107, false, 22);
+                            ret["CREDIT_BUDGET"] = new FieldObjectDefinition("CREDIT_BUDGET", typeof(decimal), 107, false, 22);
                             ret.Add("FLAG", new FieldObjectDefinition("FLAG", typeof(decimal), 107, false, 22));
-                            ret.Add("FLAG", new FieldObjectDefinition("FLAG", typeof(decimal), 107, false, 22));
-                            ret.Add("FLAG", new FieldObjectDefinition("FLAG", typeof(decimal), 107, false, 22));
+                            ret["FLAG"] = new FieldObjectDefinition("FLAG", typeof(decimal), 107, false, 22);
+                            ret["FLAG"] = new FieldObjectDefinition("FLAG", typeof(decimal), 107, false, 22);
                             ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 119, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, true, 15));
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, true, 15);
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, true, 15);
                             ret.Add("CURR_BALANCE", new FieldObjectDefinition("CURR_BALANCE", typeof(decimal), 107, false, 22));
-                            ret.Add("CURR_BALANCE", new FieldObjectDefinition("CURR_BALANCE", typeof(decimal), 107, false, 22));
-                            ret.Add("CURR_BALANCE", new FieldObjectDefinition("CURR_BALANCE", typeof(decimal), 107, false, 22));
+                            ret["CURR_BALANCE"] = new FieldObjectDefinition("CURR_BALANCE", typeof(decimal), 107, false, 22);
+                            ret["CURR_BALANCE"] = new FieldObjectDefinition("CURR_BALANCE", typeof(decimal), 107, false, 22);
                             // SOA_BAL_SENT is a one-character string flag, unlike FLAG, which is a
                             // decimal.
                             ret.Add("SOA_BAL_SENT", new FieldObjectDefinition("SOA_BAL_SENT", typeof(string), 117, false, 1));
-                            ret.Add("SOA_BAL_SENT", new FieldObjectDefinition("SOA_BAL_SENT", typeof(string), 104, false, 1));
-                            ret.Add("SOA_BAL_SENT", new FieldObjectDefinition("SOA_BAL_SENT", typeof(string), 104, false, 1));
+                            ret["SOA_BAL_SENT"] = new FieldObjectDefinition("SOA_BAL_SENT", typeof(string), 104, false, 1);
+                            ret["SOA_BAL_SENT"] = new FieldObjectDefinition("SOA_BAL_SENT", typeof(string), 104, false, 1);
                             // This is set only after every Add, so the unlocked check passes only
                             // for a full list.
                             retInit = true;

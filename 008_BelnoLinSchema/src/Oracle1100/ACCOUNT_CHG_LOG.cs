@@ -43,23 +43,23 @@ namespace BelnoLin.Schema.Oracle1100
               // the column is part of the key, and the size. TRANSACTION_ID is the only key column
               // in this table.
               ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
-              ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
-              ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
+              ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22);
+              ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22);
               ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 119, false, 30));
-              ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, false, 30));
-              ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, false, 30));
+              ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, false, 30);
+              ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, false, 30);
               ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-              ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-              ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+              ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+              ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
               ret.Add("FROM_TYPE", new FieldObjectDefinition("FROM_TYPE", typeof(System.String), 117, false, 1));
-              ret.Add("FROM_TYPE", new FieldObjectDefinition("FROM_TYPE", typeof(System.String), 104, false, 1));
-              ret.Add("FROM_TYPE", new FieldObjectDefinition("FROM_TYPE", typeof(System.String), 104, false, 1));
+              ret["FROM_TYPE"] = new FieldObjectDefinition("FROM_TYPE", typeof(System.String), 104, false, 1);
+              ret["FROM_TYPE"] = new FieldObjectDefinition("FROM_TYPE", typeof(System.String), 104, false, 1);
               ret.Add("TO_TYPE", new FieldObjectDefinition("TO_TYPE", typeof(System.String), 104, false, 1));
-              ret.Add("TO_TYPE", new FieldObjectDefinition("TO_TYPE", typeof(System.String), 117, false, 1));
-              ret.Add("TO_TYPE", new FieldObjectDefinition("TO_TYPE", typeof(System.String), 104, false, 1));
+              ret["TO_TYPE"] = new FieldObjectDefinition("TO_TYPE", typeof(System.String), 117, false, 1);
+              ret["TO_TYPE"] = new FieldObjectDefinition("TO_TYPE", typeof(System.String), 104, false, 1);
               ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, false, 20));
-              ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, false, 20));
-              ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, false, 20));
+              ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, false, 20);
+              ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, false, 20);
               // Set only after every entry is added, so a reader that sees true has the complete
               // list.
               retInit=true;

@@ -31,29 +31,29 @@ namespace BelnoLin.Schema.Oracle1100
             {
               // ACCOUNT_TYPE and PROFILE_TYPE hold a single character each.
               ret.Add("ACCOUNT_TYPE", new FieldObjectDefinition("ACCOUNT_TYPE", typeof(System.String), 119, true, 1));
-              ret.Add("ACCOUNT_TYPE", new FieldObjectDefinition("ACCOUNT_TYPE", typeof(System.String), 126, true, 1));
-              ret.Add("ACCOUNT_TYPE", new FieldObjectDefinition("ACCOUNT_TYPE", typeof(System.String), 126, true, 1));
+              ret["ACCOUNT_TYPE"] = new FieldObjectDefinition("ACCOUNT_TYPE", typeof(System.String), 126, true, 1);
+              ret["ACCOUNT_TYPE"] = new FieldObjectDefinition("ACCOUNT_TYPE", typeof(System.String), 126, true, 1);
               ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 126, true, 15));
-              ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 126, true, 15));
-              ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 119, true, 15));
+              ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 126, true, 15);
+              ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 119, true, 15);
               // START_ACCOUNT and END_ACCOUNT have the same size as ACCOUNT_ID, 30, so any account
               // id fits in either bound. Neither is part of the key.
               ret.Add("START_ACCOUNT", new FieldObjectDefinition("START_ACCOUNT", typeof(System.String), 119, false, 30));
-              ret.Add("START_ACCOUNT", new FieldObjectDefinition("START_ACCOUNT", typeof(System.String), 126, false, 30));
-              ret.Add("START_ACCOUNT", new FieldObjectDefinition("START_ACCOUNT", typeof(System.String), 126, false, 30));
+              ret["START_ACCOUNT"] = new FieldObjectDefinition("START_ACCOUNT", typeof(System.String), 126, false, 30);
+              ret["START_ACCOUNT"] = new FieldObjectDefinition("START_ACCOUNT", typeof(System.String), 126, false, 30);
               ret.Add("END_ACCOUNT", new FieldObjectDefinition("END_ACCOUNT", typeof(System.String), 126, false, 30));
-              ret.Add("END_ACCOUNT", new FieldObjectDefinition("END_ACCOUNT", typeof(System.String), 126, false, 30));
-              ret.Add("END_ACCOUNT", new FieldObjectDefinition("END_ACCOUNT", typeof(System.String), 119, false, 30));
+              ret["END_ACCOUNT"] = new FieldObjectDefinition("END_ACCOUNT", typeof(System.String), 126, false, 30);
+              ret["END_ACCOUNT"] = new FieldObjectDefinition("END_ACCOUNT", typeof(System.String), 119, false, 30);
               ret.Add("PROFILE_TYPE", new FieldObjectDefinition("PROFILE_TYPE", typeof(System.String), 119, true, 1));
-              ret.Add("PROFILE_TYPE", new FieldObjectDefinition("PROFILE_TYPE", typeof(System.String), 126, true, 1));
-              ret.Add("PROFILE_TYPE", new FieldObjectDefinition("PROFILE_TYPE", typeof(System.String), 126, true, 1));
+              ret["PROFILE_TYPE"] = new FieldObjectDefinition("PROFILE_TYPE", typeof(System.String), 126, true, 1);
+              ret["PROFILE_TYPE"] = new FieldObjectDefinition("PROFILE_TYPE", typeof(System.String), 126, true, 1);
               ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, true, 30));
-              ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, true, 30));
-              ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 119, true, 30));
+              ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 126, true, 30);
+              ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID", typeof(System.String), 119, true, 30);
               // PROFILE_AMOUNT is a Decimal number of size 22 and is not part of the key.
               ret.Add("PROFILE_AMOUNT", new FieldObjectDefinition("PROFILE_AMOUNT", typeof(System.Decimal), 107, false, 22));
-              ret.Add("PROFILE_AMOUNT", new FieldObjectDefinition("PROFILE_AMOUNT", typeof(System.Decimal), 107, false, 22));
-              ret.Add("PROFILE_AMOUNT", new FieldObjectDefinition("PROFILE_AMOUNT", typeof(System.Decimal), 107, false, 22));
+              ret["PROFILE_AMOUNT"] = new FieldObjectDefinition("PROFILE_AMOUNT", typeof(System.Decimal), 107, false, 22);
+              ret["PROFILE_AMOUNT"] = new FieldObjectDefinition("PROFILE_AMOUNT", typeof(System.Decimal), 107, false, 22);
               retInit=true;
             }
           }

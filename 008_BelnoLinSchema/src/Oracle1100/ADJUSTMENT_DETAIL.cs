@@ -64,54 +64,54 @@ namespace BelnoLin.Schema.Oracle1100
 	                        // TRANSACTION_ID, DIST_NO and CURRENCY_ID carry the key flag. Together
 	                        // they identify a row.
 	                        ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));		
-							if (!ret.ContainsKey("TRANSACTION_ID")) ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));		
-							if (!ret.ContainsKey("TRANSACTION_ID")) ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));		
+							if (!ret.ContainsKey("TRANSACTION_ID")) ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);		
+							if (!ret.ContainsKey("TRANSACTION_ID")) ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);		
 	                        ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), 107, true, 22));		
-							if (!ret.ContainsKey("DIST_NO")) ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), 107, true, 22));		
-							if (!ret.ContainsKey("DIST_NO")) ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), 107, true, 22));		
+							if (!ret.ContainsKey("DIST_NO")) ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal), 107, true, 22);		
+							if (!ret.ContainsKey("DIST_NO")) ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal), 107, true, 22);		
 	                        ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30));		
-							if (!ret.ContainsKey("PART_ID")) ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, false, 30));		
-							if (!ret.ContainsKey("PART_ID")) ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30));		
+							if (!ret.ContainsKey("PART_ID")) ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, false, 30);		
+							if (!ret.ContainsKey("PART_ID")) ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30);		
 	                        ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_MATERIAL_COST")) ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_MATERIAL_COST")) ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 107, false, 22));		
+							if (!ret.ContainsKey("ACT_MATERIAL_COST")) ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 107, false, 22);		
+							if (!ret.ContainsKey("ACT_MATERIAL_COST")) ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), 107, false, 22);		
 	                        ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_LABOR_COST")) ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_LABOR_COST")) ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 107, false, 22));		
+							if (!ret.ContainsKey("ACT_LABOR_COST")) ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 107, false, 22);		
+							if (!ret.ContainsKey("ACT_LABOR_COST")) ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), 107, false, 22);		
 	                        ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_BURDEN_COST")) ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_BURDEN_COST")) ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 107, false, 22));		
+							if (!ret.ContainsKey("ACT_BURDEN_COST")) ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 107, false, 22);		
+							if (!ret.ContainsKey("ACT_BURDEN_COST")) ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), 107, false, 22);		
 	                        ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_SERVICE_COST")) ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 107, false, 22));		
-							if (!ret.ContainsKey("ACT_SERVICE_COST")) ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 107, false, 22));		
+							if (!ret.ContainsKey("ACT_SERVICE_COST")) ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 107, false, 22);		
+							if (!ret.ContainsKey("ACT_SERVICE_COST")) ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), 107, false, 22);		
 	                        ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 126, false, 50));		
-							if (!ret.ContainsKey("REFERENCE")) ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 119, false, 50));		
-							if (!ret.ContainsKey("REFERENCE")) ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 126, false, 50));		
+							if (!ret.ContainsKey("REFERENCE")) ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(string), 119, false, 50);		
+							if (!ret.ContainsKey("REFERENCE")) ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(string), 126, false, 50);		
 	                        // CURRENCY_ID is a key column here even though it comes after the
 	                        // non-key cost and reference columns. The position of a column in this
 	                        // list does not decide whether it is a key.
 	                        ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, true, 15));		
-							if (!ret.ContainsKey("CURRENCY_ID")) ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 119, true, 15));		
-							if (!ret.ContainsKey("CURRENCY_ID")) ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, true, 15));		
+							if (!ret.ContainsKey("CURRENCY_ID")) ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), 119, true, 15);		
+							if (!ret.ContainsKey("CURRENCY_ID")) ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, true, 15);		
 	                        // The debit and credit GL account columns each come in material,
 	                        // labor, burden and service variants, and all of them hold strings of
 	                        // size 30.
 	                        ret.Add("DR_MAT_GL_ACCT_ID", new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(string), 126, false, 30));		
-							if (!ret.ContainsKey("DR_MAT_GL_ACCT_ID")) ret.Add("DR_MAT_GL_ACCT_ID", new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(string), 119, false, 30));		
+							if (!ret.ContainsKey("DR_MAT_GL_ACCT_ID")) ret["DR_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(string), 119, false, 30);		
 	                        ret.Add("DR_LAB_GL_ACCT_ID", new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(string), 119, false, 30));		
-							if (!ret.ContainsKey("DR_LAB_GL_ACCT_ID")) ret.Add("DR_LAB_GL_ACCT_ID", new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(string), 126, false, 30));		
+							if (!ret.ContainsKey("DR_LAB_GL_ACCT_ID")) ret["DR_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(string), 126, false, 30);		
 	                        ret.Add("DR_BUR_GL_ACCT_ID", new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(string), 126, false, 30));		
-							if (!ret.ContainsKey("DR_BUR_GL_ACCT_ID")) ret.Add("DR_BUR_GL_ACCT_ID", new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(string), 119, false, 30));		
+							if (!ret.ContainsKey("DR_BUR_GL_ACCT_ID")) ret["DR_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(string), 119, false, 30);		
 	                        ret.Add("DR_SER_GL_ACCT_ID", new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(string), 119, false, 30));		
-							if (!ret.ContainsKey("DR_SER_GL_ACCT_ID")) ret.Add("DR_SER_GL_ACCT_ID", new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(string), 126, false, 30));		
+							if (!ret.ContainsKey("DR_SER_GL_ACCT_ID")) ret["DR_SER_GL_ACCT_ID"] = new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(string), 126, false, 30);		
 	                        ret.Add("CR_MAT_GL_ACCT_ID", new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(string), 126, false, 30));		
-							if (!ret.ContainsKey("CR_MAT_GL_ACCT_ID")) ret.Add("CR_MAT_GL_ACCT_ID", new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(string), 119, false, 30));		
+							if (!ret.ContainsKey("CR_MAT_GL_ACCT_ID")) ret["CR_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(string), 119, false, 30);		
 	                        ret.Add("CR_LAB_GL_ACCT_ID", new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(string), 119, false, 30));		
-							if (!ret.ContainsKey("CR_LAB_GL_ACCT_ID")) ret.Add("CR_LAB_GL_ACCT_ID", new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(string), 126, false, 30));		
+							if (!ret.ContainsKey("CR_LAB_GL_ACCT_ID")) ret["CR_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(string), 126, false, 30);		
 	                        ret.Add("CR_BUR_GL_ACCT_ID", new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(string), 126, false, 30));		
-							if (!ret.ContainsKey("CR_BUR_GL_ACCT_ID")) ret.Add("CR_BUR_GL_ACCT_ID", new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(string), 119, false, 30));		
+							if (!ret.ContainsKey("CR_BUR_GL_ACCT_ID")) ret["CR_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(string), 119, false, 30);		
 	                        ret.Add("CR_SER_GL_ACCT_ID", new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(string), 119, false, 30));		
-							if (!ret.ContainsKey("CR_SER_GL_ACCT_ID")) ret.Add("CR_SER_GL_ACCT_ID", new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(string), 126, false, 30));		
+							if (!ret.ContainsKey("CR_SER_GL_ACCT_ID")) ret["CR_SER_GL_ACCT_ID"] = new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(string), 126, false, 30);		
                             // The flag is set only after every column has been added, so no reader
                             // sees a partly filled list.
                             retInit = true;

@@ -35,20 +35,20 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID",typeof(string),126,true,20));
-                                                           ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID",typeof(string),119,true,20));
-                                                           ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID",typeof(string),126,true,20));
+                                                           ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID",typeof(string),119,true,20);
+                                                           ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID",typeof(string),126,true,20);
                                                            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID",typeof(string),126,true,3));
-                                                           ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID",typeof(string),119,true,3));
-                                                           ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID",typeof(string),126,true,3));
+                                                           ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID",typeof(string),119,true,3);
+                                                           ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID",typeof(string),126,true,3);
                                                            ret.Add("MENU_STRING", new FieldObjectDefinition("MENU_STRING",typeof(string),126,false,20));
-                                                           ret.Add("MENU_STRING", new FieldObjectDefinition("MENU_STRING",typeof(string),119,false,20));
-                                                           ret.Add("MENU_STRING", new FieldObjectDefinition("MENU_STRING",typeof(string),126,false,20));
+                                                           ret["MENU_STRING"] = new FieldObjectDefinition("MENU_STRING",typeof(string),119,false,20);
+                                                           ret["MENU_STRING"] = new FieldObjectDefinition("MENU_STRING",typeof(string),126,false,20);
                                                            ret.Add("ACCELERATOR", new FieldObjectDefinition("ACCELERATOR",typeof(string),104,false,1));
-                                                           ret.Add("ACCELERATOR", new FieldObjectDefinition("ACCELERATOR",typeof(string),117,false,1));
-                                                           ret.Add("ACCELERATOR", new FieldObjectDefinition("ACCELERATOR",typeof(string),104,false,1));
+                                                           ret["ACCELERATOR"] = new FieldObjectDefinition("ACCELERATOR",typeof(string),117,false,1);
+                                                           ret["ACCELERATOR"] = new FieldObjectDefinition("ACCELERATOR",typeof(string),104,false,1);
                                                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO",typeof(decimal),107,false,22));
-                                                           ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO",typeof(decimal),107,false,22));
-                                                           ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO",typeof(decimal),107,false,22));
+                                                           ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO",typeof(decimal),107,false,22);
+                                                           ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO",typeof(decimal),107,false,22);
 
                             // The flag is set only after all entries are added, so the check above
                             // skips filling only once every column is in place.

@@ -33,23 +33,23 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID",typeof(string),126,true,20));
-                                                           ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID",typeof(string),119,true,20));
-                                                           ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID",typeof(string),126,true,20));
+                                                           ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID",typeof(string),119,true,20);
+                                                           ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID",typeof(string),126,true,20);
                                                            // Decimal columns here use size 22, while string
                                                            // columns use their character length, for example 80
                                                            // for PROGRAM_ID.
                                                            ret.Add("GROUP_SEQ_NO", new FieldObjectDefinition("GROUP_SEQ_NO",typeof(decimal),107,true,22));
-                                                           ret.Add("GROUP_SEQ_NO", new FieldObjectDefinition("GROUP_SEQ_NO",typeof(decimal),107,true,22));
-                                                           ret.Add("GROUP_SEQ_NO", new FieldObjectDefinition("GROUP_SEQ_NO",typeof(decimal),107,true,22));
+                                                           ret["GROUP_SEQ_NO"] = new FieldObjectDefinition("GROUP_SEQ_NO",typeof(decimal),107,true,22);
+                                                           ret["GROUP_SEQ_NO"] = new FieldObjectDefinition("GROUP_SEQ_NO",typeof(decimal),107,true,22);
                                                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID",typeof(string),126,true,80));
-                                                           ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID",typeof(string),119,true,80));
-                                                           ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID",typeof(string),126,true,80));
+                                                           ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID",typeof(string),119,true,80);
+                                                           ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID",typeof(string),126,true,80);
                                                            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID",typeof(string),126,true,3));
-                                                           ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID",typeof(string),119,true,3));
-                                                           ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID",typeof(string),126,true,3));
+                                                           ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID",typeof(string),119,true,3);
+                                                           ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID",typeof(string),126,true,3);
                                                            ret.Add("ACCELERATOR", new FieldObjectDefinition("ACCELERATOR",typeof(string),104,false,1));
-                                                           ret.Add("ACCELERATOR", new FieldObjectDefinition("ACCELERATOR",typeof(string),117,false,1));
-                                                           ret.Add("ACCELERATOR", new FieldObjectDefinition("ACCELERATOR",typeof(string),104,false,1));
+                                                           ret["ACCELERATOR"] = new FieldObjectDefinition("ACCELERATOR",typeof(string),117,false,1);
+                                                           ret["ACCELERATOR"] = new FieldObjectDefinition("ACCELERATOR",typeof(string),104,false,1);
 
                             // The flag is set last, after every column has been added.
                             retInit = true;

@@ -32,33 +32,33 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY",typeof(string),117,true,3));
-                                                           ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3));
-                                                           ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3));
+                                                           ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3);
+                                                           ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY",typeof(string),104,true,3);
                                                            ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),104,true,3));
-                                                           ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),104,true,3));
-                                                           ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),117,true,3));
+                                                           ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),104,true,3);
+                                                           ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE",typeof(string),117,true,3);
                                                            // TABLE_NAME and COLUMN_NAME hold names of up to 18
                                                            // characters.
                                                            ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME",typeof(string),119,true,18));
-                                                           ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18));
-                                                           ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18));
+                                                           ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18);
+                                                           ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME",typeof(string),126,true,18);
                                                            ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME",typeof(string),126,true,18));
-                                                           ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME",typeof(string),126,true,18));
-                                                           ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME",typeof(string),119,true,18));
+                                                           ret["COLUMN_NAME"] = new FieldObjectDefinition("COLUMN_NAME",typeof(string),126,true,18);
+                                                           ret["COLUMN_NAME"] = new FieldObjectDefinition("COLUMN_NAME",typeof(string),119,true,18);
                                                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),119,false,8));
-                                                           ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),126,false,8));
-                                                           ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),126,false,8));
+                                                           ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),126,false,8);
+                                                           ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),126,false,8);
                                                            // LENGTH, SCALE and COLNO are decimal with size 22,
                                                            // matching the other numeric columns.
                                                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH",typeof(decimal),107,false,22));
-                                                           ret.Add("LENGTH", new FieldObjectDefinition("LENGTH",typeof(decimal),107,false,22));
-                                                           ret.Add("LENGTH", new FieldObjectDefinition("LENGTH",typeof(decimal),107,false,22));
+                                                           ret["LENGTH"] = new FieldObjectDefinition("LENGTH",typeof(decimal),107,false,22);
+                                                           ret["LENGTH"] = new FieldObjectDefinition("LENGTH",typeof(decimal),107,false,22);
                                                            ret.Add("SCALE", new FieldObjectDefinition("SCALE",typeof(decimal),107,false,22));
-                                                           ret.Add("SCALE", new FieldObjectDefinition("SCALE",typeof(decimal),107,false,22));
-                                                           ret.Add("SCALE", new FieldObjectDefinition("SCALE",typeof(decimal),107,false,22));
+                                                           ret["SCALE"] = new FieldObjectDefinition("SCALE",typeof(decimal),107,false,22);
+                                                           ret["SCALE"] = new FieldObjectDefinition("SCALE",typeof(decimal),107,false,22);
                                                            ret.Add("COLNO", new FieldObjectDefinition("COLNO",typeof(decimal),107,false,22));
-                                                           ret.Add("COLNO", new FieldObjectDefinition("COLNO",typeof(decimal),107,false,22));
-                                                           ret.Add("COLNO", new FieldObjectDefinition("COLNO",typeof(decimal),107,false,22));
+                                                           ret["COLNO"] = new FieldObjectDefinition("COLNO",typeof(decimal),107,false,22);
+                                                           ret["COLNO"] = new FieldObjectDefinition("COLNO",typeof(decimal),107,false,22);
 
                             // The flag is set last, after every column has been added.
                             retInit = true;

@@ -31,35 +31,35 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("KEY", new FieldObjectDefinition("KEY",typeof(string),117,true,3));
-                                                           ret.Add("KEY", new FieldObjectDefinition("KEY",typeof(string),104,true,3));
-                                                           ret.Add("KEY", new FieldObjectDefinition("KEY",typeof(string),104,true,3));
+                                                           ret["KEY"] = new FieldObjectDefinition("KEY",typeof(string),104,true,3);
+                                                           ret["KEY"] = new FieldObjectDefinition("KEY",typeof(string),104,true,3);
                                                            // OUTPUT_TYPE, STYLE and the two delimiter columns
                                                            // each hold a single character, size 1.
                                                            ret.Add("OUTPUT_TYPE", new FieldObjectDefinition("OUTPUT_TYPE",typeof(string),104,false,1));
-                                                           ret.Add("OUTPUT_TYPE", new FieldObjectDefinition("OUTPUT_TYPE",typeof(string),104,false,1));
-                                                           ret.Add("OUTPUT_TYPE", new FieldObjectDefinition("OUTPUT_TYPE",typeof(string),117,false,1));
+                                                           ret["OUTPUT_TYPE"] = new FieldObjectDefinition("OUTPUT_TYPE",typeof(string),104,false,1);
+                                                           ret["OUTPUT_TYPE"] = new FieldObjectDefinition("OUTPUT_TYPE",typeof(string),117,false,1);
                                                            ret.Add("STYLE", new FieldObjectDefinition("STYLE",typeof(string),117,false,1));
-                                                           ret.Add("STYLE", new FieldObjectDefinition("STYLE",typeof(string),104,false,1));
-                                                           ret.Add("STYLE", new FieldObjectDefinition("STYLE",typeof(string),104,false,1));
+                                                           ret["STYLE"] = new FieldObjectDefinition("STYLE",typeof(string),104,false,1);
+                                                           ret["STYLE"] = new FieldObjectDefinition("STYLE",typeof(string),104,false,1);
                                                            ret.Add("FIELD_DELIMITER", new FieldObjectDefinition("FIELD_DELIMITER",typeof(string),104,false,1));
-                                                           ret.Add("FIELD_DELIMITER", new FieldObjectDefinition("FIELD_DELIMITER",typeof(string),104,false,1));
-                                                           ret.Add("FIELD_DELIMITER", new FieldObjectDefinition("FIELD_DELIMITER",typeof(string),117,false,1));
+                                                           ret["FIELD_DELIMITER"] = new FieldObjectDefinition("FIELD_DELIMITER",typeof(string),104,false,1);
+                                                           ret["FIELD_DELIMITER"] = new FieldObjectDefinition("FIELD_DELIMITER",typeof(string),117,false,1);
                                                            ret.Add("RECORD_DELIMITER", new FieldObjectDefinition("RECORD_DELIMITER",typeof(string),117,false,1));
-                                                           ret.Add("RECORD_DELIMITER", new FieldObjectDefinition("RECORD_DELIMITER",typeof(string),104,false,1));
-                                                           ret.Add("RECORD_DELIMITER", new FieldObjectDefinition("RECORD_DELIMITER",typeof(string),104,false,1));
+                                                           ret["RECORD_DELIMITER"] = new FieldObjectDefinition("RECORD_DELIMITER",typeof(string),104,false,1);
+                                                           ret["RECORD_DELIMITER"] = new FieldObjectDefinition("RECORD_DELIMITER",typeof(string),104,false,1);
                                                            // USER_ID has size 20, the same as NAME in
                                                            // APPLICATION_USER.
                                                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(string),126,false,20));
-                                                           ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(string),126,false,20));
-                                                           ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(string),119,false,20));
+                                                           ret["USER_ID"] = new FieldObjectDefinition("USER_ID",typeof(string),126,false,20);
+                                                           ret["USER_ID"] = new FieldObjectDefinition("USER_ID",typeof(string),119,false,20);
                                                            // CREATE_DATE and LAST_RUN_DATE are DateTime with
                                                            // size 7.
                                                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),106,false,7));
-                                                           ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),106,false,7));
-                                                           ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),106,false,7));
+                                                           ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),106,false,7);
+                                                           ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),106,false,7);
                                                            ret.Add("LAST_RUN_DATE", new FieldObjectDefinition("LAST_RUN_DATE",typeof(DateTime),106,false,7));
-                                                           ret.Add("LAST_RUN_DATE", new FieldObjectDefinition("LAST_RUN_DATE",typeof(DateTime),106,false,7));
-                                                           ret.Add("LAST_RUN_DATE", new FieldObjectDefinition("LAST_RUN_DATE",typeof(DateTime),106,false,7));
+                                                           ret["LAST_RUN_DATE"] = new FieldObjectDefinition("LAST_RUN_DATE",typeof(DateTime),106,false,7);
+                                                           ret["LAST_RUN_DATE"] = new FieldObjectDefinition("LAST_RUN_DATE",typeof(DateTime),106,false,7);
 
                             // The flag is set only once all columns are present.
                             retInit = true;

@@ -42,31 +42,31 @@ namespace BelnoLin.Schema.Oracle1100
 							// BANK_ACCOUNT_ID, ADJUSTMENT_ID and LINE_NO form the key. The
 							// remaining columns are non-key.
 							ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(System.String), 126, true, 15));
-							ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(System.String), 126, true, 15));
-							ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(System.String), 119, true, 15));
+							ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(System.String), 126, true, 15);
+							ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(System.String), 119, true, 15);
 							ret.Add("ADJUSTMENT_ID", new FieldObjectDefinition("ADJUSTMENT_ID", typeof(System.String), 119, true, 15));
-							ret.Add("ADJUSTMENT_ID", new FieldObjectDefinition("ADJUSTMENT_ID", typeof(System.String), 126, true, 15));
-							ret.Add("ADJUSTMENT_ID", new FieldObjectDefinition("ADJUSTMENT_ID", typeof(System.String), 126, true, 15));
+							ret["ADJUSTMENT_ID"] = new FieldObjectDefinition("ADJUSTMENT_ID", typeof(System.String), 126, true, 15);
+							ret["ADJUSTMENT_ID"] = new FieldObjectDefinition("ADJUSTMENT_ID", typeof(System.String), 126, true, 15);
 							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
 							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 119, false, 30));
-							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30));
-							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30));
+							ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30);
+							ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30);
 							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22));
-							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22));
-							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22));
+							ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22);
+							ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22);
 							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 119, false, 80));
-							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 80));
-							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 80));
+							ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 80);
+							ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 80);
 							ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(System.String), 126, false, 15));
-							ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(System.String), 119, false, 15));
+							ret["USER_DIMENSION_1"] = new FieldObjectDefinition("USER_DIMENSION_1", typeof(System.String), 119, false, 15);
 							ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(System.String), 119, false, 15));
-							ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(System.String), 126, false, 15));
+							ret["USER_DIMENSION_2"] = new FieldObjectDefinition("USER_DIMENSION_2", typeof(System.String), 126, false, 15);
 							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), 126, false, 15));
-							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), 119, false, 15));
+							ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), 119, false, 15);
 							ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE", typeof(System.String), 119, false, 15));
-							ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE", typeof(System.String), 126, false, 15));
+							ret["PRODUCT_CODE"] = new FieldObjectDefinition("PRODUCT_CODE", typeof(System.String), 126, false, 15);
 						
 							// This is set last so the fast path never sees a partial list.
 							retInit = true;

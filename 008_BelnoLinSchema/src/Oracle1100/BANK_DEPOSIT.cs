@@ -44,26 +44,26 @@ public class BANK_DEPOSIT: iTableObjectSchema
           if(!retInit)
           {
             ret.Add("BANK_ACCOUNT_ID",new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),119,true,15));
-            ret.Add("BANK_ACCOUNT_ID",new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),126,true,15));
-            ret.Add("BANK_ACCOUNT_ID",new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),126,true,15));
+            ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),126,true,15);
+            ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),126,true,15);
             ret.Add("DEPOSIT_ID",new FieldObjectDefinition("DEPOSIT_ID",typeof(string),126,true,15));
-            ret.Add("DEPOSIT_ID",new FieldObjectDefinition("DEPOSIT_ID",typeof(string),126,true,15));
-            ret.Add("DEPOSIT_ID",new FieldObjectDefinition("DEPOSIT_ID",typeof(string),119,true,15));
+            ret["DEPOSIT_ID"] = new FieldObjectDefinition("DEPOSIT_ID",typeof(string),126,true,15);
+            ret["DEPOSIT_ID"] = new FieldObjectDefinition("DEPOSIT_ID",typeof(string),119,true,15);
             ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,40));
-            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,40));
-            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,40));
+            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,40);
+            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,40);
             ret.Add("DEPOSIT_DATE",new FieldObjectDefinition("DEPOSIT_DATE",typeof(System.DateTime),106,false,7));
-            ret.Add("DEPOSIT_DATE",new FieldObjectDefinition("DEPOSIT_DATE",typeof(System.DateTime),106,false,7));
-            ret.Add("DEPOSIT_DATE",new FieldObjectDefinition("DEPOSIT_DATE",typeof(System.DateTime),106,false,7));
+            ret["DEPOSIT_DATE"] = new FieldObjectDefinition("DEPOSIT_DATE",typeof(System.DateTime),106,false,7);
+            ret["DEPOSIT_DATE"] = new FieldObjectDefinition("DEPOSIT_DATE",typeof(System.DateTime),106,false,7);
             ret.Add("AMOUNT",new FieldObjectDefinition("AMOUNT",typeof(decimal),107,false,22));
-            ret.Add("AMOUNT",new FieldObjectDefinition("AMOUNT",typeof(decimal),107,false,22));
-            ret.Add("AMOUNT",new FieldObjectDefinition("AMOUNT",typeof(decimal),107,false,22));
+            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT",typeof(decimal),107,false,22);
+            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT",typeof(decimal),107,false,22);
             ret.Add("CLEARED",new FieldObjectDefinition("CLEARED",typeof(string),104,false,1));
-            ret.Add("CLEARED",new FieldObjectDefinition("CLEARED",typeof(string),104,false,1));
-            ret.Add("CLEARED",new FieldObjectDefinition("CLEARED",typeof(string),117,false,1));
+            ret["CLEARED"] = new FieldObjectDefinition("CLEARED",typeof(string),104,false,1);
+            ret["CLEARED"] = new FieldObjectDefinition("CLEARED",typeof(string),117,false,1);
             ret.Add("CLEARED_DATE",new FieldObjectDefinition("CLEARED_DATE",typeof(System.DateTime),106,false,7));
-            ret.Add("CLEARED_DATE",new FieldObjectDefinition("CLEARED_DATE",typeof(System.DateTime),106,false,7));
-            ret.Add("CLEARED_DATE",new FieldObjectDefinition("CLEARED_DATE",typeof(System.DateTime),106,false,7));
+            ret["CLEARED_DATE"] = new FieldObjectDefinition("CLEARED_DATE",typeof(System.DateTime),106,false,7);
+            ret["CLEARED_DATE"] = new FieldObjectDefinition("CLEARED_DATE",typeof(System.DateTime),106,false,7);
             // Set only after every field has been added, so that threads skipping the lock never
             // see a partly filled list.
             retInit = true;

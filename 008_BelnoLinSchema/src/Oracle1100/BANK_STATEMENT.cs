@@ -41,17 +41,17 @@ public class BANK_STATEMENT: iTableObjectSchema
           if(!retInit)
           {
             ret.Add("BANK_ACCOUNT_ID",new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),126,true,15));
-            ret.Add("BANK_ACCOUNT_ID",new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),126,true,15));
-            ret.Add("BANK_ACCOUNT_ID",new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),119,true,15));
+            ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),126,true,15);
+            ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID",typeof(string),119,true,15);
             ret.Add("STATEMENT_DATE",new FieldObjectDefinition("STATEMENT_DATE",typeof(System.DateTime),106,true,7));
-            ret.Add("STATEMENT_DATE",new FieldObjectDefinition("STATEMENT_DATE",typeof(System.DateTime),106,true,7));
-            ret.Add("STATEMENT_DATE",new FieldObjectDefinition("STATEMENT_DATE",typeof(System.DateTime),106,true,7));
+            ret["STATEMENT_DATE"] = new FieldObjectDefinition("STATEMENT_DATE",typeof(System.DateTime),106,true,7);
+            ret["STATEMENT_DATE"] = new FieldObjectDefinition("STATEMENT_DATE",typeof(System.DateTime),106,true,7);
             ret.Add("STARTING_BALANCE",new FieldObjectDefinition("STARTING_BALANCE",typeof(decimal),107,false,22));
-            ret.Add("STARTING_BALANCE",new FieldObjectDefinition("STARTING_BALANCE",typeof(decimal),107,false,22));
-            ret.Add("STARTING_BALANCE",new FieldObjectDefinition("STARTING_BALANCE",typeof(decimal),107,false,22));
+            ret["STARTING_BALANCE"] = new FieldObjectDefinition("STARTING_BALANCE",typeof(decimal),107,false,22);
+            ret["STARTING_BALANCE"] = new FieldObjectDefinition("STARTING_BALANCE",typeof(decimal),107,false,22);
             ret.Add("ENDING_BALANCE",new FieldObjectDefinition("ENDING_BALANCE",typeof(decimal),107,false,22));
-            ret.Add("ENDING_BALANCE",new FieldObjectDefinition("ENDING_BALANCE",typeof(decimal),107,false,22));
-            ret.Add("ENDING_BALANCE",new FieldObjectDefinition("ENDING_BALANCE",typeof(decimal),107,false,22));
+            ret["ENDING_BALANCE"] = new FieldObjectDefinition("ENDING_BALANCE",typeof(decimal),107,false,22);
+            ret["ENDING_BALANCE"] = new FieldObjectDefinition("ENDING_BALANCE",typeof(decimal),107,false,22);
             // Must stay after the Adds so that unlocked readers see a complete list.
             retInit = true;
           }

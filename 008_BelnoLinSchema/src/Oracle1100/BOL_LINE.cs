@@ -56,58 +56,58 @@ namespace BelnoLin.Schema.Oracle1100 {
 						if (!retInit) {
 							// BOL_ID
 							ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), 126, true, 20));
-							ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), 119, true, 20));
-							ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), 126, true, 20));
+							ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(string), 119, true, 20);
+							ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(string), 126, true, 20);
 
 							// NMFC_CODE_ID
 							ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(string), 126, true, 15));
-							ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(string), 119, true, 15));
-							ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(string), 126, true, 15));
+							ret["NMFC_CODE_ID"] = new FieldObjectDefinition("NMFC_CODE_ID", typeof(string), 119, true, 15);
+							ret["NMFC_CODE_ID"] = new FieldObjectDefinition("NMFC_CODE_ID", typeof(string), 126, true, 15);
 
 							// CARTON_COUNT
 							ret.Add("CARTON_COUNT", new FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 107, false, 22));
-							ret.Add("CARTON_COUNT", new FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 107, false, 22));
-							ret.Add("CARTON_COUNT", new FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 107, false, 22));
+							ret["CARTON_COUNT"] = new FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 107, false, 22);
+							ret["CARTON_COUNT"] = new FieldObjectDefinition("CARTON_COUNT", typeof(decimal), 107, false, 22);
 
 							// PACKAGE_TYPE
 							ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 126, true, 5));
-							ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 119, true, 5));
-							ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 126, true, 5));
+							ret["PACKAGE_TYPE"] = new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 119, true, 5);
+							ret["PACKAGE_TYPE"] = new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 126, true, 5);
 
 							// SHIPPING_WEIGHT
 							ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 107, false, 22));
-							ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 107, false, 22));
-							ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 107, false, 22));
+							ret["SHIPPING_WEIGHT"] = new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 107, false, 22);
+							ret["SHIPPING_WEIGHT"] = new FieldObjectDefinition("SHIPPING_WEIGHT", typeof(decimal), 107, false, 22);
 
 							// WEIGHT_UM
 							ret.Add("WEIGHT_UM", new FieldObjectDefinition("WEIGHT_UM", typeof(string), 126, false, 15));
-							ret.Add("WEIGHT_UM", new FieldObjectDefinition("WEIGHT_UM", typeof(string), 119, false, 15));
-							ret.Add("WEIGHT_UM", new FieldObjectDefinition("WEIGHT_UM", typeof(string), 126, false, 15));
+							ret["WEIGHT_UM"] = new FieldObjectDefinition("WEIGHT_UM", typeof(string), 119, false, 15);
+							ret["WEIGHT_UM"] = new FieldObjectDefinition("WEIGHT_UM", typeof(string), 126, false, 15);
 
 							// TRUCK_LOAD
 							ret.Add("TRUCK_LOAD", new FieldObjectDefinition("TRUCK_LOAD", typeof(string), 104, false, 1));
-							ret.Add("TRUCK_LOAD", new FieldObjectDefinition("TRUCK_LOAD", typeof(string), 117, false, 1));
-							ret.Add("TRUCK_LOAD", new FieldObjectDefinition("TRUCK_LOAD", typeof(string), 104, false, 1));
+							ret["TRUCK_LOAD"] = new FieldObjectDefinition("TRUCK_LOAD", typeof(string), 117, false, 1);
+							ret["TRUCK_LOAD"] = new FieldObjectDefinition("TRUCK_LOAD", typeof(string), 104, false, 1);
 
 							// PALLET_COUNT
 							ret.Add("PALLET_COUNT", new FieldObjectDefinition("PALLET_COUNT", typeof(decimal), 107, false, 22));
-							ret.Add("PALLET_COUNT", new FieldObjectDefinition("PALLET_COUNT", typeof(decimal), 107, false, 22));
-							ret.Add("PALLET_COUNT", new FieldObjectDefinition("PALLET_COUNT", typeof(decimal), 107, false, 22));
+							ret["PALLET_COUNT"] = new FieldObjectDefinition("PALLET_COUNT", typeof(decimal), 107, false, 22);
+							ret["PALLET_COUNT"] = new FieldObjectDefinition("PALLET_COUNT", typeof(decimal), 107, false, 22);
 
 							// SHIP_DIMENSIONS
 							ret.Add("SHIP_DIMENSIONS", new FieldObjectDefinition("SHIP_DIMENSIONS", typeof(string), 126, false, 50));
-							ret.Add("SHIP_DIMENSIONS", new FieldObjectDefinition("SHIP_DIMENSIONS", typeof(string), 119, false, 50));
-							ret.Add("SHIP_DIMENSIONS", new FieldObjectDefinition("SHIP_DIMENSIONS", typeof(string), 126, false, 50));
+							ret["SHIP_DIMENSIONS"] = new FieldObjectDefinition("SHIP_DIMENSIONS", typeof(string), 119, false, 50);
+							ret["SHIP_DIMENSIONS"] = new FieldObjectDefinition("SHIP_DIMENSIONS", typeof(string), 126, false, 50);
 
 							// NET_SHIP_WEIGHT
 							ret.Add("NET_SHIP_WEIGHT", new FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(decimal), 107, false, 22));
-							ret.Add("NET_SHIP_WEIGHT", new FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(decimal), 107, false, 22));
-							ret.Add("NET_SHIP_WEIGHT", new FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(decimal), 107, false, 22));
+							ret["NET_SHIP_WEIGHT"] = new FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(decimal), 107, false, 22);
+							ret["NET_SHIP_WEIGHT"] = new FieldObjectDefinition("NET_SHIP_WEIGHT", typeof(decimal), 107, false, 22);
 
 							// TARE_WEIGHT
 							ret.Add("TARE_WEIGHT", new FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 107, false, 22));
-							ret.Add("TARE_WEIGHT", new FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 107, false, 22));
-							ret.Add("TARE_WEIGHT", new FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 107, false, 22));
+							ret["TARE_WEIGHT"] = new FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 107, false, 22);
+							ret["TARE_WEIGHT"] = new FieldObjectDefinition("TARE_WEIGHT", typeof(decimal), 107, false, 22);
 
 							// This is set only after every column is added, so the list is
 							// complete whenever the flag reads true.

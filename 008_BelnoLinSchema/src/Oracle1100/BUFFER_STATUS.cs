@@ -44,29 +44,29 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22));
-ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22));
-ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22));
+ret["ID"] = new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22);
+ret["ID"] = new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22);
 ret.Add("BUFFER_ID", new FieldObjectDefinition("BUFFER_ID", typeof(decimal), 107, false, 22));
-ret.Add("BUFFER_ID", new FieldObjectDefinition("BUFFER_ID", typeof(decimal), 107, false, 22));
-ret.Add("BUFFER_ID", new FieldObjectDefinition("BUFFER_ID", typeof(decimal), 107, false, 22));
+ret["BUFFER_ID"] = new FieldObjectDefinition("BUFFER_ID", typeof(decimal), 107, false, 22);
+ret["BUFFER_ID"] = new FieldObjectDefinition("BUFFER_ID", typeof(decimal), 107, false, 22);
 ret.Add("STATUS_DATE", new FieldObjectDefinition("STATUS_DATE", typeof(DateTime), 106, false, 7));
-ret.Add("STATUS_DATE", new FieldObjectDefinition("STATUS_DATE", typeof(DateTime), 106, false, 7));
-ret.Add("STATUS_DATE", new FieldObjectDefinition("STATUS_DATE", typeof(DateTime), 106, false, 7));
+ret["STATUS_DATE"] = new FieldObjectDefinition("STATUS_DATE", typeof(DateTime), 106, false, 7);
+ret["STATUS_DATE"] = new FieldObjectDefinition("STATUS_DATE", typeof(DateTime), 106, false, 7);
 ret.Add("BUFFER_STATUS", new FieldObjectDefinition("BUFFER_STATUS", typeof(decimal), 107, false, 22));
-ret.Add("BUFFER_STATUS", new FieldObjectDefinition("BUFFER_STATUS", typeof(decimal), 107, false, 22));
-ret.Add("BUFFER_STATUS", new FieldObjectDefinition("BUFFER_STATUS", typeof(decimal), 107, false, 22));
+ret["BUFFER_STATUS"] = new FieldObjectDefinition("BUFFER_STATUS", typeof(decimal), 107, false, 22);
+ret["BUFFER_STATUS"] = new FieldObjectDefinition("BUFFER_STATUS", typeof(decimal), 107, false, 22);
 ret.Add("PROBLEM_CLASS", new FieldObjectDefinition("PROBLEM_CLASS", typeof(string), 126, false, 15));
-ret.Add("PROBLEM_CLASS", new FieldObjectDefinition("PROBLEM_CLASS", typeof(string), 126, false, 15));
-ret.Add("PROBLEM_CLASS", new FieldObjectDefinition("PROBLEM_CLASS", typeof(string), 119, false, 15));
+ret["PROBLEM_CLASS"] = new FieldObjectDefinition("PROBLEM_CLASS", typeof(string), 126, false, 15);
+ret["PROBLEM_CLASS"] = new FieldObjectDefinition("PROBLEM_CLASS", typeof(string), 119, false, 15);
 ret.Add("PROBLEM_DESCR", new FieldObjectDefinition("PROBLEM_DESCR", typeof(byte[]), 102, false, 0));
-ret.Add("PROBLEM_DESCR", new FieldObjectDefinition("PROBLEM_DESCR", typeof(byte[]), 105, false, 4000));
-ret.Add("PROBLEM_DESCR", new FieldObjectDefinition("PROBLEM_DESCR", typeof(byte[]), 105, false, 4000));
+ret["PROBLEM_DESCR"] = new FieldObjectDefinition("PROBLEM_DESCR", typeof(byte[]), 105, false, 4000);
+ret["PROBLEM_DESCR"] = new FieldObjectDefinition("PROBLEM_DESCR", typeof(byte[]), 105, false, 4000);
 ret.Add("EMERGENCY_ZONE", new FieldObjectDefinition("EMERGENCY_ZONE", typeof(decimal), 107, false, 22));
-ret.Add("EMERGENCY_ZONE", new FieldObjectDefinition("EMERGENCY_ZONE", typeof(decimal), 107, false, 22));
-ret.Add("EMERGENCY_ZONE", new FieldObjectDefinition("EMERGENCY_ZONE", typeof(decimal), 107, false, 22));
+ret["EMERGENCY_ZONE"] = new FieldObjectDefinition("EMERGENCY_ZONE", typeof(decimal), 107, false, 22);
+ret["EMERGENCY_ZONE"] = new FieldObjectDefinition("EMERGENCY_ZONE", typeof(decimal), 107, false, 22);
 ret.Add("YELLOW_ZONE", new FieldObjectDefinition("YELLOW_ZONE", typeof(decimal), 107, false, 22));
-ret.Add("YELLOW_ZONE", new FieldObjectDefinition("YELLOW_ZONE", typeof(decimal), 107, false, 22));
-ret.Add("YELLOW_ZONE", new FieldObjectDefinition("YELLOW_ZONE", typeof(decimal), 107, false, 22));
+ret["YELLOW_ZONE"] = new FieldObjectDefinition("YELLOW_ZONE", typeof(decimal), 107, false, 22);
+ret["YELLOW_ZONE"] = new FieldObjectDefinition("YELLOW_ZONE", typeof(decimal), 107, false, 22);
 							// Set last; if an Add throws before this line, the flag stays false.
 							retInit = true;
 						}

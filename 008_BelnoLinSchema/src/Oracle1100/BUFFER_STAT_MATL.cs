@@ -43,20 +43,20 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 ret.Add("BUFFER_STATUS_ID", new FieldObjectDefinition("BUFFER_STATUS_ID", typeof(decimal), 107, true, 22));
-ret.Add("BUFFER_STATUS_ID", new FieldObjectDefinition("BUFFER_STATUS_ID", typeof(decimal), 107, true, 22));
-ret.Add("BUFFER_STATUS_ID", new FieldObjectDefinition("BUFFER_STATUS_ID", typeof(decimal), 107, true, 22));
+ret["BUFFER_STATUS_ID"] = new FieldObjectDefinition("BUFFER_STATUS_ID", typeof(decimal), 107, true, 22);
+ret["BUFFER_STATUS_ID"] = new FieldObjectDefinition("BUFFER_STATUS_ID", typeof(decimal), 107, true, 22);
 ret.Add("SUPPLY_TYPE", new FieldObjectDefinition("SUPPLY_TYPE", typeof(string), 119, true, 2));
-ret.Add("SUPPLY_TYPE", new FieldObjectDefinition("SUPPLY_TYPE", typeof(string), 126, true, 2));
-ret.Add("SUPPLY_TYPE", new FieldObjectDefinition("SUPPLY_TYPE", typeof(string), 126, true, 2));
+ret["SUPPLY_TYPE"] = new FieldObjectDefinition("SUPPLY_TYPE", typeof(string), 126, true, 2);
+ret["SUPPLY_TYPE"] = new FieldObjectDefinition("SUPPLY_TYPE", typeof(string), 126, true, 2);
 ret.Add("SUPPLY_BASE_ID", new FieldObjectDefinition("SUPPLY_BASE_ID", typeof(string), 126, true, 30));
-ret.Add("SUPPLY_BASE_ID", new FieldObjectDefinition("SUPPLY_BASE_ID", typeof(string), 126, true, 30));
-ret.Add("SUPPLY_BASE_ID", new FieldObjectDefinition("SUPPLY_BASE_ID", typeof(string), 119, true, 30));
+ret["SUPPLY_BASE_ID"] = new FieldObjectDefinition("SUPPLY_BASE_ID", typeof(string), 126, true, 30);
+ret["SUPPLY_BASE_ID"] = new FieldObjectDefinition("SUPPLY_BASE_ID", typeof(string), 119, true, 30);
 ret.Add("SUPPLY_SEQ_NO", new FieldObjectDefinition("SUPPLY_SEQ_NO", typeof(decimal), 107, true, 22));
-ret.Add("SUPPLY_SEQ_NO", new FieldObjectDefinition("SUPPLY_SEQ_NO", typeof(decimal), 107, true, 22));
-ret.Add("SUPPLY_SEQ_NO", new FieldObjectDefinition("SUPPLY_SEQ_NO", typeof(decimal), 107, true, 22));
+ret["SUPPLY_SEQ_NO"] = new FieldObjectDefinition("SUPPLY_SEQ_NO", typeof(decimal), 107, true, 22);
+ret["SUPPLY_SEQ_NO"] = new FieldObjectDefinition("SUPPLY_SEQ_NO", typeof(decimal), 107, true, 22);
 ret.Add("SUPPLY_NO", new FieldObjectDefinition("SUPPLY_NO", typeof(decimal), 107, true, 22));
-ret.Add("SUPPLY_NO", new FieldObjectDefinition("SUPPLY_NO", typeof(decimal), 107, true, 22));
-ret.Add("SUPPLY_NO", new FieldObjectDefinition("SUPPLY_NO", typeof(decimal), 107, true, 22));
+ret["SUPPLY_NO"] = new FieldObjectDefinition("SUPPLY_NO", typeof(decimal), 107, true, 22);
+ret["SUPPLY_NO"] = new FieldObjectDefinition("SUPPLY_NO", typeof(decimal), 107, true, 22);
 							// Reached only when every Add has returned.
 							retInit = true;
 						}

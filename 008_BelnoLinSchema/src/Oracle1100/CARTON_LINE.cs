@@ -45,17 +45,17 @@ namespace BelnoLin.Schema.Oracle1100
                             ret.Add("CARTON_ID", new FieldObjectDefinition("CARTON_ID", typeof(string), 126, true, 30));
                             // CARTON_ID and LINE_NO are both flagged as key, so a row is
                             // identified by the pair of them.
-                            ret.Add("CARTON_ID", new FieldObjectDefinition("CARTON_ID", typeof(string), 126, true, 30));
-                            ret.Add("CARTON_ID", new FieldObjectDefinition("CARTON_ID", typeof(string), 119, true, 30));
+                            ret["CARTON_ID"] = new FieldObjectDefinition("CARTON_ID", typeof(string), 126, true, 30);
+                            ret["CARTON_ID"] = new FieldObjectDefinition("CARTON_ID", typeof(string), 119, true, 30);
                             ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, false, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, false, 30);
                             ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
 
                             //end
                             retInit = true;

@@ -52,52 +52,52 @@ namespace BelnoLin.Schema.Oracle1100
                             // columns are flagged true here and for CONTROL_NO, DIST_NO, ENTRY_NO
                             // and CURRENCY_ID; every other column is false.
                             ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", Type.GetType("System.String"), 119, true, 15));
-		ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", Type.GetType("System.String"), 126, true, 15));
-		ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", Type.GetType("System.String"), 126, true, 15));
+		ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID", Type.GetType("System.String"), 126, true, 15);
+		ret["BANK_ACCOUNT_ID"] = new FieldObjectDefinition("BANK_ACCOUNT_ID", Type.GetType("System.String"), 126, true, 15);
 		// Decimal columns use size 22, the maximum byte length of an Oracle NUMBER, not a count of
 		// digits.
 		ret.Add("CONTROL_NO", new FieldObjectDefinition("CONTROL_NO", Type.GetType("System.Decimal"), 107, true, 22));
-		ret.Add("CONTROL_NO", new FieldObjectDefinition("CONTROL_NO", Type.GetType("System.Decimal"), 107, true, 22));
-		ret.Add("CONTROL_NO", new FieldObjectDefinition("CONTROL_NO", Type.GetType("System.Decimal"), 107, true, 22));
+		ret["CONTROL_NO"] = new FieldObjectDefinition("CONTROL_NO", Type.GetType("System.Decimal"), 107, true, 22);
+		ret["CONTROL_NO"] = new FieldObjectDefinition("CONTROL_NO", Type.GetType("System.Decimal"), 107, true, 22);
 		ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", Type.GetType("System.Decimal"), 107, true, 22));
-		ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", Type.GetType("System.Decimal"), 107, true, 22));
-		ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", Type.GetType("System.Decimal"), 107, true, 22));
+		ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", Type.GetType("System.Decimal"), 107, true, 22);
+		ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", Type.GetType("System.Decimal"), 107, true, 22);
 		ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", Type.GetType("System.Decimal"), 107, true, 22));
-		ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", Type.GetType("System.Decimal"), 107, true, 22));
-		ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", Type.GetType("System.Decimal"), 107, true, 22));
+		ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", Type.GetType("System.Decimal"), 107, true, 22);
+		ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", Type.GetType("System.Decimal"), 107, true, 22);
 		ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", Type.GetType("System.Decimal"), 107, false, 22));
-		ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", Type.GetType("System.Decimal"), 107, false, 22));
-		ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", Type.GetType("System.Decimal"), 107, false, 22));
+		ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", Type.GetType("System.Decimal"), 107, false, 22);
+		ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", Type.GetType("System.Decimal"), 107, false, 22);
 		// The string sizes are column widths, so a value written back longer than this
 		// one-character or two-character limit will not fit the column.
 		ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", Type.GetType("System.String"), 104, false, 2));
-		ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", Type.GetType("System.String"), 104, false, 2));
-		ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", Type.GetType("System.String"), 117, false, 2));
+		ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE", Type.GetType("System.String"), 104, false, 2);
+		ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE", Type.GetType("System.String"), 117, false, 2);
 		ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", Type.GetType("System.String"), 119, false, 30));
-		ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", Type.GetType("System.String"), 126, false, 30));
-		ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", Type.GetType("System.String"), 126, false, 30));
+		ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", Type.GetType("System.String"), 126, false, 30);
+		ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", Type.GetType("System.String"), 126, false, 30);
 		// DateTime columns use size 7, the fixed byte length of an Oracle DATE.
 		ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", Type.GetType("System.DateTime"), 106, false, 7));
-		ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", Type.GetType("System.DateTime"), 106, false, 7));
-		ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", Type.GetType("System.DateTime"), 106, false, 7));
+		ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", Type.GetType("System.DateTime"), 106, false, 7);
+		ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", Type.GetType("System.DateTime"), 106, false, 7);
 		ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", Type.GetType("System.String"), 117, false, 1));
-		ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", Type.GetType("System.String"), 104, false, 1));
-		ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", Type.GetType("System.String"), 104, false, 1));
+		ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", Type.GetType("System.String"), 104, false, 1);
+		ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", Type.GetType("System.String"), 104, false, 1);
 		ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", Type.GetType("System.String"), 126, false, 15));
-		ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", Type.GetType("System.String"), 126, false, 15));
-		ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", Type.GetType("System.String"), 119, false, 15));
+		ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", Type.GetType("System.String"), 126, false, 15);
+		ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", Type.GetType("System.String"), 119, false, 15);
 		ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", Type.GetType("System.DateTime"), 106, false, 7));
-		ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", Type.GetType("System.DateTime"), 106, false, 7));
-		ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", Type.GetType("System.DateTime"), 106, false, 7));
+		ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", Type.GetType("System.DateTime"), 106, false, 7);
+		ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", Type.GetType("System.DateTime"), 106, false, 7);
 		ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", Type.GetType("System.String"), 126, false, 5));
 		ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", Type.GetType("System.String"), 126, false, 15));
-		ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", Type.GetType("System.String"), 119, false, 15));
+		ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", Type.GetType("System.String"), 119, false, 15);
 		ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", Type.GetType("System.String"), 119, true, 15));
-		ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", Type.GetType("System.String"), 126, true, 15));
-		ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", Type.GetType("System.String"), 126, true, 15));
+		ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", Type.GetType("System.String"), 126, true, 15);
+		ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", Type.GetType("System.String"), 126, true, 15);
 		ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", Type.GetType("System.String"), 104, false, 1));
-		ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", Type.GetType("System.String"), 104, false, 1));
-		ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", Type.GetType("System.String"), 117, false, 1));
+		ret["NATIVE"] = new FieldObjectDefinition("NATIVE", Type.GetType("System.String"), 104, false, 1);
+		ret["NATIVE"] = new FieldObjectDefinition("NATIVE", Type.GetType("System.String"), 117, false, 1);
 
                             // Set only after every Add has run, so the fast path never hands out a
                             // partly filled list.

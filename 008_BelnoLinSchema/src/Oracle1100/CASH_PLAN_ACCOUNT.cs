@@ -45,14 +45,14 @@ namespace BelnoLin.Schema.Oracle1100
 
 
 ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15));
-ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 119, true, 15));
-ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15));
+ret["CASH_PLAN_ID"] = new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 119, true, 15);
+ret["CASH_PLAN_ID"] = new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15);
 ret.Add("CASH_PLAN_LINE_NO", new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22));
-ret.Add("CASH_PLAN_LINE_NO", new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22));
-ret.Add("CASH_PLAN_LINE_NO", new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22));
+ret["CASH_PLAN_LINE_NO"] = new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22);
+ret["CASH_PLAN_LINE_NO"] = new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22);
 ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID",typeof(string), 126, true, 30));
-ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID",typeof(string), 119, true, 30));
-ret.Add("ACCOUNT_ID", new FieldObjectDefinition("ACCOUNT_ID",typeof(string), 126, true, 30));
+ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID",typeof(string), 119, true, 30);
+ret["ACCOUNT_ID"] = new FieldObjectDefinition("ACCOUNT_ID",typeof(string), 126, true, 30);
                             // The flag is set only after every Add has run. A thread that sees it
                             // true finds the list fully filled.
                             retInit = true;

@@ -41,25 +41,25 @@ namespace BelnoLin.Schema.Oracle1100
 
 
 ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15));
-ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15));
-ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 119, true, 15));
+ret["CASH_PLAN_ID"] = new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15);
+ret["CASH_PLAN_ID"] = new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 119, true, 15);
 ret.Add("CASH_PLAN_LINE_NO", new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22));
-ret.Add("CASH_PLAN_LINE_NO", new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22));
-ret.Add("CASH_PLAN_LINE_NO", new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22));
+ret["CASH_PLAN_LINE_NO"] = new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22);
+ret["CASH_PLAN_LINE_NO"] = new FieldObjectDefinition("CASH_PLAN_LINE_NO",typeof(decimal), 107, true, 22);
 ret.Add("YEAR", new FieldObjectDefinition("YEAR",typeof(decimal), 107, true, 22));
-ret.Add("YEAR", new FieldObjectDefinition("YEAR",typeof(decimal), 107, true, 22));
-ret.Add("YEAR", new FieldObjectDefinition("YEAR",typeof(decimal), 107, true, 22));
+ret["YEAR"] = new FieldObjectDefinition("YEAR",typeof(decimal), 107, true, 22);
+ret["YEAR"] = new FieldObjectDefinition("YEAR",typeof(decimal), 107, true, 22);
 ret.Add("PERIOD", new FieldObjectDefinition("PERIOD",typeof(decimal), 107, true, 22));
-ret.Add("PERIOD", new FieldObjectDefinition("PERIOD",typeof(decimal), 107, true, 22));
-ret.Add("PERIOD", new FieldObjectDefinition("PERIOD",typeof(decimal), 107, true, 22));
+ret["PERIOD"] = new FieldObjectDefinition("PERIOD",typeof(decimal), 107, true, 22);
+ret["PERIOD"] = new FieldObjectDefinition("PERIOD",typeof(decimal), 107, true, 22);
 ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE",typeof(string), 104, true, 1));
-ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE",typeof(string), 104, true, 1));
-ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE",typeof(string), 117, true, 1));
+ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE",typeof(string), 104, true, 1);
+ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE",typeof(string), 117, true, 1);
 // AMOUNT is the only column here with the key flag false. The flag marks CASH_PLAN_ID,
 // CASH_PLAN_LINE_NO, YEAR, PERIOD and AMOUNT_TYPE as key columns.
 ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22));
-ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22));
-ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22));
+ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22);
+ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
                     }

@@ -41,21 +41,21 @@ namespace BelnoLin.Schema.Oracle1100
 
 
 ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15));
-ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15));
-ret.Add("CASH_PLAN_ID", new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 119, true, 15));
+ret["CASH_PLAN_ID"] = new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 126, true, 15);
+ret["CASH_PLAN_ID"] = new FieldObjectDefinition("CASH_PLAN_ID",typeof(string), 119, true, 15);
 ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof(decimal), 107, true, 22));
-ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof(decimal), 107, true, 22));
-ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof(decimal), 107, true, 22));
+ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO",typeof(decimal), 107, true, 22);
+ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO",typeof(decimal), 107, true, 22);
 // CATEGORY, TYPE and CLASS have the key flag false, so they are not part of the key.
 ret.Add("CATEGORY", new FieldObjectDefinition("CATEGORY",typeof(string), 126, false, 30));
-ret.Add("CATEGORY", new FieldObjectDefinition("CATEGORY",typeof(string), 126, false, 30));
-ret.Add("CATEGORY", new FieldObjectDefinition("CATEGORY",typeof(string), 119, false, 30));
+ret["CATEGORY"] = new FieldObjectDefinition("CATEGORY",typeof(string), 126, false, 30);
+ret["CATEGORY"] = new FieldObjectDefinition("CATEGORY",typeof(string), 119, false, 30);
 ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string), 117, false, 1));
-ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string), 104, false, 1));
-ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string), 104, false, 1));
+ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string), 104, false, 1);
+ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string), 104, false, 1);
 ret.Add("CLASS", new FieldObjectDefinition("CLASS",typeof(decimal), 107, false, 22));
-ret.Add("CLASS", new FieldObjectDefinition("CLASS",typeof(decimal), 107, false, 22));
-ret.Add("CLASS", new FieldObjectDefinition("CLASS",typeof(decimal), 107, false, 22));
+ret["CLASS"] = new FieldObjectDefinition("CLASS",typeof(decimal), 107, false, 22);
+ret["CLASS"] = new FieldObjectDefinition("CLASS",typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
                     }

@@ -41,26 +41,26 @@ namespace BelnoLin.Schema.Oracle1100
 
 
 ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(string), 119, true, 15));
-ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(string), 126, true, 15));
-ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(string), 126, true, 15));
+ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID",typeof(string), 126, true, 15);
+ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID",typeof(string), 126, true, 15);
 ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID",typeof(string), 126, true, 15));
-ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID",typeof(string), 126, true, 15));
-ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID",typeof(string), 119, true, 15));
+ret["CHECK_ID"] = new FieldObjectDefinition("CHECK_ID",typeof(string), 126, true, 15);
+ret["CHECK_ID"] = new FieldObjectDefinition("CHECK_ID",typeof(string), 119, true, 15);
 // CURRENCY_ID is part of the key here. In CASH_RECEIPT the same column has the key flag false.
 ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID",typeof(string), 119, true, 15));
-ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID",typeof(string), 126, true, 15));
-ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID",typeof(string), 126, true, 15));
+ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(string), 126, true, 15);
+ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(string), 126, true, 15);
 ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22));
-ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22));
-ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22));
+ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22);
+ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT",typeof(decimal), 107, false, 22);
 // SELL_RATE and BUY_RATE have the same type, code and size as in CASH_RECEIPT: decimal, 107 and
 // 22.
 ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE",typeof(decimal), 107, false, 22));
-ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE",typeof(decimal), 107, false, 22));
-ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE",typeof(decimal), 107, false, 22));
+ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE",typeof(decimal), 107, false, 22);
+ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE",typeof(decimal), 107, false, 22);
 ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE",typeof(decimal), 107, false, 22));
-ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE",typeof(decimal), 107, false, 22));
-ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE",typeof(decimal), 107, false, 22));
+ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE",typeof(decimal), 107, false, 22);
+ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE",typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
                     }

@@ -46,62 +46,62 @@ namespace BelnoLin.Schema.Oracle1100
                             // The key flag is true for CUSTOMER_ID, CHECK_ID and LINE_NO, so a
                             // receipt line is identified by customer, check and line number.
                             ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 119, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15));
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15);
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15);
 							
 							ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID", typeof(String), 126, true, 15));
-                            ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID", typeof(String), 126, true, 15));
-                            ret.Add("CHECK_ID", new FieldObjectDefinition("CHECK_ID", typeof(String), 119, true, 15));
+                            ret["CHECK_ID"] = new FieldObjectDefinition("CHECK_ID", typeof(String), 126, true, 15);
+                            ret["CHECK_ID"] = new FieldObjectDefinition("CHECK_ID", typeof(String), 119, true, 15);
 
 							// Decimal columns carry size 22, the maximum byte length of an Oracle
 							// NUMBER, not a digit count.
 							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22));
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22);
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22);
 							
 							ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(String), 126, false, 15));
-                            ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(String), 126, false, 15));
-                            ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(String), 119, false, 15));
+                            ret["INVOICE_ID"] = new FieldObjectDefinition("INVOICE_ID", typeof(String), 126, false, 15);
+                            ret["INVOICE_ID"] = new FieldObjectDefinition("INVOICE_ID", typeof(String), 119, false, 15);
 							
 							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 119, false, 30));
-                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30));
-                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30));
+                            ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30);
+                            ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(String), 126, false, 30);
 							
 							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(String), 126, false, 40));
-                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(String), 126, false, 40));
-                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(String), 119, false, 40));
+                            ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(String), 126, false, 40);
+                            ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(String), 119, false, 40);
 							
 							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22));
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22);
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("DISCOUNT_APPLIED", new FieldObjectDefinition("DISCOUNT_APPLIED", typeof(Decimal), 107, false, 22));
-                            ret.Add("DISCOUNT_APPLIED", new FieldObjectDefinition("DISCOUNT_APPLIED", typeof(Decimal), 107, false, 22));
-                            ret.Add("DISCOUNT_APPLIED", new FieldObjectDefinition("DISCOUNT_APPLIED", typeof(Decimal), 107, false, 22));
+                            ret["DISCOUNT_APPLIED"] = new FieldObjectDefinition("DISCOUNT_APPLIED", typeof(Decimal), 107, false, 22);
+                            ret["DISCOUNT_APPLIED"] = new FieldObjectDefinition("DISCOUNT_APPLIED", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(Decimal), 107, false, 22));
-                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(Decimal), 107, false, 22));
-                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(Decimal), 107, false, 22));
+                            ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(Decimal), 107, false, 22);
+                            ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("APPLIED_TYPE", new FieldObjectDefinition("APPLIED_TYPE", typeof(String), 126, false, 1));
-                            ret.Add("APPLIED_TYPE", new FieldObjectDefinition("APPLIED_TYPE", typeof(String), 126, false, 1));
-                            ret.Add("APPLIED_TYPE", new FieldObjectDefinition("APPLIED_TYPE", typeof(String), 119, false, 1));
+                            ret["APPLIED_TYPE"] = new FieldObjectDefinition("APPLIED_TYPE", typeof(String), 126, false, 1);
+                            ret["APPLIED_TYPE"] = new FieldObjectDefinition("APPLIED_TYPE", typeof(String), 119, false, 1);
 
 							ret.Add("MEMO_INVOICE_ID", new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 119, false, 15));
-                            ret.Add("MEMO_INVOICE_ID", new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, false, 15));
-                            ret.Add("MEMO_INVOICE_ID", new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, false, 15));
+                            ret["MEMO_INVOICE_ID"] = new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, false, 15);
+                            ret["MEMO_INVOICE_ID"] = new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, false, 15);
 							
 							ret.Add("PCURR_AMOUNT", new FieldObjectDefinition("PCURR_AMOUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("PCURR_AMOUNT", new FieldObjectDefinition("PCURR_AMOUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("PCURR_AMOUNT", new FieldObjectDefinition("PCURR_AMOUNT", typeof(Decimal), 107, false, 22));
+                            ret["PCURR_AMOUNT"] = new FieldObjectDefinition("PCURR_AMOUNT", typeof(Decimal), 107, false, 22);
+                            ret["PCURR_AMOUNT"] = new FieldObjectDefinition("PCURR_AMOUNT", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("PCURR_DISC_APPLIED", new FieldObjectDefinition("PCURR_DISC_APPLIED", typeof(Decimal), 107, false, 22));
-                            ret.Add("PCURR_DISC_APPLIED", new FieldObjectDefinition("PCURR_DISC_APPLIED", typeof(Decimal), 107, false, 22));
-                            ret.Add("PCURR_DISC_APPLIED", new FieldObjectDefinition("PCURR_DISC_APPLIED", typeof(Decimal), 107, false, 22));
+                            ret["PCURR_DISC_APPLIED"] = new FieldObjectDefinition("PCURR_DISC_APPLIED", typeof(Decimal), 107, false, 22);
+                            ret["PCURR_DISC_APPLIED"] = new FieldObjectDefinition("PCURR_DISC_APPLIED", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(Decimal), 107, false, 22));
-                            ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(Decimal), 107, false, 22));
-                            ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(Decimal), 107, false, 22));
+                            ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(Decimal), 107, false, 22);
+                            ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(Decimal), 107, false, 22);
 							
 							// The columns below are not key columns and each is a 15-character
 							// string.
@@ -109,10 +109,10 @@ namespace BelnoLin.Schema.Oracle1100
 							ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(String), 126, false, 15));
 							ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(String), 126, false, 15));
 							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(String), 119, false, 15));
-							ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(String), 119, false, 15));
-							ret.Add("RECV_CUSTOMER_ID", new FieldObjectDefinition("RECV_CUSTOMER_ID", typeof(String), 126, false, 15));
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(String), 126, false, 15));
-							ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(String), 119, false, 15));
+							ret["USER_DIMENSION_1"] = new FieldObjectDefinition("USER_DIMENSION_1", typeof(String), 119, false, 15);
+							ret["RECV_CUSTOMER_ID"] = new FieldObjectDefinition("RECV_CUSTOMER_ID", typeof(String), 126, false, 15);
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(String), 126, false, 15);
+							ret["USER_DIMENSION_2"] = new FieldObjectDefinition("USER_DIMENSION_2", typeof(String), 119, false, 15);
 
                             retInit = true;
                         }

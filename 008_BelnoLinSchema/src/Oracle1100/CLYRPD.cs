@@ -44,25 +44,25 @@ namespace BelnoLin.Schema.Oracle1100
                             // YQDATE is the only key column, and it is held as a NUMBER rather
                             // than a DATE.
                             ret.Add("YQDATE", new FieldObjectDefinition("YQDATE", typeof(Decimal), 107, true, 22));
-                            ret.Add("YQDATE", new FieldObjectDefinition("YQDATE", typeof(Decimal), 107, true, 22));
-                            ret.Add("YQDATE", new FieldObjectDefinition("YQDATE", typeof(Decimal), 107, true, 22));
+                            ret["YQDATE"] = new FieldObjectDefinition("YQDATE", typeof(Decimal), 107, true, 22);
+                            ret["YQDATE"] = new FieldObjectDefinition("YQDATE", typeof(Decimal), 107, true, 22);
 							
 							ret.Add("YQYEAR", new FieldObjectDefinition("YQYEAR", typeof(Decimal), 107, false, 22));
-                            ret.Add("YQYEAR", new FieldObjectDefinition("YQYEAR", typeof(Decimal), 107, false, 22));
-                            ret.Add("YQYEAR", new FieldObjectDefinition("YQYEAR", typeof(Decimal), 107, false, 22));
+                            ret["YQYEAR"] = new FieldObjectDefinition("YQYEAR", typeof(Decimal), 107, false, 22);
+                            ret["YQYEAR"] = new FieldObjectDefinition("YQYEAR", typeof(Decimal), 107, false, 22);
 
 							ret.Add("YQPERD", new FieldObjectDefinition("YQPERD", typeof(Decimal), 107, false, 22));
-                            ret.Add("YQPERD", new FieldObjectDefinition("YQPERD", typeof(Decimal), 107, false, 22));
-                            ret.Add("YQPERD", new FieldObjectDefinition("YQPERD", typeof(Decimal), 107, false, 22));
+                            ret["YQPERD"] = new FieldObjectDefinition("YQPERD", typeof(Decimal), 107, false, 22);
+                            ret["YQPERD"] = new FieldObjectDefinition("YQPERD", typeof(Decimal), 107, false, 22);
 
 							ret.Add("YQDTMT", new FieldObjectDefinition("YQDTMT", typeof(Decimal), 107, false, 22));
-                            ret.Add("YQDTMT", new FieldObjectDefinition("YQDTMT", typeof(Decimal), 107, false, 22));
-                            ret.Add("YQDTMT", new FieldObjectDefinition("YQDTMT", typeof(Decimal), 107, false, 22));
+                            ret["YQDTMT"] = new FieldObjectDefinition("YQDTMT", typeof(Decimal), 107, false, 22);
+                            ret["YQDTMT"] = new FieldObjectDefinition("YQDTMT", typeof(Decimal), 107, false, 22);
 							
 							// YQBLNK is the only string column, with a length of 15.
 							ret.Add("YQBLNK", new FieldObjectDefinition("YQBLNK", typeof(String), 117, false, 15));
-                            ret.Add("YQBLNK", new FieldObjectDefinition("YQBLNK", typeof(String), 104, false, 15));
-                            ret.Add("YQBLNK", new FieldObjectDefinition("YQBLNK", typeof(String), 104, false, 15));
+                            ret["YQBLNK"] = new FieldObjectDefinition("YQBLNK", typeof(String), 104, false, 15);
+                            ret["YQBLNK"] = new FieldObjectDefinition("YQBLNK", typeof(String), 104, false, 15);
 
                             retInit = true;
                         }

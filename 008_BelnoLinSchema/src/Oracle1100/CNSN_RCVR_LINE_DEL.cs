@@ -45,44 +45,44 @@ namespace BelnoLin.Schema.Oracle1100
                             // The key is RECEIVER_ID, RECEIVER_LINE_NO and LINE_NO together, so
                             // one receiver line can have many delivery rows.
                             ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(String), 126, true, 15));
-                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(String), 126, true, 15));
-                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(String), 119, true, 15));
+                            ret["RECEIVER_ID"] = new FieldObjectDefinition("RECEIVER_ID", typeof(String), 126, true, 15);
+                            ret["RECEIVER_ID"] = new FieldObjectDefinition("RECEIVER_ID", typeof(String), 119, true, 15);
 							
 							ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22));
+                            ret["RECEIVER_LINE_NO"] = new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22);
+                            ret["RECEIVER_LINE_NO"] = new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22);
 
 							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22));
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22);
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(Decimal), 107, true, 22);
 							
 							// The purchase order references are not part of the key, so several
 							// delivery rows may point at the same order line.
 							ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(String), 119, false, 15));
-                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(String), 126, false, 15));
-                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(String), 126, false, 15));
+                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(String), 126, false, 15);
+                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(String), 126, false, 15);
 							
 							ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(Decimal), 107, false, 22));
-                            ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(Decimal), 107, false, 22));
-                            ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(Decimal), 107, false, 22));
+                            ret["PURC_ORDER_LINE_NO"] = new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(Decimal), 107, false, 22);
+                            ret["PURC_ORDER_LINE_NO"] = new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("PURC_DEL_LINE_NO", new FieldObjectDefinition("PURC_DEL_LINE_NO", typeof(Decimal), 107, false, 22));
-                            ret.Add("PURC_DEL_LINE_NO", new FieldObjectDefinition("PURC_DEL_LINE_NO", typeof(Decimal), 107, false, 22));
-                            ret.Add("PURC_DEL_LINE_NO", new FieldObjectDefinition("PURC_DEL_LINE_NO", typeof(Decimal), 107, false, 22));
+                            ret["PURC_DEL_LINE_NO"] = new FieldObjectDefinition("PURC_DEL_LINE_NO", typeof(Decimal), 107, false, 22);
+                            ret["PURC_DEL_LINE_NO"] = new FieldObjectDefinition("PURC_DEL_LINE_NO", typeof(Decimal), 107, false, 22);
 							
 							// Quantity columns are Decimal with size 22, the maximum byte length
 							// of an Oracle NUMBER, so fractional quantities are kept.
 							ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(Decimal), 107, false, 22));
-                            ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(Decimal), 107, false, 22));
-                            ret.Add("USER_RECEIVED_QTY", new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(Decimal), 107, false, 22));
+                            ret["USER_RECEIVED_QTY"] = new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(Decimal), 107, false, 22);
+                            ret["USER_RECEIVED_QTY"] = new FieldObjectDefinition("USER_RECEIVED_QTY", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(Decimal), 107, false, 22));
-                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(Decimal), 107, false, 22));
-                            ret.Add("RECEIVED_QTY", new FieldObjectDefinition("RECEIVED_QTY", typeof(Decimal), 107, false, 22));
+                            ret["RECEIVED_QTY"] = new FieldObjectDefinition("RECEIVED_QTY", typeof(Decimal), 107, false, 22);
+                            ret["RECEIVED_QTY"] = new FieldObjectDefinition("RECEIVED_QTY", typeof(Decimal), 107, false, 22);
 							
 							ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(Decimal), 107, false, 22));
-                            ret.Add("PIECE_COUNT", new FieldObjectDefinition("PIECE_COUNT", typeof(Decimal), 107, false, 22));
+                            ret["PIECE_COUNT"] = new FieldObjectDefinition("PIECE_COUNT", typeof(Decimal), 107, false, 22);
+                            ret["PIECE_COUNT"] = new FieldObjectDefinition("PIECE_COUNT", typeof(Decimal), 107, false, 22);
 
                             retInit = true;
                         }

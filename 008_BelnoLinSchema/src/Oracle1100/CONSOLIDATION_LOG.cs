@@ -59,26 +59,26 @@ namespace BelnoLin.Schema.Oracle1100
                         if ( ! retInit)
                         {
                             ret.Add("CONSOLIDATION_ID", new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 ));
-                            ret.Add("CONSOLIDATION_ID", new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,15 ));
-                            ret.Add("CONSOLIDATION_ID", new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 ));
+                            ret["CONSOLIDATION_ID"] = new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,15 );
+                            ret["CONSOLIDATION_ID"] = new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 );
                             ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,5 ));
                             ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,false,15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 ));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 );
                             ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7);
                             ret.Add("START_DATE",new FieldObjectDefinition("START_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
-                            ret.Add("START_DATE",new FieldObjectDefinition("START_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false, 7 ));
-                            ret.Add("START_DATE",new FieldObjectDefinition("START_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
+                            ret["START_DATE"] = new FieldObjectDefinition("START_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false, 7 );
+                            ret["START_DATE"] = new FieldObjectDefinition("START_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7);
                             ret.Add("END_DATE",new FieldObjectDefinition("END_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,   7 ));
-                            ret.Add("END_DATE",new FieldObjectDefinition("END_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
-                            ret.Add("END_DATE",new FieldObjectDefinition("END_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
+                            ret["END_DATE"] = new FieldObjectDefinition("END_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7);
+                            ret["END_DATE"] = new FieldObjectDefinition("END_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7);
                             ret.Add("FILENAME", new FieldObjectDefinition("FILENAME",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 ));
-                            ret.Add("FILENAME", new FieldObjectDefinition("FILENAME",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,15 ));
-                            ret.Add("FILENAME", new FieldObjectDefinition("FILENAME",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 ));
+                            ret["FILENAME"] = new FieldObjectDefinition("FILENAME",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,15 );
+                            ret["FILENAME"] = new FieldObjectDefinition("FILENAME",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,15 );
                             ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,     1));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,     1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
                             // This is set last, after every Add, so the outer check cannot pass
                             // while the list is half built.
                             retInit = true;

@@ -55,25 +55,25 @@ namespace BelnoLin.Schema.Oracle1100
                         if ( ! retInit)
                         {
                             ret.Add("CONSOLIDATION_ID", new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , true,15 ));
-                            ret.Add("CONSOLIDATION_ID", new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , true,15 ));
-                            ret.Add("CONSOLIDATION_ID", new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , true,15 ));
+                            ret["CONSOLIDATION_ID"] = new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , true,15 );
+                            ret["CONSOLIDATION_ID"] = new FieldObjectDefinition("CONSOLIDATION_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , true,15 );
                             // Numeric columns use Decimal with a size of 22, the same as every
                             // other Decimal column in these tables.
                             ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 ));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 ));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 ));
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 );
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 );
                             ret.Add("LOCAL_ACCT_ID", new FieldObjectDefinition("LOCAL_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,30 ));
-                            ret.Add("LOCAL_ACCT_ID", new FieldObjectDefinition("LOCAL_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,30 ));
-                            ret.Add("LOCAL_ACCT_ID", new FieldObjectDefinition("LOCAL_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,30 ));
+                            ret["LOCAL_ACCT_ID"] = new FieldObjectDefinition("LOCAL_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,30 );
+                            ret["LOCAL_ACCT_ID"] = new FieldObjectDefinition("LOCAL_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,30 );
                             ret.Add("PARENT_ACCT_ID", new FieldObjectDefinition("PARENT_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,30 ));
-                            ret.Add("PARENT_ACCT_ID", new FieldObjectDefinition("PARENT_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,30 ));
-                            ret.Add("PARENT_ACCT_ID", new FieldObjectDefinition("PARENT_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,30 ));
+                            ret["PARENT_ACCT_ID"] = new FieldObjectDefinition("PARENT_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,30 );
+                            ret["PARENT_ACCT_ID"] = new FieldObjectDefinition("PARENT_ACCT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,30 );
                             ret.Add("PERCENT", new FieldObjectDefinition("PERCENT",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("PERCENT", new FieldObjectDefinition("PERCENT",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("PERCENT", new FieldObjectDefinition("PERCENT",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
+                            ret["PERCENT"] = new FieldObjectDefinition("PERCENT",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
+                            ret["PERCENT"] = new FieldObjectDefinition("PERCENT",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
                             ret.Add("DERIVED",new FieldObjectDefinition("DERIVED",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("DERIVED",new FieldObjectDefinition("DERIVED",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,     1));
-                            ret.Add("DERIVED",new FieldObjectDefinition("DERIVED",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
+                            ret["DERIVED"] = new FieldObjectDefinition("DERIVED",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,     1);
+                            ret["DERIVED"] = new FieldObjectDefinition("DERIVED",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
                             // This is set only after all the Adds, which is why it serves as the
                             // "list complete" signal.
                             retInit = true;

@@ -51,16 +51,16 @@ namespace BelnoLin.Schema.Oracle1100
                         if ( ! retInit)
                         {
                             ret.Add("CONTACT_ID",new FieldObjectDefinition("CONTACT_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,true,25));
-                            ret.Add("CONTACT_ID",new FieldObjectDefinition("CONTACT_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,25));
+                            ret["CONTACT_ID"] = new FieldObjectDefinition("CONTACT_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,25);
                             ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,true,1));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,true,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,true,1);
                             // BITS holds binary data as a byte array mapped to Blob.
                             ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(System.Byte[]),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Blob,false,0));
-                            ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(System.Byte[]),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Blob,false,4000));
+                            ret["BITS"] = new FieldObjectDefinition("BITS",typeof(System.Byte[]),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Blob,false,4000);
                             // BITS_LENGTH is a Decimal of size 22 that sits alongside the binary
                             // column.
                             ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
                             // This is set last, after every column has been added.
                             retInit = true;
                         }

@@ -54,28 +54,28 @@ namespace BelnoLin.Schema.Oracle1100
                         if ( ! retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , true,15 ));
-                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,15));
-                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,15);
                             ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,false,80));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,false,80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,80 ));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,false,80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,80 );
                             // The category, basis and method columns are all one-character codes
                             // of size 1, read as strings.
                             ret.Add("CONTRACT_CATEGORY",new FieldObjectDefinition("CONTRACT_CATEGORY",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,1));
-                            ret.Add("CONTRACT_CATEGORY",new FieldObjectDefinition("CONTRACT_CATEGORY",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("CONTRACT_CATEGORY",new FieldObjectDefinition("CONTRACT_CATEGORY",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
+                            ret["CONTRACT_CATEGORY"] = new FieldObjectDefinition("CONTRACT_CATEGORY",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
+                            ret["CONTRACT_CATEGORY"] = new FieldObjectDefinition("CONTRACT_CATEGORY",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
                             ret.Add("REVENUE_BASIS",new FieldObjectDefinition("REVENUE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("REVENUE_BASIS",new FieldObjectDefinition("REVENUE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("REVENUE_BASIS",new FieldObjectDefinition("REVENUE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,1));
+                            ret["REVENUE_BASIS"] = new FieldObjectDefinition("REVENUE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
+                            ret["REVENUE_BASIS"] = new FieldObjectDefinition("REVENUE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,1);
                             ret.Add("BILLING_BASIS",new FieldObjectDefinition("BILLING_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,1));
-                            ret.Add("BILLING_BASIS",new FieldObjectDefinition("BILLING_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("BILLING_BASIS",new FieldObjectDefinition("BILLING_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
+                            ret["BILLING_BASIS"] = new FieldObjectDefinition("BILLING_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
+                            ret["BILLING_BASIS"] = new FieldObjectDefinition("BILLING_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
                             ret.Add("FEE_BASIS",new FieldObjectDefinition("FEE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("FEE_BASIS",new FieldObjectDefinition("FEE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("FEE_BASIS",new FieldObjectDefinition("FEE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,1));
+                            ret["FEE_BASIS"] = new FieldObjectDefinition("FEE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
+                            ret["FEE_BASIS"] = new FieldObjectDefinition("FEE_BASIS",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,1);
                             ret.Add("INVOICING_METHOD",new FieldObjectDefinition("INVOICING_METHOD",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar,false,1));
-                            ret.Add("INVOICING_METHOD",new FieldObjectDefinition("INVOICING_METHOD",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
-                            ret.Add("INVOICING_METHOD",new FieldObjectDefinition("INVOICING_METHOD",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1));
+                            ret["INVOICING_METHOD"] = new FieldObjectDefinition("INVOICING_METHOD",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
+                            ret["INVOICING_METHOD"] = new FieldObjectDefinition("INVOICING_METHOD",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Char,false,1);
                             // This is set only after every column has been added.
                             retInit = true;
                         }

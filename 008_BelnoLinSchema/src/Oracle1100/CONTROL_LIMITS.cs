@@ -60,49 +60,49 @@ namespace BelnoLin.Schema.Oracle1100
                         if ( ! retInit)
                         {
                             ret.Add("TEST_ID", new FieldObjectDefinition("TEST_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , true,15 ));
-                            ret.Add("TEST_ID", new FieldObjectDefinition("TEST_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , true,15 ));
-                            ret.Add("TEST_ID",new FieldObjectDefinition("TEST_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,true,15));
+                            ret["TEST_ID"] = new FieldObjectDefinition("TEST_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , true,15 );
+                            ret["TEST_ID"] = new FieldObjectDefinition("TEST_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,true,15);
                             // STEP_NO is a numeric key column (Decimal, size 22); the other key
                             // columns are text.
                             ret.Add("STEP_NO", new FieldObjectDefinition("STEP_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 ));
-                            ret.Add("STEP_NO", new FieldObjectDefinition("STEP_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 ));
-                            ret.Add("STEP_NO", new FieldObjectDefinition("STEP_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 ));
+                            ret["STEP_NO"] = new FieldObjectDefinition("STEP_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 );
+                            ret["STEP_NO"] = new FieldObjectDefinition("STEP_NO",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , true,22 );
                             ret.Add("LIMIT_ID", new FieldObjectDefinition("LIMIT_ID",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , true,15 ));
-                            ret.Add("LIMIT_ID",new FieldObjectDefinition("LIMIT_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,15));
-                            ret.Add("LIMIT_ID",new FieldObjectDefinition("LIMIT_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,true,15));
+                            ret["LIMIT_ID"] = new FieldObjectDefinition("LIMIT_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,15);
+                            ret["LIMIT_ID"] = new FieldObjectDefinition("LIMIT_ID",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,true,15);
                             // LIMIT_TYPE is a short text key of size 4.
                             ret.Add("LIMIT_TYPE",new FieldObjectDefinition("LIMIT_TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,true,4));
-                            ret.Add("LIMIT_TYPE",new FieldObjectDefinition("LIMIT_TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,4));
-                            ret.Add("LIMIT_TYPE",new FieldObjectDefinition("LIMIT_TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,4));
+                            ret["LIMIT_TYPE"] = new FieldObjectDefinition("LIMIT_TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,4);
+                            ret["LIMIT_TYPE"] = new FieldObjectDefinition("LIMIT_TYPE",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,true,4);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2 , false,40 ));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,false,40));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,40 ));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,false,40);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof( System.String ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2 , false,40 );
                             // CENTRAL_LINE, LCL and UCL are non-key Decimal columns of size 22.
                             ret.Add("CENTRAL_LINE",new FieldObjectDefinition("CENTRAL_LINE",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false, 22 ));
-                            ret.Add("CENTRAL_LINE",new FieldObjectDefinition("CENTRAL_LINE",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22));
-                            ret.Add("CENTRAL_LINE", new FieldObjectDefinition("CENTRAL_LINE",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
+                            ret["CENTRAL_LINE"] = new FieldObjectDefinition("CENTRAL_LINE",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22);
+                            ret["CENTRAL_LINE"] = new FieldObjectDefinition("CENTRAL_LINE",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
                             ret.Add("LCL", new FieldObjectDefinition("LCL",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("LCL", new FieldObjectDefinition("LCL",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("LCL",new FieldObjectDefinition("LCL",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,  22 ));
+                            ret["LCL"] = new FieldObjectDefinition("LCL",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
+                            ret["LCL"] = new FieldObjectDefinition("LCL",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,  22 );
                             ret.Add("UCL", new FieldObjectDefinition("UCL",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("UCL",new FieldObjectDefinition("UCL",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22));
-                            ret.Add("UCL", new FieldObjectDefinition("UCL",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
+                            ret["UCL"] = new FieldObjectDefinition("UCL",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22);
+                            ret["UCL"] = new FieldObjectDefinition("UCL",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
                             // CREATE_DATE is a Date of size 7, matching the date columns in the
                             // other tables.
                             ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,  7 ));
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Date,false,7);
                             // START_SUBGROUP, END_SUBGROUP and NUM_OF_SUBGRPS are non-key Decimal
                             // columns of size 22.
                             ret.Add("START_SUBGROUP",new FieldObjectDefinition("START_SUBGROUP",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22));
-                            ret.Add("START_SUBGROUP",new FieldObjectDefinition("START_SUBGROUP",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,  22 ));
-                            ret.Add("START_SUBGROUP", new FieldObjectDefinition("START_SUBGROUP",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
+                            ret["START_SUBGROUP"] = new FieldObjectDefinition("START_SUBGROUP",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,  22 );
+                            ret["START_SUBGROUP"] = new FieldObjectDefinition("START_SUBGROUP",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
                             ret.Add("END_SUBGROUP",new FieldObjectDefinition("END_SUBGROUP",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22));
-                            ret.Add("END_SUBGROUP", new FieldObjectDefinition("END_SUBGROUP",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("END_SUBGROUP", new FieldObjectDefinition("END_SUBGROUP",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
+                            ret["END_SUBGROUP"] = new FieldObjectDefinition("END_SUBGROUP",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
+                            ret["END_SUBGROUP"] = new FieldObjectDefinition("END_SUBGROUP",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
                             ret.Add("NUM_OF_SUBGRPS", new FieldObjectDefinition("NUM_OF_SUBGRPS",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
-                            ret.Add("NUM_OF_SUBGRPS",new FieldObjectDefinition("NUM_OF_SUBGRPS",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22));
-                            ret.Add("NUM_OF_SUBGRPS", new FieldObjectDefinition("NUM_OF_SUBGRPS",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 ));
+                            ret["NUM_OF_SUBGRPS"] = new FieldObjectDefinition("NUM_OF_SUBGRPS",typeof(System.Decimal),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,false,22);
+                            ret["NUM_OF_SUBGRPS"] = new FieldObjectDefinition("NUM_OF_SUBGRPS",typeof( System.Decimal ),(int)Oracle.ManagedDataAccess.Client.OracleDbType.Decimal , false,22 );
                             // This is set last, so the outer check cannot pass while the list is
                             // half built.
                             retInit = true;

@@ -51,22 +51,22 @@ namespace BelnoLin.Schema.Oracle1100
 							// MEMO_VOUCHER_ID and INV_VOUCHER_ID are both flagged as key, so a row
 							// is identified by the memo and invoice pair.
 							ret.Add("MEMO_VOUCHER_ID", new FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(System.String), 126, true, 15));
-							ret.Add("MEMO_VOUCHER_ID", new FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(System.String), 119, true, 15));
-							ret.Add("MEMO_VOUCHER_ID", new FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(System.String), 126, true, 15));
+							ret["MEMO_VOUCHER_ID"] = new FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(System.String), 119, true, 15);
+							ret["MEMO_VOUCHER_ID"] = new FieldObjectDefinition("MEMO_VOUCHER_ID", typeof(System.String), 126, true, 15);
 							ret.Add("INV_VOUCHER_ID", new FieldObjectDefinition("INV_VOUCHER_ID", typeof(System.String), 126, true, 15));
-							ret.Add("INV_VOUCHER_ID", new FieldObjectDefinition("INV_VOUCHER_ID", typeof(System.String), 119, true, 15));
-							ret.Add("INV_VOUCHER_ID", new FieldObjectDefinition("INV_VOUCHER_ID", typeof(System.String), 126, true, 15));
+							ret["INV_VOUCHER_ID"] = new FieldObjectDefinition("INV_VOUCHER_ID", typeof(System.String), 119, true, 15);
+							ret["INV_VOUCHER_ID"] = new FieldObjectDefinition("INV_VOUCHER_ID", typeof(System.String), 126, true, 15);
 							ret.Add("APPLY_AMOUNT", new FieldObjectDefinition("APPLY_AMOUNT", typeof(System.Decimal), 107, false, 22));
-							ret.Add("APPLY_AMOUNT", new FieldObjectDefinition("APPLY_AMOUNT", typeof(System.Decimal), 107, false, 22));
-							ret.Add("APPLY_AMOUNT", new FieldObjectDefinition("APPLY_AMOUNT", typeof(System.Decimal), 107, false, 22));
+							ret["APPLY_AMOUNT"] = new FieldObjectDefinition("APPLY_AMOUNT", typeof(System.Decimal), 107, false, 22);
+							ret["APPLY_AMOUNT"] = new FieldObjectDefinition("APPLY_AMOUNT", typeof(System.Decimal), 107, false, 22);
 							ret.Add("APPLY_DATE", new FieldObjectDefinition("APPLY_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("APPLY_DATE", new FieldObjectDefinition("APPLY_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("APPLY_DATE", new FieldObjectDefinition("APPLY_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["APPLY_DATE"] = new FieldObjectDefinition("APPLY_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["APPLY_DATE"] = new FieldObjectDefinition("APPLY_DATE", typeof(System.DateTime), 106, false, 7);
 							// INST_NO is not part of the key, so the key flags alone do not tell
 							// rows with the same voucher pair apart.
 							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(System.Decimal), 107, false, 22));
-							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(System.Decimal), 107, false, 22));
-							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(System.Decimal), 107, false, 22));
+							ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(System.Decimal), 107, false, 22);
+							ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(System.Decimal), 107, false, 22);
 							// This is set last, after every column is added.
 							retInit = true;
 						}

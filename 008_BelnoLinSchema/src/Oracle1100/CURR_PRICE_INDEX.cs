@@ -51,16 +51,16 @@ namespace BelnoLin.Schema.Oracle1100
 							// FROM_CURRENCY_ID and TO_CURRENCY_ID are both key columns, so a rate
 							// belongs to one ordered currency pair.
 							ret.Add("FROM_CURRENCY_ID", new FieldObjectDefinition("FROM_CURRENCY_ID", typeof(System.String), 126, true, 15));
-							ret.Add("FROM_CURRENCY_ID", new FieldObjectDefinition("FROM_CURRENCY_ID", typeof(System.String), 126, true, 15));
-							ret.Add("FROM_CURRENCY_ID", new FieldObjectDefinition("FROM_CURRENCY_ID", typeof(System.String), 119, true, 15));
+							ret["FROM_CURRENCY_ID"] = new FieldObjectDefinition("FROM_CURRENCY_ID", typeof(System.String), 126, true, 15);
+							ret["FROM_CURRENCY_ID"] = new FieldObjectDefinition("FROM_CURRENCY_ID", typeof(System.String), 119, true, 15);
 							// Here the entries with type code 119 come first rather than second,
 							// unlike the other column groups in these files.
 							ret.Add("TO_CURRENCY_ID", new FieldObjectDefinition("TO_CURRENCY_ID", typeof(System.String), 119, true, 15));
-							ret.Add("TO_CURRENCY_ID", new FieldObjectDefinition("TO_CURRENCY_ID", typeof(System.String), 126, true, 15));
-							ret.Add("TO_CURRENCY_ID", new FieldObjectDefinition("TO_CURRENCY_ID", typeof(System.String), 126, true, 15));
+							ret["TO_CURRENCY_ID"] = new FieldObjectDefinition("TO_CURRENCY_ID", typeof(System.String), 126, true, 15);
+							ret["TO_CURRENCY_ID"] = new FieldObjectDefinition("TO_CURRENCY_ID", typeof(System.String), 126, true, 15);
 							ret.Add("EXCHANGE_RATE", new FieldObjectDefinition("EXCHANGE_RATE", typeof(System.Decimal), 107, false, 22));
-							ret.Add("EXCHANGE_RATE", new FieldObjectDefinition("EXCHANGE_RATE", typeof(System.Decimal), 107, false, 22));
-							ret.Add("EXCHANGE_RATE", new FieldObjectDefinition("EXCHANGE_RATE", typeof(System.Decimal), 107, false, 22));
+							ret["EXCHANGE_RATE"] = new FieldObjectDefinition("EXCHANGE_RATE", typeof(System.Decimal), 107, false, 22);
+							ret["EXCHANGE_RATE"] = new FieldObjectDefinition("EXCHANGE_RATE", typeof(System.Decimal), 107, false, 22);
 							// This is raised only after the whole list is filled.
 							retInit = true;
 						}

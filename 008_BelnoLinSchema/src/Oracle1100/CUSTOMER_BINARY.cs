@@ -44,22 +44,22 @@ namespace BelnoLin.Schema.Oracle1100
                         {
 
                             ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15);
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15);
 
                             // TYPE is a one-character key column.
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, true, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 117, true, 1);
 
                             // Binary data is mapped to byte[].
                             ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
 
                             ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
 
                             retInit = true;
                         }

@@ -44,17 +44,17 @@ namespace BelnoLin.Schema.Oracle1100
                         {
 
                             ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE", typeof(string), 119, true, 15));
-                            ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE", typeof(string), 126, true, 15));
-                            ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE", typeof(string), 126, true, 15));
+                            ret["DISCOUNT_CODE"] = new FieldObjectDefinition("DISCOUNT_CODE", typeof(string), 126, true, 15);
+                            ret["DISCOUNT_CODE"] = new FieldObjectDefinition("DISCOUNT_CODE", typeof(string), 126, true, 15);
 
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
 
                             // DISCOUNT_PERCENT is a decimal with the NUMBER size 22.
                             ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT", typeof(decimal), 107, false, 22));
-                            ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT", typeof(decimal), 107, false, 22));
-                            ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT", typeof(decimal), 107, false, 22));
+                            ret["DISCOUNT_PERCENT"] = new FieldObjectDefinition("DISCOUNT_PERCENT", typeof(decimal), 107, false, 22);
+                            ret["DISCOUNT_PERCENT"] = new FieldObjectDefinition("DISCOUNT_PERCENT", typeof(decimal), 107, false, 22);
 
                             retInit = true;
                         }

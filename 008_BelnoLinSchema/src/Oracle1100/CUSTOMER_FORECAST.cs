@@ -55,36 +55,36 @@ namespace BelnoLin.Schema.Oracle1100
                             // key flag and size. CUSTOMER_ID, FORECAST_ID, PART_ID, REQUIRED_DATE
                             // and WAREHOUSE_ID are flagged as key columns.
                             ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 119, true, 15));
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 126, true, 15);
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 119, true, 15);
                             ret.Add("FORECAST_ID", new FieldObjectDefinition("FORECAST_ID", typeof(System.String), 119, true, 15));
-                            ret.Add("FORECAST_ID", new FieldObjectDefinition("FORECAST_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("FORECAST_ID", new FieldObjectDefinition("FORECAST_ID", typeof(System.String), 126, true, 15));
+                            ret["FORECAST_ID"] = new FieldObjectDefinition("FORECAST_ID", typeof(System.String), 126, true, 15);
+                            ret["FORECAST_ID"] = new FieldObjectDefinition("FORECAST_ID", typeof(System.String), 126, true, 15);
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 119, true, 30);
                             ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, true, 7));
-                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, true, 7));
-                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, true, 7));
+                            ret["REQUIRED_DATE"] = new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, true, 7);
+                            ret["REQUIRED_DATE"] = new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, true, 7);
                             ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22));
+                            ret["REQUIRED_QTY"] = new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22);
+                            ret["REQUIRED_QTY"] = new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22);
                             ret.Add("CUSTOMER_PART_ID", new FieldObjectDefinition("CUSTOMER_PART_ID", typeof(System.String), 119, false, 30));
-                            ret.Add("CUSTOMER_PART_ID", new FieldObjectDefinition("CUSTOMER_PART_ID", typeof(System.String), 126, false, 30));
-                            ret.Add("CUSTOMER_PART_ID", new FieldObjectDefinition("CUSTOMER_PART_ID", typeof(System.String), 126, false, 30));
+                            ret["CUSTOMER_PART_ID"] = new FieldObjectDefinition("CUSTOMER_PART_ID", typeof(System.String), 126, false, 30);
+                            ret["CUSTOMER_PART_ID"] = new FieldObjectDefinition("CUSTOMER_PART_ID", typeof(System.String), 126, false, 30);
                             ret.Add("CUSTOMER_PO_REF", new FieldObjectDefinition("CUSTOMER_PO_REF", typeof(System.String), 126, false, 40));
-                            ret.Add("CUSTOMER_PO_REF", new FieldObjectDefinition("CUSTOMER_PO_REF", typeof(System.String), 126, false, 40));
-                            ret.Add("CUSTOMER_PO_REF", new FieldObjectDefinition("CUSTOMER_PO_REF", typeof(System.String), 119, false, 40));
+                            ret["CUSTOMER_PO_REF"] = new FieldObjectDefinition("CUSTOMER_PO_REF", typeof(System.String), 126, false, 40);
+                            ret["CUSTOMER_PO_REF"] = new FieldObjectDefinition("CUSTOMER_PO_REF", typeof(System.String), 119, false, 40);
                             ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 119, true, 15));
                             ret.Add("USER_DATE_1", new FieldObjectDefinition("USER_DATE_1", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("USER_DATE_1", new FieldObjectDefinition("USER_DATE_1", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15));
+                            ret["USER_DATE_1"] = new FieldObjectDefinition("USER_DATE_1", typeof(System.DateTime), 106, false, 7);
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15);
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15));
                             ret.Add("USER_DATE", new FieldObjectDefinition("USER_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("USER_DATE", new FieldObjectDefinition("USER_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("USER_DATE", new FieldObjectDefinition("USER_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, false, 15));
+                            ret["USER_DATE"] = new FieldObjectDefinition("USER_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["USER_DATE"] = new FieldObjectDefinition("USER_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, false, 15);
 
                             // Set last, after every Add, so the unlocked check above never lets a
                             // caller through while the list is only partly filled.

@@ -44,11 +44,11 @@ namespace BelnoLin.Schema.Oracle1100
 							// OWNER_CUST_ID and SELL_TO_CUST_ID together make up the key. Each has
 							// size 15.
 							ret.Add(@"OWNER_CUST_ID", new FieldObjectDefinition(@"OWNER_CUST_ID", typeof(string), 126, true, 15));
-							ret.Add(@"OWNER_CUST_ID", new FieldObjectDefinition(@"OWNER_CUST_ID", typeof(string), 126, true, 15));
-							ret.Add(@"OWNER_CUST_ID", new FieldObjectDefinition(@"OWNER_CUST_ID", typeof(string), 119, true, 15));
+							ret[@"OWNER_CUST_ID"] = new FieldObjectDefinition(@"OWNER_CUST_ID", typeof(string), 126, true, 15);
+							ret[@"OWNER_CUST_ID"] = new FieldObjectDefinition(@"OWNER_CUST_ID", typeof(string), 119, true, 15);
 							ret.Add(@"SELL_TO_CUST_ID", new FieldObjectDefinition(@"SELL_TO_CUST_ID", typeof(string), 119, true, 15));
-							ret.Add(@"SELL_TO_CUST_ID", new FieldObjectDefinition(@"SELL_TO_CUST_ID", typeof(string), 126, true, 15));
-							ret.Add(@"SELL_TO_CUST_ID", new FieldObjectDefinition(@"SELL_TO_CUST_ID", typeof(string), 126, true, 15));
+							ret[@"SELL_TO_CUST_ID"] = new FieldObjectDefinition(@"SELL_TO_CUST_ID", typeof(string), 126, true, 15);
+							ret[@"SELL_TO_CUST_ID"] = new FieldObjectDefinition(@"SELL_TO_CUST_ID", typeof(string), 126, true, 15);
 							// Set only after both columns have been added.
 							retInit = true;
 						}

@@ -72,71 +72,71 @@ namespace BelnoLin.Schema.Oracle1100
                             #region code
                             /* Field description definition */
                             ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15));
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15);
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15);
                             // The fourth argument marks primary-key columns. In this table those
                             // are CUST_ORDER_ID, CUST_ORDER_LINE_NO and EVENT_SEQ_NO, which
                             // together identify one billing event on an order line.
                             ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
                             // For character columns the last argument is the column length.
                             // DESCRIPTION holds up to 80 characters.
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.NVarchar2, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.NVarchar2, false, 80);
                             ret.Add("EVENT_SEQ_NO", new FieldObjectDefinition("EVENT_SEQ_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("EVENT_SEQ_NO", new FieldObjectDefinition("EVENT_SEQ_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("EVENT_SEQ_NO", new FieldObjectDefinition("EVENT_SEQ_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
+                            ret["EVENT_SEQ_NO"] = new FieldObjectDefinition("EVENT_SEQ_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
+                            ret["EVENT_SEQ_NO"] = new FieldObjectDefinition("EVENT_SEQ_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
                             // Size 22 for numeric columns is the maximum byte length of an Oracle
                             // NUMBER, not a digit count. Precision and scale are not described
                             // here.
                             ret.Add("BILL_AMOUNT", new FieldObjectDefinition("BILL_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BILL_AMOUNT", new FieldObjectDefinition("BILL_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BILL_AMOUNT", new FieldObjectDefinition("BILL_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["BILL_AMOUNT"] = new FieldObjectDefinition("BILL_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["BILL_AMOUNT"] = new FieldObjectDefinition("BILL_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
                             ret.Add("BILL_PERCENT", new FieldObjectDefinition("BILL_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BILL_PERCENT", new FieldObjectDefinition("BILL_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BILL_PERCENT", new FieldObjectDefinition("BILL_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["BILL_PERCENT"] = new FieldObjectDefinition("BILL_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["BILL_PERCENT"] = new FieldObjectDefinition("BILL_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
                             ret.Add("REV_AMOUNT", new FieldObjectDefinition("REV_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("REV_AMOUNT", new FieldObjectDefinition("REV_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("REV_AMOUNT", new FieldObjectDefinition("REV_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["REV_AMOUNT"] = new FieldObjectDefinition("REV_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["REV_AMOUNT"] = new FieldObjectDefinition("REV_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
                             ret.Add("REV_PERCENT", new FieldObjectDefinition("REV_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("REV_PERCENT", new FieldObjectDefinition("REV_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("REV_PERCENT", new FieldObjectDefinition("REV_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["REV_PERCENT"] = new FieldObjectDefinition("REV_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["REV_PERCENT"] = new FieldObjectDefinition("REV_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
                             ret.Add("MILESTONE_ID", new FieldObjectDefinition("MILESTONE_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 15));
-                            ret.Add("MILESTONE_ID", new FieldObjectDefinition("MILESTONE_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 15));
-                            ret.Add("MILESTONE_ID", new FieldObjectDefinition("MILESTONE_ID", typeof(System.String), (int)OracleDbType.NVarchar2, false, 15));
+                            ret["MILESTONE_ID"] = new FieldObjectDefinition("MILESTONE_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 15);
+                            ret["MILESTONE_ID"] = new FieldObjectDefinition("MILESTONE_ID", typeof(System.String), (int)OracleDbType.NVarchar2, false, 15);
                             // Size 7 for DATE columns is Oracle's fixed DATE storage length:
                             // century, year, month, day, hour, minute and second, one byte each.
                             // These columns map to System.DateTime.
                             ret.Add("EVENT_DATE", new FieldObjectDefinition("EVENT_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("EVENT_DATE", new FieldObjectDefinition("EVENT_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("EVENT_DATE", new FieldObjectDefinition("EVENT_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
+                            ret["EVENT_DATE"] = new FieldObjectDefinition("EVENT_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
+                            ret["EVENT_DATE"] = new FieldObjectDefinition("EVENT_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
                             ret.Add("REV_GL_ACCT_ID", new FieldObjectDefinition("REV_GL_ACCT_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 30));
-                            ret.Add("REV_GL_ACCT_ID", new FieldObjectDefinition("REV_GL_ACCT_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 30));
-                            ret.Add("REV_GL_ACCT_ID", new FieldObjectDefinition("REV_GL_ACCT_ID", typeof(System.String), (int)OracleDbType.NVarchar2, false, 30));
+                            ret["REV_GL_ACCT_ID"] = new FieldObjectDefinition("REV_GL_ACCT_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 30);
+                            ret["REV_GL_ACCT_ID"] = new FieldObjectDefinition("REV_GL_ACCT_ID", typeof(System.String), (int)OracleDbType.NVarchar2, false, 30);
                             // Single-character flag and status columns use a fixed length of 1.
                             ret.Add("TRIGGERED_FLAG", new FieldObjectDefinition("TRIGGERED_FLAG", typeof(System.String), (int)OracleDbType.NChar, false, 1));
-                            ret.Add("TRIGGERED_FLAG", new FieldObjectDefinition("TRIGGERED_FLAG", typeof(System.String), (int)OracleDbType.Char, false, 1));
-                            ret.Add("TRIGGERED_FLAG", new FieldObjectDefinition("TRIGGERED_FLAG", typeof(System.String), (int)OracleDbType.Char, false, 1));
+                            ret["TRIGGERED_FLAG"] = new FieldObjectDefinition("TRIGGERED_FLAG", typeof(System.String), (int)OracleDbType.Char, false, 1);
+                            ret["TRIGGERED_FLAG"] = new FieldObjectDefinition("TRIGGERED_FLAG", typeof(System.String), (int)OracleDbType.Char, false, 1);
                             ret.Add("TRIGGERED_DATE", new FieldObjectDefinition("TRIGGERED_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("TRIGGERED_DATE", new FieldObjectDefinition("TRIGGERED_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("TRIGGERED_DATE", new FieldObjectDefinition("TRIGGERED_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
+                            ret["TRIGGERED_DATE"] = new FieldObjectDefinition("TRIGGERED_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
+                            ret["TRIGGERED_DATE"] = new FieldObjectDefinition("TRIGGERED_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, false, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, false, 20);
                             ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(System.String), (int)OracleDbType.NVarchar2, false, 15));
-                            ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 15));
-                            ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 15));
+                            ret["INVOICE_ID"] = new FieldObjectDefinition("INVOICE_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 15);
+                            ret["INVOICE_ID"] = new FieldObjectDefinition("INVOICE_ID", typeof(System.String), (int)OracleDbType.Varchar2, false, 15);
                             ret.Add("BILLING_BASIS", new FieldObjectDefinition("BILLING_BASIS", typeof(System.String), (int)OracleDbType.Char, false, 1));
-                            ret.Add("BILLING_BASIS", new FieldObjectDefinition("BILLING_BASIS", typeof(System.String), (int)OracleDbType.Char, false, 1));
-                            ret.Add("BILLING_BASIS", new FieldObjectDefinition("BILLING_BASIS", typeof(System.String), (int)OracleDbType.NChar, false, 1));
+                            ret["BILLING_BASIS"] = new FieldObjectDefinition("BILLING_BASIS", typeof(System.String), (int)OracleDbType.Char, false, 1);
+                            ret["BILLING_BASIS"] = new FieldObjectDefinition("BILLING_BASIS", typeof(System.String), (int)OracleDbType.NChar, false, 1);
                             ret.Add("REVENUE_STATUS", new FieldObjectDefinition("REVENUE_STATUS", typeof(System.String), (int)OracleDbType.NChar, false, 1));
-                            ret.Add("REVENUE_STATUS", new FieldObjectDefinition("REVENUE_STATUS", typeof(System.String), (int)OracleDbType.Char, false, 1));
-                            ret.Add("REVENUE_STATUS", new FieldObjectDefinition("REVENUE_STATUS", typeof(System.String), (int)OracleDbType.Char, false, 1));
+                            ret["REVENUE_STATUS"] = new FieldObjectDefinition("REVENUE_STATUS", typeof(System.String), (int)OracleDbType.Char, false, 1);
+                            ret["REVENUE_STATUS"] = new FieldObjectDefinition("REVENUE_STATUS", typeof(System.String), (int)OracleDbType.Char, false, 1);
                             // Set last, after every Add, so a reader outside the lock never sees
                             // the flag before the list is complete.
                             retInit = true;

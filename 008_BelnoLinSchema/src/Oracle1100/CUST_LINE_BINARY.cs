@@ -66,26 +66,26 @@ namespace BelnoLin.Schema.Oracle1100
                             #region code
                             /* Field description definition */
                             ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15));
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15);
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15);
                             ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
                             // TYPE is part of the key together with the order and line columns, so
                             // one order line can carry one attachment per TYPE value.
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.NChar, true, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, true, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.NChar, true, 1);
                             // BITS is a BLOB mapped to byte[]. The size given here is not a limit
                             // on the stored data length.
                             ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 0));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000));
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000);
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000);
                             // Stored as a NUMBER alongside the BLOB, so the length can be read
                             // without loading BITS itself.
                             ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
                             // Set only after all columns are added, so the fast-path check never
                             // returns a partial list.
                             retInit = true;

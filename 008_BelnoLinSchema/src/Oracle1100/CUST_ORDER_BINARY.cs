@@ -42,19 +42,19 @@ namespace BelnoLin.Schema.Oracle1100
 							// CUST_ORDER_ID and TYPE together form the key, so each order can hold
 							// one binary row per TYPE.
 							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15));
-							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 119, true, 15));
-							ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15));
+							ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 119, true, 15);
+							ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 117, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, true, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 117, true, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 104, true, 1);
 							// BITS holds the bytes as Byte[]. BITS_LENGTH is a separate numeric
 							// column.
 							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(Byte[]), 102, false, 4000));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(Byte[]), 102, false, 0));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(Byte[]), 102, false, 4000));
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(Byte[]), 102, false, 0);
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(Byte[]), 102, false, 4000);
 							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22));
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22);
 							retInit = true;
 						}
 					}

@@ -36,14 +36,14 @@ namespace BelnoLin.Schema.Oracle1100
                 if(!retInit)
                 {
             ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 119, true, 15));
-            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15));
-            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15));
+            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15);
+            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15);
             ret.Add("SHARE_SALESREP_ID", new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(String), 126, true, 15));
-            ret.Add("SHARE_SALESREP_ID", new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(String), 126, true, 15));
-            ret.Add("SHARE_SALESREP_ID", new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(String), 119, true, 15));
+            ret["SHARE_SALESREP_ID"] = new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(String), 126, true, 15);
+            ret["SHARE_SALESREP_ID"] = new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(String), 119, true, 15);
             ret.Add("SHARE_PERCENT", new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22));
-            ret.Add("SHARE_PERCENT", new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22));
-            ret.Add("SHARE_PERCENT", new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22));
+            ret["SHARE_PERCENT"] = new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22);
+            ret["SHARE_PERCENT"] = new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22);
                 // Set only after all entries are added, so no reader sees the flag while the list
                 // is still being filled.
                 retInit = true;

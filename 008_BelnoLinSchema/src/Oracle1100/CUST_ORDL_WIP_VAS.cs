@@ -35,22 +35,22 @@ namespace BelnoLin.Schema.Oracle1100
                 if(!retInit)
                 {
             ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15));
-            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15));
-            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 119, true, 15));
+            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, true, 15);
+            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 119, true, 15);
             ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
-            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
-            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
+            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22);
+            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22);
             ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 126, true, 15));
-            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 126, true, 15));
-            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 119, true, 15));
+            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 126, true, 15);
+            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 119, true, 15);
             ret.Add("WIP_VAS_UNIT_PRICE", new FieldObjectDefinition("WIP_VAS_UNIT_PRICE", typeof(decimal), 107, false, 22));
-            ret.Add("WIP_VAS_UNIT_PRICE", new FieldObjectDefinition("WIP_VAS_UNIT_PRICE", typeof(decimal), 107, false, 22));
-            ret.Add("WIP_VAS_UNIT_PRICE", new FieldObjectDefinition("WIP_VAS_UNIT_PRICE", typeof(decimal), 107, false, 22));
+            ret["WIP_VAS_UNIT_PRICE"] = new FieldObjectDefinition("WIP_VAS_UNIT_PRICE", typeof(decimal), 107, false, 22);
+            ret["WIP_VAS_UNIT_PRICE"] = new FieldObjectDefinition("WIP_VAS_UNIT_PRICE", typeof(decimal), 107, false, 22);
             // LONG_DESCRIPTION allows up to 2000 characters, far more than the 15-character id
             // columns.
             ret.Add("LONG_DESCRIPTION", new FieldObjectDefinition("LONG_DESCRIPTION", typeof(String), 126, false, 2000));
-            ret.Add("LONG_DESCRIPTION", new FieldObjectDefinition("LONG_DESCRIPTION", typeof(String), 126, false, 2000));
-            ret.Add("LONG_DESCRIPTION", new FieldObjectDefinition("LONG_DESCRIPTION", typeof(String), 119, false, 2000));
+            ret["LONG_DESCRIPTION"] = new FieldObjectDefinition("LONG_DESCRIPTION", typeof(String), 126, false, 2000);
+            ret["LONG_DESCRIPTION"] = new FieldObjectDefinition("LONG_DESCRIPTION", typeof(String), 119, false, 2000);
                 // Set after all adds, so the unlocked fast path never returns a partly filled
                 // list.
                 retInit = true;

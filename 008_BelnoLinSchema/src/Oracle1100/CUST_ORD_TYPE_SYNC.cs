@@ -43,25 +43,25 @@ namespace BelnoLin.Schema.Oracle1100
 							// EVENT_ID is the only key flag, so each event row is identified by
 							// this one number.
 							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22));
-							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22));
-							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22));
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22);
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22);
 							// TYPE and EXCEPTION are single-character strings.
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 117, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, false, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 117, false, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 104, false, 1);
 							// CREATE_DATE is typed DateTime with size 7.
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
 							ret.Add("CUST_ORDER_TYPE", new FieldObjectDefinition("CUST_ORDER_TYPE", typeof(String), 126, false, 20));
-							ret.Add("CUST_ORDER_TYPE", new FieldObjectDefinition("CUST_ORDER_TYPE", typeof(String), 119, false, 20));
-							ret.Add("CUST_ORDER_TYPE", new FieldObjectDefinition("CUST_ORDER_TYPE", typeof(String), 126, false, 20));
+							ret["CUST_ORDER_TYPE"] = new FieldObjectDefinition("CUST_ORDER_TYPE", typeof(String), 119, false, 20);
+							ret["CUST_ORDER_TYPE"] = new FieldObjectDefinition("CUST_ORDER_TYPE", typeof(String), 126, false, 20);
 							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(String), 104, false, 1));
-							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(String), 117, false, 1));
-							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(String), 104, false, 1));
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(String), 117, false, 1);
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(String), 104, false, 1);
 							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22));
-							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22));
-							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22));
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22);
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22);
 							// Set only after all columns are added.
 							retInit = true;
 						}

@@ -30,8 +30,8 @@ namespace BelnoLin.Schema.Oracle1100
                 if(!retInit)
                 {
             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 126, true, 15));
-            if(!ret.ContainsKey("CODE")) ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 126, true, 15));
-            if(!ret.ContainsKey("CODE")) ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 119, true, 15));
+            if(!ret.ContainsKey("CODE")) ret["CODE"] = new FieldObjectDefinition("CODE", typeof(String), 126, true, 15);
+            if(!ret.ContainsKey("CODE")) ret["CODE"] = new FieldObjectDefinition("CODE", typeof(String), 119, true, 15);
                 // Raised only after the adds, so later calls go straight to the return.
                 retInit = true;
                 }

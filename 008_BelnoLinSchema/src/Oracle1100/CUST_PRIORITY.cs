@@ -35,15 +35,15 @@ namespace BelnoLin.Schema.Oracle1100
                 if(!retInit)
                 {
             ret.Add("PRIORITY_CODE", new FieldObjectDefinition("PRIORITY_CODE", typeof(String), 119, true, 15));
-            ret.Add("PRIORITY_CODE", new FieldObjectDefinition("PRIORITY_CODE", typeof(String), 126, true, 15));
-            ret.Add("PRIORITY_CODE", new FieldObjectDefinition("PRIORITY_CODE", typeof(String), 126, true, 15));
+            ret["PRIORITY_CODE"] = new FieldObjectDefinition("PRIORITY_CODE", typeof(String), 126, true, 15);
+            ret["PRIORITY_CODE"] = new FieldObjectDefinition("PRIORITY_CODE", typeof(String), 126, true, 15);
             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 40));
-            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 40));
-            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 40));
+            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 40);
+            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 40);
             // FILL_RATE is mapped to decimal with the Oracle NUMBER storage size of 22.
             ret.Add("FILL_RATE", new FieldObjectDefinition("FILL_RATE", typeof(decimal), 107, false, 22));
-            ret.Add("FILL_RATE", new FieldObjectDefinition("FILL_RATE", typeof(decimal), 107, false, 22));
-            ret.Add("FILL_RATE", new FieldObjectDefinition("FILL_RATE", typeof(decimal), 107, false, 22));
+            ret["FILL_RATE"] = new FieldObjectDefinition("FILL_RATE", typeof(decimal), 107, false, 22);
+            ret["FILL_RATE"] = new FieldObjectDefinition("FILL_RATE", typeof(decimal), 107, false, 22);
                 // Set after the last add, so no thread returns the list while it is still being
                 // filled.
                 retInit = true;

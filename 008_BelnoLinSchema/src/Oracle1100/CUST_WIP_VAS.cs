@@ -36,17 +36,17 @@ namespace BelnoLin.Schema.Oracle1100
                 if(!retInit)
                 {
             ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15));
-            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15));
-            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 119, true, 15));
+            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 126, true, 15);
+            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(String), 119, true, 15);
             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 119, true, 30));
-            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30));
-            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30));
+            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30);
+            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30);
             ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 126, true, 15));
-            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 126, true, 15));
-            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 119, true, 15));
+            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 126, true, 15);
+            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(String), 119, true, 15);
             ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(String), 117, false, 1));
-            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1));
-            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1));
+            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1);
+            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1);
                 // Marks setup complete only once every column has been added.
                 retInit = true;
                 }

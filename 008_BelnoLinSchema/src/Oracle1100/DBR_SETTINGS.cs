@@ -45,57 +45,57 @@ namespace BelnoLin.Schema.Oracle1100 {
                  lock (ret) 
                     if (!retInit) {
                         ret.Add("CCR_ID", new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-                        ret.Add("CCR_ID", new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-                        ret.Add("CCR_ID", new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15));
+                        ret["CCR_ID"] = new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
+                        ret["CCR_ID"] = new FieldObjectDefinition(@"CCR_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15);
                         // All buffer, zone and percentage columns are Oracle NUMBER columns. They
                         // read as decimal, and size 22 is the byte length of a NUMBER, not a
                         // precision.
                         ret.Add("RANK", new FieldObjectDefinition(@"RANK", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("RANK", new FieldObjectDefinition(@"RANK", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("RANK", new FieldObjectDefinition(@"RANK", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["RANK"] = new FieldObjectDefinition(@"RANK", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["RANK"] = new FieldObjectDefinition(@"RANK", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("STATUS", new FieldObjectDefinition(@"STATUS", typeof(System.String), OracleDbType.Char, false, 1));
-                        ret.Add("STATUS", new FieldObjectDefinition(@"STATUS", typeof(System.String), OracleDbType.Char, false, 1));
-                        ret.Add("STATUS", new FieldObjectDefinition(@"STATUS", typeof(System.String), OracleDbType.NChar, false, 1));
+                        ret["STATUS"] = new FieldObjectDefinition(@"STATUS", typeof(System.String), OracleDbType.Char, false, 1);
+                        ret["STATUS"] = new FieldObjectDefinition(@"STATUS", typeof(System.String), OracleDbType.NChar, false, 1);
                         ret.Add("SHIPPING_BUFFER", new FieldObjectDefinition(@"SHIPPING_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("SHIPPING_BUFFER", new FieldObjectDefinition(@"SHIPPING_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("SHIPPING_BUFFER", new FieldObjectDefinition(@"SHIPPING_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["SHIPPING_BUFFER"] = new FieldObjectDefinition(@"SHIPPING_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["SHIPPING_BUFFER"] = new FieldObjectDefinition(@"SHIPPING_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("ASSEMBLY_BUFFER", new FieldObjectDefinition(@"ASSEMBLY_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("ASSEMBLY_BUFFER", new FieldObjectDefinition(@"ASSEMBLY_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("ASSEMBLY_BUFFER", new FieldObjectDefinition(@"ASSEMBLY_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["ASSEMBLY_BUFFER"] = new FieldObjectDefinition(@"ASSEMBLY_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["ASSEMBLY_BUFFER"] = new FieldObjectDefinition(@"ASSEMBLY_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("CCR_BUFFER", new FieldObjectDefinition(@"CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("CCR_BUFFER", new FieldObjectDefinition(@"CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("CCR_BUFFER", new FieldObjectDefinition(@"CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["CCR_BUFFER"] = new FieldObjectDefinition(@"CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["CCR_BUFFER"] = new FieldObjectDefinition(@"CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("ROD", new FieldObjectDefinition(@"ROD", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("ROD", new FieldObjectDefinition(@"ROD", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("ROD", new FieldObjectDefinition(@"ROD", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["ROD"] = new FieldObjectDefinition(@"ROD", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["ROD"] = new FieldObjectDefinition(@"ROD", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("MTS_CCR_BUFFER", new FieldObjectDefinition(@"MTS_CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("MTS_CCR_BUFFER", new FieldObjectDefinition(@"MTS_CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("MTS_CCR_BUFFER", new FieldObjectDefinition(@"MTS_CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["MTS_CCR_BUFFER"] = new FieldObjectDefinition(@"MTS_CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["MTS_CCR_BUFFER"] = new FieldObjectDefinition(@"MTS_CCR_BUFFER", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("EMERGENCY_STOCKPCT", new FieldObjectDefinition(@"EMERGENCY_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("EMERGENCY_STOCKPCT", new FieldObjectDefinition(@"EMERGENCY_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("EMERGENCY_STOCKPCT", new FieldObjectDefinition(@"EMERGENCY_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["EMERGENCY_STOCKPCT"] = new FieldObjectDefinition(@"EMERGENCY_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["EMERGENCY_STOCKPCT"] = new FieldObjectDefinition(@"EMERGENCY_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("EMERGENCY_ZONE", new FieldObjectDefinition(@"EMERGENCY_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("EMERGENCY_ZONE", new FieldObjectDefinition(@"EMERGENCY_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("EMERGENCY_ZONE", new FieldObjectDefinition(@"EMERGENCY_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["EMERGENCY_ZONE"] = new FieldObjectDefinition(@"EMERGENCY_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["EMERGENCY_ZONE"] = new FieldObjectDefinition(@"EMERGENCY_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("SHIP_BUF_PCT_CHK", new FieldObjectDefinition(@"SHIP_BUF_PCT_CHK", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("SHIP_BUF_PCT_CHK", new FieldObjectDefinition(@"SHIP_BUF_PCT_CHK", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("SHIP_BUF_PCT_CHK", new FieldObjectDefinition(@"SHIP_BUF_PCT_CHK", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["SHIP_BUF_PCT_CHK"] = new FieldObjectDefinition(@"SHIP_BUF_PCT_CHK", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["SHIP_BUF_PCT_CHK"] = new FieldObjectDefinition(@"SHIP_BUF_PCT_CHK", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         // A DATE column, size 7, read as DateTime.
                         ret.Add("BM_LAST_COLLECT", new FieldObjectDefinition(@"BM_LAST_COLLECT", typeof(System.DateTime), OracleDbType.Date, false, 7));
-                        ret.Add("BM_LAST_COLLECT", new FieldObjectDefinition(@"BM_LAST_COLLECT", typeof(System.DateTime), OracleDbType.Date, false, 7));
-                        ret.Add("BM_LAST_COLLECT", new FieldObjectDefinition(@"BM_LAST_COLLECT", typeof(System.DateTime), OracleDbType.Date, false, 7));
+                        ret["BM_LAST_COLLECT"] = new FieldObjectDefinition(@"BM_LAST_COLLECT", typeof(System.DateTime), OracleDbType.Date, false, 7);
+                        ret["BM_LAST_COLLECT"] = new FieldObjectDefinition(@"BM_LAST_COLLECT", typeof(System.DateTime), OracleDbType.Date, false, 7);
                         // A single-character flag, size 1.
                         ret.Add("BM_COLLECT_MODE", new FieldObjectDefinition(@"BM_COLLECT_MODE", typeof(System.String), OracleDbType.Char, false, 1));
-                        ret.Add("BM_COLLECT_MODE", new FieldObjectDefinition(@"BM_COLLECT_MODE", typeof(System.String), OracleDbType.NChar, false, 1));
-                        ret.Add("BM_COLLECT_MODE", new FieldObjectDefinition(@"BM_COLLECT_MODE", typeof(System.String), OracleDbType.Char, false, 1));
+                        ret["BM_COLLECT_MODE"] = new FieldObjectDefinition(@"BM_COLLECT_MODE", typeof(System.String), OracleDbType.NChar, false, 1);
+                        ret["BM_COLLECT_MODE"] = new FieldObjectDefinition(@"BM_COLLECT_MODE", typeof(System.String), OracleDbType.Char, false, 1);
                         ret.Add("YELLOW_ZONE", new FieldObjectDefinition(@"YELLOW_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("YELLOW_ZONE", new FieldObjectDefinition(@"YELLOW_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("YELLOW_ZONE", new FieldObjectDefinition(@"YELLOW_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["YELLOW_ZONE"] = new FieldObjectDefinition(@"YELLOW_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["YELLOW_ZONE"] = new FieldObjectDefinition(@"YELLOW_ZONE", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("YELLOW_STOCKPCT", new FieldObjectDefinition(@"YELLOW_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("YELLOW_STOCKPCT", new FieldObjectDefinition(@"YELLOW_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-                        ret.Add("YELLOW_STOCKPCT", new FieldObjectDefinition(@"YELLOW_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+                        ret["YELLOW_STOCKPCT"] = new FieldObjectDefinition(@"YELLOW_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+                        ret["YELLOW_STOCKPCT"] = new FieldObjectDefinition(@"YELLOW_STOCKPCT", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
                         ret.Add("SITE_ID", new FieldObjectDefinition(@"SITE_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-                        ret.Add("SITE_ID", new FieldObjectDefinition(@"SITE_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15));
+                        ret["SITE_ID"] = new FieldObjectDefinition(@"SITE_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15);
                         retInit = true;
                     }
               // The same shared list is returned on every call.

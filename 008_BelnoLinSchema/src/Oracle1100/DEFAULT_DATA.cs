@@ -47,15 +47,15 @@ namespace BelnoLin.Schema.Oracle1100 //G_SCH_NAMESPACE
                         if (retInit == false)
                         {
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, true, 15));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|0|15|N|0
-                            if (!ret.ContainsKey("SITE_ID")) ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, true, 15));
+                            if (!ret.ContainsKey("SITE_ID")) ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, true, 15);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|0|20|N|0
-                            if (!ret.ContainsKey("USER_ID")) ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
+                            if (!ret.ContainsKey("USER_ID")) ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20);
                             ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(System.String), 119, true, 30));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|0|30|N|0
-                            if (!ret.ContainsKey("TABLE_NAME")) ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(System.String), 126, true, 30));
+                            if (!ret.ContainsKey("TABLE_NAME")) ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME", typeof(System.String), 126, true, 30);
                             ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(System.String), 126, true, 30));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|0|30|N|0
-                            if (!ret.ContainsKey("COLUMN_NAME")) ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(System.String), 119, true, 30));
+                            if (!ret.ContainsKey("COLUMN_NAME")) ret["COLUMN_NAME"] = new FieldObjectDefinition("COLUMN_NAME", typeof(System.String), 119, true, 30);
                             ret.Add("DEFAULT_STRING", new FieldObjectDefinition("DEFAULT_STRING", typeof(System.String), 119, false, 100));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|1|100|Y|0
-                            if (!ret.ContainsKey("DEFAULT_STRING")) ret.Add("DEFAULT_STRING", new FieldObjectDefinition("DEFAULT_STRING", typeof(System.String), 126, false, 100));
+                            if (!ret.ContainsKey("DEFAULT_STRING")) ret["DEFAULT_STRING"] = new FieldObjectDefinition("DEFAULT_STRING", typeof(System.String), 126, false, 100);
                             // Raised last, so the unlocked check only passes once all columns have
                             // been added.
                             retInit = true;

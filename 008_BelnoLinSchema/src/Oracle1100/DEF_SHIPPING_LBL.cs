@@ -46,17 +46,17 @@ namespace BelnoLin.Schema.Oracle1100 //G_SCH_NAMESPACE
                         if (retInit == false)
                         {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 119, true, 30));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|0|30|N|0
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30);
                             ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 126, true, 15));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|0|15|N|0
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 119, true, 15));
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 126, true, 15);
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), 119, true, 15);
                             ret.Add("SHIPTO_ADDR_NO", new FieldObjectDefinition("SHIPTO_ADDR_NO", typeof(System.Decimal), 107, true, 22));//G_TABLE_COL_DEFINITIONS_ADD 106|3|1|0|22|N|0
-                            ret.Add("SHIPTO_ADDR_NO", new FieldObjectDefinition("SHIPTO_ADDR_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("SHIPTO_ADDR_NO", new FieldObjectDefinition("SHIPTO_ADDR_NO", typeof(System.Decimal), 107, true, 22));
+                            ret["SHIPTO_ADDR_NO"] = new FieldObjectDefinition("SHIPTO_ADDR_NO", typeof(System.Decimal), 107, true, 22);
+                            ret["SHIPTO_ADDR_NO"] = new FieldObjectDefinition("SHIPTO_ADDR_NO", typeof(System.Decimal), 107, true, 22);
                             ret.Add("DEF_LBL_FORMAT_ID", new FieldObjectDefinition("DEF_LBL_FORMAT_ID", typeof(System.String), 126, false, 30));//G_TABLE_COL_DEFINITIONS_ADD 106|1|21|1|30|Y|0
-                            ret.Add("DEF_LBL_FORMAT_ID", new FieldObjectDefinition("DEF_LBL_FORMAT_ID", typeof(System.String), 126, false, 30));
-                            ret.Add("DEF_LBL_FORMAT_ID", new FieldObjectDefinition("DEF_LBL_FORMAT_ID", typeof(System.String), 119, false, 30));
+                            ret["DEF_LBL_FORMAT_ID"] = new FieldObjectDefinition("DEF_LBL_FORMAT_ID", typeof(System.String), 126, false, 30);
+                            ret["DEF_LBL_FORMAT_ID"] = new FieldObjectDefinition("DEF_LBL_FORMAT_ID", typeof(System.String), 119, false, 30);
                             // Set only after every column is in place, so the unlocked check never
                             // lets a reader through while the list is still being filled.
                             retInit = true;

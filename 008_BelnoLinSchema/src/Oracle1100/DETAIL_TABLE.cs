@@ -54,17 +54,17 @@ namespace BelnoLin.Schema.Oracle1100
                         // SUMMARY_TABLE_ID and LINE_NO carry the key flag true, so together they
                         // form the row's key; QTY and AMOUNT do not.
                         ret.Add(@"SUMMARY_TABLE_ID", new FieldObjectDefinition(@"SUMMARY_TABLE_ID", typeof(System.Decimal), 107, true, 22));
-                        ret.Add(@"SUMMARY_TABLE_ID", new FieldObjectDefinition(@"SUMMARY_TABLE_ID", typeof(System.Decimal), 107, true, 22));
-                        ret.Add(@"SUMMARY_TABLE_ID", new FieldObjectDefinition(@"SUMMARY_TABLE_ID", typeof(System.Decimal), 107, true, 22));
+                        ret[@"SUMMARY_TABLE_ID"] = new FieldObjectDefinition(@"SUMMARY_TABLE_ID", typeof(System.Decimal), 107, true, 22);
+                        ret[@"SUMMARY_TABLE_ID"] = new FieldObjectDefinition(@"SUMMARY_TABLE_ID", typeof(System.Decimal), 107, true, 22);
                         ret.Add(@"QTY", new FieldObjectDefinition(@"QTY", typeof(System.Decimal), 107, false, 22));
-                        ret.Add(@"QTY", new FieldObjectDefinition(@"QTY", typeof(System.Decimal), 107, false, 22));
-                        ret.Add(@"QTY", new FieldObjectDefinition(@"QTY", typeof(System.Decimal), 107, false, 22));
+                        ret[@"QTY"] = new FieldObjectDefinition(@"QTY", typeof(System.Decimal), 107, false, 22);
+                        ret[@"QTY"] = new FieldObjectDefinition(@"QTY", typeof(System.Decimal), 107, false, 22);
                         ret.Add(@"AMOUNT", new FieldObjectDefinition(@"AMOUNT", typeof(System.Decimal), 107, false, 22));
-                        ret.Add(@"AMOUNT", new FieldObjectDefinition(@"AMOUNT", typeof(System.Decimal), 107, false, 22));
-                        ret.Add(@"AMOUNT", new FieldObjectDefinition(@"AMOUNT", typeof(System.Decimal), 107, false, 22));
+                        ret[@"AMOUNT"] = new FieldObjectDefinition(@"AMOUNT", typeof(System.Decimal), 107, false, 22);
+                        ret[@"AMOUNT"] = new FieldObjectDefinition(@"AMOUNT", typeof(System.Decimal), 107, false, 22);
                         ret.Add(@"LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22));
-                        ret.Add(@"LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22));
-                        ret.Add(@"LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22));
+                        ret[@"LINE_NO"] = new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22);
+                        ret[@"LINE_NO"] = new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22);
                         // This is set only after the last Add, and still inside the lock, so the
                         // unlocked check above is passed only once the list is complete.
                         retInit = true;

@@ -49,15 +49,15 @@ namespace BelnoLin.Schema.Oracle1100
                         // DISTRIBUTION_ID, with size 15, and LINE_NO together form the key.
                         // DISTRIBUTION_ID has the same size as the ID key column of DISTRIBUTION.
                         ret.Add(@"DISTRIBUTION_ID", new FieldObjectDefinition(@"DISTRIBUTION_ID", typeof(System.String), 126, true, 15));
-                        ret.Add(@"DISTRIBUTION_ID", new FieldObjectDefinition(@"DISTRIBUTION_ID", typeof(System.String), 126, true, 15));
-                        ret.Add(@"DISTRIBUTION_ID", new FieldObjectDefinition(@"DISTRIBUTION_ID", typeof(System.String), 119, true, 15));
+                        ret[@"DISTRIBUTION_ID"] = new FieldObjectDefinition(@"DISTRIBUTION_ID", typeof(System.String), 126, true, 15);
+                        ret[@"DISTRIBUTION_ID"] = new FieldObjectDefinition(@"DISTRIBUTION_ID", typeof(System.String), 119, true, 15);
                         ret.Add(@"LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22));
-                        ret.Add(@"LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22));
-                        ret.Add(@"LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22));
+                        ret[@"LINE_NO"] = new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22);
+                        ret[@"LINE_NO"] = new FieldObjectDefinition(@"LINE_NO", typeof(System.Decimal), 107, true, 22);
                         // INTERVAL_PERCENT is the only non-key column. It is numeric with size 22.
                         ret.Add(@"INTERVAL_PERCENT", new FieldObjectDefinition(@"INTERVAL_PERCENT", typeof(System.Decimal), 107, false, 22));
-                        ret.Add(@"INTERVAL_PERCENT", new FieldObjectDefinition(@"INTERVAL_PERCENT", typeof(System.Decimal), 107, false, 22));
-                        ret.Add(@"INTERVAL_PERCENT", new FieldObjectDefinition(@"INTERVAL_PERCENT", typeof(System.Decimal), 107, false, 22));
+                        ret[@"INTERVAL_PERCENT"] = new FieldObjectDefinition(@"INTERVAL_PERCENT", typeof(System.Decimal), 107, false, 22);
+                        ret[@"INTERVAL_PERCENT"] = new FieldObjectDefinition(@"INTERVAL_PERCENT", typeof(System.Decimal), 107, false, 22);
                         // This is set only after the last Add, so a reader passing the unlocked
                         // check sees every column.
                         retInit = true;

@@ -47,22 +47,22 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 30));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 30));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 30));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 30);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 30);
 							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, true, 80));
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, true, 80));
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 119, true, 80));
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, true, 80);
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 119, true, 80);
 							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22));
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22));
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22));
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22);
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 							// Unlike the other tables here, SOURCE_TYPE is part of the key in this
 							// one.
 							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 117, true, 1));
-							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 104, true, 1));
-							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 104, true, 1));
+							ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 104, true, 1);
+							ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 104, true, 1);
 							// Must come after every add.
 							retInit = true ;
 						}

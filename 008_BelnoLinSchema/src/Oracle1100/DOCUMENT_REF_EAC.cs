@@ -46,18 +46,18 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 119, true, 15));
-							ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 126, true, 15));
-							ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 126, true, 15));
+							ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 126, true, 15);
+							ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 126, true, 15);
 							ret.Add("EAC_VERSION", new FieldObjectDefinition("EAC_VERSION", typeof(System.String), 126, true, 15));
-							ret.Add("EAC_VERSION", new FieldObjectDefinition("EAC_VERSION", typeof(System.String), 126, true, 15));
-							ret.Add("EAC_VERSION", new FieldObjectDefinition("EAC_VERSION", typeof(System.String), 119, true, 15));
+							ret["EAC_VERSION"] = new FieldObjectDefinition("EAC_VERSION", typeof(System.String), 126, true, 15);
+							ret["EAC_VERSION"] = new FieldObjectDefinition("EAC_VERSION", typeof(System.String), 119, true, 15);
 							// DOCUMENT_ID here is sized 128.
 							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 119, true, 128));
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, true, 128));
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, true, 128));
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, true, 128);
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, true, 128);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 							// Must follow all the adds, or unlocked readers could see a partial
 							// list.
 							retInit = true ;

@@ -52,35 +52,35 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("WORKFLOW_TYPE", new FieldObjectDefinition("WORKFLOW_TYPE", typeof(System.String), 119, true, 30));
-							ret.Add("WORKFLOW_TYPE", new FieldObjectDefinition("WORKFLOW_TYPE", typeof(System.String), 126, true, 30));
-							ret.Add("WORKFLOW_TYPE", new FieldObjectDefinition("WORKFLOW_TYPE", typeof(System.String), 126, true, 30));
+							ret["WORKFLOW_TYPE"] = new FieldObjectDefinition("WORKFLOW_TYPE", typeof(System.String), 126, true, 30);
+							ret["WORKFLOW_TYPE"] = new FieldObjectDefinition("WORKFLOW_TYPE", typeof(System.String), 126, true, 30);
 							ret.Add("APPLICATION_AREA", new FieldObjectDefinition("APPLICATION_AREA", typeof(System.String), 126, true, 30));
-							ret.Add("APPLICATION_AREA", new FieldObjectDefinition("APPLICATION_AREA", typeof(System.String), 126, true, 30));
-							ret.Add("APPLICATION_AREA", new FieldObjectDefinition("APPLICATION_AREA", typeof(System.String), 119, true, 30));
+							ret["APPLICATION_AREA"] = new FieldObjectDefinition("APPLICATION_AREA", typeof(System.String), 126, true, 30);
+							ret["APPLICATION_AREA"] = new FieldObjectDefinition("APPLICATION_AREA", typeof(System.String), 119, true, 30);
 							ret.Add("TEMPLATE_NAME", new FieldObjectDefinition("TEMPLATE_NAME", typeof(System.String), 119, true, 30));
-							ret.Add("TEMPLATE_NAME", new FieldObjectDefinition("TEMPLATE_NAME", typeof(System.String), 126, true, 30));
-							ret.Add("TEMPLATE_NAME", new FieldObjectDefinition("TEMPLATE_NAME", typeof(System.String), 126, true, 30));
+							ret["TEMPLATE_NAME"] = new FieldObjectDefinition("TEMPLATE_NAME", typeof(System.String), 126, true, 30);
+							ret["TEMPLATE_NAME"] = new FieldObjectDefinition("TEMPLATE_NAME", typeof(System.String), 126, true, 30);
 							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, true, 100));
-							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, true, 100));
-							ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 119, true, 100));
+							ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, true, 100);
+							ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(System.String), 119, true, 100);
 							ret.Add("WORKFLOW_BOX_LABEL", new FieldObjectDefinition("WORKFLOW_BOX_LABEL", typeof(System.String), 119, true, 30));
-							ret.Add("WORKFLOW_BOX_LABEL", new FieldObjectDefinition("WORKFLOW_BOX_LABEL", typeof(System.String), 126, true, 30));
-							ret.Add("WORKFLOW_BOX_LABEL", new FieldObjectDefinition("WORKFLOW_BOX_LABEL", typeof(System.String), 126, true, 30));
+							ret["WORKFLOW_BOX_LABEL"] = new FieldObjectDefinition("WORKFLOW_BOX_LABEL", typeof(System.String), 126, true, 30);
+							ret["WORKFLOW_BOX_LABEL"] = new FieldObjectDefinition("WORKFLOW_BOX_LABEL", typeof(System.String), 126, true, 30);
 							// In this table DOCUMENT_ID is not flagged as key.
 							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, false, 80));
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, false, 80));
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 126, false, 80);
 							// DOC_NUM is added among the other columns rather than grouped with
 							// them. The flag below is what tells readers the list is complete.
 							ret.Add("DOC_NUM", new FieldObjectDefinition("DOC_NUM", typeof(System.Decimal), 107, true, 22));
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 119, false, 80));
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(System.String), 119, false, 80);
 							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 104, false, 1));
-							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 104, false, 1));
+							ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 104, false, 1);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 117, false, 1));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("DOC_NUM", new FieldObjectDefinition("DOC_NUM", typeof(System.Decimal), 107, true, 22));
-							ret.Add("DOC_NUM", new FieldObjectDefinition("DOC_NUM", typeof(System.Decimal), 107, true, 22));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(System.String), 117, false, 1);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["DOC_NUM"] = new FieldObjectDefinition("DOC_NUM", typeof(System.Decimal), 107, true, 22);
+							ret["DOC_NUM"] = new FieldObjectDefinition("DOC_NUM", typeof(System.Decimal), 107, true, 22);
 							// Must remain the final statement of the fill.
 							retInit = true ;
 						}

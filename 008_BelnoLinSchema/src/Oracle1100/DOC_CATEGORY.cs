@@ -49,11 +49,11 @@ namespace BelnoLin.Schema.Oracle1100
                         // ID is the only key column, with size 15; DESCRIPTION allows 80
                         // characters.
                         ret.Add(@"ID", new FieldObjectDefinition(@"ID", typeof(System.String), 119, true, 15));
-                        ret.Add(@"ID", new FieldObjectDefinition(@"ID", typeof(System.String), 126, true, 15));
-                        ret.Add(@"ID", new FieldObjectDefinition(@"ID", typeof(System.String), 126, true, 15));
+                        ret[@"ID"] = new FieldObjectDefinition(@"ID", typeof(System.String), 126, true, 15);
+                        ret[@"ID"] = new FieldObjectDefinition(@"ID", typeof(System.String), 126, true, 15);
                         ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 80));
-                        ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 80));
-                        ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 119, false, 80));
+                        ret[@"DESCRIPTION"] = new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 80);
+                        ret[@"DESCRIPTION"] = new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 119, false, 80);
                         retInit = true;
                     }
                 }

@@ -47,14 +47,14 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 50));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 50));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 50));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 50);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 50);
 							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 126, true, 80));
-							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 119, true, 80));
-							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 126, true, 80));
+							ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 119, true, 80);
+							ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 126, true, 80);
 							ret.Add("PROGRAM_NAME", new FieldObjectDefinition("PROGRAM_NAME", typeof(System.String), 126, false, 80));
-							ret.Add("PROGRAM_NAME", new FieldObjectDefinition("PROGRAM_NAME", typeof(System.String), 119, false, 80));
-							ret.Add("PROGRAM_NAME", new FieldObjectDefinition("PROGRAM_NAME", typeof(System.String), 126, false, 80));
+							ret["PROGRAM_NAME"] = new FieldObjectDefinition("PROGRAM_NAME", typeof(System.String), 119, false, 80);
+							ret["PROGRAM_NAME"] = new FieldObjectDefinition("PROGRAM_NAME", typeof(System.String), 126, false, 80);
 							// Keep this after the adds so unlocked readers never see a partial
 							// list.
 							retInit = true ;

@@ -46,11 +46,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 40);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40);
 							// Must stay the last step of the fill.
 							retInit = true ;
 						}

@@ -31,52 +31,52 @@ namespace BelnoLin.Schema.Oracle1100 {
                         // the Adds.
                         if (!retInit) {
                             ret.Add("ECN_ID", new FieldObjectDefinition("ECN_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ECN_ID", new FieldObjectDefinition("ECN_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ECN_ID", new FieldObjectDefinition("ECN_ID", typeof(System.String), 119, true, 15));
+                            ret["ECN_ID"] = new FieldObjectDefinition("ECN_ID", typeof(System.String), 126, true, 15);
+                            ret["ECN_ID"] = new FieldObjectDefinition("ECN_ID", typeof(System.String), 119, true, 15);
                             ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22));
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22);
+                            ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(System.Decimal), 107, true, 22);
                             ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 107, true, 22));
+                            ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 107, true, 22);
+                            ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 107, true, 22);
                             // DETAIL_TYPE is a decimal column with size 22, not a single-character
                             // code like ECN_ACTION.
                             ret.Add("DETAIL_TYPE", new FieldObjectDefinition("DETAIL_TYPE", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("DETAIL_TYPE", new FieldObjectDefinition("DETAIL_TYPE", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("DETAIL_TYPE", new FieldObjectDefinition("DETAIL_TYPE", typeof(System.Decimal), 107, false, 22));
+                            ret["DETAIL_TYPE"] = new FieldObjectDefinition("DETAIL_TYPE", typeof(System.Decimal), 107, false, 22);
+                            ret["DETAIL_TYPE"] = new FieldObjectDefinition("DETAIL_TYPE", typeof(System.Decimal), 107, false, 22);
                             ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 126, false, 3));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 126, false, 3));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 119, false, 3));
+                            ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 126, false, 3);
+                            ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), 119, false, 3);
                             ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), 107, false, 22));
+                            ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), 107, false, 22);
+                            ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), 107, false, 22);
                             ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO", typeof(System.Decimal), 107, false, 22));
+                            ret["REQ_PIECE_NO"] = new FieldObjectDefinition("REQ_PIECE_NO", typeof(System.Decimal), 107, false, 22);
+                            ret["REQ_PIECE_NO"] = new FieldObjectDefinition("REQ_PIECE_NO", typeof(System.Decimal), 107, false, 22);
                             // CHILD_NOTIFY, LOCK_NOTIFY, ECN_ACTION and RESTORED are
                             // single-character string columns with size 1.
                             ret.Add("CHILD_NOTIFY", new FieldObjectDefinition("CHILD_NOTIFY", typeof(System.String), 117, false, 1));
-                            ret.Add("CHILD_NOTIFY", new FieldObjectDefinition("CHILD_NOTIFY", typeof(System.String), 104, false, 1));
-                            ret.Add("CHILD_NOTIFY", new FieldObjectDefinition("CHILD_NOTIFY", typeof(System.String), 104, false, 1));
+                            ret["CHILD_NOTIFY"] = new FieldObjectDefinition("CHILD_NOTIFY", typeof(System.String), 104, false, 1);
+                            ret["CHILD_NOTIFY"] = new FieldObjectDefinition("CHILD_NOTIFY", typeof(System.String), 104, false, 1);
                             ret.Add("LOCK_NOTIFY", new FieldObjectDefinition("LOCK_NOTIFY", typeof(System.String), 104, false, 1));
-                            ret.Add("LOCK_NOTIFY", new FieldObjectDefinition("LOCK_NOTIFY", typeof(System.String), 104, false, 1));
-                            ret.Add("LOCK_NOTIFY", new FieldObjectDefinition("LOCK_NOTIFY", typeof(System.String), 117, false, 1));
+                            ret["LOCK_NOTIFY"] = new FieldObjectDefinition("LOCK_NOTIFY", typeof(System.String), 104, false, 1);
+                            ret["LOCK_NOTIFY"] = new FieldObjectDefinition("LOCK_NOTIFY", typeof(System.String), 117, false, 1);
                             ret.Add("ECN_ACTION", new FieldObjectDefinition("ECN_ACTION", typeof(System.String), 117, false, 1));
-                            ret.Add("ECN_ACTION", new FieldObjectDefinition("ECN_ACTION", typeof(System.String), 104, false, 1));
-                            ret.Add("ECN_ACTION", new FieldObjectDefinition("ECN_ACTION", typeof(System.String), 104, false, 1));
+                            ret["ECN_ACTION"] = new FieldObjectDefinition("ECN_ACTION", typeof(System.String), 104, false, 1);
+                            ret["ECN_ACTION"] = new FieldObjectDefinition("ECN_ACTION", typeof(System.String), 104, false, 1);
                             ret.Add("RESTORED", new FieldObjectDefinition("RESTORED", typeof(System.String), 104, false, 1));
-                            ret.Add("RESTORED", new FieldObjectDefinition("RESTORED", typeof(System.String), 104, false, 1));
-                            ret.Add("RESTORED", new FieldObjectDefinition("RESTORED", typeof(System.String), 117, false, 1));
+                            ret["RESTORED"] = new FieldObjectDefinition("RESTORED", typeof(System.String), 104, false, 1);
+                            ret["RESTORED"] = new FieldObjectDefinition("RESTORED", typeof(System.String), 117, false, 1);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, false, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, false, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, false, 20);
                             // COMMENTS is the widest string column in this table, with size 250.
                             ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(System.String), 119, false, 250));
-                            ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(System.String), 126, false, 250));
-                            ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(System.String), 126, false, 250));
+                            ret["COMMENTS"] = new FieldObjectDefinition("COMMENTS", typeof(System.String), 126, false, 250);
+                            ret["COMMENTS"] = new FieldObjectDefinition("COMMENTS", typeof(System.String), 126, false, 250);
 
                             // Set last, so the unlocked check only returns true once the list is
                             // complete.

@@ -51,24 +51,24 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(System.String), 126, true, 15));
-							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(System.String), 119, true, 15));
-							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(System.String), 126, true, 15));
+							ret["EC_ID"] = new FieldObjectDefinition("EC_ID", typeof(System.String), 119, true, 15);
+							ret["EC_ID"] = new FieldObjectDefinition("EC_ID", typeof(System.String), 126, true, 15);
 							ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 126, true, 2));
-							ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 119, true, 2));
-							ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 126, true, 2));
+							ret["GROUP_TYPE"] = new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 119, true, 2);
+							ret["GROUP_TYPE"] = new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 126, true, 2);
 							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20);
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20);
 							// IS_LEADER and USER_SIGNOFF are single-character, non-key columns.
 							ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(System.String), 104, false, 1));
-							ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(System.String), 117, false, 1));
-							ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(System.String), 104, false, 1));
+							ret["IS_LEADER"] = new FieldObjectDefinition("IS_LEADER", typeof(System.String), 117, false, 1);
+							ret["IS_LEADER"] = new FieldObjectDefinition("IS_LEADER", typeof(System.String), 104, false, 1);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 							ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 104, false, 1));
-							ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 117, false, 1));
-							ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 104, false, 1));
+							ret["USER_SIGNOFF"] = new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 117, false, 1);
+							ret["USER_SIGNOFF"] = new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 104, false, 1);
 							// Must be the final statement of the fill.
 							retInit = true ;
 						}

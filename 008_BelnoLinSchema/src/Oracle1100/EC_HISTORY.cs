@@ -47,19 +47,19 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(System.String), 126, true, 15));
-							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(System.String), 119, true, 15));
-							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(System.String), 126, true, 15));
+							ret["EC_ID"] = new FieldObjectDefinition("EC_ID", typeof(System.String), 119, true, 15);
+							ret["EC_ID"] = new FieldObjectDefinition("EC_ID", typeof(System.String), 126, true, 15);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 117, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 117, true, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1);
 							// BITS is a byte array column. BITS_LENGTH is a separate decimal
 							// column beside it.
 							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 0));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000));
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 0);
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000);
 							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22));
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22);
 							// Keep last so unlocked readers never see a partial list.
 							retInit = true ;
 						}

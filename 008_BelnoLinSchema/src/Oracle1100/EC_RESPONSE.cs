@@ -31,19 +31,19 @@ namespace BelnoLin.Schema.Oracle1100
 					lock (ret) {
 						if (!retInit) {
 							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(string), 126, true, 15));
-							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(string), 119, true, 15));
-							ret.Add("EC_ID", new FieldObjectDefinition("EC_ID", typeof(string), 126, true, 15));
+							ret["EC_ID"] = new FieldObjectDefinition("EC_ID", typeof(string), 119, true, 15);
+							ret["EC_ID"] = new FieldObjectDefinition("EC_ID", typeof(string), 126, true, 15);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 117, true, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1);
 							// BITS carries both size 4000 and size 0 entries. The actual byte
 							// count is held in BITS_LENGTH.
 							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0);
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
 							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
 							retInit = true;
 						}
 					}

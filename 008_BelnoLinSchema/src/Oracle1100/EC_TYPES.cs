@@ -32,15 +32,15 @@ namespace BelnoLin.Schema.Oracle1100
 					lock (ret) {
 						if (!retInit) {
 							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 119, true, 15);
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
 							// DESCRIPTION is limited to 80 characters and is not part of the key.
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
 							retInit = true;
 						}
 					}

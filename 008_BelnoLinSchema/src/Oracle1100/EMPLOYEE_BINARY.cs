@@ -53,20 +53,20 @@ namespace BelnoLin.Schema.Oracle1100
 						// EMPLOYEE_ID and TYPE both carry the key flag, so together they form the
 						// table key.
 						ret.Add("EMPLOYEE_ID", new FieldObjectDefinition("EMPLOYEE_ID", typeof(System.String), 126, true, 15));
-						ret.Add("EMPLOYEE_ID", new FieldObjectDefinition("EMPLOYEE_ID", typeof(System.String), 126, true, 15));
-						ret.Add("EMPLOYEE_ID", new FieldObjectDefinition("EMPLOYEE_ID", typeof(System.String), 119, true, 15));
+						ret["EMPLOYEE_ID"] = new FieldObjectDefinition("EMPLOYEE_ID", typeof(System.String), 126, true, 15);
+						ret["EMPLOYEE_ID"] = new FieldObjectDefinition("EMPLOYEE_ID", typeof(System.String), 119, true, 15);
 						ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 117, true, 1));
-						ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1));
-						ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1));
+						ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1);
+						ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1);
 						// BITS holds a byte array with type code 102. Its length is given as 4000
 						// in some entries and 0 in another, while BITS_LENGTH records a size as a
 						// separate decimal column.
 						ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000));
-						ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000));
-						ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 0));
+						ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000);
+						ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 0);
 						ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22));
-						ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22));
-						ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22));
+						ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22);
+						ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(Decimal), 107, false, 22);
 					#endregion
 					  // The flag is set only after every column has been added.
 					  retInit = true;

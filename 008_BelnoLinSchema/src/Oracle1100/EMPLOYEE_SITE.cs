@@ -46,13 +46,13 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("SITE_ID", new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string), 126, true, 15));
-                            ret.Add("SITE_ID", new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string), 119, true, 15));
+                            ret["SITE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string), 119, true, 15);
                             ret.Add("EMPLOYEE_ID", new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 119, true, 15));
-                            ret.Add("EMPLOYEE_ID", new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 126, true, 15));
+                            ret["EMPLOYEE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 126, true, 15);
                             ret.Add("DEFAULT_SITE", new BelnoLin.Schema.FieldObjectDefinition("DEFAULT_SITE", typeof(string), 104, false, 1));
-                            ret.Add("DEFAULT_SITE", new BelnoLin.Schema.FieldObjectDefinition("DEFAULT_SITE", typeof(string), 117, false, 1));
+                            ret["DEFAULT_SITE"] = new BelnoLin.Schema.FieldObjectDefinition("DEFAULT_SITE", typeof(string), 117, false, 1);
                             ret.Add("BASE_PAY_RATE", new BelnoLin.Schema.FieldObjectDefinition("BASE_PAY_RATE", typeof(decimal), 107, false, 22));
-                            ret.Add("BASE_PAY_RATE", new BelnoLin.Schema.FieldObjectDefinition("BASE_PAY_RATE", typeof(decimal), 107, false, 22));
+                            ret["BASE_PAY_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("BASE_PAY_RATE", typeof(decimal), 107, false, 22);
                             // Set only after every column has been added. A reader that passes the
                             // outer check never sees a half-filled list.
                             retInit = true;

@@ -42,26 +42,26 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("EVENT_ID", new BelnoLin.Schema.FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new BelnoLin.Schema.FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new BelnoLin.Schema.FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));
+                            ret["EVENT_ID"] = new BelnoLin.Schema.FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22);
+                            ret["EVENT_ID"] = new BelnoLin.Schema.FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22);
                             ret.Add("TYPE", new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 117, false, 1));
+                            ret["TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
+                            ret["TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 117, false, 1);
                             // CREATE_DATE maps to System.DateTime with a length of 7.
                             ret.Add("CREATE_DATE", new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             // EMPLOYEE_ID is 30 long here, against 15 in EMPLOYEE_SITE. A value
                             // that fits this column may not fit there.
                             ret.Add("EMPLOYEE_ID", new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 126, false, 30));
-                            ret.Add("EMPLOYEE_ID", new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 126, false, 30));
-                            ret.Add("EMPLOYEE_ID", new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 119, false, 30));
+                            ret["EMPLOYEE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 126, false, 30);
+                            ret["EMPLOYEE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("EMPLOYEE_ID", typeof(string), 119, false, 30);
                             ret.Add("EXCEPTION", new BelnoLin.Schema.FieldObjectDefinition("EXCEPTION", typeof(string), 117, false, 1));
-                            ret.Add("EXCEPTION", new BelnoLin.Schema.FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));
-                            ret.Add("EXCEPTION", new BelnoLin.Schema.FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));
+                            ret["EXCEPTION"] = new BelnoLin.Schema.FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1);
+                            ret["EXCEPTION"] = new BelnoLin.Schema.FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1);
                             ret.Add("SUBSCRIPTIONS", new BelnoLin.Schema.FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new BelnoLin.Schema.FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new BelnoLin.Schema.FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
+                            ret["SUBSCRIPTIONS"] = new BelnoLin.Schema.FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22);
+                            ret["SUBSCRIPTIONS"] = new BelnoLin.Schema.FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22);
                             // Set last, so the outer check only passes once every column is
                             // present.
                             retInit = true;

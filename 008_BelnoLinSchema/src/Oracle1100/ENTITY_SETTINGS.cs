@@ -42,13 +42,13 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("ENTITY_ID", new BelnoLin.Schema.FieldObjectDefinition("ENTITY_ID", typeof(string), 126, true, 15));
-                            ret.Add("ENTITY_ID", new BelnoLin.Schema.FieldObjectDefinition("ENTITY_ID", typeof(string), 119, true, 15));
+                            ret["ENTITY_ID"] = new BelnoLin.Schema.FieldObjectDefinition("ENTITY_ID", typeof(string), 119, true, 15);
                             ret.Add("NAME", new BelnoLin.Schema.FieldObjectDefinition("NAME", typeof(string), 119, true, 50));
-                            ret.Add("NAME", new BelnoLin.Schema.FieldObjectDefinition("NAME", typeof(string), 126, true, 50));
+                            ret["NAME"] = new BelnoLin.Schema.FieldObjectDefinition("NAME", typeof(string), 126, true, 50);
                             // SETTING_VALUE is stored as a string of up to 250 characters,
                             // whatever kind of value the setting holds.
                             ret.Add("SETTING_VALUE", new BelnoLin.Schema.FieldObjectDefinition("SETTING_VALUE", typeof(string), 126, false, 250));
-                            ret.Add("SETTING_VALUE", new BelnoLin.Schema.FieldObjectDefinition("SETTING_VALUE", typeof(string), 119, false, 250));
+                            ret["SETTING_VALUE"] = new BelnoLin.Schema.FieldObjectDefinition("SETTING_VALUE", typeof(string), 119, false, 250);
                             retInit = true;
                         }
                     }

@@ -45,22 +45,22 @@ namespace BelnoLin.Schema.Oracle1100
                             // TABLE_NAME and COLUMN_NAME hold at most 20 characters, so longer
                             // table or column names cannot be coded here.
                             ret.Add("TABLE_NAME", new BelnoLin.Schema.FieldObjectDefinition("TABLE_NAME", typeof(string), 119, true, 20));
-                            ret.Add("TABLE_NAME", new BelnoLin.Schema.FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 20));
-                            ret.Add("TABLE_NAME", new BelnoLin.Schema.FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 20));
+                            ret["TABLE_NAME"] = new BelnoLin.Schema.FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 20);
+                            ret["TABLE_NAME"] = new BelnoLin.Schema.FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 20);
                             ret.Add("COLUMN_NAME", new BelnoLin.Schema.FieldObjectDefinition("COLUMN_NAME", typeof(string), 126, true, 20));
-                            ret.Add("COLUMN_NAME", new BelnoLin.Schema.FieldObjectDefinition("COLUMN_NAME", typeof(string), 126, true, 20));
-                            ret.Add("COLUMN_NAME", new BelnoLin.Schema.FieldObjectDefinition("COLUMN_NAME", typeof(string), 119, true, 20));
+                            ret["COLUMN_NAME"] = new BelnoLin.Schema.FieldObjectDefinition("COLUMN_NAME", typeof(string), 126, true, 20);
+                            ret["COLUMN_NAME"] = new BelnoLin.Schema.FieldObjectDefinition("COLUMN_NAME", typeof(string), 119, true, 20);
                             // LANGUAGE_ID is limited to 3 characters.
                             ret.Add("LANGUAGE_ID", new BelnoLin.Schema.FieldObjectDefinition("LANGUAGE_ID", typeof(string), 119, true, 3));
-                            ret.Add("LANGUAGE_ID", new BelnoLin.Schema.FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 3));
-                            ret.Add("LANGUAGE_ID", new BelnoLin.Schema.FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 3));
+                            ret["LANGUAGE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 3);
+                            ret["LANGUAGE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 3);
                             // ENUM_TEXT is the only column without the key flag.
                             ret.Add("ENUM_TEXT", new BelnoLin.Schema.FieldObjectDefinition("ENUM_TEXT", typeof(string), 126, false, 40));
-                            ret.Add("ENUM_TEXT", new BelnoLin.Schema.FieldObjectDefinition("ENUM_TEXT", typeof(string), 126, false, 40));
-                            ret.Add("ENUM_TEXT", new BelnoLin.Schema.FieldObjectDefinition("ENUM_TEXT", typeof(string), 119, false, 40));
+                            ret["ENUM_TEXT"] = new BelnoLin.Schema.FieldObjectDefinition("ENUM_TEXT", typeof(string), 126, false, 40);
+                            ret["ENUM_TEXT"] = new BelnoLin.Schema.FieldObjectDefinition("ENUM_TEXT", typeof(string), 119, false, 40);
                             ret.Add("ENUM_VALUE", new BelnoLin.Schema.FieldObjectDefinition("ENUM_VALUE", typeof(string), 119, true, 20));
-                            ret.Add("ENUM_VALUE", new BelnoLin.Schema.FieldObjectDefinition("ENUM_VALUE", typeof(string), 126, true, 20));
-                            ret.Add("ENUM_VALUE", new BelnoLin.Schema.FieldObjectDefinition("ENUM_VALUE", typeof(string), 126, true, 20));
+                            ret["ENUM_VALUE"] = new BelnoLin.Schema.FieldObjectDefinition("ENUM_VALUE", typeof(string), 126, true, 20);
+                            ret["ENUM_VALUE"] = new BelnoLin.Schema.FieldObjectDefinition("ENUM_VALUE", typeof(string), 126, true, 20);
                             retInit = true;
                         }
                     }

@@ -42,11 +42,11 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // ID is 15 long, the same as AREA_ID in EQUIP_BRANCH.
                             ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-                            ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-                            ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+                            ret["ID"] = new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 119, true, 15);
+                            ret["ID"] = new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 126, true, 15);
                             ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-                            ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
-                            ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
+                            ret["DESCRIPTION"] = new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50);
+                            ret["DESCRIPTION"] = new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
                             retInit = true;
                         }
                     }

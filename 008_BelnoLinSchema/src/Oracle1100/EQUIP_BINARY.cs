@@ -42,21 +42,21 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("EQUIP_ID", new BelnoLin.Schema.FieldObjectDefinition("EQUIP_ID", typeof(string), 126, true, 15));
-                            ret.Add("EQUIP_ID", new BelnoLin.Schema.FieldObjectDefinition("EQUIP_ID", typeof(string), 119, true, 15));
-                            ret.Add("EQUIP_ID", new BelnoLin.Schema.FieldObjectDefinition("EQUIP_ID", typeof(string), 126, true, 15));
+                            ret["EQUIP_ID"] = new BelnoLin.Schema.FieldObjectDefinition("EQUIP_ID", typeof(string), 119, true, 15);
+                            ret["EQUIP_ID"] = new BelnoLin.Schema.FieldObjectDefinition("EQUIP_ID", typeof(string), 126, true, 15);
                             // TYPE is a single-character key column.
                             ret.Add("TYPE", new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
-                            ret.Add("TYPE", new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 117, true, 1));
-                            ret.Add("TYPE", new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
+                            ret["TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 117, true, 1);
+                            ret["TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("TYPE", typeof(string), 104, true, 1);
                             // BITS maps to byte[], the only binary column in this set.
                             ret.Add("BITS", new BelnoLin.Schema.FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-                            ret.Add("BITS", new BelnoLin.Schema.FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0));
-                            ret.Add("BITS", new BelnoLin.Schema.FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
+                            ret["BITS"] = new BelnoLin.Schema.FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0);
+                            ret["BITS"] = new BelnoLin.Schema.FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
                             // BITS_LENGTH is kept as its own decimal column next to the binary
                             // data.
                             ret.Add("BITS_LENGTH", new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("BITS_LENGTH", new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("BITS_LENGTH", new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
+                            ret["BITS_LENGTH"] = new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
+                            ret["BITS_LENGTH"] = new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
                     }

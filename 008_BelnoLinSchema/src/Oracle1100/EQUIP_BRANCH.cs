@@ -42,15 +42,15 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-                            ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-                            ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+                            ret["ID"] = new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 119, true, 15);
+                            ret["ID"] = new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string), 126, true, 15);
                             // AREA_ID is 15 long, the same as EQUIP_AREA.ID.
                             ret.Add("AREA_ID", new BelnoLin.Schema.FieldObjectDefinition("AREA_ID", typeof(string), 126, true, 15));
-                            ret.Add("AREA_ID", new BelnoLin.Schema.FieldObjectDefinition("AREA_ID", typeof(string), 119, true, 15));
-                            ret.Add("AREA_ID", new BelnoLin.Schema.FieldObjectDefinition("AREA_ID", typeof(string), 126, true, 15));
+                            ret["AREA_ID"] = new BelnoLin.Schema.FieldObjectDefinition("AREA_ID", typeof(string), 119, true, 15);
+                            ret["AREA_ID"] = new BelnoLin.Schema.FieldObjectDefinition("AREA_ID", typeof(string), 126, true, 15);
                             ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-                            ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
-                            ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
+                            ret["DESCRIPTION"] = new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50);
+                            ret["DESCRIPTION"] = new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
                             retInit = true;
                         }
                     }

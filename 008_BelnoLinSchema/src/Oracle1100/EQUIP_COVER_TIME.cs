@@ -39,18 +39,18 @@ public class EQUIP_COVER_TIME : iTableObjectSchema
 		  if (!retInit) 
 		  {
 			ret.Add("COVERAGE_ID", new FieldObjectDefinition("COVERAGE_ID",typeof(decimal),107,true,22));
-			ret.Add("COVERAGE_ID", new FieldObjectDefinition("COVERAGE_ID",typeof(decimal),107,true,22));
-			ret.Add("COVERAGE_ID", new FieldObjectDefinition("COVERAGE_ID",typeof(decimal),107,true,22));
+			ret["COVERAGE_ID"] = new FieldObjectDefinition("COVERAGE_ID",typeof(decimal),107,true,22);
+			ret["COVERAGE_ID"] = new FieldObjectDefinition("COVERAGE_ID",typeof(decimal),107,true,22);
 			// START_TIME and END_TIME are DateTime columns with size 7, and neither is a key.
 			ret.Add("START_TIME", new FieldObjectDefinition("START_TIME",typeof(DateTime),106,false,7));
-			ret.Add("START_TIME", new FieldObjectDefinition("START_TIME",typeof(DateTime),106,false,7));
-			ret.Add("START_TIME", new FieldObjectDefinition("START_TIME",typeof(DateTime),106,false,7));
+			ret["START_TIME"] = new FieldObjectDefinition("START_TIME",typeof(DateTime),106,false,7);
+			ret["START_TIME"] = new FieldObjectDefinition("START_TIME",typeof(DateTime),106,false,7);
 			ret.Add("END_TIME", new FieldObjectDefinition("END_TIME",typeof(DateTime),106,false,7));
-			ret.Add("END_TIME", new FieldObjectDefinition("END_TIME",typeof(DateTime),106,false,7));
-			ret.Add("END_TIME", new FieldObjectDefinition("END_TIME",typeof(DateTime),106,false,7));
+			ret["END_TIME"] = new FieldObjectDefinition("END_TIME",typeof(DateTime),106,false,7);
+			ret["END_TIME"] = new FieldObjectDefinition("END_TIME",typeof(DateTime),106,false,7);
 			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,30));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,30));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,30));
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,30);
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,30);
 		    retInit = true;   
 		  }
 		return ret;

@@ -38,22 +38,22 @@ public class EQUIP_LABOR_PRICE : iTableObjectSchema
 		  if (!retInit) 
 		  {
 			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,10));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),119,true,10));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,10));
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),119,true,10);
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),126,true,10);
 			ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID",typeof(string),126,true,15));
-			ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID",typeof(string),119,true,15));
-			ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID",typeof(string),126,true,15));
+			ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID",typeof(string),119,true,15);
+			ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID",typeof(string),126,true,15);
 			// NORMAL and the two overtime columns are decimal values with size 22, and none is a
 			// key.
 			ret.Add("NORMAL", new FieldObjectDefinition("NORMAL",typeof(decimal),107,false,22));
-			ret.Add("NORMAL", new FieldObjectDefinition("NORMAL",typeof(decimal),107,false,22));
-			ret.Add("NORMAL", new FieldObjectDefinition("NORMAL",typeof(decimal),107,false,22));
+			ret["NORMAL"] = new FieldObjectDefinition("NORMAL",typeof(decimal),107,false,22);
+			ret["NORMAL"] = new FieldObjectDefinition("NORMAL",typeof(decimal),107,false,22);
 			ret.Add("OVERTIME_1", new FieldObjectDefinition("OVERTIME_1",typeof(decimal),107,false,22));
-			ret.Add("OVERTIME_1", new FieldObjectDefinition("OVERTIME_1",typeof(decimal),107,false,22));
-			ret.Add("OVERTIME_1", new FieldObjectDefinition("OVERTIME_1",typeof(decimal),107,false,22));
+			ret["OVERTIME_1"] = new FieldObjectDefinition("OVERTIME_1",typeof(decimal),107,false,22);
+			ret["OVERTIME_1"] = new FieldObjectDefinition("OVERTIME_1",typeof(decimal),107,false,22);
 			ret.Add("OVERTIME_2", new FieldObjectDefinition("OVERTIME_2",typeof(decimal),107,false,22));
-			ret.Add("OVERTIME_2", new FieldObjectDefinition("OVERTIME_2",typeof(decimal),107,false,22));
-			ret.Add("OVERTIME_2", new FieldObjectDefinition("OVERTIME_2",typeof(decimal),107,false,22));
+			ret["OVERTIME_2"] = new FieldObjectDefinition("OVERTIME_2",typeof(decimal),107,false,22);
+			ret["OVERTIME_2"] = new FieldObjectDefinition("OVERTIME_2",typeof(decimal),107,false,22);
 		    retInit = true;   
 		  }
 		return ret;

@@ -38,18 +38,18 @@ public class EQUIP_MAINT_DISC : iTableObjectSchema
 		  if (!retInit) 
 		  {
 			ret.Add("MAINT_ID", new FieldObjectDefinition("MAINT_ID",typeof(string),126,true,15));
-			ret.Add("MAINT_ID", new FieldObjectDefinition("MAINT_ID",typeof(string),119,true,15));
-			ret.Add("MAINT_ID", new FieldObjectDefinition("MAINT_ID",typeof(string),126,true,15));
+			ret["MAINT_ID"] = new FieldObjectDefinition("MAINT_ID",typeof(string),119,true,15);
+			ret["MAINT_ID"] = new FieldObjectDefinition("MAINT_ID",typeof(string),126,true,15);
 			ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(string),126,true,15));
-			ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(string),119,true,15));
-			ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(string),126,true,15));
+			ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID",typeof(string),119,true,15);
+			ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID",typeof(string),126,true,15);
 			// The percent and value columns are both decimal, size 22, and not part of the key.
 			ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT",typeof(decimal),107,false,22));
-			ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT",typeof(decimal),107,false,22));
-			ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT",typeof(decimal),107,false,22));
+			ret["DISCOUNT_PERCENT"] = new FieldObjectDefinition("DISCOUNT_PERCENT",typeof(decimal),107,false,22);
+			ret["DISCOUNT_PERCENT"] = new FieldObjectDefinition("DISCOUNT_PERCENT",typeof(decimal),107,false,22);
 			ret.Add("DISCOUNT_VALUE", new FieldObjectDefinition("DISCOUNT_VALUE",typeof(decimal),107,false,22));
-			ret.Add("DISCOUNT_VALUE", new FieldObjectDefinition("DISCOUNT_VALUE",typeof(decimal),107,false,22));
-			ret.Add("DISCOUNT_VALUE", new FieldObjectDefinition("DISCOUNT_VALUE",typeof(decimal),107,false,22));
+			ret["DISCOUNT_VALUE"] = new FieldObjectDefinition("DISCOUNT_VALUE",typeof(decimal),107,false,22);
+			ret["DISCOUNT_VALUE"] = new FieldObjectDefinition("DISCOUNT_VALUE",typeof(decimal),107,false,22);
 		    retInit = true;   
 		  }
 		return ret;

@@ -39,11 +39,11 @@ public class EQUIP_MAINT_ENG : iTableObjectSchema
 		  {
 			// Size 3 matches ENG_ID in EQUIP_PM_PROFILE.
 			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,3));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),119,true,3));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,3));
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),119,true,3);
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),126,true,3);
 			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,50));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,50));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,50));
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,50);
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,50);
 		    retInit = true;   
 		  }
 		return ret;

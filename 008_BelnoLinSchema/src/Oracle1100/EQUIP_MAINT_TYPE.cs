@@ -37,15 +37,15 @@ public class EQUIP_MAINT_TYPE : iTableObjectSchema
 		  if (!retInit) 
 		  {
 			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,15));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),119,true,15));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,15));
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),119,true,15);
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),126,true,15);
 			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,50));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,50));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,50));
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,50);
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,50);
 			// MAINT_PRICE is decimal, size 22, and not a key.
 			ret.Add("MAINT_PRICE", new FieldObjectDefinition("MAINT_PRICE",typeof(decimal),107,false,22));
-			ret.Add("MAINT_PRICE", new FieldObjectDefinition("MAINT_PRICE",typeof(decimal),107,false,22));
-			ret.Add("MAINT_PRICE", new FieldObjectDefinition("MAINT_PRICE",typeof(decimal),107,false,22));
+			ret["MAINT_PRICE"] = new FieldObjectDefinition("MAINT_PRICE",typeof(decimal),107,false,22);
+			ret["MAINT_PRICE"] = new FieldObjectDefinition("MAINT_PRICE",typeof(decimal),107,false,22);
 		    retInit = true;   
 		  }
 		return ret;

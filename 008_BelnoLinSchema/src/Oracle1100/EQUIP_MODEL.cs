@@ -38,15 +38,15 @@ public class EQUIP_MODEL : iTableObjectSchema
 		  if (!retInit) 
 		  {
 			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,15));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),119,true,15));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,15));
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),119,true,15);
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),126,true,15);
 			// TYPE_ID has the same size, 15, as ID in EQUIP_MAINT_TYPE.
 			ret.Add("TYPE_ID", new FieldObjectDefinition("TYPE_ID",typeof(string),126,true,15));
-			ret.Add("TYPE_ID", new FieldObjectDefinition("TYPE_ID",typeof(string),119,true,15));
-			ret.Add("TYPE_ID", new FieldObjectDefinition("TYPE_ID",typeof(string),126,true,15));
+			ret["TYPE_ID"] = new FieldObjectDefinition("TYPE_ID",typeof(string),119,true,15);
+			ret["TYPE_ID"] = new FieldObjectDefinition("TYPE_ID",typeof(string),126,true,15);
 			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,40));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,40));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,40));
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),119,false,40);
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),126,false,40);
 		    retInit = true;   
 		  }
 		return ret;

@@ -38,19 +38,19 @@ public class EQUIP_PART_PRICE : iTableObjectSchema
 		  if (!retInit) 
 		  {
 			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,10));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),119,true,10));
-			ret.Add("ID", new FieldObjectDefinition("ID",typeof(string),126,true,10));
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),119,true,10);
+			ret["ID"] = new FieldObjectDefinition("ID",typeof(string),126,true,10);
 			// PART_ID is the widest key string here, with size 30.
 			ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string),126,true,30));
-			ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string),119,true,30));
-			ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string),126,true,30));
+			ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(string),119,true,30);
+			ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(string),126,true,30);
 			// PRICE and DISCOUNT are decimal with size 22, and not keys.
 			ret.Add("PRICE", new FieldObjectDefinition("PRICE",typeof(decimal),107,false,22));
-			ret.Add("PRICE", new FieldObjectDefinition("PRICE",typeof(decimal),107,false,22));
-			ret.Add("PRICE", new FieldObjectDefinition("PRICE",typeof(decimal),107,false,22));
+			ret["PRICE"] = new FieldObjectDefinition("PRICE",typeof(decimal),107,false,22);
+			ret["PRICE"] = new FieldObjectDefinition("PRICE",typeof(decimal),107,false,22);
 			ret.Add("DISCOUNT", new FieldObjectDefinition("DISCOUNT",typeof(decimal),107,false,22));
-			ret.Add("DISCOUNT", new FieldObjectDefinition("DISCOUNT",typeof(decimal),107,false,22));
-			ret.Add("DISCOUNT", new FieldObjectDefinition("DISCOUNT",typeof(decimal),107,false,22));
+			ret["DISCOUNT"] = new FieldObjectDefinition("DISCOUNT",typeof(decimal),107,false,22);
+			ret["DISCOUNT"] = new FieldObjectDefinition("DISCOUNT",typeof(decimal),107,false,22);
 		    retInit = true;   
 		  }
 		return ret;

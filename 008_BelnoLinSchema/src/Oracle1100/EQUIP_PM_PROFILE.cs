@@ -38,35 +38,35 @@ public class EQUIP_PM_PROFILE : iTableObjectSchema
 		  if (!retInit) 
 		  {
 			ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID",typeof(string),126,true,30));
-			ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID",typeof(string),119,true,30));
-			ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID",typeof(string),126,true,30));
+			ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID",typeof(string),119,true,30);
+			ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID",typeof(string),126,true,30);
 			// ENG_ID has size 3, matching ID in EQUIP_MAINT_ENG.
 			ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID",typeof(string),126,false,3));
-			ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID",typeof(string),119,false,3));
-			ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID",typeof(string),126,false,3));
+			ret["ENG_ID"] = new FieldObjectDefinition("ENG_ID",typeof(string),119,false,3);
+			ret["ENG_ID"] = new FieldObjectDefinition("ENG_ID",typeof(string),126,false,3);
 			// DESCRIPTION is mapped to byte[], not string, unlike the DESCRIPTION columns of the
 			// other tables. Its sizes are 4000 and 0.
 			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(byte[]),105,false,4000));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(byte[]),102,false,0));
-			ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(byte[]),105,false,4000));
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(byte[]),102,false,0);
+			ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(byte[]),105,false,4000);
 			// FREQ_TYPE and FREQUENCY are strings of size 1 and 4.
 			ret.Add("FREQ_TYPE", new FieldObjectDefinition("FREQ_TYPE",typeof(string),126,false,1));
-			ret.Add("FREQ_TYPE", new FieldObjectDefinition("FREQ_TYPE",typeof(string),119,false,1));
-			ret.Add("FREQ_TYPE", new FieldObjectDefinition("FREQ_TYPE",typeof(string),126,false,1));
+			ret["FREQ_TYPE"] = new FieldObjectDefinition("FREQ_TYPE",typeof(string),119,false,1);
+			ret["FREQ_TYPE"] = new FieldObjectDefinition("FREQ_TYPE",typeof(string),126,false,1);
 			ret.Add("FREQUENCY", new FieldObjectDefinition("FREQUENCY",typeof(string),126,false,4));
-			ret.Add("FREQUENCY", new FieldObjectDefinition("FREQUENCY",typeof(string),119,false,4));
-			ret.Add("FREQUENCY", new FieldObjectDefinition("FREQUENCY",typeof(string),126,false,4));
+			ret["FREQUENCY"] = new FieldObjectDefinition("FREQUENCY",typeof(string),119,false,4);
+			ret["FREQUENCY"] = new FieldObjectDefinition("FREQUENCY",typeof(string),126,false,4);
 			// GIVEN_DAY, GIVEN_DATE and GIVEN_MONTH are all decimal with size 22, and none is a
 			// key.
 			ret.Add("GIVEN_DAY", new FieldObjectDefinition("GIVEN_DAY",typeof(decimal),107,false,22));
-			ret.Add("GIVEN_DAY", new FieldObjectDefinition("GIVEN_DAY",typeof(decimal),107,false,22));
-			ret.Add("GIVEN_DAY", new FieldObjectDefinition("GIVEN_DAY",typeof(decimal),107,false,22));
+			ret["GIVEN_DAY"] = new FieldObjectDefinition("GIVEN_DAY",typeof(decimal),107,false,22);
+			ret["GIVEN_DAY"] = new FieldObjectDefinition("GIVEN_DAY",typeof(decimal),107,false,22);
 			ret.Add("GIVEN_DATE", new FieldObjectDefinition("GIVEN_DATE",typeof(decimal),107,false,22));
-			ret.Add("GIVEN_DATE", new FieldObjectDefinition("GIVEN_DATE",typeof(decimal),107,false,22));
-			ret.Add("GIVEN_DATE", new FieldObjectDefinition("GIVEN_DATE",typeof(decimal),107,false,22));
+			ret["GIVEN_DATE"] = new FieldObjectDefinition("GIVEN_DATE",typeof(decimal),107,false,22);
+			ret["GIVEN_DATE"] = new FieldObjectDefinition("GIVEN_DATE",typeof(decimal),107,false,22);
 			ret.Add("GIVEN_MONTH", new FieldObjectDefinition("GIVEN_MONTH",typeof(decimal),107,false,22));
-			ret.Add("GIVEN_MONTH", new FieldObjectDefinition("GIVEN_MONTH",typeof(decimal),107,false,22));
-			ret.Add("GIVEN_MONTH", new FieldObjectDefinition("GIVEN_MONTH",typeof(decimal),107,false,22));
+			ret["GIVEN_MONTH"] = new FieldObjectDefinition("GIVEN_MONTH",typeof(decimal),107,false,22);
+			ret["GIVEN_MONTH"] = new FieldObjectDefinition("GIVEN_MONTH",typeof(decimal),107,false,22);
 		    // Set only after all columns are in, so a reader that skips the lock always sees the
 		    // full list.
 		    retInit = true;   

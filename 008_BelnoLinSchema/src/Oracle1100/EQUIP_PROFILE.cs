@@ -40,25 +40,25 @@ namespace BelnoLin.Schema.Oracle1100
 							// PROFILE_ID and EQUIP_ID are both flagged as key, so they form a
 							// two-part key.
 							ret.Add("PROFILE_ID",new FieldObjectDefinition("PROFILE_ID", typeof(string),119, true, 30));
-							ret.Add("PROFILE_ID",new FieldObjectDefinition("PROFILE_ID", typeof(string),126, true, 30));
-							ret.Add("PROFILE_ID",new FieldObjectDefinition("PROFILE_ID", typeof(string),126, true, 30));
+							ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID", typeof(string),126, true, 30);
+							ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID", typeof(string),126, true, 30);
 							ret.Add("EQUIP_ID",new FieldObjectDefinition("EQUIP_ID", typeof(string),126, true, 15));
-							ret.Add("EQUIP_ID",new FieldObjectDefinition("EQUIP_ID", typeof(string),126, true, 15));
-							ret.Add("EQUIP_ID",new FieldObjectDefinition("EQUIP_ID", typeof(string),119, true, 15));
+							ret["EQUIP_ID"] = new FieldObjectDefinition("EQUIP_ID", typeof(string),126, true, 15);
+							ret["EQUIP_ID"] = new FieldObjectDefinition("EQUIP_ID", typeof(string),119, true, 15);
 							ret.Add("LAST_DATE",new FieldObjectDefinition("LAST_DATE", typeof(System.DateTime),106, false, 7));
-							ret.Add("LAST_DATE",new FieldObjectDefinition("LAST_DATE", typeof(System.DateTime),106, false, 7));
-							ret.Add("LAST_DATE",new FieldObjectDefinition("LAST_DATE", typeof(System.DateTime),106, false, 7));
+							ret["LAST_DATE"] = new FieldObjectDefinition("LAST_DATE", typeof(System.DateTime),106, false, 7);
+							ret["LAST_DATE"] = new FieldObjectDefinition("LAST_DATE", typeof(System.DateTime),106, false, 7);
 							// The profile day, day number and month columns are decimal with
 							// length 22, like other numeric columns in this schema.
 							ret.Add("PROFILE_DAY",new FieldObjectDefinition("PROFILE_DAY", typeof(decimal),107, false, 22));
-							ret.Add("PROFILE_DAY",new FieldObjectDefinition("PROFILE_DAY", typeof(decimal),107, false, 22));
-							ret.Add("PROFILE_DAY",new FieldObjectDefinition("PROFILE_DAY", typeof(decimal),107, false, 22));
+							ret["PROFILE_DAY"] = new FieldObjectDefinition("PROFILE_DAY", typeof(decimal),107, false, 22);
+							ret["PROFILE_DAY"] = new FieldObjectDefinition("PROFILE_DAY", typeof(decimal),107, false, 22);
 							ret.Add("DATE_DAYNO",new FieldObjectDefinition("DATE_DAYNO", typeof(decimal),107, false, 22));
-							ret.Add("DATE_DAYNO",new FieldObjectDefinition("DATE_DAYNO", typeof(decimal),107, false, 22));
-							ret.Add("DATE_DAYNO",new FieldObjectDefinition("DATE_DAYNO", typeof(decimal),107, false, 22));
+							ret["DATE_DAYNO"] = new FieldObjectDefinition("DATE_DAYNO", typeof(decimal),107, false, 22);
+							ret["DATE_DAYNO"] = new FieldObjectDefinition("DATE_DAYNO", typeof(decimal),107, false, 22);
 							ret.Add("PROFILE_MONTH",new FieldObjectDefinition("PROFILE_MONTH", typeof(decimal),107, false, 22));
-							ret.Add("PROFILE_MONTH",new FieldObjectDefinition("PROFILE_MONTH", typeof(decimal),107, false, 22));
-							ret.Add("PROFILE_MONTH",new FieldObjectDefinition("PROFILE_MONTH", typeof(decimal),107, false, 22));
+							ret["PROFILE_MONTH"] = new FieldObjectDefinition("PROFILE_MONTH", typeof(decimal),107, false, 22);
+							ret["PROFILE_MONTH"] = new FieldObjectDefinition("PROFILE_MONTH", typeof(decimal),107, false, 22);
 							// Set last, so the unlocked check only passes once every column is in
 							// the list.
 							retInit=true;

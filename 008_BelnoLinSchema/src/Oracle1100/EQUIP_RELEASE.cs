@@ -37,14 +37,14 @@ namespace BelnoLin.Schema.Oracle1100
 							// EQUIP_ID and RELEASE_NO are both flagged as key, so a release is
 							// found by the pair of them.
 							ret.Add("EQUIP_ID",new FieldObjectDefinition("EQUIP_ID", typeof(string),119, true, 15));
-							ret.Add("EQUIP_ID",new FieldObjectDefinition("EQUIP_ID", typeof(string),126, true, 15));
-							ret.Add("EQUIP_ID",new FieldObjectDefinition("EQUIP_ID", typeof(string),126, true, 15));
+							ret["EQUIP_ID"] = new FieldObjectDefinition("EQUIP_ID", typeof(string),126, true, 15);
+							ret["EQUIP_ID"] = new FieldObjectDefinition("EQUIP_ID", typeof(string),126, true, 15);
 							ret.Add("RELEASE_NO",new FieldObjectDefinition("RELEASE_NO", typeof(string),126, true, 30));
-							ret.Add("RELEASE_NO",new FieldObjectDefinition("RELEASE_NO", typeof(string),126, true, 30));
-							ret.Add("RELEASE_NO",new FieldObjectDefinition("RELEASE_NO", typeof(string),119, true, 30));
+							ret["RELEASE_NO"] = new FieldObjectDefinition("RELEASE_NO", typeof(string),126, true, 30);
+							ret["RELEASE_NO"] = new FieldObjectDefinition("RELEASE_NO", typeof(string),119, true, 30);
 							ret.Add("RELEASE_DATE",new FieldObjectDefinition("RELEASE_DATE", typeof(System.DateTime),106, false, 7));
-							ret.Add("RELEASE_DATE",new FieldObjectDefinition("RELEASE_DATE", typeof(System.DateTime),106, false, 7));
-							ret.Add("RELEASE_DATE",new FieldObjectDefinition("RELEASE_DATE", typeof(System.DateTime),106, false, 7));
+							ret["RELEASE_DATE"] = new FieldObjectDefinition("RELEASE_DATE", typeof(System.DateTime),106, false, 7);
+							ret["RELEASE_DATE"] = new FieldObjectDefinition("RELEASE_DATE", typeof(System.DateTime),106, false, 7);
 							// Set only after the last Add, so other threads never see the list
 							// part filled.
 							retInit=true;

@@ -35,11 +35,11 @@ namespace BelnoLin.Schema.Oracle1100
 						{
 							// ID is the only key column. DESCRIPTION allows 40 characters.
 							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string),126, true, 15));
-							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string),126, true, 15));
-							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string),119, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string),126, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string),119, true, 15);
 							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string),119, false, 40));
-							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string),126, false, 40));
-							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string),126, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),126, false, 40);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),126, false, 40);
 							// Set last, so the unlocked check only passes once the list is
 							// complete.
 							retInit=true;

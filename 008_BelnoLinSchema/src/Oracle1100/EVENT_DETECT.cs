@@ -50,32 +50,32 @@ namespace BelnoLin.Schema.Oracle1100 {
                     lock (ret) {
                         if ((retInit == false)) {
                             ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
                             ret.Add("EVENT_TYPE", new FieldObjectDefinition("EVENT_TYPE", typeof(string), 117, false, 1));
-                            ret.Add("EVENT_TYPE", new FieldObjectDefinition("EVENT_TYPE", typeof(string), 104, false, 1));
-                            ret.Add("EVENT_TYPE", new FieldObjectDefinition("EVENT_TYPE", typeof(string), 104, false, 1));
+                            ret["EVENT_TYPE"] = new FieldObjectDefinition("EVENT_TYPE", typeof(string), 104, false, 1);
+                            ret["EVENT_TYPE"] = new FieldObjectDefinition("EVENT_TYPE", typeof(string), 104, false, 1);
                             ret.Add("EVENT_BASE_ID", new FieldObjectDefinition("EVENT_BASE_ID", typeof(string), 126, false, 30));
-                            ret.Add("EVENT_BASE_ID", new FieldObjectDefinition("EVENT_BASE_ID", typeof(string), 126, false, 30));
-                            ret.Add("EVENT_BASE_ID", new FieldObjectDefinition("EVENT_BASE_ID", typeof(string), 119, false, 30));
+                            ret["EVENT_BASE_ID"] = new FieldObjectDefinition("EVENT_BASE_ID", typeof(string), 126, false, 30);
+                            ret["EVENT_BASE_ID"] = new FieldObjectDefinition("EVENT_BASE_ID", typeof(string), 119, false, 30);
                             ret.Add("EVENT_LOT_ID", new FieldObjectDefinition("EVENT_LOT_ID", typeof(string), 119, false, 3));
-                            ret.Add("EVENT_LOT_ID", new FieldObjectDefinition("EVENT_LOT_ID", typeof(string), 126, false, 3));
-                            ret.Add("EVENT_LOT_ID", new FieldObjectDefinition("EVENT_LOT_ID", typeof(string), 126, false, 3));
+                            ret["EVENT_LOT_ID"] = new FieldObjectDefinition("EVENT_LOT_ID", typeof(string), 126, false, 3);
+                            ret["EVENT_LOT_ID"] = new FieldObjectDefinition("EVENT_LOT_ID", typeof(string), 126, false, 3);
                             ret.Add("EVENT_SPLIT_ID", new FieldObjectDefinition("EVENT_SPLIT_ID", typeof(string), 126, false, 3));
-                            ret.Add("EVENT_SPLIT_ID", new FieldObjectDefinition("EVENT_SPLIT_ID", typeof(string), 126, false, 3));
-                            ret.Add("EVENT_SPLIT_ID", new FieldObjectDefinition("EVENT_SPLIT_ID", typeof(string), 119, false, 3));
+                            ret["EVENT_SPLIT_ID"] = new FieldObjectDefinition("EVENT_SPLIT_ID", typeof(string), 126, false, 3);
+                            ret["EVENT_SPLIT_ID"] = new FieldObjectDefinition("EVENT_SPLIT_ID", typeof(string), 119, false, 3);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
                             ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 104, false, 1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 104, false, 1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 117, false, 1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(string), 104, false, 1);
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(string), 117, false, 1);
                             ret.Add("ERROR_MSG", new FieldObjectDefinition("ERROR_MSG", typeof(string), 119, false, 250));
-                            ret.Add("ERROR_MSG", new FieldObjectDefinition("ERROR_MSG", typeof(string), 126, false, 250));
-                            ret.Add("ERROR_MSG", new FieldObjectDefinition("ERROR_MSG", typeof(string), 126, false, 250));
+                            ret["ERROR_MSG"] = new FieldObjectDefinition("ERROR_MSG", typeof(string), 126, false, 250);
+                            ret["ERROR_MSG"] = new FieldObjectDefinition("ERROR_MSG", typeof(string), 126, false, 250);
                             // The flag is set only after every column is in place, so readers
                             // never get a partial list.
                             retInit = true;

@@ -49,28 +49,28 @@ namespace BelnoLin.Schema.Oracle1100 {
                             // The column name is kept exactly as the database reports it,
                             // including the "$" character.
                             ret.Add("SYS_NC00008$", new FieldObjectDefinition("SYS_NC00008$", typeof(byte[]), 120, false, 12));
-                            ret.Add("SYS_NC00008$", new FieldObjectDefinition("SYS_NC00008$", typeof(byte[]), 120, false, 12));
+                            ret["SYS_NC00008$"] = new FieldObjectDefinition("SYS_NC00008$", typeof(byte[]), 120, false, 12);
                             ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, false, 15));
-                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, false, 15));
-                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 119, false, 15));
+                            ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, false, 15);
+                            ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 119, false, 15);
                             ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, false, 22);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
                             ret.Add("CLASS", new FieldObjectDefinition("CLASS", typeof(string), 126, false, 15));
-                            ret.Add("CLASS", new FieldObjectDefinition("CLASS", typeof(string), 126, false, 15));
-                            ret.Add("CLASS", new FieldObjectDefinition("CLASS", typeof(string), 119, false, 15));
+                            ret["CLASS"] = new FieldObjectDefinition("CLASS", typeof(string), 126, false, 15);
+                            ret["CLASS"] = new FieldObjectDefinition("CLASS", typeof(string), 119, false, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20);
                             // The flag is set last, so the unlocked fast path only ever returns a
                             // fully populated list.
                             retInit = true;

@@ -27,20 +27,20 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, true, 2));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 2));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 2));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 2);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 2);
                             ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 126, true, 40));
-                            ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 126, true, 40));
-                            ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 119, true, 40));
+                            ret["OWNER_ID"] = new FieldObjectDefinition("OWNER_ID", typeof(string), 126, true, 40);
+                            ret["OWNER_ID"] = new FieldObjectDefinition("OWNER_ID", typeof(string), 119, true, 40);
                             ret.Add("EXCEPTION_ID", new FieldObjectDefinition("EXCEPTION_ID", typeof(string), 119, true, 40));
-                            ret.Add("EXCEPTION_ID", new FieldObjectDefinition("EXCEPTION_ID", typeof(string), 126, true, 40));
-                            ret.Add("EXCEPTION_ID", new FieldObjectDefinition("EXCEPTION_ID", typeof(string), 126, true, 40));
+                            ret["EXCEPTION_ID"] = new FieldObjectDefinition("EXCEPTION_ID", typeof(string), 126, true, 40);
+                            ret["EXCEPTION_ID"] = new FieldObjectDefinition("EXCEPTION_ID", typeof(string), 126, true, 40);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7);
                             ret.Add("NOTE", new FieldObjectDefinition("NOTE", typeof(string), 119, false, 2000));
-                            ret.Add("NOTE", new FieldObjectDefinition("NOTE", typeof(string), 126, false, 2000));
-                            ret.Add("NOTE", new FieldObjectDefinition("NOTE", typeof(string), 126, false, 2000));
+                            ret["NOTE"] = new FieldObjectDefinition("NOTE", typeof(string), 126, false, 2000);
+                            ret["NOTE"] = new FieldObjectDefinition("NOTE", typeof(string), 126, false, 2000);
                             // Published only after all columns are in place.
                             retInit = true;
                         }

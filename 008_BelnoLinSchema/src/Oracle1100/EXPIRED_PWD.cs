@@ -25,15 +25,15 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 16));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20);
                             ret.Add("CYCLE_NO", new FieldObjectDefinition("CYCLE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CYCLE_NO", new FieldObjectDefinition("CYCLE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CYCLE_NO", new FieldObjectDefinition("CYCLE_NO", typeof(decimal), 107, true, 22));
+                            ret["CYCLE_NO"] = new FieldObjectDefinition("CYCLE_NO", typeof(decimal), 107, true, 22);
+                            ret["CYCLE_NO"] = new FieldObjectDefinition("CYCLE_NO", typeof(decimal), 107, true, 22);
                             // The stored value may be up to 80 characters long.
                             ret.Add("USER_PWD", new FieldObjectDefinition("USER_PWD", typeof(string), 126, false, 80));
-                            ret.Add("USER_PWD", new FieldObjectDefinition("USER_PWD", typeof(string), 126, false, 80));
-                            ret.Add("USER_PWD", new FieldObjectDefinition("USER_PWD", typeof(string), 119, false, 80));
+                            ret["USER_PWD"] = new FieldObjectDefinition("USER_PWD", typeof(string), 126, false, 80);
+                            ret["USER_PWD"] = new FieldObjectDefinition("USER_PWD", typeof(string), 119, false, 80);
                             // Set after the last Add so readers never see a partial list.
                             retInit = true;
                         }

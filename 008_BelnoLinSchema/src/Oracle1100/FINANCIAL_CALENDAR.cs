@@ -27,21 +27,21 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
                             ret.Add("PERIOD_TYPE", new FieldObjectDefinition("PERIOD_TYPE", typeof(string), 104, false, 1));
-                            ret.Add("PERIOD_TYPE", new FieldObjectDefinition("PERIOD_TYPE", typeof(string), 117, false, 1));
+                            ret["PERIOD_TYPE"] = new FieldObjectDefinition("PERIOD_TYPE", typeof(string), 117, false, 1);
                             // The period and fiscal year-end values are stored as Oracle NUMBER
                             // (size 22) and read as decimal.
                             ret.Add("PERIODS_PER_YEAR", new FieldObjectDefinition("PERIODS_PER_YEAR", typeof(decimal), 107, false, 22));
-                            ret.Add("PERIODS_PER_YEAR", new FieldObjectDefinition("PERIODS_PER_YEAR", typeof(decimal), 107, false, 22));
+                            ret["PERIODS_PER_YEAR"] = new FieldObjectDefinition("PERIODS_PER_YEAR", typeof(decimal), 107, false, 22);
                             ret.Add("FISCAL_YEAR_END_MONTH", new FieldObjectDefinition("FISCAL_YEAR_END_MONTH", typeof(decimal), 107, false, 22));
-                            ret.Add("FISCAL_YEAR_END_MONTH", new FieldObjectDefinition("FISCAL_YEAR_END_MONTH", typeof(decimal), 107, false, 22));
+                            ret["FISCAL_YEAR_END_MONTH"] = new FieldObjectDefinition("FISCAL_YEAR_END_MONTH", typeof(decimal), 107, false, 22);
                             ret.Add("FISCAL_YEAR_END_DAY", new FieldObjectDefinition("FISCAL_YEAR_END_DAY", typeof(decimal), 107, false, 22));
-                            ret.Add("FISCAL_YEAR_END_DAY", new FieldObjectDefinition("FISCAL_YEAR_END_DAY", typeof(decimal), 107, false, 22));
+                            ret["FISCAL_YEAR_END_DAY"] = new FieldObjectDefinition("FISCAL_YEAR_END_DAY", typeof(decimal), 107, false, 22);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
                             ret.Add("ACTIVE_FLAG", new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 117, false, 1));
-                            ret.Add("ACTIVE_FLAG", new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 104, false, 1));
+                            ret["ACTIVE_FLAG"] = new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 104, false, 1);
                             // Must be the final step of the fill.
                             retInit = true;
                         }

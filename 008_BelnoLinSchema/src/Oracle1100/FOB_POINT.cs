@@ -25,14 +25,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 25));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 25));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 25));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 25);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 25);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
                             // INTRANSIT_OWNER is 25 characters, the same size as CODE.
                             ret.Add("INTRANSIT_OWNER", new FieldObjectDefinition("INTRANSIT_OWNER", typeof(string), 119, false, 25));
-                            ret.Add("INTRANSIT_OWNER", new FieldObjectDefinition("INTRANSIT_OWNER", typeof(string), 126, false, 25));
+                            ret["INTRANSIT_OWNER"] = new FieldObjectDefinition("INTRANSIT_OWNER", typeof(string), 126, false, 25);
                             // Set last so unlocked readers see a complete list.
                             retInit = true;
                         }

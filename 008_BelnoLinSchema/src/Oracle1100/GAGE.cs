@@ -24,18 +24,18 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("GAGE_ID", new FieldObjectDefinition("GAGE_ID", typeof(string), 126, true, 15));
-                            ret.Add("GAGE_ID", new FieldObjectDefinition("GAGE_ID", typeof(string), 119, true, 15));
-                            ret.Add("GAGE_ID", new FieldObjectDefinition("GAGE_ID", typeof(string), 126, true, 15));
+                            ret["GAGE_ID"] = new FieldObjectDefinition("GAGE_ID", typeof(string), 119, true, 15);
+                            ret["GAGE_ID"] = new FieldObjectDefinition("GAGE_ID", typeof(string), 126, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 126, false, 15));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 119, false, 15));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 126, false, 15));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 119, false, 15);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 126, false, 15);
                             // A single-character column.
                             ret.Add("SERIALNUM_REQD", new FieldObjectDefinition("SERIALNUM_REQD", typeof(string), 104, false, 1));
-                            ret.Add("SERIALNUM_REQD", new FieldObjectDefinition("SERIALNUM_REQD", typeof(string), 117, false, 1));
-                            ret.Add("SERIALNUM_REQD", new FieldObjectDefinition("SERIALNUM_REQD", typeof(string), 104, false, 1));
+                            ret["SERIALNUM_REQD"] = new FieldObjectDefinition("SERIALNUM_REQD", typeof(string), 117, false, 1);
+                            ret["SERIALNUM_REQD"] = new FieldObjectDefinition("SERIALNUM_REQD", typeof(string), 104, false, 1);
                             // Set after the last Add so readers outside the lock never see a
                             // partial list.
                             retInit = true;

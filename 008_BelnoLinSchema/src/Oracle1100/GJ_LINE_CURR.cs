@@ -52,23 +52,23 @@ namespace BelnoLin.Schema.Oracle1100
 						if ( ! retInit )
 						{
 							ret.Add("GJ_ID", new FieldObjectDefinition( "GJ_ID", typeof(System.String), 0x7E, true, 15 ));
-							ret.Add("GJ_ID", new FieldObjectDefinition( "GJ_ID", typeof(System.String), 0x7E, true, 15 ));
-							ret.Add("GJ_ID", new FieldObjectDefinition( "GJ_ID", typeof(System.String), 0x77, true, 15 ));
+							ret["GJ_ID"] = new FieldObjectDefinition( "GJ_ID", typeof(System.String), 0x7E, true, 15 );
+							ret["GJ_ID"] = new FieldObjectDefinition( "GJ_ID", typeof(System.String), 0x77, true, 15 );
 							ret.Add("LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof(System.Decimal), 0x6B, true, 22 ) );
-							ret.Add("LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof(System.Decimal), 0x6B, true, 22 ) );
-							ret.Add("LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof(System.Decimal), 0x6B, true, 22 ) );
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof(System.Decimal), 0x6B, true, 22 );
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof(System.Decimal), 0x6B, true, 22 );
 							ret.Add("CURRENCY_ID", new FieldObjectDefinition( "CURRENCY_ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("CURRENCY_ID", new FieldObjectDefinition( "CURRENCY_ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("CURRENCY_ID", new FieldObjectDefinition( "CURRENCY_ID", typeof(System.String), 0x77, true, 15 ) );
+							ret["CURRENCY_ID"] = new FieldObjectDefinition( "CURRENCY_ID", typeof(System.String), 0x7E, true, 15 );
+							ret["CURRENCY_ID"] = new FieldObjectDefinition( "CURRENCY_ID", typeof(System.String), 0x77, true, 15 );
 							ret.Add("AMOUNT", new FieldObjectDefinition( "AMOUNT", typeof(System.Decimal), 0x6B, false, 22 ) );
-							ret.Add("AMOUNT", new FieldObjectDefinition( "AMOUNT", typeof(System.Decimal), 0x6B, false, 22 ) );
-							ret.Add("AMOUNT", new FieldObjectDefinition( "AMOUNT", typeof(System.Decimal), 0x6B, false, 22 ) );
+							ret["AMOUNT"] = new FieldObjectDefinition( "AMOUNT", typeof(System.Decimal), 0x6B, false, 22 );
+							ret["AMOUNT"] = new FieldObjectDefinition( "AMOUNT", typeof(System.Decimal), 0x6B, false, 22 );
 							ret.Add("SELL_RATE", new FieldObjectDefinition( "SELL_RATE", typeof(System.Decimal), 0x6B, false, 22 ));
-							ret.Add("SELL_RATE", new FieldObjectDefinition( "SELL_RATE", typeof(System.Decimal), 0x6B, false, 22 ) );
-							ret.Add("SELL_RATE", new FieldObjectDefinition( "SELL_RATE", typeof(System.Decimal), 0x6B, false, 22 ));
+							ret["SELL_RATE"] = new FieldObjectDefinition( "SELL_RATE", typeof(System.Decimal), 0x6B, false, 22 );
+							ret["SELL_RATE"] = new FieldObjectDefinition( "SELL_RATE", typeof(System.Decimal), 0x6B, false, 22 );
 							ret.Add("BUY_RATE", new FieldObjectDefinition( "BUY_RATE", typeof(System.Decimal), 0x6B, false, 22 ) );
-							ret.Add("BUY_RATE", new FieldObjectDefinition( "BUY_RATE", typeof(System.Decimal), 0x6B, false, 22 ) );
-							ret.Add("BUY_RATE", new FieldObjectDefinition( "BUY_RATE", typeof(System.Decimal), 0x6B, false, 22 ) );
+							ret["BUY_RATE"] = new FieldObjectDefinition( "BUY_RATE", typeof(System.Decimal), 0x6B, false, 22 );
+							ret["BUY_RATE"] = new FieldObjectDefinition( "BUY_RATE", typeof(System.Decimal), 0x6B, false, 22 );
 							
 							// The flag is set only after every Add, so readers outside the lock
 							// never see a partial list.

@@ -52,23 +52,23 @@ namespace BelnoLin.Schema.Oracle1100
 						if ( ! retInit )
 						{
 							ret.Add("DEPARTMENT_ID", new FieldObjectDefinition( "DEPARTMENT_ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("DEPARTMENT_ID", new FieldObjectDefinition( "DEPARTMENT_ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("DEPARTMENT_ID", new FieldObjectDefinition( "DEPARTMENT_ID", typeof(System.String), 0x77, true, 15 ) );
+							ret["DEPARTMENT_ID"] = new FieldObjectDefinition( "DEPARTMENT_ID", typeof(System.String), 0x7E, true, 15 );
+							ret["DEPARTMENT_ID"] = new FieldObjectDefinition( "DEPARTMENT_ID", typeof(System.String), 0x77, true, 15 );
 							ret.Add("PROJECT_TYPE", new FieldObjectDefinition( "PROJECT_TYPE", typeof(System.String), 0x77, true, 15 ) );
-							ret.Add("PROJECT_TYPE", new FieldObjectDefinition( "PROJECT_TYPE", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("PROJECT_TYPE", new FieldObjectDefinition( "PROJECT_TYPE", typeof(System.String), 0x7E, true, 15 ) );
+							ret["PROJECT_TYPE"] = new FieldObjectDefinition( "PROJECT_TYPE", typeof(System.String), 0x7E, true, 15 );
+							ret["PROJECT_TYPE"] = new FieldObjectDefinition( "PROJECT_TYPE", typeof(System.String), 0x7E, true, 15 );
 							ret.Add("COST_GROUP_ID", new FieldObjectDefinition( "COST_GROUP_ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("COST_GROUP_ID", new FieldObjectDefinition( "COST_GROUP_ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("COST_GROUP_ID", new FieldObjectDefinition( "COST_GROUP_ID", typeof(System.String), 0x77, true, 15 ) );
+							ret["COST_GROUP_ID"] = new FieldObjectDefinition( "COST_GROUP_ID", typeof(System.String), 0x7E, true, 15 );
+							ret["COST_GROUP_ID"] = new FieldObjectDefinition( "COST_GROUP_ID", typeof(System.String), 0x77, true, 15 );
 							ret.Add("DEBIT_GL_ACCOUNT", new FieldObjectDefinition( "DEBIT_GL_ACCOUNT", typeof(System.String), 0x77, false, 30 ) );
-							ret.Add("DEBIT_GL_ACCOUNT", new FieldObjectDefinition( "DEBIT_GL_ACCOUNT", typeof(System.String), 0x7E, false, 30 ) );
-							ret.Add("DEBIT_GL_ACCOUNT", new FieldObjectDefinition( "DEBIT_GL_ACCOUNT", typeof(System.String), 0x7E, false, 30 ) );
+							ret["DEBIT_GL_ACCOUNT"] = new FieldObjectDefinition( "DEBIT_GL_ACCOUNT", typeof(System.String), 0x7E, false, 30 );
+							ret["DEBIT_GL_ACCOUNT"] = new FieldObjectDefinition( "DEBIT_GL_ACCOUNT", typeof(System.String), 0x7E, false, 30 );
 							ret.Add("CREDIT_GL_ACCOUNT", new FieldObjectDefinition( "CREDIT_GL_ACCOUNT", typeof(System.String), 0x7E, false, 30 ) );
-							ret.Add("CREDIT_GL_ACCOUNT", new FieldObjectDefinition( "CREDIT_GL_ACCOUNT", typeof(System.String), 0x7E, false, 30 ) );
-							ret.Add("CREDIT_GL_ACCOUNT", new FieldObjectDefinition( "CREDIT_GL_ACCOUNT", typeof(System.String), 0x77, false, 30 ) );
+							ret["CREDIT_GL_ACCOUNT"] = new FieldObjectDefinition( "CREDIT_GL_ACCOUNT", typeof(System.String), 0x7E, false, 30 );
+							ret["CREDIT_GL_ACCOUNT"] = new FieldObjectDefinition( "CREDIT_GL_ACCOUNT", typeof(System.String), 0x77, false, 30 );
 							ret.Add("BURDEN_GROUP_ID", new FieldObjectDefinition( "BURDEN_GROUP_ID", typeof(System.String), 0x7E, false, 15 ) );
-							ret.Add("BURDEN_GROUP_ID", new FieldObjectDefinition( "BURDEN_GROUP_ID", typeof(System.String), 0x7E, false, 15 ) );
-							ret.Add("BURDEN_GROUP_ID", new FieldObjectDefinition( "BURDEN_GROUP_ID", typeof(System.String), 0x77, false, 15 ) );
+							ret["BURDEN_GROUP_ID"] = new FieldObjectDefinition( "BURDEN_GROUP_ID", typeof(System.String), 0x7E, false, 15 );
+							ret["BURDEN_GROUP_ID"] = new FieldObjectDefinition( "BURDEN_GROUP_ID", typeof(System.String), 0x77, false, 15 );
 							
 							// The flag is raised only after every Add, so readers outside the lock
 							// never see a partial list.

@@ -46,11 +46,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if ( ! retInit )
 						{
 							ret.Add( "ID", new FieldObjectDefinition( "ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add( "ID", new FieldObjectDefinition( "ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add( "ID", new FieldObjectDefinition( "ID", typeof(System.String), 0x77, true, 15 ) );
+							ret["ID"] = new FieldObjectDefinition( "ID", typeof(System.String), 0x7E, true, 15 );
+							ret["ID"] = new FieldObjectDefinition( "ID", typeof(System.String), 0x77, true, 15 );
 							ret.Add( "DESCRIPTION", new FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 0x77, false, 40 ) );
-							ret.Add( "DESCRIPTION", new FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 0x7E, false, 40 ) );
-							ret.Add( "DESCRIPTION", new FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 0x7E, false, 40 ) );
+							ret["DESCRIPTION"] = new FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 0x7E, false, 40 );
+							ret["DESCRIPTION"] = new FieldObjectDefinition( "DESCRIPTION", typeof(System.String), 0x7E, false, 40 );
 							
 							// The flag is set only after every Add, so readers outside the lock
 							// never see a partial list.

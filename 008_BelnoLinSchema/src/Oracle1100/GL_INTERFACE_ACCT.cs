@@ -48,16 +48,16 @@ namespace BelnoLin.Schema.Oracle1100
 						{
 							ret.Add( "SITE_ID", new FieldObjectDefinition( "SITE_ID", typeof(System.String), 0x7E, true, 15 ) );
 							ret.Add("ENTITY_ID", new FieldObjectDefinition( "ENTITY_ID", typeof(System.String), 0x7E, false, 5 ) );
-							ret.Add("SITE_ID", new FieldObjectDefinition( "SITE_ID", typeof(System.String), 0x77, true, 15 ) );
+							ret["SITE_ID"] = new FieldObjectDefinition( "SITE_ID", typeof(System.String), 0x77, true, 15 );
 							ret.Add("INTERFACE_ID", new FieldObjectDefinition( "INTERFACE_ID", typeof(System.String), 0x77, true, 15 ) );
-							ret.Add("INTERFACE_ID", new FieldObjectDefinition( "INTERFACE_ID", typeof(System.String), 0x7E, true, 15 ) );
-							ret.Add("INTERFACE_ID", new FieldObjectDefinition( "INTERFACE_ID", typeof(System.String), 0x7E, true, 15 ) );
+							ret["INTERFACE_ID"] = new FieldObjectDefinition( "INTERFACE_ID", typeof(System.String), 0x7E, true, 15 );
+							ret["INTERFACE_ID"] = new FieldObjectDefinition( "INTERFACE_ID", typeof(System.String), 0x7E, true, 15 );
 							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition( "GL_ACCOUNT_ID", typeof(System.String), 0x7E, false, 30 ) );
-							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition( "GL_ACCOUNT_ID", typeof(System.String), 0x7E, false, 30 ) );
-							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition( "GL_ACCOUNT_ID", typeof(System.String), 0x77, false, 30 ) );
+							ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition( "GL_ACCOUNT_ID", typeof(System.String), 0x7E, false, 30 );
+							ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition( "GL_ACCOUNT_ID", typeof(System.String), 0x77, false, 30 );
 							ret.Add("GL_GROUP_ID", new FieldObjectDefinition( "GL_GROUP_ID", typeof(System.String), 0x77, false, 15 ) );
-							ret.Add("GL_GROUP_ID", new FieldObjectDefinition( "GL_GROUP_ID", typeof(System.String), 0x7E, false, 15 ) );
-							ret.Add("GL_GROUP_ID", new FieldObjectDefinition( "GL_GROUP_ID", typeof(System.String), 0x7E, false, 15 ) );
+							ret["GL_GROUP_ID"] = new FieldObjectDefinition( "GL_GROUP_ID", typeof(System.String), 0x7E, false, 15 );
+							ret["GL_GROUP_ID"] = new FieldObjectDefinition( "GL_GROUP_ID", typeof(System.String), 0x7E, false, 15 );
 							
 							// The flag is set only after every Add, so readers outside the lock
 							// never see a partial list.

@@ -46,17 +46,17 @@ namespace BelnoLin.Schema.Oracle1100
 						if ( ! retInit )
 						{
 							ret.Add("GCBOID", new FieldObjectDefinition( "GCBOID", typeof(System.String), 0x68, true, 30 ) );
-							ret.Add("GCBOID", new FieldObjectDefinition( "GCBOID", typeof(System.String), 0x68, true, 30 ) );
-							ret.Add("GCBOID", new FieldObjectDefinition( "GCBOID", typeof(System.String), 0x75, true, 30 ) );
+							ret["GCBOID"] = new FieldObjectDefinition( "GCBOID", typeof(System.String), 0x68, true, 30 );
+							ret["GCBOID"] = new FieldObjectDefinition( "GCBOID", typeof(System.String), 0x75, true, 30 );
 							ret.Add("GCBOVL", new FieldObjectDefinition( "GCBOVL", typeof(System.String), 0x75, true, 15 ) );
-							ret.Add("GCBOVL", new FieldObjectDefinition( "GCBOVL", typeof(System.String), 0x68, true, 15 ) );
-							ret.Add("GCBOVL", new FieldObjectDefinition( "GCBOVL", typeof(System.String), 0x68, true, 15 ) );
+							ret["GCBOVL"] = new FieldObjectDefinition( "GCBOVL", typeof(System.String), 0x68, true, 15 );
+							ret["GCBOVL"] = new FieldObjectDefinition( "GCBOVL", typeof(System.String), 0x68, true, 15 );
 							ret.Add("GCLNID", new FieldObjectDefinition( "GCLNID", typeof(System.String), 0x68, true, 2 ) );
-							ret.Add("GCLNID", new FieldObjectDefinition( "GCLNID", typeof(System.String), 0x68, true, 2 ) );
-							ret.Add("GCLNID", new FieldObjectDefinition( "GCLNID", typeof(System.String), 0x75, true, 2 ) );
+							ret["GCLNID"] = new FieldObjectDefinition( "GCLNID", typeof(System.String), 0x68, true, 2 );
+							ret["GCLNID"] = new FieldObjectDefinition( "GCLNID", typeof(System.String), 0x75, true, 2 );
 							ret.Add("GCBODS", new FieldObjectDefinition( "GCBODS", typeof(System.String), 0x75, false, 30 ) );
-							ret.Add("GCBODS", new FieldObjectDefinition( "GCBODS", typeof(System.String), 0x68, false, 30 ) );
-							ret.Add("GCBODS", new FieldObjectDefinition( "GCBODS", typeof(System.String), 0x68, false, 30 ) );
+							ret["GCBODS"] = new FieldObjectDefinition( "GCBODS", typeof(System.String), 0x68, false, 30 );
+							ret["GCBODS"] = new FieldObjectDefinition( "GCBODS", typeof(System.String), 0x68, false, 30 );
 							
 							// The flag is set only after every Add, so readers outside the lock
 							// never see a partial list.

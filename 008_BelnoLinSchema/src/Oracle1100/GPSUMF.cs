@@ -46,14 +46,14 @@ namespace BelnoLin.Schema.Oracle1100
 						if ( ! retInit )
 						{
 							ret.Add("GUBOID", new FieldObjectDefinition( "GUBOID", typeof(System.String), 0x68, true, 30 ) );
-							ret.Add("GUBOID", new FieldObjectDefinition( "GUBOID", typeof(System.String), 0x68, true, 30 ) );
-							ret.Add("GUBOID", new FieldObjectDefinition( "GUBOID", typeof(System.String), 0x75, true, 30 ) );
+							ret["GUBOID"] = new FieldObjectDefinition( "GUBOID", typeof(System.String), 0x68, true, 30 );
+							ret["GUBOID"] = new FieldObjectDefinition( "GUBOID", typeof(System.String), 0x75, true, 30 );
 							ret.Add("GUBOVL", new FieldObjectDefinition( "GUBOVL", typeof(System.String), 0x75, true, 15 ) );
-							ret.Add("GUBOVL", new FieldObjectDefinition( "GUBOVL", typeof(System.String), 0x68, true, 15 ) );
-							ret.Add("GUBOVL", new FieldObjectDefinition( "GUBOVL", typeof(System.String), 0x68, true, 15 ) );
+							ret["GUBOVL"] = new FieldObjectDefinition( "GUBOVL", typeof(System.String), 0x68, true, 15 );
+							ret["GUBOVL"] = new FieldObjectDefinition( "GUBOVL", typeof(System.String), 0x68, true, 15 );
 							ret.Add("GUBODS", new FieldObjectDefinition( "GUBODS", typeof(System.String), 0x68, false, 30 ) );
-							ret.Add("GUBODS", new FieldObjectDefinition( "GUBODS", typeof(System.String), 0x68, false, 30 ) );
-							ret.Add("GUBODS", new FieldObjectDefinition( "GUBODS", typeof(System.String), 0x75, false, 30 ) );
+							ret["GUBODS"] = new FieldObjectDefinition( "GUBODS", typeof(System.String), 0x68, false, 30 );
+							ret["GUBODS"] = new FieldObjectDefinition( "GUBODS", typeof(System.String), 0x75, false, 30 );
 							
 							// The flag is set only after every Add, so readers outside the lock
 							// never see a partial list.

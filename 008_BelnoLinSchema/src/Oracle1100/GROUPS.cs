@@ -60,52 +60,52 @@ namespace BelnoLin.Schema.Oracle1100
 							// ID is the only field with the key flag. Every other column here is a
 							// non-key attribute.
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 							// The DEF_*_GRP, APPROVAL_n, signoff and profile columns are
 							// single-character strings of size 1.
 							ret.Add("DEF_AUTH_GRP", new FieldObjectDefinition("DEF_AUTH_GRP", typeof(string), 117, false, 1));
-							ret.Add("DEF_AUTH_GRP", new FieldObjectDefinition("DEF_AUTH_GRP", typeof(string), 104, false, 1));
-							ret.Add("DEF_AUTH_GRP", new FieldObjectDefinition("DEF_AUTH_GRP", typeof(string), 104, false, 1));
+							ret["DEF_AUTH_GRP"] = new FieldObjectDefinition("DEF_AUTH_GRP", typeof(string), 104, false, 1);
+							ret["DEF_AUTH_GRP"] = new FieldObjectDefinition("DEF_AUTH_GRP", typeof(string), 104, false, 1);
 							ret.Add("DEF_IMPL_GRP", new FieldObjectDefinition("DEF_IMPL_GRP", typeof(string), 104, false, 1));
-							ret.Add("DEF_IMPL_GRP", new FieldObjectDefinition("DEF_IMPL_GRP", typeof(string), 104, false, 1));
-							ret.Add("DEF_IMPL_GRP", new FieldObjectDefinition("DEF_IMPL_GRP", typeof(string), 117, false, 1));
+							ret["DEF_IMPL_GRP"] = new FieldObjectDefinition("DEF_IMPL_GRP", typeof(string), 104, false, 1);
+							ret["DEF_IMPL_GRP"] = new FieldObjectDefinition("DEF_IMPL_GRP", typeof(string), 117, false, 1);
 							ret.Add("DEF_APRV_GRP", new FieldObjectDefinition("DEF_APRV_GRP", typeof(string), 117, false, 1));
-							ret.Add("DEF_APRV_GRP", new FieldObjectDefinition("DEF_APRV_GRP", typeof(string), 104, false, 1));
-							ret.Add("DEF_APRV_GRP", new FieldObjectDefinition("DEF_APRV_GRP", typeof(string), 104, false, 1));
+							ret["DEF_APRV_GRP"] = new FieldObjectDefinition("DEF_APRV_GRP", typeof(string), 104, false, 1);
+							ret["DEF_APRV_GRP"] = new FieldObjectDefinition("DEF_APRV_GRP", typeof(string), 104, false, 1);
 							ret.Add("DEF_DIST_GRP", new FieldObjectDefinition("DEF_DIST_GRP", typeof(string), 104, false, 1));
-							ret.Add("DEF_DIST_GRP", new FieldObjectDefinition("DEF_DIST_GRP", typeof(string), 104, false, 1));
-							ret.Add("DEF_DIST_GRP", new FieldObjectDefinition("DEF_DIST_GRP", typeof(string), 117, false, 1));
+							ret["DEF_DIST_GRP"] = new FieldObjectDefinition("DEF_DIST_GRP", typeof(string), 104, false, 1);
+							ret["DEF_DIST_GRP"] = new FieldObjectDefinition("DEF_DIST_GRP", typeof(string), 117, false, 1);
 							ret.Add("APPROVAL_1", new FieldObjectDefinition("APPROVAL_1", typeof(string), 117, false, 1));
-							ret.Add("APPROVAL_1", new FieldObjectDefinition("APPROVAL_1", typeof(string), 104, false, 1));
-							ret.Add("APPROVAL_1", new FieldObjectDefinition("APPROVAL_1", typeof(string), 104, false, 1));
+							ret["APPROVAL_1"] = new FieldObjectDefinition("APPROVAL_1", typeof(string), 104, false, 1);
+							ret["APPROVAL_1"] = new FieldObjectDefinition("APPROVAL_1", typeof(string), 104, false, 1);
 							ret.Add("APPROVAL_2", new FieldObjectDefinition("APPROVAL_2", typeof(string), 104, false, 1));
-							ret.Add("APPROVAL_2", new FieldObjectDefinition("APPROVAL_2", typeof(string), 104, false, 1));
-							ret.Add("APPROVAL_2", new FieldObjectDefinition("APPROVAL_2", typeof(string), 117, false, 1));
+							ret["APPROVAL_2"] = new FieldObjectDefinition("APPROVAL_2", typeof(string), 104, false, 1);
+							ret["APPROVAL_2"] = new FieldObjectDefinition("APPROVAL_2", typeof(string), 117, false, 1);
 							ret.Add("APPROVAL_3", new FieldObjectDefinition("APPROVAL_3", typeof(string), 117, false, 1));
-							ret.Add("APPROVAL_3", new FieldObjectDefinition("APPROVAL_3", typeof(string), 104, false, 1));
-							ret.Add("APPROVAL_3", new FieldObjectDefinition("APPROVAL_3", typeof(string), 104, false, 1));
+							ret["APPROVAL_3"] = new FieldObjectDefinition("APPROVAL_3", typeof(string), 104, false, 1);
+							ret["APPROVAL_3"] = new FieldObjectDefinition("APPROVAL_3", typeof(string), 104, false, 1);
 							ret.Add("APPROVAL_4", new FieldObjectDefinition("APPROVAL_4", typeof(string), 104, false, 1));
-							ret.Add("APPROVAL_4", new FieldObjectDefinition("APPROVAL_4", typeof(string), 104, false, 1));
-							ret.Add("APPROVAL_4", new FieldObjectDefinition("APPROVAL_4", typeof(string), 117, false, 1));
+							ret["APPROVAL_4"] = new FieldObjectDefinition("APPROVAL_4", typeof(string), 104, false, 1);
+							ret["APPROVAL_4"] = new FieldObjectDefinition("APPROVAL_4", typeof(string), 117, false, 1);
 							ret.Add("GROUP_SIGNOFF", new FieldObjectDefinition("GROUP_SIGNOFF", typeof(string), 117, false, 1));
-							ret.Add("GROUP_SIGNOFF", new FieldObjectDefinition("GROUP_SIGNOFF", typeof(string), 104, false, 1));
-							ret.Add("GROUP_SIGNOFF", new FieldObjectDefinition("GROUP_SIGNOFF", typeof(string), 104, false, 1));
+							ret["GROUP_SIGNOFF"] = new FieldObjectDefinition("GROUP_SIGNOFF", typeof(string), 104, false, 1);
+							ret["GROUP_SIGNOFF"] = new FieldObjectDefinition("GROUP_SIGNOFF", typeof(string), 104, false, 1);
 							ret.Add("WORKFLOW_APPROVAL", new FieldObjectDefinition("WORKFLOW_APPROVAL", typeof(string), 104, false, 1));
-							ret.Add("WORKFLOW_APPROVAL", new FieldObjectDefinition("WORKFLOW_APPROVAL", typeof(string), 104, false, 1));
-							ret.Add("WORKFLOW_APPROVAL", new FieldObjectDefinition("WORKFLOW_APPROVAL", typeof(string), 117, false, 1));
+							ret["WORKFLOW_APPROVAL"] = new FieldObjectDefinition("WORKFLOW_APPROVAL", typeof(string), 104, false, 1);
+							ret["WORKFLOW_APPROVAL"] = new FieldObjectDefinition("WORKFLOW_APPROVAL", typeof(string), 117, false, 1);
 							ret.Add("IS_PROFILE", new FieldObjectDefinition("IS_PROFILE", typeof(string), 117, false, 1));
-							ret.Add("IS_PROFILE", new FieldObjectDefinition("IS_PROFILE", typeof(string), 104, false, 1));
-							ret.Add("IS_PROFILE", new FieldObjectDefinition("IS_PROFILE", typeof(string), 104, false, 1));
+							ret["IS_PROFILE"] = new FieldObjectDefinition("IS_PROFILE", typeof(string), 104, false, 1);
+							ret["IS_PROFILE"] = new FieldObjectDefinition("IS_PROFILE", typeof(string), 104, false, 1);
 							// SITE_ID uses the same size of 15 as ID but is not flagged as a key.
 							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15));
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15));
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15);
 						// This runs after every Add, so readers that skip the lock only ever see a
 						// complete list.
 						retInit = true;

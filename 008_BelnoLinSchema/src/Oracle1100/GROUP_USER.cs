@@ -61,20 +61,20 @@ namespace BelnoLin.Schema.Oracle1100
 							// GROUP_ID and USER_ID both carry the key flag, so a membership row is
 							// identified by the pair.
 							ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 119, true, 15));
-							ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 15));
-							ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 15));
+							ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 15);
+							ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 15);
 							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20));
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20));
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20);
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20);
 							ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(string), 117, false, 1));
-							ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(string), 104, false, 1));
-							ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(string), 104, false, 1));
+							ret["IS_LEADER"] = new FieldObjectDefinition("IS_LEADER", typeof(string), 104, false, 1);
+							ret["IS_LEADER"] = new FieldObjectDefinition("IS_LEADER", typeof(string), 104, false, 1);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 							ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(string), 117, false, 1));
-							ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(string), 104, false, 1));
-							ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(string), 104, false, 1));
+							ret["USER_SIGNOFF"] = new FieldObjectDefinition("USER_SIGNOFF", typeof(string), 104, false, 1);
+							ret["USER_SIGNOFF"] = new FieldObjectDefinition("USER_SIGNOFF", typeof(string), 104, false, 1);
 						// This is set last, so no reader returns a list that is only partly
 						// filled.
 						retInit = true;

@@ -54,16 +54,16 @@ namespace BelnoLin.Schema.Oracle1100
 
 							// HTS_CODE is the sole key of this table, with size 20.
 							ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), 119, true, 20));
-							ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), 126, true, 20));
-							ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), 126, true, 20));
+							ret["HTS_CODE"] = new FieldObjectDefinition("HTS_CODE", typeof(string), 126, true, 20);
+							ret["HTS_CODE"] = new FieldObjectDefinition("HTS_CODE", typeof(string), 126, true, 20);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
 							// DUTY_PERCENT maps to decimal with size 22, the same as the other
 							// numeric columns in this set.
 							ret.Add("DUTY_PERCENT", new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22));
-							ret.Add("DUTY_PERCENT", new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22));
-							ret.Add("DUTY_PERCENT", new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22));
+							ret["DUTY_PERCENT"] = new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22);
+							ret["DUTY_PERCENT"] = new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22);
 						retInit = true;
 						}
 					}

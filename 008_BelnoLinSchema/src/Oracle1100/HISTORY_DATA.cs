@@ -58,32 +58,32 @@ namespace BelnoLin.Schema.Oracle1100
 							// No field here carries the key flag, so the table has no key columns
 							// defined in this schema.
 							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20);
 							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 119, false, 50));
-							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 126, false, 50));
-							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 126, false, 50));
+							ret["TBL_NAME"] = new FieldObjectDefinition("TBL_NAME", typeof(string), 126, false, 50);
+							ret["TBL_NAME"] = new FieldObjectDefinition("TBL_NAME", typeof(string), 126, false, 50);
 							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 126, false, 50));
-							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 126, false, 50));
-							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 119, false, 50));
+							ret["COL_NAME"] = new FieldObjectDefinition("COL_NAME", typeof(string), 126, false, 50);
+							ret["COL_NAME"] = new FieldObjectDefinition("COL_NAME", typeof(string), 119, false, 50);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 							// PRIMARY_KEY, OLD_VALUE and NEW_VALUE are strings with size 254.
 							// TBL_NAME and COL_NAME use size 50, matching the history definition
 							// tables.
 							ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 126, false, 254));
-							ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 126, false, 254));
-							ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 119, false, 254));
+							ret["PRIMARY_KEY"] = new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 126, false, 254);
+							ret["PRIMARY_KEY"] = new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 119, false, 254);
 							ret.Add("ACTION", new FieldObjectDefinition("ACTION", typeof(string), 119, false, 15));
-							ret.Add("ACTION", new FieldObjectDefinition("ACTION", typeof(string), 126, false, 15));
-							ret.Add("ACTION", new FieldObjectDefinition("ACTION", typeof(string), 126, false, 15));
+							ret["ACTION"] = new FieldObjectDefinition("ACTION", typeof(string), 126, false, 15);
+							ret["ACTION"] = new FieldObjectDefinition("ACTION", typeof(string), 126, false, 15);
 							ret.Add("OLD_VALUE", new FieldObjectDefinition("OLD_VALUE", typeof(string), 126, false, 254));
-							ret.Add("OLD_VALUE", new FieldObjectDefinition("OLD_VALUE", typeof(string), 126, false, 254));
-							ret.Add("OLD_VALUE", new FieldObjectDefinition("OLD_VALUE", typeof(string), 119, false, 254));
+							ret["OLD_VALUE"] = new FieldObjectDefinition("OLD_VALUE", typeof(string), 126, false, 254);
+							ret["OLD_VALUE"] = new FieldObjectDefinition("OLD_VALUE", typeof(string), 119, false, 254);
 							ret.Add("NEW_VALUE", new FieldObjectDefinition("NEW_VALUE", typeof(string), 119, false, 254));
-							ret.Add("NEW_VALUE", new FieldObjectDefinition("NEW_VALUE", typeof(string), 126, false, 254));
-							ret.Add("NEW_VALUE", new FieldObjectDefinition("NEW_VALUE", typeof(string), 126, false, 254));
+							ret["NEW_VALUE"] = new FieldObjectDefinition("NEW_VALUE", typeof(string), 126, false, 254);
+							ret["NEW_VALUE"] = new FieldObjectDefinition("NEW_VALUE", typeof(string), 126, false, 254);
 						// This is set last, so the unlocked path never returns a partial list.
 						retInit = true;
 						}

@@ -57,25 +57,25 @@ namespace BelnoLin.Schema.Oracle1100
 							// TBL_NAME and COL_NAME are both flagged as keys, so one row exists
 							// per table and column pair.
 							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 126, true, 50));
-							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 126, true, 50));
-							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 119, true, 50));
+							ret["TBL_NAME"] = new FieldObjectDefinition("TBL_NAME", typeof(string), 126, true, 50);
+							ret["TBL_NAME"] = new FieldObjectDefinition("TBL_NAME", typeof(string), 119, true, 50);
 							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 119, true, 50));
-							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50));
-							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50));
+							ret["COL_NAME"] = new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50);
+							ret["COL_NAME"] = new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50);
 							ret.Add("COL_TYPE", new FieldObjectDefinition("COL_TYPE", typeof(string), 126, false, 15));
-							ret.Add("COL_TYPE", new FieldObjectDefinition("COL_TYPE", typeof(string), 126, false, 15));
-							ret.Add("COL_TYPE", new FieldObjectDefinition("COL_TYPE", typeof(string), 119, false, 15));
+							ret["COL_TYPE"] = new FieldObjectDefinition("COL_TYPE", typeof(string), 126, false, 15);
+							ret["COL_TYPE"] = new FieldObjectDefinition("COL_TYPE", typeof(string), 119, false, 15);
 							// FOR_INSERT, FOR_UPDATE and FOR_DELETE are single-character strings
 							// of size 1.
 							ret.Add("FOR_INSERT", new FieldObjectDefinition("FOR_INSERT", typeof(string), 117, false, 1));
-							ret.Add("FOR_INSERT", new FieldObjectDefinition("FOR_INSERT", typeof(string), 104, false, 1));
-							ret.Add("FOR_INSERT", new FieldObjectDefinition("FOR_INSERT", typeof(string), 104, false, 1));
+							ret["FOR_INSERT"] = new FieldObjectDefinition("FOR_INSERT", typeof(string), 104, false, 1);
+							ret["FOR_INSERT"] = new FieldObjectDefinition("FOR_INSERT", typeof(string), 104, false, 1);
 							ret.Add("FOR_UPDATE", new FieldObjectDefinition("FOR_UPDATE", typeof(string), 104, false, 1));
-							ret.Add("FOR_UPDATE", new FieldObjectDefinition("FOR_UPDATE", typeof(string), 104, false, 1));
-							ret.Add("FOR_UPDATE", new FieldObjectDefinition("FOR_UPDATE", typeof(string), 117, false, 1));
+							ret["FOR_UPDATE"] = new FieldObjectDefinition("FOR_UPDATE", typeof(string), 104, false, 1);
+							ret["FOR_UPDATE"] = new FieldObjectDefinition("FOR_UPDATE", typeof(string), 117, false, 1);
 							ret.Add("FOR_DELETE", new FieldObjectDefinition("FOR_DELETE", typeof(string), 117, false, 1));
-							ret.Add("FOR_DELETE", new FieldObjectDefinition("FOR_DELETE", typeof(string), 104, false, 1));
-							ret.Add("FOR_DELETE", new FieldObjectDefinition("FOR_DELETE", typeof(string), 104, false, 1));
+							ret["FOR_DELETE"] = new FieldObjectDefinition("FOR_DELETE", typeof(string), 104, false, 1);
+							ret["FOR_DELETE"] = new FieldObjectDefinition("FOR_DELETE", typeof(string), 104, false, 1);
 						// This is set after all entries are added, so lock-free readers see the
 						// complete list.
 						retInit = true;

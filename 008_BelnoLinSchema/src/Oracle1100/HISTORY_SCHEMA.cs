@@ -54,22 +54,22 @@ namespace BelnoLin.Schema.Oracle1100
 
 							// The key is the TBL_NAME and COL_NAME pair, as in HISTORY_DEFINITION.
 							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 126, true, 50));
-							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 126, true, 50));
-							ret.Add("TBL_NAME", new FieldObjectDefinition("TBL_NAME", typeof(string), 119, true, 50));
+							ret["TBL_NAME"] = new FieldObjectDefinition("TBL_NAME", typeof(string), 126, true, 50);
+							ret["TBL_NAME"] = new FieldObjectDefinition("TBL_NAME", typeof(string), 119, true, 50);
 							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 119, true, 50));
-							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50));
-							ret.Add("COL_NAME", new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50));
+							ret["COL_NAME"] = new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50);
+							ret["COL_NAME"] = new FieldObjectDefinition("COL_NAME", typeof(string), 126, true, 50);
 							ret.Add("COL_TYPE", new FieldObjectDefinition("COL_TYPE", typeof(string), 126, false, 15));
-							ret.Add("COL_TYPE", new FieldObjectDefinition("COL_TYPE", typeof(string), 126, false, 15));
-							ret.Add("COL_TYPE", new FieldObjectDefinition("COL_TYPE", typeof(string), 119, false, 15));
+							ret["COL_TYPE"] = new FieldObjectDefinition("COL_TYPE", typeof(string), 126, false, 15);
+							ret["COL_TYPE"] = new FieldObjectDefinition("COL_TYPE", typeof(string), 119, false, 15);
 							ret.Add("IS_PRIMARY", new FieldObjectDefinition("IS_PRIMARY", typeof(string), 117, false, 1));
-							ret.Add("IS_PRIMARY", new FieldObjectDefinition("IS_PRIMARY", typeof(string), 104, false, 1));
-							ret.Add("IS_PRIMARY", new FieldObjectDefinition("IS_PRIMARY", typeof(string), 104, false, 1));
+							ret["IS_PRIMARY"] = new FieldObjectDefinition("IS_PRIMARY", typeof(string), 104, false, 1);
+							ret["IS_PRIMARY"] = new FieldObjectDefinition("IS_PRIMARY", typeof(string), 104, false, 1);
 							// PK_ORDER is a decimal of size 22, while IS_PRIMARY is a
 							// one-character flag.
 							ret.Add("PK_ORDER", new FieldObjectDefinition("PK_ORDER", typeof(decimal), 107, false, 22));
-							ret.Add("PK_ORDER", new FieldObjectDefinition("PK_ORDER", typeof(decimal), 107, false, 22));
-							ret.Add("PK_ORDER", new FieldObjectDefinition("PK_ORDER", typeof(decimal), 107, false, 22));
+							ret["PK_ORDER"] = new FieldObjectDefinition("PK_ORDER", typeof(decimal), 107, false, 22);
+							ret["PK_ORDER"] = new FieldObjectDefinition("PK_ORDER", typeof(decimal), 107, false, 22);
 						// This is set last, so a partially built list is never published.
 						retInit = true;
 						}

@@ -55,11 +55,11 @@ namespace BelnoLin.Schema.Oracle1100
 
 							// ID, of size 15, is the key. DESCRIPTION, of size 80, is not.
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
 						retInit = true;
 						}
 					}

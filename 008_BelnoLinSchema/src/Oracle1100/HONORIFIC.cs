@@ -54,8 +54,8 @@ namespace BelnoLin.Schema.Oracle1100
 
 							// NAME is both the only column and the key, with size 15.
 							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 119, true, 15));
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 126, true, 15));
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 126, true, 15));
+							ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), 126, true, 15);
+							ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), 126, true, 15);
 						retInit = true;
 						}
 					}

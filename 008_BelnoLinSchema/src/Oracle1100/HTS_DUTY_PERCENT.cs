@@ -55,16 +55,16 @@ namespace BelnoLin.Schema.Oracle1100
 							// HTS_CODE and ORIG_COUNTRY_ID together form the key, so there is one
 							// duty rate per code and origin country pair.
 							ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), 126, true, 20));
-							ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), 126, true, 20));
-							ret.Add("HTS_CODE", new FieldObjectDefinition("HTS_CODE", typeof(string), 119, true, 20));
+							ret["HTS_CODE"] = new FieldObjectDefinition("HTS_CODE", typeof(string), 126, true, 20);
+							ret["HTS_CODE"] = new FieldObjectDefinition("HTS_CODE", typeof(string), 119, true, 20);
 							ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 119, true, 50));
-							ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 126, true, 50));
-							ret.Add("ORIG_COUNTRY_ID", new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 126, true, 50));
+							ret["ORIG_COUNTRY_ID"] = new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 126, true, 50);
+							ret["ORIG_COUNTRY_ID"] = new FieldObjectDefinition("ORIG_COUNTRY_ID", typeof(string), 126, true, 50);
 							// DUTY_PERCENT is a decimal of size 22, the same as in
 							// HARMONIZED_TARIFF.
 							ret.Add("DUTY_PERCENT", new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22));
-							ret.Add("DUTY_PERCENT", new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22));
-							ret.Add("DUTY_PERCENT", new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22));
+							ret["DUTY_PERCENT"] = new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22);
+							ret["DUTY_PERCENT"] = new FieldObjectDefinition("DUTY_PERCENT", typeof(decimal), 107, false, 22);
 						retInit = true;
 						}
 					}

@@ -35,21 +35,21 @@ namespace BelnoLin.Schema.Oracle1100
 						// IBT_ID and TYPE are both marked as key, so a row is identified by the
 						// pair.
 						ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID",typeof(System.String),OracleDbType.NVarchar2,true,15));
-						ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID",typeof(System.String),OracleDbType.Varchar2,true,15));
-						ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID",typeof(System.String),OracleDbType.Varchar2,true,15));
+						ret["IBT_ID"] = new FieldObjectDefinition("IBT_ID",typeof(System.String),OracleDbType.Varchar2,true,15);
+						ret["IBT_ID"] = new FieldObjectDefinition("IBT_ID",typeof(System.String),OracleDbType.Varchar2,true,15);
 						ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(System.String),OracleDbType.Char,true,1));
-						ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(System.String),OracleDbType.Char,true,1));
-						ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(System.String),OracleDbType.NChar,true,1));
+						ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),OracleDbType.Char,true,1);
+						ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),OracleDbType.NChar,true,1);
 						// BITS holds the binary content as a Blob mapped to byte[]. Its size
 						// appears as 0 in one entry and 4000 in the others.
 						ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(System.Byte[]),OracleDbType.Blob,false,0));
-						ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(System.Byte[]),OracleDbType.Blob,false,4000));
-						ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(System.Byte[]),OracleDbType.Blob,false,4000));
+						ret["BITS"] = new FieldObjectDefinition("BITS",typeof(System.Byte[]),OracleDbType.Blob,false,4000);
+						ret["BITS"] = new FieldObjectDefinition("BITS",typeof(System.Byte[]),OracleDbType.Blob,false,4000);
 						// BITS_LENGTH is a NUMBER mapped to Decimal with Oracle's 22-byte maximum
 						// size.
 						ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),OracleDbType.Decimal,false,22));
-						ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),OracleDbType.Decimal,false,22));
-						ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),OracleDbType.Decimal,false,22));
+						ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),OracleDbType.Decimal,false,22);
+						ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),OracleDbType.Decimal,false,22);
 						retInit = true;
 					}
 				}

@@ -48,22 +48,22 @@ namespace  BelnoLin.Schema.Oracle1100
                             // IBT_ID, IBT_LINE_NO and TYPE are all flagged as key columns, so
                             // together they identify a row. TYPE is a one-character code.
                             ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(System.String),OracleDbType.Varchar2,true, 15));
-                            ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(System.String),OracleDbType.Varchar2,true, 15));
-                            ret.Add("IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(System.String),OracleDbType.NVarchar2,true, 15));
+                            ret["IBT_ID"] = new FieldObjectDefinition("IBT_ID", typeof(System.String),OracleDbType.Varchar2,true, 15);
+                            ret["IBT_ID"] = new FieldObjectDefinition("IBT_ID", typeof(System.String),OracleDbType.NVarchar2,true, 15);
                             ret.Add("IBT_LINE_NO", new FieldObjectDefinition("IBT_LINE_NO", typeof(System.Decimal),OracleDbType.Decimal,true, 22));
-                            ret.Add("IBT_LINE_NO", new FieldObjectDefinition("IBT_LINE_NO", typeof(System.Decimal),OracleDbType.Decimal,true, 22));
-                            ret.Add("IBT_LINE_NO", new FieldObjectDefinition("IBT_LINE_NO", typeof(System.Decimal),OracleDbType.Decimal,true, 22));
+                            ret["IBT_LINE_NO"] = new FieldObjectDefinition("IBT_LINE_NO", typeof(System.Decimal),OracleDbType.Decimal,true, 22);
+                            ret["IBT_LINE_NO"] = new FieldObjectDefinition("IBT_LINE_NO", typeof(System.Decimal),OracleDbType.Decimal,true, 22);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String),OracleDbType.Char,true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String),OracleDbType.Char,true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String),OracleDbType.NChar,true, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String),OracleDbType.Char,true, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String),OracleDbType.NChar,true, 1);
                             // BITS maps a Blob to a byte array. BITS_LENGTH is stored in its own
                             // decimal column.
                             ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]),OracleDbType.Blob,false, 0));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]),OracleDbType.Blob,false, 4000));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]),OracleDbType.Blob,false, 4000));
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]),OracleDbType.Blob,false, 4000);
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]),OracleDbType.Blob,false, 4000);
                             ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal),OracleDbType.Decimal,false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal),OracleDbType.Decimal,false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal),OracleDbType.Decimal,false, 22));
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal),OracleDbType.Decimal,false, 22);
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal),OracleDbType.Decimal,false, 22);
 
                             // Set only after every column above has been added.
                             retInit = true;

@@ -59,25 +59,25 @@ namespace BelnoLin.Schema.Oracle1100
 							// numeric columns matches the largest internal size of an Oracle
 							// NUMBER.
 							ret.Add( "EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22)); 
-							ret.Add( "EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22)); 
-							ret.Add( "EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22)); 
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22); 
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22); 
 							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1)); 
-							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1)); 
-							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 117, false, 1)); 
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1); 
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 117, false, 1); 
 							// The length 7 on date columns matches the fixed internal size of an
 							// Oracle DATE.
 							ret.Add( "CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7)); 
-							ret.Add( "CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7)); 
-							ret.Add( "CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7)); 
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7); 
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7); 
 							ret.Add( "IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(System.String), 126, false, 15)); 
-							ret.Add( "IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(System.String), 126, false, 15)); 
-							ret.Add( "IBT_ID", new FieldObjectDefinition("IBT_ID", typeof(System.String), 119, false, 15)); 
+							ret["IBT_ID"] = new FieldObjectDefinition("IBT_ID", typeof(System.String), 126, false, 15); 
+							ret["IBT_ID"] = new FieldObjectDefinition("IBT_ID", typeof(System.String), 119, false, 15); 
 							ret.Add( "EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), 117, false, 1)); 
-							ret.Add( "EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), 104, false, 1)); 
-							ret.Add( "EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), 104, false, 1)); 
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(System.String), 104, false, 1); 
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(System.String), 104, false, 1); 
 							ret.Add( "SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22)); 
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22); 
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22); 
 							// Set only after every column has been added, so the check without the
 							// lock skips filling only once the list is complete.
 							retInit = true; 

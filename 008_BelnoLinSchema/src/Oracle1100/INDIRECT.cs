@@ -52,17 +52,17 @@ namespace BelnoLin.Schema.Oracle1100
 						{ 
 							// ID is the only column flagged as a key.
 							ret.Add( "ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15)); 
-							ret.Add( "ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15)); 
-							ret.Add( "ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15)); 
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15); 
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15); 
 							ret.Add( "DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40)); 
-							ret.Add( "DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40)); 
-							ret.Add( "DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 40)); 
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40); 
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 40); 
 							ret.Add( "GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 119, false, 30)); 
-							ret.Add( "GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30)); 
-							ret.Add( "GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30)); 
+							ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30); 
+							ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30); 
 							ret.Add( "INDIRECT_CODE", new FieldObjectDefinition("INDIRECT_CODE", typeof(System.String), 104, false, 1)); 
-							ret.Add( "INDIRECT_CODE", new FieldObjectDefinition("INDIRECT_CODE", typeof(System.String), 104, false, 1)); 
-							ret.Add( "INDIRECT_CODE", new FieldObjectDefinition("INDIRECT_CODE", typeof(System.String), 117, false, 1)); 
+							ret["INDIRECT_CODE"] = new FieldObjectDefinition("INDIRECT_CODE", typeof(System.String), 104, false, 1); 
+							ret["INDIRECT_CODE"] = new FieldObjectDefinition("INDIRECT_CODE", typeof(System.String), 117, false, 1); 
 							// Set only after the last column is added.
 							retInit = true; 
 						}

@@ -55,55 +55,55 @@ namespace BelnoLin.Schema.Oracle1100
 							// Numeric columns use length 22, the largest internal size of an
 							// Oracle NUMBER.
 							ret.Add( "TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22)); 
-							ret.Add( "TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22)); 
-							ret.Add( "TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22)); 
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22); 
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22); 
 							ret.Add( "DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 107, true, 22)); 
-							ret.Add( "DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 107, true, 22)); 
-							ret.Add( "DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 107, true, 22)); 
+							ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 107, true, 22); 
+							ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 107, true, 22); 
 							// There are four cost amounts: material, labor, burden and service.
 							// Each one pairs with a debit account and a credit account defined
 							// below.
 							ret.Add( "ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(System.Decimal), 107, false, 22)); 
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(System.Decimal), 107, false, 22); 
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(System.Decimal), 107, false, 22); 
 							ret.Add( "ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), 107, false, 22)); 
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), 107, false, 22); 
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST", typeof(System.Decimal), 107, false, 22); 
 							ret.Add( "ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), 107, false, 22)); 
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), 107, false, 22); 
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST", typeof(System.Decimal), 107, false, 22); 
 							ret.Add( "ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(System.Decimal), 107, false, 22)); 
-							ret.Add( "ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(System.Decimal), 107, false, 22)); 
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST", typeof(System.Decimal), 107, false, 22); 
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST", typeof(System.Decimal), 107, false, 22); 
 							ret.Add( "REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 119, false, 50)); 
-							ret.Add( "REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 50)); 
-							ret.Add( "REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 50)); 
+							ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 50); 
+							ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(System.String), 126, false, 50); 
 							// CURRENCY_ID is the third key column, even though it comes after the
 							// non-key columns.
 							ret.Add( "CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15)); 
-							ret.Add( "CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15)); 
-							ret.Add( "CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 119, true, 15)); 
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15); 
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 119, true, 15); 
 							// These are the debit accounts, one for each cost type. Each allows up
 							// to 30 characters, the same length as the GL account columns in
 							// INDIRECT and INDIRECT_DIST.
 							ret.Add( "DR_MAT_GL_ACCT_ID", new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
-							ret.Add( "DR_MAT_GL_ACCT_ID", new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
+							ret["DR_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("DR_MAT_GL_ACCT_ID", typeof(System.String), 126, false, 30); 
 							ret.Add( "DR_LAB_GL_ACCT_ID", new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
-							ret.Add( "DR_LAB_GL_ACCT_ID", new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
+							ret["DR_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("DR_LAB_GL_ACCT_ID", typeof(System.String), 119, false, 30); 
 							ret.Add( "DR_BUR_GL_ACCT_ID", new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
-							ret.Add( "DR_BUR_GL_ACCT_ID", new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
+							ret["DR_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("DR_BUR_GL_ACCT_ID", typeof(System.String), 126, false, 30); 
 							ret.Add( "DR_SER_GL_ACCT_ID", new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
-							ret.Add( "DR_SER_GL_ACCT_ID", new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
+							ret["DR_SER_GL_ACCT_ID"] = new FieldObjectDefinition("DR_SER_GL_ACCT_ID", typeof(System.String), 119, false, 30); 
 							// These are the credit accounts, one for each cost type, matching the
 							// debit accounts above.
 							ret.Add( "CR_MAT_GL_ACCT_ID", new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
-							ret.Add( "CR_MAT_GL_ACCT_ID", new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
+							ret["CR_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("CR_MAT_GL_ACCT_ID", typeof(System.String), 126, false, 30); 
 							ret.Add( "CR_LAB_GL_ACCT_ID", new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
-							ret.Add( "CR_LAB_GL_ACCT_ID", new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
+							ret["CR_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("CR_LAB_GL_ACCT_ID", typeof(System.String), 119, false, 30); 
 							ret.Add( "CR_BUR_GL_ACCT_ID", new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
-							ret.Add( "CR_BUR_GL_ACCT_ID", new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
+							ret["CR_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("CR_BUR_GL_ACCT_ID", typeof(System.String), 126, false, 30); 
 							ret.Add( "CR_SER_GL_ACCT_ID", new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(System.String), 126, false, 30)); 
-							ret.Add( "CR_SER_GL_ACCT_ID", new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(System.String), 119, false, 30)); 
+							ret["CR_SER_GL_ACCT_ID"] = new FieldObjectDefinition("CR_SER_GL_ACCT_ID", typeof(System.String), 119, false, 30); 
 							// Set only once every column is in the list, so the unlocked check
 							// never skips a list that is still being filled.
 							retInit = true; 

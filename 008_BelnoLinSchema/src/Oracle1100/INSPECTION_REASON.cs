@@ -55,11 +55,11 @@ namespace BelnoLin.Schema.Oracle1100
                             // ID is flagged as a key with a size of 15. DESCRIPTION is not a key
                             // and has a size of 80.
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.NVarchar2, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 80);
                             // The flag is set only after the columns have been added, so the fast
                             // path cannot skip the load too early.
                             retInit = true;

@@ -44,14 +44,14 @@ namespace BelnoLin.Schema.Oracle1100
 							// DESCRIPTION below allows 80 characters here, compared with 120 in
 							// INVENTORY_TRANS.
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)GeneralDBTypeEnum.StringFixedLength , true , 15 ));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)GeneralDBTypeEnum.String , true , 15 ));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)GeneralDBTypeEnum.String , true , 15 ));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)GeneralDBTypeEnum.String , true , 15 );
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)GeneralDBTypeEnum.String , true , 15 );
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)GeneralDBTypeEnum.String , false , 80 ));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)GeneralDBTypeEnum.String , false , 80 ));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)GeneralDBTypeEnum.StringFixedLength , false , 80 ));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)GeneralDBTypeEnum.String , false , 80 );
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)GeneralDBTypeEnum.StringFixedLength , false , 80 );
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)GeneralDBTypeEnum.Char , false , 1 ));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)GeneralDBTypeEnum.AnsiStringFixedLength , false , 1 ));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)GeneralDBTypeEnum.AnsiStringFixedLength , false , 1 ));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)GeneralDBTypeEnum.AnsiStringFixedLength , false , 1 );
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)GeneralDBTypeEnum.AnsiStringFixedLength , false , 1 );
 							// Set only after all the columns are added, so that the unlocked check
 							// sees a complete list.
 							retInit = true;

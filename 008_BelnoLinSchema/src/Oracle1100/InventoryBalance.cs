@@ -65,34 +65,34 @@ namespace BelnoLin.Schema.Oracle1100
 							// The size argument matches the declared column length: 30 here for
 							// NVARCHAR2(30). The boolean is true for columns declared NOT NULL.
 							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
-							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
-							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),119,true,30));
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30);
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),119,true,30);
 							// Numeric columns use size 22 and map to System.Decimal throughout
 							// these tables, whether they hold quantities, costs, rates or
 							// identifiers.
 							ret.Add("LENGTH",new FieldObjectDefinition("LENGTH",typeof(System.Decimal),107,true,22));
-							ret.Add("LENGTH",new FieldObjectDefinition("LENGTH",typeof(System.Decimal),107,true,22));
-							ret.Add("LENGTH",new FieldObjectDefinition("LENGTH",typeof(System.Decimal),107,true,22));
+							ret["LENGTH"] = new FieldObjectDefinition("LENGTH",typeof(System.Decimal),107,true,22);
+							ret["LENGTH"] = new FieldObjectDefinition("LENGTH",typeof(System.Decimal),107,true,22);
 							ret.Add("WIDTH",new FieldObjectDefinition("WIDTH",typeof(System.Decimal),107,true,22));
-							ret.Add("WIDTH",new FieldObjectDefinition("WIDTH",typeof(System.Decimal),107,true,22));
-							ret.Add("WIDTH",new FieldObjectDefinition("WIDTH",typeof(System.Decimal),107,true,22));
+							ret["WIDTH"] = new FieldObjectDefinition("WIDTH",typeof(System.Decimal),107,true,22);
+							ret["WIDTH"] = new FieldObjectDefinition("WIDTH",typeof(System.Decimal),107,true,22);
 							ret.Add("HEIGHT",new FieldObjectDefinition("HEIGHT",typeof(System.Decimal),107,true,22));
-							ret.Add("HEIGHT",new FieldObjectDefinition("HEIGHT",typeof(System.Decimal),107,true,22));
-							ret.Add("HEIGHT",new FieldObjectDefinition("HEIGHT",typeof(System.Decimal),107,true,22));
+							ret["HEIGHT"] = new FieldObjectDefinition("HEIGHT",typeof(System.Decimal),107,true,22);
+							ret["HEIGHT"] = new FieldObjectDefinition("HEIGHT",typeof(System.Decimal),107,true,22);
 							ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),126,true,15));
-							ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),126,true,15));
-							ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),119,true,15));
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),126,true,15);
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),119,true,15);
 							ret.Add("LOCATION_ID",new FieldObjectDefinition("LOCATION_ID",typeof(System.String),119,true,15));
-							ret.Add("LOCATION_ID",new FieldObjectDefinition("LOCATION_ID",typeof(System.String),126,true,15));
-							ret.Add("LOCATION_ID",new FieldObjectDefinition("LOCATION_ID",typeof(System.String),126,true,15));
+							ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID",typeof(System.String),126,true,15);
+							ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID",typeof(System.String),126,true,15);
 							ret.Add("DIMENSIONS_UM",new FieldObjectDefinition("DIMENSIONS_UM",typeof(System.String),126,true,15));
-							ret.Add("DIMENSIONS_UM",new FieldObjectDefinition("DIMENSIONS_UM",typeof(System.String),126,true,15));
-							ret.Add("DIMENSIONS_UM",new FieldObjectDefinition("DIMENSIONS_UM",typeof(System.String),119,true,15));
+							ret["DIMENSIONS_UM"] = new FieldObjectDefinition("DIMENSIONS_UM",typeof(System.String),126,true,15);
+							ret["DIMENSIONS_UM"] = new FieldObjectDefinition("DIMENSIONS_UM",typeof(System.String),119,true,15);
 							// QTY is the only column in this table without NOT NULL, so its
 							// required flag is false.
 							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
+							ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
+							ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
 							// The flag is set only after the last Add, so another thread never
 							// treats a half-filled list as ready. If an Add throws, the flag stays
 							// false and the next call tries again on the same list, which may
@@ -174,14 +174,14 @@ namespace BelnoLin.Schema.Oracle1100
 							// Both identifier columns here are NOT NULL numbers, so they are
 							// required with size 22. QTY is optional.
 							ret.Add("INV_TRANS_ID",new FieldObjectDefinition("INV_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("INV_TRANS_ID",new FieldObjectDefinition("INV_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("INV_TRANS_ID",new FieldObjectDefinition("INV_TRANS_ID",typeof(System.Decimal),107,true,22));
+							ret["INV_TRANS_ID"] = new FieldObjectDefinition("INV_TRANS_ID",typeof(System.Decimal),107,true,22);
+							ret["INV_TRANS_ID"] = new FieldObjectDefinition("INV_TRANS_ID",typeof(System.Decimal),107,true,22);
 							ret.Add("DEMAND_SUPPLY_ID",new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("DEMAND_SUPPLY_ID",new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("DEMAND_SUPPLY_ID",new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,true,22));
+							ret["DEMAND_SUPPLY_ID"] = new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,true,22);
+							ret["DEMAND_SUPPLY_ID"] = new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,true,22);
 							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
+							ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
+							ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
 							// Set last, so a concurrent reader never sees the flag true while
 							// entries are still missing.
 							retInit = true;
@@ -262,38 +262,38 @@ namespace BelnoLin.Schema.Oracle1100
 							// TRANSACTION_ID and CURRENCY_ID are the only NOT NULL columns. All
 							// the cost and quantity columns after them are optional.
 							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22);
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22);
 							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15));
-							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15));
-							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),119,true,15));
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15);
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),119,true,15);
 							ret.Add("INV_MATERIAL_COST",new FieldObjectDefinition("INV_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_MATERIAL_COST",new FieldObjectDefinition("INV_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_MATERIAL_COST",new FieldObjectDefinition("INV_MATERIAL_COST",typeof(System.Decimal),107,false,22));
+							ret["INV_MATERIAL_COST"] = new FieldObjectDefinition("INV_MATERIAL_COST",typeof(System.Decimal),107,false,22);
+							ret["INV_MATERIAL_COST"] = new FieldObjectDefinition("INV_MATERIAL_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("INV_LABOR_COST",new FieldObjectDefinition("INV_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_LABOR_COST",new FieldObjectDefinition("INV_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_LABOR_COST",new FieldObjectDefinition("INV_LABOR_COST",typeof(System.Decimal),107,false,22));
+							ret["INV_LABOR_COST"] = new FieldObjectDefinition("INV_LABOR_COST",typeof(System.Decimal),107,false,22);
+							ret["INV_LABOR_COST"] = new FieldObjectDefinition("INV_LABOR_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("INV_BURDEN_COST",new FieldObjectDefinition("INV_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_BURDEN_COST",new FieldObjectDefinition("INV_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_BURDEN_COST",new FieldObjectDefinition("INV_BURDEN_COST",typeof(System.Decimal),107,false,22));
+							ret["INV_BURDEN_COST"] = new FieldObjectDefinition("INV_BURDEN_COST",typeof(System.Decimal),107,false,22);
+							ret["INV_BURDEN_COST"] = new FieldObjectDefinition("INV_BURDEN_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("INV_SERVICE_COST",new FieldObjectDefinition("INV_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_SERVICE_COST",new FieldObjectDefinition("INV_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("INV_SERVICE_COST",new FieldObjectDefinition("INV_SERVICE_COST",typeof(System.Decimal),107,false,22));
+							ret["INV_SERVICE_COST"] = new FieldObjectDefinition("INV_SERVICE_COST",typeof(System.Decimal),107,false,22);
+							ret["INV_SERVICE_COST"] = new FieldObjectDefinition("INV_SERVICE_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("INVENTORY_QTY",new FieldObjectDefinition("INVENTORY_QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("INVENTORY_QTY",new FieldObjectDefinition("INVENTORY_QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("INVENTORY_QTY",new FieldObjectDefinition("INVENTORY_QTY",typeof(System.Decimal),107,false,22));
+							ret["INVENTORY_QTY"] = new FieldObjectDefinition("INVENTORY_QTY",typeof(System.Decimal),107,false,22);
+							ret["INVENTORY_QTY"] = new FieldObjectDefinition("INVENTORY_QTY",typeof(System.Decimal),107,false,22);
 							ret.Add("AVE_MATERIAL_COST",new FieldObjectDefinition("AVE_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_MATERIAL_COST",new FieldObjectDefinition("AVE_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_MATERIAL_COST",new FieldObjectDefinition("AVE_MATERIAL_COST",typeof(System.Decimal),107,false,22));
+							ret["AVE_MATERIAL_COST"] = new FieldObjectDefinition("AVE_MATERIAL_COST",typeof(System.Decimal),107,false,22);
+							ret["AVE_MATERIAL_COST"] = new FieldObjectDefinition("AVE_MATERIAL_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("AVE_LABOR_COST",new FieldObjectDefinition("AVE_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_LABOR_COST",new FieldObjectDefinition("AVE_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_LABOR_COST",new FieldObjectDefinition("AVE_LABOR_COST",typeof(System.Decimal),107,false,22));
+							ret["AVE_LABOR_COST"] = new FieldObjectDefinition("AVE_LABOR_COST",typeof(System.Decimal),107,false,22);
+							ret["AVE_LABOR_COST"] = new FieldObjectDefinition("AVE_LABOR_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("AVE_BURDEN_COST",new FieldObjectDefinition("AVE_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_BURDEN_COST",new FieldObjectDefinition("AVE_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_BURDEN_COST",new FieldObjectDefinition("AVE_BURDEN_COST",typeof(System.Decimal),107,false,22));
+							ret["AVE_BURDEN_COST"] = new FieldObjectDefinition("AVE_BURDEN_COST",typeof(System.Decimal),107,false,22);
+							ret["AVE_BURDEN_COST"] = new FieldObjectDefinition("AVE_BURDEN_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("AVE_SERVICE_COST",new FieldObjectDefinition("AVE_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_SERVICE_COST",new FieldObjectDefinition("AVE_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("AVE_SERVICE_COST",new FieldObjectDefinition("AVE_SERVICE_COST",typeof(System.Decimal),107,false,22));
+							ret["AVE_SERVICE_COST"] = new FieldObjectDefinition("AVE_SERVICE_COST",typeof(System.Decimal),107,false,22);
+							ret["AVE_SERVICE_COST"] = new FieldObjectDefinition("AVE_SERVICE_COST",typeof(System.Decimal),107,false,22);
 							// The flag is only written while the lock is held, so setup is
 							// serialized even with several callers starting together.
 							retInit = true;
@@ -369,33 +369,33 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22);
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22);
 							// CURRENCY_ID is NVARCHAR2(15), hence size 15. It is required, the
 							// same as in the other currency-keyed tables here.
 							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),119,true,15));
-							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15));
-							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15));
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15);
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15);
 							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22);
 							// The rate columns are nullable in the table, so the business layer
 							// must accept rows where they are missing.
 							ret.Add("SELL_RATE",new FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107,false,22));
-							ret.Add("SELL_RATE",new FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107,false,22));
-							ret.Add("SELL_RATE",new FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107,false,22));
+							ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107,false,22);
+							ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107,false,22);
 							ret.Add("BUY_RATE",new FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107,false,22));
-							ret.Add("BUY_RATE",new FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107,false,22));
-							ret.Add("BUY_RATE",new FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107,false,22));
+							ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107,false,22);
+							ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107,false,22);
 							retInit = true;
 						}
 					}
@@ -472,29 +472,29 @@ namespace BelnoLin.Schema.Oracle1100
 							// DEMAND_SUPPLY_ID is optional here, unlike in INV_RECEIPT_DIST where
 							// it is required.
 							ret.Add("IN_TRANS_ID",new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("IN_TRANS_ID",new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("IN_TRANS_ID",new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22));
+							ret["IN_TRANS_ID"] = new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22);
+							ret["IN_TRANS_ID"] = new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22);
 							ret.Add("OUT_TRANS_ID",new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("OUT_TRANS_ID",new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("OUT_TRANS_ID",new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22));
+							ret["OUT_TRANS_ID"] = new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22);
+							ret["OUT_TRANS_ID"] = new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22);
 							ret.Add("DIST_QTY",new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("DIST_QTY",new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("DIST_QTY",new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22));
+							ret["DIST_QTY"] = new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22);
+							ret["DIST_QTY"] = new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("DEMAND_SUPPLY_ID",new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,false,22));
-							ret.Add("DEMAND_SUPPLY_ID",new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,false,22));
-							ret.Add("DEMAND_SUPPLY_ID",new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,false,22));
+							ret["DEMAND_SUPPLY_ID"] = new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,false,22);
+							ret["DEMAND_SUPPLY_ID"] = new FieldObjectDefinition("DEMAND_SUPPLY_ID",typeof(System.Decimal),107,false,22);
 							retInit = true;
 						}
 					}
@@ -567,31 +567,31 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("IN_TRANS_ID",new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("IN_TRANS_ID",new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("IN_TRANS_ID",new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22));
+							ret["IN_TRANS_ID"] = new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22);
+							ret["IN_TRANS_ID"] = new FieldObjectDefinition("IN_TRANS_ID",typeof(System.Decimal),107,true,22);
 							ret.Add("OUT_TRANS_ID",new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("OUT_TRANS_ID",new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("OUT_TRANS_ID",new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22));
+							ret["OUT_TRANS_ID"] = new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22);
+							ret["OUT_TRANS_ID"] = new FieldObjectDefinition("OUT_TRANS_ID",typeof(System.Decimal),107,true,22);
 							// TRACE_ID is NVARCHAR2(30) NOT NULL: required, size 30, alongside the
 							// two transaction identifiers.
 							ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),126,true,30));
-							ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),126,true,30));
-							ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),119,true,30));
+							ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID",typeof(System.String),126,true,30);
+							ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID",typeof(System.String),119,true,30);
 							ret.Add("DIST_QTY",new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("DIST_QTY",new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("DIST_QTY",new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22));
+							ret["DIST_QTY"] = new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22);
+							ret["DIST_QTY"] = new FieldObjectDefinition("DIST_QTY",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_MATERIAL_COST",new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_LABOR_COST",new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_BURDEN_COST",new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST",typeof(System.Decimal),107,false,22);
 							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
-							ret.Add("ACT_SERVICE_COST",new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22));
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22);
+							ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST",typeof(System.Decimal),107,false,22);
 							retInit = true;
 						}
 					}
@@ -664,57 +664,57 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
-							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
-							ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),119,true,30));
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30);
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),119,true,30);
 							// POSTING_DATE maps to System.DateTime with size 7, the only date
 							// column in this file. It is required.
 							ret.Add("POSTING_DATE",new FieldObjectDefinition("POSTING_DATE",typeof(System.DateTime),106,true,7));
-							ret.Add("POSTING_DATE",new FieldObjectDefinition("POSTING_DATE",typeof(System.DateTime),106,true,7));
-							ret.Add("POSTING_DATE",new FieldObjectDefinition("POSTING_DATE",typeof(System.DateTime),106,true,7));
+							ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE",typeof(System.DateTime),106,true,7);
+							ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE",typeof(System.DateTime),106,true,7);
 							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
-							ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22));
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22);
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),107,true,22);
 							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
+							ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
+							ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
 							// FLAG is NCHAR(1), so its size is 1. It is optional, so a row may
 							// have no flag at all.
 							ret.Add("FLAG",new FieldObjectDefinition("FLAG",typeof(System.String),104,false,1));
-							ret.Add("FLAG",new FieldObjectDefinition("FLAG",typeof(System.String),104,false,1));
-							ret.Add("FLAG",new FieldObjectDefinition("FLAG",typeof(System.String),117,false,1));
+							ret["FLAG"] = new FieldObjectDefinition("FLAG",typeof(System.String),104,false,1);
+							ret["FLAG"] = new FieldObjectDefinition("FLAG",typeof(System.String),117,false,1);
 							ret.Add("MATERIAL_AMOUNT",new FieldObjectDefinition("MATERIAL_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("MATERIAL_AMOUNT",new FieldObjectDefinition("MATERIAL_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("MATERIAL_AMOUNT",new FieldObjectDefinition("MATERIAL_AMOUNT",typeof(System.Decimal),107,false,22));
+							ret["MATERIAL_AMOUNT"] = new FieldObjectDefinition("MATERIAL_AMOUNT",typeof(System.Decimal),107,false,22);
+							ret["MATERIAL_AMOUNT"] = new FieldObjectDefinition("MATERIAL_AMOUNT",typeof(System.Decimal),107,false,22);
 							ret.Add("LABOR_AMOUNT",new FieldObjectDefinition("LABOR_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("LABOR_AMOUNT",new FieldObjectDefinition("LABOR_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("LABOR_AMOUNT",new FieldObjectDefinition("LABOR_AMOUNT",typeof(System.Decimal),107,false,22));
+							ret["LABOR_AMOUNT"] = new FieldObjectDefinition("LABOR_AMOUNT",typeof(System.Decimal),107,false,22);
+							ret["LABOR_AMOUNT"] = new FieldObjectDefinition("LABOR_AMOUNT",typeof(System.Decimal),107,false,22);
 							ret.Add("BURDEN_AMOUNT",new FieldObjectDefinition("BURDEN_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("BURDEN_AMOUNT",new FieldObjectDefinition("BURDEN_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("BURDEN_AMOUNT",new FieldObjectDefinition("BURDEN_AMOUNT",typeof(System.Decimal),107,false,22));
+							ret["BURDEN_AMOUNT"] = new FieldObjectDefinition("BURDEN_AMOUNT",typeof(System.Decimal),107,false,22);
+							ret["BURDEN_AMOUNT"] = new FieldObjectDefinition("BURDEN_AMOUNT",typeof(System.Decimal),107,false,22);
 							ret.Add("SERVICE_AMOUNT",new FieldObjectDefinition("SERVICE_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("SERVICE_AMOUNT",new FieldObjectDefinition("SERVICE_AMOUNT",typeof(System.Decimal),107,false,22));
-							ret.Add("SERVICE_AMOUNT",new FieldObjectDefinition("SERVICE_AMOUNT",typeof(System.Decimal),107,false,22));
+							ret["SERVICE_AMOUNT"] = new FieldObjectDefinition("SERVICE_AMOUNT",typeof(System.Decimal),107,false,22);
+							ret["SERVICE_AMOUNT"] = new FieldObjectDefinition("SERVICE_AMOUNT",typeof(System.Decimal),107,false,22);
 							// The four GL account columns are optional NVARCHAR2(30) strings, so
 							// each entry has size 30 and required set to false.
 							ret.Add("MAT_GL_ACCT_ID",new FieldObjectDefinition("MAT_GL_ACCT_ID",typeof(System.String),119,false,30));
-							ret.Add("MAT_GL_ACCT_ID",new FieldObjectDefinition("MAT_GL_ACCT_ID",typeof(System.String),126,false,30));
-							ret.Add("MAT_GL_ACCT_ID",new FieldObjectDefinition("MAT_GL_ACCT_ID",typeof(System.String),126,false,30));
+							ret["MAT_GL_ACCT_ID"] = new FieldObjectDefinition("MAT_GL_ACCT_ID",typeof(System.String),126,false,30);
+							ret["MAT_GL_ACCT_ID"] = new FieldObjectDefinition("MAT_GL_ACCT_ID",typeof(System.String),126,false,30);
 							ret.Add("LAB_GL_ACCT_ID",new FieldObjectDefinition("LAB_GL_ACCT_ID",typeof(System.String),126,false,30));
-							ret.Add("LAB_GL_ACCT_ID",new FieldObjectDefinition("LAB_GL_ACCT_ID",typeof(System.String),126,false,30));
-							ret.Add("LAB_GL_ACCT_ID",new FieldObjectDefinition("LAB_GL_ACCT_ID",typeof(System.String),119,false,30));
+							ret["LAB_GL_ACCT_ID"] = new FieldObjectDefinition("LAB_GL_ACCT_ID",typeof(System.String),126,false,30);
+							ret["LAB_GL_ACCT_ID"] = new FieldObjectDefinition("LAB_GL_ACCT_ID",typeof(System.String),119,false,30);
 							ret.Add("BUR_GL_ACCT_ID",new FieldObjectDefinition("BUR_GL_ACCT_ID",typeof(System.String),119,false,30));
-							ret.Add("BUR_GL_ACCT_ID",new FieldObjectDefinition("BUR_GL_ACCT_ID",typeof(System.String),126,false,30));
-							ret.Add("BUR_GL_ACCT_ID",new FieldObjectDefinition("BUR_GL_ACCT_ID",typeof(System.String),126,false,30));
+							ret["BUR_GL_ACCT_ID"] = new FieldObjectDefinition("BUR_GL_ACCT_ID",typeof(System.String),126,false,30);
+							ret["BUR_GL_ACCT_ID"] = new FieldObjectDefinition("BUR_GL_ACCT_ID",typeof(System.String),126,false,30);
 							ret.Add("SER_GL_ACCT_ID",new FieldObjectDefinition("SER_GL_ACCT_ID",typeof(System.String),126,false,30));
-							ret.Add("SER_GL_ACCT_ID",new FieldObjectDefinition("SER_GL_ACCT_ID",typeof(System.String),126,false,30));
-							ret.Add("SER_GL_ACCT_ID",new FieldObjectDefinition("SER_GL_ACCT_ID",typeof(System.String),119,false,30));
+							ret["SER_GL_ACCT_ID"] = new FieldObjectDefinition("SER_GL_ACCT_ID",typeof(System.String),126,false,30);
+							ret["SER_GL_ACCT_ID"] = new FieldObjectDefinition("SER_GL_ACCT_ID",typeof(System.String),119,false,30);
 							// CURRENCY_ID is required here, while SITE_ID, the other string key,
 							// is optional.
 							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),119,true,15));
-							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15));
-							ret.Add("CURRENCY_ID",new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15));
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15);
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126,true,15);
 							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(System.String),126,false,15));
-							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(System.String),119,false,15));
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID",typeof(System.String),119,false,15);
 							// The flag is set only after every entry for this table has been
 							// added.
 							retInit = true;

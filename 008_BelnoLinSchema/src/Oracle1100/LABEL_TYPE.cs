@@ -61,8 +61,8 @@ namespace BelnoLin.Schema.Oracle1100
                             // Each column has a name, a .NET type, a type code, a required flag
                             // and a size. Here ID is a required string with size 30.
                             ret.Add ( "ID", new FieldObjectDefinition ( "ID", typeof ( System.String ), 119, true, 30 ) );
-                            ret.Add ( "ID", new FieldObjectDefinition ( "ID", typeof ( System.String ), 126, true, 30 ) );
-                            ret.Add ( "ID", new FieldObjectDefinition ( "ID", typeof ( System.String ), 126, true, 30 ) );
+                            ret["ID"] = new FieldObjectDefinition ( "ID", typeof ( System.String ), 126, true, 30 );
+                            ret["ID"] = new FieldObjectDefinition ( "ID", typeof ( System.String ), 126, true, 30 );
 
                             // make sure the init flag is only changed once per table all threads good to go
                             retInit = true;

@@ -59,20 +59,20 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // ID and LABEL_TYPE_ID are required strings of size 30.
                             ret.Add ( "ID", new FieldObjectDefinition ( "ID", typeof ( System.String ), 126, true, 30 ) );
-                            ret.Add ( "ID", new FieldObjectDefinition ( "ID", typeof ( System.String ), 126, true, 30 ) );
-                            ret.Add ( "ID", new FieldObjectDefinition ( "ID", typeof ( System.String ), 119, true, 30 ) );
+                            ret["ID"] = new FieldObjectDefinition ( "ID", typeof ( System.String ), 126, true, 30 );
+                            ret["ID"] = new FieldObjectDefinition ( "ID", typeof ( System.String ), 119, true, 30 );
                             ret.Add ( "LABEL_TYPE_ID", new FieldObjectDefinition ( "LABEL_TYPE_ID", typeof ( System.String ), 119, true, 30 ) );
-                            ret.Add ( "LABEL_TYPE_ID", new FieldObjectDefinition ( "LABEL_TYPE_ID", typeof ( System.String ), 126, true, 30 ) );
-                            ret.Add ( "LABEL_TYPE_ID", new FieldObjectDefinition ( "LABEL_TYPE_ID", typeof ( System.String ), 126, true, 30 ) );
+                            ret["LABEL_TYPE_ID"] = new FieldObjectDefinition ( "LABEL_TYPE_ID", typeof ( System.String ), 126, true, 30 );
+                            ret["LABEL_TYPE_ID"] = new FieldObjectDefinition ( "LABEL_TYPE_ID", typeof ( System.String ), 126, true, 30 );
                             // TABLE_LINKS is an optional string of size 250, the widest column of
                             // this table.
                             ret.Add ( "TABLE_LINKS", new FieldObjectDefinition ( "TABLE_LINKS", typeof ( System.String ), 126, false, 250 ) );
-                            ret.Add ( "TABLE_LINKS", new FieldObjectDefinition ( "TABLE_LINKS", typeof ( System.String ), 126, false, 250 ) );
-                            ret.Add ( "TABLE_LINKS", new FieldObjectDefinition ( "TABLE_LINKS", typeof ( System.String ), 119, false, 250 ) );
+                            ret["TABLE_LINKS"] = new FieldObjectDefinition ( "TABLE_LINKS", typeof ( System.String ), 126, false, 250 );
+                            ret["TABLE_LINKS"] = new FieldObjectDefinition ( "TABLE_LINKS", typeof ( System.String ), 119, false, 250 );
                             // ID_ALIAS is a required string of size 10.
                             ret.Add ( "ID_ALIAS", new FieldObjectDefinition ( "ID_ALIAS", typeof ( System.String ), 119, true, 10 ) );
-                            ret.Add ( "ID_ALIAS", new FieldObjectDefinition ( "ID_ALIAS", typeof ( System.String ), 126, true, 10 ) );
-                            ret.Add ( "ID_ALIAS", new FieldObjectDefinition ( "ID_ALIAS", typeof ( System.String ), 126, true, 10 ) );
+                            ret["ID_ALIAS"] = new FieldObjectDefinition ( "ID_ALIAS", typeof ( System.String ), 126, true, 10 );
+                            ret["ID_ALIAS"] = new FieldObjectDefinition ( "ID_ALIAS", typeof ( System.String ), 126, true, 10 );
 
                             // make sure the init flag is only changed once per table all threads good to go
                             retInit = true;

@@ -39,14 +39,14 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!LABOR_TICKET_BREAK.retInit)
 						{
 							LABOR_TICKET_BREAK.ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
-							LABOR_TICKET_BREAK.ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
-							LABOR_TICKET_BREAK.ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
+							LABOR_TICKET_BREAK.ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);
+							LABOR_TICKET_BREAK.ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);
 							LABOR_TICKET_BREAK.ret.Add("CLOCK_IN", new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), 106, true, 7));
-							LABOR_TICKET_BREAK.ret.Add("CLOCK_IN", new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), 106, true, 7));
-							LABOR_TICKET_BREAK.ret.Add("CLOCK_IN", new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), 106, true, 7));
+							LABOR_TICKET_BREAK.ret["CLOCK_IN"] = new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), 106, true, 7);
+							LABOR_TICKET_BREAK.ret["CLOCK_IN"] = new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), 106, true, 7);
 							LABOR_TICKET_BREAK.ret.Add("CLOCK_OUT", new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), 106, false, 7));
-							LABOR_TICKET_BREAK.ret.Add("CLOCK_OUT", new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), 106, false, 7));
-							LABOR_TICKET_BREAK.ret.Add("CLOCK_OUT", new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), 106, false, 7));
+							LABOR_TICKET_BREAK.ret["CLOCK_OUT"] = new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), 106, false, 7);
+							LABOR_TICKET_BREAK.ret["CLOCK_OUT"] = new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), 106, false, 7);
 							// Set only after every column is added, so a reader that sees true
 							// never sees a partly filled list.
 							LABOR_TICKET_BREAK.retInit = true;

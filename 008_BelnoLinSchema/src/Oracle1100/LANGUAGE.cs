@@ -27,11 +27,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!LANGUAGE.retInit)
 						{
 							LANGUAGE.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 2));
-							LANGUAGE.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 2));
-							LANGUAGE.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 2));
+							LANGUAGE.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 2);
+							LANGUAGE.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 2);
 							LANGUAGE.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 20));
-							LANGUAGE.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 20));
-							LANGUAGE.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 20));
+							LANGUAGE.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 20);
+							LANGUAGE.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 20);
 							// Set after the adds so readers never see a partial list.
 							LANGUAGE.retInit = true;
 						}

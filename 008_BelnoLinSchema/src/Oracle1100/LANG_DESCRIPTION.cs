@@ -29,14 +29,14 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!LANG_DESCRIPTION.retInit)
 						{
 							LANG_DESCRIPTION.ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
-							LANG_DESCRIPTION.ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-							LANG_DESCRIPTION.ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
+							LANG_DESCRIPTION.ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+							LANG_DESCRIPTION.ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
 							LANG_DESCRIPTION.ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 2));
-							LANG_DESCRIPTION.ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 2));
-							LANG_DESCRIPTION.ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 119, true, 2));
+							LANG_DESCRIPTION.ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 2);
+							LANG_DESCRIPTION.ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 119, true, 2);
 							LANG_DESCRIPTION.ret.Add("PART_DESCRIPTION", new FieldObjectDefinition("PART_DESCRIPTION", typeof(string), 119, false, 40));
-							LANG_DESCRIPTION.ret.Add("PART_DESCRIPTION", new FieldObjectDefinition("PART_DESCRIPTION", typeof(string), 126, false, 40));
-							LANG_DESCRIPTION.ret.Add("PART_DESCRIPTION", new FieldObjectDefinition("PART_DESCRIPTION", typeof(string), 126, false, 40));
+							LANG_DESCRIPTION.ret["PART_DESCRIPTION"] = new FieldObjectDefinition("PART_DESCRIPTION", typeof(string), 126, false, 40);
+							LANG_DESCRIPTION.ret["PART_DESCRIPTION"] = new FieldObjectDefinition("PART_DESCRIPTION", typeof(string), 126, false, 40);
 							// Marks the list complete. It must stay after the last Add.
 							LANG_DESCRIPTION.retInit = true;
 						}

@@ -32,23 +32,23 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!LOCATION.retInit)
 						{
 							LOCATION.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-							LOCATION.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-							LOCATION.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
+							LOCATION.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
+							LOCATION.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 15);
 							LOCATION.ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 119, true, 15));
-							LOCATION.ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15));
-							LOCATION.ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15));
+							LOCATION.ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15);
+							LOCATION.ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15);
 							LOCATION.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							LOCATION.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							LOCATION.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+							LOCATION.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+							LOCATION.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
 							LOCATION.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1));
-							LOCATION.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-							LOCATION.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
+							LOCATION.ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
+							LOCATION.ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
 							LOCATION.ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, false, 15));
-							LOCATION.ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, false, 15));
-							LOCATION.ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, false, 15));
+							LOCATION.ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, false, 15);
+							LOCATION.ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, false, 15);
 							LOCATION.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, false, 15));
-							LOCATION.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15));
-							LOCATION.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15));
+							LOCATION.ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15);
+							LOCATION.ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15);
 							// Published only after all columns are added.
 							LOCATION.retInit = true;
 						}

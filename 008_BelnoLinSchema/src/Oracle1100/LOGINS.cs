@@ -37,26 +37,26 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!LOGINS.retInit)
 						{
 							LOGINS.ret.Add("MACHINE_ID", new FieldObjectDefinition("MACHINE_ID", typeof(string), 126, false, 40));
-							LOGINS.ret.Add("MACHINE_ID", new FieldObjectDefinition("MACHINE_ID", typeof(string), 126, false, 40));
-							LOGINS.ret.Add("MACHINE_ID", new FieldObjectDefinition("MACHINE_ID", typeof(string), 119, false, 40));
+							LOGINS.ret["MACHINE_ID"] = new FieldObjectDefinition("MACHINE_ID", typeof(string), 126, false, 40);
+							LOGINS.ret["MACHINE_ID"] = new FieldObjectDefinition("MACHINE_ID", typeof(string), 119, false, 40);
 							LOGINS.ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 119, false, 30));
-							LOGINS.ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, false, 30));
-							LOGINS.ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, false, 30));
+							LOGINS.ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, false, 30);
+							LOGINS.ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, false, 30);
 							LOGINS.ret.Add("LOGIN_TIME", new FieldObjectDefinition("LOGIN_TIME", typeof(System.DateTime), 106, false, 7));
-							LOGINS.ret.Add("LOGIN_TIME", new FieldObjectDefinition("LOGIN_TIME", typeof(System.DateTime), 106, false, 7));
-							LOGINS.ret.Add("LOGIN_TIME", new FieldObjectDefinition("LOGIN_TIME", typeof(System.DateTime), 106, false, 7));
+							LOGINS.ret["LOGIN_TIME"] = new FieldObjectDefinition("LOGIN_TIME", typeof(System.DateTime), 106, false, 7);
+							LOGINS.ret["LOGIN_TIME"] = new FieldObjectDefinition("LOGIN_TIME", typeof(System.DateTime), 106, false, 7);
 							LOGINS.ret.Add("LAST_ACTIVITY", new FieldObjectDefinition("LAST_ACTIVITY", typeof(System.DateTime), 106, false, 7));
-							LOGINS.ret.Add("LAST_ACTIVITY", new FieldObjectDefinition("LAST_ACTIVITY", typeof(System.DateTime), 106, false, 7));
-							LOGINS.ret.Add("LAST_ACTIVITY", new FieldObjectDefinition("LAST_ACTIVITY", typeof(System.DateTime), 106, false, 7));
+							LOGINS.ret["LAST_ACTIVITY"] = new FieldObjectDefinition("LAST_ACTIVITY", typeof(System.DateTime), 106, false, 7);
+							LOGINS.ret["LAST_ACTIVITY"] = new FieldObjectDefinition("LAST_ACTIVITY", typeof(System.DateTime), 106, false, 7);
 							LOGINS.ret.Add("LICENSE_NUMBER", new FieldObjectDefinition("LICENSE_NUMBER", typeof(string), 126, false, 50));
-							LOGINS.ret.Add("LICENSE_NUMBER", new FieldObjectDefinition("LICENSE_NUMBER", typeof(string), 126, false, 50));
-							LOGINS.ret.Add("LICENSE_NUMBER", new FieldObjectDefinition("LICENSE_NUMBER", typeof(string), 119, false, 50));
+							LOGINS.ret["LICENSE_NUMBER"] = new FieldObjectDefinition("LICENSE_NUMBER", typeof(string), 126, false, 50);
+							LOGINS.ret["LICENSE_NUMBER"] = new FieldObjectDefinition("LICENSE_NUMBER", typeof(string), 119, false, 50);
 							LOGINS.ret.Add("CHECKSUM", new FieldObjectDefinition("CHECKSUM", typeof(string), 119, false, 80));
-							LOGINS.ret.Add("CHECKSUM", new FieldObjectDefinition("CHECKSUM", typeof(string), 126, false, 80));
-							LOGINS.ret.Add("CHECKSUM", new FieldObjectDefinition("CHECKSUM", typeof(string), 126, false, 80));
+							LOGINS.ret["CHECKSUM"] = new FieldObjectDefinition("CHECKSUM", typeof(string), 126, false, 80);
+							LOGINS.ret["CHECKSUM"] = new FieldObjectDefinition("CHECKSUM", typeof(string), 126, false, 80);
 							LOGINS.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-							LOGINS.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-							LOGINS.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20));
+							LOGINS.ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
+							LOGINS.ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20);
 							// Must remain after the last Add so the unlocked check cannot return
 							// an incomplete list.
 							LOGINS.retInit = true;

@@ -29,17 +29,17 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!MARKET.retInit)
 						{
 							MARKET.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-							MARKET.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-							MARKET.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							MARKET.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
+							MARKET.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 							MARKET.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 45));
-							MARKET.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 45));
-							MARKET.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 45));
+							MARKET.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 45);
+							MARKET.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 45);
 							MARKET.ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 119, false, 15));
-							MARKET.ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, false, 15));
-							MARKET.ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, false, 15));
+							MARKET.ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, false, 15);
+							MARKET.ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, false, 15);
 							MARKET.ret.Add("MARKET_RATE", new FieldObjectDefinition("MARKET_RATE", typeof(decimal), 107, false, 22));
-							MARKET.ret.Add("MARKET_RATE", new FieldObjectDefinition("MARKET_RATE", typeof(decimal), 107, false, 22));
-							MARKET.ret.Add("MARKET_RATE", new FieldObjectDefinition("MARKET_RATE", typeof(decimal), 107, false, 22));
+							MARKET.ret["MARKET_RATE"] = new FieldObjectDefinition("MARKET_RATE", typeof(decimal), 107, false, 22);
+							MARKET.ret["MARKET_RATE"] = new FieldObjectDefinition("MARKET_RATE", typeof(decimal), 107, false, 22);
 							// Raised only after every column is present.
 							MARKET.retInit = true;
 						}

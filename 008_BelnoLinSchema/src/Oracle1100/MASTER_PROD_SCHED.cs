@@ -43,14 +43,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 40));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40);
                             ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22));
+                            ret["RANK"] = new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22);
+                            ret["RANK"] = new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22);
                             // Set last, after all columns are in place.
                             retInit = true;
                         }

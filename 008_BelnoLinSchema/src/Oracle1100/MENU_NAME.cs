@@ -43,23 +43,23 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // USER_ID appears with size 20 and with size 8.
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 8));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 8);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20);
                             ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22));
+                            ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22);
+                            ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22);
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 40));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 40));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 40));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 40);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 40);
                             ret.Add("MENU_TEXT", new FieldObjectDefinition("MENU_TEXT", typeof(System.String), 119, false, 80));
-                            ret.Add("MENU_TEXT", new FieldObjectDefinition("MENU_TEXT", typeof(System.String), 126, false, 80));
-                            ret.Add("MENU_TEXT", new FieldObjectDefinition("MENU_TEXT", typeof(System.String), 126, false, 80));
+                            ret["MENU_TEXT"] = new FieldObjectDefinition("MENU_TEXT", typeof(System.String), 126, false, 80);
+                            ret["MENU_TEXT"] = new FieldObjectDefinition("MENU_TEXT", typeof(System.String), 126, false, 80);
                             ret.Add("BKGD_COLOR", new FieldObjectDefinition("BKGD_COLOR", typeof(System.String), 126, false, 20));
-                            ret.Add("BKGD_COLOR", new FieldObjectDefinition("BKGD_COLOR", typeof(System.String), 126, false, 20));
-                            ret.Add("BKGD_COLOR", new FieldObjectDefinition("BKGD_COLOR", typeof(System.String), 119, false, 20));
+                            ret["BKGD_COLOR"] = new FieldObjectDefinition("BKGD_COLOR", typeof(System.String), 126, false, 20);
+                            ret["BKGD_COLOR"] = new FieldObjectDefinition("BKGD_COLOR", typeof(System.String), 119, false, 20);
                             ret.Add("TEXT_COLOR", new FieldObjectDefinition("TEXT_COLOR", typeof(System.String), 119, false, 20));
-                            ret.Add("TEXT_COLOR", new FieldObjectDefinition("TEXT_COLOR", typeof(System.String), 126, false, 20));
-                            ret.Add("TEXT_COLOR", new FieldObjectDefinition("TEXT_COLOR", typeof(System.String), 126, false, 20));
+                            ret["TEXT_COLOR"] = new FieldObjectDefinition("TEXT_COLOR", typeof(System.String), 126, false, 20);
+                            ret["TEXT_COLOR"] = new FieldObjectDefinition("TEXT_COLOR", typeof(System.String), 126, false, 20);
                             // Set only after all columns have been added.
                             retInit = true;
                         }

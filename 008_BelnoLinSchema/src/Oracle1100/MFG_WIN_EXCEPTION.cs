@@ -42,32 +42,32 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 30));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 30));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 119, true, 30));
+                            ret["NAME"] = new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 30);
+                            ret["NAME"] = new FieldObjectDefinition("NAME", typeof(System.String), 119, true, 30);
                             // The numeric OUTLINE_OBJ_TYPE is flagged true, like NAME and USER_ID.
                             ret.Add("OUTLINE_OBJ_TYPE", new FieldObjectDefinition("OUTLINE_OBJ_TYPE", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("OUTLINE_OBJ_TYPE", new FieldObjectDefinition("OUTLINE_OBJ_TYPE", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("OUTLINE_OBJ_TYPE", new FieldObjectDefinition("OUTLINE_OBJ_TYPE", typeof(System.Decimal), 107, true, 22));
+                            ret["OUTLINE_OBJ_TYPE"] = new FieldObjectDefinition("OUTLINE_OBJ_TYPE", typeof(System.Decimal), 107, true, 22);
+                            ret["OUTLINE_OBJ_TYPE"] = new FieldObjectDefinition("OUTLINE_OBJ_TYPE", typeof(System.Decimal), 107, true, 22);
                             // USER_ID appears with size 20 and with size 15.
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 15);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
                             ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 104, false, 1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 104, false, 1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 117, false, 1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(System.String), 104, false, 1);
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(System.String), 117, false, 1);
                             ret.Add("PRIORITY", new FieldObjectDefinition("PRIORITY", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("PRIORITY", new FieldObjectDefinition("PRIORITY", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("PRIORITY", new FieldObjectDefinition("PRIORITY", typeof(System.Decimal), 107, false, 22));
+                            ret["PRIORITY"] = new FieldObjectDefinition("PRIORITY", typeof(System.Decimal), 107, false, 22);
+                            ret["PRIORITY"] = new FieldObjectDefinition("PRIORITY", typeof(System.Decimal), 107, false, 22);
                             ret.Add("EXPRESSION_TYPE", new FieldObjectDefinition("EXPRESSION_TYPE", typeof(System.String), 104, false, 1));
-                            ret.Add("EXPRESSION_TYPE", new FieldObjectDefinition("EXPRESSION_TYPE", typeof(System.String), 104, false, 1));
-                            ret.Add("EXPRESSION_TYPE", new FieldObjectDefinition("EXPRESSION_TYPE", typeof(System.String), 117, false, 1));
+                            ret["EXPRESSION_TYPE"] = new FieldObjectDefinition("EXPRESSION_TYPE", typeof(System.String), 104, false, 1);
+                            ret["EXPRESSION_TYPE"] = new FieldObjectDefinition("EXPRESSION_TYPE", typeof(System.String), 117, false, 1);
                             // EXPRESSION is the widest column in this table, with size 254.
                             ret.Add("EXPRESSION", new FieldObjectDefinition("EXPRESSION", typeof(System.String), 119, false, 254));
-                            ret.Add("EXPRESSION", new FieldObjectDefinition("EXPRESSION", typeof(System.String), 126, false, 254));
-                            ret.Add("EXPRESSION", new FieldObjectDefinition("EXPRESSION", typeof(System.String), 126, false, 254));
+                            ret["EXPRESSION"] = new FieldObjectDefinition("EXPRESSION", typeof(System.String), 126, false, 254);
+                            ret["EXPRESSION"] = new FieldObjectDefinition("EXPRESSION", typeof(System.String), 126, false, 254);
                             // Set only after all columns have been added.
                             retInit = true;
                         }

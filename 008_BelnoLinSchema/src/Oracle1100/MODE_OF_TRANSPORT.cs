@@ -43,11 +43,11 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // CODE is numeric, so its size is 22 like the other Decimal columns.
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.Decimal), 107, true, 22));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.Decimal), 107, true, 22);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.Decimal), 107, true, 22);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 50));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 50);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 50);
                             // Set only after both columns have been added.
                             retInit = true;
                         }

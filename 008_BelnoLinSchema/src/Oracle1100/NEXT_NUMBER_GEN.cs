@@ -46,57 +46,57 @@ namespace BelnoLin.Schema.Oracle1100
                             // both flagged, so together they identify a row.
                             ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string),126,true,18));
 
-                            ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string),126,true,18));
+                            ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME", typeof(string),126,true,18);
 
-                            ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string),119,true,18));
+                            ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME", typeof(string),119,true,18);
 
                             ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(string),119,true,18));
 
-                            ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(string),126,true,18));
+                            ret["COLUMN_NAME"] = new FieldObjectDefinition("COLUMN_NAME", typeof(string),126,true,18);
 
-                            ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(string),126,true,18));
-
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,30));
+                            ret["COLUMN_NAME"] = new FieldObjectDefinition("COLUMN_NAME", typeof(string),126,true,18);
 
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,30));
 
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,30));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,30);
+
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,30);
 
                             ret.Add("ALPHA_PREFIX", new FieldObjectDefinition("ALPHA_PREFIX", typeof(string),119,false,4));
 
-                            ret.Add("ALPHA_PREFIX", new FieldObjectDefinition("ALPHA_PREFIX", typeof(string),126,false,4));
+                            ret["ALPHA_PREFIX"] = new FieldObjectDefinition("ALPHA_PREFIX", typeof(string),126,false,4);
 
-                            ret.Add("ALPHA_PREFIX", new FieldObjectDefinition("ALPHA_PREFIX", typeof(string),126,false,4));
+                            ret["ALPHA_PREFIX"] = new FieldObjectDefinition("ALPHA_PREFIX", typeof(string),126,false,4);
 
                             // Numeric columns use length 22, which matches Oracle's maximum NUMBER
                             // storage of 22 bytes.
                             ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal),107,false,22));
 
-                            ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal),107,false,22));
+                            ret["NEXT_NUMBER"] = new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal),107,false,22);
 
-                            ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal),107,false,22));
+                            ret["NEXT_NUMBER"] = new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal),107,false,22);
 
                             ret.Add("ALPHA_SUFFIX", new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string),119,false,4));
 
-                            ret.Add("ALPHA_SUFFIX", new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string),126,false,4));
+                            ret["ALPHA_SUFFIX"] = new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string),126,false,4);
 
-                            ret.Add("ALPHA_SUFFIX", new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string),126,false,4));
-
-                            ret.Add("LEADING_ZEROS", new FieldObjectDefinition("LEADING_ZEROS", typeof(string),104,false,1));
+                            ret["ALPHA_SUFFIX"] = new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string),126,false,4);
 
                             ret.Add("LEADING_ZEROS", new FieldObjectDefinition("LEADING_ZEROS", typeof(string),104,false,1));
 
-                            ret.Add("LEADING_ZEROS", new FieldObjectDefinition("LEADING_ZEROS", typeof(string),117,false,1));
+                            ret["LEADING_ZEROS"] = new FieldObjectDefinition("LEADING_ZEROS", typeof(string),104,false,1);
+
+                            ret["LEADING_ZEROS"] = new FieldObjectDefinition("LEADING_ZEROS", typeof(string),117,false,1);
 
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),119,false,15));
 
                             ret.Add("DECIMAL_PLACES", new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal),107,false,22));
 
-                            ret.Add("DECIMAL_PLACES", new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal),107,false,22));
+                            ret["DECIMAL_PLACES"] = new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal),107,false,22);
 
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),126,false,15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string),126,false,15);
 
-                            ret.Add("DECIMAL_PLACES", new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal),107,false,22));
+                            ret["DECIMAL_PLACES"] = new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal),107,false,22);
 
                             // Set last so the flag never reports a list whose additions have not
                             // all run.

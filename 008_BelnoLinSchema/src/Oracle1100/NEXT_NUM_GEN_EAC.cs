@@ -42,13 +42,13 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 119, true, 15));
+                            ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 126, true, 15);
+                            ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(System.String), 119, true, 15);
                             // NEXT_NUMBER is Decimal with size 22 and is flagged true, like
                             // PROJECT_ID.
                             ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(System.Decimal), 107, true, 22));
+                            ret["NEXT_NUMBER"] = new FieldObjectDefinition("NEXT_NUMBER", typeof(System.Decimal), 107, true, 22);
+                            ret["NEXT_NUMBER"] = new FieldObjectDefinition("NEXT_NUMBER", typeof(System.Decimal), 107, true, 22);
                             // Set only after both columns have been added.
                             retInit = true;
                         }

@@ -38,47 +38,47 @@ namespace BelnoLin.Schema.Oracle1100
 
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string),119,true,15));
 
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string),126,true,15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string),126,true,15);
 
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string),126,true,15));
-
-                            ret.Add("ARTICLE", new FieldObjectDefinition("ARTICLE", typeof(string),126,false,8));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string),126,true,15);
 
                             ret.Add("ARTICLE", new FieldObjectDefinition("ARTICLE", typeof(string),126,false,8));
 
-                            ret.Add("ARTICLE", new FieldObjectDefinition("ARTICLE", typeof(string),119,false,8));
+                            ret["ARTICLE"] = new FieldObjectDefinition("ARTICLE", typeof(string),126,false,8);
+
+                            ret["ARTICLE"] = new FieldObjectDefinition("ARTICLE", typeof(string),119,false,8);
 
                             ret.Add("SUB", new FieldObjectDefinition("SUB", typeof(string),119,false,3));
 
-                            ret.Add("SUB", new FieldObjectDefinition("SUB", typeof(string),126,false,3));
+                            ret["SUB"] = new FieldObjectDefinition("SUB", typeof(string),126,false,3);
 
-                            ret.Add("SUB", new FieldObjectDefinition("SUB", typeof(string),126,false,3));
-
-                            ret.Add("LTL_CLASS", new FieldObjectDefinition("LTL_CLASS", typeof(string),126,false,5));
+                            ret["SUB"] = new FieldObjectDefinition("SUB", typeof(string),126,false,3);
 
                             ret.Add("LTL_CLASS", new FieldObjectDefinition("LTL_CLASS", typeof(string),126,false,5));
 
-                            ret.Add("LTL_CLASS", new FieldObjectDefinition("LTL_CLASS", typeof(string),119,false,5));
+                            ret["LTL_CLASS"] = new FieldObjectDefinition("LTL_CLASS", typeof(string),126,false,5);
+
+                            ret["LTL_CLASS"] = new FieldObjectDefinition("LTL_CLASS", typeof(string),119,false,5);
 
                             ret.Add("TL_CLASS", new FieldObjectDefinition("TL_CLASS", typeof(string),119,false,5));
 
-                            ret.Add("TL_CLASS", new FieldObjectDefinition("TL_CLASS", typeof(string),126,false,5));
+                            ret["TL_CLASS"] = new FieldObjectDefinition("TL_CLASS", typeof(string),126,false,5);
 
-                            ret.Add("TL_CLASS", new FieldObjectDefinition("TL_CLASS", typeof(string),126,false,5));
+                            ret["TL_CLASS"] = new FieldObjectDefinition("TL_CLASS", typeof(string),126,false,5);
 
                             // DESCRIPTION is the widest text column here, at length 250.
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,250));
 
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,250));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,250);
 
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,250));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,250);
 
                             // Single-character column. Its type code varies between 117 and 104.
                             ret.Add("HAZARDOUS", new FieldObjectDefinition("HAZARDOUS", typeof(string),117,false,1));
 
-                            ret.Add("HAZARDOUS", new FieldObjectDefinition("HAZARDOUS", typeof(string),104,false,1));
+                            ret["HAZARDOUS"] = new FieldObjectDefinition("HAZARDOUS", typeof(string),104,false,1);
 
-                            ret.Add("HAZARDOUS", new FieldObjectDefinition("HAZARDOUS", typeof(string),104,false,1));
+                            ret["HAZARDOUS"] = new FieldObjectDefinition("HAZARDOUS", typeof(string),104,false,1);
 
                             // Set only after all entries have been added.
                             retInit = true;

@@ -37,40 +37,40 @@ namespace BelnoLin.Schema.Oracle1100
                             // rather than by code.
                             ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal),107,true,22));
 
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal),107,true,22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal),107,true,22);
 
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal),107,true,22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal),107,true,22);
 
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),117,false,1));
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,false,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),104,false,1);
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,false,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),104,false,1);
 
                             // Date columns use length 7, matching the size of an Oracle DATE.
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,false,7));
 
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,false,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,false,7);
 
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,false,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,false,7);
 
                             ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(string),119,false,15));
 
-                            ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(string),126,false,15));
+                            ret["NMFC_CODE_ID"] = new FieldObjectDefinition("NMFC_CODE_ID", typeof(string),126,false,15);
 
-                            ret.Add("NMFC_CODE_ID", new FieldObjectDefinition("NMFC_CODE_ID", typeof(string),126,false,15));
-
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string),104,false,1));
+                            ret["NMFC_CODE_ID"] = new FieldObjectDefinition("NMFC_CODE_ID", typeof(string),126,false,15);
 
                             ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string),104,false,1));
 
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string),117,false,1));
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string),104,false,1);
+
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string),117,false,1);
 
                             ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal),107,false,22));
 
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal),107,false,22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal),107,false,22);
 
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal),107,false,22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal),107,false,22);
 
                             // Raised last so the unlocked check only passes after the fill
                             // completes.

@@ -32,15 +32,15 @@ namespace BelnoLin.Schema.Oracle1100
 
                             ret.Add("Z", new FieldObjectDefinition("Z", typeof(decimal),107,true,22));
 
-                            ret.Add("Z", new FieldObjectDefinition("Z", typeof(decimal),107,true,22));
+                            ret["Z"] = new FieldObjectDefinition("Z", typeof(decimal),107,true,22);
 
-                            ret.Add("Z", new FieldObjectDefinition("Z", typeof(decimal),107,true,22));
-
-                            ret.Add("AREA_MEAN_TO_Z", new FieldObjectDefinition("AREA_MEAN_TO_Z", typeof(decimal),107,false,22));
+                            ret["Z"] = new FieldObjectDefinition("Z", typeof(decimal),107,true,22);
 
                             ret.Add("AREA_MEAN_TO_Z", new FieldObjectDefinition("AREA_MEAN_TO_Z", typeof(decimal),107,false,22));
 
-                            ret.Add("AREA_MEAN_TO_Z", new FieldObjectDefinition("AREA_MEAN_TO_Z", typeof(decimal),107,false,22));
+                            ret["AREA_MEAN_TO_Z"] = new FieldObjectDefinition("AREA_MEAN_TO_Z", typeof(decimal),107,false,22);
+
+                            ret["AREA_MEAN_TO_Z"] = new FieldObjectDefinition("AREA_MEAN_TO_Z", typeof(decimal),107,false,22);
 
                             // Set after the final entry is added.
                             retInit = true;

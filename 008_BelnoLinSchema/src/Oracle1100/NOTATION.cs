@@ -34,30 +34,30 @@ namespace BelnoLin.Schema.Oracle1100
 
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,true,2));
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,true,2));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),104,true,2);
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),117,true,2));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),117,true,2);
 
                             ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string),119,true,40));
 
-                            ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string),126,true,40));
+                            ret["OWNER_ID"] = new FieldObjectDefinition("OWNER_ID", typeof(string),126,true,40);
 
-                            ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string),126,true,40));
+                            ret["OWNER_ID"] = new FieldObjectDefinition("OWNER_ID", typeof(string),126,true,40);
 
                             // CREATE_DATE is part of the key. A DATE keeps time to the second, so
                             // two notes for the same owner and type need distinct timestamps.
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,true,7));
 
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,true,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,true,7);
 
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,true,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime),106,true,7);
 
                             // Binary column. Its length appears as both 0 and 4000.
                             ret.Add("NOTE", new FieldObjectDefinition("NOTE", typeof(byte[]),102,false,0));
 
-                            ret.Add("NOTE", new FieldObjectDefinition("NOTE", typeof(byte[]),102,false,4000));
+                            ret["NOTE"] = new FieldObjectDefinition("NOTE", typeof(byte[]),102,false,4000);
 
-                            ret.Add("NOTE", new FieldObjectDefinition("NOTE", typeof(byte[]),102,false,4000));
+                            ret["NOTE"] = new FieldObjectDefinition("NOTE", typeof(byte[]),102,false,4000);
 
                             // Set only after every entry has run.
                             retInit = true;

@@ -33,33 +33,33 @@ namespace BelnoLin.Schema.Oracle1100
 
                             ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),126,true,15));
 
-                            ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),126,true,15));
+                            ret["OPERATION_TYPE_ID"] = new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),126,true,15);
 
-                            ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),119,true,15));
+                            ret["OPERATION_TYPE_ID"] = new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),119,true,15);
 
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),117,true,1));
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,true,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),104,true,1);
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,true,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),104,true,1);
 
                             // BITS holds binary data. Its length appears as 4000 and as 0.
                             ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]),102,false,4000));
 
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]),102,false,4000));
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]),102,false,4000);
 
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]),102,false,0));
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]),102,false,0);
 
                             // BITS_LENGTH is a separate numeric column carried alongside BITS.
                             ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal),107,false,22));
 
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal),107,false,22));
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal),107,false,22);
 
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal),107,false,22));
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal),107,false,22);
 
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),126,true,15));
 
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),119,true,15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string),119,true,15);
 
                             // Set only after the SITE_ID entries have run.
                             retInit = true;

@@ -33,40 +33,40 @@ namespace BelnoLin.Schema.Oracle1100
 
                             ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),119,true,15));
 
-                            ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),126,true,15));
+                            ret["OPERATION_TYPE_ID"] = new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),126,true,15);
 
-                            ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),126,true,15));
-
-                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string),126,true,15));
+                            ret["OPERATION_TYPE_ID"] = new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(string),126,true,15);
 
                             ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string),126,true,15));
 
-                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string),119,true,15));
+                            ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID", typeof(string),126,true,15);
+
+                            ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID", typeof(string),119,true,15);
 
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),117,false,1));
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,false,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),104,false,1);
 
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string),104,false,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string),104,false,1);
 
                             // PERCENT_DURATION is numeric with length 22. Nothing here limits it
                             // to a range.
                             ret.Add("PERCENT_DURATION", new FieldObjectDefinition("PERCENT_DURATION", typeof(decimal),107,false,22));
 
-                            ret.Add("PERCENT_DURATION", new FieldObjectDefinition("PERCENT_DURATION", typeof(decimal),107,false,22));
+                            ret["PERCENT_DURATION"] = new FieldObjectDefinition("PERCENT_DURATION", typeof(decimal),107,false,22);
 
-                            ret.Add("PERCENT_DURATION", new FieldObjectDefinition("PERCENT_DURATION", typeof(decimal),107,false,22));
+                            ret["PERCENT_DURATION"] = new FieldObjectDefinition("PERCENT_DURATION", typeof(decimal),107,false,22);
 
                             ret.Add("JUSTIFICATION", new FieldObjectDefinition("JUSTIFICATION", typeof(string),117,false,1));
 
-                            ret.Add("JUSTIFICATION", new FieldObjectDefinition("JUSTIFICATION", typeof(string),104,false,1));
+                            ret["JUSTIFICATION"] = new FieldObjectDefinition("JUSTIFICATION", typeof(string),104,false,1);
 
-                            ret.Add("JUSTIFICATION", new FieldObjectDefinition("JUSTIFICATION", typeof(string),104,false,1));
+                            ret["JUSTIFICATION"] = new FieldObjectDefinition("JUSTIFICATION", typeof(string),104,false,1);
 
                             // SITE_ID is a key column here, unlike TYPE and JUSTIFICATION.
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),126,true,15));
 
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string),119,true,15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string),119,true,15);
 
                             // Raised after the last addition.
                             retInit = true;

@@ -65,23 +65,23 @@ namespace BelnoLin.Schema.Oracle1100
                             // The arguments are the column name, the CLR type, the OracleDbType as
                             // an int, the key flag and the size.
                             ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(Decimal), (int)OracleDbType.Decimal, true, 22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(Decimal), (int)OracleDbType.Decimal, true, 22);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), (int)OracleDbType.Char, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), (int)OracleDbType.Char, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), (int)OracleDbType.NChar, false, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), (int)OracleDbType.Char, false, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), (int)OracleDbType.NChar, false, 1);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)OracleDbType.Date, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)OracleDbType.Date, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)OracleDbType.Date, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)OracleDbType.Date, false, 7);
                             ret.Add("OPER_TYPE_ID", new FieldObjectDefinition("OPER_TYPE_ID", typeof(String), (int)OracleDbType.Varchar2, false, 15));
-                            ret.Add("OPER_TYPE_ID", new FieldObjectDefinition("OPER_TYPE_ID", typeof(String), (int)OracleDbType.Varchar2, false, 15));
-                            ret.Add("OPER_TYPE_ID", new FieldObjectDefinition("OPER_TYPE_ID", typeof(String), (int)OracleDbType.NVarchar2, false, 15));
+                            ret["OPER_TYPE_ID"] = new FieldObjectDefinition("OPER_TYPE_ID", typeof(String), (int)OracleDbType.Varchar2, false, 15);
+                            ret["OPER_TYPE_ID"] = new FieldObjectDefinition("OPER_TYPE_ID", typeof(String), (int)OracleDbType.NVarchar2, false, 15);
                             ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(String), (int)OracleDbType.NChar, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(String), (int)OracleDbType.Char, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(String), (int)OracleDbType.Char, false, 1));
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(String), (int)OracleDbType.Char, false, 1);
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(String), (int)OracleDbType.Char, false, 1);
                             ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), (int)OracleDbType.Decimal, false, 22);
                             retInit = true;
                         }
                     }

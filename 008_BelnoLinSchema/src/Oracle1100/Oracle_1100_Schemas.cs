@@ -52,89 +52,89 @@ namespace BelnoLin.Schema.Oracle1100
                             // Decimal columns use length 22 and DateTime columns use length 7
                             // throughout this file.
                             ret.Add("CUST_ORDER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUST_ORDER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUST_ORDER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 119, true, 15));
+                            ret["CUST_ORDER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15);
+                            ret["CUST_ORDER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 119, true, 15);
                             ret.Add("CUST_ORDER_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["CUST_ORDER_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22);
+                            ret["CUST_ORDER_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22);
                             ret.Add("DEL_SCHED_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("DEL_SCHED_LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("DEL_SCHED_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("DEL_SCHED_LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("DEL_SCHED_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("DEL_SCHED_LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["DEL_SCHED_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("DEL_SCHED_LINE_NO", typeof(decimal), 107, true, 22);
+                            ret["DEL_SCHED_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("DEL_SCHED_LINE_NO", typeof(decimal), 107, true, 22);
                             // BOOK_DATE is part of the key. Two bookings of the same schedule line
                             // are told apart only by this date value.
                             ret.Add("BOOK_DATE", new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7));
-                            ret.Add("BOOK_DATE", new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7));
-                            ret.Add("BOOK_DATE", new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7));
+                            ret["BOOK_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7);
+                            ret["BOOK_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7);
                             // From here on, every column is a non-key column.
                             ret.Add("DESIRED_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("DESIRED_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("DESIRED_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["DESIRED_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["DESIRED_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("ACTUAL_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("ACTUAL_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("ACTUAL_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["ACTUAL_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["ACTUAL_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("USER_ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22));
+                            ret["USER_ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22);
+                            ret["USER_ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
+                            ret["ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22);
+                            ret["ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 107, false, 22));
+                            ret["SHIPPED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 107, false, 22);
+                            ret["SHIPPED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("SHIPPED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("SHIPTO_ID", new BelnoLin.Schema.FieldObjectDefinition("SHIPTO_ID", typeof(string), 119, false, 20));
-                            ret.Add("SHIPTO_ID", new BelnoLin.Schema.FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, false, 20));
-                            ret.Add("SHIPTO_ID", new BelnoLin.Schema.FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, false, 20));
+                            ret["SHIPTO_ID"] = new BelnoLin.Schema.FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, false, 20);
+                            ret["SHIPTO_ID"] = new BelnoLin.Schema.FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, false, 20);
                             ret.Add("RELEASE_NUMBER", new BelnoLin.Schema.FieldObjectDefinition("RELEASE_NUMBER", typeof(string), 126, false, 30));
-                            ret.Add("RELEASE_NUMBER", new BelnoLin.Schema.FieldObjectDefinition("RELEASE_NUMBER", typeof(string), 126, false, 30));
-                            ret.Add("RELEASE_NUMBER", new BelnoLin.Schema.FieldObjectDefinition("RELEASE_NUMBER", typeof(string), 119, false, 30));
+                            ret["RELEASE_NUMBER"] = new BelnoLin.Schema.FieldObjectDefinition("RELEASE_NUMBER", typeof(string), 126, false, 30);
+                            ret["RELEASE_NUMBER"] = new BelnoLin.Schema.FieldObjectDefinition("RELEASE_NUMBER", typeof(string), 119, false, 30);
                             ret.Add("USER_1", new BelnoLin.Schema.FieldObjectDefinition("USER_1", typeof(string), 119, false, 80));
-                            ret.Add("USER_1", new BelnoLin.Schema.FieldObjectDefinition("USER_1", typeof(string), 126, false, 80));
-                            ret.Add("USER_1", new BelnoLin.Schema.FieldObjectDefinition("USER_1", typeof(string), 126, false, 80));
+                            ret["USER_1"] = new BelnoLin.Schema.FieldObjectDefinition("USER_1", typeof(string), 126, false, 80);
+                            ret["USER_1"] = new BelnoLin.Schema.FieldObjectDefinition("USER_1", typeof(string), 126, false, 80);
                             ret.Add("USER_2", new BelnoLin.Schema.FieldObjectDefinition("USER_2", typeof(string), 126, false, 80));
-                            ret.Add("USER_2", new BelnoLin.Schema.FieldObjectDefinition("USER_2", typeof(string), 126, false, 80));
-                            ret.Add("USER_2", new BelnoLin.Schema.FieldObjectDefinition("USER_2", typeof(string), 119, false, 80));
+                            ret["USER_2"] = new BelnoLin.Schema.FieldObjectDefinition("USER_2", typeof(string), 126, false, 80);
+                            ret["USER_2"] = new BelnoLin.Schema.FieldObjectDefinition("USER_2", typeof(string), 119, false, 80);
                             ret.Add("USER_SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 107, false, 22));
+                            ret["USER_SHIPPED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 107, false, 22);
+                            ret["USER_SHIPPED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("USER_SHIPPED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("WAREHOUSE_ID", new BelnoLin.Schema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, false, 15));
-                            ret.Add("WAREHOUSE_ID", new BelnoLin.Schema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, false, 15));
-                            ret.Add("WAREHOUSE_ID", new BelnoLin.Schema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 119, false, 15));
+                            ret["WAREHOUSE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, false, 15);
+                            ret["WAREHOUSE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 119, false, 15);
                             ret.Add("ALLOCATED_QTY", new BelnoLin.Schema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ALLOCATED_QTY", new BelnoLin.Schema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ALLOCATED_QTY", new BelnoLin.Schema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 107, false, 22));
+                            ret["ALLOCATED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 107, false, 22);
+                            ret["ALLOCATED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("ALLOCATED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("FULFILLED_QTY", new BelnoLin.Schema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("FULFILLED_QTY", new BelnoLin.Schema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("FULFILLED_QTY", new BelnoLin.Schema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), 107, false, 22));
+                            ret["FULFILLED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), 107, false, 22);
+                            ret["FULFILLED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("FULFILLED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("USER_3", new BelnoLin.Schema.FieldObjectDefinition("USER_3", typeof(string), 119, false, 80));
-                            ret.Add("USER_3", new BelnoLin.Schema.FieldObjectDefinition("USER_3", typeof(string), 126, false, 80));
-                            ret.Add("USER_3", new BelnoLin.Schema.FieldObjectDefinition("USER_3", typeof(string), 126, false, 80));
+                            ret["USER_3"] = new BelnoLin.Schema.FieldObjectDefinition("USER_3", typeof(string), 126, false, 80);
+                            ret["USER_3"] = new BelnoLin.Schema.FieldObjectDefinition("USER_3", typeof(string), 126, false, 80);
                             ret.Add("USER_4", new BelnoLin.Schema.FieldObjectDefinition("USER_4", typeof(string), 126, false, 80));
-                            ret.Add("USER_4", new BelnoLin.Schema.FieldObjectDefinition("USER_4", typeof(string), 126, false, 80));
-                            ret.Add("USER_4", new BelnoLin.Schema.FieldObjectDefinition("USER_4", typeof(string), 119, false, 80));
+                            ret["USER_4"] = new BelnoLin.Schema.FieldObjectDefinition("USER_4", typeof(string), 126, false, 80);
+                            ret["USER_4"] = new BelnoLin.Schema.FieldObjectDefinition("USER_4", typeof(string), 119, false, 80);
                             ret.Add("USER_5", new BelnoLin.Schema.FieldObjectDefinition("USER_5", typeof(string), 119, false, 80));
-                            ret.Add("USER_5", new BelnoLin.Schema.FieldObjectDefinition("USER_5", typeof(string), 126, false, 80));
-                            ret.Add("USER_5", new BelnoLin.Schema.FieldObjectDefinition("USER_5", typeof(string), 126, false, 80));
+                            ret["USER_5"] = new BelnoLin.Schema.FieldObjectDefinition("USER_5", typeof(string), 126, false, 80);
+                            ret["USER_5"] = new BelnoLin.Schema.FieldObjectDefinition("USER_5", typeof(string), 126, false, 80);
                             ret.Add("USER_6", new BelnoLin.Schema.FieldObjectDefinition("USER_6", typeof(string), 126, false, 80));
-                            ret.Add("USER_6", new BelnoLin.Schema.FieldObjectDefinition("USER_6", typeof(string), 126, false, 80));
-                            ret.Add("USER_6", new BelnoLin.Schema.FieldObjectDefinition("USER_6", typeof(string), 119, false, 80));
+                            ret["USER_6"] = new BelnoLin.Schema.FieldObjectDefinition("USER_6", typeof(string), 126, false, 80);
+                            ret["USER_6"] = new BelnoLin.Schema.FieldObjectDefinition("USER_6", typeof(string), 119, false, 80);
                             ret.Add("USER_7", new BelnoLin.Schema.FieldObjectDefinition("USER_7", typeof(string), 119, false, 80));
-                            ret.Add("USER_7", new BelnoLin.Schema.FieldObjectDefinition("USER_7", typeof(string), 126, false, 80));
-                            ret.Add("USER_7", new BelnoLin.Schema.FieldObjectDefinition("USER_7", typeof(string), 126, false, 80));
+                            ret["USER_7"] = new BelnoLin.Schema.FieldObjectDefinition("USER_7", typeof(string), 126, false, 80);
+                            ret["USER_7"] = new BelnoLin.Schema.FieldObjectDefinition("USER_7", typeof(string), 126, false, 80);
                             ret.Add("USER_8", new BelnoLin.Schema.FieldObjectDefinition("USER_8", typeof(string), 126, false, 80));
-                            ret.Add("USER_8", new BelnoLin.Schema.FieldObjectDefinition("USER_8", typeof(string), 126, false, 80));
-                            ret.Add("USER_8", new BelnoLin.Schema.FieldObjectDefinition("USER_8", typeof(string), 119, false, 80));
+                            ret["USER_8"] = new BelnoLin.Schema.FieldObjectDefinition("USER_8", typeof(string), 126, false, 80);
+                            ret["USER_8"] = new BelnoLin.Schema.FieldObjectDefinition("USER_8", typeof(string), 119, false, 80);
                             ret.Add("USER_9", new BelnoLin.Schema.FieldObjectDefinition("USER_9", typeof(string), 119, false, 80));
-                            ret.Add("USER_9", new BelnoLin.Schema.FieldObjectDefinition("USER_9", typeof(string), 126, false, 80));
-                            ret.Add("USER_9", new BelnoLin.Schema.FieldObjectDefinition("USER_9", typeof(string), 126, false, 80));
+                            ret["USER_9"] = new BelnoLin.Schema.FieldObjectDefinition("USER_9", typeof(string), 126, false, 80);
+                            ret["USER_9"] = new BelnoLin.Schema.FieldObjectDefinition("USER_9", typeof(string), 126, false, 80);
                             ret.Add("USER_10", new BelnoLin.Schema.FieldObjectDefinition("USER_10", typeof(string), 126, false, 80));
-                            ret.Add("USER_10", new BelnoLin.Schema.FieldObjectDefinition("USER_10", typeof(string), 126, false, 80));
-                            ret.Add("USER_10", new BelnoLin.Schema.FieldObjectDefinition("USER_10", typeof(string), 119, false, 80));
+                            ret["USER_10"] = new BelnoLin.Schema.FieldObjectDefinition("USER_10", typeof(string), 126, false, 80);
+                            ret["USER_10"] = new BelnoLin.Schema.FieldObjectDefinition("USER_10", typeof(string), 119, false, 80);
                             ret.Add("UDF_LAYOUT_ID", new BelnoLin.Schema.FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 119, false, 15));
-                            ret.Add("UDF_LAYOUT_ID", new BelnoLin.Schema.FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 126, false, 15));
-                            ret.Add("UDF_LAYOUT_ID", new BelnoLin.Schema.FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 126, false, 15));
+                            ret["UDF_LAYOUT_ID"] = new BelnoLin.Schema.FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 126, false, 15);
+                            ret["UDF_LAYOUT_ID"] = new BelnoLin.Schema.FieldObjectDefinition("UDF_LAYOUT_ID", typeof(string), 126, false, 15);
                             ret.Add("REVISION_ID", new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 126, false, 8));
-                            ret.Add("REVISION_ID", new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 126, false, 8));
-                            ret.Add("REVISION_ID", new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 119, false, 8));
+                            ret["REVISION_ID"] = new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 126, false, 8);
+                            ret["REVISION_ID"] = new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 119, false, 8);
                             // The flag is set only after every column has been added. Until then,
                             // later callers keep going through the lock instead of reading a
                             // partly filled list.
@@ -201,76 +201,76 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // The key columns come first, and the rest are non-key line data.
                             ret.Add("CUST_ORDER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 119, true, 15));
-                            ret.Add("CUST_ORDER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUST_ORDER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15));
+                            ret["CUST_ORDER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15);
+                            ret["CUST_ORDER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15);
                             ret.Add("CUST_ORDER_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["CUST_ORDER_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22);
+                            ret["CUST_ORDER_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof(decimal), 107, true, 22);
                             ret.Add("BOOK_DATE", new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7));
-                            ret.Add("BOOK_DATE", new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7));
-                            ret.Add("BOOK_DATE", new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7));
+                            ret["BOOK_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7);
+                            ret["BOOK_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("BOOK_DATE", typeof(System.DateTime), 106, true, 7);
                             ret.Add("PART_ID", new BelnoLin.Schema.FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30));
-                            ret.Add("PART_ID", new BelnoLin.Schema.FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30));
-                            ret.Add("PART_ID", new BelnoLin.Schema.FieldObjectDefinition("PART_ID", typeof(string), 119, false, 30));
+                            ret["PART_ID"] = new BelnoLin.Schema.FieldObjectDefinition("PART_ID", typeof(string), 126, false, 30);
+                            ret["PART_ID"] = new BelnoLin.Schema.FieldObjectDefinition("PART_ID", typeof(string), 119, false, 30);
                             ret.Add("ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
+                            ret["ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22);
+                            ret["ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("USER_ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_ORDER_QTY", new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22));
+                            ret["USER_ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22);
+                            ret["USER_ORDER_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("USER_ORDER_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("DESIRED_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("DESIRED_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("DESIRED_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["DESIRED_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["DESIRED_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("DESIRED_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("UNIT_PRICE", new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 107, false, 22));
-                            ret.Add("UNIT_PRICE", new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 107, false, 22));
-                            ret.Add("UNIT_PRICE", new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 107, false, 22));
+                            ret["UNIT_PRICE"] = new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 107, false, 22);
+                            ret["UNIT_PRICE"] = new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE", typeof(decimal), 107, false, 22);
                             ret.Add("TRADE_DISC_PERCENT", new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(decimal), 107, false, 22));
-                            ret.Add("TRADE_DISC_PERCENT", new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(decimal), 107, false, 22));
-                            ret.Add("TRADE_DISC_PERCENT", new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(decimal), 107, false, 22));
+                            ret["TRADE_DISC_PERCENT"] = new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(decimal), 107, false, 22);
+                            ret["TRADE_DISC_PERCENT"] = new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT", typeof(decimal), 107, false, 22);
                             ret.Add("CREATE_DATE", new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("USER_ID", new BelnoLin.Schema.FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20));
-                            ret.Add("USER_ID", new BelnoLin.Schema.FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-                            ret.Add("USER_ID", new BelnoLin.Schema.FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
+                            ret["USER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
+                            ret["USER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
                             ret.Add("EDI_RELEASE_NO", new BelnoLin.Schema.FieldObjectDefinition("EDI_RELEASE_NO", typeof(string), 126, false, 30));
-                            ret.Add("EDI_RELEASE_NO", new BelnoLin.Schema.FieldObjectDefinition("EDI_RELEASE_NO", typeof(string), 126, false, 30));
-                            ret.Add("EDI_RELEASE_NO", new BelnoLin.Schema.FieldObjectDefinition("EDI_RELEASE_NO", typeof(string), 119, false, 30));
+                            ret["EDI_RELEASE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_RELEASE_NO", typeof(string), 126, false, 30);
+                            ret["EDI_RELEASE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_RELEASE_NO", typeof(string), 119, false, 30);
                             ret.Add("EDI_ACCUM_SHIP_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_SHIP_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_SHIP_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_QTY", typeof(decimal), 107, false, 22));
+                            ret["EDI_ACCUM_SHIP_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_QTY", typeof(decimal), 107, false, 22);
+                            ret["EDI_ACCUM_SHIP_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("EDI_ACCUM_FAB_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_FAB_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_FAB_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_FAB_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_FAB_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_FAB_QTY", typeof(decimal), 107, false, 22));
+                            ret["EDI_ACCUM_FAB_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_FAB_QTY", typeof(decimal), 107, false, 22);
+                            ret["EDI_ACCUM_FAB_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_FAB_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("EDI_ACCUM_RAW_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_RAW_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_RAW_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_RAW_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_RAW_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_RAW_QTY", typeof(decimal), 107, false, 22));
+                            ret["EDI_ACCUM_RAW_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_RAW_QTY", typeof(decimal), 107, false, 22);
+                            ret["EDI_ACCUM_RAW_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_RAW_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("EDI_ACCUM_SHIP_ADJ", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_ADJ", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_SHIP_ADJ", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_ADJ", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_SHIP_ADJ", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_ADJ", typeof(decimal), 107, false, 22));
+                            ret["EDI_ACCUM_SHIP_ADJ"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_ADJ", typeof(decimal), 107, false, 22);
+                            ret["EDI_ACCUM_SHIP_ADJ"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_SHIP_ADJ", typeof(decimal), 107, false, 22);
                             ret.Add("EDI_ACCUM_ORD_ADJ", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_ORD_ADJ", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_ORD_ADJ", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_ORD_ADJ", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_ACCUM_ORD_ADJ", new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_ORD_ADJ", typeof(decimal), 107, false, 22));
+                            ret["EDI_ACCUM_ORD_ADJ"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_ORD_ADJ", typeof(decimal), 107, false, 22);
+                            ret["EDI_ACCUM_ORD_ADJ"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_ACCUM_ORD_ADJ", typeof(decimal), 107, false, 22);
                             ret.Add("EDI_LAST_SHIPDATE", new BelnoLin.Schema.FieldObjectDefinition("EDI_LAST_SHIPDATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("EDI_LAST_SHIPDATE", new BelnoLin.Schema.FieldObjectDefinition("EDI_LAST_SHIPDATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("EDI_LAST_SHIPDATE", new BelnoLin.Schema.FieldObjectDefinition("EDI_LAST_SHIPDATE", typeof(System.DateTime), 106, false, 7));
+                            ret["EDI_LAST_SHIPDATE"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_LAST_SHIPDATE", typeof(System.DateTime), 106, false, 7);
+                            ret["EDI_LAST_SHIPDATE"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_LAST_SHIPDATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("EDI_BLANKET_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_BLANKET_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_BLANKET_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_BLANKET_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("EDI_BLANKET_QTY", new BelnoLin.Schema.FieldObjectDefinition("EDI_BLANKET_QTY", typeof(decimal), 107, false, 22));
+                            ret["EDI_BLANKET_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_BLANKET_QTY", typeof(decimal), 107, false, 22);
+                            ret["EDI_BLANKET_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("EDI_BLANKET_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("TOTAL_SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("TOTAL_SHIPPED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("TOTAL_SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("TOTAL_SHIPPED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("TOTAL_SHIPPED_QTY", new BelnoLin.Schema.FieldObjectDefinition("TOTAL_SHIPPED_QTY", typeof(decimal), 107, false, 22));
+                            ret["TOTAL_SHIPPED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("TOTAL_SHIPPED_QTY", typeof(decimal), 107, false, 22);
+                            ret["TOTAL_SHIPPED_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("TOTAL_SHIPPED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("TOTAL_USR_SHIP_QTY", new BelnoLin.Schema.FieldObjectDefinition("TOTAL_USR_SHIP_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("TOTAL_USR_SHIP_QTY", new BelnoLin.Schema.FieldObjectDefinition("TOTAL_USR_SHIP_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("TOTAL_USR_SHIP_QTY", new BelnoLin.Schema.FieldObjectDefinition("TOTAL_USR_SHIP_QTY", typeof(decimal), 107, false, 22));
+                            ret["TOTAL_USR_SHIP_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("TOTAL_USR_SHIP_QTY", typeof(decimal), 107, false, 22);
+                            ret["TOTAL_USR_SHIP_QTY"] = new BelnoLin.Schema.FieldObjectDefinition("TOTAL_USR_SHIP_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("ACTUAL_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("ACTUAL_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("ACTUAL_SHIP_DATE", new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["ACTUAL_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["ACTUAL_SHIP_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("ACTUAL_SHIP_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("REVISION_ID", new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 119, false, 8));
-                            ret.Add("REVISION_ID", new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 126, false, 8));
-                            ret.Add("REVISION_ID", new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 126, false, 8));
+                            ret["REVISION_ID"] = new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 126, false, 8);
+                            ret["REVISION_ID"] = new BelnoLin.Schema.FieldObjectDefinition("REVISION_ID", typeof(string), 126, false, 8);
                             ret.Add("SITE_ID", new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15));
-                            ret.Add("SITE_ID", new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15));
+                            ret["SITE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15);
                             retInit = true;
                         }
                     }
@@ -320,16 +320,16 @@ namespace BelnoLin.Schema.Oracle1100
                         if ((retInit == false))
                         {
                             ret.Add("CUSTOMER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, true, 15));
-                            ret.Add("CUSTOMER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
+                            ret["CUSTOMER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15);
+                            ret["CUSTOMER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15);
                             ret.Add("CONTACT_NO", new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CONTACT_NO", new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22));
-                            ret.Add("CONTACT_NO", new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22));
+                            ret["CONTACT_NO"] = new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22);
+                            ret["CONTACT_NO"] = new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22);
                             // DOCUMENT_TYPE is limited to 3 characters, so longer codes will not
                             // fit this column.
                             ret.Add("DOCUMENT_TYPE", new BelnoLin.Schema.FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 119, true, 3));
-                            ret.Add("DOCUMENT_TYPE", new BelnoLin.Schema.FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 126, true, 3));
-                            ret.Add("DOCUMENT_TYPE", new BelnoLin.Schema.FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 126, true, 3));
+                            ret["DOCUMENT_TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 126, true, 3);
+                            ret["DOCUMENT_TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 126, true, 3);
                             retInit = true;
                         }
                     }
@@ -375,18 +375,18 @@ namespace BelnoLin.Schema.Oracle1100
                         if ((retInit == false))
                         {
                             ret.Add("CUSTOMER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, true, 15));
+                            ret["CUSTOMER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, true, 15);
                             // CONTACT_NO is marked as non-key in this table. Code that joins on it
                             // to CUST_CONT_EML_DOC cannot rely on it being unique per customer
                             // from this schema alone.
                             ret.Add("CONTACT_NO", new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, false, 22));
-                            ret.Add("CONTACT_NO", new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, false, 22));
+                            ret["CONTACT_NO"] = new BelnoLin.Schema.FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, false, 22);
                             ret.Add("CONTACT_ID", new BelnoLin.Schema.FieldObjectDefinition("CONTACT_ID", typeof(string), 126, true, 25));
-                            ret.Add("CONTACT_ID", new BelnoLin.Schema.FieldObjectDefinition("CONTACT_ID", typeof(string), 119, true, 25));
+                            ret["CONTACT_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CONTACT_ID", typeof(string), 119, true, 25);
                             // PRIMARY_CONTACT has length 1 and uses different type codes from the
                             // other string columns.
                             ret.Add("PRIMARY_CONTACT", new BelnoLin.Schema.FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 117, false, 1));
-                            ret.Add("PRIMARY_CONTACT", new BelnoLin.Schema.FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 104, false, 1));
+                            ret["PRIMARY_CONTACT"] = new BelnoLin.Schema.FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 104, false, 1);
                             retInit = true;
                         }
                     }
@@ -437,9 +437,9 @@ namespace BelnoLin.Schema.Oracle1100
                         if ((retInit == false))
                         {
                             ret.Add("GROUP_ID", new BelnoLin.Schema.FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 15));
-                            ret.Add("GROUP_ID", new BelnoLin.Schema.FieldObjectDefinition("GROUP_ID", typeof(string), 119, true, 15));
+                            ret["GROUP_ID"] = new BelnoLin.Schema.FieldObjectDefinition("GROUP_ID", typeof(string), 119, true, 15);
                             ret.Add("CUSTOMER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, true, 15));
-                            ret.Add("CUSTOMER_ID", new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
+                            ret["CUSTOMER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15);
                             retInit = true;
                         }
                     }

@@ -49,20 +49,20 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition(@"CODE", typeof(string), 126, true, 5));
-                            ret.Add("CODE", new FieldObjectDefinition(@"CODE", typeof(string), 126, true, 5));
-                            ret.Add("CODE", new FieldObjectDefinition(@"CODE", typeof(string), 119, true, 5));
+                            ret["CODE"] = new FieldObjectDefinition(@"CODE", typeof(string), 126, true, 5);
+                            ret["CODE"] = new FieldObjectDefinition(@"CODE", typeof(string), 119, true, 5);
                             ret.Add("LENGTH", new FieldObjectDefinition(@"LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("LENGTH", new FieldObjectDefinition(@"LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("LENGTH", new FieldObjectDefinition(@"LENGTH", typeof(decimal), 107, false, 22));
+                            ret["LENGTH"] = new FieldObjectDefinition(@"LENGTH", typeof(decimal), 107, false, 22);
+                            ret["LENGTH"] = new FieldObjectDefinition(@"LENGTH", typeof(decimal), 107, false, 22);
                             ret.Add("WIDTH", new FieldObjectDefinition(@"WIDTH", typeof(decimal), 107, false, 22));
-                            ret.Add("WIDTH", new FieldObjectDefinition(@"WIDTH", typeof(decimal), 107, false, 22));
-                            ret.Add("WIDTH", new FieldObjectDefinition(@"WIDTH", typeof(decimal), 107, false, 22));
+                            ret["WIDTH"] = new FieldObjectDefinition(@"WIDTH", typeof(decimal), 107, false, 22);
+                            ret["WIDTH"] = new FieldObjectDefinition(@"WIDTH", typeof(decimal), 107, false, 22);
                             ret.Add("HEIGHT", new FieldObjectDefinition(@"HEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("HEIGHT", new FieldObjectDefinition(@"HEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("HEIGHT", new FieldObjectDefinition(@"HEIGHT", typeof(decimal), 107, false, 22));
+                            ret["HEIGHT"] = new FieldObjectDefinition(@"HEIGHT", typeof(decimal), 107, false, 22);
+                            ret["HEIGHT"] = new FieldObjectDefinition(@"HEIGHT", typeof(decimal), 107, false, 22);
                             ret.Add("UNIT_OF_MEASURE", new FieldObjectDefinition(@"UNIT_OF_MEASURE", typeof(string), 126, false, 15));
-                            ret.Add("UNIT_OF_MEASURE", new FieldObjectDefinition(@"UNIT_OF_MEASURE", typeof(string), 126, false, 15));
-                            ret.Add("UNIT_OF_MEASURE", new FieldObjectDefinition(@"UNIT_OF_MEASURE", typeof(string), 119, false, 15));
+                            ret["UNIT_OF_MEASURE"] = new FieldObjectDefinition(@"UNIT_OF_MEASURE", typeof(string), 126, false, 15);
+                            ret["UNIT_OF_MEASURE"] = new FieldObjectDefinition(@"UNIT_OF_MEASURE", typeof(string), 119, false, 15);
 
                             // Set only after every entry is added, so the unlocked check never
                             // skips the fill while it is still running.

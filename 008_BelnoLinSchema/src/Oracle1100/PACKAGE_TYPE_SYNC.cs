@@ -51,23 +51,23 @@ namespace BelnoLin.Schema.Oracle1100
                             // EVENT_ID is the only column flagged as key, so one event row is
                             // identified by it alone.
                             ret.Add("EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", typeof(decimal), 107, true, 22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition(@"EVENT_ID", typeof(decimal), 107, true, 22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition(@"EVENT_ID", typeof(decimal), 107, true, 22);
                             ret.Add("TYPE", new FieldObjectDefinition(@"TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition(@"TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition(@"TYPE", typeof(string), 117, false, 1));
+                            ret["TYPE"] = new FieldObjectDefinition(@"TYPE", typeof(string), 104, false, 1);
+                            ret["TYPE"] = new FieldObjectDefinition(@"TYPE", typeof(string), 117, false, 1);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("PACKAGE_CODE", new FieldObjectDefinition(@"PACKAGE_CODE", typeof(string), 126, false, 5));
-                            ret.Add("PACKAGE_CODE", new FieldObjectDefinition(@"PACKAGE_CODE", typeof(string), 126, false, 5));
-                            ret.Add("PACKAGE_CODE", new FieldObjectDefinition(@"PACKAGE_CODE", typeof(string), 119, false, 5));
+                            ret["PACKAGE_CODE"] = new FieldObjectDefinition(@"PACKAGE_CODE", typeof(string), 126, false, 5);
+                            ret["PACKAGE_CODE"] = new FieldObjectDefinition(@"PACKAGE_CODE", typeof(string), 119, false, 5);
                             ret.Add("EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", typeof(string), 117, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", typeof(string), 104, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", typeof(string), 104, false, 1));
+                            ret["EXCEPTION"] = new FieldObjectDefinition(@"EXCEPTION", typeof(string), 104, false, 1);
+                            ret["EXCEPTION"] = new FieldObjectDefinition(@"EXCEPTION", typeof(string), 104, false, 1);
                             ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(decimal), 107, false, 22);
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(decimal), 107, false, 22);
 
                             // Set only after the last entry, so the unlocked check never returns a
                             // list that is still being filled.

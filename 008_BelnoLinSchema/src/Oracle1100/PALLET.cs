@@ -51,34 +51,34 @@ namespace BelnoLin.Schema.Oracle1100
                             // alone. The size 30 matches the PALLET_ID column declared in
                             // PALLET_DETAIL.
                             ret.Add("ID", new FieldObjectDefinition(@"ID", typeof(string), 119, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition(@"ID", typeof(string), 126, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition(@"ID", typeof(string), 126, true, 30));
+                            ret["ID"] = new FieldObjectDefinition(@"ID", typeof(string), 126, true, 30);
+                            ret["ID"] = new FieldObjectDefinition(@"ID", typeof(string), 126, true, 30);
                             ret.Add("BOL_ID", new FieldObjectDefinition(@"BOL_ID", typeof(string), 126, false, 20));
-                            ret.Add("BOL_ID", new FieldObjectDefinition(@"BOL_ID", typeof(string), 126, false, 20));
-                            ret.Add("BOL_ID", new FieldObjectDefinition(@"BOL_ID", typeof(string), 119, false, 20));
+                            ret["BOL_ID"] = new FieldObjectDefinition(@"BOL_ID", typeof(string), 126, false, 20);
+                            ret["BOL_ID"] = new FieldObjectDefinition(@"BOL_ID", typeof(string), 119, false, 20);
                             ret.Add("TARE_ID", new FieldObjectDefinition(@"TARE_ID", typeof(string), 119, false, 30));
-                            ret.Add("TARE_ID", new FieldObjectDefinition(@"TARE_ID", typeof(string), 126, false, 30));
-                            ret.Add("TARE_ID", new FieldObjectDefinition(@"TARE_ID", typeof(string), 126, false, 30));
+                            ret["TARE_ID"] = new FieldObjectDefinition(@"TARE_ID", typeof(string), 126, false, 30);
+                            ret["TARE_ID"] = new FieldObjectDefinition(@"TARE_ID", typeof(string), 126, false, 30);
                             // The size 5 matches CODE in PACKAGE_TYPE and PACKAGE_CODE in
                             // PACKAGE_TYPE_SYNC. Keep these sizes in step if any of them changes.
                             ret.Add("PACKAGE_TYPE", new FieldObjectDefinition(@"PACKAGE_TYPE", typeof(string), 126, false, 5));
-                            ret.Add("PACKAGE_TYPE", new FieldObjectDefinition(@"PACKAGE_TYPE", typeof(string), 126, false, 5));
-                            ret.Add("PACKAGE_TYPE", new FieldObjectDefinition(@"PACKAGE_TYPE", typeof(string), 119, false, 5));
+                            ret["PACKAGE_TYPE"] = new FieldObjectDefinition(@"PACKAGE_TYPE", typeof(string), 126, false, 5);
+                            ret["PACKAGE_TYPE"] = new FieldObjectDefinition(@"PACKAGE_TYPE", typeof(string), 119, false, 5);
                             ret.Add("CARTON_COUNT", new FieldObjectDefinition(@"CARTON_COUNT", typeof(decimal), 107, false, 22));
-                            ret.Add("CARTON_COUNT", new FieldObjectDefinition(@"CARTON_COUNT", typeof(decimal), 107, false, 22));
-                            ret.Add("CARTON_COUNT", new FieldObjectDefinition(@"CARTON_COUNT", typeof(decimal), 107, false, 22));
+                            ret["CARTON_COUNT"] = new FieldObjectDefinition(@"CARTON_COUNT", typeof(decimal), 107, false, 22);
+                            ret["CARTON_COUNT"] = new FieldObjectDefinition(@"CARTON_COUNT", typeof(decimal), 107, false, 22);
                             ret.Add("QTY_PER_CARTON", new FieldObjectDefinition(@"QTY_PER_CARTON", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY_PER_CARTON", new FieldObjectDefinition(@"QTY_PER_CARTON", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY_PER_CARTON", new FieldObjectDefinition(@"QTY_PER_CARTON", typeof(decimal), 107, false, 22));
+                            ret["QTY_PER_CARTON"] = new FieldObjectDefinition(@"QTY_PER_CARTON", typeof(decimal), 107, false, 22);
+                            ret["QTY_PER_CARTON"] = new FieldObjectDefinition(@"QTY_PER_CARTON", typeof(decimal), 107, false, 22);
                             ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition(@"SHIPPING_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition(@"SHIPPING_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("SHIPPING_WEIGHT", new FieldObjectDefinition(@"SHIPPING_WEIGHT", typeof(decimal), 107, false, 22));
+                            ret["SHIPPING_WEIGHT"] = new FieldObjectDefinition(@"SHIPPING_WEIGHT", typeof(decimal), 107, false, 22);
+                            ret["SHIPPING_WEIGHT"] = new FieldObjectDefinition(@"SHIPPING_WEIGHT", typeof(decimal), 107, false, 22);
                             ret.Add("USER_SHIP_WEIGHT", new FieldObjectDefinition(@"USER_SHIP_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_SHIP_WEIGHT", new FieldObjectDefinition(@"USER_SHIP_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("USER_SHIP_WEIGHT", new FieldObjectDefinition(@"USER_SHIP_WEIGHT", typeof(decimal), 107, false, 22));
+                            ret["USER_SHIP_WEIGHT"] = new FieldObjectDefinition(@"USER_SHIP_WEIGHT", typeof(decimal), 107, false, 22);
+                            ret["USER_SHIP_WEIGHT"] = new FieldObjectDefinition(@"USER_SHIP_WEIGHT", typeof(decimal), 107, false, 22);
                             ret.Add("WEIGHT_UM", new FieldObjectDefinition(@"WEIGHT_UM", typeof(string), 119, false, 15));
-                            ret.Add("WEIGHT_UM", new FieldObjectDefinition(@"WEIGHT_UM", typeof(string), 126, false, 15));
-                            ret.Add("WEIGHT_UM", new FieldObjectDefinition(@"WEIGHT_UM", typeof(string), 126, false, 15));
+                            ret["WEIGHT_UM"] = new FieldObjectDefinition(@"WEIGHT_UM", typeof(string), 126, false, 15);
+                            ret["WEIGHT_UM"] = new FieldObjectDefinition(@"WEIGHT_UM", typeof(string), 126, false, 15);
 
                             // Set last, so the unlocked check above only ever sees true once every
                             // entry is in place.

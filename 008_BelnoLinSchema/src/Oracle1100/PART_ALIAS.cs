@@ -26,17 +26,17 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 119, false, 30));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 126, false, 30));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 126, false, 30));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 126, false, 30);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 126, false, 30);
                             // The flag is set last, so another thread never skips the lock while
                             // the list is still being filled.
                             retInit = true;

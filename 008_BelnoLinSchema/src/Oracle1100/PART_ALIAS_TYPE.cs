@@ -22,11 +22,11 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 30));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 30);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
                             // The flag is set only after every Add has run, so unlocked readers
                             // never see a half-filled list.
                             retInit = true;

@@ -23,15 +23,15 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
                             ret.Add("ALTERNATE_PART_ID", new FieldObjectDefinition("ALTERNATE_PART_ID", typeof(string), 119, true, 30));
-                            ret.Add("ALTERNATE_PART_ID", new FieldObjectDefinition("ALTERNATE_PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("ALTERNATE_PART_ID", new FieldObjectDefinition("ALTERNATE_PART_ID", typeof(string), 126, true, 30));
+                            ret["ALTERNATE_PART_ID"] = new FieldObjectDefinition("ALTERNATE_PART_ID", typeof(string), 126, true, 30);
+                            ret["ALTERNATE_PART_ID"] = new FieldObjectDefinition("ALTERNATE_PART_ID", typeof(string), 126, true, 30);
                             // RANK is mapped to decimal with size 22 and is not part of the key.
                             ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(decimal), 107, false, 22));
-                            ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(decimal), 107, false, 22));
-                            ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(decimal), 107, false, 22));
+                            ret["RANK"] = new FieldObjectDefinition("RANK", typeof(decimal), 107, false, 22);
+                            ret["RANK"] = new FieldObjectDefinition("RANK", typeof(decimal), 107, false, 22);
                             // The flag is set after the fill, so readers outside the lock see
                             // either nothing or the complete list.
                             retInit = true;

@@ -22,11 +22,11 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
                             ret.Add("CROSS_SELL_PART_ID", new FieldObjectDefinition("CROSS_SELL_PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("CROSS_SELL_PART_ID", new FieldObjectDefinition("CROSS_SELL_PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("CROSS_SELL_PART_ID", new FieldObjectDefinition("CROSS_SELL_PART_ID", typeof(string), 119, true, 30));
+                            ret["CROSS_SELL_PART_ID"] = new FieldObjectDefinition("CROSS_SELL_PART_ID", typeof(string), 126, true, 30);
+                            ret["CROSS_SELL_PART_ID"] = new FieldObjectDefinition("CROSS_SELL_PART_ID", typeof(string), 119, true, 30);
                             // The flag is set after the fill is finished, so unlocked readers see
                             // a complete list.
                             retInit = true;

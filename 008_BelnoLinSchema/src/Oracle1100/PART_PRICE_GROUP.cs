@@ -22,8 +22,8 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
                             // The flag is set after the fill is finished.
                             retInit = true;
                         }

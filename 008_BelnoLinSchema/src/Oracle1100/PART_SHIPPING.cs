@@ -41,60 +41,60 @@ namespace BelnoLin.Schema.Oracle1100
                             // CUSTOMER_ID, SHIPTO_ID, PART_ID and CONTAINER_PART_ID are the only
                             // columns flagged as key columns.
                             ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, true, 15));
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, true, 15);
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, true, 15);
                             ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), 119, true, 20));
-                            ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, true, 20));
-                            ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, true, 20));
+                            ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, true, 20);
+                            ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID", typeof(string), 126, true, 20);
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
                             ret.Add("CONTAINER_PART_ID", new FieldObjectDefinition("CONTAINER_PART_ID", typeof(string), 119, true, 30));
-                            ret.Add("CONTAINER_PART_ID", new FieldObjectDefinition("CONTAINER_PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("CONTAINER_PART_ID", new FieldObjectDefinition("CONTAINER_PART_ID", typeof(string), 126, true, 30));
+                            ret["CONTAINER_PART_ID"] = new FieldObjectDefinition("CONTAINER_PART_ID", typeof(string), 126, true, 30);
+                            ret["CONTAINER_PART_ID"] = new FieldObjectDefinition("CONTAINER_PART_ID", typeof(string), 126, true, 30);
                             ret.Add("CONTAINER_UM", new FieldObjectDefinition("CONTAINER_UM", typeof(string), 126, false, 15));
-                            ret.Add("CONTAINER_UM", new FieldObjectDefinition("CONTAINER_UM", typeof(string), 126, false, 15));
-                            ret.Add("CONTAINER_UM", new FieldObjectDefinition("CONTAINER_UM", typeof(string), 119, false, 15));
+                            ret["CONTAINER_UM"] = new FieldObjectDefinition("CONTAINER_UM", typeof(string), 126, false, 15);
+                            ret["CONTAINER_UM"] = new FieldObjectDefinition("CONTAINER_UM", typeof(string), 119, false, 15);
                             // The decimal columns all use type code 107 with size 22.
                             ret.Add("CONTAINER_WEIGHT", new FieldObjectDefinition("CONTAINER_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("CONTAINER_WEIGHT", new FieldObjectDefinition("CONTAINER_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("CONTAINER_WEIGHT", new FieldObjectDefinition("CONTAINER_WEIGHT", typeof(decimal), 107, false, 22));
+                            ret["CONTAINER_WEIGHT"] = new FieldObjectDefinition("CONTAINER_WEIGHT", typeof(decimal), 107, false, 22);
+                            ret["CONTAINER_WEIGHT"] = new FieldObjectDefinition("CONTAINER_WEIGHT", typeof(decimal), 107, false, 22);
                             ret.Add("STD_PCS_CONTAINER", new FieldObjectDefinition("STD_PCS_CONTAINER", typeof(decimal), 107, false, 22));
-                            ret.Add("STD_PCS_CONTAINER", new FieldObjectDefinition("STD_PCS_CONTAINER", typeof(decimal), 107, false, 22));
-                            ret.Add("STD_PCS_CONTAINER", new FieldObjectDefinition("STD_PCS_CONTAINER", typeof(decimal), 107, false, 22));
+                            ret["STD_PCS_CONTAINER"] = new FieldObjectDefinition("STD_PCS_CONTAINER", typeof(decimal), 107, false, 22);
+                            ret["STD_PCS_CONTAINER"] = new FieldObjectDefinition("STD_PCS_CONTAINER", typeof(decimal), 107, false, 22);
                             ret.Add("SKID_PART_ID", new FieldObjectDefinition("SKID_PART_ID", typeof(string), 119, false, 30));
-                            ret.Add("SKID_PART_ID", new FieldObjectDefinition("SKID_PART_ID", typeof(string), 126, false, 30));
-                            ret.Add("SKID_PART_ID", new FieldObjectDefinition("SKID_PART_ID", typeof(string), 126, false, 30));
+                            ret["SKID_PART_ID"] = new FieldObjectDefinition("SKID_PART_ID", typeof(string), 126, false, 30);
+                            ret["SKID_PART_ID"] = new FieldObjectDefinition("SKID_PART_ID", typeof(string), 126, false, 30);
                             ret.Add("SKID_UM", new FieldObjectDefinition("SKID_UM", typeof(string), 126, false, 15));
-                            ret.Add("SKID_UM", new FieldObjectDefinition("SKID_UM", typeof(string), 126, false, 15));
-                            ret.Add("SKID_UM", new FieldObjectDefinition("SKID_UM", typeof(string), 119, false, 15));
+                            ret["SKID_UM"] = new FieldObjectDefinition("SKID_UM", typeof(string), 126, false, 15);
+                            ret["SKID_UM"] = new FieldObjectDefinition("SKID_UM", typeof(string), 119, false, 15);
                             ret.Add("SKID_WEIGHT", new FieldObjectDefinition("SKID_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("SKID_WEIGHT", new FieldObjectDefinition("SKID_WEIGHT", typeof(decimal), 107, false, 22));
-                            ret.Add("SKID_WEIGHT", new FieldObjectDefinition("SKID_WEIGHT", typeof(decimal), 107, false, 22));
+                            ret["SKID_WEIGHT"] = new FieldObjectDefinition("SKID_WEIGHT", typeof(decimal), 107, false, 22);
+                            ret["SKID_WEIGHT"] = new FieldObjectDefinition("SKID_WEIGHT", typeof(decimal), 107, false, 22);
                             ret.Add("STD_CONTAINER_SKID", new FieldObjectDefinition("STD_CONTAINER_SKID", typeof(decimal), 107, false, 22));
-                            ret.Add("STD_CONTAINER_SKID", new FieldObjectDefinition("STD_CONTAINER_SKID", typeof(decimal), 107, false, 22));
-                            ret.Add("STD_CONTAINER_SKID", new FieldObjectDefinition("STD_CONTAINER_SKID", typeof(decimal), 107, false, 22));
+                            ret["STD_CONTAINER_SKID"] = new FieldObjectDefinition("STD_CONTAINER_SKID", typeof(decimal), 107, false, 22);
+                            ret["STD_CONTAINER_SKID"] = new FieldObjectDefinition("STD_CONTAINER_SKID", typeof(decimal), 107, false, 22);
                             ret.Add("CONTAINER_TYPE", new FieldObjectDefinition("CONTAINER_TYPE", typeof(string), 119, false, 20));
-                            ret.Add("CONTAINER_TYPE", new FieldObjectDefinition("CONTAINER_TYPE", typeof(string), 126, false, 20));
-                            ret.Add("CONTAINER_TYPE", new FieldObjectDefinition("CONTAINER_TYPE", typeof(string), 126, false, 20));
+                            ret["CONTAINER_TYPE"] = new FieldObjectDefinition("CONTAINER_TYPE", typeof(string), 126, false, 20);
+                            ret["CONTAINER_TYPE"] = new FieldObjectDefinition("CONTAINER_TYPE", typeof(string), 126, false, 20);
                             // DEFAULT_CONTAINER and CREATE_INV_TRANS are one-character string
                             // columns, and they use codes 104 and 117 rather than the 119 and 126
                             // codes used by the longer string columns.
                             ret.Add("DEFAULT_CONTAINER", new FieldObjectDefinition("DEFAULT_CONTAINER", typeof(string), 104, false, 1));
-                            ret.Add("DEFAULT_CONTAINER", new FieldObjectDefinition("DEFAULT_CONTAINER", typeof(string), 104, false, 1));
-                            ret.Add("DEFAULT_CONTAINER", new FieldObjectDefinition("DEFAULT_CONTAINER", typeof(string), 117, false, 1));
+                            ret["DEFAULT_CONTAINER"] = new FieldObjectDefinition("DEFAULT_CONTAINER", typeof(string), 104, false, 1);
+                            ret["DEFAULT_CONTAINER"] = new FieldObjectDefinition("DEFAULT_CONTAINER", typeof(string), 117, false, 1);
                             ret.Add("CUST_SHIP_PART_ID", new FieldObjectDefinition("CUST_SHIP_PART_ID", typeof(string), 119, false, 30));
-                            ret.Add("CUST_SHIP_PART_ID", new FieldObjectDefinition("CUST_SHIP_PART_ID", typeof(string), 126, false, 30));
-                            ret.Add("CUST_SHIP_PART_ID", new FieldObjectDefinition("CUST_SHIP_PART_ID", typeof(string), 126, false, 30));
+                            ret["CUST_SHIP_PART_ID"] = new FieldObjectDefinition("CUST_SHIP_PART_ID", typeof(string), 126, false, 30);
+                            ret["CUST_SHIP_PART_ID"] = new FieldObjectDefinition("CUST_SHIP_PART_ID", typeof(string), 126, false, 30);
                             ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 126, false, 5));
-                            ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 126, false, 5));
-                            ret.Add("PACKAGE_TYPE", new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 119, false, 5));
+                            ret["PACKAGE_TYPE"] = new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 126, false, 5);
+                            ret["PACKAGE_TYPE"] = new FieldObjectDefinition("PACKAGE_TYPE", typeof(string), 119, false, 5);
                             ret.Add("CREATE_INV_TRANS", new FieldObjectDefinition("CREATE_INV_TRANS", typeof(string), 117, false, 1));
-                            ret.Add("CREATE_INV_TRANS", new FieldObjectDefinition("CREATE_INV_TRANS", typeof(string), 104, false, 1));
-                            ret.Add("CREATE_INV_TRANS", new FieldObjectDefinition("CREATE_INV_TRANS", typeof(string), 104, false, 1));
+                            ret["CREATE_INV_TRANS"] = new FieldObjectDefinition("CREATE_INV_TRANS", typeof(string), 104, false, 1);
+                            ret["CREATE_INV_TRANS"] = new FieldObjectDefinition("CREATE_INV_TRANS", typeof(string), 104, false, 1);
                             ret.Add("DOCK_CODE", new FieldObjectDefinition("DOCK_CODE", typeof(string), 126, false, 20));
-                            ret.Add("DOCK_CODE", new FieldObjectDefinition("DOCK_CODE", typeof(string), 126, false, 20));
-                            ret.Add("DOCK_CODE", new FieldObjectDefinition("DOCK_CODE", typeof(string), 119, false, 20));
+                            ret["DOCK_CODE"] = new FieldObjectDefinition("DOCK_CODE", typeof(string), 126, false, 20);
+                            ret["DOCK_CODE"] = new FieldObjectDefinition("DOCK_CODE", typeof(string), 119, false, 20);
                             // The flag is set only after every Add has run, so a reader never sees
                             // it as true while the list is still being filled.
                             retInit = true;

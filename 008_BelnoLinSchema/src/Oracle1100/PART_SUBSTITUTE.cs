@@ -34,14 +34,14 @@ namespace BelnoLin.Schema.Oracle1100
                 	{
                     // Entries for the same key column may differ in type code, here 119 or 126.
                     ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),119,true,30));
-                    ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
-                    ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30);
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30);
                     ret.Add("SUBSTITUTE_PART_ID",new FieldObjectDefinition("SUBSTITUTE_PART_ID",typeof(System.String),126,true,30));
-                    ret.Add("SUBSTITUTE_PART_ID",new FieldObjectDefinition("SUBSTITUTE_PART_ID",typeof(System.String),126,true,30));
-                    ret.Add("SUBSTITUTE_PART_ID",new FieldObjectDefinition("SUBSTITUTE_PART_ID",typeof(System.String),119,true,30));
+                    ret["SUBSTITUTE_PART_ID"] = new FieldObjectDefinition("SUBSTITUTE_PART_ID",typeof(System.String),126,true,30);
+                    ret["SUBSTITUTE_PART_ID"] = new FieldObjectDefinition("SUBSTITUTE_PART_ID",typeof(System.String),119,true,30);
                     ret.Add("RANK",new FieldObjectDefinition("RANK",typeof(System.Decimal),107,false,22));
-                    ret.Add("RANK",new FieldObjectDefinition("RANK",typeof(System.Decimal),107,false,22));
-                    ret.Add("RANK",new FieldObjectDefinition("RANK",typeof(System.Decimal),107,false,22));
+                    ret["RANK"] = new FieldObjectDefinition("RANK",typeof(System.Decimal),107,false,22);
+                    ret["RANK"] = new FieldObjectDefinition("RANK",typeof(System.Decimal),107,false,22);
                 		// Set only after all the Add calls above have run.
                 		retInit = true;
                     }

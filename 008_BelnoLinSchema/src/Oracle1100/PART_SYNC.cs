@@ -36,26 +36,26 @@ namespace BelnoLin.Schema.Oracle1100
                     // EVENT_ID is a Decimal with type code 107 and size 22, and it is the only
                     // column with the key flag set.
                     ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22));
-                    ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22));
-                    ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22));
+                    ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22);
+                    ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22);
                     // One-character String columns here use type code 117 or 104.
                     ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),117,false,1));
-                    ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1));
-                    ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1));
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1);
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1);
                     // CREATE_DATE follows the same DateTime pattern used elsewhere: code 106, size
                     // 7.
                     ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
-                    ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
-                    ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
+                    ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7);
+                    ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7);
                     ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),119,false,30));
-                    ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,false,30));
-                    ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,false,30));
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),126,false,30);
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),126,false,30);
                     ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(System.String),104,false,1));
-                    ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(System.String),104,false,1));
-                    ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(System.String),117,false,1));
+                    ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION",typeof(System.String),104,false,1);
+                    ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION",typeof(System.String),117,false,1);
                     ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22));
-                    ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22));
-                    ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22));
+                    ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22);
+                    ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22);
                 		// Set only after the Add calls have completed.
                 		retInit = true;
                     }

@@ -35,21 +35,21 @@ namespace BelnoLin.Schema.Oracle1100
                     // Key String columns here use type code 126 or 119, with the sizes given on
                     // each entry.
                     ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
-                    ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30));
-                    ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),119,true,30));
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),126,true,30);
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(System.String),119,true,30);
                     ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),119,true,15));
-                    ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),126,true,15));
-                    ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),126,true,15));
+                    ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),126,true,15);
+                    ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID",typeof(System.String),126,true,15);
                     ret.Add("LOCATION_ID",new FieldObjectDefinition("LOCATION_ID",typeof(System.String),126,true,15));
-                    ret.Add("LOCATION_ID",new FieldObjectDefinition("LOCATION_ID",typeof(System.String),126,true,15));
-                    ret.Add("LOCATION_ID",new FieldObjectDefinition("LOCATION_ID",typeof(System.String),119,true,15));
+                    ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID",typeof(System.String),126,true,15);
+                    ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID",typeof(System.String),119,true,15);
                     ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),119,true,30));
-                    ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),126,true,30));
-                    ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),126,true,30));
+                    ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID",typeof(System.String),126,true,30);
+                    ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID",typeof(System.String),126,true,30);
                     // QTY is a Decimal with type code 107 and size 22.
                     ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-                    ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
-                    ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22));
+                    ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
+                    ret["QTY"] = new FieldObjectDefinition("QTY",typeof(System.Decimal),107,false,22);
                 		// Set only after every Add has run, so later reads skip the lock.
                 		retInit = true;
                     }

@@ -37,19 +37,19 @@ namespace BelnoLin.Schema.Oracle1100
                             // SortedList keeps its entries ordered by key, so the order of these
                             // Add calls does not decide the order callers see when they enumerate.
                             ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(String),119,true,30));
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(String),126,true,30));
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(String),126,true,30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(String),126,true,30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(String),126,true,30);
                             ret.Add("FROM_UM",new FieldObjectDefinition("FROM_UM",typeof(String),126,true,15));
-                            ret.Add("FROM_UM",new FieldObjectDefinition("FROM_UM",typeof(String),126,true,15));
-                            ret.Add("FROM_UM",new FieldObjectDefinition("FROM_UM",typeof(String),119,true,15));
+                            ret["FROM_UM"] = new FieldObjectDefinition("FROM_UM",typeof(String),126,true,15);
+                            ret["FROM_UM"] = new FieldObjectDefinition("FROM_UM",typeof(String),119,true,15);
                             ret.Add("TO_UM",new FieldObjectDefinition("TO_UM",typeof(String),119,true,15));
-                            ret.Add("TO_UM",new FieldObjectDefinition("TO_UM",typeof(String),126,true,15));
-                            ret.Add("TO_UM",new FieldObjectDefinition("TO_UM",typeof(String),126,true,15));
+                            ret["TO_UM"] = new FieldObjectDefinition("TO_UM",typeof(String),126,true,15);
+                            ret["TO_UM"] = new FieldObjectDefinition("TO_UM",typeof(String),126,true,15);
                             // Decimal columns here use size 22, and string columns use their
                             // declared character length (30 for part, 15 for unit).
                             ret.Add("CONVERSION_FACTOR",new FieldObjectDefinition("CONVERSION_FACTOR",typeof(Decimal),107,false,22));
-                            ret.Add("CONVERSION_FACTOR",new FieldObjectDefinition("CONVERSION_FACTOR",typeof(Decimal),107,false,22));
-                            ret.Add("CONVERSION_FACTOR",new FieldObjectDefinition("CONVERSION_FACTOR",typeof(Decimal),107,false,22));
+                            ret["CONVERSION_FACTOR"] = new FieldObjectDefinition("CONVERSION_FACTOR",typeof(Decimal),107,false,22);
+                            ret["CONVERSION_FACTOR"] = new FieldObjectDefinition("CONVERSION_FACTOR",typeof(Decimal),107,false,22);
                             // The flag is set only after all columns are added. A thread that
                             // finds it true at the outer check therefore skips straight to a
                             // filled list.

@@ -32,25 +32,25 @@ namespace BelnoLin.Schema.Oracle1100
                             // PART_WAREHOUSE (30 and 15). Changing one table alone would make them
                             // disagree.
                             ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(String),119,true,30));
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(String),126,true,30));
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(String),126,true,30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(String),126,true,30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(String),126,true,30);
                             ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(String),126,true,15));
-                            ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(String),126,true,15));
-                            ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID",typeof(String),119,true,15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID",typeof(String),126,true,15);
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID",typeof(String),119,true,15);
                             // The date key columns are DateTime with size 7.
                             ret.Add("BEGIN_DATE",new FieldObjectDefinition("BEGIN_DATE",typeof(DateTime),106,true,7));
-                            ret.Add("BEGIN_DATE",new FieldObjectDefinition("BEGIN_DATE",typeof(DateTime),106,true,7));
-                            ret.Add("BEGIN_DATE",new FieldObjectDefinition("BEGIN_DATE",typeof(DateTime),106,true,7));
+                            ret["BEGIN_DATE"] = new FieldObjectDefinition("BEGIN_DATE",typeof(DateTime),106,true,7);
+                            ret["BEGIN_DATE"] = new FieldObjectDefinition("BEGIN_DATE",typeof(DateTime),106,true,7);
                             ret.Add("END_DATE",new FieldObjectDefinition("END_DATE",typeof(DateTime),106,true,7));
-                            ret.Add("END_DATE",new FieldObjectDefinition("END_DATE",typeof(DateTime),106,true,7));
-                            ret.Add("END_DATE",new FieldObjectDefinition("END_DATE",typeof(DateTime),106,true,7));
+                            ret["END_DATE"] = new FieldObjectDefinition("END_DATE",typeof(DateTime),106,true,7);
+                            ret["END_DATE"] = new FieldObjectDefinition("END_DATE",typeof(DateTime),106,true,7);
                             ret.Add("REPLENISH_LEVEL",new FieldObjectDefinition("REPLENISH_LEVEL",typeof(Decimal),107,false,22));
-                            ret.Add("REPLENISH_LEVEL",new FieldObjectDefinition("REPLENISH_LEVEL",typeof(Decimal),107,false,22));
-                            ret.Add("REPLENISH_LEVEL",new FieldObjectDefinition("REPLENISH_LEVEL",typeof(Decimal),107,false,22));
+                            ret["REPLENISH_LEVEL"] = new FieldObjectDefinition("REPLENISH_LEVEL",typeof(Decimal),107,false,22);
+                            ret["REPLENISH_LEVEL"] = new FieldObjectDefinition("REPLENISH_LEVEL",typeof(Decimal),107,false,22);
                             // IS_RECURRING is a one-character String column outside the key.
                             ret.Add("IS_RECURRING",new FieldObjectDefinition("IS_RECURRING",typeof(String),104,false,1));
-                            ret.Add("IS_RECURRING",new FieldObjectDefinition("IS_RECURRING",typeof(String),104,false,1));
-                            ret.Add("IS_RECURRING",new FieldObjectDefinition("IS_RECURRING",typeof(String),117,false,1));
+                            ret["IS_RECURRING"] = new FieldObjectDefinition("IS_RECURRING",typeof(String),104,false,1);
+                            ret["IS_RECURRING"] = new FieldObjectDefinition("IS_RECURRING",typeof(String),117,false,1);
                             // The flag is set only after every column is added, so readers never
                             // skip the lock while the list is still being filled.
                             retInit = true;

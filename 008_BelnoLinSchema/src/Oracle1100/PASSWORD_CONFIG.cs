@@ -49,75 +49,75 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // USE_DIFF_PASS
                             ret.Add("USE_DIFF_PASS", new FieldObjectDefinition("USE_DIFF_PASS", typeof(string), 117, false, 1));
-                            ret.Add("USE_DIFF_PASS", new FieldObjectDefinition("USE_DIFF_PASS", typeof(string), 104, false, 1));
-                            ret.Add("USE_DIFF_PASS", new FieldObjectDefinition("USE_DIFF_PASS", typeof(string), 104, false, 1));
+                            ret["USE_DIFF_PASS"] = new FieldObjectDefinition("USE_DIFF_PASS", typeof(string), 104, false, 1);
+                            ret["USE_DIFF_PASS"] = new FieldObjectDefinition("USE_DIFF_PASS", typeof(string), 104, false, 1);
 
                             // RETIRE_PASSWORD
                             ret.Add("RETIRE_PASSWORD", new FieldObjectDefinition("RETIRE_PASSWORD", typeof(string), 104, false, 1));
-                            ret.Add("RETIRE_PASSWORD", new FieldObjectDefinition("RETIRE_PASSWORD", typeof(string), 104, false, 1));
-                            ret.Add("RETIRE_PASSWORD", new FieldObjectDefinition("RETIRE_PASSWORD", typeof(string), 117, false, 1));
+                            ret["RETIRE_PASSWORD"] = new FieldObjectDefinition("RETIRE_PASSWORD", typeof(string), 104, false, 1);
+                            ret["RETIRE_PASSWORD"] = new FieldObjectDefinition("RETIRE_PASSWORD", typeof(string), 117, false, 1);
 
                             // RETIRE_PASS_DAYS
                             ret.Add("RETIRE_PASS_DAYS", new FieldObjectDefinition("RETIRE_PASS_DAYS", typeof(decimal), 107, false, 22));
                             // Numeric columns use size 22, which is the largest number of bytes an
                             // Oracle NUMBER can take. Single-flag text columns use size 1.
-                            ret.Add("RETIRE_PASS_DAYS", new FieldObjectDefinition("RETIRE_PASS_DAYS", typeof(decimal), 107, false, 22));
-                            ret.Add("RETIRE_PASS_DAYS", new FieldObjectDefinition("RETIRE_PASS_DAYS", typeof(decimal), 107, false, 22));
+                            ret["RETIRE_PASS_DAYS"] = new FieldObjectDefinition("RETIRE_PASS_DAYS", typeof(decimal), 107, false, 22);
+                            ret["RETIRE_PASS_DAYS"] = new FieldObjectDefinition("RETIRE_PASS_DAYS", typeof(decimal), 107, false, 22);
 
                             // REUSE_PASSWORD
                             ret.Add("REUSE_PASSWORD", new FieldObjectDefinition("REUSE_PASSWORD", typeof(string), 104, false, 1));
-                            ret.Add("REUSE_PASSWORD", new FieldObjectDefinition("REUSE_PASSWORD", typeof(string), 104, false, 1));
-                            ret.Add("REUSE_PASSWORD", new FieldObjectDefinition("REUSE_PASSWORD", typeof(string), 117, false, 1));
+                            ret["REUSE_PASSWORD"] = new FieldObjectDefinition("REUSE_PASSWORD", typeof(string), 104, false, 1);
+                            ret["REUSE_PASSWORD"] = new FieldObjectDefinition("REUSE_PASSWORD", typeof(string), 117, false, 1);
 
                             // REUSE_AFTER
                             ret.Add("REUSE_AFTER", new FieldObjectDefinition("REUSE_AFTER", typeof(decimal), 107, false, 22));
-                            ret.Add("REUSE_AFTER", new FieldObjectDefinition("REUSE_AFTER", typeof(decimal), 107, false, 22));
-                            ret.Add("REUSE_AFTER", new FieldObjectDefinition("REUSE_AFTER", typeof(decimal), 107, false, 22));
+                            ret["REUSE_AFTER"] = new FieldObjectDefinition("REUSE_AFTER", typeof(decimal), 107, false, 22);
+                            ret["REUSE_AFTER"] = new FieldObjectDefinition("REUSE_AFTER", typeof(decimal), 107, false, 22);
 
                             // MINIMUM_LENGTH
                             ret.Add("MINIMUM_LENGTH", new FieldObjectDefinition("MINIMUM_LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_LENGTH", new FieldObjectDefinition("MINIMUM_LENGTH", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_LENGTH", new FieldObjectDefinition("MINIMUM_LENGTH", typeof(decimal), 107, false, 22));
+                            ret["MINIMUM_LENGTH"] = new FieldObjectDefinition("MINIMUM_LENGTH", typeof(decimal), 107, false, 22);
+                            ret["MINIMUM_LENGTH"] = new FieldObjectDefinition("MINIMUM_LENGTH", typeof(decimal), 107, false, 22);
 
                             // MINIMUM_DIGITS
                             ret.Add("MINIMUM_DIGITS", new FieldObjectDefinition("MINIMUM_DIGITS", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_DIGITS", new FieldObjectDefinition("MINIMUM_DIGITS", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_DIGITS", new FieldObjectDefinition("MINIMUM_DIGITS", typeof(decimal), 107, false, 22));
+                            ret["MINIMUM_DIGITS"] = new FieldObjectDefinition("MINIMUM_DIGITS", typeof(decimal), 107, false, 22);
+                            ret["MINIMUM_DIGITS"] = new FieldObjectDefinition("MINIMUM_DIGITS", typeof(decimal), 107, false, 22);
 
                             // MINIMUM_LETTERS
                             ret.Add("MINIMUM_LETTERS", new FieldObjectDefinition("MINIMUM_LETTERS", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_LETTERS", new FieldObjectDefinition("MINIMUM_LETTERS", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_LETTERS", new FieldObjectDefinition("MINIMUM_LETTERS", typeof(decimal), 107, false, 22));
+                            ret["MINIMUM_LETTERS"] = new FieldObjectDefinition("MINIMUM_LETTERS", typeof(decimal), 107, false, 22);
+                            ret["MINIMUM_LETTERS"] = new FieldObjectDefinition("MINIMUM_LETTERS", typeof(decimal), 107, false, 22);
 
                             // MINIMUM_UPPER
                             ret.Add("MINIMUM_UPPER", new FieldObjectDefinition("MINIMUM_UPPER", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_UPPER", new FieldObjectDefinition("MINIMUM_UPPER", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_UPPER", new FieldObjectDefinition("MINIMUM_UPPER", typeof(decimal), 107, false, 22));
+                            ret["MINIMUM_UPPER"] = new FieldObjectDefinition("MINIMUM_UPPER", typeof(decimal), 107, false, 22);
+                            ret["MINIMUM_UPPER"] = new FieldObjectDefinition("MINIMUM_UPPER", typeof(decimal), 107, false, 22);
 
                             // MINIMUM_LOWER
                             ret.Add("MINIMUM_LOWER", new FieldObjectDefinition("MINIMUM_LOWER", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_LOWER", new FieldObjectDefinition("MINIMUM_LOWER", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_LOWER", new FieldObjectDefinition("MINIMUM_LOWER", typeof(decimal), 107, false, 22));
+                            ret["MINIMUM_LOWER"] = new FieldObjectDefinition("MINIMUM_LOWER", typeof(decimal), 107, false, 22);
+                            ret["MINIMUM_LOWER"] = new FieldObjectDefinition("MINIMUM_LOWER", typeof(decimal), 107, false, 22);
 
                             // MINIMUM_SPECIAL
                             ret.Add("MINIMUM_SPECIAL", new FieldObjectDefinition("MINIMUM_SPECIAL", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_SPECIAL", new FieldObjectDefinition("MINIMUM_SPECIAL", typeof(decimal), 107, false, 22));
-                            ret.Add("MINIMUM_SPECIAL", new FieldObjectDefinition("MINIMUM_SPECIAL", typeof(decimal), 107, false, 22));
+                            ret["MINIMUM_SPECIAL"] = new FieldObjectDefinition("MINIMUM_SPECIAL", typeof(decimal), 107, false, 22);
+                            ret["MINIMUM_SPECIAL"] = new FieldObjectDefinition("MINIMUM_SPECIAL", typeof(decimal), 107, false, 22);
 
                             // RETRIES_ALLOWED
                             ret.Add("RETRIES_ALLOWED", new FieldObjectDefinition("RETRIES_ALLOWED", typeof(decimal), 107, false, 22));
-                            ret.Add("RETRIES_ALLOWED", new FieldObjectDefinition("RETRIES_ALLOWED", typeof(decimal), 107, false, 22));
-                            ret.Add("RETRIES_ALLOWED", new FieldObjectDefinition("RETRIES_ALLOWED", typeof(decimal), 107, false, 22));
+                            ret["RETRIES_ALLOWED"] = new FieldObjectDefinition("RETRIES_ALLOWED", typeof(decimal), 107, false, 22);
+                            ret["RETRIES_ALLOWED"] = new FieldObjectDefinition("RETRIES_ALLOWED", typeof(decimal), 107, false, 22);
 
                             // MINS_BEFORE_RETRY
                             ret.Add("MINS_BEFORE_RETRY", new FieldObjectDefinition("MINS_BEFORE_RETRY", typeof(decimal), 107, false, 22));
-                            ret.Add("MINS_BEFORE_RETRY", new FieldObjectDefinition("MINS_BEFORE_RETRY", typeof(decimal), 107, false, 22));
-                            ret.Add("MINS_BEFORE_RETRY", new FieldObjectDefinition("MINS_BEFORE_RETRY", typeof(decimal), 107, false, 22));
+                            ret["MINS_BEFORE_RETRY"] = new FieldObjectDefinition("MINS_BEFORE_RETRY", typeof(decimal), 107, false, 22);
+                            ret["MINS_BEFORE_RETRY"] = new FieldObjectDefinition("MINS_BEFORE_RETRY", typeof(decimal), 107, false, 22);
 
                             // PASSWORD_RESET
                             ret.Add("PASSWORD_RESET", new FieldObjectDefinition("PASSWORD_RESET", typeof(string), 104, false, 1));
-                            ret.Add("PASSWORD_RESET", new FieldObjectDefinition("PASSWORD_RESET", typeof(string), 104, false, 1));
-                            ret.Add("PASSWORD_RESET", new FieldObjectDefinition("PASSWORD_RESET", typeof(string), 117, false, 1));
+                            ret["PASSWORD_RESET"] = new FieldObjectDefinition("PASSWORD_RESET", typeof(string), 104, false, 1);
+                            ret["PASSWORD_RESET"] = new FieldObjectDefinition("PASSWORD_RESET", typeof(string), 117, false, 1);
 
                             // The flag is set last, inside the lock. A reader that skips the lock
                             // then never sees a list that is only partly filled.

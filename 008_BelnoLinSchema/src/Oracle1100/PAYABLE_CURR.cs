@@ -50,20 +50,20 @@ namespace BelnoLin.Schema.Oracle1100
                             // VOUCHER_ID and CURRENCY_ID carry the key flag, so one row is
                             // identified by voucher and currency together.
                             ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(System.String), 119, true, 15));
-                            ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(System.String), 126, true, 15));
+                            ret["VOUCHER_ID"] = new FieldObjectDefinition("VOUCHER_ID", typeof(System.String), 126, true, 15);
+                            ret["VOUCHER_ID"] = new FieldObjectDefinition("VOUCHER_ID", typeof(System.String), 126, true, 15);
                             ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 119, true, 15));
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15);
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 119, true, 15);
                             ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 107, false, 22));
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 107, false, 22);
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 107, false, 22);
                             ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(System.Decimal), 107, false, 22));
+                            ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(System.Decimal), 107, false, 22);
+                            ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(System.Decimal), 107, false, 22);
                             ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(System.Decimal), 107, false, 22));
+                            ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE", typeof(System.Decimal), 107, false, 22);
+                            ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE", typeof(System.Decimal), 107, false, 22);
 
                             // Marked done only after every column is in place.
                             retInit = true;

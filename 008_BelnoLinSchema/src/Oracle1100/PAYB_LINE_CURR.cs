@@ -54,23 +54,23 @@ namespace BelnoLin.Schema.Oracle1100
                         // The key is made of VOUCHER_ID, LINE_NO and CURRENCY_ID, so one payable
                         // line can hold one row for each currency.
                         ret.Add("VOUCHER_ID", new BelnoLin.Schema.FieldObjectDefinition("VOUCHER_ID", typeof(string),119,true,15));
-                        ret.Add("VOUCHER_ID", new BelnoLin.Schema.FieldObjectDefinition("VOUCHER_ID", typeof(string),126,true,15));
-                        ret.Add("VOUCHER_ID", new BelnoLin.Schema.FieldObjectDefinition("VOUCHER_ID", typeof(string),126,true,15));
+                        ret["VOUCHER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("VOUCHER_ID", typeof(string),126,true,15);
+                        ret["VOUCHER_ID"] = new BelnoLin.Schema.FieldObjectDefinition("VOUCHER_ID", typeof(string),126,true,15);
                         ret.Add("LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("LINE_NO", typeof(System.Decimal),107,true,22));
-                        ret.Add("LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("LINE_NO", typeof(System.Decimal),107,true,22));
-                        ret.Add("LINE_NO", new BelnoLin.Schema.FieldObjectDefinition("LINE_NO", typeof(System.Decimal),107,true,22));
+                        ret["LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("LINE_NO", typeof(System.Decimal),107,true,22);
+                        ret["LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition("LINE_NO", typeof(System.Decimal),107,true,22);
                         ret.Add("CURRENCY_ID", new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID", typeof(string),119,true,15));
-                        ret.Add("CURRENCY_ID", new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15));
-                        ret.Add("CURRENCY_ID", new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15));
+                        ret["CURRENCY_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15);
+                        ret["CURRENCY_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID", typeof(string),126,true,15);
                         ret.Add("AMOUNT", new BelnoLin.Schema.FieldObjectDefinition("AMOUNT", typeof(System.Decimal),107,false,22));
-                        ret.Add("AMOUNT", new BelnoLin.Schema.FieldObjectDefinition("AMOUNT", typeof(System.Decimal),107,false,22));
-                        ret.Add("AMOUNT", new BelnoLin.Schema.FieldObjectDefinition("AMOUNT", typeof(System.Decimal),107,false,22));
+                        ret["AMOUNT"] = new BelnoLin.Schema.FieldObjectDefinition("AMOUNT", typeof(System.Decimal),107,false,22);
+                        ret["AMOUNT"] = new BelnoLin.Schema.FieldObjectDefinition("AMOUNT", typeof(System.Decimal),107,false,22);
                         ret.Add("SELL_RATE", new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE", typeof(System.Decimal),107,false,22));
-                        ret.Add("SELL_RATE", new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE", typeof(System.Decimal),107,false,22));
-                        ret.Add("SELL_RATE", new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE", typeof(System.Decimal),107,false,22));
+                        ret["SELL_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE", typeof(System.Decimal),107,false,22);
+                        ret["SELL_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE", typeof(System.Decimal),107,false,22);
                         ret.Add("BUY_RATE", new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE", typeof(System.Decimal),107,false,22));
-                        ret.Add("BUY_RATE", new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE", typeof(System.Decimal),107,false,22));
-                        ret.Add("BUY_RATE", new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE", typeof(System.Decimal),107,false,22));
+                        ret["BUY_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE", typeof(System.Decimal),107,false,22);
+                        ret["BUY_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE", typeof(System.Decimal),107,false,22);
                         // This flag is set only after every column has been added.
                         retInit = true;
                     }

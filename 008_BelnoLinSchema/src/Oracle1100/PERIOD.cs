@@ -53,27 +53,27 @@ namespace BelnoLin.Schema.Oracle1100
                         // ID is marked as a key column here. SITE_ID below is marked as a key
                         // column as well, so the key spans both.
                         ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),119,true,15));
-                        ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),126,true,15));
-                        ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),126,true,15));
+                        ret["ID"] = new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),126,true,15);
+                        ret["ID"] = new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),126,true,15);
                         ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,80));
-                        ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,80));
-                        ret.Add("DESCRIPTION", new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,80));
+                        ret["DESCRIPTION"] = new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string),126,false,80);
+                        ret["DESCRIPTION"] = new BelnoLin.Schema.FieldObjectDefinition("DESCRIPTION", typeof(string),119,false,80);
                         // Date columns map to System.DateTime with length 7, which matches
                         // Oracle's storage size for DATE.
                         ret.Add("START_DATE", new BelnoLin.Schema.FieldObjectDefinition("START_DATE", typeof(System.DateTime),106,false,7));
-                        ret.Add("START_DATE", new BelnoLin.Schema.FieldObjectDefinition("START_DATE", typeof(System.DateTime),106,false,7));
-                        ret.Add("START_DATE", new BelnoLin.Schema.FieldObjectDefinition("START_DATE", typeof(System.DateTime),106,false,7));
+                        ret["START_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("START_DATE", typeof(System.DateTime),106,false,7);
+                        ret["START_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("START_DATE", typeof(System.DateTime),106,false,7);
                         ret.Add("END_DATE", new BelnoLin.Schema.FieldObjectDefinition("END_DATE", typeof(System.DateTime),106,false,7));
-                        ret.Add("END_DATE", new BelnoLin.Schema.FieldObjectDefinition("END_DATE", typeof(System.DateTime),106,false,7));
-                        ret.Add("END_DATE", new BelnoLin.Schema.FieldObjectDefinition("END_DATE", typeof(System.DateTime),106,false,7));
+                        ret["END_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("END_DATE", typeof(System.DateTime),106,false,7);
+                        ret["END_DATE"] = new BelnoLin.Schema.FieldObjectDefinition("END_DATE", typeof(System.DateTime),106,false,7);
                         ret.Add("USE_TRANS_RATES", new BelnoLin.Schema.FieldObjectDefinition("USE_TRANS_RATES", typeof(string),117,false,1));
-                        ret.Add("USE_TRANS_RATES", new BelnoLin.Schema.FieldObjectDefinition("USE_TRANS_RATES", typeof(string),104,false,1));
-                        ret.Add("USE_TRANS_RATES", new BelnoLin.Schema.FieldObjectDefinition("USE_TRANS_RATES", typeof(string),104,false,1));
+                        ret["USE_TRANS_RATES"] = new BelnoLin.Schema.FieldObjectDefinition("USE_TRANS_RATES", typeof(string),104,false,1);
+                        ret["USE_TRANS_RATES"] = new BelnoLin.Schema.FieldObjectDefinition("USE_TRANS_RATES", typeof(string),104,false,1);
                         ret.Add("ACT_RATE_ID", new BelnoLin.Schema.FieldObjectDefinition("ACT_RATE_ID", typeof(string),126,false,15));
-                        ret.Add("ACT_RATE_ID", new BelnoLin.Schema.FieldObjectDefinition("ACT_RATE_ID", typeof(string),126,false,15));
-                        ret.Add("ACT_RATE_ID", new BelnoLin.Schema.FieldObjectDefinition("ACT_RATE_ID", typeof(string),119,false,15));
+                        ret["ACT_RATE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("ACT_RATE_ID", typeof(string),126,false,15);
+                        ret["ACT_RATE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("ACT_RATE_ID", typeof(string),119,false,15);
                         ret.Add("SITE_ID", new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string),119,true,15));
-                        ret.Add("SITE_ID", new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string),126,true,15));
+                        ret["SITE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("SITE_ID", typeof(string),126,true,15);
                         // This flag is set last, after every add has finished.
                         retInit = true;
                     }

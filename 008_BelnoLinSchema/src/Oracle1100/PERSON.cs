@@ -49,18 +49,18 @@ namespace BelnoLin.Schema.Oracle1100
                     if (retInit == false)
                     {
                         ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),126,true,20));
-                        ret.Add("ID", new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),119,true,20));
+                        ret["ID"] = new BelnoLin.Schema.FieldObjectDefinition("ID", typeof(string),119,true,20);
                         ret.Add("NAME", new BelnoLin.Schema.FieldObjectDefinition("NAME", typeof(string),119,false,50));
-                        ret.Add("NAME", new BelnoLin.Schema.FieldObjectDefinition("NAME", typeof(string),126,false,50));
+                        ret["NAME"] = new BelnoLin.Schema.FieldObjectDefinition("NAME", typeof(string),126,false,50);
                         // Each IS_ column is a one-character flag of length 1.
                         ret.Add("IS_APPROVER", new BelnoLin.Schema.FieldObjectDefinition("IS_APPROVER", typeof(string),104,false,1));
-                        ret.Add("IS_APPROVER", new BelnoLin.Schema.FieldObjectDefinition("IS_APPROVER", typeof(string),117,false,1));
+                        ret["IS_APPROVER"] = new BelnoLin.Schema.FieldObjectDefinition("IS_APPROVER", typeof(string),117,false,1);
                         ret.Add("IS_BUYER", new BelnoLin.Schema.FieldObjectDefinition("IS_BUYER", typeof(string),117,false,1));
-                        ret.Add("IS_BUYER", new BelnoLin.Schema.FieldObjectDefinition("IS_BUYER", typeof(string),104,false,1));
+                        ret["IS_BUYER"] = new BelnoLin.Schema.FieldObjectDefinition("IS_BUYER", typeof(string),104,false,1);
                         ret.Add("IS_PLANNER", new BelnoLin.Schema.FieldObjectDefinition("IS_PLANNER", typeof(string),104,false,1));
-                        ret.Add("IS_PLANNER", new BelnoLin.Schema.FieldObjectDefinition("IS_PLANNER", typeof(string),117,false,1));
+                        ret["IS_PLANNER"] = new BelnoLin.Schema.FieldObjectDefinition("IS_PLANNER", typeof(string),117,false,1);
                         ret.Add("IS_REQUESTER", new BelnoLin.Schema.FieldObjectDefinition("IS_REQUESTER", typeof(string),117,false,1));
-                        ret.Add("IS_REQUESTER", new BelnoLin.Schema.FieldObjectDefinition("IS_REQUESTER", typeof(string),104,false,1));
+                        ret["IS_REQUESTER"] = new BelnoLin.Schema.FieldObjectDefinition("IS_REQUESTER", typeof(string),104,false,1);
                         // This flag is set only after every column has been added.
                         retInit = true;
                     }

@@ -55,11 +55,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.13
                             #region PHYSICAL_COUNT.13
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.26
                             #region PHYSICAL_COUNT.26
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15);
                         #endregion
                             //WAREHOUSE.26
                             #region WAREHOUSE.26
@@ -67,11 +67,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //WAREHOUSE.27
                             #region WAREHOUSE.27
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15);
                         #endregion
                             //WAREHOUSE.28
                             #region WAREHOUSE.28
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15);
                         #endregion
                             //LOCATION.06
                             #region LOCATION.06
@@ -79,11 +79,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //LOCATION.11
                             #region LOCATION.11
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15);
                         #endregion
                             //LOCATION.24
                             #region LOCATION.24
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 119, true, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 119, true, 15);
                         #endregion
                             // Set only after the last Add, so the unlocked check above can only
                             // pass once the list is complete.

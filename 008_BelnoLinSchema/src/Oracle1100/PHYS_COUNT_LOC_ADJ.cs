@@ -48,11 +48,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.09
                             #region PHYSICAL_COUNT.09
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.14
                             #region PHYSICAL_COUNT.14
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15);
                         #endregion
                             //WAREHOUSE.29
                             #region WAREHOUSE.29
@@ -60,11 +60,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //WAREHOUSE.33
                             #region WAREHOUSE.33
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15);
                         #endregion
                             //WAREHOUSE.34
                             #region WAREHOUSE.34
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 119, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 119, true, 15);
                         #endregion
                             //LOCATION.12
                             #region LOCATION.12
@@ -72,11 +72,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //LOCATION.13
                             #region LOCATION.13
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15);
                         #endregion
                             //LOCATION.14
                             #region LOCATION.14
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15);
                         #endregion
                             //PART.41
                             #region PART.41
@@ -84,11 +84,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PART.42
                             #region PART.42
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30);
                         #endregion
                             //PART.43
                             #region PART.43
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 119, true, 30);
                         #endregion
                             //PHYSICAL_COUNT.24
                             #region PHYSICAL_COUNT.24
@@ -96,11 +96,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.25
                             #region PHYSICAL_COUNT.25
-                            ret.Add("LOCATION_QTY", new FieldObjectDefinition("LOCATION_QTY", typeof(decimal), 107, false, 22));
+                            ret["LOCATION_QTY"] = new FieldObjectDefinition("LOCATION_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.26
                             #region PHYSICAL_COUNT.26
-                            ret.Add("LOCATION_QTY", new FieldObjectDefinition("LOCATION_QTY", typeof(decimal), 107, false, 22));
+                            ret["LOCATION_QTY"] = new FieldObjectDefinition("LOCATION_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.35
                             #region PHYSICAL_COUNT.35
@@ -108,11 +108,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.36
                             #region PHYSICAL_COUNT.36
-                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22));
+                            ret["ADJUST_QTY"] = new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.37
                             #region PHYSICAL_COUNT.37
-                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22));
+                            ret["ADJUST_QTY"] = new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.39
                             #region PHYSICAL_COUNT.39
@@ -120,11 +120,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.40
                             #region PHYSICAL_COUNT.40
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             //PHYSICAL_COUNT.41
                             #region PHYSICAL_COUNT.41
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             // Set last, so readers on the fast path only ever see a finished list.
                             retInit = true;

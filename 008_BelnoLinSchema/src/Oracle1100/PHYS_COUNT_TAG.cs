@@ -52,11 +52,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.14
                             #region PHYSICAL_COUNT.14
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.15
                             #region PHYSICAL_COUNT.15
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.20
                             #region PHYSICAL_COUNT.20
@@ -64,11 +64,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.21
                             #region PHYSICAL_COUNT.21
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["TAG_NO"] = new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.22
                             #region PHYSICAL_COUNT.22
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["TAG_NO"] = new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.23
                             #region PHYSICAL_COUNT.23
@@ -76,11 +76,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.24
                             #region PHYSICAL_COUNT.24
-                            ret.Add("GROUP_NO", new FieldObjectDefinition("GROUP_NO", typeof(decimal), 107, false, 22));
+                            ret["GROUP_NO"] = new FieldObjectDefinition("GROUP_NO", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.25
                             #region PHYSICAL_COUNT.25
-                            ret.Add("GROUP_NO", new FieldObjectDefinition("GROUP_NO", typeof(decimal), 107, false, 22));
+                            ret["GROUP_NO"] = new FieldObjectDefinition("GROUP_NO", typeof(decimal), 107, false, 22);
                         #endregion
                             //PART.46
                             #region PART.46
@@ -88,11 +88,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PART.47
                             #region PART.47
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 126, false, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 126, false, 30);
                         #endregion
                             //PART.48
                             #region PART.48
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 126, false, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 126, false, 30);
                         #endregion
                             //LOCATION.16
                             #region LOCATION.16
@@ -100,11 +100,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //LOCATION.19
                             #region LOCATION.19
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, false, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, false, 15);
                         #endregion
                             //LOCATION.30
                             #region LOCATION.30
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 119, false, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 119, false, 15);
                         #endregion
                             //PHYSICAL_COUNT.32
                             #region PHYSICAL_COUNT.32
@@ -112,11 +112,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.33
                             #region PHYSICAL_COUNT.33
-                            ret.Add("COUNT_QTY", new FieldObjectDefinition("COUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["COUNT_QTY"] = new FieldObjectDefinition("COUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.34
                             #region PHYSICAL_COUNT.34
-                            ret.Add("COUNT_QTY", new FieldObjectDefinition("COUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["COUNT_QTY"] = new FieldObjectDefinition("COUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.35
                             #region PHYSICAL_COUNT.35
@@ -124,11 +124,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.36
                             #region PHYSICAL_COUNT.36
-                            ret.Add("COUNT_USER_ID", new FieldObjectDefinition("COUNT_USER_ID", typeof(String), 126, false, 20));
+                            ret["COUNT_USER_ID"] = new FieldObjectDefinition("COUNT_USER_ID", typeof(String), 126, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.37
                             #region PHYSICAL_COUNT.37
-                            ret.Add("COUNT_USER_ID", new FieldObjectDefinition("COUNT_USER_ID", typeof(String), 119, false, 20));
+                            ret["COUNT_USER_ID"] = new FieldObjectDefinition("COUNT_USER_ID", typeof(String), 119, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.38
                             #region PHYSICAL_COUNT.38
@@ -136,11 +136,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.39
                             #region PHYSICAL_COUNT.39
-                            ret.Add("RECOUNT_QTY", new FieldObjectDefinition("RECOUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["RECOUNT_QTY"] = new FieldObjectDefinition("RECOUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.40
                             #region PHYSICAL_COUNT.40
-                            ret.Add("RECOUNT_QTY", new FieldObjectDefinition("RECOUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["RECOUNT_QTY"] = new FieldObjectDefinition("RECOUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.41
                             #region PHYSICAL_COUNT.41
@@ -148,11 +148,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.42
                             #region PHYSICAL_COUNT.42
-                            ret.Add("RECOUNT_USER_ID", new FieldObjectDefinition("RECOUNT_USER_ID", typeof(String), 126, false, 20));
+                            ret["RECOUNT_USER_ID"] = new FieldObjectDefinition("RECOUNT_USER_ID", typeof(String), 126, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.43
                             #region PHYSICAL_COUNT.43
-                            ret.Add("RECOUNT_USER_ID", new FieldObjectDefinition("RECOUNT_USER_ID", typeof(String), 119, false, 20));
+                            ret["RECOUNT_USER_ID"] = new FieldObjectDefinition("RECOUNT_USER_ID", typeof(String), 119, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.48
                             #region PHYSICAL_COUNT.48
@@ -160,11 +160,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.49
                             #region PHYSICAL_COUNT.49
-                            ret.Add("COUNT_DATE", new FieldObjectDefinition("COUNT_DATE", typeof(DateTime), 106, false, 7));
+                            ret["COUNT_DATE"] = new FieldObjectDefinition("COUNT_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             //PHYSICAL_COUNT.50
                             #region PHYSICAL_COUNT.50
-                            ret.Add("COUNT_DATE", new FieldObjectDefinition("COUNT_DATE", typeof(DateTime), 106, false, 7));
+                            ret["COUNT_DATE"] = new FieldObjectDefinition("COUNT_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             //PHYSICAL_COUNT.51
                             #region PHYSICAL_COUNT.51
@@ -172,11 +172,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.54
                             #region PHYSICAL_COUNT.54
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1);
                         #endregion
                             //PHYSICAL_COUNT.57
                             #region PHYSICAL_COUNT.57
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(String), 117, false, 1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(String), 117, false, 1);
                         #endregion
                             //PHYSICAL_COUNT.59
                             #region PHYSICAL_COUNT.59
@@ -184,11 +184,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.60
                             #region PHYSICAL_COUNT.60
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30);
                         #endregion
                             //PHYSICAL_COUNT.61
                             #region PHYSICAL_COUNT.61
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30);
                         #endregion
                             //PHYSICAL_COUNT.64
                             #region PHYSICAL_COUNT.64
@@ -196,11 +196,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.65
                             #region PHYSICAL_COUNT.65
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, false, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, false, 15);
                         #endregion
                             //PHYSICAL_COUNT.66
                             #region PHYSICAL_COUNT.66
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 119, false, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 119, false, 15);
                         #endregion
                             //PHYSICAL_COUNT.68
                             #region PHYSICAL_COUNT.68
@@ -208,11 +208,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.69
                             #region PHYSICAL_COUNT.69
-                            ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(String), 126, false, 30));
+                            ret["WBS_CODE"] = new FieldObjectDefinition("WBS_CODE", typeof(String), 126, false, 30);
                         #endregion
                             //PHYSICAL_COUNT.70
                             #region PHYSICAL_COUNT.70
-                            ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(String), 126, false, 30));
+                            ret["WBS_CODE"] = new FieldObjectDefinition("WBS_CODE", typeof(String), 126, false, 30);
                         #endregion
                             //PHYSICAL_COUNT.72
                             #region PHYSICAL_COUNT.72
@@ -220,11 +220,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.73
                             #region PHYSICAL_COUNT.73
-                            ret.Add("PROJ_REF_SEQ_NO", new FieldObjectDefinition("PROJ_REF_SEQ_NO", typeof(decimal), 107, false, 22));
+                            ret["PROJ_REF_SEQ_NO"] = new FieldObjectDefinition("PROJ_REF_SEQ_NO", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.74
                             #region PHYSICAL_COUNT.74
-                            ret.Add("PROJ_REF_SEQ_NO", new FieldObjectDefinition("PROJ_REF_SEQ_NO", typeof(decimal), 107, false, 22));
+                            ret["PROJ_REF_SEQ_NO"] = new FieldObjectDefinition("PROJ_REF_SEQ_NO", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.76
                             #region PHYSICAL_COUNT.76
@@ -232,11 +232,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.77
                             #region PHYSICAL_COUNT.77
-                            ret.Add("PROJ_REF_SUB_ID", new FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(String), 126, false, 3));
+                            ret["PROJ_REF_SUB_ID"] = new FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(String), 126, false, 3);
                         #endregion
                             //PHYSICAL_COUNT.78
                             #region PHYSICAL_COUNT.78
-                            ret.Add("PROJ_REF_SUB_ID", new FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(String), 126, false, 3));
+                            ret["PROJ_REF_SUB_ID"] = new FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(String), 126, false, 3);
                         #endregion
                             //PHYSICAL_COUNT.98
                             #region PHYSICAL_COUNT.98
@@ -244,11 +244,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.100
                             #region PHYSICAL_COUNT.100
-                            ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(String), 126, false, 15));
+                            ret["DEPARTMENT_ID"] = new FieldObjectDefinition("DEPARTMENT_ID", typeof(String), 126, false, 15);
                         #endregion
                             //PHYSICAL_COUNT.102
                             #region PHYSICAL_COUNT.102
-                            ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(String), 119, false, 15));
+                            ret["DEPARTMENT_ID"] = new FieldObjectDefinition("DEPARTMENT_ID", typeof(String), 119, false, 15);
                         #endregion
                             //PHYSICAL_COUNT.112
                             #region PHYSICAL_COUNT.112
@@ -256,11 +256,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.113
                             #region PHYSICAL_COUNT.113
-                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7));
+                            ret["STATUS_EFF_DATE"] = new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             //PHYSICAL_COUNT.114
                             #region PHYSICAL_COUNT.114
-                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7));
+                            ret["STATUS_EFF_DATE"] = new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             //PHYSICAL_COUNT.132
                             #region PHYSICAL_COUNT.132
@@ -268,11 +268,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.133
                             #region PHYSICAL_COUNT.133
-                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22));
+                            ret["ADJUST_QTY"] = new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.134
                             #region PHYSICAL_COUNT.134
-                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22));
+                            ret["ADJUST_QTY"] = new FieldObjectDefinition("ADJUST_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.140
                             #region PHYSICAL_COUNT.140
@@ -280,7 +280,7 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.141
                             #region PHYSICAL_COUNT.141
-                            ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(String), 126, false, 15));
+                            ret["USER_DIMENSION_1"] = new FieldObjectDefinition("USER_DIMENSION_1", typeof(String), 126, false, 15);
                         #endregion
                             //PHYSICAL_COUNT.147
                             #region PHYSICAL_COUNT.147
@@ -288,7 +288,7 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.148
                             #region PHYSICAL_COUNT.148
-                            ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(String), 119, false, 15));
+                            ret["USER_DIMENSION_2"] = new FieldObjectDefinition("USER_DIMENSION_2", typeof(String), 119, false, 15);
                         #endregion
                             //PHYSICAL_COUNT.152
                             #region PHYSICAL_COUNT.152
@@ -296,7 +296,7 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.153
                             #region PHYSICAL_COUNT.153
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, false, 15));
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(String), 126, false, 15);
                         #endregion
                             // Set only after the final Add, so the unlocked check cannot expose a
                             // partial list.

@@ -50,11 +50,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.14
                             #region PHYSICAL_COUNT.14
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.15
                             #region PHYSICAL_COUNT.15
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.20
                             #region PHYSICAL_COUNT.20
@@ -62,11 +62,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.21
                             #region PHYSICAL_COUNT.21
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["TAG_NO"] = new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.22
                             #region PHYSICAL_COUNT.22
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["TAG_NO"] = new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PART.46
                             #region PART.46
@@ -74,11 +74,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PART.47
                             #region PART.47
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 126, true, 30);
                         #endregion
                             //PART.48
                             #region PART.48
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(String), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(String), 119, true, 30);
                         #endregion
                             //PHYSICAL_COUNT.24
                             #region PHYSICAL_COUNT.24
@@ -86,11 +86,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.25
                             #region PHYSICAL_COUNT.25
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.26
                             #region PHYSICAL_COUNT.26
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.262
                             #region PHYSICAL_COUNT.262
@@ -98,11 +98,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.263
                             #region PHYSICAL_COUNT.263
-                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 107, true, 22));
+                            ret["LENGTH"] = new FieldObjectDefinition("LENGTH", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.264
                             #region PHYSICAL_COUNT.264
-                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 107, true, 22));
+                            ret["LENGTH"] = new FieldObjectDefinition("LENGTH", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.265
                             #region PHYSICAL_COUNT.265
@@ -110,11 +110,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.266
                             #region PHYSICAL_COUNT.266
-                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), 107, true, 22));
+                            ret["WIDTH"] = new FieldObjectDefinition("WIDTH", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.267
                             #region PHYSICAL_COUNT.267
-                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH", typeof(decimal), 107, true, 22));
+                            ret["WIDTH"] = new FieldObjectDefinition("WIDTH", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.268
                             #region PHYSICAL_COUNT.268
@@ -122,11 +122,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.269
                             #region PHYSICAL_COUNT.269
-                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), 107, true, 22));
+                            ret["HEIGHT"] = new FieldObjectDefinition("HEIGHT", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.270
                             #region PHYSICAL_COUNT.270
-                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT", typeof(decimal), 107, true, 22));
+                            ret["HEIGHT"] = new FieldObjectDefinition("HEIGHT", typeof(decimal), 107, true, 22);
                         #endregion
                             //WAREHOUSE.30
                             #region WAREHOUSE.30
@@ -134,11 +134,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //WAREHOUSE.31
                             #region WAREHOUSE.31
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15);
                         #endregion
                             //WAREHOUSE.32
                             #region WAREHOUSE.32
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(String), 126, true, 15);
                         #endregion
                             //LOCATION.06
                             #region LOCATION.06
@@ -146,11 +146,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //LOCATION.11
                             #region LOCATION.11
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 126, true, 15);
                         #endregion
                             //LOCATION.24
                             #region LOCATION.24
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(String), 119, true, 15));
+                            ret["LOCATION_ID"] = new FieldObjectDefinition("LOCATION_ID", typeof(String), 119, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.271
                             #region PHYSICAL_COUNT.271
@@ -158,11 +158,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.272
                             #region PHYSICAL_COUNT.272
-                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(String), 126, true, 15));
+                            ret["DIMENSIONS_UM"] = new FieldObjectDefinition("DIMENSIONS_UM", typeof(String), 126, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.273
                             #region PHYSICAL_COUNT.273
-                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(String), 126, true, 15));
+                            ret["DIMENSIONS_UM"] = new FieldObjectDefinition("DIMENSIONS_UM", typeof(String), 126, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.274
                             #region PHYSICAL_COUNT.274
@@ -170,11 +170,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.275
                             #region PHYSICAL_COUNT.275
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(String), 104, false, 1);
                         #endregion
                             //PHYSICAL_COUNT.276
                             #region PHYSICAL_COUNT.276
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(String), 117, false, 1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(String), 117, false, 1);
                         #endregion
                             //PHYSICAL_COUNT.279
                             #region PHYSICAL_COUNT.279
@@ -182,11 +182,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.280
                             #region PHYSICAL_COUNT.280
-                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["SUB_TAG_NO"] = new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.281
                             #region PHYSICAL_COUNT.281
-                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["SUB_TAG_NO"] = new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             // Set last, after every column has been added.
                             retInit = true;

@@ -50,11 +50,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.14
                             #region PHYSICAL_COUNT.14
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 126, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.15
                             #region PHYSICAL_COUNT.15
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15));
+                            ret["PHYS_COUNT_ID"] = new FieldObjectDefinition("PHYS_COUNT_ID", typeof(String), 119, true, 15);
                         #endregion
                             //PHYSICAL_COUNT.20
                             #region PHYSICAL_COUNT.20
@@ -62,11 +62,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.21
                             #region PHYSICAL_COUNT.21
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["TAG_NO"] = new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.22
                             #region PHYSICAL_COUNT.22
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["TAG_NO"] = new FieldObjectDefinition("TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.284
                             #region PHYSICAL_COUNT.284
@@ -74,11 +74,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.285
                             #region PHYSICAL_COUNT.285
-                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["SUB_TAG_NO"] = new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.286
                             #region PHYSICAL_COUNT.286
-                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22));
+                            ret["SUB_TAG_NO"] = new FieldObjectDefinition("SUB_TAG_NO", typeof(decimal), 107, true, 22);
                         #endregion
                             //PHYSICAL_COUNT.59
                             #region PHYSICAL_COUNT.59
@@ -86,11 +86,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.60
                             #region PHYSICAL_COUNT.60
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30);
                         #endregion
                             //PHYSICAL_COUNT.61
                             #region PHYSICAL_COUNT.61
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(String), 126, false, 30);
                         #endregion
                             //PHYSICAL_COUNT.287
                             #region PHYSICAL_COUNT.287
@@ -98,11 +98,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.288
                             #region PHYSICAL_COUNT.288
-                            ret.Add("SUB_TAG_TOTAL_NO", new FieldObjectDefinition("SUB_TAG_TOTAL_NO", typeof(decimal), 107, false, 22));
+                            ret["SUB_TAG_TOTAL_NO"] = new FieldObjectDefinition("SUB_TAG_TOTAL_NO", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.289
                             #region PHYSICAL_COUNT.289
-                            ret.Add("SUB_TAG_TOTAL_NO", new FieldObjectDefinition("SUB_TAG_TOTAL_NO", typeof(decimal), 107, false, 22));
+                            ret["SUB_TAG_TOTAL_NO"] = new FieldObjectDefinition("SUB_TAG_TOTAL_NO", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.290
                             #region PHYSICAL_COUNT.290
@@ -110,11 +110,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.291
                             #region PHYSICAL_COUNT.291
-                            ret.Add("SUB_COUNT_QTY", new FieldObjectDefinition("SUB_COUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["SUB_COUNT_QTY"] = new FieldObjectDefinition("SUB_COUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.292
                             #region PHYSICAL_COUNT.292
-                            ret.Add("SUB_COUNT_QTY", new FieldObjectDefinition("SUB_COUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["SUB_COUNT_QTY"] = new FieldObjectDefinition("SUB_COUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.293
                             #region PHYSICAL_COUNT.293
@@ -122,11 +122,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.294
                             #region PHYSICAL_COUNT.294
-                            ret.Add("SUB_COUNT_USER", new FieldObjectDefinition("SUB_COUNT_USER", typeof(String), 126, false, 20));
+                            ret["SUB_COUNT_USER"] = new FieldObjectDefinition("SUB_COUNT_USER", typeof(String), 126, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.295
                             #region PHYSICAL_COUNT.295
-                            ret.Add("SUB_COUNT_USER", new FieldObjectDefinition("SUB_COUNT_USER", typeof(String), 119, false, 20));
+                            ret["SUB_COUNT_USER"] = new FieldObjectDefinition("SUB_COUNT_USER", typeof(String), 119, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.296
                             #region PHYSICAL_COUNT.296
@@ -134,11 +134,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.297
                             #region PHYSICAL_COUNT.297
-                            ret.Add("SUB_RECOUNT_QTY", new FieldObjectDefinition("SUB_RECOUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["SUB_RECOUNT_QTY"] = new FieldObjectDefinition("SUB_RECOUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.298
                             #region PHYSICAL_COUNT.298
-                            ret.Add("SUB_RECOUNT_QTY", new FieldObjectDefinition("SUB_RECOUNT_QTY", typeof(decimal), 107, false, 22));
+                            ret["SUB_RECOUNT_QTY"] = new FieldObjectDefinition("SUB_RECOUNT_QTY", typeof(decimal), 107, false, 22);
                         #endregion
                             //PHYSICAL_COUNT.299
                             #region PHYSICAL_COUNT.299
@@ -146,11 +146,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.300
                             #region PHYSICAL_COUNT.300
-                            ret.Add("SUB_RECOUNT_USER", new FieldObjectDefinition("SUB_RECOUNT_USER", typeof(String), 126, false, 20));
+                            ret["SUB_RECOUNT_USER"] = new FieldObjectDefinition("SUB_RECOUNT_USER", typeof(String), 126, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.301
                             #region PHYSICAL_COUNT.301
-                            ret.Add("SUB_RECOUNT_USER", new FieldObjectDefinition("SUB_RECOUNT_USER", typeof(String), 119, false, 20));
+                            ret["SUB_RECOUNT_USER"] = new FieldObjectDefinition("SUB_RECOUNT_USER", typeof(String), 119, false, 20);
                         #endregion
                             //PHYSICAL_COUNT.302
                             #region PHYSICAL_COUNT.302
@@ -158,11 +158,11 @@ namespace BelnoLin.Schema.Oracle1100
                         #endregion
                             //PHYSICAL_COUNT.303
                             #region PHYSICAL_COUNT.303
-                            ret.Add("SUB_COUNT_DATE", new FieldObjectDefinition("SUB_COUNT_DATE", typeof(DateTime), 106, false, 7));
+                            ret["SUB_COUNT_DATE"] = new FieldObjectDefinition("SUB_COUNT_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             //PHYSICAL_COUNT.304
                             #region PHYSICAL_COUNT.304
-                            ret.Add("SUB_COUNT_DATE", new FieldObjectDefinition("SUB_COUNT_DATE", typeof(DateTime), 106, false, 7));
+                            ret["SUB_COUNT_DATE"] = new FieldObjectDefinition("SUB_COUNT_DATE", typeof(DateTime), 106, false, 7);
                         #endregion
                             // Set only after the final Add, so the unlocked check never sees a
                             // partial list.

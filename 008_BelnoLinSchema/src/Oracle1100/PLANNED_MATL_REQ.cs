@@ -46,28 +46,28 @@ namespace BelnoLin.Schema.Oracle1100
                             // WAREHOUSE_ID. WAREHOUSE_ID comes later than the others in the Add
                             // calls, but is still flagged as key.
                             ret.Add("PARENT_PART_ID", new FieldObjectDefinition("PARENT_PART_ID", typeof(System.String), 119, true, 30)); // charesc - True - True
-                            ret.Add("PARENT_PART_ID", new FieldObjectDefinition("PARENT_PART_ID", typeof(System.String), 126, true, 30)); // char - True - True
-                            ret.Add("PARENT_PART_ID", new FieldObjectDefinition("PARENT_PART_ID", typeof(System.String), 126, true, 30)); // char - True - True
+                            ret["PARENT_PART_ID"] = new FieldObjectDefinition("PARENT_PART_ID", typeof(System.String), 126, true, 30); // char - True - True
+                            ret["PARENT_PART_ID"] = new FieldObjectDefinition("PARENT_PART_ID", typeof(System.String), 126, true, 30); // char - True - True
                             ret.Add("PARENT_SEQ_NO", new FieldObjectDefinition("PARENT_SEQ_NO", typeof(System.Decimal), 107, true, 22)); // number - True - False
-                            ret.Add("PARENT_SEQ_NO", new FieldObjectDefinition("PARENT_SEQ_NO", typeof(System.Decimal), 107, true, 22)); // number - True - False
-                            ret.Add("PARENT_SEQ_NO", new FieldObjectDefinition("PARENT_SEQ_NO", typeof(System.Decimal), 107, true, 22)); // number - True - False
+                            ret["PARENT_SEQ_NO"] = new FieldObjectDefinition("PARENT_SEQ_NO", typeof(System.Decimal), 107, true, 22); // number - True - False
+                            ret["PARENT_SEQ_NO"] = new FieldObjectDefinition("PARENT_SEQ_NO", typeof(System.Decimal), 107, true, 22); // number - True - False
                             ret.Add("REQ_NO", new FieldObjectDefinition("REQ_NO", typeof(System.Decimal), 107, true, 22)); // number - True - False
-                            ret.Add("REQ_NO", new FieldObjectDefinition("REQ_NO", typeof(System.Decimal), 107, true, 22)); // number - True - False
-                            ret.Add("REQ_NO", new FieldObjectDefinition("REQ_NO", typeof(System.Decimal), 107, true, 22)); // number - True - False
+                            ret["REQ_NO"] = new FieldObjectDefinition("REQ_NO", typeof(System.Decimal), 107, true, 22); // number - True - False
+                            ret["REQ_NO"] = new FieldObjectDefinition("REQ_NO", typeof(System.Decimal), 107, true, 22); // number - True - False
                             ret.Add("REQUIRED_PART_ID", new FieldObjectDefinition("REQUIRED_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
-                            ret.Add("REQUIRED_PART_ID", new FieldObjectDefinition("REQUIRED_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
-                            ret.Add("REQUIRED_PART_ID", new FieldObjectDefinition("REQUIRED_PART_ID", typeof(System.String), 119, false, 30)); // charesc - False - True
+                            ret["REQUIRED_PART_ID"] = new FieldObjectDefinition("REQUIRED_PART_ID", typeof(System.String), 126, false, 30); // char - False - True
+                            ret["REQUIRED_PART_ID"] = new FieldObjectDefinition("REQUIRED_PART_ID", typeof(System.String), 119, false, 30); // charesc - False - True
                             ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, false, 7)); // date - False - False
-                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, false, 7)); // date - False - False
-                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, false, 7)); // date - False - False
+                            ret["REQUIRED_DATE"] = new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, false, 7); // date - False - False
+                            ret["REQUIRED_DATE"] = new FieldObjectDefinition("REQUIRED_DATE", typeof(System.DateTime), 106, false, 7); // date - False - False
                             ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22)); // number - False - False
-                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22)); // number - False - False
-                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22)); // number - False - False
+                            ret["REQUIRED_QTY"] = new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22); // number - False - False
+                            ret["REQUIRED_QTY"] = new FieldObjectDefinition("REQUIRED_QTY", typeof(System.Decimal), 107, false, 22); // number - False - False
                             ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 119, true, 15)); // charesc - True - True
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15)); // char - True - True
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15)); // char - True - True
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15); // char - True - True
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), 126, true, 15); // char - True - True
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, false, 15)); // char - False - True
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15)); // charesc - False - True
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15); // charesc - False - True
                             // Set after all the entries are added, so unlocked readers only see a
                             // complete list.
                             retInit = true;

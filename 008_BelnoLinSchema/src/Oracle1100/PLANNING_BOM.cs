@@ -45,19 +45,19 @@ namespace BelnoLin.Schema.Oracle1100
                             // No column in this layout has the key flag set. Code that relies on
                             // key columns to find a row gets none from this schema.
                             ret.Add("PARENT_PLN_PART_ID", new FieldObjectDefinition("PARENT_PLN_PART_ID", typeof(System.String), 119, false, 30)); // charesc - False - True
-                            ret.Add("PARENT_PLN_PART_ID", new FieldObjectDefinition("PARENT_PLN_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
-                            ret.Add("PARENT_PLN_PART_ID", new FieldObjectDefinition("PARENT_PLN_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
+                            ret["PARENT_PLN_PART_ID"] = new FieldObjectDefinition("PARENT_PLN_PART_ID", typeof(System.String), 126, false, 30); // char - False - True
+                            ret["PARENT_PLN_PART_ID"] = new FieldObjectDefinition("PARENT_PLN_PART_ID", typeof(System.String), 126, false, 30); // char - False - True
                             ret.Add("SUBORD_PLN_PART_ID", new FieldObjectDefinition("SUBORD_PLN_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
-                            ret.Add("SUBORD_PLN_PART_ID", new FieldObjectDefinition("SUBORD_PLN_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
-                            ret.Add("SUBORD_PLN_PART_ID", new FieldObjectDefinition("SUBORD_PLN_PART_ID", typeof(System.String), 119, false, 30)); // charesc - False - True
+                            ret["SUBORD_PLN_PART_ID"] = new FieldObjectDefinition("SUBORD_PLN_PART_ID", typeof(System.String), 126, false, 30); // char - False - True
+                            ret["SUBORD_PLN_PART_ID"] = new FieldObjectDefinition("SUBORD_PLN_PART_ID", typeof(System.String), 119, false, 30); // charesc - False - True
                             ret.Add("SUBORD_PART_ID", new FieldObjectDefinition("SUBORD_PART_ID", typeof(System.String), 119, false, 30)); // charesc - False - True
-                            ret.Add("SUBORD_PART_ID", new FieldObjectDefinition("SUBORD_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
-                            ret.Add("SUBORD_PART_ID", new FieldObjectDefinition("SUBORD_PART_ID", typeof(System.String), 126, false, 30)); // char - False - True
+                            ret["SUBORD_PART_ID"] = new FieldObjectDefinition("SUBORD_PART_ID", typeof(System.String), 126, false, 30); // char - False - True
+                            ret["SUBORD_PART_ID"] = new FieldObjectDefinition("SUBORD_PART_ID", typeof(System.String), 126, false, 30); // char - False - True
                             ret.Add("PERCENT_PER", new FieldObjectDefinition("PERCENT_PER", typeof(System.Decimal), 107, false, 22)); // number - False - False
-                            ret.Add("PERCENT_PER", new FieldObjectDefinition("PERCENT_PER", typeof(System.Decimal), 107, false, 22)); // number - False - False
-                            ret.Add("PERCENT_PER", new FieldObjectDefinition("PERCENT_PER", typeof(System.Decimal), 107, false, 22)); // number - False - False
+                            ret["PERCENT_PER"] = new FieldObjectDefinition("PERCENT_PER", typeof(System.Decimal), 107, false, 22); // number - False - False
+                            ret["PERCENT_PER"] = new FieldObjectDefinition("PERCENT_PER", typeof(System.Decimal), 107, false, 22); // number - False - False
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15)); // charesc - False - True
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, false, 15)); // char - False - True
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, false, 15); // char - False - True
                             // Set after every entry has been added.
                             retInit = true;
                         }

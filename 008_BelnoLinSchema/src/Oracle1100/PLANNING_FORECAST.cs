@@ -42,25 +42,25 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("FORECAST_ID", new FieldObjectDefinition("FORECAST_ID", typeof(string), 119, true, 15));
-                            ret.Add("FORECAST_ID", new FieldObjectDefinition("FORECAST_ID", typeof(string), 126, true, 15));
-                            ret.Add("FORECAST_ID", new FieldObjectDefinition("FORECAST_ID", typeof(string), 126, true, 15));
+                            ret["FORECAST_ID"] = new FieldObjectDefinition("FORECAST_ID", typeof(string), 126, true, 15);
+                            ret["FORECAST_ID"] = new FieldObjectDefinition("FORECAST_ID", typeof(string), 126, true, 15);
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
                             ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE", typeof(DateTime), 106, true, 7));
+                            ret["REQUIRED_DATE"] = new FieldObjectDefinition("REQUIRED_DATE", typeof(DateTime), 106, true, 7);
+                            ret["REQUIRED_DATE"] = new FieldObjectDefinition("REQUIRED_DATE", typeof(DateTime), 106, true, 7);
                             ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY", typeof(decimal), 107, false, 22));
+                            ret["REQUIRED_QTY"] = new FieldObjectDefinition("REQUIRED_QTY", typeof(decimal), 107, false, 22);
+                            ret["REQUIRED_QTY"] = new FieldObjectDefinition("REQUIRED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(string), 117, false, 1));
-                            ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(string), 104, false, 1));
-                            ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(string), 104, false, 1));
+                            ret["ACTIVE"] = new FieldObjectDefinition("ACTIVE", typeof(string), 104, false, 1);
+                            ret["ACTIVE"] = new FieldObjectDefinition("ACTIVE", typeof(string), 104, false, 1);
                             ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 119, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15);
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 119, true, 15);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15));                      
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15);                      
                             // Set only after all the adds, so the unlocked check above cannot pass
                             // early.
                             retInit = true;

@@ -33,19 +33,19 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("PLANNING_PART_ID", new FieldObjectDefinition("PLANNING_PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PLANNING_PART_ID", new FieldObjectDefinition("PLANNING_PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PLANNING_PART_ID", new FieldObjectDefinition("PLANNING_PART_ID", typeof(string), 119, true, 30));
+                            ret["PLANNING_PART_ID"] = new FieldObjectDefinition("PLANNING_PART_ID", typeof(string), 126, true, 30);
+                            ret["PLANNING_PART_ID"] = new FieldObjectDefinition("PLANNING_PART_ID", typeof(string), 119, true, 30);
                             ret.Add("WANT_DATE", new FieldObjectDefinition("WANT_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("WANT_DATE", new FieldObjectDefinition("WANT_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("WANT_DATE", new FieldObjectDefinition("WANT_DATE", typeof(DateTime), 106, true, 7));
+                            ret["WANT_DATE"] = new FieldObjectDefinition("WANT_DATE", typeof(DateTime), 106, true, 7);
+                            ret["WANT_DATE"] = new FieldObjectDefinition("WANT_DATE", typeof(DateTime), 106, true, 7);
                             ret.Add("ORDER_QTY", new FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ORDER_QTY", new FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ORDER_QTY", new FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22));
+                            ret["ORDER_QTY"] = new FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22);
+                            ret["ORDER_QTY"] = new FieldObjectDefinition("ORDER_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 119, true, 15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15);
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 126, true, 15);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15));                     
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15);                     
                             // Set only after every column is added, so a reader never sees a
                             // partial list.
                             retInit = true;

@@ -29,13 +29,13 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, true, 15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, true, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 126, true, 15);
                             // Set only after the adds, so the unlocked check never passes on a
                             // partly filled list.
                             retInit = true;

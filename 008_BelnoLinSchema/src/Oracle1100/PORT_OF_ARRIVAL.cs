@@ -29,11 +29,11 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 25));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 25));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 25));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 25);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 119, true, 25);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));                         
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);                         
                             // Set last, so a reader that sees true also sees every column.
                             retInit = true;
                         }

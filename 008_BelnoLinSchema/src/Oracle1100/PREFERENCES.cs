@@ -33,20 +33,20 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 30));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 30));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 30));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 30);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 30);
                             ret.Add("SECTION", new FieldObjectDefinition("SECTION", typeof(string), 119, true, 100));
-                            ret.Add("SECTION", new FieldObjectDefinition("SECTION", typeof(string), 126, true, 100));
-                            ret.Add("SECTION", new FieldObjectDefinition("SECTION", typeof(string), 126, true, 100));
+                            ret["SECTION"] = new FieldObjectDefinition("SECTION", typeof(string), 126, true, 100);
+                            ret["SECTION"] = new FieldObjectDefinition("SECTION", typeof(string), 126, true, 100);
                             ret.Add("ENTRY", new FieldObjectDefinition("ENTRY", typeof(string), 126, true, 100));
-                            ret.Add("ENTRY", new FieldObjectDefinition("ENTRY", typeof(string), 126, true, 100));
-                            ret.Add("ENTRY", new FieldObjectDefinition("ENTRY", typeof(string), 119, true, 100));
+                            ret["ENTRY"] = new FieldObjectDefinition("ENTRY", typeof(string), 126, true, 100);
+                            ret["ENTRY"] = new FieldObjectDefinition("ENTRY", typeof(string), 119, true, 100);
                             ret.Add("VALUE", new FieldObjectDefinition("VALUE", typeof(string), 119, false, 100));
-                            ret.Add("VALUE", new FieldObjectDefinition("VALUE", typeof(string), 126, false, 100));
-                            ret.Add("VALUE", new FieldObjectDefinition("VALUE", typeof(string), 126, false, 100));
+                            ret["VALUE"] = new FieldObjectDefinition("VALUE", typeof(string), 126, false, 100);
+                            ret["VALUE"] = new FieldObjectDefinition("VALUE", typeof(string), 126, false, 100);
                             ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE", typeof(DateTime), 106, false, 7));                       
+                            ret["MODIFY_DATE"] = new FieldObjectDefinition("MODIFY_DATE", typeof(DateTime), 106, false, 7);
+                            ret["MODIFY_DATE"] = new FieldObjectDefinition("MODIFY_DATE", typeof(DateTime), 106, false, 7);                       
                             // Set only after all columns are in, so the unlocked check cannot let
                             // a reader see a partial list.
                             retInit = true;

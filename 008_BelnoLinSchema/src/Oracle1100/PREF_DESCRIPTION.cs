@@ -32,17 +32,17 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("SECTION", new FieldObjectDefinition("SECTION", typeof(string), 126, true, 100));
-                            ret.Add("SECTION", new FieldObjectDefinition("SECTION", typeof(string), 126, true, 100));
-                            ret.Add("SECTION", new FieldObjectDefinition("SECTION", typeof(string), 119, true, 100));
+                            ret["SECTION"] = new FieldObjectDefinition("SECTION", typeof(string), 126, true, 100);
+                            ret["SECTION"] = new FieldObjectDefinition("SECTION", typeof(string), 119, true, 100);
                             ret.Add("ENTRY", new FieldObjectDefinition("ENTRY", typeof(string), 119, true, 100));
-                            ret.Add("ENTRY", new FieldObjectDefinition("ENTRY", typeof(string), 126, true, 100));
-                            ret.Add("ENTRY", new FieldObjectDefinition("ENTRY", typeof(string), 126, true, 100));
+                            ret["ENTRY"] = new FieldObjectDefinition("ENTRY", typeof(string), 126, true, 100);
+                            ret["ENTRY"] = new FieldObjectDefinition("ENTRY", typeof(string), 126, true, 100);
                             ret.Add("VALUE", new FieldObjectDefinition("VALUE", typeof(string), 126, false, 100));
-                            ret.Add("VALUE", new FieldObjectDefinition("VALUE", typeof(string), 126, false, 100));
-                            ret.Add("VALUE", new FieldObjectDefinition("VALUE", typeof(string), 119, false, 100));
+                            ret["VALUE"] = new FieldObjectDefinition("VALUE", typeof(string), 126, false, 100);
+                            ret["VALUE"] = new FieldObjectDefinition("VALUE", typeof(string), 119, false, 100);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 250));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 250));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 250));                        
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 250);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 250);                        
                             // Set only after all columns are in, so no reader sees a partial
                             // schema.
                             retInit = true;

@@ -29,11 +29,11 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));                      
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);                      
                             // Set last, so a true value means the list is complete.
                             retInit = true;
                         }

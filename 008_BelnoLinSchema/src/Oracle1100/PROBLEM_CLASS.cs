@@ -32,14 +32,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));                     
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);                     
                             // Set last, so a true value means every column is present.
                             retInit = true;
                         }

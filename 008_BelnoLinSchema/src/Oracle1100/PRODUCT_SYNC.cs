@@ -61,23 +61,23 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             PRODUCT_SYNC.ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));
-                            PRODUCT_SYNC.ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));
-                            PRODUCT_SYNC.ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22));
+                            PRODUCT_SYNC.ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22);
+                            PRODUCT_SYNC.ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), 107, true, 22);
                             PRODUCT_SYNC.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1));
-                            PRODUCT_SYNC.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-                            PRODUCT_SYNC.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
+                            PRODUCT_SYNC.ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
+                            PRODUCT_SYNC.ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
                             PRODUCT_SYNC.ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            PRODUCT_SYNC.ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            PRODUCT_SYNC.ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            PRODUCT_SYNC.ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            PRODUCT_SYNC.ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             PRODUCT_SYNC.ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE", typeof(string), 119, false, 15));
-                            PRODUCT_SYNC.ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE", typeof(string), 126, false, 15));
-                            PRODUCT_SYNC.ret.Add("PRODUCT_CODE", new FieldObjectDefinition("PRODUCT_CODE", typeof(string), 126, false, 15));
+                            PRODUCT_SYNC.ret["PRODUCT_CODE"] = new FieldObjectDefinition("PRODUCT_CODE", typeof(string), 126, false, 15);
+                            PRODUCT_SYNC.ret["PRODUCT_CODE"] = new FieldObjectDefinition("PRODUCT_CODE", typeof(string), 126, false, 15);
                             PRODUCT_SYNC.ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));
-                            PRODUCT_SYNC.ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));
-                            PRODUCT_SYNC.ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 117, false, 1));
+                            PRODUCT_SYNC.ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1);
+                            PRODUCT_SYNC.ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), 117, false, 1);
                             PRODUCT_SYNC.ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
-                            PRODUCT_SYNC.ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
-                            PRODUCT_SYNC.ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22));
+                            PRODUCT_SYNC.ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22);
+                            PRODUCT_SYNC.ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
 

@@ -54,14 +54,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             PROFILES.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-                            PROFILES.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-                            PROFILES.ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
+                            PROFILES.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
+                            PROFILES.ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 15);
                             PROFILES.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
-                            PROFILES.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            PROFILES.ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
+                            PROFILES.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            PROFILES.ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
                             PROFILES.ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            PROFILES.ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            PROFILES.ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            PROFILES.ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            PROFILES.ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             retInit = true;
                         }
 

@@ -57,35 +57,35 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             PROGRAM_NAME.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20));
-                            PROGRAM_NAME.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 8));
-                            PROGRAM_NAME.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20));
+                            PROGRAM_NAME.ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 8);
+                            PROGRAM_NAME.ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20);
                             PROGRAM_NAME.ret.Add("MENU_ID", new FieldObjectDefinition("MENU_ID", typeof(string), 126, true, 40));
-                            PROGRAM_NAME.ret.Add("MENU_ID", new FieldObjectDefinition("MENU_ID", typeof(string), 126, true, 40));
-                            PROGRAM_NAME.ret.Add("MENU_ID", new FieldObjectDefinition("MENU_ID", typeof(string), 119, true, 40));
+                            PROGRAM_NAME.ret["MENU_ID"] = new FieldObjectDefinition("MENU_ID", typeof(string), 126, true, 40);
+                            PROGRAM_NAME.ret["MENU_ID"] = new FieldObjectDefinition("MENU_ID", typeof(string), 119, true, 40);
                             PROGRAM_NAME.ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22));
-                            PROGRAM_NAME.ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22));
-                            PROGRAM_NAME.ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22));
+                            PROGRAM_NAME.ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22);
+                            PROGRAM_NAME.ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22);
                             PROGRAM_NAME.ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 40));
-                            PROGRAM_NAME.ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 40));
-                            PROGRAM_NAME.ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 119, true, 40));
+                            PROGRAM_NAME.ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 40);
+                            PROGRAM_NAME.ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 119, true, 40);
                             PROGRAM_NAME.ret.Add("SUB_HEADING", new FieldObjectDefinition("SUB_HEADING", typeof(string), 117, false, 1));
-                            PROGRAM_NAME.ret.Add("SUB_HEADING", new FieldObjectDefinition("SUB_HEADING", typeof(string), 104, false, 1));
-                            PROGRAM_NAME.ret.Add("SUB_HEADING", new FieldObjectDefinition("SUB_HEADING", typeof(string), 104, false, 1));
+                            PROGRAM_NAME.ret["SUB_HEADING"] = new FieldObjectDefinition("SUB_HEADING", typeof(string), 104, false, 1);
+                            PROGRAM_NAME.ret["SUB_HEADING"] = new FieldObjectDefinition("SUB_HEADING", typeof(string), 104, false, 1);
                             PROGRAM_NAME.ret.Add("MENU_TEXT", new FieldObjectDefinition("MENU_TEXT", typeof(string), 126, false, 80));
-                            PROGRAM_NAME.ret.Add("MENU_TEXT", new FieldObjectDefinition("MENU_TEXT", typeof(string), 126, false, 80));
-                            PROGRAM_NAME.ret.Add("MENU_TEXT", new FieldObjectDefinition("MENU_TEXT", typeof(string), 119, false, 80));
+                            PROGRAM_NAME.ret["MENU_TEXT"] = new FieldObjectDefinition("MENU_TEXT", typeof(string), 126, false, 80);
+                            PROGRAM_NAME.ret["MENU_TEXT"] = new FieldObjectDefinition("MENU_TEXT", typeof(string), 119, false, 80);
                             PROGRAM_NAME.ret.Add("TOOLTIP", new FieldObjectDefinition("TOOLTIP", typeof(string), 119, false, 40));
-                            PROGRAM_NAME.ret.Add("TOOLTIP", new FieldObjectDefinition("TOOLTIP", typeof(string), 126, false, 40));
-                            PROGRAM_NAME.ret.Add("TOOLTIP", new FieldObjectDefinition("TOOLTIP", typeof(string), 126, false, 40));
+                            PROGRAM_NAME.ret["TOOLTIP"] = new FieldObjectDefinition("TOOLTIP", typeof(string), 126, false, 40);
+                            PROGRAM_NAME.ret["TOOLTIP"] = new FieldObjectDefinition("TOOLTIP", typeof(string), 126, false, 40);
                             PROGRAM_NAME.ret.Add("HIDE_ENTRY", new FieldObjectDefinition("HIDE_ENTRY", typeof(string), 104, false, 1));
-                            PROGRAM_NAME.ret.Add("HIDE_ENTRY", new FieldObjectDefinition("HIDE_ENTRY", typeof(string), 104, false, 1));
-                            PROGRAM_NAME.ret.Add("HIDE_ENTRY", new FieldObjectDefinition("HIDE_ENTRY", typeof(string), 117, false, 1));
+                            PROGRAM_NAME.ret["HIDE_ENTRY"] = new FieldObjectDefinition("HIDE_ENTRY", typeof(string), 104, false, 1);
+                            PROGRAM_NAME.ret["HIDE_ENTRY"] = new FieldObjectDefinition("HIDE_ENTRY", typeof(string), 117, false, 1);
                             PROGRAM_NAME.ret.Add("EXECUTE_COMMAND", new FieldObjectDefinition("EXECUTE_COMMAND", typeof(string), 119, false, 250));
-                            PROGRAM_NAME.ret.Add("EXECUTE_COMMAND", new FieldObjectDefinition("EXECUTE_COMMAND", typeof(string), 126, false, 250));
-                            PROGRAM_NAME.ret.Add("EXECUTE_COMMAND", new FieldObjectDefinition("EXECUTE_COMMAND", typeof(string), 126, false, 250));
+                            PROGRAM_NAME.ret["EXECUTE_COMMAND"] = new FieldObjectDefinition("EXECUTE_COMMAND", typeof(string), 126, false, 250);
+                            PROGRAM_NAME.ret["EXECUTE_COMMAND"] = new FieldObjectDefinition("EXECUTE_COMMAND", typeof(string), 126, false, 250);
                             PROGRAM_NAME.ret.Add("ICON", new FieldObjectDefinition("ICON", typeof(string), 126, false, 40));
-                            PROGRAM_NAME.ret.Add("ICON", new FieldObjectDefinition("ICON", typeof(string), 126, false, 40));
-                            PROGRAM_NAME.ret.Add("ICON", new FieldObjectDefinition("ICON", typeof(string), 119, false, 40));
+                            PROGRAM_NAME.ret["ICON"] = new FieldObjectDefinition("ICON", typeof(string), 126, false, 40);
+                            PROGRAM_NAME.ret["ICON"] = new FieldObjectDefinition("ICON", typeof(string), 119, false, 40);
                             retInit = true;
                         }
 

@@ -56,22 +56,22 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             PROJECT_BATCH_LINK.ret.Add("SOURCE_BATCH_ID", new FieldObjectDefinition("SOURCE_BATCH_ID", typeof(string), 119, true, 15));
-                            PROJECT_BATCH_LINK.ret.Add("SOURCE_BATCH_ID", new FieldObjectDefinition("SOURCE_BATCH_ID", typeof(string), 126, true, 15));
-                            PROJECT_BATCH_LINK.ret.Add("SOURCE_BATCH_ID", new FieldObjectDefinition("SOURCE_BATCH_ID", typeof(string), 126, true, 15));
+                            PROJECT_BATCH_LINK.ret["SOURCE_BATCH_ID"] = new FieldObjectDefinition("SOURCE_BATCH_ID", typeof(string), 126, true, 15);
+                            PROJECT_BATCH_LINK.ret["SOURCE_BATCH_ID"] = new FieldObjectDefinition("SOURCE_BATCH_ID", typeof(string), 126, true, 15);
                             PROJECT_BATCH_LINK.ret.Add("PROJECT_BATCH_ID", new FieldObjectDefinition("PROJECT_BATCH_ID", typeof(string), 126, false, 15));
-                            PROJECT_BATCH_LINK.ret.Add("PROJECT_BATCH_ID", new FieldObjectDefinition("PROJECT_BATCH_ID", typeof(string), 126, false, 15));
-                            PROJECT_BATCH_LINK.ret.Add("PROJECT_BATCH_ID", new FieldObjectDefinition("PROJECT_BATCH_ID", typeof(string), 119, false, 15));
+                            PROJECT_BATCH_LINK.ret["PROJECT_BATCH_ID"] = new FieldObjectDefinition("PROJECT_BATCH_ID", typeof(string), 126, false, 15);
+                            PROJECT_BATCH_LINK.ret["PROJECT_BATCH_ID"] = new FieldObjectDefinition("PROJECT_BATCH_ID", typeof(string), 119, false, 15);
                             PROJECT_BATCH_LINK.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20));
-                            PROJECT_BATCH_LINK.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-                            PROJECT_BATCH_LINK.ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
+                            PROJECT_BATCH_LINK.ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
+                            PROJECT_BATCH_LINK.ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
                             PROJECT_BATCH_LINK.ret.Add("PROJ_BURD_BATCH_ID", new FieldObjectDefinition("PROJ_BURD_BATCH_ID", typeof(string), 126, false, 15));
-                            PROJECT_BATCH_LINK.ret.Add("PROJ_BURD_BATCH_ID", new FieldObjectDefinition("PROJ_BURD_BATCH_ID", typeof(string), 126, false, 15));
-                            PROJECT_BATCH_LINK.ret.Add("PROJ_BURD_BATCH_ID", new FieldObjectDefinition("PROJ_BURD_BATCH_ID", typeof(string), 119, false, 15));
+                            PROJECT_BATCH_LINK.ret["PROJ_BURD_BATCH_ID"] = new FieldObjectDefinition("PROJ_BURD_BATCH_ID", typeof(string), 126, false, 15);
+                            PROJECT_BATCH_LINK.ret["PROJ_BURD_BATCH_ID"] = new FieldObjectDefinition("PROJ_BURD_BATCH_ID", typeof(string), 119, false, 15);
                             PROJECT_BATCH_LINK.ret.Add("COMM_BURD_BATCH_ID", new FieldObjectDefinition("COMM_BURD_BATCH_ID", typeof(string), 119, false, 15));
-                            PROJECT_BATCH_LINK.ret.Add("COMM_BURD_BATCH_ID", new FieldObjectDefinition("COMM_BURD_BATCH_ID", typeof(string), 126, false, 15));
-                            PROJECT_BATCH_LINK.ret.Add("COMM_BURD_BATCH_ID", new FieldObjectDefinition("COMM_BURD_BATCH_ID", typeof(string), 126, false, 15));
+                            PROJECT_BATCH_LINK.ret["COMM_BURD_BATCH_ID"] = new FieldObjectDefinition("COMM_BURD_BATCH_ID", typeof(string), 126, false, 15);
+                            PROJECT_BATCH_LINK.ret["COMM_BURD_BATCH_ID"] = new FieldObjectDefinition("COMM_BURD_BATCH_ID", typeof(string), 126, false, 15);
                             PROJECT_BATCH_LINK.ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, true, 15));
-                            PROJECT_BATCH_LINK.ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, true, 15));
+                            PROJECT_BATCH_LINK.ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 119, true, 15);
                             retInit = true;
                         }
 

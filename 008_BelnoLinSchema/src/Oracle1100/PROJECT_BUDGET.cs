@@ -60,41 +60,41 @@ namespace BelnoLin.Schema.Oracle1100
                             // required flag, then size; for example, 22 for the Decimal columns
                             // and 1 for the single-character Char columns.
                             ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)OracleDbType.NChar, true, 1));
-ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)OracleDbType.Char, true, 1));
-ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)OracleDbType.Char, true, 1));
+ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)OracleDbType.Char, true, 1);
+ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (int)OracleDbType.Char, true, 1);
 ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 30));
-ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 30));
-ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 30));
+ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 30);
+ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 30);
 ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 3));
-ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3));
-ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3));
+ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3);
+ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3);
 ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3));
-ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3));
-ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 3));
+ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3);
+ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 3);
 ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 3));
-ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3));
-ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3));
+ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3);
+ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)OracleDbType.Varchar2, true, 3);
 ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
+ret["SEQUENCE_NO"] = new FieldObjectDefinition("SEQUENCE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
+ret["SEQUENCE_NO"] = new FieldObjectDefinition("SEQUENCE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
 ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
-ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
+ret["DEPARTMENT_ID"] = new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+ret["DEPARTMENT_ID"] = new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
 ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
+ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
 ret.Add("BUDGET_HOURS", new FieldObjectDefinition("BUDGET_HOURS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-ret.Add("BUDGET_HOURS", new FieldObjectDefinition("BUDGET_HOURS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-ret.Add("BUDGET_HOURS", new FieldObjectDefinition("BUDGET_HOURS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+ret["BUDGET_HOURS"] = new FieldObjectDefinition("BUDGET_HOURS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+ret["BUDGET_HOURS"] = new FieldObjectDefinition("BUDGET_HOURS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 ret.Add("BUDGET_AMOUNT", new FieldObjectDefinition("BUDGET_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-ret.Add("BUDGET_AMOUNT", new FieldObjectDefinition("BUDGET_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-ret.Add("BUDGET_AMOUNT", new FieldObjectDefinition("BUDGET_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+ret["BUDGET_AMOUNT"] = new FieldObjectDefinition("BUDGET_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+ret["BUDGET_AMOUNT"] = new FieldObjectDefinition("BUDGET_AMOUNT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 ret.Add("DISTRIBUTION_ID", new FieldObjectDefinition("DISTRIBUTION_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 15));
-ret.Add("DISTRIBUTION_ID", new FieldObjectDefinition("DISTRIBUTION_ID", typeof(string), (int)OracleDbType.Varchar2, false, 15));
-ret.Add("DISTRIBUTION_ID", new FieldObjectDefinition("DISTRIBUTION_ID", typeof(string), (int)OracleDbType.Varchar2, false, 15));
+ret["DISTRIBUTION_ID"] = new FieldObjectDefinition("DISTRIBUTION_ID", typeof(string), (int)OracleDbType.Varchar2, false, 15);
+ret["DISTRIBUTION_ID"] = new FieldObjectDefinition("DISTRIBUTION_ID", typeof(string), (int)OracleDbType.Varchar2, false, 15);
 ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(string), (int)OracleDbType.Varchar2, false, 30));
-ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(string), (int)OracleDbType.Varchar2, false, 30));
-ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(string), (int)OracleDbType.NVarchar2, false, 30));
+ret["WBS_CODE"] = new FieldObjectDefinition("WBS_CODE", typeof(string), (int)OracleDbType.Varchar2, false, 30);
+ret["WBS_CODE"] = new FieldObjectDefinition("WBS_CODE", typeof(string), (int)OracleDbType.NVarchar2, false, 30);
 
                             // Set last, inside the lock, so that a second caller never adds the
                             // columns again.

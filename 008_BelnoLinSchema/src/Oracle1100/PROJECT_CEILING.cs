@@ -60,29 +60,29 @@ namespace BelnoLin.Schema.Oracle1100
                             // required flag, then size; DESCRIPTION, for example, allows 250
                             // characters.
                             ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
-ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
+ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
 ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)OracleDbType.Char, true, 1));
-ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)OracleDbType.Char, true, 1));
-ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)OracleDbType.NChar, true, 1));
+ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)OracleDbType.Char, true, 1);
+ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)OracleDbType.NChar, true, 1);
 ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
-ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
+ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
 ret.Add("BASE_CATEGORY_ID", new FieldObjectDefinition("BASE_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("BASE_CATEGORY_ID", new FieldObjectDefinition("BASE_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("BASE_CATEGORY_ID", new FieldObjectDefinition("BASE_CATEGORY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
+ret["BASE_CATEGORY_ID"] = new FieldObjectDefinition("BASE_CATEGORY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+ret["BASE_CATEGORY_ID"] = new FieldObjectDefinition("BASE_CATEGORY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
 ret.Add("BASIS", new FieldObjectDefinition("BASIS", typeof(string), (int)OracleDbType.NChar, false, 1));
-ret.Add("BASIS", new FieldObjectDefinition("BASIS", typeof(string), (int)OracleDbType.Char, false, 1));
-ret.Add("BASIS", new FieldObjectDefinition("BASIS", typeof(string), (int)OracleDbType.Char, false, 1));
+ret["BASIS"] = new FieldObjectDefinition("BASIS", typeof(string), (int)OracleDbType.Char, false, 1);
+ret["BASIS"] = new FieldObjectDefinition("BASIS", typeof(string), (int)OracleDbType.Char, false, 1);
 ret.Add("BASIS_VALUE", new FieldObjectDefinition("BASIS_VALUE", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-ret.Add("BASIS_VALUE", new FieldObjectDefinition("BASIS_VALUE", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-ret.Add("BASIS_VALUE", new FieldObjectDefinition("BASIS_VALUE", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+ret["BASIS_VALUE"] = new FieldObjectDefinition("BASIS_VALUE", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+ret["BASIS_VALUE"] = new FieldObjectDefinition("BASIS_VALUE", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.NVarchar2, false, 250));
-ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 250));
-ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 250));
+ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 250);
+ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 250);
 ret.Add("CLIN", new FieldObjectDefinition("CLIN", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("CLIN", new FieldObjectDefinition("CLIN", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-ret.Add("CLIN", new FieldObjectDefinition("CLIN", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
+ret["CLIN"] = new FieldObjectDefinition("CLIN", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+ret["CLIN"] = new FieldObjectDefinition("CLIN", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
 
                             // Set only after all columns are in, so that a later reader neither
                             // rebuilds nor sees a partial list.

@@ -59,28 +59,28 @@ namespace BelnoLin.Schema.Oracle1100
                             // PROJECT_ID and ETC_VERSION_ID are the two entries here marked as
                             // key.
                             ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(String), 126, true, 15));
-                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(String), 126, true, 15));
-                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(String), 119, true, 15));
+                            ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(String), 126, true, 15);
+                            ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(String), 119, true, 15);
                             ret.Add("ETC_VERSION_ID", new FieldObjectDefinition("ETC_VERSION_ID", typeof(String), 119, true, 15));
-                            ret.Add("ETC_VERSION_ID", new FieldObjectDefinition("ETC_VERSION_ID", typeof(String), 126, true, 15));
-                            ret.Add("ETC_VERSION_ID", new FieldObjectDefinition("ETC_VERSION_ID", typeof(String), 126, true, 15));
+                            ret["ETC_VERSION_ID"] = new FieldObjectDefinition("ETC_VERSION_ID", typeof(String), 126, true, 15);
+                            ret["ETC_VERSION_ID"] = new FieldObjectDefinition("ETC_VERSION_ID", typeof(String), 126, true, 15);
                             ret.Add("VERSION_DATE", new FieldObjectDefinition("VERSION_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("VERSION_DATE", new FieldObjectDefinition("VERSION_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("VERSION_DATE", new FieldObjectDefinition("VERSION_DATE", typeof(DateTime), 106, false, 7));
+                            ret["VERSION_DATE"] = new FieldObjectDefinition("VERSION_DATE", typeof(DateTime), 106, false, 7);
+                            ret["VERSION_DATE"] = new FieldObjectDefinition("VERSION_DATE", typeof(DateTime), 106, false, 7);
                             ret.Add("CURRENT_FLAG", new FieldObjectDefinition("CURRENT_FLAG", typeof(String), 117, false, 1));
-                            ret.Add("CURRENT_FLAG", new FieldObjectDefinition("CURRENT_FLAG", typeof(String), 104, false, 1));
-                            ret.Add("CURRENT_FLAG", new FieldObjectDefinition("CURRENT_FLAG", typeof(String), 104, false, 1));
+                            ret["CURRENT_FLAG"] = new FieldObjectDefinition("CURRENT_FLAG", typeof(String), 104, false, 1);
+                            ret["CURRENT_FLAG"] = new FieldObjectDefinition("CURRENT_FLAG", typeof(String), 104, false, 1);
                             ret.Add("LOCKED_FLAG", new FieldObjectDefinition("LOCKED_FLAG", typeof(String), 104, false, 1));
-                            ret.Add("LOCKED_FLAG", new FieldObjectDefinition("LOCKED_FLAG", typeof(String), 104, false, 1));
-                            ret.Add("LOCKED_FLAG", new FieldObjectDefinition("LOCKED_FLAG", typeof(String), 117, false, 1));
+                            ret["LOCKED_FLAG"] = new FieldObjectDefinition("LOCKED_FLAG", typeof(String), 104, false, 1);
+                            ret["LOCKED_FLAG"] = new FieldObjectDefinition("LOCKED_FLAG", typeof(String), 117, false, 1);
                             // The accounting year and period are stored as the generic decimal
                             // shape used elsewhere, not as integers.
                             ret.Add("ACCOUNT_YEAR", new FieldObjectDefinition("ACCOUNT_YEAR", typeof(Decimal), 107, false, 22));
-                            ret.Add("ACCOUNT_YEAR", new FieldObjectDefinition("ACCOUNT_YEAR", typeof(Decimal), 107, false, 22));
-                            ret.Add("ACCOUNT_YEAR", new FieldObjectDefinition("ACCOUNT_YEAR", typeof(Decimal), 107, false, 22));
+                            ret["ACCOUNT_YEAR"] = new FieldObjectDefinition("ACCOUNT_YEAR", typeof(Decimal), 107, false, 22);
+                            ret["ACCOUNT_YEAR"] = new FieldObjectDefinition("ACCOUNT_YEAR", typeof(Decimal), 107, false, 22);
                             ret.Add("ACCOUNT_PERIOD", new FieldObjectDefinition("ACCOUNT_PERIOD", typeof(Decimal), 107, false, 22));
-                            ret.Add("ACCOUNT_PERIOD", new FieldObjectDefinition("ACCOUNT_PERIOD", typeof(Decimal), 107, false, 22));
-                            ret.Add("ACCOUNT_PERIOD", new FieldObjectDefinition("ACCOUNT_PERIOD", typeof(Decimal), 107, false, 22));
+                            ret["ACCOUNT_PERIOD"] = new FieldObjectDefinition("ACCOUNT_PERIOD", typeof(Decimal), 107, false, 22);
+                            ret["ACCOUNT_PERIOD"] = new FieldObjectDefinition("ACCOUNT_PERIOD", typeof(Decimal), 107, false, 22);
                             // Set last, inside the lock, so no reader sees a partly filled list.
                             retInit = true;
                         }

@@ -31,8 +31,8 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 119, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), 119, true, 15);
 
                             // The flag is set only after every Add has run. This way no caller
                             // skips the fill while it is still in progress.

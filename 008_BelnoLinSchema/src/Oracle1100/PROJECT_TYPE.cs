@@ -29,14 +29,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 119, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), 119, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
                             ret.Add("USE_FOR_COMMERCIAL", new FieldObjectDefinition("USE_FOR_COMMERCIAL", typeof(System.String), 104, false, 1));
-                            ret.Add("USE_FOR_COMMERCIAL", new FieldObjectDefinition("USE_FOR_COMMERCIAL", typeof(System.String), 104, false, 1));
-                            ret.Add("USE_FOR_COMMERCIAL", new FieldObjectDefinition("USE_FOR_COMMERCIAL", typeof(System.String), 117, false, 1));
+                            ret["USE_FOR_COMMERCIAL"] = new FieldObjectDefinition("USE_FOR_COMMERCIAL", typeof(System.String), 104, false, 1);
+                            ret["USE_FOR_COMMERCIAL"] = new FieldObjectDefinition("USE_FOR_COMMERCIAL", typeof(System.String), 117, false, 1);
 
                             // The flag is set only after every column has been added.
                             retInit = true;

@@ -53,17 +53,17 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             PROJ_INFO_BINARY.ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), 126, true, 30));
-                            PROJ_INFO_BINARY.ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), 126, true, 30));
-                            PROJ_INFO_BINARY.ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(string), 119, true, 30));
+                            PROJ_INFO_BINARY.ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(string), 126, true, 30);
+                            PROJ_INFO_BINARY.ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(string), 119, true, 30);
                             PROJ_INFO_BINARY.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, true, 1));
-                            PROJ_INFO_BINARY.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
-                            PROJ_INFO_BINARY.ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
+                            PROJ_INFO_BINARY.ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1);
+                            PROJ_INFO_BINARY.ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1);
                             PROJ_INFO_BINARY.ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-                            PROJ_INFO_BINARY.ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-                            PROJ_INFO_BINARY.ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0));
+                            PROJ_INFO_BINARY.ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
+                            PROJ_INFO_BINARY.ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0);
                             PROJ_INFO_BINARY.ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-                            PROJ_INFO_BINARY.ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-                            PROJ_INFO_BINARY.ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
+                            PROJ_INFO_BINARY.ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
+                            PROJ_INFO_BINARY.ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
 

@@ -52,14 +52,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             PROJ_SUMM_BURD_AMT.ret.Add("PROJECT_SUMMARY_ID", new FieldObjectDefinition("PROJECT_SUMMARY_ID", typeof(string), 126, true, 15));
-                            PROJ_SUMM_BURD_AMT.ret.Add("PROJECT_SUMMARY_ID", new FieldObjectDefinition("PROJECT_SUMMARY_ID", typeof(string), 126, true, 15));
-                            PROJ_SUMM_BURD_AMT.ret.Add("PROJECT_SUMMARY_ID", new FieldObjectDefinition("PROJECT_SUMMARY_ID", typeof(string), 119, true, 15));
+                            PROJ_SUMM_BURD_AMT.ret["PROJECT_SUMMARY_ID"] = new FieldObjectDefinition("PROJECT_SUMMARY_ID", typeof(string), 126, true, 15);
+                            PROJ_SUMM_BURD_AMT.ret["PROJECT_SUMMARY_ID"] = new FieldObjectDefinition("PROJECT_SUMMARY_ID", typeof(string), 119, true, 15);
                             PROJ_SUMM_BURD_AMT.ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 119, true, 15));
-                            PROJ_SUMM_BURD_AMT.ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 126, true, 15));
-                            PROJ_SUMM_BURD_AMT.ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 126, true, 15));
+                            PROJ_SUMM_BURD_AMT.ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 126, true, 15);
+                            PROJ_SUMM_BURD_AMT.ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(string), 126, true, 15);
                             PROJ_SUMM_BURD_AMT.ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22));
-                            PROJ_SUMM_BURD_AMT.ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22));
-                            PROJ_SUMM_BURD_AMT.ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22));
+                            PROJ_SUMM_BURD_AMT.ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22);
+                            PROJ_SUMM_BURD_AMT.ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
 

@@ -29,15 +29,15 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("PRORATE_ID", new FieldObjectDefinition("PRORATE_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("PRORATE_ID", new FieldObjectDefinition("PRORATE_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("PRORATE_ID", new FieldObjectDefinition("PRORATE_ID", typeof(System.Decimal), 107, true, 22));
+                            ret["PRORATE_ID"] = new FieldObjectDefinition("PRORATE_ID", typeof(System.Decimal), 107, true, 22);
+                            ret["PRORATE_ID"] = new FieldObjectDefinition("PRORATE_ID", typeof(System.Decimal), 107, true, 22);
                             ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
+                            ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22);
+                            ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22);
                             // PRORATE_TYPE is a one-character column that is not part of the key.
                             ret.Add("PRORATE_TYPE", new FieldObjectDefinition("PRORATE_TYPE", typeof(System.String), 117, false, 1));
-                            ret.Add("PRORATE_TYPE", new FieldObjectDefinition("PRORATE_TYPE", typeof(System.String), 104, false, 1));
-                            ret.Add("PRORATE_TYPE", new FieldObjectDefinition("PRORATE_TYPE", typeof(System.String), 104, false, 1));
+                            ret["PRORATE_TYPE"] = new FieldObjectDefinition("PRORATE_TYPE", typeof(System.String), 104, false, 1);
+                            ret["PRORATE_TYPE"] = new FieldObjectDefinition("PRORATE_TYPE", typeof(System.String), 104, false, 1);
 
                             // Set after the Adds so that the unlocked check cannot skip an
                             // unfinished fill.

@@ -47,29 +47,29 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 30));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 30);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
 							ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 104, false, 1));
-							ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 104, false, 1));
-							ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 117, false, 1));
+							ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(string), 104, false, 1);
+							ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(string), 117, false, 1);
 							ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7));
+							ret["STATUS_EFF_DATE"] = new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7);
+							ret["STATUS_EFF_DATE"] = new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 106, false, 7);
 							ret.Add("STATUS_REASON_CODE", new FieldObjectDefinition("STATUS_REASON_CODE", typeof(string), 126, false, 100));
-							ret.Add("STATUS_REASON_CODE", new FieldObjectDefinition("STATUS_REASON_CODE", typeof(string), 126, false, 100));
-							ret.Add("STATUS_REASON_CODE", new FieldObjectDefinition("STATUS_REASON_CODE", typeof(string), 119, false, 100));
+							ret["STATUS_REASON_CODE"] = new FieldObjectDefinition("STATUS_REASON_CODE", typeof(string), 126, false, 100);
+							ret["STATUS_REASON_CODE"] = new FieldObjectDefinition("STATUS_REASON_CODE", typeof(string), 119, false, 100);
 							ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, false, 15));
-							ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15));
-							ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15));
+							ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15);
+							ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, false, 15);
 							ret.Add("VENDOR_CONTRACT_ID", new FieldObjectDefinition("VENDOR_CONTRACT_ID", typeof(string), 126, false, 30));
-							ret.Add("VENDOR_CONTRACT_ID", new FieldObjectDefinition("VENDOR_CONTRACT_ID", typeof(string), 126, false, 30));
-							ret.Add("VENDOR_CONTRACT_ID", new FieldObjectDefinition("VENDOR_CONTRACT_ID", typeof(string), 119, false, 30));
+							ret["VENDOR_CONTRACT_ID"] = new FieldObjectDefinition("VENDOR_CONTRACT_ID", typeof(string), 126, false, 30);
+							ret["VENDOR_CONTRACT_ID"] = new FieldObjectDefinition("VENDOR_CONTRACT_ID", typeof(string), 119, false, 30);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
 							// The flag is raised only once all columns are in place.
 							retInit = true;
 						}

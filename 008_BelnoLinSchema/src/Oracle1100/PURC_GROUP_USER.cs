@@ -29,27 +29,27 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("PURC_REQ_ID", new FieldObjectDefinition("PURC_REQ_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("PURC_REQ_ID", new FieldObjectDefinition("PURC_REQ_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("PURC_REQ_ID", new FieldObjectDefinition("PURC_REQ_ID", typeof(System.String), 119, true, 15));
+                            ret["PURC_REQ_ID"] = new FieldObjectDefinition("PURC_REQ_ID", typeof(System.String), 126, true, 15);
+                            ret["PURC_REQ_ID"] = new FieldObjectDefinition("PURC_REQ_ID", typeof(System.String), 119, true, 15);
                             // GROUP_TYPE is two characters wide, unlike the one-character flags
                             // below.
                             ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 119, true, 2));
-                            ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 126, true, 2));
-                            ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 126, true, 2));
+                            ret["GROUP_TYPE"] = new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 126, true, 2);
+                            ret["GROUP_TYPE"] = new FieldObjectDefinition("GROUP_TYPE", typeof(System.String), 126, true, 2);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20);
                             // IS_LEADER and USER_SIGNOFF are one-character columns outside the
                             // key.
                             ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(System.String), 117, false, 1));
-                            ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(System.String), 104, false, 1));
-                            ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER", typeof(System.String), 104, false, 1));
+                            ret["IS_LEADER"] = new FieldObjectDefinition("IS_LEADER", typeof(System.String), 104, false, 1);
+                            ret["IS_LEADER"] = new FieldObjectDefinition("IS_LEADER", typeof(System.String), 104, false, 1);
                             ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 104, false, 1));
-                            ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 104, false, 1));
-                            ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 117, false, 1));
+                            ret["USER_SIGNOFF"] = new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 104, false, 1);
+                            ret["USER_SIGNOFF"] = new FieldObjectDefinition("USER_SIGNOFF", typeof(System.String), 117, false, 1);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 
                             // The flag is set only once every column is in the list.
                             retInit = true;

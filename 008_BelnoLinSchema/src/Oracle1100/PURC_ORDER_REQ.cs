@@ -50,27 +50,27 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret[@"PURC_ORD_ID"] = new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
-                            ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
-
-                            ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_ORD_ID"] = new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
                             ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_ORD_LINE_NO"] = new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
+
+                            ret[@"PURC_ORD_LINE_NO"] = new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
 
                             ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret[@"PURC_REQ_ID"] = new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
-                            ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
-
-                            ret.Add(@"PURC_REQ_LINE_NO", new FieldObjectDefinition(@"PURC_REQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_REQ_ID"] = new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
                             ret.Add(@"PURC_REQ_LINE_NO", new FieldObjectDefinition(@"PURC_REQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_REQ_LINE_NO", new FieldObjectDefinition(@"PURC_REQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_REQ_LINE_NO"] = new FieldObjectDefinition(@"PURC_REQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
+
+                            ret[@"PURC_REQ_LINE_NO"] = new FieldObjectDefinition(@"PURC_REQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
                             // Set only after every column has been added, so the outer check skips
                             // the lock only once filling has finished.
                             retInit = true;

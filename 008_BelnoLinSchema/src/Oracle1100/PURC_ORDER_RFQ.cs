@@ -48,27 +48,27 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret[@"PURC_ORD_ID"] = new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
-                            ret.Add(@"PURC_ORD_ID", new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15));
-
-                            ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_ORD_ID"] = new FieldObjectDefinition(@"PURC_ORD_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
                             ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_ORD_LINE_NO", new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_ORD_LINE_NO"] = new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
+
+                            ret[@"PURC_ORD_LINE_NO"] = new FieldObjectDefinition(@"PURC_ORD_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
 
                             ret.Add(@"PURC_RFQ_ID", new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_RFQ_ID", new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret[@"PURC_RFQ_ID"] = new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
-                            ret.Add(@"PURC_RFQ_ID", new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
-
-                            ret.Add(@"PURC_RFQ_LINE_NO", new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_RFQ_ID"] = new FieldObjectDefinition(@"PURC_RFQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
                             ret.Add(@"PURC_RFQ_LINE_NO", new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"PURC_RFQ_LINE_NO", new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"PURC_RFQ_LINE_NO"] = new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
+
+                            ret[@"PURC_RFQ_LINE_NO"] = new FieldObjectDefinition(@"PURC_RFQ_LINE_NO", System.Type.GetType(@"System.Decimal"), 107, true, 22);
                             // Set only after the last column is added, so readers skip the lock
                             // only once the list is complete.
                             retInit = true;

@@ -49,39 +49,39 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             ret.Add(@"EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", System.Type.GetType(@"System.Decimal"), 107, true, 22));
 
-                            ret.Add(@"EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", System.Type.GetType(@"System.Decimal"), 107, true, 22));
+                            ret[@"EVENT_ID"] = new FieldObjectDefinition(@"EVENT_ID", System.Type.GetType(@"System.Decimal"), 107, true, 22);
 
-                            ret.Add(@"EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", System.Type.GetType(@"System.Decimal"), 107, true, 22));
-
-                            ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 104, false, 1));
+                            ret[@"EVENT_ID"] = new FieldObjectDefinition(@"EVENT_ID", System.Type.GetType(@"System.Decimal"), 107, true, 22);
 
                             ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 104, false, 1));
 
-                            ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 117, false, 1));
+                            ret[@"TYPE"] = new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 104, false, 1);
+
+                            ret[@"TYPE"] = new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 117, false, 1);
 
                             ret.Add(@"CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", System.Type.GetType(@"System.DateTime"), 106, false, 7));
 
-                            ret.Add(@"CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", System.Type.GetType(@"System.DateTime"), 106, false, 7));
+                            ret[@"CREATE_DATE"] = new FieldObjectDefinition(@"CREATE_DATE", System.Type.GetType(@"System.DateTime"), 106, false, 7);
 
-                            ret.Add(@"CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", System.Type.GetType(@"System.DateTime"), 106, false, 7));
+                            ret[@"CREATE_DATE"] = new FieldObjectDefinition(@"CREATE_DATE", System.Type.GetType(@"System.DateTime"), 106, false, 7);
 
                             ret.Add(@"PURC_ORDER_ID", new FieldObjectDefinition(@"PURC_ORDER_ID", System.Type.GetType(@"System.String"), 126, false, 15));
 
-                            ret.Add(@"PURC_ORDER_ID", new FieldObjectDefinition(@"PURC_ORDER_ID", System.Type.GetType(@"System.String"), 126, false, 15));
+                            ret[@"PURC_ORDER_ID"] = new FieldObjectDefinition(@"PURC_ORDER_ID", System.Type.GetType(@"System.String"), 126, false, 15);
 
-                            ret.Add(@"PURC_ORDER_ID", new FieldObjectDefinition(@"PURC_ORDER_ID", System.Type.GetType(@"System.String"), 119, false, 15));
+                            ret[@"PURC_ORDER_ID"] = new FieldObjectDefinition(@"PURC_ORDER_ID", System.Type.GetType(@"System.String"), 119, false, 15);
 
                             ret.Add(@"EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", System.Type.GetType(@"System.String"), 117, false, 1));
 
-                            ret.Add(@"EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", System.Type.GetType(@"System.String"), 104, false, 1));
+                            ret[@"EXCEPTION"] = new FieldObjectDefinition(@"EXCEPTION", System.Type.GetType(@"System.String"), 104, false, 1);
 
-                            ret.Add(@"EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", System.Type.GetType(@"System.String"), 104, false, 1));
-
-                            ret.Add(@"SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"EXCEPTION"] = new FieldObjectDefinition(@"EXCEPTION", System.Type.GetType(@"System.String"), 104, false, 1);
 
                             ret.Add(@"SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", System.Type.GetType(@"System.Decimal"), 107, false, 22));
 
-                            ret.Add(@"SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"SUBSCRIPTIONS"] = new FieldObjectDefinition(@"SUBSCRIPTIONS", System.Type.GetType(@"System.Decimal"), 107, false, 22);
+
+                            ret[@"SUBSCRIPTIONS"] = new FieldObjectDefinition(@"SUBSCRIPTIONS", System.Type.GetType(@"System.Decimal"), 107, false, 22);
                             // Set last, after all six columns are added, so a reader sees it true
                             // only once the list is complete.
                             retInit = true;

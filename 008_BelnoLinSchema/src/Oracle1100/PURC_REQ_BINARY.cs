@@ -47,27 +47,27 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret[@"PURC_REQ_ID"] = new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
-                            ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
-
-                            ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 104, true, 1));
+                            ret[@"PURC_REQ_ID"] = new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
                             ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 104, true, 1));
 
-                            ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 117, true, 1));
+                            ret[@"TYPE"] = new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 104, true, 1);
+
+                            ret[@"TYPE"] = new FieldObjectDefinition(@"TYPE", System.Type.GetType(@"System.String"), 117, true, 1);
 
                             ret.Add(@"BITS", new FieldObjectDefinition(@"BITS", System.Type.GetType(@"System.Byte[]"), 102, false, 0));
 
-                            ret.Add(@"BITS", new FieldObjectDefinition(@"BITS", System.Type.GetType(@"System.Byte[]"), 102, false, 4000));
+                            ret[@"BITS"] = new FieldObjectDefinition(@"BITS", System.Type.GetType(@"System.Byte[]"), 102, false, 4000);
 
-                            ret.Add(@"BITS", new FieldObjectDefinition(@"BITS", System.Type.GetType(@"System.Byte[]"), 102, false, 4000));
-
-                            ret.Add(@"BITS_LENGTH", new FieldObjectDefinition(@"BITS_LENGTH", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"BITS"] = new FieldObjectDefinition(@"BITS", System.Type.GetType(@"System.Byte[]"), 102, false, 4000);
 
                             ret.Add(@"BITS_LENGTH", new FieldObjectDefinition(@"BITS_LENGTH", System.Type.GetType(@"System.Decimal"), 107, false, 22));
 
-                            ret.Add(@"BITS_LENGTH", new FieldObjectDefinition(@"BITS_LENGTH", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"BITS_LENGTH"] = new FieldObjectDefinition(@"BITS_LENGTH", System.Type.GetType(@"System.Decimal"), 107, false, 22);
+
+                            ret[@"BITS_LENGTH"] = new FieldObjectDefinition(@"BITS_LENGTH", System.Type.GetType(@"System.Decimal"), 107, false, 22);
                             // Set only after every column is added, so the outer check skips the
                             // lock only once the list is complete.
                             retInit = true;

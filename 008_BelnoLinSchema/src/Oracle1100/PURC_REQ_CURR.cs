@@ -50,33 +50,33 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 119, true, 15));
 
-                            ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret[@"PURC_REQ_ID"] = new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
-                            ret.Add(@"PURC_REQ_ID", new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15));
-
-                            ret.Add(@"CURRENCY_ID", new FieldObjectDefinition(@"CURRENCY_ID", System.Type.GetType(@"System.String"), 126, true, 15));
+                            ret[@"PURC_REQ_ID"] = new FieldObjectDefinition(@"PURC_REQ_ID", System.Type.GetType(@"System.String"), 126, true, 15);
 
                             ret.Add(@"CURRENCY_ID", new FieldObjectDefinition(@"CURRENCY_ID", System.Type.GetType(@"System.String"), 126, true, 15));
 
-                            ret.Add(@"CURRENCY_ID", new FieldObjectDefinition(@"CURRENCY_ID", System.Type.GetType(@"System.String"), 119, true, 15));
+                            ret[@"CURRENCY_ID"] = new FieldObjectDefinition(@"CURRENCY_ID", System.Type.GetType(@"System.String"), 126, true, 15);
+
+                            ret[@"CURRENCY_ID"] = new FieldObjectDefinition(@"CURRENCY_ID", System.Type.GetType(@"System.String"), 119, true, 15);
 
                             ret.Add(@"AMOUNT", new FieldObjectDefinition(@"AMOUNT", System.Type.GetType(@"System.Decimal"), 107, false, 22));
 
-                            ret.Add(@"AMOUNT", new FieldObjectDefinition(@"AMOUNT", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"AMOUNT"] = new FieldObjectDefinition(@"AMOUNT", System.Type.GetType(@"System.Decimal"), 107, false, 22);
 
-                            ret.Add(@"AMOUNT", new FieldObjectDefinition(@"AMOUNT", System.Type.GetType(@"System.Decimal"), 107, false, 22));
-
-                            ret.Add(@"SELL_RATE", new FieldObjectDefinition(@"SELL_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"AMOUNT"] = new FieldObjectDefinition(@"AMOUNT", System.Type.GetType(@"System.Decimal"), 107, false, 22);
 
                             ret.Add(@"SELL_RATE", new FieldObjectDefinition(@"SELL_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22));
 
-                            ret.Add(@"SELL_RATE", new FieldObjectDefinition(@"SELL_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"SELL_RATE"] = new FieldObjectDefinition(@"SELL_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22);
+
+                            ret[@"SELL_RATE"] = new FieldObjectDefinition(@"SELL_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22);
 
                             ret.Add(@"BUY_RATE", new FieldObjectDefinition(@"BUY_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22));
 
-                            ret.Add(@"BUY_RATE", new FieldObjectDefinition(@"BUY_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"BUY_RATE"] = new FieldObjectDefinition(@"BUY_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22);
 
-                            ret.Add(@"BUY_RATE", new FieldObjectDefinition(@"BUY_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22));
+                            ret[@"BUY_RATE"] = new FieldObjectDefinition(@"BUY_RATE", System.Type.GetType(@"System.Decimal"), 107, false, 22);
                             // Set only after the last column is added, so readers skip the lock
                             // only once the list is complete.
                             retInit = true;

@@ -37,20 +37,20 @@ namespace BelnoLin.Schema.Oracle1100
 						if (retInit == false)
 						{
 							ret.Add(@"PURC_REQ_ID",new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_ID",typeof(System.String),119,true,15 ));
-							ret.Add(@"PURC_REQ_ID",new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_ID",typeof(System.String),126,true,15 ));
-							ret.Add(@"PURC_REQ_ID",new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_ID",typeof(System.String),126,true,15 ));
+							ret[@"PURC_REQ_ID"] = new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_ID",typeof(System.String),126,true,15 );
+							ret[@"PURC_REQ_ID"] = new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_ID",typeof(System.String),126,true,15 );
 							ret.Add(@"PURC_REQ_LINE_NO",new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_LINE_NO",typeof(System.Decimal),107,true,22 ));
-							ret.Add(@"PURC_REQ_LINE_NO",new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_LINE_NO",typeof(System.Decimal),107,true,22 ));
-							ret.Add(@"PURC_REQ_LINE_NO",new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_LINE_NO",typeof(System.Decimal),107,true,22 ));
+							ret[@"PURC_REQ_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_LINE_NO",typeof(System.Decimal),107,true,22 );
+							ret[@"PURC_REQ_LINE_NO"] = new BelnoLin.Schema.FieldObjectDefinition(@"PURC_REQ_LINE_NO",typeof(System.Decimal),107,true,22 );
 							ret.Add(@"TYPE",new BelnoLin.Schema.FieldObjectDefinition(@"TYPE",typeof(System.String),117,true,1 ));
-							ret.Add(@"TYPE",new BelnoLin.Schema.FieldObjectDefinition(@"TYPE",typeof(System.String),104,true,1 ));
-							ret.Add(@"TYPE",new BelnoLin.Schema.FieldObjectDefinition(@"TYPE",typeof(System.String),104,true,1 ));
+							ret[@"TYPE"] = new BelnoLin.Schema.FieldObjectDefinition(@"TYPE",typeof(System.String),104,true,1 );
+							ret[@"TYPE"] = new BelnoLin.Schema.FieldObjectDefinition(@"TYPE",typeof(System.String),104,true,1 );
 							ret.Add(@"BITS",new BelnoLin.Schema.FieldObjectDefinition(@"BITS",typeof(System.Byte[]),102,false,4000 ));
-							ret.Add(@"BITS",new BelnoLin.Schema.FieldObjectDefinition(@"BITS",typeof(System.Byte[]),102,false,4000 ));
-							ret.Add(@"BITS",new BelnoLin.Schema.FieldObjectDefinition(@"BITS",typeof(System.Byte[]),102,false,0 ));
+							ret[@"BITS"] = new BelnoLin.Schema.FieldObjectDefinition(@"BITS",typeof(System.Byte[]),102,false,4000 );
+							ret[@"BITS"] = new BelnoLin.Schema.FieldObjectDefinition(@"BITS",typeof(System.Byte[]),102,false,0 );
 							ret.Add(@"BITS_LENGTH",new BelnoLin.Schema.FieldObjectDefinition(@"BITS_LENGTH",typeof(System.Decimal),107,false,22 ));
-							ret.Add(@"BITS_LENGTH",new BelnoLin.Schema.FieldObjectDefinition(@"BITS_LENGTH",typeof(System.Decimal),107,false,22 ));
-							ret.Add(@"BITS_LENGTH",new BelnoLin.Schema.FieldObjectDefinition(@"BITS_LENGTH",typeof(System.Decimal),107,false,22 ));
+							ret[@"BITS_LENGTH"] = new BelnoLin.Schema.FieldObjectDefinition(@"BITS_LENGTH",typeof(System.Decimal),107,false,22 );
+							ret[@"BITS_LENGTH"] = new BelnoLin.Schema.FieldObjectDefinition(@"BITS_LENGTH",typeof(System.Decimal),107,false,22 );
 						retInit = true;
 					}
 				return ret;

@@ -42,17 +42,17 @@ namespace BelnoLin.Schema.Oracle1100
                             // combination of RFQ ID and line number with requisition ID and line
                             // number.
                             ret.Add("RFQ_ID", new FieldObjectDefinition("RFQ_ID", typeof(String), (int)OracleDbType.NVarchar2, true, 15));
-                            ret.Add("RFQ_ID", new FieldObjectDefinition("RFQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("RFQ_ID", new FieldObjectDefinition("RFQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15));
+                            ret["RFQ_ID"] = new FieldObjectDefinition("RFQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15);
+                            ret["RFQ_ID"] = new FieldObjectDefinition("RFQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15);
                             ret.Add("RFQ_LINE_NO", new FieldObjectDefinition("RFQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("RFQ_LINE_NO", new FieldObjectDefinition("RFQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("RFQ_LINE_NO", new FieldObjectDefinition("RFQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
+                            ret["RFQ_LINE_NO"] = new FieldObjectDefinition("RFQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22);
+                            ret["RFQ_LINE_NO"] = new FieldObjectDefinition("RFQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22);
                             ret.Add("PURC_REQ_ID", new FieldObjectDefinition("PURC_REQ_ID", typeof(String), (int)OracleDbType.NVarchar2, true, 15));
-                            ret.Add("PURC_REQ_ID", new FieldObjectDefinition("PURC_REQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("PURC_REQ_ID", new FieldObjectDefinition("PURC_REQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15));
+                            ret["PURC_REQ_ID"] = new FieldObjectDefinition("PURC_REQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15);
+                            ret["PURC_REQ_ID"] = new FieldObjectDefinition("PURC_REQ_ID", typeof(String), (int)OracleDbType.Varchar2, true, 15);
                             ret.Add("PURC_REQ_LINE_NO", new FieldObjectDefinition("PURC_REQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("PURC_REQ_LINE_NO", new FieldObjectDefinition("PURC_REQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
-                            ret.Add("PURC_REQ_LINE_NO", new FieldObjectDefinition("PURC_REQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22));
+                            ret["PURC_REQ_LINE_NO"] = new FieldObjectDefinition("PURC_REQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22);
+                            ret["PURC_REQ_LINE_NO"] = new FieldObjectDefinition("PURC_REQ_LINE_NO", typeof(Decimal), (int)OracleDbType.Decimal, true, 22);
                             // Set only after every column is added, so readers never skip the lock
                             // while the list is still incomplete.
                             retInit = true;

@@ -38,24 +38,24 @@ namespace BelnoLin.Schema.Oracle1100
                             // argument must be the same string. STD_QRP_NAME, CONTEXT_TYPE and
                             // CONTEXT_ID carry the key flag, which makes a three-column key.
                             ret.Add("STD_QRP_NAME", new FieldObjectDefinition("STD_QRP_NAME", typeof(string), 119, true, 15));
-                            ret.Add("STD_QRP_NAME", new FieldObjectDefinition("STD_QRP_NAME", typeof(string), 126, true, 15));
-                            ret.Add("STD_QRP_NAME", new FieldObjectDefinition("STD_QRP_NAME", typeof(string), 126, true, 8));
+                            ret["STD_QRP_NAME"] = new FieldObjectDefinition("STD_QRP_NAME", typeof(string), 126, true, 15);
+                            ret["STD_QRP_NAME"] = new FieldObjectDefinition("STD_QRP_NAME", typeof(string), 126, true, 8);
 
                             ret.Add("CONTEXT_TYPE", new FieldObjectDefinition("CONTEXT_TYPE", typeof(string), 104, true, 1));
-                            ret.Add("CONTEXT_TYPE", new FieldObjectDefinition("CONTEXT_TYPE", typeof(string), 104, true, 1));
-                            ret.Add("CONTEXT_TYPE", new FieldObjectDefinition("CONTEXT_TYPE", typeof(string), 117, true, 1));
+                            ret["CONTEXT_TYPE"] = new FieldObjectDefinition("CONTEXT_TYPE", typeof(string), 104, true, 1);
+                            ret["CONTEXT_TYPE"] = new FieldObjectDefinition("CONTEXT_TYPE", typeof(string), 117, true, 1);
 
                             ret.Add("CONTEXT_ID", new FieldObjectDefinition("CONTEXT_ID", typeof(string), 119, true, 30));
-                            ret.Add("CONTEXT_ID", new FieldObjectDefinition("CONTEXT_ID", typeof(string), 126, true, 30));
-                            ret.Add("CONTEXT_ID", new FieldObjectDefinition("CONTEXT_ID", typeof(string), 126, true, 30));
+                            ret["CONTEXT_ID"] = new FieldObjectDefinition("CONTEXT_ID", typeof(string), 126, true, 30);
+                            ret["CONTEXT_ID"] = new FieldObjectDefinition("CONTEXT_ID", typeof(string), 126, true, 30);
 
                             ret.Add("USER_QRP_NAME", new FieldObjectDefinition("USER_QRP_NAME", typeof(string), 126, false, 128));
-                            ret.Add("USER_QRP_NAME", new FieldObjectDefinition("USER_QRP_NAME", typeof(string), 126, false, 128));
-                            ret.Add("USER_QRP_NAME", new FieldObjectDefinition("USER_QRP_NAME", typeof(string), 119, false, 128));
+                            ret["USER_QRP_NAME"] = new FieldObjectDefinition("USER_QRP_NAME", typeof(string), 126, false, 128);
+                            ret["USER_QRP_NAME"] = new FieldObjectDefinition("USER_QRP_NAME", typeof(string), 119, false, 128);
 
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
 
                             // Set only after every Add has returned. If an Add throws, the flag
                             // stays false and the list keeps whatever entries were added before

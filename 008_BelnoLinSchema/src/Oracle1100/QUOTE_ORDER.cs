@@ -29,14 +29,14 @@ public class QUOTE_ORDER: iTableObjectSchema
 						// The key pairs QUOTE_ID with CUST_ORDER_ID, so one quote can link to
 						// several orders and one order to several quotes.
 						ret.Add("QUOTE_ID",new FieldObjectDefinition("QUOTE_ID", typeof(string), 126, true, 15));
-						ret.Add("QUOTE_ID",new FieldObjectDefinition("QUOTE_ID", typeof(string), 126, true, 15));
-						ret.Add("QUOTE_ID",new FieldObjectDefinition("QUOTE_ID", typeof(string), 119, true, 15));
+						ret["QUOTE_ID"] = new FieldObjectDefinition("QUOTE_ID", typeof(string), 126, true, 15);
+						ret["QUOTE_ID"] = new FieldObjectDefinition("QUOTE_ID", typeof(string), 119, true, 15);
 						ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 119, true, 15));
-						ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15));
-						ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15));
+						ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15);
+						ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 126, true, 15);
 						ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-						ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-						ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+						ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+						ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 						retInit=true;
 					}
 				}

@@ -66,166 +66,166 @@ namespace BelnoLin.Schema.Oracle1100
               // price row is therefore identified per quantity as well as per quote line.
               ret.Add("QUOTE_ID",
                 new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),119,true,15));
-              ret.Add("QUOTE_ID",
-                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),126,true,15));
-              ret.Add("QUOTE_ID",
-                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),126,true,15));
+              ret["QUOTE_ID"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),126,true,15);
+              ret["QUOTE_ID"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),126,true,15);
               ret.Add("QUOTE_LINE_NO",
                 new BelnoLin.Schema.FieldObjectDefinition("QUOTE_LINE_NO",typeof(decimal),107,true,22));
-              ret.Add("QUOTE_LINE_NO",
-                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_LINE_NO",typeof(decimal),107,true,22));
-              ret.Add("QUOTE_LINE_NO",
-                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_LINE_NO",typeof(decimal),107,true,22));
+              ret["QUOTE_LINE_NO"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_LINE_NO",typeof(decimal),107,true,22);
+              ret["QUOTE_LINE_NO"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_LINE_NO",typeof(decimal),107,true,22);
               ret.Add("QTY",
                 new BelnoLin.Schema.FieldObjectDefinition("QTY",typeof(decimal),107,true,22));
-              ret.Add("QTY",
-                new BelnoLin.Schema.FieldObjectDefinition("QTY",typeof(decimal),107,true,22));
-              ret.Add("QTY",
-                new BelnoLin.Schema.FieldObjectDefinition("QTY",typeof(decimal),107,true,22));
+              ret["QTY"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QTY",typeof(decimal),107,true,22);
+              ret["QTY"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QTY",typeof(decimal),107,true,22);
               // The cost, price, percent, markup and GSA columns are all declared as decimal with
               // the same code and width. A change to one of them usually belongs in all of them.
               ret.Add("CALC_UNIT_COST",
                 new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_COST",typeof(decimal),107,false,22));
-              ret.Add("CALC_UNIT_COST",
-                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_COST",typeof(decimal),107,false,22));
-              ret.Add("CALC_UNIT_COST",
-                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_COST",typeof(decimal),107,false,22));
+              ret["CALC_UNIT_COST"] =
+                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_COST",typeof(decimal),107,false,22);
+              ret["CALC_UNIT_COST"] =
+                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_COST",typeof(decimal),107,false,22);
               ret.Add("CALC_UNIT_PRICE",
                 new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_PRICE",typeof(decimal),107,false,22));
-              ret.Add("CALC_UNIT_PRICE",
-                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_PRICE",typeof(decimal),107,false,22));
-              ret.Add("CALC_UNIT_PRICE",
-                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_PRICE",typeof(decimal),107,false,22));
+              ret["CALC_UNIT_PRICE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_PRICE",typeof(decimal),107,false,22);
+              ret["CALC_UNIT_PRICE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("CALC_UNIT_PRICE",typeof(decimal),107,false,22);
               ret.Add("UNIT_PRICE",
                 new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE",typeof(decimal),107,false,22));
-              ret.Add("UNIT_PRICE",
-                new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE",typeof(decimal),107,false,22));
-              ret.Add("UNIT_PRICE",
-                new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE",typeof(decimal),107,false,22));
+              ret["UNIT_PRICE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE",typeof(decimal),107,false,22);
+              ret["UNIT_PRICE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("UNIT_PRICE",typeof(decimal),107,false,22);
               ret.Add("SELLING_UM",
                 new BelnoLin.Schema.FieldObjectDefinition("SELLING_UM",typeof(string),119,false,15));
-              ret.Add("SELLING_UM",
-                new BelnoLin.Schema.FieldObjectDefinition("SELLING_UM",typeof(string),126,false,15));
-              ret.Add("SELLING_UM",
-                new BelnoLin.Schema.FieldObjectDefinition("SELLING_UM",typeof(string),126,false,15));
+              ret["SELLING_UM"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SELLING_UM",typeof(string),126,false,15);
+              ret["SELLING_UM"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SELLING_UM",typeof(string),126,false,15);
               ret.Add("PUR_MATL_PERCENT",
                 new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("PUR_MATL_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("PUR_MATL_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_PERCENT",typeof(decimal),107,false,22));
+              ret["PUR_MATL_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_PERCENT",typeof(decimal),107,false,22);
+              ret["PUR_MATL_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_PERCENT",typeof(decimal),107,false,22);
               ret.Add("FAB_MATL_PERCENT",
                 new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("FAB_MATL_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("FAB_MATL_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_PERCENT",typeof(decimal),107,false,22));
+              ret["FAB_MATL_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_PERCENT",typeof(decimal),107,false,22);
+              ret["FAB_MATL_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_PERCENT",typeof(decimal),107,false,22);
               ret.Add("LABOR_PERCENT",
                 new BelnoLin.Schema.FieldObjectDefinition("LABOR_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("LABOR_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("LABOR_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("LABOR_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("LABOR_PERCENT",typeof(decimal),107,false,22));
+              ret["LABOR_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("LABOR_PERCENT",typeof(decimal),107,false,22);
+              ret["LABOR_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("LABOR_PERCENT",typeof(decimal),107,false,22);
               ret.Add("BURDEN_PERCENT",
                 new BelnoLin.Schema.FieldObjectDefinition("BURDEN_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("BURDEN_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("BURDEN_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_PERCENT",typeof(decimal),107,false,22));
+              ret["BURDEN_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_PERCENT",typeof(decimal),107,false,22);
+              ret["BURDEN_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_PERCENT",typeof(decimal),107,false,22);
               ret.Add("SERVICE_PERCENT",
                 new BelnoLin.Schema.FieldObjectDefinition("SERVICE_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("SERVICE_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("SERVICE_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_PERCENT",typeof(decimal),107,false,22));
+              ret["SERVICE_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_PERCENT",typeof(decimal),107,false,22);
+              ret["SERVICE_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_PERCENT",typeof(decimal),107,false,22);
               ret.Add("PUR_MATL_MARKUP",
                 new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("PUR_MATL_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("PUR_MATL_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_MARKUP",typeof(decimal),107,false,22));
+              ret["PUR_MATL_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_MARKUP",typeof(decimal),107,false,22);
+              ret["PUR_MATL_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_MARKUP",typeof(decimal),107,false,22);
               ret.Add("FAB_MATL_MARKUP",
                 new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("FAB_MATL_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("FAB_MATL_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_MARKUP",typeof(decimal),107,false,22));
+              ret["FAB_MATL_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_MARKUP",typeof(decimal),107,false,22);
+              ret["FAB_MATL_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_MARKUP",typeof(decimal),107,false,22);
               ret.Add("LABOR_MARKUP",
                 new BelnoLin.Schema.FieldObjectDefinition("LABOR_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("LABOR_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("LABOR_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("LABOR_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("LABOR_MARKUP",typeof(decimal),107,false,22));
+              ret["LABOR_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("LABOR_MARKUP",typeof(decimal),107,false,22);
+              ret["LABOR_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("LABOR_MARKUP",typeof(decimal),107,false,22);
               ret.Add("BURDEN_MARKUP",
                 new BelnoLin.Schema.FieldObjectDefinition("BURDEN_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("BURDEN_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("BURDEN_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_MARKUP",typeof(decimal),107,false,22));
+              ret["BURDEN_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_MARKUP",typeof(decimal),107,false,22);
+              ret["BURDEN_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_MARKUP",typeof(decimal),107,false,22);
               ret.Add("SERVICE_MARKUP",
                 new BelnoLin.Schema.FieldObjectDefinition("SERVICE_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("SERVICE_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_MARKUP",typeof(decimal),107,false,22));
-              ret.Add("SERVICE_MARKUP",
-                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_MARKUP",typeof(decimal),107,false,22));
+              ret["SERVICE_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_MARKUP",typeof(decimal),107,false,22);
+              ret["SERVICE_MARKUP"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_MARKUP",typeof(decimal),107,false,22);
               ret.Add("IN_PROFORMA",
                 new BelnoLin.Schema.FieldObjectDefinition("IN_PROFORMA",typeof(string),104,false,1));
-              ret.Add("IN_PROFORMA",
-                new BelnoLin.Schema.FieldObjectDefinition("IN_PROFORMA",typeof(string),104,false,1));
-              ret.Add("IN_PROFORMA",
-                new BelnoLin.Schema.FieldObjectDefinition("IN_PROFORMA",typeof(string),117,false,1));
+              ret["IN_PROFORMA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("IN_PROFORMA",typeof(string),104,false,1);
+              ret["IN_PROFORMA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("IN_PROFORMA",typeof(string),117,false,1);
               ret.Add("CREATE_DATE",
                 new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
-              ret.Add("CREATE_DATE",
-                new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
-              ret.Add("CREATE_DATE",
-                new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
+              ret["CREATE_DATE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7);
+              ret["CREATE_DATE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7);
               ret.Add("PUR_MATL_GSA",
                 new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_GSA",typeof(decimal),107,false,22));
-              ret.Add("PUR_MATL_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_GSA",typeof(decimal),107,false,22));
-              ret.Add("PUR_MATL_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_GSA",typeof(decimal),107,false,22));
+              ret["PUR_MATL_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_GSA",typeof(decimal),107,false,22);
+              ret["PUR_MATL_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("PUR_MATL_GSA",typeof(decimal),107,false,22);
               ret.Add("FAB_MATL_GSA",
                 new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_GSA",typeof(decimal),107,false,22));
-              ret.Add("FAB_MATL_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_GSA",typeof(decimal),107,false,22));
-              ret.Add("FAB_MATL_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_GSA",typeof(decimal),107,false,22));
+              ret["FAB_MATL_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_GSA",typeof(decimal),107,false,22);
+              ret["FAB_MATL_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("FAB_MATL_GSA",typeof(decimal),107,false,22);
               ret.Add("LABOR_GSA",
                 new BelnoLin.Schema.FieldObjectDefinition("LABOR_GSA",typeof(decimal),107,false,22));
-              ret.Add("LABOR_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("LABOR_GSA",typeof(decimal),107,false,22));
-              ret.Add("LABOR_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("LABOR_GSA",typeof(decimal),107,false,22));
+              ret["LABOR_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("LABOR_GSA",typeof(decimal),107,false,22);
+              ret["LABOR_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("LABOR_GSA",typeof(decimal),107,false,22);
               ret.Add("BURDEN_GSA",
                 new BelnoLin.Schema.FieldObjectDefinition("BURDEN_GSA",typeof(decimal),107,false,22));
-              ret.Add("BURDEN_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_GSA",typeof(decimal),107,false,22));
-              ret.Add("BURDEN_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_GSA",typeof(decimal),107,false,22));
+              ret["BURDEN_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_GSA",typeof(decimal),107,false,22);
+              ret["BURDEN_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BURDEN_GSA",typeof(decimal),107,false,22);
               ret.Add("SERVICE_GSA",
                 new BelnoLin.Schema.FieldObjectDefinition("SERVICE_GSA",typeof(decimal),107,false,22));
-              ret.Add("SERVICE_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_GSA",typeof(decimal),107,false,22));
-              ret.Add("SERVICE_GSA",
-                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_GSA",typeof(decimal),107,false,22));
+              ret["SERVICE_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_GSA",typeof(decimal),107,false,22);
+              ret["SERVICE_GSA"] =
+                new BelnoLin.Schema.FieldObjectDefinition("SERVICE_GSA",typeof(decimal),107,false,22);
               ret.Add("TRADE_DISC_PERCENT",
                 new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("TRADE_DISC_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT",typeof(decimal),107,false,22));
-              ret.Add("TRADE_DISC_PERCENT",
-                new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT",typeof(decimal),107,false,22));
+              ret["TRADE_DISC_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT",typeof(decimal),107,false,22);
+              ret["TRADE_DISC_PERCENT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("TRADE_DISC_PERCENT",typeof(decimal),107,false,22);
               ret.Add("IN_TOTAL",
                 new BelnoLin.Schema.FieldObjectDefinition("IN_TOTAL",typeof(string),104,false,1));
-              ret.Add("IN_TOTAL",
-                new BelnoLin.Schema.FieldObjectDefinition("IN_TOTAL",typeof(string),104,false,1));
-              ret.Add("IN_TOTAL",
-                new BelnoLin.Schema.FieldObjectDefinition("IN_TOTAL",typeof(string),117,false,1));
+              ret["IN_TOTAL"] =
+                new BelnoLin.Schema.FieldObjectDefinition("IN_TOTAL",typeof(string),104,false,1);
+              ret["IN_TOTAL"] =
+                new BelnoLin.Schema.FieldObjectDefinition("IN_TOTAL",typeof(string),117,false,1);
               ret.Add("PIECE_COUNT",
                 new BelnoLin.Schema.FieldObjectDefinition("PIECE_COUNT",typeof(decimal),107,false,22));
-              ret.Add("PIECE_COUNT",
-                new BelnoLin.Schema.FieldObjectDefinition("PIECE_COUNT",typeof(decimal),107,false,22));
+              ret["PIECE_COUNT"] =
+                new BelnoLin.Schema.FieldObjectDefinition("PIECE_COUNT",typeof(decimal),107,false,22);
               // This flag is set last, so other readers see it as built only after every add above
               // has run.
               retInit = true;

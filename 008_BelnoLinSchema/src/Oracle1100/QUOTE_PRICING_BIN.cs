@@ -64,30 +64,30 @@ namespace BelnoLin.Schema.Oracle1100
               // per TYPE value.
               ret.Add("QUOTE_ID",
                 new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),126,true,15));
-              ret.Add("QUOTE_ID",
-                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),126,true,15));
-              ret.Add("QUOTE_ID",
-                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),119,true,15));
+              ret["QUOTE_ID"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),126,true,15);
+              ret["QUOTE_ID"] =
+                new BelnoLin.Schema.FieldObjectDefinition("QUOTE_ID",typeof(string),119,true,15);
               ret.Add("TYPE",
                 new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(string),117,true,1));
-              ret.Add("TYPE",
-                new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(string),104,true,1));
-              ret.Add("TYPE",
-                new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(string),104,true,1));
+              ret["TYPE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(string),104,true,1);
+              ret["TYPE"] =
+                new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(string),104,true,1);
               // BITS is the only entry mapped to byte[]. Code that reads the field list should not
               // assume that every column maps to a string, a decimal or a DateTime.
               ret.Add("BITS",
                 new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(byte[]),102,false,4000));
-              ret.Add("BITS",
-                new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(byte[]),102,false,4000));
-              ret.Add("BITS",
-                new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(byte[]),102,false,0));
+              ret["BITS"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(byte[]),102,false,4000);
+              ret["BITS"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(byte[]),102,false,0);
               ret.Add("BITS_LENGTH",
                 new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(decimal),107,false,22));
-              ret.Add("BITS_LENGTH",
-                new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(decimal),107,false,22));
-              ret.Add("BITS_LENGTH",
-                new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(decimal),107,false,22));
+              ret["BITS_LENGTH"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(decimal),107,false,22);
+              ret["BITS_LENGTH"] =
+                new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(decimal),107,false,22);
               // This flag is set only after all adds above have run.
               retInit = true;
             }

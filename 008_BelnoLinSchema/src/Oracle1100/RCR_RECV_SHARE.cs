@@ -29,14 +29,14 @@ namespace BelnoLin.Schema.Oracle1100
 								// RCR_RECV_ID and SHARE_SALESREP_ID both carry the key flag, so
 								// each pair of these values identifies one SHARE_PERCENT row.
 								ret.Add("RCR_RECV_ID", new FieldObjectDefinition("RCR_RECV_ID", typeof(string), 119, true, 15));
-								ret.Add("RCR_RECV_ID", new FieldObjectDefinition("RCR_RECV_ID", typeof(string), 126, true, 15));
-								ret.Add("RCR_RECV_ID", new FieldObjectDefinition("RCR_RECV_ID", typeof(string), 126, true, 15));
+								ret["RCR_RECV_ID"] = new FieldObjectDefinition("RCR_RECV_ID", typeof(string), 126, true, 15);
+								ret["RCR_RECV_ID"] = new FieldObjectDefinition("RCR_RECV_ID", typeof(string), 126, true, 15);
 								ret.Add("SHARE_SALESREP_ID", new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(string), 126, true, 15));
-								ret.Add("SHARE_SALESREP_ID", new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(string), 126, true, 15));
-								ret.Add("SHARE_SALESREP_ID", new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(string), 119, true, 15));
+								ret["SHARE_SALESREP_ID"] = new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(string), 126, true, 15);
+								ret["SHARE_SALESREP_ID"] = new FieldObjectDefinition("SHARE_SALESREP_ID", typeof(string), 119, true, 15);
 								ret.Add("SHARE_PERCENT", new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22));
-								ret.Add("SHARE_PERCENT", new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22));
-								ret.Add("SHARE_PERCENT", new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22));
+								ret["SHARE_PERCENT"] = new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22);
+								ret["SHARE_PERCENT"] = new FieldObjectDefinition("SHARE_PERCENT", typeof(decimal), 107, false, 22);
 								// Set last, so the fill is complete before later reads bypass the
 								// lock.
 								retInit= true;

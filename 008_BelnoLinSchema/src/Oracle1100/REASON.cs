@@ -30,17 +30,17 @@ namespace BelnoLin.Schema.Oracle1100
 								// by the pair. The same CODE can occur under different TYPE
 								// values.
 								ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 2));
-								ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 2));
-								ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, true, 2));
+								ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 2);
+								ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 117, true, 2);
 								ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 15));
-								ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
-								ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
+								ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
+								ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
 								ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-								ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-								ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
+								ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
+								ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50);
 								ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 119, false, 30));
-								ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 126, false, 30));
-								ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 126, false, 30));
+								ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 126, false, 30);
+								ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), 126, false, 30);
 								// Set only after all columns are added, so later reads skip the
 								// fill only once it is complete.
 								retInit= true;

@@ -42,20 +42,20 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("INVOICE_ID",new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),126, true,15));
-							ret.Add("INVOICE_ID",new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),126, true,15));
-							ret.Add("INVOICE_ID",new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),119, true,15));
+							ret["INVOICE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),126, true,15);
+							ret["INVOICE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),119, true,15);
 							ret.Add("TYPE",new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(System.String),117, true,1));
-							ret.Add("TYPE",new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(System.String),104, true,1));
-							ret.Add("TYPE",new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(System.String),104, true,1));
+							ret["TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(System.String),104, true,1);
+							ret["TYPE"] = new BelnoLin.Schema.FieldObjectDefinition("TYPE",typeof(System.String),104, true,1);
 							// BITS is read as a byte array. Its definitions carry lengths of both
 							// 4000 and 0.
 							ret.Add("BITS",new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(System.Byte[]),102, false,4000));
-							ret.Add("BITS",new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(System.Byte[]),102, false,4000));
-							ret.Add("BITS",new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(System.Byte[]),102, false,0));
+							ret["BITS"] = new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(System.Byte[]),102, false,4000);
+							ret["BITS"] = new BelnoLin.Schema.FieldObjectDefinition("BITS",typeof(System.Byte[]),102, false,0);
 							// BITS_LENGTH is stored as a Decimal next to the payload.
 							ret.Add("BITS_LENGTH",new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),107, false,22));
-							ret.Add("BITS_LENGTH",new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),107, false,22));
-							ret.Add("BITS_LENGTH",new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),107, false,22));
+							ret["BITS_LENGTH"] = new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),107, false,22);
+							ret["BITS_LENGTH"] = new BelnoLin.Schema.FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),107, false,22);
 							// Set only after all the Add calls have finished.
 							retInit=true;
 						}

@@ -43,23 +43,23 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("INVOICE_ID",new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),126, true,15));
-							ret.Add("INVOICE_ID",new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),126, true,15));
-							ret.Add("INVOICE_ID",new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),119, true,15));
+							ret["INVOICE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),126, true,15);
+							ret["INVOICE_ID"] = new BelnoLin.Schema.FieldObjectDefinition("INVOICE_ID",typeof(System.String),119, true,15);
 							// CURRENCY_ID is a key column here, unlike in RECEIVABLE, where it is
 							// an ordinary column.
 							ret.Add("CURRENCY_ID",new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID",typeof(System.String),119, true,15));
-							ret.Add("CURRENCY_ID",new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126, true,15));
-							ret.Add("CURRENCY_ID",new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126, true,15));
+							ret["CURRENCY_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126, true,15);
+							ret["CURRENCY_ID"] = new BelnoLin.Schema.FieldObjectDefinition("CURRENCY_ID",typeof(System.String),126, true,15);
 							// AMOUNT and the two rate columns are read as Decimal with length 22.
 							ret.Add("AMOUNT",new BelnoLin.Schema.FieldObjectDefinition("AMOUNT",typeof(System.Decimal),107, false,22));
-							ret.Add("AMOUNT",new BelnoLin.Schema.FieldObjectDefinition("AMOUNT",typeof(System.Decimal),107, false,22));
-							ret.Add("AMOUNT",new BelnoLin.Schema.FieldObjectDefinition("AMOUNT",typeof(System.Decimal),107, false,22));
+							ret["AMOUNT"] = new BelnoLin.Schema.FieldObjectDefinition("AMOUNT",typeof(System.Decimal),107, false,22);
+							ret["AMOUNT"] = new BelnoLin.Schema.FieldObjectDefinition("AMOUNT",typeof(System.Decimal),107, false,22);
 							ret.Add("SELL_RATE",new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107, false,22));
-							ret.Add("SELL_RATE",new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107, false,22));
-							ret.Add("SELL_RATE",new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107, false,22));
+							ret["SELL_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107, false,22);
+							ret["SELL_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("SELL_RATE",typeof(System.Decimal),107, false,22);
 							ret.Add("BUY_RATE",new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107, false,22));
-							ret.Add("BUY_RATE",new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107, false,22));
-							ret.Add("BUY_RATE",new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107, false,22));
+							ret["BUY_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107, false,22);
+							ret["BUY_RATE"] = new BelnoLin.Schema.FieldObjectDefinition("BUY_RATE",typeof(System.Decimal),107, false,22);
 							// Set last, so that readers outside the lock never see a list that is
 							// only partly filled.
 							retInit=true;

@@ -25,22 +25,22 @@
 						lock (ret) {
 							if (!retInit) {
 								ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(String), 126, true, 15));
-								ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(String), 126, true, 15));
-								ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(String), 119, true, 15));
+								ret["INVOICE_ID"] = new FieldObjectDefinition("INVOICE_ID", typeof(String), 126, true, 15);
+								ret["INVOICE_ID"] = new FieldObjectDefinition("INVOICE_ID", typeof(String), 119, true, 15);
 								ret.Add("RECV_LINE_NO", new FieldObjectDefinition("RECV_LINE_NO", typeof(decimal), 107, true, 22));
-								ret.Add("RECV_LINE_NO", new FieldObjectDefinition("RECV_LINE_NO", typeof(decimal), 107, true, 22));
-								ret.Add("RECV_LINE_NO", new FieldObjectDefinition("RECV_LINE_NO", typeof(decimal), 107, true, 22));
+								ret["RECV_LINE_NO"] = new FieldObjectDefinition("RECV_LINE_NO", typeof(decimal), 107, true, 22);
+								ret["RECV_LINE_NO"] = new FieldObjectDefinition("RECV_LINE_NO", typeof(decimal), 107, true, 22);
 								ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, true, 1));
-								ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, true, 1));
-								ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 117, true, 1));
+								ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 104, true, 1);
+								ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 117, true, 1);
 								// BITS is mapped to byte[]. BITS_LENGTH sits beside it as a
 								// separate numeric column.
 								ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0));
-								ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-								ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
+								ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
+								ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
 								ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-								ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-								ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
+								ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
+								ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
 								retInit = true;
 							}
 						}

@@ -27,20 +27,20 @@
 								// Both MEMO_INVOICE_ID and INV_INVOICE_ID carry the key flag, so
 								// neither alone identifies a row.
 								ret.Add("MEMO_INVOICE_ID", new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 119, true, 15));
-								ret.Add("MEMO_INVOICE_ID", new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, true, 15));
-								ret.Add("MEMO_INVOICE_ID", new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, true, 15));
+								ret["MEMO_INVOICE_ID"] = new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, true, 15);
+								ret["MEMO_INVOICE_ID"] = new FieldObjectDefinition("MEMO_INVOICE_ID", typeof(String), 126, true, 15);
 								ret.Add("INV_INVOICE_ID", new FieldObjectDefinition("INV_INVOICE_ID", typeof(String), 126, true, 15));
-								ret.Add("INV_INVOICE_ID", new FieldObjectDefinition("INV_INVOICE_ID", typeof(String), 126, true, 15));
-								ret.Add("INV_INVOICE_ID", new FieldObjectDefinition("INV_INVOICE_ID", typeof(String), 119, true, 15));
+								ret["INV_INVOICE_ID"] = new FieldObjectDefinition("INV_INVOICE_ID", typeof(String), 126, true, 15);
+								ret["INV_INVOICE_ID"] = new FieldObjectDefinition("INV_INVOICE_ID", typeof(String), 119, true, 15);
 								ret.Add("APPLY_AMOUNT", new FieldObjectDefinition("APPLY_AMOUNT", typeof(decimal), 107, false, 22));
-								ret.Add("APPLY_AMOUNT", new FieldObjectDefinition("APPLY_AMOUNT", typeof(decimal), 107, false, 22));
-								ret.Add("APPLY_AMOUNT", new FieldObjectDefinition("APPLY_AMOUNT", typeof(decimal), 107, false, 22));
+								ret["APPLY_AMOUNT"] = new FieldObjectDefinition("APPLY_AMOUNT", typeof(decimal), 107, false, 22);
+								ret["APPLY_AMOUNT"] = new FieldObjectDefinition("APPLY_AMOUNT", typeof(decimal), 107, false, 22);
 								ret.Add("APPLY_DATE", new FieldObjectDefinition("APPLY_DATE", typeof(DateTime), 106, false, 7));
-								ret.Add("APPLY_DATE", new FieldObjectDefinition("APPLY_DATE", typeof(DateTime), 106, false, 7));
-								ret.Add("APPLY_DATE", new FieldObjectDefinition("APPLY_DATE", typeof(DateTime), 106, false, 7));
+								ret["APPLY_DATE"] = new FieldObjectDefinition("APPLY_DATE", typeof(DateTime), 106, false, 7);
+								ret["APPLY_DATE"] = new FieldObjectDefinition("APPLY_DATE", typeof(DateTime), 106, false, 7);
 								ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(decimal), 107, false, 22));
-								ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(decimal), 107, false, 22));
-								ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(decimal), 107, false, 22));
+								ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(decimal), 107, false, 22);
+								ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(decimal), 107, false, 22);
 								retInit = true;
 							}
 						}

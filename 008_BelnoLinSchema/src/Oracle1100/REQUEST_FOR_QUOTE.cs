@@ -46,56 +46,56 @@ namespace BelnoLin.Schema.Oracle1100
                             // The fourth argument is the key flag. ID is the only column marked
                             // true, so it is the one the data layer treats as the table's key.
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true,15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true,15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true,15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true,15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true,15);
 
                             ret.Add("CUSTOMER_QUOTE_ID", new FieldObjectDefinition("CUSTOMER_QUOTE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,15));
-                            ret.Add("CUSTOMER_QUOTE_ID", new FieldObjectDefinition("CUSTOMER_QUOTE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15));
-                            ret.Add("CUSTOMER_QUOTE_ID", new FieldObjectDefinition("CUSTOMER_QUOTE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15));
+                            ret["CUSTOMER_QUOTE_ID"] = new FieldObjectDefinition("CUSTOMER_QUOTE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15);
+                            ret["CUSTOMER_QUOTE_ID"] = new FieldObjectDefinition("CUSTOMER_QUOTE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15);
 
                             // A length of 7 matches the fixed seven-byte storage of an Oracle
                             // DATE, not a character count.
                             ret.Add("REQUEST_DATE", new FieldObjectDefinition("REQUEST_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
-                            ret.Add("REQUEST_DATE", new FieldObjectDefinition("REQUEST_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
-                            ret.Add("REQUEST_DATE", new FieldObjectDefinition("REQUEST_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
+                            ret["REQUEST_DATE"] = new FieldObjectDefinition("REQUEST_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7);
+                            ret["REQUEST_DATE"] = new FieldObjectDefinition("REQUEST_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7);
 
                             ret.Add("BUYER", new FieldObjectDefinition("BUYER", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,20));
-                            ret.Add("BUYER", new FieldObjectDefinition("BUYER", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,20));
-                            ret.Add("BUYER", new FieldObjectDefinition("BUYER", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15));
+                            ret["BUYER"] = new FieldObjectDefinition("BUYER", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,20);
+                            ret["BUYER"] = new FieldObjectDefinition("BUYER", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15);
 
                             ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,40));
-                            ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,40));
-                            ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,40));
+                            ret["SHIP_VIA"] = new FieldObjectDefinition("SHIP_VIA", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,40);
+                            ret["SHIP_VIA"] = new FieldObjectDefinition("SHIP_VIA", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,40);
 
                             ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,25));
-                            ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,25));
-                            ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,25));
+                            ret["FREE_ON_BOARD"] = new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,25);
+                            ret["FREE_ON_BOARD"] = new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,25);
 
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,20);
 
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15);
 
                             ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,5));
 
                             // STATUS is a single fixed-width character column with a length of 1.
                             ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Char, false,1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Char, false,1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar, false,1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Char, false,1);
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NChar, false,1);
 
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7);
 
                             ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,15));
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false,15);
+                            ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false,15);
 
                             ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
-                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
-                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7));
+                            ret["STATUS_EFF_DATE"] = new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7);
+                            ret["STATUS_EFF_DATE"] = new FieldObjectDefinition("STATUS_EFF_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Client.OracleDbType.Date, false,7);
 
                             // This is set only after every column has been added, so a thread that
                             // passes the unlocked check never gets a partly built list from this

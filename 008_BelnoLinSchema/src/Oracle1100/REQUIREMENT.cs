@@ -72,12 +72,11 @@ namespace BelnoLin.Schema.Oracle1100
         }
 
         /// <summary>
-        /// Columns are keyed by name. SortedList.Add throws ArgumentException when the key is
-        /// already present, so each name can be added only once per list.
+        /// Columns are keyed by name; a name given again replaces the entry made before it.
         /// </summary>
         private static void AddField(string name, Type type, int dbType, bool isKey, int size)
         {
-            ret.Add(name, new FieldObjectDefinition(name, type, dbType, isKey, size));
+            ret[name] = new FieldObjectDefinition(name, type, dbType, isKey, size);
         }
 
         /// <summary>

@@ -63,37 +63,37 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.NChar,true,1));
-                           ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1));
-                           ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1));
+                           ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1);
+                           ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1);
                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,30));
-                           ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,30));
-                           ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,30));
+                           ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,30);
+                           ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,30);
                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3));
-                           ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
+                           ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
+                           ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3));
+                           ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
+                           ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3);
                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3));
-                           ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
+                           ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
+                           ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
                            // Size 22 is the maximum byte length of an Oracle NUMBER. Values
                            // surface as .NET decimal.
                            ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
+                           ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
+                           ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
                            ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
+                           ret["PIECE_NO"] = new FieldObjectDefinition("PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
+                           ret["PIECE_NO"] = new FieldObjectDefinition("PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof (System.String), (int)OracleDbType.Char,true,1));
-                           ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof (System.String), (int)OracleDbType.Char,true,1));
-                           ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof (System.String), (int)OracleDbType.NChar,true,1));
+                           ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof (System.String), (int)OracleDbType.Char,true,1);
+                           ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof (System.String), (int)OracleDbType.NChar,true,1);
                            ret.Add("BITS", new FieldObjectDefinition("BITS",typeof (byte[]), (int)OracleDbType.Blob,false,0));
-                           ret.Add("BITS", new FieldObjectDefinition("BITS",typeof (byte[]), (int)OracleDbType.Blob,false,4000));
-                           ret.Add("BITS", new FieldObjectDefinition("BITS",typeof (byte[]), (int)OracleDbType.Blob,false,4000));
+                           ret["BITS"] = new FieldObjectDefinition("BITS",typeof (byte[]), (int)OracleDbType.Blob,false,4000);
+                           ret["BITS"] = new FieldObjectDefinition("BITS",typeof (byte[]), (int)OracleDbType.Blob,false,4000);
                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof (decimal), (int)OracleDbType.Decimal,false,22));
+                           ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof (decimal), (int)OracleDbType.Decimal,false,22);
+                           ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof (decimal), (int)OracleDbType.Decimal,false,22);
                            // The flag is set only after every Add has run, so a reader that skips
                            // the lock never sees a partly built list through this path.
                            retInit = true;

@@ -60,43 +60,43 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.NChar,true,1));
-                           ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1));
-                           ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1));
+                           ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1);
+                           ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE",typeof (System.String), (int)OracleDbType.Char,true,1);
                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,30));
-                           ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,30));
-                           ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,30));
+                           ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,30);
+                           ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,30);
                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3));
-                           ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
+                           ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
+                           ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3));
+                           ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
+                           ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3);
                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.NVarchar2,true,3));
-                           ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
-                           ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3));
+                           ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
+                           ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID",typeof (System.String), (int)OracleDbType.Varchar2,true,3);
                            ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
+                           ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
+                           ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition("OPERATION_SEQ_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
                            // The key flag marks the columns that together identify a row here.
                            // They are the work-order parts, the operation sequence, REQ_PIECE_NO
                            // and QTY. The cost columns below are not key columns.
                            ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22));
+                           ret["REQ_PIECE_NO"] = new FieldObjectDefinition("REQ_PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
+                           ret["REQ_PIECE_NO"] = new FieldObjectDefinition("REQ_PIECE_NO",typeof (decimal), (int)OracleDbType.Decimal,true,22);
                            ret.Add("QTY", new FieldObjectDefinition("QTY",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("QTY", new FieldObjectDefinition("QTY",typeof (decimal), (int)OracleDbType.Decimal,true,22));
-                           ret.Add("QTY", new FieldObjectDefinition("QTY",typeof (decimal), (int)OracleDbType.Decimal,true,22));
+                           ret["QTY"] = new FieldObjectDefinition("QTY",typeof (decimal), (int)OracleDbType.Decimal,true,22);
+                           ret["QTY"] = new FieldObjectDefinition("QTY",typeof (decimal), (int)OracleDbType.Decimal,true,22);
                            // Size 22 is Oracle's maximum NUMBER byte length. Cost values map to
                            // .NET decimal.
                            ret.Add("UNIT_COST", new FieldObjectDefinition("UNIT_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("UNIT_COST", new FieldObjectDefinition("UNIT_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("UNIT_COST", new FieldObjectDefinition("UNIT_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
+                           ret["UNIT_COST"] = new FieldObjectDefinition("UNIT_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22);
+                           ret["UNIT_COST"] = new FieldObjectDefinition("UNIT_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22);
                            ret.Add("FIXED_COST", new FieldObjectDefinition("FIXED_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("FIXED_COST", new FieldObjectDefinition("FIXED_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("FIXED_COST", new FieldObjectDefinition("FIXED_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
+                           ret["FIXED_COST"] = new FieldObjectDefinition("FIXED_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22);
+                           ret["FIXED_COST"] = new FieldObjectDefinition("FIXED_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22);
                            ret.Add("MINIMUM_COST", new FieldObjectDefinition("MINIMUM_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("MINIMUM_COST", new FieldObjectDefinition("MINIMUM_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
-                           ret.Add("MINIMUM_COST", new FieldObjectDefinition("MINIMUM_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22));
+                           ret["MINIMUM_COST"] = new FieldObjectDefinition("MINIMUM_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22);
+                           ret["MINIMUM_COST"] = new FieldObjectDefinition("MINIMUM_COST",typeof (decimal), (int)OracleDbType.Decimal,false,22);
                            // The flag is set last, after all definitions are in place.
                            retInit = true;
                         }

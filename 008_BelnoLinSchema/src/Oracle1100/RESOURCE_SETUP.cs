@@ -34,11 +34,11 @@ namespace BelnoLin.Schema.Oracle1100
 					if(!retInit)
 					{
 						ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 119, true, 15));
-						ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15));
-						ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15));
+						ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15);
+						ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15);
 						ret.Add("SETUP_ID", new FieldObjectDefinition("SETUP_ID", typeof(System.String), 126, true, 15));
-						ret.Add("SETUP_ID", new FieldObjectDefinition("SETUP_ID", typeof(System.String), 126, true, 15));
-						ret.Add("SETUP_ID", new FieldObjectDefinition("SETUP_ID", typeof(System.String), 119, true, 15));
+						ret["SETUP_ID"] = new FieldObjectDefinition("SETUP_ID", typeof(System.String), 126, true, 15);
+						ret["SETUP_ID"] = new FieldObjectDefinition("SETUP_ID", typeof(System.String), 119, true, 15);
 						retInit = true;
 					}
 				return ret;

@@ -34,17 +34,17 @@ namespace BelnoLin.Schema.Oracle1100
 					if(!retInit)
 					{
 						ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
-						ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-						ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
+						ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
+						ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
 						ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, false, 15));
 						ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(System.String), 126, false, 5));
-						ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15));
+						ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15);
 						ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 106, false, 7));
-						ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 106, false, 7));
-						ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 106, false, 7));
+						ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 106, false, 7);
+						ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 106, false, 7);
 						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+						ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+						ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
 						// The flag is set last, so the map is only marked as built once every Add
 						// has finished.
 						retInit = true;

@@ -35,23 +35,23 @@ namespace BelnoLin.Schema.Oracle1100
 					if(!retInit)
 					{
 						ret.Add("REVALUE_ID", new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 119, true, 15));
-						ret.Add("REVALUE_ID", new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 126, true, 15));
-						ret.Add("REVALUE_ID", new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 126, true, 15));
+						ret["REVALUE_ID"] = new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 126, true, 15);
+						ret["REVALUE_ID"] = new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 126, true, 15);
 						ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15));
-						ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15));
-						ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 119, true, 15));
+						ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 126, true, 15);
+						ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 119, true, 15);
 						ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22));
+						ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22);
+						ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22);
 						ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), 107, false, 22));
+						ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE", typeof(decimal), 107, false, 22);
+						ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE", typeof(decimal), 107, false, 22);
 						ret.Add("AVG_SELL_RATE", new FieldObjectDefinition("AVG_SELL_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("AVG_SELL_RATE", new FieldObjectDefinition("AVG_SELL_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("AVG_SELL_RATE", new FieldObjectDefinition("AVG_SELL_RATE", typeof(decimal), 107, false, 22));
+						ret["AVG_SELL_RATE"] = new FieldObjectDefinition("AVG_SELL_RATE", typeof(decimal), 107, false, 22);
+						ret["AVG_SELL_RATE"] = new FieldObjectDefinition("AVG_SELL_RATE", typeof(decimal), 107, false, 22);
 						ret.Add("AVG_BUY_RATE", new FieldObjectDefinition("AVG_BUY_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("AVG_BUY_RATE", new FieldObjectDefinition("AVG_BUY_RATE", typeof(decimal), 107, false, 22));
-						ret.Add("AVG_BUY_RATE", new FieldObjectDefinition("AVG_BUY_RATE", typeof(decimal), 107, false, 22));
+						ret["AVG_BUY_RATE"] = new FieldObjectDefinition("AVG_BUY_RATE", typeof(decimal), 107, false, 22);
+						ret["AVG_BUY_RATE"] = new FieldObjectDefinition("AVG_BUY_RATE", typeof(decimal), 107, false, 22);
 						// The flag is set only after all columns are in, so a failed build is
 						// tried again on the next read.
 						retInit = true;

@@ -34,17 +34,17 @@ namespace BelnoLin.Schema.Oracle1100
 					if(!retInit)
 					{
 						ret.Add("REVALUE_ID", new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 126, true, 15));
-						ret.Add("REVALUE_ID", new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 126, true, 15));
-						ret.Add("REVALUE_ID", new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 119, true, 15));
+						ret["REVALUE_ID"] = new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 126, true, 15);
+						ret["REVALUE_ID"] = new FieldObjectDefinition("REVALUE_ID", typeof(System.String), 119, true, 15);
 						ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
-						ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
-						ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
+						ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
+						ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
 						ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30));
-						ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30));
-						ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 119, false, 30));
+						ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 126, false, 30);
+						ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 119, false, 30);
 						ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(System.String), 119, false, 15));
-						ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(System.String), 126, false, 15));
-						ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(System.String), 126, false, 15));
+						ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(System.String), 126, false, 15);
+						ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(System.String), 126, false, 15);
 						// The flag is set only after every column has been added.
 						retInit = true;
 					}

@@ -53,26 +53,26 @@ namespace BelnoLin.Schema.Oracle1100
 						{
 							// Key columns, flagged true, are REVISION_ID, TYPE and HISTORY_ID.
 							ret.Add("REVISION_ID" , new FieldObjectDefinition("REVISION_ID" , typeof(String) , 119 , true , 8));
-							ret.Add("REVISION_ID" , new FieldObjectDefinition("REVISION_ID" , typeof(String) , 126 , true , 8));
-							ret.Add("REVISION_ID" , new FieldObjectDefinition("REVISION_ID" , typeof(String) , 126 , true , 8));
+							ret["REVISION_ID"] = new FieldObjectDefinition("REVISION_ID" , typeof(String) , 126 , true , 8);
+							ret["REVISION_ID"] = new FieldObjectDefinition("REVISION_ID" , typeof(String) , 126 , true , 8);
 							ret.Add("TYPE" , new FieldObjectDefinition("TYPE" , typeof(String) , 104 , true , 1));
-							ret.Add("TYPE" , new FieldObjectDefinition("TYPE" , typeof(String) , 104 , true , 1));
-							ret.Add("TYPE" , new FieldObjectDefinition("TYPE" , typeof(String) , 117 , true , 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE" , typeof(String) , 104 , true , 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE" , typeof(String) , 117 , true , 1);
 							ret.Add("STAGE_ID" , new FieldObjectDefinition("STAGE_ID" , typeof(String) , 119 , false , 15));
-							ret.Add("STAGE_ID" , new FieldObjectDefinition("STAGE_ID" , typeof(String) , 126 , false , 15));
-							ret.Add("STAGE_ID" , new FieldObjectDefinition("STAGE_ID" , typeof(String) , 126 , false , 15));
+							ret["STAGE_ID"] = new FieldObjectDefinition("STAGE_ID" , typeof(String) , 126 , false , 15);
+							ret["STAGE_ID"] = new FieldObjectDefinition("STAGE_ID" , typeof(String) , 126 , false , 15);
 							ret.Add("HISTORY_ID" , new FieldObjectDefinition("HISTORY_ID" , typeof(String) , 126 , true , 80));
-							ret.Add("HISTORY_ID" , new FieldObjectDefinition("HISTORY_ID" , typeof(String) , 126 , true , 80));
-							ret.Add("HISTORY_ID" , new FieldObjectDefinition("HISTORY_ID" , typeof(String) , 119 , true , 80));
+							ret["HISTORY_ID"] = new FieldObjectDefinition("HISTORY_ID" , typeof(String) , 126 , true , 80);
+							ret["HISTORY_ID"] = new FieldObjectDefinition("HISTORY_ID" , typeof(String) , 119 , true , 80);
 							ret.Add("COMMENTS" , new FieldObjectDefinition("COMMENTS" , typeof(String) , 119 , false , 250));
-							ret.Add("COMMENTS" , new FieldObjectDefinition("COMMENTS" , typeof(String) , 126 , false , 250));
-							ret.Add("COMMENTS" , new FieldObjectDefinition("COMMENTS" , typeof(String) , 126 , false , 250));
+							ret["COMMENTS"] = new FieldObjectDefinition("COMMENTS" , typeof(String) , 126 , false , 250);
+							ret["COMMENTS"] = new FieldObjectDefinition("COMMENTS" , typeof(String) , 126 , false , 250);
 							ret.Add("USER_ID" , new FieldObjectDefinition("USER_ID" , typeof(String) , 126 , false , 20));
-							ret.Add("USER_ID" , new FieldObjectDefinition("USER_ID" , typeof(String) , 126 , false , 20));
-							ret.Add("USER_ID" , new FieldObjectDefinition("USER_ID" , typeof(String) , 119 , false , 20));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID" , typeof(String) , 126 , false , 20);
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID" , typeof(String) , 119 , false , 20);
 							ret.Add("CREATE_DATE" , new FieldObjectDefinition("CREATE_DATE" , typeof(DateTime) , 106 , false , 7));
-							ret.Add("CREATE_DATE" , new FieldObjectDefinition("CREATE_DATE" , typeof(DateTime) , 106 , false , 7));
-							ret.Add("CREATE_DATE" , new FieldObjectDefinition("CREATE_DATE" , typeof(DateTime) , 106 , false , 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE" , typeof(DateTime) , 106 , false , 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE" , typeof(DateTime) , 106 , false , 7);
 							// Set last, after every Add has run.
 							retInit=true;
 						}

@@ -46,14 +46,14 @@ namespace BelnoLin.Schema.Oracle1100
 						{
 							// STAGE_ID and LINE_NO are the key; REVISION_ID is a plain column.
 							ret.Add("STAGE_ID" , new FieldObjectDefinition("STAGE_ID" , typeof(String) , 126 , true , 15));
-							ret.Add("STAGE_ID" , new FieldObjectDefinition("STAGE_ID" , typeof(String) , 126 , true , 15));
-							ret.Add("STAGE_ID" , new FieldObjectDefinition("STAGE_ID" , typeof(String) , 119 , true , 15));
+							ret["STAGE_ID"] = new FieldObjectDefinition("STAGE_ID" , typeof(String) , 126 , true , 15);
+							ret["STAGE_ID"] = new FieldObjectDefinition("STAGE_ID" , typeof(String) , 119 , true , 15);
 							ret.Add("LINE_NO" , new FieldObjectDefinition("LINE_NO" , typeof(Decimal) , 107 , true , 22));
-							ret.Add("LINE_NO" , new FieldObjectDefinition("LINE_NO" , typeof(Decimal) , 107 , true , 22));
-							ret.Add("LINE_NO" , new FieldObjectDefinition("LINE_NO" , typeof(Decimal) , 107 , true , 22));
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO" , typeof(Decimal) , 107 , true , 22);
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO" , typeof(Decimal) , 107 , true , 22);
 							ret.Add("REVISION_ID" , new FieldObjectDefinition("REVISION_ID" , typeof(String) , 126 , false , 8));
-							ret.Add("REVISION_ID" , new FieldObjectDefinition("REVISION_ID" , typeof(String) , 126 , false , 8));
-							ret.Add("REVISION_ID" , new FieldObjectDefinition("REVISION_ID" , typeof(String) , 119 , false , 8));
+							ret["REVISION_ID"] = new FieldObjectDefinition("REVISION_ID" , typeof(String) , 126 , false , 8);
+							ret["REVISION_ID"] = new FieldObjectDefinition("REVISION_ID" , typeof(String) , 119 , false , 8);
 							// Set only after all entries are added.
 							retInit=true;
 						}

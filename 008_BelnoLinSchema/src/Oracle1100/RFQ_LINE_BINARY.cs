@@ -55,20 +55,20 @@ namespace BelnoLin.Schema.Oracle1100
 							// The key spans RFQ_ID, RFQ_LINE_NO and TYPE. BITS and BITS_LENGTH are
 							// not part of it.
 							ret.Add("RFQ_ID" , new FieldObjectDefinition("RFQ_ID" , typeof(String) , 126 , true , 15));
-							ret.Add("RFQ_ID" , new FieldObjectDefinition("RFQ_ID" , typeof(String) , 126 , true , 15));
-							ret.Add("RFQ_ID" , new FieldObjectDefinition("RFQ_ID" , typeof(String) , 119 , true , 15));
+							ret["RFQ_ID"] = new FieldObjectDefinition("RFQ_ID" , typeof(String) , 126 , true , 15);
+							ret["RFQ_ID"] = new FieldObjectDefinition("RFQ_ID" , typeof(String) , 119 , true , 15);
 							ret.Add("RFQ_LINE_NO" , new FieldObjectDefinition("RFQ_LINE_NO" , typeof(Decimal) , 107 , true , 22));
-							ret.Add("RFQ_LINE_NO" , new FieldObjectDefinition("RFQ_LINE_NO" , typeof(Decimal) , 107 , true , 22));
-							ret.Add("RFQ_LINE_NO" , new FieldObjectDefinition("RFQ_LINE_NO" , typeof(Decimal) , 107 , true , 22));
+							ret["RFQ_LINE_NO"] = new FieldObjectDefinition("RFQ_LINE_NO" , typeof(Decimal) , 107 , true , 22);
+							ret["RFQ_LINE_NO"] = new FieldObjectDefinition("RFQ_LINE_NO" , typeof(Decimal) , 107 , true , 22);
 							ret.Add("TYPE" , new FieldObjectDefinition("TYPE" , typeof(String) , 104 , true , 1));
-							ret.Add("TYPE" , new FieldObjectDefinition("TYPE" , typeof(String) , 104 , true , 1));
-							ret.Add("TYPE" , new FieldObjectDefinition("TYPE" , typeof(String) , 117 , true , 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE" , typeof(String) , 104 , true , 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE" , typeof(String) , 117 , true , 1);
 							ret.Add("BITS" , new FieldObjectDefinition("BITS" , typeof(Byte[]) , 102 , false , 0));
-							ret.Add("BITS" , new FieldObjectDefinition("BITS" , typeof(Byte[]) , 102 , false , 4000));
-							ret.Add("BITS" , new FieldObjectDefinition("BITS" , typeof(Byte[]) , 102 , false , 4000));
+							ret["BITS"] = new FieldObjectDefinition("BITS" , typeof(Byte[]) , 102 , false , 4000);
+							ret["BITS"] = new FieldObjectDefinition("BITS" , typeof(Byte[]) , 102 , false , 4000);
 							ret.Add("BITS_LENGTH" , new FieldObjectDefinition("BITS_LENGTH" , typeof(Decimal) , 107 , false , 22));
-							ret.Add("BITS_LENGTH" , new FieldObjectDefinition("BITS_LENGTH" , typeof(Decimal) , 107 , false , 22));
-							ret.Add("BITS_LENGTH" , new FieldObjectDefinition("BITS_LENGTH" , typeof(Decimal) , 107 , false , 22));
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH" , typeof(Decimal) , 107 , false , 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH" , typeof(Decimal) , 107 , false , 22);
 							// Set only after every entry is in place.
 							retInit=true;
 						}

@@ -37,8 +37,8 @@ namespace BelnoLin.Schema.Oracle1100
                         if (retInit == false)
                         {
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof (System.String), 119, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof (System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof (System.String), 126, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof (System.String), 126, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof (System.String), 126, true, 15);
                             // Set only after all columns are added, so a reader that sees true
                             // gets the finished list.
                             retInit = true;

@@ -48,58 +48,58 @@ namespace BelnoLin.Schema.Oracle1100
                             // CODE is the only column here passed true in the fourth argument;
                             // every other column of this table passes false.
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof (System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof (System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof (System.String), 119, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof (System.String), 126, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof (System.String), 119, true, 15);
                             // The last argument is the width used for each column: 15 for CODE, 80
                             // for DESCRIPTION and 30 for every account id.
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 126, false, 80);
                             // All the account id columns share one layout: string, false in the
                             // fourth argument, width 30. Only the column name changes.
                             ret.Add("REV_GL_ACCT_ID", new FieldObjectDefinition("REV_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("REV_GL_ACCT_ID", new FieldObjectDefinition("REV_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("REV_GL_ACCT_ID", new FieldObjectDefinition("REV_GL_ACCT_ID", typeof (System.String), 119, false, 30));
+                            ret["REV_GL_ACCT_ID"] = new FieldObjectDefinition("REV_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["REV_GL_ACCT_ID"] = new FieldObjectDefinition("REV_GL_ACCT_ID", typeof (System.String), 119, false, 30);
                             ret.Add("AR_GL_ACCT_ID", new FieldObjectDefinition("AR_GL_ACCT_ID", typeof (System.String), 119, false, 30));
-                            ret.Add("AR_GL_ACCT_ID", new FieldObjectDefinition("AR_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("AR_GL_ACCT_ID", new FieldObjectDefinition("AR_GL_ACCT_ID", typeof (System.String), 126, false, 30));
+                            ret["AR_GL_ACCT_ID"] = new FieldObjectDefinition("AR_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["AR_GL_ACCT_ID"] = new FieldObjectDefinition("AR_GL_ACCT_ID", typeof (System.String), 126, false, 30);
                             ret.Add("DEF_GL_ACCT_ID", new FieldObjectDefinition("DEF_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("DEF_GL_ACCT_ID", new FieldObjectDefinition("DEF_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("DEF_GL_ACCT_ID", new FieldObjectDefinition("DEF_GL_ACCT_ID", typeof (System.String), 119, false, 30));
+                            ret["DEF_GL_ACCT_ID"] = new FieldObjectDefinition("DEF_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["DEF_GL_ACCT_ID"] = new FieldObjectDefinition("DEF_GL_ACCT_ID", typeof (System.String), 119, false, 30);
                             ret.Add("LIQ_GL_ACCT_ID", new FieldObjectDefinition("LIQ_GL_ACCT_ID", typeof (System.String), 119, false, 30));
-                            ret.Add("LIQ_GL_ACCT_ID", new FieldObjectDefinition("LIQ_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("LIQ_GL_ACCT_ID", new FieldObjectDefinition("LIQ_GL_ACCT_ID", typeof (System.String), 126, false, 30));
+                            ret["LIQ_GL_ACCT_ID"] = new FieldObjectDefinition("LIQ_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["LIQ_GL_ACCT_ID"] = new FieldObjectDefinition("LIQ_GL_ACCT_ID", typeof (System.String), 126, false, 30);
                             ret.Add("PBC_GL_ACCT_ID", new FieldObjectDefinition("PBC_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("PBC_GL_ACCT_ID", new FieldObjectDefinition("PBC_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("PBC_GL_ACCT_ID", new FieldObjectDefinition("PBC_GL_ACCT_ID", typeof (System.String), 119, false, 30));
+                            ret["PBC_GL_ACCT_ID"] = new FieldObjectDefinition("PBC_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["PBC_GL_ACCT_ID"] = new FieldObjectDefinition("PBC_GL_ACCT_ID", typeof (System.String), 119, false, 30);
                             // The cost-of-sales account columns come in four, one each for MAT,
                             // LAB, BUR and SER. The WIP ones below follow the same four suffixes.
                             ret.Add("CGS_MAT_GL_ACCT_ID", new FieldObjectDefinition("CGS_MAT_GL_ACCT_ID", typeof (System.String), 119, false, 30));
-                            ret.Add("CGS_MAT_GL_ACCT_ID", new FieldObjectDefinition("CGS_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("CGS_MAT_GL_ACCT_ID", new FieldObjectDefinition("CGS_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30));
+                            ret["CGS_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["CGS_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30);
                             ret.Add("CGS_LAB_GL_ACCT_ID", new FieldObjectDefinition("CGS_LAB_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("CGS_LAB_GL_ACCT_ID", new FieldObjectDefinition("CGS_LAB_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("CGS_LAB_GL_ACCT_ID", new FieldObjectDefinition("CGS_LAB_GL_ACCT_ID", typeof (System.String), 119, false, 30));
+                            ret["CGS_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_LAB_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["CGS_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_LAB_GL_ACCT_ID", typeof (System.String), 119, false, 30);
                             ret.Add("CGS_BUR_GL_ACCT_ID", new FieldObjectDefinition("CGS_BUR_GL_ACCT_ID", typeof (System.String), 119, false, 30));
-                            ret.Add("CGS_BUR_GL_ACCT_ID", new FieldObjectDefinition("CGS_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("CGS_BUR_GL_ACCT_ID", new FieldObjectDefinition("CGS_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30));
+                            ret["CGS_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["CGS_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30);
                             ret.Add("CGS_SER_GL_ACCT_ID", new FieldObjectDefinition("CGS_SER_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("CGS_SER_GL_ACCT_ID", new FieldObjectDefinition("CGS_SER_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("CGS_SER_GL_ACCT_ID", new FieldObjectDefinition("CGS_SER_GL_ACCT_ID", typeof (System.String), 119, false, 30));
+                            ret["CGS_SER_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_SER_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["CGS_SER_GL_ACCT_ID"] = new FieldObjectDefinition("CGS_SER_GL_ACCT_ID", typeof (System.String), 119, false, 30);
                             // The WIP account columns use the same suffixes and layout as the
                             // cost-of-sales columns above.
                             ret.Add("WIP_MAT_GL_ACCT_ID", new FieldObjectDefinition("WIP_MAT_GL_ACCT_ID", typeof (System.String), 119, false, 30));
-                            ret.Add("WIP_MAT_GL_ACCT_ID", new FieldObjectDefinition("WIP_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("WIP_MAT_GL_ACCT_ID", new FieldObjectDefinition("WIP_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30));
+                            ret["WIP_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["WIP_MAT_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_MAT_GL_ACCT_ID", typeof (System.String), 126, false, 30);
                             ret.Add("WIP_LAB_GL_ACCT_ID", new FieldObjectDefinition("WIP_LAB_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("WIP_LAB_GL_ACCT_ID", new FieldObjectDefinition("WIP_LAB_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("WIP_LAB_GL_ACCT_ID", new FieldObjectDefinition("WIP_LAB_GL_ACCT_ID", typeof (System.String), 119, false, 30));
+                            ret["WIP_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_LAB_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["WIP_LAB_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_LAB_GL_ACCT_ID", typeof (System.String), 119, false, 30);
                             ret.Add("WIP_BUR_GL_ACCT_ID", new FieldObjectDefinition("WIP_BUR_GL_ACCT_ID", typeof (System.String), 119, false, 30));
-                            ret.Add("WIP_BUR_GL_ACCT_ID", new FieldObjectDefinition("WIP_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("WIP_BUR_GL_ACCT_ID", new FieldObjectDefinition("WIP_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30));
+                            ret["WIP_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["WIP_BUR_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_BUR_GL_ACCT_ID", typeof (System.String), 126, false, 30);
                             ret.Add("WIP_SER_GL_ACCT_ID", new FieldObjectDefinition("WIP_SER_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("WIP_SER_GL_ACCT_ID", new FieldObjectDefinition("WIP_SER_GL_ACCT_ID", typeof (System.String), 126, false, 30));
-                            ret.Add("WIP_SER_GL_ACCT_ID", new FieldObjectDefinition("WIP_SER_GL_ACCT_ID", typeof (System.String), 119, false, 30));
+                            ret["WIP_SER_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_SER_GL_ACCT_ID", typeof (System.String), 126, false, 30);
+                            ret["WIP_SER_GL_ACCT_ID"] = new FieldObjectDefinition("WIP_SER_GL_ACCT_ID", typeof (System.String), 119, false, 30);
                             // Set last, after every column is in the list, so a reader that sees
                             // true never gets a half-built list.
                             retInit = true;

@@ -36,27 +36,27 @@ namespace BelnoLin.Schema.Oracle1100
                             // CUST_ORDER_ID, CUST_ORDER_LINE_NO, TYPE and SEQ_NO; the rest pass
                             // false.
                             ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof (System.String), 119, true, 15));
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof (System.String), 126, true, 15));
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof (System.String), 126, true, 15));
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof (System.String), 126, true, 15);
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", typeof (System.String), 126, true, 15);
                             // Numeric columns map to System.Decimal with width 22.
                             ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof (System.Decimal), 107, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof (System.Decimal), 107, true, 22));
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof (System.Decimal), 107, true, 22));
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof (System.Decimal), 107, true, 22);
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", typeof (System.Decimal), 107, true, 22);
                             // TYPE here has width 1, while TYPE in SELECTED_OPTIONS has width 3.
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof (System.String), 117, true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof (System.String), 104, true, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof (System.String), 104, true, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof (System.String), 104, true, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof (System.String), 104, true, 1);
                             ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof (System.Decimal), 107, true, 22));
-                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof (System.Decimal), 107, true, 22));
-                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof (System.Decimal), 107, true, 22));
+                            ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof (System.Decimal), 107, true, 22);
+                            ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof (System.Decimal), 107, true, 22);
                             // BITS_LENGTH is stored beside BITS as its own column.
                             ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof (System.Decimal), 107, false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof (System.Decimal), 107, false, 22));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof (System.Decimal), 107, false, 22));
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof (System.Decimal), 107, false, 22);
+                            ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof (System.Decimal), 107, false, 22);
                             // BITS is the only column mapped to a byte array.
                             ret.Add("BITS", new FieldObjectDefinition("BITS", typeof (System.Byte[]), 102, false, 4000));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof (System.Byte[]), 102, false, 4000));
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof (System.Byte[]), 102, false, 0));
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof (System.Byte[]), 102, false, 4000);
+                            ret["BITS"] = new FieldObjectDefinition("BITS", typeof (System.Byte[]), 102, false, 0);
                             // Set only after all columns are added, so the fast path never returns
                             // a partly filled list.
                             retInit = true;

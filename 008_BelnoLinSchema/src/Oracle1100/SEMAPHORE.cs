@@ -33,16 +33,16 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // ID is the only column passed true in the fourth argument.
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof (System.String), 119, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof (System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof (System.String), 126, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof (System.String), 126, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof (System.String), 126, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 119, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof (System.String), 119, false, 80);
                             // EVENT_NO is a decimal of width 22, like the other numeric columns in
                             // this namespace.
                             ret.Add("EVENT_NO", new FieldObjectDefinition("EVENT_NO", typeof (System.Decimal), 107, false, 22));
-                            ret.Add("EVENT_NO", new FieldObjectDefinition("EVENT_NO", typeof (System.Decimal), 107, false, 22));
-                            ret.Add("EVENT_NO", new FieldObjectDefinition("EVENT_NO", typeof (System.Decimal), 107, false, 22));
+                            ret["EVENT_NO"] = new FieldObjectDefinition("EVENT_NO", typeof (System.Decimal), 107, false, 22);
+                            ret["EVENT_NO"] = new FieldObjectDefinition("EVENT_NO", typeof (System.Decimal), 107, false, 22);
                             // Set only after the last column is added, so the unlocked check never
                             // returns a partial list.
                             retInit = true;

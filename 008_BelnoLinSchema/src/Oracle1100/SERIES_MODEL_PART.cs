@@ -70,19 +70,19 @@ namespace BelnoLin.Schema.Oracle1100
                     // SERIES_ID, MODEL_ID and SITE_ID carry the key flag, so they make up the key.
                     // PART_ID and ENG_ID do not.
                     ret.Add("SERIES_ID", new FieldObjectDefinition("SERIES_ID",typeof(string),  119,  true,15));
-                    ret.Add("SERIES_ID", new FieldObjectDefinition("SERIES_ID",typeof(string),  126,  true,15));
-                    ret.Add("SERIES_ID", new FieldObjectDefinition("SERIES_ID",typeof(string),  126,  true,15));
+                    ret["SERIES_ID"] = new FieldObjectDefinition("SERIES_ID",typeof(string),  126,  true,15);
+                    ret["SERIES_ID"] = new FieldObjectDefinition("SERIES_ID",typeof(string),  126,  true,15);
                     ret.Add("MODEL_ID", new FieldObjectDefinition("MODEL_ID",typeof(string),  126,  true,15));
-                    ret.Add("MODEL_ID", new FieldObjectDefinition("MODEL_ID",typeof(string),  126,  true,15));
-                    ret.Add("MODEL_ID", new FieldObjectDefinition("MODEL_ID",typeof(string),  119,  true,15));
+                    ret["MODEL_ID"] = new FieldObjectDefinition("MODEL_ID",typeof(string),  126,  true,15);
+                    ret["MODEL_ID"] = new FieldObjectDefinition("MODEL_ID",typeof(string),  119,  true,15);
                     ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string),  119,  false,30));
-                    ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string),  126,  false,30));
-                    ret.Add("PART_ID", new FieldObjectDefinition("PART_ID",typeof(string),  126,  false,30));
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(string),  126,  false,30);
+                    ret["PART_ID"] = new FieldObjectDefinition("PART_ID",typeof(string),  126,  false,30);
                     ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID",typeof(string),  126,  false,3));
-                    ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID",typeof(string),  126,  false,3));
-                    ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID",typeof(string),  119,  false,3));
+                    ret["ENG_ID"] = new FieldObjectDefinition("ENG_ID",typeof(string),  126,  false,3);
+                    ret["ENG_ID"] = new FieldObjectDefinition("ENG_ID",typeof(string),  119,  false,3);
                     ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(string),  119,  true,15));
-                    ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(string),  126,  true,15));
+                    ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID",typeof(string),  126,  true,15);
 					// The flag is set last, so the unlocked fast path only ever returns a filled
 					// list.
 					retInit = true;

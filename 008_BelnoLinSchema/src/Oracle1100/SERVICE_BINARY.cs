@@ -70,17 +70,17 @@ namespace BelnoLin.Schema.Oracle1100
                     // SERVICE_ID and TYPE carry the key flag and form the key. BITS is byte[]
                     // data, and BITS_LENGTH is a decimal column of size 22.
                     ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID",typeof(string),  126,  true,15));
-                    ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID",typeof(string),  126,  true,15));
-                    ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID",typeof(string),  119,  true,15));
+                    ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID",typeof(string),  126,  true,15);
+                    ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID",typeof(string),  119,  true,15);
                     ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  117,  true,1));
-                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1));
-                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1));
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1);
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1);
                     ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000));
-                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000));
-                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,0));
+                    ret["BITS"] = new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000);
+                    ret["BITS"] = new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,0);
                     ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
-                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
-                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
+                    ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22);
+                    ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22);
 					// The flag is set last, so a thread that sees it true always gets the full
 					// list.
 					retInit = true;

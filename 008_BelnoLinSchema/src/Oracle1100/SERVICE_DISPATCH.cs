@@ -46,198 +46,198 @@ namespace BelnoLin.Schema.Oracle1100
 							126,
 							true,
 							15));
-														ret.Add("ID", 
+														ret["ID"] = 
 									new FieldObjectDefinition("ID", 
 							typeof(System.String), 
 							126,
 							true,
-							15));
-														ret.Add("ID", 
+							15);
+														ret["ID"] = 
 									new FieldObjectDefinition("ID", 
 							typeof(System.String), 
 							119,
 							true,
-							15));
+							15);
 														ret.Add("PURC_ORDER_ID", 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							15));
-														ret.Add("PURC_ORDER_ID", 
+														ret["PURC_ORDER_ID"] = 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("PURC_ORDER_ID", 
+							15);
+														ret["PURC_ORDER_ID"] = 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
+							15);
 														ret.Add("VENDOR_ID", 
 									new FieldObjectDefinition("VENDOR_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("VENDOR_ID", 
+														ret["VENDOR_ID"] = 
 									new FieldObjectDefinition("VENDOR_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("VENDOR_ID", 
+							15);
+														ret["VENDOR_ID"] = 
 									new FieldObjectDefinition("VENDOR_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														ret.Add("DISPATCHED_DATE", 
 									new FieldObjectDefinition("DISPATCHED_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
 							7));
-														ret.Add("DISPATCHED_DATE", 
+														ret["DISPATCHED_DATE"] = 
 									new FieldObjectDefinition("DISPATCHED_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
-														ret.Add("DISPATCHED_DATE", 
+							7);
+														ret["DISPATCHED_DATE"] = 
 									new FieldObjectDefinition("DISPATCHED_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
+							7);
 														ret.Add("PRINTED_DATE", 
 									new FieldObjectDefinition("PRINTED_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
 							7));
-														ret.Add("PRINTED_DATE", 
+														ret["PRINTED_DATE"] = 
 									new FieldObjectDefinition("PRINTED_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
-														ret.Add("PRINTED_DATE", 
+							7);
+														ret["PRINTED_DATE"] = 
 									new FieldObjectDefinition("PRINTED_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
+							7);
 														ret.Add("SHIP_TO_ADDR_NO", 
 									new FieldObjectDefinition("SHIP_TO_ADDR_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("SHIP_TO_ADDR_NO", 
+														ret["SHIP_TO_ADDR_NO"] = 
 									new FieldObjectDefinition("SHIP_TO_ADDR_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("SHIP_TO_ADDR_NO", 
+							22);
+														ret["SHIP_TO_ADDR_NO"] = 
 									new FieldObjectDefinition("SHIP_TO_ADDR_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("SHIP_FROM_ADDR_NO", 
 									new FieldObjectDefinition("SHIP_FROM_ADDR_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("SHIP_FROM_ADDR_NO", 
+														ret["SHIP_FROM_ADDR_NO"] = 
 									new FieldObjectDefinition("SHIP_FROM_ADDR_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("SHIP_FROM_ADDR_NO", 
+							22);
+														ret["SHIP_FROM_ADDR_NO"] = 
 									new FieldObjectDefinition("SHIP_FROM_ADDR_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("FREE_ON_BOARD", 
 									new FieldObjectDefinition("FREE_ON_BOARD", 
 							typeof(System.String), 
 							119,
 							false,
 							25));
-														ret.Add("FREE_ON_BOARD", 
+														ret["FREE_ON_BOARD"] = 
 									new FieldObjectDefinition("FREE_ON_BOARD", 
 							typeof(System.String), 
 							126,
 							false,
-							25));
-														ret.Add("FREE_ON_BOARD", 
+							25);
+														ret["FREE_ON_BOARD"] = 
 									new FieldObjectDefinition("FREE_ON_BOARD", 
 							typeof(System.String), 
 							126,
 							false,
-							25));
+							25);
 														ret.Add("SHIP_VIA", 
 									new FieldObjectDefinition("SHIP_VIA", 
 							typeof(System.String), 
 							126,
 							false,
 							40));
-														ret.Add("SHIP_VIA", 
+														ret["SHIP_VIA"] = 
 									new FieldObjectDefinition("SHIP_VIA", 
 							typeof(System.String), 
 							126,
 							false,
-							40));
-														ret.Add("SHIP_VIA", 
+							40);
+														ret["SHIP_VIA"] = 
 									new FieldObjectDefinition("SHIP_VIA", 
 							typeof(System.String), 
 							119,
 							false,
-							40));
+							40);
 														ret.Add("USER_ID", 
 									new FieldObjectDefinition("USER_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							20));
-														ret.Add("USER_ID", 
+														ret["USER_ID"] = 
 									new FieldObjectDefinition("USER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							20));
-														ret.Add("USER_ID", 
+							20);
+														ret["USER_ID"] = 
 									new FieldObjectDefinition("USER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							20));
+							20);
 														ret.Add("CREATE_DATE", 
 									new FieldObjectDefinition("CREATE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
 							7));
-														ret.Add("CREATE_DATE", 
+														ret["CREATE_DATE"] = 
 									new FieldObjectDefinition("CREATE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
-														ret.Add("CREATE_DATE", 
+							7);
+														ret["CREATE_DATE"] = 
 									new FieldObjectDefinition("CREATE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
+							7);
 														// One-character columns such as MARKED_FOR_PURGE use
 														// size 1 and their own type codes, which differ from
 														// those of the longer string columns.
@@ -247,156 +247,156 @@ namespace BelnoLin.Schema.Oracle1100
 							117,
 							false,
 							1));
-														ret.Add("MARKED_FOR_PURGE", 
+														ret["MARKED_FOR_PURGE"] = 
 									new FieldObjectDefinition("MARKED_FOR_PURGE", 
 							typeof(System.String), 
 							104,
 							false,
-							1));
-														ret.Add("MARKED_FOR_PURGE", 
+							1);
+														ret["MARKED_FOR_PURGE"] = 
 									new FieldObjectDefinition("MARKED_FOR_PURGE", 
 							typeof(System.String), 
 							104,
 							false,
-							1));
+							1);
 														ret.Add("SHIP_REASON_CD", 
 									new FieldObjectDefinition("SHIP_REASON_CD", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("SHIP_REASON_CD", 
+														ret["SHIP_REASON_CD"] = 
 									new FieldObjectDefinition("SHIP_REASON_CD", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("SHIP_REASON_CD", 
+							15);
+														ret["SHIP_REASON_CD"] = 
 									new FieldObjectDefinition("SHIP_REASON_CD", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														ret.Add("CARRIER_ID", 
 									new FieldObjectDefinition("CARRIER_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							15));
-														ret.Add("CARRIER_ID", 
+														ret["CARRIER_ID"] = 
 									new FieldObjectDefinition("CARRIER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("CARRIER_ID", 
+							15);
+														ret["CARRIER_ID"] = 
 									new FieldObjectDefinition("CARRIER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
+							15);
 														ret.Add("FREIGHT_TERMS", 
 									new FieldObjectDefinition("FREIGHT_TERMS", 
 							typeof(System.String), 
 							104,
 							false,
 							1));
-														ret.Add("FREIGHT_TERMS", 
+														ret["FREIGHT_TERMS"] = 
 									new FieldObjectDefinition("FREIGHT_TERMS", 
 							typeof(System.String), 
 							104,
 							false,
-							1));
-														ret.Add("FREIGHT_TERMS", 
+							1);
+														ret["FREIGHT_TERMS"] = 
 									new FieldObjectDefinition("FREIGHT_TERMS", 
 							typeof(System.String), 
 							117,
 							false,
-							1));
+							1);
 														ret.Add("DISPATCH_ADDR_ID", 
 									new FieldObjectDefinition("DISPATCH_ADDR_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							20));
-														ret.Add("DISPATCH_ADDR_ID", 
+														ret["DISPATCH_ADDR_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ADDR_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							20));
-														ret.Add("DISPATCH_ADDR_ID", 
+							20);
+														ret["DISPATCH_ADDR_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ADDR_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							20));
+							20);
 														ret.Add("TARE_WEIGHT", 
 									new FieldObjectDefinition("TARE_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("TARE_WEIGHT", 
+														ret["TARE_WEIGHT"] = 
 									new FieldObjectDefinition("TARE_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("TARE_WEIGHT", 
+							22);
+														ret["TARE_WEIGHT"] = 
 									new FieldObjectDefinition("TARE_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("TOTAL_NET_WEIGHT", 
 									new FieldObjectDefinition("TOTAL_NET_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("TOTAL_NET_WEIGHT", 
+														ret["TOTAL_NET_WEIGHT"] = 
 									new FieldObjectDefinition("TOTAL_NET_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("TOTAL_NET_WEIGHT", 
+							22);
+														ret["TOTAL_NET_WEIGHT"] = 
 									new FieldObjectDefinition("TOTAL_NET_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("TOTAL_GROSS_WEIGHT", 
 									new FieldObjectDefinition("TOTAL_GROSS_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("TOTAL_GROSS_WEIGHT", 
+														ret["TOTAL_GROSS_WEIGHT"] = 
 									new FieldObjectDefinition("TOTAL_GROSS_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("TOTAL_GROSS_WEIGHT", 
+							22);
+														ret["TOTAL_GROSS_WEIGHT"] = 
 									new FieldObjectDefinition("TOTAL_GROSS_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("SITE_ID", 
 									new FieldObjectDefinition("SITE_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							15));
-														ret.Add("SITE_ID", 
+														ret["SITE_ID"] = 
 									new FieldObjectDefinition("SITE_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
+							15);
 														// The flag is set last, so readers outside the lock
 														// never see a half-filled list.
 														retInit = true;

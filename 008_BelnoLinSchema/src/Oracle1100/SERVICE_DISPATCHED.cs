@@ -45,18 +45,18 @@ namespace BelnoLin.Schema.Oracle1100
 							107,
 							true,
 							22));
-														ret.Add("TRANSACTION_ID", 
+														ret["TRANSACTION_ID"] = 
 									new FieldObjectDefinition("TRANSACTION_ID", 
 							typeof(System.Decimal), 
 							107,
 							true,
-							22));
-														ret.Add("TRANSACTION_ID", 
+							22);
+														ret["TRANSACTION_ID"] = 
 									new FieldObjectDefinition("TRANSACTION_ID", 
 							typeof(System.Decimal), 
 							107,
 							true,
-							22));
+							22);
 														// WORKORDER_TYPE holds a single character, so its
 														// size is 1.
 														ret.Add("WORKORDER_TYPE", 
@@ -65,252 +65,252 @@ namespace BelnoLin.Schema.Oracle1100
 							117,
 							false,
 							1));
-														ret.Add("WORKORDER_TYPE", 
+														ret["WORKORDER_TYPE"] = 
 									new FieldObjectDefinition("WORKORDER_TYPE", 
 							typeof(System.String), 
 							104,
 							false,
-							1));
-														ret.Add("WORKORDER_TYPE", 
+							1);
+														ret["WORKORDER_TYPE"] = 
 									new FieldObjectDefinition("WORKORDER_TYPE", 
 							typeof(System.String), 
 							104,
 							false,
-							1));
+							1);
 														ret.Add("WORKORDER_BASE_ID", 
 									new FieldObjectDefinition("WORKORDER_BASE_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							30));
-														ret.Add("WORKORDER_BASE_ID", 
+														ret["WORKORDER_BASE_ID"] = 
 									new FieldObjectDefinition("WORKORDER_BASE_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							30));
-														ret.Add("WORKORDER_BASE_ID", 
+							30);
+														ret["WORKORDER_BASE_ID"] = 
 									new FieldObjectDefinition("WORKORDER_BASE_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							30));
+							30);
 														ret.Add("WORKORDER_LOT_ID", 
 									new FieldObjectDefinition("WORKORDER_LOT_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							3));
-														ret.Add("WORKORDER_LOT_ID", 
+														ret["WORKORDER_LOT_ID"] = 
 									new FieldObjectDefinition("WORKORDER_LOT_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							3));
-														ret.Add("WORKORDER_LOT_ID", 
+							3);
+														ret["WORKORDER_LOT_ID"] = 
 									new FieldObjectDefinition("WORKORDER_LOT_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							3));
+							3);
 														ret.Add("WORKORDER_SPLIT_ID", 
 									new FieldObjectDefinition("WORKORDER_SPLIT_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							3));
-														ret.Add("WORKORDER_SPLIT_ID", 
+														ret["WORKORDER_SPLIT_ID"] = 
 									new FieldObjectDefinition("WORKORDER_SPLIT_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							3));
-														ret.Add("WORKORDER_SPLIT_ID", 
+							3);
+														ret["WORKORDER_SPLIT_ID"] = 
 									new FieldObjectDefinition("WORKORDER_SPLIT_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							3));
+							3);
 														ret.Add("WORKORDER_SUB_ID", 
 									new FieldObjectDefinition("WORKORDER_SUB_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							3));
-														ret.Add("WORKORDER_SUB_ID", 
+														ret["WORKORDER_SUB_ID"] = 
 									new FieldObjectDefinition("WORKORDER_SUB_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							3));
-														ret.Add("WORKORDER_SUB_ID", 
+							3);
+														ret["WORKORDER_SUB_ID"] = 
 									new FieldObjectDefinition("WORKORDER_SUB_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							3));
+							3);
 														ret.Add("OPERATION_SEQ_NO", 
 									new FieldObjectDefinition("OPERATION_SEQ_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("OPERATION_SEQ_NO", 
+														ret["OPERATION_SEQ_NO"] = 
 									new FieldObjectDefinition("OPERATION_SEQ_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("OPERATION_SEQ_NO", 
+							22);
+														ret["OPERATION_SEQ_NO"] = 
 									new FieldObjectDefinition("OPERATION_SEQ_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("SERVICE_ID", 
 									new FieldObjectDefinition("SERVICE_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							15));
-														ret.Add("SERVICE_ID", 
+														ret["SERVICE_ID"] = 
 									new FieldObjectDefinition("SERVICE_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("SERVICE_ID", 
+							15);
+														ret["SERVICE_ID"] = 
 									new FieldObjectDefinition("SERVICE_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
+							15);
 														ret.Add("PURC_ORDER_ID", 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("PURC_ORDER_ID", 
+														ret["PURC_ORDER_ID"] = 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("PURC_ORDER_ID", 
+							15);
+														ret["PURC_ORDER_ID"] = 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														ret.Add("PURC_ORDER_LINE_NO", 
 									new FieldObjectDefinition("PURC_ORDER_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("PURC_ORDER_LINE_NO", 
+														ret["PURC_ORDER_LINE_NO"] = 
 									new FieldObjectDefinition("PURC_ORDER_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("PURC_ORDER_LINE_NO", 
+							22);
+														ret["PURC_ORDER_LINE_NO"] = 
 									new FieldObjectDefinition("PURC_ORDER_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("DISPATCH_ID", 
 									new FieldObjectDefinition("DISPATCH_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("DISPATCH_ID", 
+														ret["DISPATCH_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("DISPATCH_ID", 
+							15);
+														ret["DISPATCH_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														ret.Add("DISPATCH_LINE_NO", 
 									new FieldObjectDefinition("DISPATCH_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("DISPATCH_LINE_NO", 
+														ret["DISPATCH_LINE_NO"] = 
 									new FieldObjectDefinition("DISPATCH_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("DISPATCH_LINE_NO", 
+							22);
+														ret["DISPATCH_LINE_NO"] = 
 									new FieldObjectDefinition("DISPATCH_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("DISPATCHED_QTY", 
 									new FieldObjectDefinition("DISPATCHED_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("DISPATCHED_QTY", 
+														ret["DISPATCHED_QTY"] = 
 									new FieldObjectDefinition("DISPATCHED_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("DISPATCHED_QTY", 
+							22);
+														ret["DISPATCHED_QTY"] = 
 									new FieldObjectDefinition("DISPATCHED_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("USER_ID", 
 									new FieldObjectDefinition("USER_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							20));
-														ret.Add("USER_ID", 
+														ret["USER_ID"] = 
 									new FieldObjectDefinition("USER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							20));
-														ret.Add("USER_ID", 
+							20);
+														ret["USER_ID"] = 
 									new FieldObjectDefinition("USER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							20));
+							20);
 														ret.Add("CREATE_DATE", 
 									new FieldObjectDefinition("CREATE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
 							7));
-														ret.Add("CREATE_DATE", 
+														ret["CREATE_DATE"] = 
 									new FieldObjectDefinition("CREATE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
-														ret.Add("CREATE_DATE", 
+							7);
+														ret["CREATE_DATE"] = 
 									new FieldObjectDefinition("CREATE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
+							7);
 														// The flag is published only after all fields have
 														// been added.
 														retInit = true;

@@ -49,18 +49,18 @@ namespace BelnoLin.Schema.Oracle1100
 							126,
 							true,
 							15));
-														ret.Add("DISPATCH_ID", 
+														ret["DISPATCH_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ID", 
 							typeof(System.String), 
 							126,
 							true,
-							15));
-														ret.Add("DISPATCH_ID", 
+							15);
+														ret["DISPATCH_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ID", 
 							typeof(System.String), 
 							119,
 							true,
-							15));
+							15);
 														// Numeric columns map to System.Decimal with size 22
 														// throughout this table.
 														ret.Add("LINE_NO", 
@@ -69,216 +69,216 @@ namespace BelnoLin.Schema.Oracle1100
 							107,
 							true,
 							22));
-														ret.Add("LINE_NO", 
+														ret["LINE_NO"] = 
 									new FieldObjectDefinition("LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							true,
-							22));
-														ret.Add("LINE_NO", 
+							22);
+														ret["LINE_NO"] = 
 									new FieldObjectDefinition("LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							true,
-							22));
+							22);
 														ret.Add("PURC_ORDER_ID", 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("PURC_ORDER_ID", 
+														ret["PURC_ORDER_ID"] = 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("PURC_ORDER_ID", 
+							15);
+														ret["PURC_ORDER_ID"] = 
 									new FieldObjectDefinition("PURC_ORDER_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														ret.Add("PURC_ORDER_LINE_NO", 
 									new FieldObjectDefinition("PURC_ORDER_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("PURC_ORDER_LINE_NO", 
+														ret["PURC_ORDER_LINE_NO"] = 
 									new FieldObjectDefinition("PURC_ORDER_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("PURC_ORDER_LINE_NO", 
+							22);
+														ret["PURC_ORDER_LINE_NO"] = 
 									new FieldObjectDefinition("PURC_ORDER_LINE_NO", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("SERVICE_ID", 
 									new FieldObjectDefinition("SERVICE_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("SERVICE_ID", 
+														ret["SERVICE_ID"] = 
 									new FieldObjectDefinition("SERVICE_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("SERVICE_ID", 
+							15);
+														ret["SERVICE_ID"] = 
 									new FieldObjectDefinition("SERVICE_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														ret.Add("SERVICE_PART_ID", 
 									new FieldObjectDefinition("SERVICE_PART_ID", 
 							typeof(System.String), 
 							119,
 							false,
 							30));
-														ret.Add("SERVICE_PART_ID", 
+														ret["SERVICE_PART_ID"] = 
 									new FieldObjectDefinition("SERVICE_PART_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							30));
-														ret.Add("SERVICE_PART_ID", 
+							30);
+														ret["SERVICE_PART_ID"] = 
 									new FieldObjectDefinition("SERVICE_PART_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							30));
+							30);
 														ret.Add("USER_DISPATCH_QTY", 
 									new FieldObjectDefinition("USER_DISPATCH_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("USER_DISPATCH_QTY", 
+														ret["USER_DISPATCH_QTY"] = 
 									new FieldObjectDefinition("USER_DISPATCH_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("USER_DISPATCH_QTY", 
+							22);
+														ret["USER_DISPATCH_QTY"] = 
 									new FieldObjectDefinition("USER_DISPATCH_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("DISPATCH_QTY", 
 									new FieldObjectDefinition("DISPATCH_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("DISPATCH_QTY", 
+														ret["DISPATCH_QTY"] = 
 									new FieldObjectDefinition("DISPATCH_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("DISPATCH_QTY", 
+							22);
+														ret["DISPATCH_QTY"] = 
 									new FieldObjectDefinition("DISPATCH_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("RECEIVED_QTY", 
 									new FieldObjectDefinition("RECEIVED_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("RECEIVED_QTY", 
+														ret["RECEIVED_QTY"] = 
 									new FieldObjectDefinition("RECEIVED_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("RECEIVED_QTY", 
+							22);
+														ret["RECEIVED_QTY"] = 
 									new FieldObjectDefinition("RECEIVED_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("ACT_FREIGHT", 
 									new FieldObjectDefinition("ACT_FREIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("ACT_FREIGHT", 
+														ret["ACT_FREIGHT"] = 
 									new FieldObjectDefinition("ACT_FREIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("ACT_FREIGHT", 
+							22);
+														ret["ACT_FREIGHT"] = 
 									new FieldObjectDefinition("ACT_FREIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("SHIPPING_WEIGHT", 
 									new FieldObjectDefinition("SHIPPING_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("SHIPPING_WEIGHT", 
+														ret["SHIPPING_WEIGHT"] = 
 									new FieldObjectDefinition("SHIPPING_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("SHIPPING_WEIGHT", 
+							22);
+														ret["SHIPPING_WEIGHT"] = 
 									new FieldObjectDefinition("SHIPPING_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("WEIGHT_UM", 
 									new FieldObjectDefinition("WEIGHT_UM", 
 							typeof(System.String), 
 							119,
 							false,
 							15));
-														ret.Add("WEIGHT_UM", 
+														ret["WEIGHT_UM"] = 
 									new FieldObjectDefinition("WEIGHT_UM", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("WEIGHT_UM", 
+							15);
+														ret["WEIGHT_UM"] = 
 									new FieldObjectDefinition("WEIGHT_UM", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
+							15);
 														ret.Add("SHIPPING_UM", 
 									new FieldObjectDefinition("SHIPPING_UM", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("SHIPPING_UM", 
+														ret["SHIPPING_UM"] = 
 									new FieldObjectDefinition("SHIPPING_UM", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("SHIPPING_UM", 
+							15);
+														ret["SHIPPING_UM"] = 
 									new FieldObjectDefinition("SHIPPING_UM", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														// Date columns map to System.DateTime with size 7.
 														ret.Add("PROMISE_DATE", 
 									new FieldObjectDefinition("PROMISE_DATE", 
@@ -286,198 +286,198 @@ namespace BelnoLin.Schema.Oracle1100
 							106,
 							false,
 							7));
-														ret.Add("PROMISE_DATE", 
+														ret["PROMISE_DATE"] = 
 									new FieldObjectDefinition("PROMISE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
-														ret.Add("PROMISE_DATE", 
+							7);
+														ret["PROMISE_DATE"] = 
 									new FieldObjectDefinition("PROMISE_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
+							7);
 														ret.Add("DESIRED_RECV_DATE", 
 									new FieldObjectDefinition("DESIRED_RECV_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
 							7));
-														ret.Add("DESIRED_RECV_DATE", 
+														ret["DESIRED_RECV_DATE"] = 
 									new FieldObjectDefinition("DESIRED_RECV_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
-														ret.Add("DESIRED_RECV_DATE", 
+							7);
+														ret["DESIRED_RECV_DATE"] = 
 									new FieldObjectDefinition("DESIRED_RECV_DATE", 
 							typeof(System.DateTime), 
 							106,
 							false,
-							7));
+							7);
 														ret.Add("CALC_RECV_QTY", 
 									new FieldObjectDefinition("CALC_RECV_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("CALC_RECV_QTY", 
+														ret["CALC_RECV_QTY"] = 
 									new FieldObjectDefinition("CALC_RECV_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("CALC_RECV_QTY", 
+							22);
+														ret["CALC_RECV_QTY"] = 
 									new FieldObjectDefinition("CALC_RECV_QTY", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("VAT_CODE", 
 									new FieldObjectDefinition("VAT_CODE", 
 							typeof(System.String), 
 							126,
 							false,
 							15));
-														ret.Add("VAT_CODE", 
+														ret["VAT_CODE"] = 
 									new FieldObjectDefinition("VAT_CODE", 
 							typeof(System.String), 
 							126,
 							false,
-							15));
-														ret.Add("VAT_CODE", 
+							15);
+														ret["VAT_CODE"] = 
 									new FieldObjectDefinition("VAT_CODE", 
 							typeof(System.String), 
 							119,
 							false,
-							15));
+							15);
 														ret.Add("CARTON_COUNT", 
 									new FieldObjectDefinition("CARTON_COUNT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("CARTON_COUNT", 
+														ret["CARTON_COUNT"] = 
 									new FieldObjectDefinition("CARTON_COUNT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("CARTON_COUNT", 
+							22);
+														ret["CARTON_COUNT"] = 
 									new FieldObjectDefinition("CARTON_COUNT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("PACKAGE_TYPE", 
 									new FieldObjectDefinition("PACKAGE_TYPE", 
 							typeof(System.String), 
 							126,
 							false,
 							5));
-														ret.Add("PACKAGE_TYPE", 
+														ret["PACKAGE_TYPE"] = 
 									new FieldObjectDefinition("PACKAGE_TYPE", 
 							typeof(System.String), 
 							126,
 							false,
-							5));
-														ret.Add("PACKAGE_TYPE", 
+							5);
+														ret["PACKAGE_TYPE"] = 
 									new FieldObjectDefinition("PACKAGE_TYPE", 
 							typeof(System.String), 
 							119,
 							false,
-							5));
+							5);
 														ret.Add("UNIT_COST", 
 									new FieldObjectDefinition("UNIT_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("UNIT_COST", 
+														ret["UNIT_COST"] = 
 									new FieldObjectDefinition("UNIT_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("UNIT_COST", 
+							22);
+														ret["UNIT_COST"] = 
 									new FieldObjectDefinition("UNIT_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("DISPATCH_ADDR_ID", 
 									new FieldObjectDefinition("DISPATCH_ADDR_ID", 
 							typeof(System.String), 
 							126,
 							false,
 							20));
-														ret.Add("DISPATCH_ADDR_ID", 
+														ret["DISPATCH_ADDR_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ADDR_ID", 
 							typeof(System.String), 
 							126,
 							false,
-							20));
-														ret.Add("DISPATCH_ADDR_ID", 
+							20);
+														ret["DISPATCH_ADDR_ID"] = 
 									new FieldObjectDefinition("DISPATCH_ADDR_ID", 
 							typeof(System.String), 
 							119,
 							false,
-							20));
+							20);
 														ret.Add("NET_SHIP_WEIGHT", 
 									new FieldObjectDefinition("NET_SHIP_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("NET_SHIP_WEIGHT", 
+														ret["NET_SHIP_WEIGHT"] = 
 									new FieldObjectDefinition("NET_SHIP_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("NET_SHIP_WEIGHT", 
+							22);
+														ret["NET_SHIP_WEIGHT"] = 
 									new FieldObjectDefinition("NET_SHIP_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("TARE_WEIGHT", 
 									new FieldObjectDefinition("TARE_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("TARE_WEIGHT", 
+														ret["TARE_WEIGHT"] = 
 									new FieldObjectDefinition("TARE_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("TARE_WEIGHT", 
+							22);
+														ret["TARE_WEIGHT"] = 
 									new FieldObjectDefinition("TARE_WEIGHT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("PALLET_COUNT", 
 									new FieldObjectDefinition("PALLET_COUNT", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("PALLET_COUNT", 
+														ret["PALLET_COUNT"] = 
 									new FieldObjectDefinition("PALLET_COUNT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("PALLET_COUNT", 
+							22);
+														ret["PALLET_COUNT"] = 
 									new FieldObjectDefinition("PALLET_COUNT", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														// The flag is set only after every Add has run. A
 														// thread that sees it true outside the lock
 														// therefore never reads a partly built list.

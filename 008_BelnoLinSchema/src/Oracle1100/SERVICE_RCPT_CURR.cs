@@ -46,36 +46,36 @@ namespace BelnoLin.Schema.Oracle1100
 							107,
 							true,
 							22));
-														ret.Add("TRANSACTION_ID", 
+														ret["TRANSACTION_ID"] = 
 									new FieldObjectDefinition("TRANSACTION_ID", 
 							typeof(System.Decimal), 
 							107,
 							true,
-							22));
-														ret.Add("TRANSACTION_ID", 
+							22);
+														ret["TRANSACTION_ID"] = 
 									new FieldObjectDefinition("TRANSACTION_ID", 
 							typeof(System.Decimal), 
 							107,
 							true,
-							22));
+							22);
 														ret.Add("CURRENCY_ID", 
 									new FieldObjectDefinition("CURRENCY_ID", 
 							typeof(System.String), 
 							126,
 							true,
 							15));
-														ret.Add("CURRENCY_ID", 
+														ret["CURRENCY_ID"] = 
 									new FieldObjectDefinition("CURRENCY_ID", 
 							typeof(System.String), 
 							126,
 							true,
-							15));
-														ret.Add("CURRENCY_ID", 
+							15);
+														ret["CURRENCY_ID"] = 
 									new FieldObjectDefinition("CURRENCY_ID", 
 							typeof(System.String), 
 							119,
 							true,
-							15));
+							15);
 														// The cost and rate columns are all System.Decimal
 														// with size 22.
 														ret.Add("ACT_MATERIAL_COST", 
@@ -84,108 +84,108 @@ namespace BelnoLin.Schema.Oracle1100
 							107,
 							false,
 							22));
-														ret.Add("ACT_MATERIAL_COST", 
+														ret["ACT_MATERIAL_COST"] = 
 									new FieldObjectDefinition("ACT_MATERIAL_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("ACT_MATERIAL_COST", 
+							22);
+														ret["ACT_MATERIAL_COST"] = 
 									new FieldObjectDefinition("ACT_MATERIAL_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("ACT_LABOR_COST", 
 									new FieldObjectDefinition("ACT_LABOR_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("ACT_LABOR_COST", 
+														ret["ACT_LABOR_COST"] = 
 									new FieldObjectDefinition("ACT_LABOR_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("ACT_LABOR_COST", 
+							22);
+														ret["ACT_LABOR_COST"] = 
 									new FieldObjectDefinition("ACT_LABOR_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("ACT_BURDEN_COST", 
 									new FieldObjectDefinition("ACT_BURDEN_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("ACT_BURDEN_COST", 
+														ret["ACT_BURDEN_COST"] = 
 									new FieldObjectDefinition("ACT_BURDEN_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("ACT_BURDEN_COST", 
+							22);
+														ret["ACT_BURDEN_COST"] = 
 									new FieldObjectDefinition("ACT_BURDEN_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("ACT_SERVICE_COST", 
 									new FieldObjectDefinition("ACT_SERVICE_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("ACT_SERVICE_COST", 
+														ret["ACT_SERVICE_COST"] = 
 									new FieldObjectDefinition("ACT_SERVICE_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("ACT_SERVICE_COST", 
+							22);
+														ret["ACT_SERVICE_COST"] = 
 									new FieldObjectDefinition("ACT_SERVICE_COST", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("SELL_RATE", 
 									new FieldObjectDefinition("SELL_RATE", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("SELL_RATE", 
+														ret["SELL_RATE"] = 
 									new FieldObjectDefinition("SELL_RATE", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("SELL_RATE", 
+							22);
+														ret["SELL_RATE"] = 
 									new FieldObjectDefinition("SELL_RATE", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														ret.Add("BUY_RATE", 
 									new FieldObjectDefinition("BUY_RATE", 
 							typeof(System.Decimal), 
 							107,
 							false,
 							22));
-														ret.Add("BUY_RATE", 
+														ret["BUY_RATE"] = 
 									new FieldObjectDefinition("BUY_RATE", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
-														ret.Add("BUY_RATE", 
+							22);
+														ret["BUY_RATE"] = 
 									new FieldObjectDefinition("BUY_RATE", 
 							typeof(System.Decimal), 
 							107,
 							false,
-							22));
+							22);
 														// The flag is set last so no reader sees a partial
 														// list.
 														retInit = true;

@@ -49,20 +49,20 @@ namespace BelnoLin.Schema.Oracle1100
                             // The four columns flagged true form the key of a link row: receiver
                             // id and line, and dispatch id and line.
                             ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(String), 119, true, 15));
-                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(String), 126, true, 15));
-                            ret.Add("RECEIVER_ID", new FieldObjectDefinition("RECEIVER_ID", typeof(String), 126, true, 15));
+                            ret["RECEIVER_ID"] = new FieldObjectDefinition("RECEIVER_ID", typeof(String), 126, true, 15);
+                            ret["RECEIVER_ID"] = new FieldObjectDefinition("RECEIVER_ID", typeof(String), 126, true, 15);
                             ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("RECEIVER_LINE_NO", new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22));
+                            ret["RECEIVER_LINE_NO"] = new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22);
+                            ret["RECEIVER_LINE_NO"] = new FieldObjectDefinition("RECEIVER_LINE_NO", typeof(Decimal), 107, true, 22);
                             ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID", typeof(String), 119, true, 15));
-                            ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID", typeof(String), 126, true, 15));
-                            ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID", typeof(String), 126, true, 15));
+                            ret["DISPATCH_ID"] = new FieldObjectDefinition("DISPATCH_ID", typeof(String), 126, true, 15);
+                            ret["DISPATCH_ID"] = new FieldObjectDefinition("DISPATCH_ID", typeof(String), 126, true, 15);
                             ret.Add("DISPATCH_LINE_NO", new FieldObjectDefinition("DISPATCH_LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("DISPATCH_LINE_NO", new FieldObjectDefinition("DISPATCH_LINE_NO", typeof(Decimal), 107, true, 22));
-                            ret.Add("DISPATCH_LINE_NO", new FieldObjectDefinition("DISPATCH_LINE_NO", typeof(Decimal), 107, true, 22));
+                            ret["DISPATCH_LINE_NO"] = new FieldObjectDefinition("DISPATCH_LINE_NO", typeof(Decimal), 107, true, 22);
+                            ret["DISPATCH_LINE_NO"] = new FieldObjectDefinition("DISPATCH_LINE_NO", typeof(Decimal), 107, true, 22);
                             ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(Decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(Decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(Decimal), 107, false, 22));
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(Decimal), 107, false, 22);
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(Decimal), 107, false, 22);
                             // The flag is set only after the last Add. If any Add throws first,
                             // the flag stays false and a later read retries the whole build on the
                             // same list.

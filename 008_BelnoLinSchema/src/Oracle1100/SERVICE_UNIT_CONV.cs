@@ -46,19 +46,19 @@ namespace BelnoLin.Schema.Oracle1100
                             // A row is identified by all three key-flagged columns. Callers
                             // building a row lookup need all three.
                             ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(System.String), 119, true, 15));
-                            ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(System.String), 126, true, 15));
+                            ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID", typeof(System.String), 126, true, 15);
+                            ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID", typeof(System.String), 126, true, 15);
                             ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM", typeof(System.String), 126, true, 15));
-                            ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM", typeof(System.String), 126, true, 15));
-                            ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM", typeof(System.String), 119, true, 15));
+                            ret["FROM_UM"] = new FieldObjectDefinition("FROM_UM", typeof(System.String), 126, true, 15);
+                            ret["FROM_UM"] = new FieldObjectDefinition("FROM_UM", typeof(System.String), 119, true, 15);
                             ret.Add("TO_UM", new FieldObjectDefinition("TO_UM", typeof(System.String), 119, true, 15));
-                            ret.Add("TO_UM", new FieldObjectDefinition("TO_UM", typeof(System.String), 126, true, 15));
-                            ret.Add("TO_UM", new FieldObjectDefinition("TO_UM", typeof(System.String), 126, true, 15));
+                            ret["TO_UM"] = new FieldObjectDefinition("TO_UM", typeof(System.String), 126, true, 15);
+                            ret["TO_UM"] = new FieldObjectDefinition("TO_UM", typeof(System.String), 126, true, 15);
                             // CONVERSION_FACTOR is the only column without the key flag. Its size
                             // 22 is the NUMBER byte length.
                             ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22));
+                            ret["CONVERSION_FACTOR"] = new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22);
+                            ret["CONVERSION_FACTOR"] = new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22);
                             // The flag is set last, so a reader that skips the lock sees the
                             // finished list.
                             retInit = true;

@@ -70,19 +70,19 @@ namespace BelnoLin.Schema.Oracle1100
                     // SERVICE_CHARGE_ID and TYPE carry the key flag, so together they form the
                     // key.
                     ret.Add("SERVICE_CHARGE_ID", new FieldObjectDefinition("SERVICE_CHARGE_ID",typeof(string),  126,  true,15));
-                    ret.Add("SERVICE_CHARGE_ID", new FieldObjectDefinition("SERVICE_CHARGE_ID",typeof(string),  126,  true,15));
-                    ret.Add("SERVICE_CHARGE_ID", new FieldObjectDefinition("SERVICE_CHARGE_ID",typeof(string),  119,  true,15));
+                    ret["SERVICE_CHARGE_ID"] = new FieldObjectDefinition("SERVICE_CHARGE_ID",typeof(string),  126,  true,15);
+                    ret["SERVICE_CHARGE_ID"] = new FieldObjectDefinition("SERVICE_CHARGE_ID",typeof(string),  119,  true,15);
                     ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  117,  true,1));
-                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1));
-                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1));
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1);
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1);
                     // BITS is a byte[] column, and BITS_LENGTH is a decimal column of size 22
                     // stored next to it.
                     ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000));
-                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000));
-                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,0));
+                    ret["BITS"] = new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000);
+                    ret["BITS"] = new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,0);
                     ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
-                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
-                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
+                    ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22);
+                    ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22);
 					// The flag is set only after every add, so the unlocked path never returns a
 					// partly filled list.
 					retInit = true;

@@ -71,17 +71,17 @@ namespace BelnoLin.Schema.Oracle1100
                     // DISPATCH_ID and TYPE carry the key flag and form the key. BITS holds byte[]
                     // data, and BITS_LENGTH sits beside it as a decimal.
                     ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID",typeof(string),  126,  true,15));
-                    ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID",typeof(string),  126,  true,15));
-                    ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID",typeof(string),  119,  true,15));
+                    ret["DISPATCH_ID"] = new FieldObjectDefinition("DISPATCH_ID",typeof(string),  126,  true,15);
+                    ret["DISPATCH_ID"] = new FieldObjectDefinition("DISPATCH_ID",typeof(string),  119,  true,15);
                     ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  117,  true,1));
-                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1));
-                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1));
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1);
+                    ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(string),  104,  true,1);
                     ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000));
-                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000));
-                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,0));
+                    ret["BITS"] = new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,4000);
+                    ret["BITS"] = new FieldObjectDefinition("BITS",typeof(byte[]),  102,  false,0);
                     ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
-                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
-                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22));
+                    ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22);
+                    ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),  107,  false,22);
 					// The flag is set last, so other threads see either no list yet or the full
 					// list.
 					retInit = true;

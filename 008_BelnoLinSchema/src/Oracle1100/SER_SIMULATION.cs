@@ -82,53 +82,53 @@ namespace BelnoLin.Schema.Oracle1100
                     // key flag and the size. SIMULATION_ID and SERVICE_ID carry the key flag, so
                     // together they form the row key.
                     ret.Add("SIMULATION_ID", new FieldObjectDefinition("SIMULATION_ID",typeof(string),  126,  true,15));
-                    ret.Add("SIMULATION_ID", new FieldObjectDefinition("SIMULATION_ID",typeof(string),  126,  true,15));
-                    ret.Add("SIMULATION_ID", new FieldObjectDefinition("SIMULATION_ID",typeof(string),  119,  true,15));
+                    ret["SIMULATION_ID"] = new FieldObjectDefinition("SIMULATION_ID",typeof(string),  126,  true,15);
+                    ret["SIMULATION_ID"] = new FieldObjectDefinition("SIMULATION_ID",typeof(string),  119,  true,15);
                     ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID",typeof(string),  119,  true,15));
-                    ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID",typeof(string),  126,  true,15));
-                    ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID",typeof(string),  126,  true,15));
+                    ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID",typeof(string),  126,  true,15);
+                    ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID",typeof(string),  126,  true,15);
                     ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof(string),  104,  false,1));
-                    ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof(string),  104,  false,1));
-                    ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof(string),  117,  false,1));
+                    ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE",typeof(string),  104,  false,1);
+                    ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE",typeof(string),  117,  false,1);
                     ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(string),  119,  false,30));
-                    ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(string),  126,  false,30));
-                    ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(string),  126,  false,30));
+                    ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(string),  126,  false,30);
+                    ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(string),  126,  false,30);
                     ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(string),  126,  false,3));
-                    ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(string),  126,  false,3));
-                    ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(string),  119,  false,3));
+                    ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(string),  126,  false,3);
+                    ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(string),  119,  false,3);
                     ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(string),  119,  false,3));
-                    ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(string),  126,  false,3));
-                    ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(string),  126,  false,3));
+                    ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(string),  126,  false,3);
+                    ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(string),  126,  false,3);
                     ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(string),  126,  false,3));
-                    ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(string),  126,  false,3));
-                    ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(string),  119,  false,3));
+                    ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(string),  126,  false,3);
+                    ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(string),  119,  false,3);
                     // The decimal columns all use size 22, and the DateTime columns below use size
                     // 7. The PRV_ and SIM_ columns come in matching pairs for cost per unit, base
                     // charge, minimum charge and creation date.
                     ret.Add("PRV_CST_PER_UNIT", new FieldObjectDefinition("PRV_CST_PER_UNIT",typeof(decimal),  107,  false,22));
-                    ret.Add("PRV_CST_PER_UNIT", new FieldObjectDefinition("PRV_CST_PER_UNIT",typeof(decimal),  107,  false,22));
-                    ret.Add("PRV_CST_PER_UNIT", new FieldObjectDefinition("PRV_CST_PER_UNIT",typeof(decimal),  107,  false,22));
+                    ret["PRV_CST_PER_UNIT"] = new FieldObjectDefinition("PRV_CST_PER_UNIT",typeof(decimal),  107,  false,22);
+                    ret["PRV_CST_PER_UNIT"] = new FieldObjectDefinition("PRV_CST_PER_UNIT",typeof(decimal),  107,  false,22);
                     ret.Add("PRV_BASE_CHG_SER", new FieldObjectDefinition("PRV_BASE_CHG_SER",typeof(decimal),  107,  false,22));
-                    ret.Add("PRV_BASE_CHG_SER", new FieldObjectDefinition("PRV_BASE_CHG_SER",typeof(decimal),  107,  false,22));
-                    ret.Add("PRV_BASE_CHG_SER", new FieldObjectDefinition("PRV_BASE_CHG_SER",typeof(decimal),  107,  false,22));
+                    ret["PRV_BASE_CHG_SER"] = new FieldObjectDefinition("PRV_BASE_CHG_SER",typeof(decimal),  107,  false,22);
+                    ret["PRV_BASE_CHG_SER"] = new FieldObjectDefinition("PRV_BASE_CHG_SER",typeof(decimal),  107,  false,22);
                     ret.Add("PRV_MIN_CHG", new FieldObjectDefinition("PRV_MIN_CHG",typeof(decimal),  107,  false,22));
-                    ret.Add("PRV_MIN_CHG", new FieldObjectDefinition("PRV_MIN_CHG",typeof(decimal),  107,  false,22));
-                    ret.Add("PRV_MIN_CHG", new FieldObjectDefinition("PRV_MIN_CHG",typeof(decimal),  107,  false,22));
+                    ret["PRV_MIN_CHG"] = new FieldObjectDefinition("PRV_MIN_CHG",typeof(decimal),  107,  false,22);
+                    ret["PRV_MIN_CHG"] = new FieldObjectDefinition("PRV_MIN_CHG",typeof(decimal),  107,  false,22);
                     ret.Add("SIM_CST_PER_UNIT", new FieldObjectDefinition("SIM_CST_PER_UNIT",typeof(decimal),  107,  false,22));
-                    ret.Add("SIM_CST_PER_UNIT", new FieldObjectDefinition("SIM_CST_PER_UNIT",typeof(decimal),  107,  false,22));
-                    ret.Add("SIM_CST_PER_UNIT", new FieldObjectDefinition("SIM_CST_PER_UNIT",typeof(decimal),  107,  false,22));
+                    ret["SIM_CST_PER_UNIT"] = new FieldObjectDefinition("SIM_CST_PER_UNIT",typeof(decimal),  107,  false,22);
+                    ret["SIM_CST_PER_UNIT"] = new FieldObjectDefinition("SIM_CST_PER_UNIT",typeof(decimal),  107,  false,22);
                     ret.Add("SIM_BASE_CHG_SER", new FieldObjectDefinition("SIM_BASE_CHG_SER",typeof(decimal),  107,  false,22));
-                    ret.Add("SIM_BASE_CHG_SER", new FieldObjectDefinition("SIM_BASE_CHG_SER",typeof(decimal),  107,  false,22));
-                    ret.Add("SIM_BASE_CHG_SER", new FieldObjectDefinition("SIM_BASE_CHG_SER",typeof(decimal),  107,  false,22));
+                    ret["SIM_BASE_CHG_SER"] = new FieldObjectDefinition("SIM_BASE_CHG_SER",typeof(decimal),  107,  false,22);
+                    ret["SIM_BASE_CHG_SER"] = new FieldObjectDefinition("SIM_BASE_CHG_SER",typeof(decimal),  107,  false,22);
                     ret.Add("SIM_MIN_CHG", new FieldObjectDefinition("SIM_MIN_CHG",typeof(decimal),  107,  false,22));
-                    ret.Add("SIM_MIN_CHG", new FieldObjectDefinition("SIM_MIN_CHG",typeof(decimal),  107,  false,22));
-                    ret.Add("SIM_MIN_CHG", new FieldObjectDefinition("SIM_MIN_CHG",typeof(decimal),  107,  false,22));
+                    ret["SIM_MIN_CHG"] = new FieldObjectDefinition("SIM_MIN_CHG",typeof(decimal),  107,  false,22);
+                    ret["SIM_MIN_CHG"] = new FieldObjectDefinition("SIM_MIN_CHG",typeof(decimal),  107,  false,22);
                     ret.Add("PRV_CREATE_DATE", new FieldObjectDefinition("PRV_CREATE_DATE",typeof(DateTime),  106,  false,7));
-                    ret.Add("PRV_CREATE_DATE", new FieldObjectDefinition("PRV_CREATE_DATE",typeof(DateTime),  106,  false,7));
-                    ret.Add("PRV_CREATE_DATE", new FieldObjectDefinition("PRV_CREATE_DATE",typeof(DateTime),  106,  false,7));
+                    ret["PRV_CREATE_DATE"] = new FieldObjectDefinition("PRV_CREATE_DATE",typeof(DateTime),  106,  false,7);
+                    ret["PRV_CREATE_DATE"] = new FieldObjectDefinition("PRV_CREATE_DATE",typeof(DateTime),  106,  false,7);
                     ret.Add("SIM_CREATE_DATE", new FieldObjectDefinition("SIM_CREATE_DATE",typeof(DateTime),  106,  false,7));
-                    ret.Add("SIM_CREATE_DATE", new FieldObjectDefinition("SIM_CREATE_DATE",typeof(DateTime),  106,  false,7));
-                    ret.Add("SIM_CREATE_DATE", new FieldObjectDefinition("SIM_CREATE_DATE",typeof(DateTime),  106,  false,7));
+                    ret["SIM_CREATE_DATE"] = new FieldObjectDefinition("SIM_CREATE_DATE",typeof(DateTime),  106,  false,7);
+                    ret["SIM_CREATE_DATE"] = new FieldObjectDefinition("SIM_CREATE_DATE",typeof(DateTime),  106,  false,7);
 					// The flag is set only after every column has been added. Other threads that
 					// see it true then get a complete list.
 					retInit = true;

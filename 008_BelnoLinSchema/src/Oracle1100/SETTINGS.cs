@@ -43,13 +43,13 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // NAME is the key and allows up to 50 characters.
                             ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 119, true, 50));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 50));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 50));
+                            ret["NAME"] = new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 50);
+                            ret["NAME"] = new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 50);
                             // SETTING_VALUE is stored as a string of up to 250 characters whatever
                             // the setting, so callers convert it themselves.
                             ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 126, false, 250));
-                            ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 126, false, 250));
-                            ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 119, false, 250));
+                            ret["SETTING_VALUE"] = new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 126, false, 250);
+                            ret["SETTING_VALUE"] = new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 119, false, 250);
                             // Set after all entries are added, so unlocked readers never see a
                             // partial list.
                             retInit = true;

@@ -44,16 +44,16 @@ namespace BelnoLin.Schema.Oracle1100
                         {
                             // ID is the only key column and allows up to 15 characters.
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80);
                             // DATA_TYPE holds a single character. Values longer than size 1 do not
                             // fit this column.
                             ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE", typeof(System.String), 117, false, 1));
-                            ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE", typeof(System.String), 104, false, 1));
-                            ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE", typeof(System.String), 104, false, 1));
+                            ret["DATA_TYPE"] = new FieldObjectDefinition("DATA_TYPE", typeof(System.String), 104, false, 1);
+                            ret["DATA_TYPE"] = new FieldObjectDefinition("DATA_TYPE", typeof(System.String), 104, false, 1);
                             // Set last, so the unlocked first check never passes before the list
                             // is complete.
                             retInit = true;

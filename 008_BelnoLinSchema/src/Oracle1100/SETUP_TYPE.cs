@@ -44,11 +44,11 @@ namespace BelnoLin.Schema.Oracle1100
                             // ID is the key and allows up to 15 characters. DESCRIPTION allows up
                             // to 80.
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
                             // Set only after the list is filled, so unlocked readers see either no
                             // list or a finished one.
                             retInit = true;

@@ -46,23 +46,23 @@ namespace BelnoLin.Schema.Oracle1100
                             // Both SETUP_ID and ATTRIBUTE_ID carry the key flag. A row is
                             // identified only by the pair.
                             ret.Add("SETUP_ID", new FieldObjectDefinition("SETUP_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("SETUP_ID", new FieldObjectDefinition("SETUP_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("SETUP_ID", new FieldObjectDefinition("SETUP_ID", typeof(System.String), 119, true, 15));
+                            ret["SETUP_ID"] = new FieldObjectDefinition("SETUP_ID", typeof(System.String), 126, true, 15);
+                            ret["SETUP_ID"] = new FieldObjectDefinition("SETUP_ID", typeof(System.String), 119, true, 15);
                             ret.Add("ATTRIBUTE_ID", new FieldObjectDefinition("ATTRIBUTE_ID", typeof(System.String), 119, true, 15));
-                            ret.Add("ATTRIBUTE_ID", new FieldObjectDefinition("ATTRIBUTE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ATTRIBUTE_ID", new FieldObjectDefinition("ATTRIBUTE_ID", typeof(System.String), 126, true, 15));
+                            ret["ATTRIBUTE_ID"] = new FieldObjectDefinition("ATTRIBUTE_ID", typeof(System.String), 126, true, 15);
+                            ret["ATTRIBUTE_ID"] = new FieldObjectDefinition("ATTRIBUTE_ID", typeof(System.String), 126, true, 15);
                             // RANK is a NUMBER column, size 22 in bytes. Nothing here bounds its
                             // range.
                             ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("RANK", new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22));
+                            ret["RANK"] = new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22);
+                            ret["RANK"] = new FieldObjectDefinition("RANK", typeof(System.Decimal), 107, false, 22);
                             // SORT_KEY and SORT_SEQUENCE each hold a single character.
                             ret.Add("SORT_KEY", new FieldObjectDefinition("SORT_KEY", typeof(System.String), 117, false, 1));
-                            ret.Add("SORT_KEY", new FieldObjectDefinition("SORT_KEY", typeof(System.String), 104, false, 1));
-                            ret.Add("SORT_KEY", new FieldObjectDefinition("SORT_KEY", typeof(System.String), 104, false, 1));
+                            ret["SORT_KEY"] = new FieldObjectDefinition("SORT_KEY", typeof(System.String), 104, false, 1);
+                            ret["SORT_KEY"] = new FieldObjectDefinition("SORT_KEY", typeof(System.String), 104, false, 1);
                             ret.Add("SORT_SEQUENCE", new FieldObjectDefinition("SORT_SEQUENCE", typeof(System.String), 104, false, 1));
-                            ret.Add("SORT_SEQUENCE", new FieldObjectDefinition("SORT_SEQUENCE", typeof(System.String), 104, false, 1));
-                            ret.Add("SORT_SEQUENCE", new FieldObjectDefinition("SORT_SEQUENCE", typeof(System.String), 117, false, 1));
+                            ret["SORT_SEQUENCE"] = new FieldObjectDefinition("SORT_SEQUENCE", typeof(System.String), 104, false, 1);
+                            ret["SORT_SEQUENCE"] = new FieldObjectDefinition("SORT_SEQUENCE", typeof(System.String), 117, false, 1);
                             // Set last, so a reader skipping the lock sees the finished list.
                             retInit = true;
                         }

@@ -71,121 +71,121 @@ namespace BelnoLin.Schema.Oracle1100
                             // PACKLIST_LINE_NO and LINE_NO.
                             ret.Add("PACKLIST_ID", new FieldObjectDefinition(@"PACKLIST_ID", typeof(string), 119, true, 15));
             
-                            ret.Add("PACKLIST_ID", new FieldObjectDefinition(@"PACKLIST_ID", typeof(string), 126, true, 15));
+                            ret["PACKLIST_ID"] = new FieldObjectDefinition(@"PACKLIST_ID", typeof(string), 126, true, 15);
             
-                            ret.Add("PACKLIST_ID", new FieldObjectDefinition(@"PACKLIST_ID", typeof(string), 126, true, 15));
-            
-                            ret.Add("PACKLIST_LINE_NO", new FieldObjectDefinition(@"PACKLIST_LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["PACKLIST_ID"] = new FieldObjectDefinition(@"PACKLIST_ID", typeof(string), 126, true, 15);
             
                             ret.Add("PACKLIST_LINE_NO", new FieldObjectDefinition(@"PACKLIST_LINE_NO", typeof(decimal), 107, true, 22));
             
-                            ret.Add("PACKLIST_LINE_NO", new FieldObjectDefinition(@"PACKLIST_LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["PACKLIST_LINE_NO"] = new FieldObjectDefinition(@"PACKLIST_LINE_NO", typeof(decimal), 107, true, 22);
+            
+                            ret["PACKLIST_LINE_NO"] = new FieldObjectDefinition(@"PACKLIST_LINE_NO", typeof(decimal), 107, true, 22);
             
                             ret.Add("LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(decimal), 107, true, 22));
             
-                            ret.Add("LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["LINE_NO"] = new FieldObjectDefinition(@"LINE_NO", typeof(decimal), 107, true, 22);
             
-                            ret.Add("LINE_NO", new FieldObjectDefinition(@"LINE_NO", typeof(decimal), 107, true, 22));
+                            ret["LINE_NO"] = new FieldObjectDefinition(@"LINE_NO", typeof(decimal), 107, true, 22);
             
                             ret.Add("CUST_ORDER_ID", new FieldObjectDefinition(@"CUST_ORDER_ID", typeof(string), 126, false, 15));
             
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition(@"CUST_ORDER_ID", typeof(string), 126, false, 15));
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition(@"CUST_ORDER_ID", typeof(string), 126, false, 15);
             
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition(@"CUST_ORDER_ID", typeof(string), 119, false, 15));
-            
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition(@"CUST_ORDER_LINE_NO", typeof(decimal), 107, false, 22));
+                            ret["CUST_ORDER_ID"] = new FieldObjectDefinition(@"CUST_ORDER_ID", typeof(string), 119, false, 15);
             
                             ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition(@"CUST_ORDER_LINE_NO", typeof(decimal), 107, false, 22));
             
-                            ret.Add("CUST_ORDER_LINE_NO", new FieldObjectDefinition(@"CUST_ORDER_LINE_NO", typeof(decimal), 107, false, 22));
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition(@"CUST_ORDER_LINE_NO", typeof(decimal), 107, false, 22);
+            
+                            ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition(@"CUST_ORDER_LINE_NO", typeof(decimal), 107, false, 22);
             
                             ret.Add("CUST_DEL_LINE_NO", new FieldObjectDefinition(@"CUST_DEL_LINE_NO", typeof(decimal), 107, false, 22));
             
-                            ret.Add("CUST_DEL_LINE_NO", new FieldObjectDefinition(@"CUST_DEL_LINE_NO", typeof(decimal), 107, false, 22));
+                            ret["CUST_DEL_LINE_NO"] = new FieldObjectDefinition(@"CUST_DEL_LINE_NO", typeof(decimal), 107, false, 22);
             
-                            ret.Add("CUST_DEL_LINE_NO", new FieldObjectDefinition(@"CUST_DEL_LINE_NO", typeof(decimal), 107, false, 22));
-            
-                            ret.Add("USER_SHIPPED_QTY", new FieldObjectDefinition(@"USER_SHIPPED_QTY", typeof(decimal), 107, false, 22));
+                            ret["CUST_DEL_LINE_NO"] = new FieldObjectDefinition(@"CUST_DEL_LINE_NO", typeof(decimal), 107, false, 22);
             
                             ret.Add("USER_SHIPPED_QTY", new FieldObjectDefinition(@"USER_SHIPPED_QTY", typeof(decimal), 107, false, 22));
             
-                            ret.Add("USER_SHIPPED_QTY", new FieldObjectDefinition(@"USER_SHIPPED_QTY", typeof(decimal), 107, false, 22));
+                            ret["USER_SHIPPED_QTY"] = new FieldObjectDefinition(@"USER_SHIPPED_QTY", typeof(decimal), 107, false, 22);
+            
+                            ret["USER_SHIPPED_QTY"] = new FieldObjectDefinition(@"USER_SHIPPED_QTY", typeof(decimal), 107, false, 22);
             
                             ret.Add("SHIPPED_QTY", new FieldObjectDefinition(@"SHIPPED_QTY", typeof(decimal), 107, false, 22));
             
-                            ret.Add("SHIPPED_QTY", new FieldObjectDefinition(@"SHIPPED_QTY", typeof(decimal), 107, false, 22));
+                            ret["SHIPPED_QTY"] = new FieldObjectDefinition(@"SHIPPED_QTY", typeof(decimal), 107, false, 22);
             
-                            ret.Add("SHIPPED_QTY", new FieldObjectDefinition(@"SHIPPED_QTY", typeof(decimal), 107, false, 22));
+                            ret["SHIPPED_QTY"] = new FieldObjectDefinition(@"SHIPPED_QTY", typeof(decimal), 107, false, 22);
             
                             ret.Add("USER_1", new FieldObjectDefinition(@"USER_1", typeof(string), 119, false, 80));
             
-                            ret.Add("USER_1", new FieldObjectDefinition(@"USER_1", typeof(string), 126, false, 80));
+                            ret["USER_1"] = new FieldObjectDefinition(@"USER_1", typeof(string), 126, false, 80);
             
-                            ret.Add("USER_1", new FieldObjectDefinition(@"USER_1", typeof(string), 126, false, 80));
-            
-                            ret.Add("USER_2", new FieldObjectDefinition(@"USER_2", typeof(string), 126, false, 80));
+                            ret["USER_1"] = new FieldObjectDefinition(@"USER_1", typeof(string), 126, false, 80);
             
                             ret.Add("USER_2", new FieldObjectDefinition(@"USER_2", typeof(string), 126, false, 80));
             
-                            ret.Add("USER_2", new FieldObjectDefinition(@"USER_2", typeof(string), 119, false, 80));
+                            ret["USER_2"] = new FieldObjectDefinition(@"USER_2", typeof(string), 126, false, 80);
+            
+                            ret["USER_2"] = new FieldObjectDefinition(@"USER_2", typeof(string), 119, false, 80);
             
                             ret.Add("USER_3", new FieldObjectDefinition(@"USER_3", typeof(string), 119, false, 80));
             
-                            ret.Add("USER_3", new FieldObjectDefinition(@"USER_3", typeof(string), 126, false, 80));
+                            ret["USER_3"] = new FieldObjectDefinition(@"USER_3", typeof(string), 126, false, 80);
             
-                            ret.Add("USER_3", new FieldObjectDefinition(@"USER_3", typeof(string), 126, false, 80));
-            
-                            ret.Add("USER_4", new FieldObjectDefinition(@"USER_4", typeof(string), 126, false, 80));
+                            ret["USER_3"] = new FieldObjectDefinition(@"USER_3", typeof(string), 126, false, 80);
             
                             ret.Add("USER_4", new FieldObjectDefinition(@"USER_4", typeof(string), 126, false, 80));
             
-                            ret.Add("USER_4", new FieldObjectDefinition(@"USER_4", typeof(string), 119, false, 80));
+                            ret["USER_4"] = new FieldObjectDefinition(@"USER_4", typeof(string), 126, false, 80);
+            
+                            ret["USER_4"] = new FieldObjectDefinition(@"USER_4", typeof(string), 119, false, 80);
             
                             ret.Add("USER_5", new FieldObjectDefinition(@"USER_5", typeof(string), 119, false, 80));
             
-                            ret.Add("USER_5", new FieldObjectDefinition(@"USER_5", typeof(string), 126, false, 80));
+                            ret["USER_5"] = new FieldObjectDefinition(@"USER_5", typeof(string), 126, false, 80);
             
-                            ret.Add("USER_5", new FieldObjectDefinition(@"USER_5", typeof(string), 126, false, 80));
-            
-                            ret.Add("USER_6", new FieldObjectDefinition(@"USER_6", typeof(string), 126, false, 80));
+                            ret["USER_5"] = new FieldObjectDefinition(@"USER_5", typeof(string), 126, false, 80);
             
                             ret.Add("USER_6", new FieldObjectDefinition(@"USER_6", typeof(string), 126, false, 80));
             
-                            ret.Add("USER_6", new FieldObjectDefinition(@"USER_6", typeof(string), 119, false, 80));
+                            ret["USER_6"] = new FieldObjectDefinition(@"USER_6", typeof(string), 126, false, 80);
+            
+                            ret["USER_6"] = new FieldObjectDefinition(@"USER_6", typeof(string), 119, false, 80);
             
                             ret.Add("USER_7", new FieldObjectDefinition(@"USER_7", typeof(string), 119, false, 80));
             
-                            ret.Add("USER_7", new FieldObjectDefinition(@"USER_7", typeof(string), 126, false, 80));
+                            ret["USER_7"] = new FieldObjectDefinition(@"USER_7", typeof(string), 126, false, 80);
             
-                            ret.Add("USER_7", new FieldObjectDefinition(@"USER_7", typeof(string), 126, false, 80));
-            
-                            ret.Add("USER_8", new FieldObjectDefinition(@"USER_8", typeof(string), 126, false, 80));
+                            ret["USER_7"] = new FieldObjectDefinition(@"USER_7", typeof(string), 126, false, 80);
             
                             ret.Add("USER_8", new FieldObjectDefinition(@"USER_8", typeof(string), 126, false, 80));
             
-                            ret.Add("USER_8", new FieldObjectDefinition(@"USER_8", typeof(string), 119, false, 80));
+                            ret["USER_8"] = new FieldObjectDefinition(@"USER_8", typeof(string), 126, false, 80);
+            
+                            ret["USER_8"] = new FieldObjectDefinition(@"USER_8", typeof(string), 119, false, 80);
             
                             ret.Add("USER_9", new FieldObjectDefinition(@"USER_9", typeof(string), 119, false, 80));
             
-                            ret.Add("USER_9", new FieldObjectDefinition(@"USER_9", typeof(string), 126, false, 80));
+                            ret["USER_9"] = new FieldObjectDefinition(@"USER_9", typeof(string), 126, false, 80);
             
-                            ret.Add("USER_9", new FieldObjectDefinition(@"USER_9", typeof(string), 126, false, 80));
-            
-                            ret.Add("USER_10", new FieldObjectDefinition(@"USER_10", typeof(string), 126, false, 80));
+                            ret["USER_9"] = new FieldObjectDefinition(@"USER_9", typeof(string), 126, false, 80);
             
                             ret.Add("USER_10", new FieldObjectDefinition(@"USER_10", typeof(string), 126, false, 80));
             
-                            ret.Add("USER_10", new FieldObjectDefinition(@"USER_10", typeof(string), 119, false, 80));
+                            ret["USER_10"] = new FieldObjectDefinition(@"USER_10", typeof(string), 126, false, 80);
+            
+                            ret["USER_10"] = new FieldObjectDefinition(@"USER_10", typeof(string), 119, false, 80);
             
                             ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition(@"UDF_LAYOUT_ID", typeof(string), 119, false, 15));
             
-                            ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition(@"UDF_LAYOUT_ID", typeof(string), 126, false, 15));
+                            ret["UDF_LAYOUT_ID"] = new FieldObjectDefinition(@"UDF_LAYOUT_ID", typeof(string), 126, false, 15);
             
-                            ret.Add("UDF_LAYOUT_ID", new FieldObjectDefinition(@"UDF_LAYOUT_ID", typeof(string), 126, false, 15));
-            
-                            ret.Add("PIECE_COUNT", new FieldObjectDefinition(@"PIECE_COUNT", typeof(decimal), 107, false, 22));
+                            ret["UDF_LAYOUT_ID"] = new FieldObjectDefinition(@"UDF_LAYOUT_ID", typeof(string), 126, false, 15);
             
                             ret.Add("PIECE_COUNT", new FieldObjectDefinition(@"PIECE_COUNT", typeof(decimal), 107, false, 22));
+            
+                            ret["PIECE_COUNT"] = new FieldObjectDefinition(@"PIECE_COUNT", typeof(decimal), 107, false, 22);
                             // This flag is set only after the final column is added.
                             retInit = true;
                         }

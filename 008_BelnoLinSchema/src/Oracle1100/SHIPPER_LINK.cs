@@ -49,40 +49,40 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("BOL_ID",new FieldObjectDefinition("BOL_ID", Type.GetType("System.String"), 119, false, 20));
-							ret.Add("BOL_ID",new FieldObjectDefinition("BOL_ID", Type.GetType("System.String"), 126, false, 20));
-							ret.Add("BOL_ID",new FieldObjectDefinition("BOL_ID", Type.GetType("System.String"), 126, false, 20));
+							ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", Type.GetType("System.String"), 126, false, 20);
+							ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", Type.GetType("System.String"), 126, false, 20);
 							ret.Add("TARE_ID",new FieldObjectDefinition("TARE_ID", Type.GetType("System.String"), 126, false, 30));
-							ret.Add("TARE_ID",new FieldObjectDefinition("TARE_ID", Type.GetType("System.String"), 126, false, 30));
-							ret.Add("TARE_ID",new FieldObjectDefinition("TARE_ID", Type.GetType("System.String"), 119, false, 30));
+							ret["TARE_ID"] = new FieldObjectDefinition("TARE_ID", Type.GetType("System.String"), 126, false, 30);
+							ret["TARE_ID"] = new FieldObjectDefinition("TARE_ID", Type.GetType("System.String"), 119, false, 30);
 							ret.Add("PALLET_ID",new FieldObjectDefinition("PALLET_ID", Type.GetType("System.String"), 119, false, 30));
-							ret.Add("PALLET_ID",new FieldObjectDefinition("PALLET_ID", Type.GetType("System.String"), 126, false, 30));
-							ret.Add("PALLET_ID",new FieldObjectDefinition("PALLET_ID", Type.GetType("System.String"), 126, false, 30));
+							ret["PALLET_ID"] = new FieldObjectDefinition("PALLET_ID", Type.GetType("System.String"), 126, false, 30);
+							ret["PALLET_ID"] = new FieldObjectDefinition("PALLET_ID", Type.GetType("System.String"), 126, false, 30);
 							ret.Add("CARTON_ID",new FieldObjectDefinition("CARTON_ID", Type.GetType("System.String"), 126, true, 30));
-							ret.Add("CARTON_ID",new FieldObjectDefinition("CARTON_ID", Type.GetType("System.String"), 126, true, 30));
-							ret.Add("CARTON_ID",new FieldObjectDefinition("CARTON_ID", Type.GetType("System.String"), 119, true, 30));
+							ret["CARTON_ID"] = new FieldObjectDefinition("CARTON_ID", Type.GetType("System.String"), 126, true, 30);
+							ret["CARTON_ID"] = new FieldObjectDefinition("CARTON_ID", Type.GetType("System.String"), 119, true, 30);
 							// Numeric columns use type code 107 and length 22, and map to
 							// System.Decimal.
 							ret.Add("CARTON_LINE_NO",new FieldObjectDefinition("CARTON_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22));
-							ret.Add("CARTON_LINE_NO",new FieldObjectDefinition("CARTON_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22));
-							ret.Add("CARTON_LINE_NO",new FieldObjectDefinition("CARTON_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22));
+							ret["CARTON_LINE_NO"] = new FieldObjectDefinition("CARTON_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22);
+							ret["CARTON_LINE_NO"] = new FieldObjectDefinition("CARTON_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22);
 							ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID", Type.GetType("System.String"), 126, false, 15));
-							ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID", Type.GetType("System.String"), 126, false, 15));
-							ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID", Type.GetType("System.String"), 119, false, 15));
+							ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", Type.GetType("System.String"), 126, false, 15);
+							ret["CUST_ORDER_ID"] = new FieldObjectDefinition("CUST_ORDER_ID", Type.GetType("System.String"), 119, false, 15);
 							ret.Add("CUST_ORDER_LINE_NO",new FieldObjectDefinition("CUST_ORDER_LINE_NO", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("CUST_ORDER_LINE_NO",new FieldObjectDefinition("CUST_ORDER_LINE_NO", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("CUST_ORDER_LINE_NO",new FieldObjectDefinition("CUST_ORDER_LINE_NO", Type.GetType("System.Decimal"), 107, false, 22));
+							ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", Type.GetType("System.Decimal"), 107, false, 22);
+							ret["CUST_ORDER_LINE_NO"] = new FieldObjectDefinition("CUST_ORDER_LINE_NO", Type.GetType("System.Decimal"), 107, false, 22);
 							ret.Add("CUST_ORDER_DEL_NO",new FieldObjectDefinition("CUST_ORDER_DEL_NO", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("CUST_ORDER_DEL_NO",new FieldObjectDefinition("CUST_ORDER_DEL_NO", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("CUST_ORDER_DEL_NO",new FieldObjectDefinition("CUST_ORDER_DEL_NO", Type.GetType("System.Decimal"), 107, false, 22));
+							ret["CUST_ORDER_DEL_NO"] = new FieldObjectDefinition("CUST_ORDER_DEL_NO", Type.GetType("System.Decimal"), 107, false, 22);
+							ret["CUST_ORDER_DEL_NO"] = new FieldObjectDefinition("CUST_ORDER_DEL_NO", Type.GetType("System.Decimal"), 107, false, 22);
 							ret.Add("PACKLIST_ID",new FieldObjectDefinition("PACKLIST_ID", Type.GetType("System.String"), 119, true, 15));
-							ret.Add("PACKLIST_ID",new FieldObjectDefinition("PACKLIST_ID", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("PACKLIST_ID",new FieldObjectDefinition("PACKLIST_ID", Type.GetType("System.String"), 126, true, 15));
+							ret["PACKLIST_ID"] = new FieldObjectDefinition("PACKLIST_ID", Type.GetType("System.String"), 126, true, 15);
+							ret["PACKLIST_ID"] = new FieldObjectDefinition("PACKLIST_ID", Type.GetType("System.String"), 126, true, 15);
 							ret.Add("PACKLIST_LINE_NO",new FieldObjectDefinition("PACKLIST_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22));
-							ret.Add("PACKLIST_LINE_NO",new FieldObjectDefinition("PACKLIST_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22));
-							ret.Add("PACKLIST_LINE_NO",new FieldObjectDefinition("PACKLIST_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22));
+							ret["PACKLIST_LINE_NO"] = new FieldObjectDefinition("PACKLIST_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22);
+							ret["PACKLIST_LINE_NO"] = new FieldObjectDefinition("PACKLIST_LINE_NO", Type.GetType("System.Decimal"), 107, true, 22);
 							ret.Add("QTY",new FieldObjectDefinition("QTY", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("QTY",new FieldObjectDefinition("QTY", Type.GetType("System.Decimal"), 107, false, 22));
+							ret["QTY"] = new FieldObjectDefinition("QTY", Type.GetType("System.Decimal"), 107, false, 22);
+							ret["QTY"] = new FieldObjectDefinition("QTY", Type.GetType("System.Decimal"), 107, false, 22);
 					retInit = true;
 				}
 				}

@@ -38,17 +38,17 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID", Type.GetType("System.String"), 119, true, 15));
+							ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", Type.GetType("System.String"), 126, true, 15);
+							ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", Type.GetType("System.String"), 119, true, 15);
 							ret.Add("SHIPTO_ID",new FieldObjectDefinition("SHIPTO_ID", Type.GetType("System.String"), 119, true, 20));
-							ret.Add("SHIPTO_ID",new FieldObjectDefinition("SHIPTO_ID", Type.GetType("System.String"), 126, true, 20));
-							ret.Add("SHIPTO_ID",new FieldObjectDefinition("SHIPTO_ID", Type.GetType("System.String"), 126, true, 20));
+							ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID", Type.GetType("System.String"), 126, true, 20);
+							ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID", Type.GetType("System.String"), 126, true, 20);
 							ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("WAREHOUSE_ID",new FieldObjectDefinition("WAREHOUSE_ID", Type.GetType("System.String"), 119, true, 15));
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", Type.GetType("System.String"), 126, true, 15);
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", Type.GetType("System.String"), 119, true, 15);
 							ret.Add("RANK",new FieldObjectDefinition("RANK", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("RANK",new FieldObjectDefinition("RANK", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("RANK",new FieldObjectDefinition("RANK", Type.GetType("System.Decimal"), 107, false, 22));
+							ret["RANK"] = new FieldObjectDefinition("RANK", Type.GetType("System.Decimal"), 107, false, 22);
+							ret["RANK"] = new FieldObjectDefinition("RANK", Type.GetType("System.Decimal"), 107, false, 22);
 					retInit = true;
 				}
 				}

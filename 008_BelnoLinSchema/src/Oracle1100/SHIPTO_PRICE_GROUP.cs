@@ -35,8 +35,8 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("CODE",new FieldObjectDefinition("CODE", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("CODE",new FieldObjectDefinition("CODE", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("CODE",new FieldObjectDefinition("CODE", Type.GetType("System.String"), 119, true, 15));
+							ret["CODE"] = new FieldObjectDefinition("CODE", Type.GetType("System.String"), 126, true, 15);
+							ret["CODE"] = new FieldObjectDefinition("CODE", Type.GetType("System.String"), 119, true, 15);
 					retInit = true;
 				}
 				}

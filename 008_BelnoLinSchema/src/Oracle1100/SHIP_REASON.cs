@@ -54,20 +54,20 @@ namespace BelnoLin.Schema.Oracle1100
                             // TYPE and CODE together are the only key columns. TYPE is one
                             // character wide and CODE is up to 15.
                             ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),117,true,1));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),104,true,1));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),104,true,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),104,true,1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),104,true,1);
                             ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),126,true,15));
-                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),126,true,15));
-                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),119,true,15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE",typeof(System.String),126,true,15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE",typeof(System.String),119,true,15);
                             ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),119,false,50));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,50));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,50));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,50);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,50);
                             ret.Add("GL_ACCT_ID",new FieldObjectDefinition("GL_ACCT_ID",typeof(System.String),126,false,30));
-                            ret.Add("GL_ACCT_ID",new FieldObjectDefinition("GL_ACCT_ID",typeof(System.String),126,false,30));
-                            ret.Add("GL_ACCT_ID",new FieldObjectDefinition("GL_ACCT_ID",typeof(System.String),119,false,30));
+                            ret["GL_ACCT_ID"] = new FieldObjectDefinition("GL_ACCT_ID",typeof(System.String),126,false,30);
+                            ret["GL_ACCT_ID"] = new FieldObjectDefinition("GL_ACCT_ID",typeof(System.String),119,false,30);
                             ret.Add("DEFAULT_WHSE_ID",new FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(System.String),119,false,15));
-                            ret.Add("DEFAULT_WHSE_ID",new FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(System.String),126,false,15));
-                            ret.Add("DEFAULT_WHSE_ID",new FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(System.String),126,false,15));
+                            ret["DEFAULT_WHSE_ID"] = new FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(System.String),126,false,15);
+                            ret["DEFAULT_WHSE_ID"] = new FieldObjectDefinition("DEFAULT_WHSE_ID",typeof(System.String),126,false,15);
                             retInit = true;
                         }
                     }

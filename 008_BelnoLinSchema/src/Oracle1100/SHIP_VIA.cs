@@ -49,11 +49,11 @@ namespace BelnoLin.Schema.Oracle1100
                             // CODE is the only key column. Its size of 40 matches SHIP_VIA_CODE in
                             // SHIP_VIA_SYNC.
                             ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),126,true,40));
-                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),126,true,40));
-                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),119,true,40));
+                            ret["CODE"] = new FieldObjectDefinition("CODE",typeof(System.String),126,true,40);
+                            ret["CODE"] = new FieldObjectDefinition("CODE",typeof(System.String),119,true,40);
                             ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),119,false,80));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,80));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(System.String),126,false,80);
                             retInit = true;
                         }
                     }

@@ -49,25 +49,25 @@ namespace BelnoLin.Schema.Oracle1100
                             // EVENT_ID is the only key column, so each sync row is identified by
                             // its event alone.
                             ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22));
-                            ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22));
-                            ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID",typeof(System.Decimal),107,true,22);
                             ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),117,false,1));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE",typeof(System.String),104,false,1);
                             ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),106,false,7);
                             // Holds a SHIP_VIA code and uses the same size of 40 as SHIP_VIA.CODE.
                             // It is not flagged as a key here.
                             ret.Add("SHIP_VIA_CODE",new FieldObjectDefinition("SHIP_VIA_CODE",typeof(System.String),119,false,40));
-                            ret.Add("SHIP_VIA_CODE",new FieldObjectDefinition("SHIP_VIA_CODE",typeof(System.String),126,false,40));
-                            ret.Add("SHIP_VIA_CODE",new FieldObjectDefinition("SHIP_VIA_CODE",typeof(System.String),126,false,40));
+                            ret["SHIP_VIA_CODE"] = new FieldObjectDefinition("SHIP_VIA_CODE",typeof(System.String),126,false,40);
+                            ret["SHIP_VIA_CODE"] = new FieldObjectDefinition("SHIP_VIA_CODE",typeof(System.String),126,false,40);
                             ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(System.String),104,false,1));
-                            ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(System.String),104,false,1));
-                            ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(System.String),117,false,1));
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION",typeof(System.String),104,false,1);
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION",typeof(System.String),117,false,1);
                             ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22));
-                            ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22));
-                            ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22);
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS",typeof(System.Decimal),107,false,22);
                             retInit = true;
                         }
                     }

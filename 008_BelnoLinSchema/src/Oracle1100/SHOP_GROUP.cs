@@ -38,19 +38,19 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("GROUP_RESOURCE_ID",new FieldObjectDefinition("GROUP_RESOURCE_ID", Type.GetType("System.String"), 119, true, 15));
-							ret.Add("GROUP_RESOURCE_ID",new FieldObjectDefinition("GROUP_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("GROUP_RESOURCE_ID",new FieldObjectDefinition("GROUP_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15));
+							ret["GROUP_RESOURCE_ID"] = new FieldObjectDefinition("GROUP_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15);
+							ret["GROUP_RESOURCE_ID"] = new FieldObjectDefinition("GROUP_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15);
 							ret.Add("SEQ_NO",new FieldObjectDefinition("SEQ_NO", Type.GetType("System.Decimal"), 107, true, 22));
-							ret.Add("SEQ_NO",new FieldObjectDefinition("SEQ_NO", Type.GetType("System.Decimal"), 107, true, 22));
-							ret.Add("SEQ_NO",new FieldObjectDefinition("SEQ_NO", Type.GetType("System.Decimal"), 107, true, 22));
+							ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", Type.GetType("System.Decimal"), 107, true, 22);
+							ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", Type.GetType("System.Decimal"), 107, true, 22);
 							ret.Add("SUB_RESOURCE_ID",new FieldObjectDefinition("SUB_RESOURCE_ID", Type.GetType("System.String"), 119, true, 15));
-							ret.Add("SUB_RESOURCE_ID",new FieldObjectDefinition("SUB_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15));
-							ret.Add("SUB_RESOURCE_ID",new FieldObjectDefinition("SUB_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15));
+							ret["SUB_RESOURCE_ID"] = new FieldObjectDefinition("SUB_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15);
+							ret["SUB_RESOURCE_ID"] = new FieldObjectDefinition("SUB_RESOURCE_ID", Type.GetType("System.String"), 126, true, 15);
 							// EFFICIENCY_FACTOR maps to Decimal, so fractional values are kept
 							// without binary rounding.
 							ret.Add("EFFICIENCY_FACTOR",new FieldObjectDefinition("EFFICIENCY_FACTOR", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("EFFICIENCY_FACTOR",new FieldObjectDefinition("EFFICIENCY_FACTOR", Type.GetType("System.Decimal"), 107, false, 22));
-							ret.Add("EFFICIENCY_FACTOR",new FieldObjectDefinition("EFFICIENCY_FACTOR", Type.GetType("System.Decimal"), 107, false, 22));
+							ret["EFFICIENCY_FACTOR"] = new FieldObjectDefinition("EFFICIENCY_FACTOR", Type.GetType("System.Decimal"), 107, false, 22);
+							ret["EFFICIENCY_FACTOR"] = new FieldObjectDefinition("EFFICIENCY_FACTOR", Type.GetType("System.Decimal"), 107, false, 22);
 					retInit = true;
 				}
 				}

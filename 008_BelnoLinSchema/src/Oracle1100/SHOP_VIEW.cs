@@ -29,14 +29,14 @@ namespace BelnoLin.Schema.Oracle1100 {
                         // adding the columns a second time.
                         if (!retInit){
                             ret.Add("VIEW_ID", new FieldObjectDefinition("VIEW_ID", typeof(System.String), 119, true, 20));
-                            ret.Add("VIEW_ID", new FieldObjectDefinition("VIEW_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("VIEW_ID", new FieldObjectDefinition("VIEW_ID", typeof(System.String), 126, true, 20));
+                            ret["VIEW_ID"] = new FieldObjectDefinition("VIEW_ID", typeof(System.String), 126, true, 20);
+                            ret["VIEW_ID"] = new FieldObjectDefinition("VIEW_ID", typeof(System.String), 126, true, 20);
                             ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22));
+                            ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22);
+                            ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(System.Decimal), 107, true, 22);
                             ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 119, true, 15));
-                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15));
+                            ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15);
+                            ret["RESOURCE_ID"] = new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), 126, true, 15);
                             // Marked complete only after the last Add has run.
                             retInit = true;
                         }

@@ -28,11 +28,11 @@ namespace BelnoLin.Schema.Oracle1100 {
                     lock (ret) {
                         if (!retInit){
                             ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15));
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), 119, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), 126, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), 119, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
                             // Set after the last Add so readers never see a partly built map.
                             retInit = true;
                         }

@@ -29,27 +29,27 @@ namespace BelnoLin.Schema.Oracle1100 {
                         // fill while this one waited.
                         if (!retInit){
                             ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), 107, true, 22);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 117, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, false, 1);
                             // CREATE_DATE is mapped to DateTime with type code 106 and length 7,
                             // the same as the date columns in SIMULATION.
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("SIC_CODE", new FieldObjectDefinition("SIC_CODE", typeof(System.String), 119, false, 15));
-                            ret.Add("SIC_CODE", new FieldObjectDefinition("SIC_CODE", typeof(System.String), 126, false, 15));
-                            ret.Add("SIC_CODE", new FieldObjectDefinition("SIC_CODE", typeof(System.String), 126, false, 15));
+                            ret["SIC_CODE"] = new FieldObjectDefinition("SIC_CODE", typeof(System.String), 126, false, 15);
+                            ret["SIC_CODE"] = new FieldObjectDefinition("SIC_CODE", typeof(System.String), 126, false, 15);
                             ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), 104, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), 104, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), 117, false, 1));
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(System.String), 104, false, 1);
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(System.String), 117, false, 1);
                             // SUBSCRIPTIONS uses the same Decimal entry as the key column, type
                             // code 107 and length 22, but with the key flag false.
                             ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22);
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22);
                             // Written after the last Add. Setting it earlier would let the
                             // unlocked check return a map that is still incomplete.
                             retInit = true;

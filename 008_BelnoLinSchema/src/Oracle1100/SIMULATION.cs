@@ -30,27 +30,27 @@ namespace BelnoLin.Schema.Oracle1100 {
                         // column set again.
                         if (!retInit){
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
                             ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 104, false, 1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 104, false, 1));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), 117, false, 1));
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(System.String), 104, false, 1);
+                            ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(System.String), 117, false, 1);
                             // APPLIED_DATE uses the date mapping shared with SIC_SYNC: DateTime
                             // with type code 106 and length 7.
                             ret.Add("APPLIED_DATE", new FieldObjectDefinition("APPLIED_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("APPLIED_DATE", new FieldObjectDefinition("APPLIED_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add("APPLIED_DATE", new FieldObjectDefinition("APPLIED_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret["APPLIED_DATE"] = new FieldObjectDefinition("APPLIED_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret["APPLIED_DATE"] = new FieldObjectDefinition("APPLIED_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add("NOTES", new FieldObjectDefinition("NOTES", typeof(System.String), 126, false, 250));
-                            ret.Add("NOTES", new FieldObjectDefinition("NOTES", typeof(System.String), 126, false, 250));
-                            ret.Add("NOTES", new FieldObjectDefinition("NOTES", typeof(System.String), 119, false, 250));
+                            ret["NOTES"] = new FieldObjectDefinition("NOTES", typeof(System.String), 126, false, 250);
+                            ret["NOTES"] = new FieldObjectDefinition("NOTES", typeof(System.String), 119, false, 250);
                             ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(System.String), 119, false, 15));
-                            ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(System.String), 126, false, 15));
-                            ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(System.String), 126, false, 15));
+                            ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(System.String), 126, false, 15);
+                            ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(System.String), 126, false, 15);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, false, 15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, false, 15);
                             // Set last so that a true value means every column was added.
                             retInit = true;
                         }

@@ -46,11 +46,11 @@ namespace BelnoLin.Schema.Oracle1100
 	          if(!retInit)															
 	          {
 				ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, (Boolean)true, 15));
-				ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, (Boolean)true, 15));
+				ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, (Boolean)true, 15);
 				ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 126, (Boolean)true, 50));
-				ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 119, (Boolean)true, 50));
+				ret["NAME"] = new FieldObjectDefinition("NAME", typeof(System.String), 119, (Boolean)true, 50);
 				ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 119, (Boolean)false, 250));
-				ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 126, (Boolean)false, 250));
+				ret["SETTING_VALUE"] = new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 126, (Boolean)false, 250);
 				  // Set last, so a thread that skips the lock never sees a list that is only
 				  // partly filled.
 				  retInit = true;

@@ -45,11 +45,11 @@ namespace BelnoLin.Schema.Oracle1100
 	          if(!retInit)															
 	          {
 				ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 126, (Boolean)true, 15));
-				ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 126, (Boolean)true, 15));
-				ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 119, (Boolean)true, 15));
+				ret["SALES_TAX_GROUP_ID"] = new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 126, (Boolean)true, 15);
+				ret["SALES_TAX_GROUP_ID"] = new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 119, (Boolean)true, 15);
 				ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 119, (Boolean)true, 15));
-				ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, (Boolean)true, 15));
-				ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, (Boolean)true, 15));
+				ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, (Boolean)true, 15);
+				ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, (Boolean)true, 15);
 				  // Set last, so a thread that skips the lock never reads a list that is only
 				  // partly built.
 				  retInit = true;

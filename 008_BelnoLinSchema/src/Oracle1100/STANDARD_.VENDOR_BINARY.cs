@@ -21,17 +21,17 @@ namespace BelnoLin.Schema.Oracle1100
 					lock (ret) {
 						if (!retInit) {
 							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15));
+							  ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15);
+							  ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15);
 							  ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, true, 1));
-							  ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
-							  ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1));
+							  ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1);
+							  ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, true, 1);
 							  ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-							  ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-							  ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0));
+							  ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
+							  ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0);
 							  ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-							  ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-							  ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
+							  ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
+							  ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
 							// Set only after every column has been added.
 							retInit = true;
 						}

@@ -21,14 +21,14 @@ namespace BelnoLin.Schema.Oracle1100
 					lock (ret) {
 						if (!retInit) {
 							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15));
+							  ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15);
+							  ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15);
 							  ret.Add("BUYER_ID", new FieldObjectDefinition("BUYER_ID", typeof(string), 119, true, 20));
-							  ret.Add("BUYER_ID", new FieldObjectDefinition("BUYER_ID", typeof(string), 126, true, 20));
-							  ret.Add("BUYER_ID", new FieldObjectDefinition("BUYER_ID", typeof(string), 126, true, 15));
+							  ret["BUYER_ID"] = new FieldObjectDefinition("BUYER_ID", typeof(string), 126, true, 20);
+							  ret["BUYER_ID"] = new FieldObjectDefinition("BUYER_ID", typeof(string), 126, true, 15);
 							  ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 106, false, 7));
-							  ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 106, false, 7));
-							  ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 106, false, 7));
+							  ret["EFFECTIVE_DATE"] = new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 106, false, 7);
+							  ret["EFFECTIVE_DATE"] = new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), 106, false, 7);
 							// Set last, so no reader can see the flag as true while the list is
 							// still being filled.
 							retInit = true;

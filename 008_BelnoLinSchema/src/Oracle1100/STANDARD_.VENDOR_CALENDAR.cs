@@ -25,20 +25,20 @@ namespace BelnoLin.Schema.Oracle1100
 					lock (ret) {
 						if (!retInit) {
 							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15));
-							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
+							  ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15);
+							  ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15);
 							  ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(string), 126, true, 15));
-							  ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(string), 126, true, 15));
-							  ret.Add("SERVICE_ID", new FieldObjectDefinition("SERVICE_ID", typeof(string), 119, true, 15));
+							  ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID", typeof(string), 126, true, 15);
+							  ret["SERVICE_ID"] = new FieldObjectDefinition("SERVICE_ID", typeof(string), 119, true, 15);
 							  ret.Add("START_DATE", new FieldObjectDefinition("START_DATE", typeof(System.DateTime), 106, true, 7));
-							  ret.Add("START_DATE", new FieldObjectDefinition("START_DATE", typeof(System.DateTime), 106, true, 7));
-							  ret.Add("START_DATE", new FieldObjectDefinition("START_DATE", typeof(System.DateTime), 106, true, 7));
+							  ret["START_DATE"] = new FieldObjectDefinition("START_DATE", typeof(System.DateTime), 106, true, 7);
+							  ret["START_DATE"] = new FieldObjectDefinition("START_DATE", typeof(System.DateTime), 106, true, 7);
 							  ret.Add("END_DATE", new FieldObjectDefinition("END_DATE", typeof(System.DateTime), 106, false, 7));
-							  ret.Add("END_DATE", new FieldObjectDefinition("END_DATE", typeof(System.DateTime), 106, false, 7));
-							  ret.Add("END_DATE", new FieldObjectDefinition("END_DATE", typeof(System.DateTime), 106, false, 7));
+							  ret["END_DATE"] = new FieldObjectDefinition("END_DATE", typeof(System.DateTime), 106, false, 7);
+							  ret["END_DATE"] = new FieldObjectDefinition("END_DATE", typeof(System.DateTime), 106, false, 7);
 							  ret.Add("DAY_PERCENT", new FieldObjectDefinition("DAY_PERCENT", typeof(decimal), 107, false, 22));
-							  ret.Add("DAY_PERCENT", new FieldObjectDefinition("DAY_PERCENT", typeof(decimal), 107, false, 22));
-							  ret.Add("DAY_PERCENT", new FieldObjectDefinition("DAY_PERCENT", typeof(decimal), 107, false, 22));
+							  ret["DAY_PERCENT"] = new FieldObjectDefinition("DAY_PERCENT", typeof(decimal), 107, false, 22);
+							  ret["DAY_PERCENT"] = new FieldObjectDefinition("DAY_PERCENT", typeof(decimal), 107, false, 22);
 							// Set only after all Add calls, so a throwing Add leaves the flag
 							// false.
 							retInit = true;

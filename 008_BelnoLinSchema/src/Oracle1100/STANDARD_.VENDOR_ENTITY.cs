@@ -25,17 +25,17 @@ namespace BelnoLin.Schema.Oracle1100
 					lock (ret) {
 						if (!retInit) {
 							  ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), 119, true, 15));
-							  ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), 126, true, 15));
+							  ret["ENTITY_ID"] = new FieldObjectDefinition("ENTITY_ID", typeof(string), 126, true, 15);
 							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							  ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15));
+							  ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15);
 							  ret.Add("TOTAL_OPEN_ORDERS", new FieldObjectDefinition("TOTAL_OPEN_ORDERS", typeof(decimal), 107, false, 22));
-							  ret.Add("TOTAL_OPEN_ORDERS", new FieldObjectDefinition("TOTAL_OPEN_ORDERS", typeof(decimal), 107, false, 22));
+							  ret["TOTAL_OPEN_ORDERS"] = new FieldObjectDefinition("TOTAL_OPEN_ORDERS", typeof(decimal), 107, false, 22);
 							  ret.Add("TOTAL_OPEN_PAYB", new FieldObjectDefinition("TOTAL_OPEN_PAYB", typeof(decimal), 107, false, 22));
-							  ret.Add("TOTAL_OPEN_PAYB", new FieldObjectDefinition("TOTAL_OPEN_PAYB", typeof(decimal), 107, false, 22));
+							  ret["TOTAL_OPEN_PAYB"] = new FieldObjectDefinition("TOTAL_OPEN_PAYB", typeof(decimal), 107, false, 22);
 							  ret.Add("OPEN_ORDER_COUNT", new FieldObjectDefinition("OPEN_ORDER_COUNT", typeof(decimal), 107, false, 22));
-							  ret.Add("OPEN_ORDER_COUNT", new FieldObjectDefinition("OPEN_ORDER_COUNT", typeof(decimal), 107, false, 22));
+							  ret["OPEN_ORDER_COUNT"] = new FieldObjectDefinition("OPEN_ORDER_COUNT", typeof(decimal), 107, false, 22);
 							  ret.Add("OPEN_PAYB_COUNT", new FieldObjectDefinition("OPEN_PAYB_COUNT", typeof(decimal), 107, false, 22));
-							  ret.Add("OPEN_PAYB_COUNT", new FieldObjectDefinition("OPEN_PAYB_COUNT", typeof(decimal), 107, false, 22));
+							  ret["OPEN_PAYB_COUNT"] = new FieldObjectDefinition("OPEN_PAYB_COUNT", typeof(decimal), 107, false, 22);
 							// Set only after all columns are added.
 							retInit = true;
 						}

@@ -33,11 +33,11 @@ namespace BelnoLin.Schema.Oracle1100
 					if (retInit==false) {
 						// CODE is the only column flagged as key, with a size of 10.
 						ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 10));
-						ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 10));
-						ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 10));
+						ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 10);
+						ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 10);
 						ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 126, false, 40));
-						ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 126, false, 40));
-						ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 119, false, 40));
+						ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), 126, false, 40);
+						ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), 119, false, 40);
 								// Set last so the unlocked check never sees a partly filled list.
 								retInit = true;
 					}

@@ -32,8 +32,8 @@ namespace BelnoLin.Schema.Oracle1100
 				lock (ret) {
 					if (retInit==false) {
 						ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 15));
-						ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
-						ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 15));
+						ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
+						ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 15);
 								// Set only after CODE has been added.
 								retInit = true;
 					}

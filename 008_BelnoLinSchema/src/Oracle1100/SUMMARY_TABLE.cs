@@ -34,14 +34,14 @@ namespace BelnoLin.Schema.Oracle1100
 						// ID is numeric here and flagged as key, unlike the string ID columns in
 						// SPREAD_PROFILE and STAGE.
 						ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22));
-						ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22));
-						ret.Add("ID", new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22));
+						ret["ID"] = new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22);
+						ret["ID"] = new FieldObjectDefinition("ID", typeof(decimal), 107, true, 22);
 						ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
-						ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-						ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
+						ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
+						ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
 						ret.Add("TOTAL_AMOUNT", new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22));
-						ret.Add("TOTAL_AMOUNT", new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22));
-						ret.Add("TOTAL_AMOUNT", new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22));
+						ret["TOTAL_AMOUNT"] = new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22);
+						ret["TOTAL_AMOUNT"] = new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22);
 								// Marked done after the last column is added.
 								retInit = true;
 					}

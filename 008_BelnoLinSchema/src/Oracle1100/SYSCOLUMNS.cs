@@ -37,35 +37,35 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("TBCREATOR", new FieldObjectDefinition("TBCREATOR", typeof(String), 126, false, 30));
-							ret.Add("TBCREATOR", new FieldObjectDefinition("TBCREATOR", typeof(String), 126, false, 30));
-							ret.Add("TBCREATOR", new FieldObjectDefinition("TBCREATOR", typeof(String), 126, false, 30));
+							ret["TBCREATOR"] = new FieldObjectDefinition("TBCREATOR", typeof(String), 126, false, 30);
+							ret["TBCREATOR"] = new FieldObjectDefinition("TBCREATOR", typeof(String), 126, false, 30);
 							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(String), 126, false, 30));
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(String), 126, false, 30));
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(String), 126, false, 30));
+							ret["NAME"] = new FieldObjectDefinition("NAME", typeof(String), 126, false, 30);
+							ret["NAME"] = new FieldObjectDefinition("NAME", typeof(String), 126, false, 30);
 							ret.Add("TBNAME", new FieldObjectDefinition("TBNAME", typeof(String), 126, false, 30));
-							ret.Add("TBNAME", new FieldObjectDefinition("TBNAME", typeof(String), 126, false, 30));
-							ret.Add("TBNAME", new FieldObjectDefinition("TBNAME", typeof(String), 126, false, 30));
+							ret["TBNAME"] = new FieldObjectDefinition("TBNAME", typeof(String), 126, false, 30);
+							ret["TBNAME"] = new FieldObjectDefinition("TBNAME", typeof(String), 126, false, 30);
 							ret.Add("COLNO", new FieldObjectDefinition("COLNO", typeof(decimal), 107, false, 22));
-							ret.Add("COLNO", new FieldObjectDefinition("COLNO", typeof(decimal), 107, false, 22));
-							ret.Add("COLNO", new FieldObjectDefinition("COLNO", typeof(decimal), 107, false, 22));
+							ret["COLNO"] = new FieldObjectDefinition("COLNO", typeof(decimal), 107, false, 22);
+							ret["COLNO"] = new FieldObjectDefinition("COLNO", typeof(decimal), 107, false, 22);
 							ret.Add("COLTYPE", new FieldObjectDefinition("COLTYPE", typeof(String), 126, false, 106));
-							ret.Add("COLTYPE", new FieldObjectDefinition("COLTYPE", typeof(String), 126, false, 9));
-							ret.Add("COLTYPE", new FieldObjectDefinition("COLTYPE", typeof(String), 126, false, 9));
+							ret["COLTYPE"] = new FieldObjectDefinition("COLTYPE", typeof(String), 126, false, 9);
+							ret["COLTYPE"] = new FieldObjectDefinition("COLTYPE", typeof(String), 126, false, 9);
 							ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 107, false, 22));
-							ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 107, false, 22));
-							ret.Add("LENGTH", new FieldObjectDefinition("LENGTH", typeof(decimal), 107, false, 22));
+							ret["LENGTH"] = new FieldObjectDefinition("LENGTH", typeof(decimal), 107, false, 22);
+							ret["LENGTH"] = new FieldObjectDefinition("LENGTH", typeof(decimal), 107, false, 22);
 							ret.Add("NULLS", new FieldObjectDefinition("NULLS", typeof(String), 126, false, 1));
-							ret.Add("NULLS", new FieldObjectDefinition("NULLS", typeof(String), 126, false, 1));
-							ret.Add("NULLS", new FieldObjectDefinition("NULLS", typeof(String), 126, false, 1));
+							ret["NULLS"] = new FieldObjectDefinition("NULLS", typeof(String), 126, false, 1);
+							ret["NULLS"] = new FieldObjectDefinition("NULLS", typeof(String), 126, false, 1);
 							ret.Add("UPDATES", new FieldObjectDefinition("UPDATES", typeof(String), 104, false, 1));
-							ret.Add("UPDATES", new FieldObjectDefinition("UPDATES", typeof(String), 104, false, 1));
-							ret.Add("UPDATES", new FieldObjectDefinition("UPDATES", typeof(String), 104, false, 1));
+							ret["UPDATES"] = new FieldObjectDefinition("UPDATES", typeof(String), 104, false, 1);
+							ret["UPDATES"] = new FieldObjectDefinition("UPDATES", typeof(String), 104, false, 1);
 							ret.Add("REMARKS", new FieldObjectDefinition("REMARKS", typeof(String), 104, false, 1));
-							ret.Add("REMARKS", new FieldObjectDefinition("REMARKS", typeof(String), 126, false, 4000));
-							ret.Add("REMARKS", new FieldObjectDefinition("REMARKS", typeof(String), 126, false, 4000));
+							ret["REMARKS"] = new FieldObjectDefinition("REMARKS", typeof(String), 126, false, 4000);
+							ret["REMARKS"] = new FieldObjectDefinition("REMARKS", typeof(String), 126, false, 4000);
 							ret.Add("SCALE", new FieldObjectDefinition("SCALE", typeof(decimal), 107, false, 22));
-							ret.Add("SCALE", new FieldObjectDefinition("SCALE", typeof(decimal), 107, false, 22));
-							ret.Add("SCALE", new FieldObjectDefinition("SCALE", typeof(decimal), 107, false, 22));
+							ret["SCALE"] = new FieldObjectDefinition("SCALE", typeof(decimal), 107, false, 22);
+							ret["SCALE"] = new FieldObjectDefinition("SCALE", typeof(decimal), 107, false, 22);
 							
 							// The flag is raised only after every Add, so an unlocked reader never
 							// sees a half-filled list.

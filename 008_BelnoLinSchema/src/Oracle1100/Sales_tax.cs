@@ -56,20 +56,20 @@ namespace BelnoLin.Schema.Oracle1100
                         if(retInit == false)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID" ,       typeof(String),  OracleDbType.Varchar2,  true ,15 ) ); 
-                            ret.Add("ID", new FieldObjectDefinition("ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  true ,15 ) ); 
-                            	ret.Add("ID", new FieldObjectDefinition("ID" ,       typeof(String),  OracleDbType.NVarchar2,  true ,15 ) ); 
+                            ret["ID"] = new FieldObjectDefinition("ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  true ,15 ); 
+                            	ret["ID"] = new FieldObjectDefinition("ID" ,       typeof(String),  OracleDbType.NVarchar2,  true ,15 ); 
                             	ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  OracleDbType.NVarchar2,  false ,40 ) ); 
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,40 ) ); 
-                            	ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,40 ) ); 
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,40 ); 
+                            	ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,40 ); 
                             	ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ) ); 
-                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,30 ) ); 
-                            	ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,30 ) ); 
+                            ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,30 ); 
+                            	ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,30 ); 
                             	ret.Add("RTN_GL_ACCT_ID", new FieldObjectDefinition("RTN_GL_ACCT_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,30 ) ); 
-                            ret.Add("RTN_GL_ACCT_ID", new FieldObjectDefinition("RTN_GL_ACCT_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ) ); 
-                            	ret.Add("RTN_GL_ACCT_ID", new FieldObjectDefinition("RTN_GL_ACCT_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,30 ) ); 
+                            ret["RTN_GL_ACCT_ID"] = new FieldObjectDefinition("RTN_GL_ACCT_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ); 
+                            	ret["RTN_GL_ACCT_ID"] = new FieldObjectDefinition("RTN_GL_ACCT_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,30 ); 
                             	ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,15 ) ); 
-                            ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,15 ) ); 
-                            	ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,15 ) ); 
+                            ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,15 ); 
+                            	ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,15 ); 
                             	
                             // The flag is set only after the last Add, so no other thread sees it
                             // true while the list is still partly filled.

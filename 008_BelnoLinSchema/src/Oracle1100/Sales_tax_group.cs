@@ -46,11 +46,11 @@ namespace BelnoLin.Schema.Oracle1100
                         if(retInit == false)
                         {
                             ret.Add("ID", new FieldObjectDefinition("ID" ,       typeof(String),  OracleDbType.NVarchar2,  true ,15 ) ); 
-                            	ret.Add("ID", new FieldObjectDefinition("ID" ,       typeof(String),  OracleDbType.Varchar2,  true ,15 ) ); 
-                            ret.Add("ID", new FieldObjectDefinition("ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  true ,15 ) ); 
+                            	ret["ID"] = new FieldObjectDefinition("ID" ,       typeof(String),  OracleDbType.Varchar2,  true ,15 ); 
+                            ret["ID"] = new FieldObjectDefinition("ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  true ,15 ); 
                             	ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,40 ) ); 
-                            	ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,40 ) ); 
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  OracleDbType.NVarchar2,  false ,40 ) ); 
+                            	ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,40 ); 
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION" ,       typeof(String),  OracleDbType.NVarchar2,  false ,40 ); 
                             	
                             // The flag is set after all entries are added, never before.
                             retInit = true;

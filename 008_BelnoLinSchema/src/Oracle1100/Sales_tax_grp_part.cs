@@ -47,22 +47,22 @@ namespace BelnoLin.Schema.Oracle1100
                         if(retInit == false)
                         {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,  false ,30 ) ); 
-                            	ret.Add("PART_ID", new FieldObjectDefinition("PART_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ) ); 
-                            	ret.Add("PART_ID", new FieldObjectDefinition("PART_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ) ); 
+                            	ret["PART_ID"] = new FieldObjectDefinition("PART_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ); 
+                            	ret["PART_ID"] = new FieldObjectDefinition("PART_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ); 
                             	ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,15 ) ); 
-                            	ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,15 ) ); 
-                            	ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,15 ) ); 
+                            	ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,15 ); 
+                            	ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,15 ); 
                             	// The length of 22 for Decimal columns is the largest size, in
                             	// bytes, that Oracle uses to store a NUMBER.
                             	ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ) ); 
-                            	ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO" ,       typeof(decimal),  Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,  false ,22 ) ); 
-                            	ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ) ); 
+                            	ret["ADDR_NO"] = new FieldObjectDefinition("ADDR_NO" ,       typeof(decimal),  Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,  false ,22 ); 
+                            	ret["ADDR_NO"] = new FieldObjectDefinition("ADDR_NO" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ); 
                             	ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,20 ) ); 
-                            	ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,20 ) ); 
-                            	ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,20 ) ); 
+                            	ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,20 ); 
+                            	ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,20 ); 
                             	ret.Add("DEF_SALES_TAX_GRP_ID", new FieldObjectDefinition("DEF_SALES_TAX_GRP_ID" ,       typeof(String),  OracleDbType.NVarchar2,  false ,15 ) ); 
-                            	ret.Add("DEF_SALES_TAX_GRP_ID", new FieldObjectDefinition("DEF_SALES_TAX_GRP_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,15 ) ); 
-                            	ret.Add("DEF_SALES_TAX_GRP_ID", new FieldObjectDefinition("DEF_SALES_TAX_GRP_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,15 ) ); 
+                            	ret["DEF_SALES_TAX_GRP_ID"] = new FieldObjectDefinition("DEF_SALES_TAX_GRP_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,15 ); 
+                            	ret["DEF_SALES_TAX_GRP_ID"] = new FieldObjectDefinition("DEF_SALES_TAX_GRP_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,15 ); 
                             	
                             // The flag is set only after every entry has been added.
                             retInit = true;

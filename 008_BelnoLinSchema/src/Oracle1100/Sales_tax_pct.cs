@@ -46,19 +46,19 @@ namespace BelnoLin.Schema.Oracle1100
                         if(retInit == false)
                         {
                             ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID" ,       typeof(String),  OracleDbType.Varchar2,  true ,15 ) ); 
-                            ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  true ,15 ) ); 
-                            	ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,  true ,15 ) ); 
+                            ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  true ,15 ); 
+                            	ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,  true ,15 ); 
                             	// The length of 7 for Date columns is the fixed size, in bytes, of
                             	// an Oracle DATE.
                             	ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE" ,       typeof(DateTime),  Oracle.ManagedDataAccess.Client.OracleDbType.Date,  true ,7 ) ); 
-                            	ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE" ,       typeof(DateTime),  OracleDbType.Date,  true ,7 ) ); 
-                            	ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE" ,       typeof(DateTime),  OracleDbType.Date,  true ,7 ) ); 
+                            	ret["EFFECTIVE_DATE"] = new FieldObjectDefinition("EFFECTIVE_DATE" ,       typeof(DateTime),  OracleDbType.Date,  true ,7 ); 
+                            	ret["EFFECTIVE_DATE"] = new FieldObjectDefinition("EFFECTIVE_DATE" ,       typeof(DateTime),  OracleDbType.Date,  true ,7 ); 
                             	ret.Add("TAX_PERCENT", new FieldObjectDefinition("TAX_PERCENT" ,       typeof(decimal),  Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,  false ,22 ) ); 
-                            	ret.Add("TAX_PERCENT", new FieldObjectDefinition("TAX_PERCENT" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ) ); 
-                            	ret.Add("TAX_PERCENT", new FieldObjectDefinition("TAX_PERCENT" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ) ); 
+                            	ret["TAX_PERCENT"] = new FieldObjectDefinition("TAX_PERCENT" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ); 
+                            	ret["TAX_PERCENT"] = new FieldObjectDefinition("TAX_PERCENT" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ); 
                             	ret.Add("TAX_CEILING_AMOUNT", new FieldObjectDefinition("TAX_CEILING_AMOUNT" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ) ); 
-                            	ret.Add("TAX_CEILING_AMOUNT", new FieldObjectDefinition("TAX_CEILING_AMOUNT" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ) ); 
-                            	ret.Add("TAX_CEILING_AMOUNT", new FieldObjectDefinition("TAX_CEILING_AMOUNT" ,       typeof(decimal),  Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,  false ,22 ) ); 
+                            	ret["TAX_CEILING_AMOUNT"] = new FieldObjectDefinition("TAX_CEILING_AMOUNT" ,       typeof(decimal),  OracleDbType.Decimal,  false ,22 ); 
+                            	ret["TAX_CEILING_AMOUNT"] = new FieldObjectDefinition("TAX_CEILING_AMOUNT" ,       typeof(decimal),  Oracle.ManagedDataAccess.Client.OracleDbType.Decimal,  false ,22 ); 
                             	
                             // The flag is set after the last entry.
                             retInit = true;

@@ -60,69 +60,69 @@ namespace BelnoLin.Schema.Oracle1100
                             // length. Only the order id and line number carry the key flag in this
                             // table.
                             ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15 ));
-                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15 ));
-                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15 ));
+                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15 );
+                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15 );
                             ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22 ));
-                            ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22 ));
-                            ret.Add("PURC_ORDER_LINE_NO", new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22 ));
+                            ret["PURC_ORDER_LINE_NO"] = new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22 );
+                            ret["PURC_ORDER_LINE_NO"] = new FieldObjectDefinition("PURC_ORDER_LINE_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22 );
                             // The control columns hold text up to 170 characters. Any value
                             // written through this map must fit that length.
                             ret.Add("SERIAL_ID_CTL", new FieldObjectDefinition("SERIAL_ID_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("SERIAL_ID_CTL", new FieldObjectDefinition("SERIAL_ID_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("SERIAL_ID_CTL", new FieldObjectDefinition("SERIAL_ID_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 ));
+                            ret["SERIAL_ID_CTL"] = new FieldObjectDefinition("SERIAL_ID_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
+                            ret["SERIAL_ID_CTL"] = new FieldObjectDefinition("SERIAL_ID_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 );
                             ret.Add("LOT_ID_CTL", new FieldObjectDefinition("LOT_ID_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 ));
-                            ret.Add("LOT_ID_CTL", new FieldObjectDefinition("LOT_ID_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("LOT_ID_CTL", new FieldObjectDefinition("LOT_ID_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
+                            ret["LOT_ID_CTL"] = new FieldObjectDefinition("LOT_ID_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
+                            ret["LOT_ID_CTL"] = new FieldObjectDefinition("LOT_ID_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
                             ret.Add("APROPERTY_1_CTL", new FieldObjectDefinition("APROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_1_CTL", new FieldObjectDefinition("APROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_1_CTL", new FieldObjectDefinition("APROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 ));
+                            ret["APROPERTY_1_CTL"] = new FieldObjectDefinition("APROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
+                            ret["APROPERTY_1_CTL"] = new FieldObjectDefinition("APROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 );
                             ret.Add("APROPERTY_2_CTL", new FieldObjectDefinition("APROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 ));
-                            ret.Add("APROPERTY_2_CTL", new FieldObjectDefinition("APROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_2_CTL", new FieldObjectDefinition("APROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
+                            ret["APROPERTY_2_CTL"] = new FieldObjectDefinition("APROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
+                            ret["APROPERTY_2_CTL"] = new FieldObjectDefinition("APROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
                             ret.Add("APROPERTY_3_CTL", new FieldObjectDefinition("APROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_3_CTL", new FieldObjectDefinition("APROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_3_CTL", new FieldObjectDefinition("APROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 ));
+                            ret["APROPERTY_3_CTL"] = new FieldObjectDefinition("APROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
+                            ret["APROPERTY_3_CTL"] = new FieldObjectDefinition("APROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 );
                             ret.Add("APROPERTY_4_CTL", new FieldObjectDefinition("APROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 ));
-                            ret.Add("APROPERTY_4_CTL", new FieldObjectDefinition("APROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_4_CTL", new FieldObjectDefinition("APROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
+                            ret["APROPERTY_4_CTL"] = new FieldObjectDefinition("APROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
+                            ret["APROPERTY_4_CTL"] = new FieldObjectDefinition("APROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
                             ret.Add("APROPERTY_5_CTL", new FieldObjectDefinition("APROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_5_CTL", new FieldObjectDefinition("APROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 ));
-                            ret.Add("APROPERTY_5_CTL", new FieldObjectDefinition("APROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 ));
+                            ret["APROPERTY_5_CTL"] = new FieldObjectDefinition("APROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 170 );
+                            ret["APROPERTY_5_CTL"] = new FieldObjectDefinition("APROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 170 );
                             // The NPROPERTY control columns are declared as strings of up to 40
                             // characters, not as numbers.
                             ret.Add("NPROPERTY_1_CTL", new FieldObjectDefinition("NPROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40 ));
-                            ret.Add("NPROPERTY_1_CTL", new FieldObjectDefinition("NPROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
-                            ret.Add("NPROPERTY_1_CTL", new FieldObjectDefinition("NPROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
+                            ret["NPROPERTY_1_CTL"] = new FieldObjectDefinition("NPROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
+                            ret["NPROPERTY_1_CTL"] = new FieldObjectDefinition("NPROPERTY_1_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
                             ret.Add("NPROPERTY_2_CTL", new FieldObjectDefinition("NPROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
-                            ret.Add("NPROPERTY_2_CTL", new FieldObjectDefinition("NPROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
-                            ret.Add("NPROPERTY_2_CTL", new FieldObjectDefinition("NPROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40 ));
+                            ret["NPROPERTY_2_CTL"] = new FieldObjectDefinition("NPROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
+                            ret["NPROPERTY_2_CTL"] = new FieldObjectDefinition("NPROPERTY_2_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40 );
                             ret.Add("NPROPERTY_3_CTL", new FieldObjectDefinition("NPROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40 ));
-                            ret.Add("NPROPERTY_3_CTL", new FieldObjectDefinition("NPROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
-                            ret.Add("NPROPERTY_3_CTL", new FieldObjectDefinition("NPROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
+                            ret["NPROPERTY_3_CTL"] = new FieldObjectDefinition("NPROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
+                            ret["NPROPERTY_3_CTL"] = new FieldObjectDefinition("NPROPERTY_3_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
                             ret.Add("NPROPERTY_4_CTL", new FieldObjectDefinition("NPROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
-                            ret.Add("NPROPERTY_4_CTL", new FieldObjectDefinition("NPROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
-                            ret.Add("NPROPERTY_4_CTL", new FieldObjectDefinition("NPROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40 ));
+                            ret["NPROPERTY_4_CTL"] = new FieldObjectDefinition("NPROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
+                            ret["NPROPERTY_4_CTL"] = new FieldObjectDefinition("NPROPERTY_4_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40 );
                             ret.Add("NPROPERTY_5_CTL", new FieldObjectDefinition("NPROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40 ));
-                            ret.Add("NPROPERTY_5_CTL", new FieldObjectDefinition("NPROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
-                            ret.Add("NPROPERTY_5_CTL", new FieldObjectDefinition("NPROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 ));
+                            ret["NPROPERTY_5_CTL"] = new FieldObjectDefinition("NPROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
+                            ret["NPROPERTY_5_CTL"] = new FieldObjectDefinition("NPROPERTY_5_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 40 );
                             // The date control columns are typed as strings of up to 50
                             // characters, not as DateTime. Readers get text here, not parsed
                             // dates.
                             ret.Add("EXPIRE_DATE_CTL", new FieldObjectDefinition("EXPIRE_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("EXPIRE_DATE_CTL", new FieldObjectDefinition("EXPIRE_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("EXPIRE_DATE_CTL", new FieldObjectDefinition("EXPIRE_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 ));
+                            ret["EXPIRE_DATE_CTL"] = new FieldObjectDefinition("EXPIRE_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 );
+                            ret["EXPIRE_DATE_CTL"] = new FieldObjectDefinition("EXPIRE_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 );
                             ret.Add("PROD_DATE_CTL", new FieldObjectDefinition("PROD_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 ));
-                            ret.Add("PROD_DATE_CTL", new FieldObjectDefinition("PROD_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("PROD_DATE_CTL", new FieldObjectDefinition("PROD_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
+                            ret["PROD_DATE_CTL"] = new FieldObjectDefinition("PROD_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 );
+                            ret["PROD_DATE_CTL"] = new FieldObjectDefinition("PROD_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 );
                             ret.Add("REC_BY_DATE_CTL", new FieldObjectDefinition("REC_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("REC_BY_DATE_CTL", new FieldObjectDefinition("REC_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("REC_BY_DATE_CTL", new FieldObjectDefinition("REC_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 ));
+                            ret["REC_BY_DATE_CTL"] = new FieldObjectDefinition("REC_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 );
+                            ret["REC_BY_DATE_CTL"] = new FieldObjectDefinition("REC_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 );
                             ret.Add("AVAILABLE_DATE_CTL", new FieldObjectDefinition("AVAILABLE_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 ));
-                            ret.Add("AVAILABLE_DATE_CTL", new FieldObjectDefinition("AVAILABLE_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("AVAILABLE_DATE_CTL", new FieldObjectDefinition("AVAILABLE_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
+                            ret["AVAILABLE_DATE_CTL"] = new FieldObjectDefinition("AVAILABLE_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 );
+                            ret["AVAILABLE_DATE_CTL"] = new FieldObjectDefinition("AVAILABLE_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 );
                             ret.Add("SHIP_BY_DATE_CTL", new FieldObjectDefinition("SHIP_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("SHIP_BY_DATE_CTL", new FieldObjectDefinition("SHIP_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 ));
-                            ret.Add("SHIP_BY_DATE_CTL", new FieldObjectDefinition("SHIP_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 ));
+                            ret["SHIP_BY_DATE_CTL"] = new FieldObjectDefinition("SHIP_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.Varchar2, false, 50 );
+                            ret["SHIP_BY_DATE_CTL"] = new FieldObjectDefinition("SHIP_BY_DATE_CTL", typeof(System.String), (int)OracleDbType.NVarchar2, false, 50 );
                             // Flipped last so the unlocked outer check never sees true before the
                             // list holds every column.
                             retInit = true;

@@ -45,22 +45,22 @@ namespace BelnoLin.Schema.Oracle1100
                         if(retInit == false)
                         {
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,30 ) ); 
-                            	ret.Add("USER_ID", new FieldObjectDefinition("USER_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ) ); 
-                            	ret.Add("USER_ID", new FieldObjectDefinition("USER_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,  false ,30 ) ); 
+                            	ret["USER_ID"] = new FieldObjectDefinition("USER_ID" ,       typeof(String),  OracleDbType.Varchar2,  false ,30 ); 
+                            	ret["USER_ID"] = new FieldObjectDefinition("USER_ID" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,  false ,30 ); 
                             	ret.Add("SECTION", new FieldObjectDefinition("SECTION" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2,  false ,100 ) ); 
-                            	ret.Add("SECTION", new FieldObjectDefinition("SECTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,100 ) ); 
-                            	ret.Add("SECTION", new FieldObjectDefinition("SECTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,100 ) ); 
+                            	ret["SECTION"] = new FieldObjectDefinition("SECTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,100 ); 
+                            	ret["SECTION"] = new FieldObjectDefinition("SECTION" ,       typeof(String),  OracleDbType.Varchar2,  false ,100 ); 
                             	ret.Add("ENTRY", new FieldObjectDefinition("ENTRY" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,100 ) ); 
-                            	ret.Add("ENTRY", new FieldObjectDefinition("ENTRY" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,100 ) ); 
-                            	ret.Add("ENTRY", new FieldObjectDefinition("ENTRY" ,       typeof(String),  OracleDbType.NVarchar2,  false ,100 ) ); 
+                            	ret["ENTRY"] = new FieldObjectDefinition("ENTRY" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,100 ); 
+                            	ret["ENTRY"] = new FieldObjectDefinition("ENTRY" ,       typeof(String),  OracleDbType.NVarchar2,  false ,100 ); 
                             	// VALUE is held as a string of up to 100 characters, whatever the
                             	// entry stores.
                             	ret.Add("VALUE", new FieldObjectDefinition("VALUE" ,       typeof(String),  OracleDbType.NVarchar2,  false ,100 ) ); 
-                            	ret.Add("VALUE", new FieldObjectDefinition("VALUE" ,       typeof(String),  OracleDbType.Varchar2,  false ,100 ) ); 
-                            	ret.Add("VALUE", new FieldObjectDefinition("VALUE" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,100 ) ); 
+                            	ret["VALUE"] = new FieldObjectDefinition("VALUE" ,       typeof(String),  OracleDbType.Varchar2,  false ,100 ); 
+                            	ret["VALUE"] = new FieldObjectDefinition("VALUE" ,       typeof(String),  Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2,  false ,100 ); 
                             	ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE" ,       typeof(DateTime),  OracleDbType.Date,  false ,7 ) ); 
-                            	ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE" ,       typeof(DateTime),  OracleDbType.Date,  false ,7 ) ); 
-                            	ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE" ,       typeof(DateTime),  Oracle.ManagedDataAccess.Client.OracleDbType.Date,  false ,7 ) ); 
+                            	ret["MODIFY_DATE"] = new FieldObjectDefinition("MODIFY_DATE" ,       typeof(DateTime),  OracleDbType.Date,  false ,7 ); 
+                            	ret["MODIFY_DATE"] = new FieldObjectDefinition("MODIFY_DATE" ,       typeof(DateTime),  Oracle.ManagedDataAccess.Client.OracleDbType.Date,  false ,7 ); 
                             	
                             // The flag is set only after every entry has been added.
                             retInit = true;

@@ -33,11 +33,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 119, true, 30));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 126, true, 30));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 126, true, 30));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(String), 126, true, 30);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(String), 126, true, 30);
 							ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(String), 126, false, 20));
-							ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(String), 126, false, 20));
-							ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(String), 119, false, 20));
+							ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(String), 126, false, 20);
+							ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(String), 119, false, 20);
 							
 							// Raised only after the Add calls finish, which keeps the unlocked
 							// fast path from returning a partial list.

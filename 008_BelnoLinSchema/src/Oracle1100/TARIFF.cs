@@ -33,11 +33,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 119, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 126, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 126, true, 15));
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(String), 126, true, 15);
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(String), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 50));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 50));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 50));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 50);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 50);
 							
 							// Set last so a lock-free reader only sees the list once it is
 							// complete.

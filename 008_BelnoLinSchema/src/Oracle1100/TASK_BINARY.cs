@@ -33,25 +33,25 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("TASK_TYPE", new FieldObjectDefinition("TASK_TYPE", typeof(String), 119, true, 15));
-							ret.Add("TASK_TYPE", new FieldObjectDefinition("TASK_TYPE", typeof(String), 126, true, 15));
-							ret.Add("TASK_TYPE", new FieldObjectDefinition("TASK_TYPE", typeof(String), 126, true, 15));
+							ret["TASK_TYPE"] = new FieldObjectDefinition("TASK_TYPE", typeof(String), 126, true, 15);
+							ret["TASK_TYPE"] = new FieldObjectDefinition("TASK_TYPE", typeof(String), 126, true, 15);
 							ret.Add("TASK_NO", new FieldObjectDefinition("TASK_NO", typeof(decimal), 107, true, 22));
-							ret.Add("TASK_NO", new FieldObjectDefinition("TASK_NO", typeof(decimal), 107, true, 22));
-							ret.Add("TASK_NO", new FieldObjectDefinition("TASK_NO", typeof(decimal), 107, true, 22));
+							ret["TASK_NO"] = new FieldObjectDefinition("TASK_NO", typeof(decimal), 107, true, 22);
+							ret["TASK_NO"] = new FieldObjectDefinition("TASK_NO", typeof(decimal), 107, true, 22);
 							ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22));
-							ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22));
-							ret.Add("SEQ_NO", new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22));
+							ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22);
+							ret["SEQ_NO"] = new FieldObjectDefinition("SEQ_NO", typeof(decimal), 107, true, 22);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 104, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(String), 117, false, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 104, false, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(String), 117, false, 1);
 							// BITS is the only byte-array column shown. BITS_LENGTH is a separate
 							// numeric column of size 22.
 							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 0));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000));
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(byte[]), 102, false, 4000);
 							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22));
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), 107, false, 22);
 							
 							// Set after the last Add so lock-free readers see the full column set.
 							retInit = true;

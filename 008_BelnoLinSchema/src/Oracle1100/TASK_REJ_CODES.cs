@@ -34,14 +34,14 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 119, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 126, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(String), 126, true, 15));
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(String), 126, true, 15);
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(String), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 80);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
 							
 							// Set last, so the unlocked fast path only passes a complete list.
 							retInit = true;

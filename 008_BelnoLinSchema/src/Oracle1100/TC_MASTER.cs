@@ -33,15 +33,15 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(String), 119, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(String), 126, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(String), 119, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 119, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(String), 126, false, 80);
 							// PRINT_TYPE is a one-character column.
 							ret.Add("PRINT_TYPE", new FieldObjectDefinition("PRINT_TYPE", typeof(String), 104, false, 1));
-							ret.Add("PRINT_TYPE", new FieldObjectDefinition("PRINT_TYPE", typeof(String), 104, false, 1));
-							ret.Add("PRINT_TYPE", new FieldObjectDefinition("PRINT_TYPE", typeof(String), 117, false, 1));
+							ret["PRINT_TYPE"] = new FieldObjectDefinition("PRINT_TYPE", typeof(String), 104, false, 1);
+							ret["PRINT_TYPE"] = new FieldObjectDefinition("PRINT_TYPE", typeof(String), 117, false, 1);
 							
 							// Raised after all Add calls so unlocked readers never see a partial
 							// list.

@@ -34,11 +34,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("TC_ID", new FieldObjectDefinition("TC_ID", typeof(String), 119, true, 15));
-							ret.Add("TC_ID", new FieldObjectDefinition("TC_ID", typeof(String), 126, true, 15));
-							ret.Add("TC_ID", new FieldObjectDefinition("TC_ID", typeof(String), 126, true, 15));
+							ret["TC_ID"] = new FieldObjectDefinition("TC_ID", typeof(String), 126, true, 15);
+							ret["TC_ID"] = new FieldObjectDefinition("TC_ID", typeof(String), 126, true, 15);
 							ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(String), 126, true, 15));
-							ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(String), 126, true, 15));
-							ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID", typeof(String), 119, true, 15));
+							ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(String), 126, true, 15);
+							ret["PROJECT_ID"] = new FieldObjectDefinition("PROJECT_ID", typeof(String), 119, true, 15);
 							
 							// Set last so the lock-free check only passes a complete list.
 							retInit = true;

@@ -54,17 +54,17 @@ namespace BelnoLin.Schema.Oracle1100
 							// TERMS_ID and INST_NO both carry the key flag, so a row is identified
 							// by the pair, not by either column alone.
 							ret.Add("TERMS_ID", new FieldObjectDefinition("TERMS_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-							ret.Add("TERMS_ID", new FieldObjectDefinition("TERMS_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-							ret.Add("TERMS_ID", new FieldObjectDefinition("TERMS_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15));
+							ret["TERMS_ID"] = new FieldObjectDefinition("TERMS_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15);
+							ret["TERMS_ID"] = new FieldObjectDefinition("TERMS_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15);
 							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-							ret.Add("INST_NO", new FieldObjectDefinition("INST_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
+							ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
+							ret["INST_NO"] = new FieldObjectDefinition("INST_NO", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
 							ret.Add("INST_PERCENT", new FieldObjectDefinition("INST_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("INST_PERCENT", new FieldObjectDefinition("INST_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("INST_PERCENT", new FieldObjectDefinition("INST_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+							ret["INST_PERCENT"] = new FieldObjectDefinition("INST_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+							ret["INST_PERCENT"] = new FieldObjectDefinition("INST_PERCENT", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 							ret.Add("PERIOD", new FieldObjectDefinition("PERIOD", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("PERIOD", new FieldObjectDefinition("PERIOD", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("PERIOD", new FieldObjectDefinition("PERIOD", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+							ret["PERIOD"] = new FieldObjectDefinition("PERIOD", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+							ret["PERIOD"] = new FieldObjectDefinition("PERIOD", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 							// Set last, so that readers skipping the lock only ever see the
 							// finished list.
 							retInit = true;

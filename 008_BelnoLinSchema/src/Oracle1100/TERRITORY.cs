@@ -50,11 +50,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15));
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), (int)OracleDbType.Varchar2, true, 15);
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.NVarchar2, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 80);
 							// Set only after the columns are in place.
 							retInit = true;
 						}

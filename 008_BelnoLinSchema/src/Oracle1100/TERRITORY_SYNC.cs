@@ -54,24 +54,24 @@ namespace BelnoLin.Schema.Oracle1100
 							// EVENT_ID is numeric, with size 22, the byte length of an Oracle
 							// NUMBER. It is the only column flagged as key.
 							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
-							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22));
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
+							ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), (int)OracleDbType.Decimal, true, 22);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.NChar, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, false, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, false, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, false, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, false, 1);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
 							// TERRITORY_CODE has the same length, 15, as CODE in TERRITORY.
 							ret.Add("TERRITORY_CODE", new FieldObjectDefinition("TERRITORY_CODE", typeof(System.String), (int)OracleDbType.NVarchar2, false, 15));
-							ret.Add("TERRITORY_CODE", new FieldObjectDefinition("TERRITORY_CODE", typeof(System.String), (int)OracleDbType.Varchar2, false, 15));
-							ret.Add("TERRITORY_CODE", new FieldObjectDefinition("TERRITORY_CODE", typeof(System.String), (int)OracleDbType.Varchar2, false, 15));
+							ret["TERRITORY_CODE"] = new FieldObjectDefinition("TERRITORY_CODE", typeof(System.String), (int)OracleDbType.Varchar2, false, 15);
+							ret["TERRITORY_CODE"] = new FieldObjectDefinition("TERRITORY_CODE", typeof(System.String), (int)OracleDbType.Varchar2, false, 15);
 							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), (int)OracleDbType.Char, false, 1));
-							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), (int)OracleDbType.Char, false, 1));
-							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), (int)OracleDbType.NChar, false, 1));
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(System.String), (int)OracleDbType.Char, false, 1);
+							ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(System.String), (int)OracleDbType.NChar, false, 1);
 							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+							ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 							// Set after every column has been added.
 							retInit = true;
 						}

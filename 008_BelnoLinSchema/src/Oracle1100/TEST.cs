@@ -52,29 +52,29 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15);
 							// DESCRIPTION here holds 40, half the 80 used for DESCRIPTION in TERMS
 							// and TERRITORY.
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.NVarchar2, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 40);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), (int)OracleDbType.Varchar2, false, 40);
 							ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), (int)OracleDbType.Char, false, 1));
-							ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), (int)OracleDbType.Char, false, 1));
-							ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(System.String), (int)OracleDbType.NChar, false, 1));
+							ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(System.String), (int)OracleDbType.Char, false, 1);
+							ret["STATUS"] = new FieldObjectDefinition("STATUS", typeof(System.String), (int)OracleDbType.NChar, false, 1);
 							// Date columns have size 7, the byte length of an Oracle DATE.
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
 							ret.Add("LAST_UPDATE", new FieldObjectDefinition("LAST_UPDATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-							ret.Add("LAST_UPDATE", new FieldObjectDefinition("LAST_UPDATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
-							ret.Add("LAST_UPDATE", new FieldObjectDefinition("LAST_UPDATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7));
+							ret["LAST_UPDATE"] = new FieldObjectDefinition("LAST_UPDATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
+							ret["LAST_UPDATE"] = new FieldObjectDefinition("LAST_UPDATE", typeof(System.DateTime), (int)OracleDbType.Date, false, 7);
 							ret.Add("QTY_REPORTED", new FieldObjectDefinition("QTY_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("QTY_REPORTED", new FieldObjectDefinition("QTY_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("QTY_REPORTED", new FieldObjectDefinition("QTY_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+							ret["QTY_REPORTED"] = new FieldObjectDefinition("QTY_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+							ret["QTY_REPORTED"] = new FieldObjectDefinition("QTY_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 							ret.Add("HOURS_REPORTED", new FieldObjectDefinition("HOURS_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("HOURS_REPORTED", new FieldObjectDefinition("HOURS_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("HOURS_REPORTED", new FieldObjectDefinition("HOURS_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+							ret["HOURS_REPORTED"] = new FieldObjectDefinition("HOURS_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+							ret["HOURS_REPORTED"] = new FieldObjectDefinition("HOURS_REPORTED", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 							// Set last, so unlocked readers never see a partial list.
 							retInit = true;
 						}

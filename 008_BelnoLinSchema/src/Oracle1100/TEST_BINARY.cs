@@ -50,19 +50,19 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{
 							ret.Add("TEST_ID", new FieldObjectDefinition("TEST_ID", typeof(System.String), (int)OracleDbType.NVarchar2, true, 15));
-							ret.Add("TEST_ID", new FieldObjectDefinition("TEST_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
-							ret.Add("TEST_ID", new FieldObjectDefinition("TEST_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15));
+							ret["TEST_ID"] = new FieldObjectDefinition("TEST_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15);
+							ret["TEST_ID"] = new FieldObjectDefinition("TEST_ID", typeof(System.String), (int)OracleDbType.Varchar2, true, 15);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.NChar, true, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.Char, true, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), (int)OracleDbType.NChar, true, 1);
 							// BITS maps to a Blob read as a byte array. BITS_LENGTH is kept in a
 							// separate numeric column.
 							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 0));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000));
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000);
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), (int)OracleDbType.Blob, false, 4000);
 							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22));
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (int)OracleDbType.Decimal, false, 22);
 							// Set only once every column is in the list.
 							retInit = true;
 						}

@@ -23,23 +23,23 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 119, true, 30));
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 119, true, 30);
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30);
 							ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(System.String), 126, true, 30));
-							ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(System.String), 119, true, 30));
-							ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(System.String), 126, true, 30));
+							ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(System.String), 119, true, 30);
+							ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(System.String), 126, true, 30);
 							ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID", typeof(System.String), 126, true, 15));
-							ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID", typeof(System.String), 119, true, 15));
-							ret.Add("DISPATCH_ID", new FieldObjectDefinition("DISPATCH_ID", typeof(System.String), 126, true, 15));
+							ret["DISPATCH_ID"] = new FieldObjectDefinition("DISPATCH_ID", typeof(System.String), 119, true, 15);
+							ret["DISPATCH_ID"] = new FieldObjectDefinition("DISPATCH_ID", typeof(System.String), 126, true, 15);
 							ret.Add("DISP_LINE_NO", new FieldObjectDefinition("DISP_LINE_NO", typeof(System.Decimal), 107, true, 22));
-							ret.Add("DISP_LINE_NO", new FieldObjectDefinition("DISP_LINE_NO", typeof(System.Decimal), 107, true, 22));
-							ret.Add("DISP_LINE_NO", new FieldObjectDefinition("DISP_LINE_NO", typeof(System.Decimal), 107, true, 22));
+							ret["DISP_LINE_NO"] = new FieldObjectDefinition("DISP_LINE_NO", typeof(System.Decimal), 107, true, 22);
+							ret["DISP_LINE_NO"] = new FieldObjectDefinition("DISP_LINE_NO", typeof(System.Decimal), 107, true, 22);
 							ret.Add("DISPATCH_QTY", new FieldObjectDefinition("DISPATCH_QTY", typeof(System.Decimal), 107, false, 22));
-							ret.Add("DISPATCH_QTY", new FieldObjectDefinition("DISPATCH_QTY", typeof(System.Decimal), 107, false, 22));
-							ret.Add("DISPATCH_QTY", new FieldObjectDefinition("DISPATCH_QTY", typeof(System.Decimal), 107, false, 22));
+							ret["DISPATCH_QTY"] = new FieldObjectDefinition("DISPATCH_QTY", typeof(System.Decimal), 107, false, 22);
+							ret["DISPATCH_QTY"] = new FieldObjectDefinition("DISPATCH_QTY", typeof(System.Decimal), 107, false, 22);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
 							// Set only after every column has been added, so the unlocked check
 							// never treats a partly filled list as ready.
 							retInit = true; 

@@ -22,20 +22,20 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 119, true, 30));
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30));
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 119, true, 30);
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(System.String), 126, true, 30);
 							ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(System.String), 126, true, 30));
-							ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(System.String), 119, true, 30));
-							ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(System.String), 126, true, 30));
+							ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(System.String), 119, true, 30);
+							ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(System.String), 126, true, 30);
 							ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
-							ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
-							ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22));
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22);
+							ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(System.Decimal), 107, true, 22);
 							ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(System.Decimal), 107, false, 22));
-							ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(System.Decimal), 107, false, 22));
-							ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(System.Decimal), 107, false, 22));
+							ret["QTY"] = new FieldObjectDefinition("QTY", typeof(System.Decimal), 107, false, 22);
+							ret["QTY"] = new FieldObjectDefinition("QTY", typeof(System.Decimal), 107, false, 22);
 							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+							ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
 							// Raised only after the last column is added, so readers outside the
 							// lock never see a half-built list.
 							retInit = true; 

@@ -21,14 +21,14 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("FROM_WAREHOUSE_ID", new FieldObjectDefinition("FROM_WAREHOUSE_ID", typeof(System.String), 126, true, 15));
-							ret.Add("FROM_WAREHOUSE_ID", new FieldObjectDefinition("FROM_WAREHOUSE_ID", typeof(System.String), 119, true, 15));
-							ret.Add("FROM_WAREHOUSE_ID", new FieldObjectDefinition("FROM_WAREHOUSE_ID", typeof(System.String), 126, true, 15));
+							ret["FROM_WAREHOUSE_ID"] = new FieldObjectDefinition("FROM_WAREHOUSE_ID", typeof(System.String), 119, true, 15);
+							ret["FROM_WAREHOUSE_ID"] = new FieldObjectDefinition("FROM_WAREHOUSE_ID", typeof(System.String), 126, true, 15);
 							ret.Add("TO_WAREHOUSE_ID", new FieldObjectDefinition("TO_WAREHOUSE_ID", typeof(System.String), 126, true, 15));
-							ret.Add("TO_WAREHOUSE_ID", new FieldObjectDefinition("TO_WAREHOUSE_ID", typeof(System.String), 119, true, 15));
-							ret.Add("TO_WAREHOUSE_ID", new FieldObjectDefinition("TO_WAREHOUSE_ID", typeof(System.String), 126, true, 15));
+							ret["TO_WAREHOUSE_ID"] = new FieldObjectDefinition("TO_WAREHOUSE_ID", typeof(System.String), 119, true, 15);
+							ret["TO_WAREHOUSE_ID"] = new FieldObjectDefinition("TO_WAREHOUSE_ID", typeof(System.String), 126, true, 15);
 							ret.Add("DAYS", new FieldObjectDefinition("DAYS", typeof(System.Decimal), 107, false, 22));
-							ret.Add("DAYS", new FieldObjectDefinition("DAYS", typeof(System.Decimal), 107, false, 22));
-							ret.Add("DAYS", new FieldObjectDefinition("DAYS", typeof(System.Decimal), 107, false, 22));
+							ret["DAYS"] = new FieldObjectDefinition("DAYS", typeof(System.Decimal), 107, false, 22);
+							ret["DAYS"] = new FieldObjectDefinition("DAYS", typeof(System.Decimal), 107, false, 22);
 							// Set only after all columns are present, so readers outside the lock
 							// see either nothing ready or the full list.
 							retInit = true; 

@@ -21,11 +21,11 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 80);
 							// Set last, so the unlocked check never sees a partly filled list.
 							retInit = true; 
 						}

@@ -32,11 +32,11 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("T", new FieldObjectDefinition("T", typeof(decimal), 107, true, 22));
-							ret.Add("T", new FieldObjectDefinition("T", typeof(decimal), 107, true, 22));
-							ret.Add("T", new FieldObjectDefinition("T", typeof(decimal), 107, true, 22));
+							ret["T"] = new FieldObjectDefinition("T", typeof(decimal), 107, true, 22);
+							ret["T"] = new FieldObjectDefinition("T", typeof(decimal), 107, true, 22);
 							ret.Add("OUTSIDE_OF_LIM", new FieldObjectDefinition("OUTSIDE_OF_LIM", typeof(decimal), 107, false, 22));
-							ret.Add("OUTSIDE_OF_LIM", new FieldObjectDefinition("OUTSIDE_OF_LIM", typeof(decimal), 107, false, 22));
-							ret.Add("OUTSIDE_OF_LIM", new FieldObjectDefinition("OUTSIDE_OF_LIM", typeof(decimal), 107, false, 22));
+							ret["OUTSIDE_OF_LIM"] = new FieldObjectDefinition("OUTSIDE_OF_LIM", typeof(decimal), 107, false, 22);
+							ret["OUTSIDE_OF_LIM"] = new FieldObjectDefinition("OUTSIDE_OF_LIM", typeof(decimal), 107, false, 22);
 							
 							// Raising the flag last keeps lock-free readers from seeing a partial
 							// list.

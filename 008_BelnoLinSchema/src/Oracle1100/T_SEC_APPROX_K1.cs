@@ -33,14 +33,14 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("T", new FieldObjectDefinition("T", typeof(decimal), 107, true, 22));
-							ret.Add("T", new FieldObjectDefinition("T", typeof(decimal), 107, true, 22));
-							ret.Add("T", new FieldObjectDefinition("T", typeof(decimal), 107, true, 22));
+							ret["T"] = new FieldObjectDefinition("T", typeof(decimal), 107, true, 22);
+							ret["T"] = new FieldObjectDefinition("T", typeof(decimal), 107, true, 22);
 							ret.Add("OUTSIDE_LIM1", new FieldObjectDefinition("OUTSIDE_LIM1", typeof(decimal), 107, false, 22));
-							ret.Add("OUTSIDE_LIM1", new FieldObjectDefinition("OUTSIDE_LIM1", typeof(decimal), 107, false, 22));
-							ret.Add("OUTSIDE_LIM1", new FieldObjectDefinition("OUTSIDE_LIM1", typeof(decimal), 107, false, 22));
+							ret["OUTSIDE_LIM1"] = new FieldObjectDefinition("OUTSIDE_LIM1", typeof(decimal), 107, false, 22);
+							ret["OUTSIDE_LIM1"] = new FieldObjectDefinition("OUTSIDE_LIM1", typeof(decimal), 107, false, 22);
 							ret.Add("OUTSIDE_LIM2", new FieldObjectDefinition("OUTSIDE_LIM2", typeof(decimal), 107, false, 22));
-							ret.Add("OUTSIDE_LIM2", new FieldObjectDefinition("OUTSIDE_LIM2", typeof(decimal), 107, false, 22));
-							ret.Add("OUTSIDE_LIM2", new FieldObjectDefinition("OUTSIDE_LIM2", typeof(decimal), 107, false, 22));
+							ret["OUTSIDE_LIM2"] = new FieldObjectDefinition("OUTSIDE_LIM2", typeof(decimal), 107, false, 22);
+							ret["OUTSIDE_LIM2"] = new FieldObjectDefinition("OUTSIDE_LIM2", typeof(decimal), 107, false, 22);
 							
 							// Set after all columns are added, so the unlocked check above only
 							// ever passes a complete list.

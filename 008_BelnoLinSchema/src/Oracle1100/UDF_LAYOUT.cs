@@ -22,11 +22,11 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 119, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), 126, true, 15);
 							ret.Add("UDF_LABELS", new FieldObjectDefinition("UDF_LABELS", typeof(System.String), 126, false, 250));
-							ret.Add("UDF_LABELS", new FieldObjectDefinition("UDF_LABELS", typeof(System.String), 119, false, 250));
-							ret.Add("UDF_LABELS", new FieldObjectDefinition("UDF_LABELS", typeof(System.String), 126, false, 250));
+							ret["UDF_LABELS"] = new FieldObjectDefinition("UDF_LABELS", typeof(System.String), 119, false, 250);
+							ret["UDF_LABELS"] = new FieldObjectDefinition("UDF_LABELS", typeof(System.String), 126, false, 250);
 							// Set after the last column is added, so the unlocked check cannot
 							// return a partial list.
 							retInit = true; 

@@ -23,20 +23,20 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("UNIT_OF_MEASURE", new FieldObjectDefinition("UNIT_OF_MEASURE", typeof(System.String), 126, true, 15));
-							ret.Add("UNIT_OF_MEASURE", new FieldObjectDefinition("UNIT_OF_MEASURE", typeof(System.String), 119, true, 15));
-							ret.Add("UNIT_OF_MEASURE", new FieldObjectDefinition("UNIT_OF_MEASURE", typeof(System.String), 126, true, 15));
+							ret["UNIT_OF_MEASURE"] = new FieldObjectDefinition("UNIT_OF_MEASURE", typeof(System.String), 119, true, 15);
+							ret["UNIT_OF_MEASURE"] = new FieldObjectDefinition("UNIT_OF_MEASURE", typeof(System.String), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 40));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 119, false, 40);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), 126, false, 40);
 							ret.Add("SCALE", new FieldObjectDefinition("SCALE", typeof(System.Decimal), 107, false, 22));
-							ret.Add("SCALE", new FieldObjectDefinition("SCALE", typeof(System.Decimal), 107, false, 22));
-							ret.Add("SCALE", new FieldObjectDefinition("SCALE", typeof(System.Decimal), 107, false, 22));
+							ret["SCALE"] = new FieldObjectDefinition("SCALE", typeof(System.Decimal), 107, false, 22);
+							ret["SCALE"] = new FieldObjectDefinition("SCALE", typeof(System.Decimal), 107, false, 22);
 							ret.Add("CATEGORY", new FieldObjectDefinition("CATEGORY", typeof(System.String), 126, false, 64));
-							ret.Add("CATEGORY", new FieldObjectDefinition("CATEGORY", typeof(System.String), 119, false, 64));
-							ret.Add("CATEGORY", new FieldObjectDefinition("CATEGORY", typeof(System.String), 126, false, 64));
+							ret["CATEGORY"] = new FieldObjectDefinition("CATEGORY", typeof(System.String), 119, false, 64);
+							ret["CATEGORY"] = new FieldObjectDefinition("CATEGORY", typeof(System.String), 126, false, 64);
 							ret.Add("USER_DEFINED_UOM", new FieldObjectDefinition("USER_DEFINED_UOM", typeof(System.String), 104, false, 1));
-							ret.Add("USER_DEFINED_UOM", new FieldObjectDefinition("USER_DEFINED_UOM", typeof(System.String), 117, false, 1));
-							ret.Add("USER_DEFINED_UOM", new FieldObjectDefinition("USER_DEFINED_UOM", typeof(System.String), 104, false, 1));
+							ret["USER_DEFINED_UOM"] = new FieldObjectDefinition("USER_DEFINED_UOM", typeof(System.String), 117, false, 1);
+							ret["USER_DEFINED_UOM"] = new FieldObjectDefinition("USER_DEFINED_UOM", typeof(System.String), 104, false, 1);
 							// Set only after every column is added, so readers outside the lock
 							// never see a partly built list.
 							retInit = true; 

@@ -21,14 +21,14 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM", typeof(System.String), 126, true, 15));
-							ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM", typeof(System.String), 119, true, 15));
-							ret.Add("FROM_UM", new FieldObjectDefinition("FROM_UM", typeof(System.String), 126, true, 15));
+							ret["FROM_UM"] = new FieldObjectDefinition("FROM_UM", typeof(System.String), 119, true, 15);
+							ret["FROM_UM"] = new FieldObjectDefinition("FROM_UM", typeof(System.String), 126, true, 15);
 							ret.Add("TO_UM", new FieldObjectDefinition("TO_UM", typeof(System.String), 126, true, 15));
-							ret.Add("TO_UM", new FieldObjectDefinition("TO_UM", typeof(System.String), 119, true, 15));
-							ret.Add("TO_UM", new FieldObjectDefinition("TO_UM", typeof(System.String), 126, true, 15));
+							ret["TO_UM"] = new FieldObjectDefinition("TO_UM", typeof(System.String), 119, true, 15);
+							ret["TO_UM"] = new FieldObjectDefinition("TO_UM", typeof(System.String), 126, true, 15);
 							ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22));
-							ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22));
-							ret.Add("CONVERSION_FACTOR", new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22));
+							ret["CONVERSION_FACTOR"] = new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22);
+							ret["CONVERSION_FACTOR"] = new FieldObjectDefinition("CONVERSION_FACTOR", typeof(System.Decimal), 107, false, 22);
 							// Set last, so the unlocked check never reports a partial list as
 							// ready.
 							retInit = true; 

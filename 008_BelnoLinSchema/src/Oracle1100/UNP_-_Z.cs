@@ -68,19 +68,19 @@ public ObjectVersion ObjectVersion
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
 								
 							
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 								
 							
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 15);
 								
 							
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40));
 								
 							
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40);
 								
 							
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40);
 								
 							
 							// This must stay the last step inside the lock, after every Add.
@@ -138,61 +138,61 @@ public ObjectVersion ObjectVersion
 							ret.Add("EQUIPMENT_TYPE", new FieldObjectDefinition("EQUIPMENT_TYPE", typeof(string), 126, true, 15));
 								
 							
-							ret.Add("EQUIPMENT_TYPE", new FieldObjectDefinition("EQUIPMENT_TYPE", typeof(string), 126, true, 15));
+							ret["EQUIPMENT_TYPE"] = new FieldObjectDefinition("EQUIPMENT_TYPE", typeof(string), 126, true, 15);
 								
 							
-							ret.Add("EQUIPMENT_TYPE", new FieldObjectDefinition("EQUIPMENT_TYPE", typeof(string), 119, true, 15));
+							ret["EQUIPMENT_TYPE"] = new FieldObjectDefinition("EQUIPMENT_TYPE", typeof(string), 119, true, 15);
 								
 							
 							ret.Add("EQUIPMENT_MODEL", new FieldObjectDefinition("EQUIPMENT_MODEL", typeof(string), 119, true, 15));
 								
 							
-							ret.Add("EQUIPMENT_MODEL", new FieldObjectDefinition("EQUIPMENT_MODEL", typeof(string), 126, true, 15));
+							ret["EQUIPMENT_MODEL"] = new FieldObjectDefinition("EQUIPMENT_MODEL", typeof(string), 126, true, 15);
 								
 							
-							ret.Add("EQUIPMENT_MODEL", new FieldObjectDefinition("EQUIPMENT_MODEL", typeof(string), 126, true, 15));
-								
-							
-							ret.Add("FAULT_TYPE", new FieldObjectDefinition("FAULT_TYPE", typeof(string), 126, true, 15));
+							ret["EQUIPMENT_MODEL"] = new FieldObjectDefinition("EQUIPMENT_MODEL", typeof(string), 126, true, 15);
 								
 							
 							ret.Add("FAULT_TYPE", new FieldObjectDefinition("FAULT_TYPE", typeof(string), 126, true, 15));
 								
 							
-							ret.Add("FAULT_TYPE", new FieldObjectDefinition("FAULT_TYPE", typeof(string), 119, true, 15));
+							ret["FAULT_TYPE"] = new FieldObjectDefinition("FAULT_TYPE", typeof(string), 126, true, 15);
+								
+							
+							ret["FAULT_TYPE"] = new FieldObjectDefinition("FAULT_TYPE", typeof(string), 119, true, 15);
 								
 							
 							ret.Add("FAULT_CODE", new FieldObjectDefinition("FAULT_CODE", typeof(string), 119, true, 15));
 								
 							
-							ret.Add("FAULT_CODE", new FieldObjectDefinition("FAULT_CODE", typeof(string), 126, true, 15));
+							ret["FAULT_CODE"] = new FieldObjectDefinition("FAULT_CODE", typeof(string), 126, true, 15);
 								
 							
-							ret.Add("FAULT_CODE", new FieldObjectDefinition("FAULT_CODE", typeof(string), 126, true, 15));
-								
-							
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
+							ret["FAULT_CODE"] = new FieldObjectDefinition("FAULT_CODE", typeof(string), 126, true, 15);
 								
 							
 							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
 								
 							
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+								
+							
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
 								
 							
 							ret.Add("ENGINEER_MASTER", new FieldObjectDefinition("ENGINEER_MASTER", typeof(string), 119, true, 3));
 								
 							
-							ret.Add("ENGINEER_MASTER", new FieldObjectDefinition("ENGINEER_MASTER", typeof(string), 126, true, 3));
+							ret["ENGINEER_MASTER"] = new FieldObjectDefinition("ENGINEER_MASTER", typeof(string), 126, true, 3);
 								
 							
-							ret.Add("ENGINEER_MASTER", new FieldObjectDefinition("ENGINEER_MASTER", typeof(string), 126, true, 3));
+							ret["ENGINEER_MASTER"] = new FieldObjectDefinition("ENGINEER_MASTER", typeof(string), 126, true, 3);
 								
 							
 							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15));
 								
 							
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15));
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15);
 								
 							
 							// Flagged only after all columns are in place.
@@ -246,19 +246,19 @@ public ObjectVersion ObjectVersion
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
 								
 							
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 								
 							
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
-								
-							
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 								
 							
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40));
 								
 							
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 40);
+								
+							
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 40);
 								
 							
 							// This must come after every Add so the outer check never exposes a
@@ -313,10 +313,10 @@ public ObjectVersion ObjectVersion
 							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 119, true, 64));
 								
 							
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 64));
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 64);
 								
 							
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), 126, true, 64));
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), 126, true, 64);
 								
 							
 							// This is set last so the unlocked check stays consistent.
@@ -370,26 +370,26 @@ public ObjectVersion ObjectVersion
 							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
 								
 							
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
 								
 							
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
 								
 							
 							// CALC_VALUE is the one decimal column in this table.
 							ret.Add("CALC_VALUE", new FieldObjectDefinition("CALC_VALUE", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("CALC_VALUE", new FieldObjectDefinition("CALC_VALUE", typeof(decimal), 107, false, 22));
+							ret["CALC_VALUE"] = new FieldObjectDefinition("CALC_VALUE", typeof(decimal), 107, false, 22);
 								
 							
-							ret.Add("CALC_VALUE", new FieldObjectDefinition("CALC_VALUE", typeof(decimal), 107, false, 22));
+							ret["CALC_VALUE"] = new FieldObjectDefinition("CALC_VALUE", typeof(decimal), 107, false, 22);
 								
 							
 							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15));
 								
 							
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15));
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15);
 								
 							
 							// This is set after all columns so readers outside the lock see a
@@ -445,145 +445,145 @@ public ObjectVersion ObjectVersion
 							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 119, true, 30));
 								
 							
-							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 30));
+							ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 30);
 								
 							
-							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 30));
-								
-							
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
+							ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 30);
 								
 							
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
 								
 							
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 30));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
+								
+							
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 30);
 								
 							
 							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 119, true, 128));
 								
 							
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 126, true, 128));
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 126, true, 128);
 								
 							
-							ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 126, true, 128));
-								
-							
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
+							ret["DOCUMENT_ID"] = new FieldObjectDefinition("DOCUMENT_ID", typeof(string), 126, true, 128);
 								
 							
 							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
 								
 							
-							ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22));
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
+								
+							
+							ret["LINE_NO"] = new FieldObjectDefinition("LINE_NO", typeof(decimal), 107, true, 22);
 								
 							
 							ret.Add("DEL_LINE_NO", new FieldObjectDefinition("DEL_LINE_NO", typeof(decimal), 107, true, 22));
 								
 							
-							ret.Add("DEL_LINE_NO", new FieldObjectDefinition("DEL_LINE_NO", typeof(decimal), 107, true, 22));
+							ret["DEL_LINE_NO"] = new FieldObjectDefinition("DEL_LINE_NO", typeof(decimal), 107, true, 22);
 								
 							
-							ret.Add("DEL_LINE_NO", new FieldObjectDefinition("DEL_LINE_NO", typeof(decimal), 107, true, 22));
+							ret["DEL_LINE_NO"] = new FieldObjectDefinition("DEL_LINE_NO", typeof(decimal), 107, true, 22);
 								
 							
 							ret.Add("LABEL", new FieldObjectDefinition("LABEL", typeof(string), 126, false, 250));
 								
 							
-							ret.Add("LABEL", new FieldObjectDefinition("LABEL", typeof(string), 126, false, 250));
+							ret["LABEL"] = new FieldObjectDefinition("LABEL", typeof(string), 126, false, 250);
 								
 							
-							ret.Add("LABEL", new FieldObjectDefinition("LABEL", typeof(string), 119, false, 250));
-								
-							
-							ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE", typeof(decimal), 107, false, 22));
+							ret["LABEL"] = new FieldObjectDefinition("LABEL", typeof(string), 119, false, 250);
 								
 							
 							ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("DATA_TYPE", new FieldObjectDefinition("DATA_TYPE", typeof(decimal), 107, false, 22));
+							ret["DATA_TYPE"] = new FieldObjectDefinition("DATA_TYPE", typeof(decimal), 107, false, 22);
+								
+							
+							ret["DATA_TYPE"] = new FieldObjectDefinition("DATA_TYPE", typeof(decimal), 107, false, 22);
 								
 							
 							ret.Add("DISPLAY_FORMAT", new FieldObjectDefinition("DISPLAY_FORMAT", typeof(string), 126, false, 30));
 								
 							
-							ret.Add("DISPLAY_FORMAT", new FieldObjectDefinition("DISPLAY_FORMAT", typeof(string), 126, false, 30));
+							ret["DISPLAY_FORMAT"] = new FieldObjectDefinition("DISPLAY_FORMAT", typeof(string), 126, false, 30);
 								
 							
-							ret.Add("DISPLAY_FORMAT", new FieldObjectDefinition("DISPLAY_FORMAT", typeof(string), 119, false, 30));
-								
-							
-							ret.Add("TAB_OR_TABLE", new FieldObjectDefinition("TAB_OR_TABLE", typeof(decimal), 107, false, 22));
+							ret["DISPLAY_FORMAT"] = new FieldObjectDefinition("DISPLAY_FORMAT", typeof(string), 119, false, 30);
 								
 							
 							ret.Add("TAB_OR_TABLE", new FieldObjectDefinition("TAB_OR_TABLE", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("TAB_OR_TABLE", new FieldObjectDefinition("TAB_OR_TABLE", typeof(decimal), 107, false, 22));
+							ret["TAB_OR_TABLE"] = new FieldObjectDefinition("TAB_OR_TABLE", typeof(decimal), 107, false, 22);
+								
+							
+							ret["TAB_OR_TABLE"] = new FieldObjectDefinition("TAB_OR_TABLE", typeof(decimal), 107, false, 22);
 								
 							
 							ret.Add("TAB_ID", new FieldObjectDefinition("TAB_ID", typeof(string), 126, false, 30));
 								
 							
-							ret.Add("TAB_ID", new FieldObjectDefinition("TAB_ID", typeof(string), 126, false, 30));
+							ret["TAB_ID"] = new FieldObjectDefinition("TAB_ID", typeof(string), 126, false, 30);
 								
 							
-							ret.Add("TAB_ID", new FieldObjectDefinition("TAB_ID", typeof(string), 119, false, 30));
+							ret["TAB_ID"] = new FieldObjectDefinition("TAB_ID", typeof(string), 119, false, 30);
 								
 							
 							ret.Add("TABLE_ID", new FieldObjectDefinition("TABLE_ID", typeof(string), 119, false, 30));
 								
 							
-							ret.Add("TABLE_ID", new FieldObjectDefinition("TABLE_ID", typeof(string), 126, false, 30));
+							ret["TABLE_ID"] = new FieldObjectDefinition("TABLE_ID", typeof(string), 126, false, 30);
 								
 							
-							ret.Add("TABLE_ID", new FieldObjectDefinition("TABLE_ID", typeof(string), 126, false, 30));
-								
-							
-							ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO", typeof(decimal), 107, false, 22));
+							ret["TABLE_ID"] = new FieldObjectDefinition("TABLE_ID", typeof(string), 126, false, 30);
 								
 							
 							ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO", typeof(decimal), 107, false, 22));
+							ret["SEQUENCE_NO"] = new FieldObjectDefinition("SEQUENCE_NO", typeof(decimal), 107, false, 22);
+								
+							
+							ret["SEQUENCE_NO"] = new FieldObjectDefinition("SEQUENCE_NO", typeof(decimal), 107, false, 22);
 								
 							
 							ret.Add("UDF_REQUIRED", new FieldObjectDefinition("UDF_REQUIRED", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("UDF_REQUIRED", new FieldObjectDefinition("UDF_REQUIRED", typeof(decimal), 107, false, 22));
+							ret["UDF_REQUIRED"] = new FieldObjectDefinition("UDF_REQUIRED", typeof(decimal), 107, false, 22);
 								
 							
-							ret.Add("UDF_REQUIRED", new FieldObjectDefinition("UDF_REQUIRED", typeof(decimal), 107, false, 22));
+							ret["UDF_REQUIRED"] = new FieldObjectDefinition("UDF_REQUIRED", typeof(decimal), 107, false, 22);
 								
 							
 							ret.Add("STRING_VAL", new FieldObjectDefinition("STRING_VAL", typeof(string), 126, false, 250));
 								
 							
-							ret.Add("STRING_VAL", new FieldObjectDefinition("STRING_VAL", typeof(string), 126, false, 250));
+							ret["STRING_VAL"] = new FieldObjectDefinition("STRING_VAL", typeof(string), 126, false, 250);
 								
 							
-							ret.Add("STRING_VAL", new FieldObjectDefinition("STRING_VAL", typeof(string), 119, false, 250));
-								
-							
-							ret.Add("NUMBER_VAL", new FieldObjectDefinition("NUMBER_VAL", typeof(decimal), 107, false, 22));
+							ret["STRING_VAL"] = new FieldObjectDefinition("STRING_VAL", typeof(string), 119, false, 250);
 								
 							
 							ret.Add("NUMBER_VAL", new FieldObjectDefinition("NUMBER_VAL", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("NUMBER_VAL", new FieldObjectDefinition("NUMBER_VAL", typeof(decimal), 107, false, 22));
+							ret["NUMBER_VAL"] = new FieldObjectDefinition("NUMBER_VAL", typeof(decimal), 107, false, 22);
+								
+							
+							ret["NUMBER_VAL"] = new FieldObjectDefinition("NUMBER_VAL", typeof(decimal), 107, false, 22);
 								
 							
 							ret.Add("BOOL_VAL", new FieldObjectDefinition("BOOL_VAL", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("BOOL_VAL", new FieldObjectDefinition("BOOL_VAL", typeof(decimal), 107, false, 22));
+							ret["BOOL_VAL"] = new FieldObjectDefinition("BOOL_VAL", typeof(decimal), 107, false, 22);
 								
 							
-							ret.Add("BOOL_VAL", new FieldObjectDefinition("BOOL_VAL", typeof(decimal), 107, false, 22));
+							ret["BOOL_VAL"] = new FieldObjectDefinition("BOOL_VAL", typeof(decimal), 107, false, 22);
 								
 							
 							// DATE_VAL is the only DateTime column here. Its length argument is 7,
@@ -591,10 +591,10 @@ public ObjectVersion ObjectVersion
 							ret.Add("DATE_VAL", new FieldObjectDefinition("DATE_VAL", typeof(DateTime), 106, false, 7));
 								
 							
-							ret.Add("DATE_VAL", new FieldObjectDefinition("DATE_VAL", typeof(DateTime), 106, false, 7));
+							ret["DATE_VAL"] = new FieldObjectDefinition("DATE_VAL", typeof(DateTime), 106, false, 7);
 								
 							
-							ret.Add("DATE_VAL", new FieldObjectDefinition("DATE_VAL", typeof(DateTime), 106, false, 7));
+							ret["DATE_VAL"] = new FieldObjectDefinition("DATE_VAL", typeof(DateTime), 106, false, 7);
 								
 							
 							// This is set last, after the DateTime columns, so the outer check
@@ -650,43 +650,43 @@ public ObjectVersion ObjectVersion
 							ret.Add("OWNER_TABLE", new FieldObjectDefinition("OWNER_TABLE", typeof(string), 126, true, 25));
 								
 							
-							ret.Add("OWNER_TABLE", new FieldObjectDefinition("OWNER_TABLE", typeof(string), 119, true, 25));
+							ret["OWNER_TABLE"] = new FieldObjectDefinition("OWNER_TABLE", typeof(string), 119, true, 25);
 								
 							
 							ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 119, true, 15));
 								
 							
-							ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 126, true, 15));
+							ret["OWNER_ID"] = new FieldObjectDefinition("OWNER_ID", typeof(string), 126, true, 15);
 								
 							
 							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
 								
 							
-							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
+							ret["DIMENSION"] = new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22);
 								
 							
 							ret.Add("PROCESS_TYPE", new FieldObjectDefinition("PROCESS_TYPE", typeof(string), 119, true, 5));
 								
 							
-							ret.Add("PROCESS_TYPE", new FieldObjectDefinition("PROCESS_TYPE", typeof(string), 126, true, 5));
+							ret["PROCESS_TYPE"] = new FieldObjectDefinition("PROCESS_TYPE", typeof(string), 126, true, 5);
 								
 							
 							ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(DateTime), 106, true, 7));
 								
 							
-							ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(DateTime), 106, true, 7));
+							ret["EFFECTIVE_DATE"] = new FieldObjectDefinition("EFFECTIVE_DATE", typeof(DateTime), 106, true, 7);
 								
 							
 							ret.Add("DEBIT_USER_DIM", new FieldObjectDefinition("DEBIT_USER_DIM", typeof(string), 119, false, 15));
 								
 							
-							ret.Add("DEBIT_USER_DIM", new FieldObjectDefinition("DEBIT_USER_DIM", typeof(string), 126, false, 15));
+							ret["DEBIT_USER_DIM"] = new FieldObjectDefinition("DEBIT_USER_DIM", typeof(string), 126, false, 15);
 								
 							
 							ret.Add("CREDIT_USER_DIM", new FieldObjectDefinition("CREDIT_USER_DIM", typeof(string), 126, false, 15));
 								
 							
-							ret.Add("CREDIT_USER_DIM", new FieldObjectDefinition("CREDIT_USER_DIM", typeof(string), 119, false, 15));
+							ret["CREDIT_USER_DIM"] = new FieldObjectDefinition("CREDIT_USER_DIM", typeof(string), 119, false, 15);
 								
 							
 							// This must follow every Add.
@@ -740,31 +740,31 @@ public ObjectVersion ObjectVersion
 							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
 								
 							
-							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
+							ret["DIMENSION"] = new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22);
 								
 							
 							ret.Add("PROCESS_TYPE", new FieldObjectDefinition("PROCESS_TYPE", typeof(string), 126, true, 5));
 								
 							
-							ret.Add("PROCESS_TYPE", new FieldObjectDefinition("PROCESS_TYPE", typeof(string), 119, true, 5));
+							ret["PROCESS_TYPE"] = new FieldObjectDefinition("PROCESS_TYPE", typeof(string), 119, true, 5);
 								
 							
 							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(string), 119, true, 15));
 								
 							
-							ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE", typeof(string), 126, true, 15));
+							ret["SOURCE_TYPE"] = new FieldObjectDefinition("SOURCE_TYPE", typeof(string), 126, true, 15);
 								
 							
 							ret.Add("DR_PROCESS_ORDER", new FieldObjectDefinition("DR_PROCESS_ORDER", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("DR_PROCESS_ORDER", new FieldObjectDefinition("DR_PROCESS_ORDER", typeof(decimal), 107, false, 22));
+							ret["DR_PROCESS_ORDER"] = new FieldObjectDefinition("DR_PROCESS_ORDER", typeof(decimal), 107, false, 22);
 								
 							
 							ret.Add("CR_PROCESS_ORDER", new FieldObjectDefinition("CR_PROCESS_ORDER", typeof(decimal), 107, false, 22));
 								
 							
-							ret.Add("CR_PROCESS_ORDER", new FieldObjectDefinition("CR_PROCESS_ORDER", typeof(decimal), 107, false, 22));
+							ret["CR_PROCESS_ORDER"] = new FieldObjectDefinition("CR_PROCESS_ORDER", typeof(decimal), 107, false, 22);
 								
 							
 							// This is set only once the list is complete.
@@ -819,37 +819,37 @@ public ObjectVersion ObjectVersion
 							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
 								
 							
-							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
+							ret["DIMENSION"] = new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22);
 								
 							
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
 								
 							
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 								
 							
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
 								
 							
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50);
 								
 							
 							ret.Add("IS_SUMMARY", new FieldObjectDefinition("IS_SUMMARY", typeof(string), 117, false, 1));
 								
 							
-							ret.Add("IS_SUMMARY", new FieldObjectDefinition("IS_SUMMARY", typeof(string), 104, false, 1));
+							ret["IS_SUMMARY"] = new FieldObjectDefinition("IS_SUMMARY", typeof(string), 104, false, 1);
 								
 							
 							ret.Add("IS_RESERVED", new FieldObjectDefinition("IS_RESERVED", typeof(string), 104, false, 1));
 								
 							
-							ret.Add("IS_RESERVED", new FieldObjectDefinition("IS_RESERVED", typeof(string), 117, false, 1));
+							ret["IS_RESERVED"] = new FieldObjectDefinition("IS_RESERVED", typeof(string), 117, false, 1);
 								
 							
 							ret.Add("PARENT_DIMENSION", new FieldObjectDefinition("PARENT_DIMENSION", typeof(string), 119, false, 15));
 								
 							
-							ret.Add("PARENT_DIMENSION", new FieldObjectDefinition("PARENT_DIMENSION", typeof(string), 126, false, 15));
+							ret["PARENT_DIMENSION"] = new FieldObjectDefinition("PARENT_DIMENSION", typeof(string), 126, false, 15);
 								
 							
 							// This is set after the last Add so the unlocked path never sees a
@@ -904,13 +904,13 @@ public ObjectVersion ObjectVersion
 							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
 								
 							
-							ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22));
+							ret["DIMENSION"] = new FieldObjectDefinition("DIMENSION", typeof(decimal), 107, true, 22);
 								
 							
 							ret.Add("DIMENSION_LABEL", new FieldObjectDefinition("DIMENSION_LABEL", typeof(string), 119, false, 25));
 								
 							
-							ret.Add("DIMENSION_LABEL", new FieldObjectDefinition("DIMENSION_LABEL", typeof(string), 126, false, 25));
+							ret["DIMENSION_LABEL"] = new FieldObjectDefinition("DIMENSION_LABEL", typeof(string), 126, false, 25);
 								
 							
 							// This is set last, inside the lock.
@@ -965,37 +965,37 @@ public ObjectVersion ObjectVersion
 							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20));
 								
 							
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 20);
 								
 							
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20);
 								
 							
 							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 119, true, 80));
 								
 							
-							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 80));
+							ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 80);
 								
 							
-							ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 80));
-								
-							
-							ret.Add("PROGRAM_FIELD", new FieldObjectDefinition("PROGRAM_FIELD", typeof(string), 126, true, 30));
+							ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(string), 126, true, 80);
 								
 							
 							ret.Add("PROGRAM_FIELD", new FieldObjectDefinition("PROGRAM_FIELD", typeof(string), 126, true, 30));
 								
 							
-							ret.Add("PROGRAM_FIELD", new FieldObjectDefinition("PROGRAM_FIELD", typeof(string), 119, true, 30));
+							ret["PROGRAM_FIELD"] = new FieldObjectDefinition("PROGRAM_FIELD", typeof(string), 126, true, 30);
+								
+							
+							ret["PROGRAM_FIELD"] = new FieldObjectDefinition("PROGRAM_FIELD", typeof(string), 119, true, 30);
 								
 							
 							ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 117, false, 1));
 								
 							
-							ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1));
+							ret["PERMISSION"] = new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1);
 								
 							
-							ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1));
+							ret["PERMISSION"] = new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1);
 								
 							
 							// This is set only after every column has been added.
@@ -1052,37 +1052,37 @@ public ObjectVersion ObjectVersion
 							
 							// This USER_ID entry gives a length of 15, while the other two USER_ID
 							// entries give 20.
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 15));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, true, 15);
 								
 							
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20));
+							ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, true, 20);
 								
 							
 							ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 119, true, 20));
 								
 							
-							ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 20));
+							ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 20);
 								
 							
-							ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 20));
-								
-							
-							ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 3));
+							ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 20);
 								
 							
 							ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 3));
 								
 							
-							ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 119, true, 3));
+							ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 126, true, 3);
+								
+							
+							ret["LANGUAGE_ID"] = new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 119, true, 3);
 								
 							
 							ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 117, false, 1));
 								
 							
-							ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1));
+							ret["PERMISSION"] = new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1);
 								
 							
-							ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1));
+							ret["PERMISSION"] = new FieldObjectDefinition("PERMISSION", typeof(string), 104, false, 1);
 								
 							
 							// This is set last so readers outside the lock see the finished list.

@@ -22,17 +22,17 @@ namespace BelnoLin.Schema.Oracle1100 {
 					lock(ret) {
 						if(!retInit) { 
 							ret.Add("CALL_ID", new FieldObjectDefinition("CALL_ID", typeof(System.String), 126, true, 15));
-							ret.Add("CALL_ID", new FieldObjectDefinition("CALL_ID", typeof(System.String), 119, true, 15));
-							ret.Add("CALL_ID", new FieldObjectDefinition("CALL_ID", typeof(System.String), 126, true, 15));
+							ret["CALL_ID"] = new FieldObjectDefinition("CALL_ID", typeof(System.String), 119, true, 15);
+							ret["CALL_ID"] = new FieldObjectDefinition("CALL_ID", typeof(System.String), 126, true, 15);
 							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 117, true, 1));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1));
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 117, true, 1);
+							ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(System.String), 104, true, 1);
 							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 0));
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000));
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 0);
+							ret["BITS"] = new FieldObjectDefinition("BITS", typeof(System.Byte[]), 102, false, 4000);
 							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22));
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 107, false, 22);
 							// Set only after BITS_LENGTH, the last column, is added, so unlocked
 							// readers see the full list.
 							retInit = true; 

@@ -44,20 +44,20 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add(@"RESOURCE_ID", new FieldObjectDefinition(@"RESOURCE_ID", typeof(System.String), 119, true, 15));
-                            ret.Add(@"RESOURCE_ID", new FieldObjectDefinition(@"RESOURCE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"RESOURCE_ID", new FieldObjectDefinition(@"RESOURCE_ID", typeof(System.String), 126, true, 15));
+                            ret[@"RESOURCE_ID"] = new FieldObjectDefinition(@"RESOURCE_ID", typeof(System.String), 126, true, 15);
+                            ret[@"RESOURCE_ID"] = new FieldObjectDefinition(@"RESOURCE_ID", typeof(System.String), 126, true, 15);
                             ret.Add(@"ALL_FLAG", new FieldObjectDefinition(@"ALL_FLAG", typeof(System.String), 126, false, 1));
-                            ret.Add(@"ALL_FLAG", new FieldObjectDefinition(@"ALL_FLAG", typeof(System.String), 126, false, 1));
-                            ret.Add(@"ALL_FLAG", new FieldObjectDefinition(@"ALL_FLAG", typeof(System.String), 119, false, 1));
+                            ret[@"ALL_FLAG"] = new FieldObjectDefinition(@"ALL_FLAG", typeof(System.String), 126, false, 1);
+                            ret[@"ALL_FLAG"] = new FieldObjectDefinition(@"ALL_FLAG", typeof(System.String), 119, false, 1);
                             ret.Add(@"KEY1_ID", new FieldObjectDefinition(@"KEY1_ID", typeof(System.String), 119, true, 15));
-                            ret.Add(@"KEY1_ID", new FieldObjectDefinition(@"KEY1_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"KEY1_ID", new FieldObjectDefinition(@"KEY1_ID", typeof(System.String), 126, true, 15));
+                            ret[@"KEY1_ID"] = new FieldObjectDefinition(@"KEY1_ID", typeof(System.String), 126, true, 15);
+                            ret[@"KEY1_ID"] = new FieldObjectDefinition(@"KEY1_ID", typeof(System.String), 126, true, 15);
                             ret.Add(@"KEY2_ID", new FieldObjectDefinition(@"KEY2_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"KEY2_ID", new FieldObjectDefinition(@"KEY2_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"KEY2_ID", new FieldObjectDefinition(@"KEY2_ID", typeof(System.String), 119, true, 15));
+                            ret[@"KEY2_ID"] = new FieldObjectDefinition(@"KEY2_ID", typeof(System.String), 126, true, 15);
+                            ret[@"KEY2_ID"] = new FieldObjectDefinition(@"KEY2_ID", typeof(System.String), 119, true, 15);
                             ret.Add(@"KEY_TYPE", new FieldObjectDefinition(@"KEY_TYPE", typeof(System.String), 119, true, 1));
-                            ret.Add(@"KEY_TYPE", new FieldObjectDefinition(@"KEY_TYPE", typeof(System.String), 126, true, 1));
-                            ret.Add(@"KEY_TYPE", new FieldObjectDefinition(@"KEY_TYPE", typeof(System.String), 126, true, 1));
+                            ret[@"KEY_TYPE"] = new FieldObjectDefinition(@"KEY_TYPE", typeof(System.String), 126, true, 1);
+                            ret[@"KEY_TYPE"] = new FieldObjectDefinition(@"KEY_TYPE", typeof(System.String), 126, true, 1);
                             // The flag is raised only after every column has been added.
                             retInit = true;
                         }

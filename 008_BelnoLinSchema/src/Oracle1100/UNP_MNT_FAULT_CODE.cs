@@ -43,14 +43,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add(@"ID", new FieldObjectDefinition(@"ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"ID", new FieldObjectDefinition(@"ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"ID", new FieldObjectDefinition(@"ID", typeof(System.String), 119, true, 15));
+                            ret[@"ID"] = new FieldObjectDefinition(@"ID", typeof(System.String), 126, true, 15);
+                            ret[@"ID"] = new FieldObjectDefinition(@"ID", typeof(System.String), 119, true, 15);
                             ret.Add(@"TYPE_ID", new FieldObjectDefinition(@"TYPE_ID", typeof(System.String), 119, true, 15));
-                            ret.Add(@"TYPE_ID", new FieldObjectDefinition(@"TYPE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"TYPE_ID", new FieldObjectDefinition(@"TYPE_ID", typeof(System.String), 126, true, 15));
+                            ret[@"TYPE_ID"] = new FieldObjectDefinition(@"TYPE_ID", typeof(System.String), 126, true, 15);
+                            ret[@"TYPE_ID"] = new FieldObjectDefinition(@"TYPE_ID", typeof(System.String), 126, true, 15);
                             ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 40));
-                            ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 40));
-                            ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 119, false, 40));
+                            ret[@"DESCRIPTION"] = new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 40);
+                            ret[@"DESCRIPTION"] = new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 119, false, 40);
                             // The flag is raised only after every column has been added.
                             retInit = true;
                         }

@@ -39,20 +39,20 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20);
                             ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 119, true, 8));
-                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 126, true, 8));
-                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 126, true, 8));
+                            ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 126, true, 8);
+                            ret["PROGRAM_ID"] = new FieldObjectDefinition("PROGRAM_ID", typeof(System.String), 126, true, 8);
                             ret.Add("PROGRAM_COMPONENT", new FieldObjectDefinition("PROGRAM_COMPONENT", typeof(System.String), 126, true, 8));
-                            ret.Add("PROGRAM_COMPONENT", new FieldObjectDefinition("PROGRAM_COMPONENT", typeof(System.String), 126, true, 8));
-                            ret.Add("PROGRAM_COMPONENT", new FieldObjectDefinition("PROGRAM_COMPONENT", typeof(System.String), 119, true, 8));
+                            ret["PROGRAM_COMPONENT"] = new FieldObjectDefinition("PROGRAM_COMPONENT", typeof(System.String), 126, true, 8);
+                            ret["PROGRAM_COMPONENT"] = new FieldObjectDefinition("PROGRAM_COMPONENT", typeof(System.String), 119, true, 8);
                             ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(System.String), 117, false, 1));
-                            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(System.String), 104, false, 1));
-                            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(System.String), 104, false, 1));
+                            ret["PERMISSION"] = new FieldObjectDefinition("PERMISSION", typeof(System.String), 104, false, 1);
+                            ret["PERMISSION"] = new FieldObjectDefinition("PERMISSION", typeof(System.String), 104, false, 1);
                             ret.Add("PROFILE_STRING", new FieldObjectDefinition("PROFILE_STRING", typeof(System.String), 126, false, 80));
-                            ret.Add("PROFILE_STRING", new FieldObjectDefinition("PROFILE_STRING", typeof(System.String), 126, false, 80));
-                            ret.Add("PROFILE_STRING", new FieldObjectDefinition("PROFILE_STRING", typeof(System.String), 119, false, 80));
+                            ret["PROFILE_STRING"] = new FieldObjectDefinition("PROFILE_STRING", typeof(System.String), 126, false, 80);
+                            ret["PROFILE_STRING"] = new FieldObjectDefinition("PROFILE_STRING", typeof(System.String), 119, false, 80);
                             // Set only after the last Add, so the outer check never lets a caller
                             // through while the fill is still running.
                             retInit = true;

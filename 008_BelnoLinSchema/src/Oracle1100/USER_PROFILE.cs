@@ -33,11 +33,11 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20);
                             ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 119, true, 15));
+                            ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 126, true, 15);
+                            ret["PROFILE_ID"] = new FieldObjectDefinition("PROFILE_ID", typeof(System.String), 119, true, 15);
                             // Set last, so readers only skip the lock once the list is complete.
                             retInit = true;
                         

@@ -33,13 +33,13 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, true, 15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, true, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, true, 15);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 126, true, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(System.String), 119, true, 20);
                             ret.Add("VIEWABLE_SITES", new FieldObjectDefinition("VIEWABLE_SITES", typeof(System.String), 117, false, 1));
-                            ret.Add("VIEWABLE_SITES", new FieldObjectDefinition("VIEWABLE_SITES", typeof(System.String), 104, false, 1));
+                            ret["VIEWABLE_SITES"] = new FieldObjectDefinition("VIEWABLE_SITES", typeof(System.String), 104, false, 1);
                             ret.Add("DEFAULT_SITE", new FieldObjectDefinition("DEFAULT_SITE", typeof(System.String), 104, false, 1));
-                            ret.Add("DEFAULT_SITE", new FieldObjectDefinition("DEFAULT_SITE", typeof(System.String), 117, false, 1));
+                            ret["DEFAULT_SITE"] = new FieldObjectDefinition("DEFAULT_SITE", typeof(System.String), 117, false, 1);
                             // Only set after every Add has run.
                             retInit = true;
                         

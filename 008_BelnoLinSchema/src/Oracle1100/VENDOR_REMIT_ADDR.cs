@@ -45,35 +45,35 @@ namespace BelnoLin.Schema.Oracle1100
 							// VENDOR_ID and ADDR_NO carry the key flag, so together they identify
 							// a row.
 							ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID",typeof(string),126,true,15));
-							ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID",typeof(string),126,true,15));
-							ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID",typeof(string),119,true,15));
+							ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID",typeof(string),126,true,15);
+							ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID",typeof(string),119,true,15);
 							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO",typeof(decimal),107,true,22));
-							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO",typeof(decimal),107,true,22));
-							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO",typeof(decimal),107,true,22));
+							ret["ADDR_NO"] = new FieldObjectDefinition("ADDR_NO",typeof(decimal),107,true,22);
+							ret["ADDR_NO"] = new FieldObjectDefinition("ADDR_NO",typeof(decimal),107,true,22);
 							ret.Add("NAME", new FieldObjectDefinition("NAME",typeof(string),126,false,50));
-							ret.Add("NAME", new FieldObjectDefinition("NAME",typeof(string),126,false,50));
-							ret.Add("NAME", new FieldObjectDefinition("NAME",typeof(string),119,false,50));
+							ret["NAME"] = new FieldObjectDefinition("NAME",typeof(string),126,false,50);
+							ret["NAME"] = new FieldObjectDefinition("NAME",typeof(string),119,false,50);
 							ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1",typeof(string),119,false,50));
-							ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1",typeof(string),126,false,50));
-							ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1",typeof(string),126,false,50));
+							ret["ADDR_1"] = new FieldObjectDefinition("ADDR_1",typeof(string),126,false,50);
+							ret["ADDR_1"] = new FieldObjectDefinition("ADDR_1",typeof(string),126,false,50);
 							ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2",typeof(string),126,false,50));
-							ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2",typeof(string),126,false,50));
-							ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2",typeof(string),119,false,50));
+							ret["ADDR_2"] = new FieldObjectDefinition("ADDR_2",typeof(string),126,false,50);
+							ret["ADDR_2"] = new FieldObjectDefinition("ADDR_2",typeof(string),119,false,50);
 							ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3",typeof(string),119,false,50));
-							ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3",typeof(string),126,false,50));
-							ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3",typeof(string),126,false,50));
+							ret["ADDR_3"] = new FieldObjectDefinition("ADDR_3",typeof(string),126,false,50);
+							ret["ADDR_3"] = new FieldObjectDefinition("ADDR_3",typeof(string),126,false,50);
 							ret.Add("CITY", new FieldObjectDefinition("CITY",typeof(string),126,false,30));
-							ret.Add("CITY", new FieldObjectDefinition("CITY",typeof(string),126,false,30));
-							ret.Add("CITY", new FieldObjectDefinition("CITY",typeof(string),119,false,30));
+							ret["CITY"] = new FieldObjectDefinition("CITY",typeof(string),126,false,30);
+							ret["CITY"] = new FieldObjectDefinition("CITY",typeof(string),119,false,30);
 							ret.Add("STATE", new FieldObjectDefinition("STATE",typeof(string),119,false,10));
-							ret.Add("STATE", new FieldObjectDefinition("STATE",typeof(string),126,false,10));
-							ret.Add("STATE", new FieldObjectDefinition("STATE",typeof(string),126,false,10));
+							ret["STATE"] = new FieldObjectDefinition("STATE",typeof(string),126,false,10);
+							ret["STATE"] = new FieldObjectDefinition("STATE",typeof(string),126,false,10);
 							ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE",typeof(string),126,false,10));
-							ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE",typeof(string),126,false,10));
-							ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE",typeof(string),119,false,10));
+							ret["ZIPCODE"] = new FieldObjectDefinition("ZIPCODE",typeof(string),126,false,10);
+							ret["ZIPCODE"] = new FieldObjectDefinition("ZIPCODE",typeof(string),119,false,10);
 							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY",typeof(string),119,false,50));
-							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY",typeof(string),126,false,50));
-							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY",typeof(string),126,false,50));
+							ret["COUNTRY"] = new FieldObjectDefinition("COUNTRY",typeof(string),126,false,50);
+							ret["COUNTRY"] = new FieldObjectDefinition("COUNTRY",typeof(string),126,false,50);
 							retInit = true;
 						}
 					}

@@ -51,23 +51,23 @@ namespace BelnoLin.Schema.Oracle1100
                             // EVENT_ID is the only column flagged as key in this table. It is a
                             // decimal with size 22.
                             ret.Add(@"EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add(@"EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", typeof(System.Decimal), 107, true, 22));
-                            ret.Add(@"EVENT_ID", new FieldObjectDefinition(@"EVENT_ID", typeof(System.Decimal), 107, true, 22));
+                            ret[@"EVENT_ID"] = new FieldObjectDefinition(@"EVENT_ID", typeof(System.Decimal), 107, true, 22);
+                            ret[@"EVENT_ID"] = new FieldObjectDefinition(@"EVENT_ID", typeof(System.Decimal), 107, true, 22);
                             ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", typeof(System.String), 117, false, 1));
-                            ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", typeof(System.String), 104, false, 1));
-                            ret.Add(@"TYPE", new FieldObjectDefinition(@"TYPE", typeof(System.String), 104, false, 1));
+                            ret[@"TYPE"] = new FieldObjectDefinition(@"TYPE", typeof(System.String), 104, false, 1);
+                            ret[@"TYPE"] = new FieldObjectDefinition(@"TYPE", typeof(System.String), 104, false, 1);
                             ret.Add(@"CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add(@"CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7));
-                            ret.Add(@"CREATE_DATE", new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7));
+                            ret[@"CREATE_DATE"] = new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7);
+                            ret[@"CREATE_DATE"] = new FieldObjectDefinition(@"CREATE_DATE", typeof(System.DateTime), 106, false, 7);
                             ret.Add(@"VENDOR_ID", new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 119, false, 30));
-                            ret.Add(@"VENDOR_ID", new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 126, false, 30));
-                            ret.Add(@"VENDOR_ID", new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 126, false, 30));
+                            ret[@"VENDOR_ID"] = new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 126, false, 30);
+                            ret[@"VENDOR_ID"] = new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 126, false, 30);
                             ret.Add(@"EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", typeof(System.String), 104, false, 1));
-                            ret.Add(@"EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", typeof(System.String), 104, false, 1));
-                            ret.Add(@"EXCEPTION", new FieldObjectDefinition(@"EXCEPTION", typeof(System.String), 117, false, 1));
+                            ret[@"EXCEPTION"] = new FieldObjectDefinition(@"EXCEPTION", typeof(System.String), 104, false, 1);
+                            ret[@"EXCEPTION"] = new FieldObjectDefinition(@"EXCEPTION", typeof(System.String), 117, false, 1);
                             ret.Add(@"SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22));
-                            ret.Add(@"SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22));
-                            ret.Add(@"SUBSCRIPTIONS", new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22));
+                            ret[@"SUBSCRIPTIONS"] = new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22);
+                            ret[@"SUBSCRIPTIONS"] = new FieldObjectDefinition(@"SUBSCRIPTIONS", typeof(System.Decimal), 107, false, 22);
                             // The flag is set last, so readers outside the lock never see it true
                             // before the list is filled.
                             retInit = true;

@@ -44,17 +44,17 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add(@"VENDOR_ID", new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"VENDOR_ID", new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"VENDOR_ID", new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 119, true, 15));
+                            ret[@"VENDOR_ID"] = new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 126, true, 15);
+                            ret[@"VENDOR_ID"] = new FieldObjectDefinition(@"VENDOR_ID", typeof(System.String), 119, true, 15);
                             ret.Add(@"SERVICE_ID", new FieldObjectDefinition(@"SERVICE_ID", typeof(System.String), 119, true, 15));
-                            ret.Add(@"SERVICE_ID", new FieldObjectDefinition(@"SERVICE_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"SERVICE_ID", new FieldObjectDefinition(@"SERVICE_ID", typeof(System.String), 126, true, 15));
+                            ret[@"SERVICE_ID"] = new FieldObjectDefinition(@"SERVICE_ID", typeof(System.String), 126, true, 15);
+                            ret[@"SERVICE_ID"] = new FieldObjectDefinition(@"SERVICE_ID", typeof(System.String), 126, true, 15);
                             ret.Add(@"DAY_OF_WEEK", new FieldObjectDefinition(@"DAY_OF_WEEK", typeof(System.Decimal), 107, true, 22));
-                            ret.Add(@"DAY_OF_WEEK", new FieldObjectDefinition(@"DAY_OF_WEEK", typeof(System.Decimal), 107, true, 22));
-                            ret.Add(@"DAY_OF_WEEK", new FieldObjectDefinition(@"DAY_OF_WEEK", typeof(System.Decimal), 107, true, 22));
+                            ret[@"DAY_OF_WEEK"] = new FieldObjectDefinition(@"DAY_OF_WEEK", typeof(System.Decimal), 107, true, 22);
+                            ret[@"DAY_OF_WEEK"] = new FieldObjectDefinition(@"DAY_OF_WEEK", typeof(System.Decimal), 107, true, 22);
                             ret.Add(@"DAY_PERCENT", new FieldObjectDefinition(@"DAY_PERCENT", typeof(System.Decimal), 107, false, 22));
-                            ret.Add(@"DAY_PERCENT", new FieldObjectDefinition(@"DAY_PERCENT", typeof(System.Decimal), 107, false, 22));
-                            ret.Add(@"DAY_PERCENT", new FieldObjectDefinition(@"DAY_PERCENT", typeof(System.Decimal), 107, false, 22));
+                            ret[@"DAY_PERCENT"] = new FieldObjectDefinition(@"DAY_PERCENT", typeof(System.Decimal), 107, false, 22);
+                            ret[@"DAY_PERCENT"] = new FieldObjectDefinition(@"DAY_PERCENT", typeof(System.Decimal), 107, false, 22);
                             // The flag is set only after every Add call, which marks the list as
                             // ready.
                             retInit = true;

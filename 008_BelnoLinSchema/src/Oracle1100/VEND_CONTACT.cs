@@ -28,13 +28,13 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!VEND_CONTACT.retInit)
 						{
 							VEND_CONTACT.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15));
-							VEND_CONTACT.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
+							VEND_CONTACT.ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15);
 							VEND_CONTACT.ret.Add("CONTACT_NO", new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, false, 22));
-							VEND_CONTACT.ret.Add("CONTACT_NO", new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, false, 22));
+							VEND_CONTACT.ret["CONTACT_NO"] = new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, false, 22);
 							VEND_CONTACT.ret.Add("CONTACT_ID", new FieldObjectDefinition("CONTACT_ID", typeof(string), 119, true, 25));
-							VEND_CONTACT.ret.Add("CONTACT_ID", new FieldObjectDefinition("CONTACT_ID", typeof(string), 126, true, 25));
+							VEND_CONTACT.ret["CONTACT_ID"] = new FieldObjectDefinition("CONTACT_ID", typeof(string), 126, true, 25);
 							VEND_CONTACT.ret.Add("PRIMARY_CONTACT", new FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 104, false, 1));
-							VEND_CONTACT.ret.Add("PRIMARY_CONTACT", new FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 117, false, 1));
+							VEND_CONTACT.ret["PRIMARY_CONTACT"] = new FieldObjectDefinition("PRIMARY_CONTACT", typeof(string), 117, false, 1);
 							// The flag is set only after every column is added, so readers that
 							// skip the lock never see a partly filled list.
 							VEND_CONTACT.retInit = true;

@@ -28,16 +28,16 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!VEND_CONT_EML_DOC.retInit)
 						{
 							VEND_CONT_EML_DOC.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							VEND_CONT_EML_DOC.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							VEND_CONT_EML_DOC.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15));
+							VEND_CONT_EML_DOC.ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15);
+							VEND_CONT_EML_DOC.ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15);
 							// CONTACT_NO maps to decimal with a size of 22, unlike the string
 							// columns, which use their character length as the size.
 							VEND_CONT_EML_DOC.ret.Add("CONTACT_NO", new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22));
-							VEND_CONT_EML_DOC.ret.Add("CONTACT_NO", new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22));
-							VEND_CONT_EML_DOC.ret.Add("CONTACT_NO", new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22));
+							VEND_CONT_EML_DOC.ret["CONTACT_NO"] = new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22);
+							VEND_CONT_EML_DOC.ret["CONTACT_NO"] = new FieldObjectDefinition("CONTACT_NO", typeof(decimal), 107, true, 22);
 							VEND_CONT_EML_DOC.ret.Add("DOCUMENT_TYPE", new FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 126, true, 3));
-							VEND_CONT_EML_DOC.ret.Add("DOCUMENT_TYPE", new FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 126, true, 3));
-							VEND_CONT_EML_DOC.ret.Add("DOCUMENT_TYPE", new FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 119, true, 3));
+							VEND_CONT_EML_DOC.ret["DOCUMENT_TYPE"] = new FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 126, true, 3);
+							VEND_CONT_EML_DOC.ret["DOCUMENT_TYPE"] = new FieldObjectDefinition("DOCUMENT_TYPE", typeof(string), 119, true, 3);
 							// The flag is set last, so the unlocked check sees true only once the
 							// list is complete.
 							VEND_CONT_EML_DOC.retInit = true;

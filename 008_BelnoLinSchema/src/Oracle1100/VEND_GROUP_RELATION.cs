@@ -28,9 +28,9 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!VEND_GROUP_RELATION.retInit)
 						{
 							VEND_GROUP_RELATION.ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 119, true, 15));
-							VEND_GROUP_RELATION.ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 15));
+							VEND_GROUP_RELATION.ret["GROUP_ID"] = new FieldObjectDefinition("GROUP_ID", typeof(string), 126, true, 15);
 							VEND_GROUP_RELATION.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 126, true, 15));
-							VEND_GROUP_RELATION.ret.Add("VENDOR_ID", new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15));
+							VEND_GROUP_RELATION.ret["VENDOR_ID"] = new FieldObjectDefinition("VENDOR_ID", typeof(string), 119, true, 15);
 							// The flag is set last so the unlocked check cannot return a partly
 							// filled list.
 							VEND_GROUP_RELATION.retInit = true;

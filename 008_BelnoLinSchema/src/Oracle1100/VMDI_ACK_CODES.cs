@@ -44,11 +44,11 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add(@"ACK_ID", new FieldObjectDefinition(@"ACK_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"ACK_ID", new FieldObjectDefinition(@"ACK_ID", typeof(System.String), 126, true, 15));
-                            ret.Add(@"ACK_ID", new FieldObjectDefinition(@"ACK_ID", typeof(System.String), 119, true, 15));
+                            ret[@"ACK_ID"] = new FieldObjectDefinition(@"ACK_ID", typeof(System.String), 126, true, 15);
+                            ret[@"ACK_ID"] = new FieldObjectDefinition(@"ACK_ID", typeof(System.String), 119, true, 15);
                             ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 119, false, 40));
-                            ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 40));
-                            ret.Add(@"DESCRIPTION", new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 40));
+                            ret[@"DESCRIPTION"] = new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 40);
+                            ret[@"DESCRIPTION"] = new FieldObjectDefinition(@"DESCRIPTION", typeof(System.String), 126, false, 40);
                             // The flag is set last, so an unfinished list is never handed out.
                             retInit = true;
                         }

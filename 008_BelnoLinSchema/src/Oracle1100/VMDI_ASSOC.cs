@@ -47,20 +47,20 @@ namespace BelnoLin.Schema.Oracle1100
                             // The layout columns are short strings of sizes 3, 4 and 1. TABLE_KEY
                             // allows up to 60.
                             ret.Add(@"LAYOUT_KEY", new FieldObjectDefinition(@"LAYOUT_KEY", typeof(System.String), 104, true, 3));
-                            ret.Add(@"LAYOUT_KEY", new FieldObjectDefinition(@"LAYOUT_KEY", typeof(System.String), 104, true, 3));
-                            ret.Add(@"LAYOUT_KEY", new FieldObjectDefinition(@"LAYOUT_KEY", typeof(System.String), 117, true, 3));
+                            ret[@"LAYOUT_KEY"] = new FieldObjectDefinition(@"LAYOUT_KEY", typeof(System.String), 104, true, 3);
+                            ret[@"LAYOUT_KEY"] = new FieldObjectDefinition(@"LAYOUT_KEY", typeof(System.String), 117, true, 3);
                             ret.Add(@"LAYOUT_VERSION", new FieldObjectDefinition(@"LAYOUT_VERSION", typeof(System.String), 117, true, 4));
-                            ret.Add(@"LAYOUT_VERSION", new FieldObjectDefinition(@"LAYOUT_VERSION", typeof(System.String), 104, true, 4));
-                            ret.Add(@"LAYOUT_VERSION", new FieldObjectDefinition(@"LAYOUT_VERSION", typeof(System.String), 104, true, 4));
+                            ret[@"LAYOUT_VERSION"] = new FieldObjectDefinition(@"LAYOUT_VERSION", typeof(System.String), 104, true, 4);
+                            ret[@"LAYOUT_VERSION"] = new FieldObjectDefinition(@"LAYOUT_VERSION", typeof(System.String), 104, true, 4);
                             ret.Add(@"LAYOUT_DIRECTION", new FieldObjectDefinition(@"LAYOUT_DIRECTION", typeof(System.String), 104, true, 1));
-                            ret.Add(@"LAYOUT_DIRECTION", new FieldObjectDefinition(@"LAYOUT_DIRECTION", typeof(System.String), 104, true, 1));
-                            ret.Add(@"LAYOUT_DIRECTION", new FieldObjectDefinition(@"LAYOUT_DIRECTION", typeof(System.String), 117, true, 1));
+                            ret[@"LAYOUT_DIRECTION"] = new FieldObjectDefinition(@"LAYOUT_DIRECTION", typeof(System.String), 104, true, 1);
+                            ret[@"LAYOUT_DIRECTION"] = new FieldObjectDefinition(@"LAYOUT_DIRECTION", typeof(System.String), 117, true, 1);
                             ret.Add(@"TABLE_NAME", new FieldObjectDefinition(@"TABLE_NAME", typeof(System.String), 119, true, 18));
-                            ret.Add(@"TABLE_NAME", new FieldObjectDefinition(@"TABLE_NAME", typeof(System.String), 126, true, 18));
-                            ret.Add(@"TABLE_NAME", new FieldObjectDefinition(@"TABLE_NAME", typeof(System.String), 126, true, 18));
+                            ret[@"TABLE_NAME"] = new FieldObjectDefinition(@"TABLE_NAME", typeof(System.String), 126, true, 18);
+                            ret[@"TABLE_NAME"] = new FieldObjectDefinition(@"TABLE_NAME", typeof(System.String), 126, true, 18);
                             ret.Add(@"TABLE_KEY", new FieldObjectDefinition(@"TABLE_KEY", typeof(System.String), 126, true, 60));
-                            ret.Add(@"TABLE_KEY", new FieldObjectDefinition(@"TABLE_KEY", typeof(System.String), 126, true, 60));
-                            ret.Add(@"TABLE_KEY", new FieldObjectDefinition(@"TABLE_KEY", typeof(System.String), 119, true, 60));
+                            ret[@"TABLE_KEY"] = new FieldObjectDefinition(@"TABLE_KEY", typeof(System.String), 126, true, 60);
+                            ret[@"TABLE_KEY"] = new FieldObjectDefinition(@"TABLE_KEY", typeof(System.String), 119, true, 60);
                             // The flag is set only after all columns have been added.
                             retInit = true;
                         }

@@ -43,20 +43,20 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 117, true, 3));
-							ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 104, true, 3));
-							ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 104, true, 3));
+							ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 104, true, 3);
+							ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 104, true, 3);
 							ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 30));
-							ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 30));
-							ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string), 119, true, 30));
+							ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 30);
+							ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME", typeof(string), 119, true, 30);
 							ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(string), 119, true, 30));
-							ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(string), 126, true, 30));
-							ret.Add("COLUMN_NAME", new FieldObjectDefinition("COLUMN_NAME", typeof(string), 126, true, 30));
+							ret["COLUMN_NAME"] = new FieldObjectDefinition("COLUMN_NAME", typeof(string), 126, true, 30);
+							ret["COLUMN_NAME"] = new FieldObjectDefinition("COLUMN_NAME", typeof(string), 126, true, 30);
 							ret.Add("SPECIAL_INST", new FieldObjectDefinition("SPECIAL_INST", typeof(string), 104, false, 1));
-							ret.Add("SPECIAL_INST", new FieldObjectDefinition("SPECIAL_INST", typeof(string), 104, false, 1));
-							ret.Add("SPECIAL_INST", new FieldObjectDefinition("SPECIAL_INST", typeof(string), 117, false, 1));
+							ret["SPECIAL_INST"] = new FieldObjectDefinition("SPECIAL_INST", typeof(string), 104, false, 1);
+							ret["SPECIAL_INST"] = new FieldObjectDefinition("SPECIAL_INST", typeof(string), 117, false, 1);
 							ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 117, false, 1));
-							ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, false, 1));
-							ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, false, 1));
+							ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, false, 1);
+							ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, false, 1);
 							// This is set after all columns are added.
 							retInit = true;
 						}

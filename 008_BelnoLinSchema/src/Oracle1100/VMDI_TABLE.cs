@@ -44,26 +44,26 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 104, true, 3));
-							ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 104, true, 3));
-							ret.Add("LAYOUT_KEY", new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 117, true, 3));
+							ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 104, true, 3);
+							ret["LAYOUT_KEY"] = new FieldObjectDefinition("LAYOUT_KEY", typeof(string), 117, true, 3);
 							ret.Add("LAYOUT_VERSION", new FieldObjectDefinition("LAYOUT_VERSION", typeof(string), 117, true, 4));
-							ret.Add("LAYOUT_VERSION", new FieldObjectDefinition("LAYOUT_VERSION", typeof(string), 104, true, 4));
-							ret.Add("LAYOUT_VERSION", new FieldObjectDefinition("LAYOUT_VERSION", typeof(string), 104, true, 4));
+							ret["LAYOUT_VERSION"] = new FieldObjectDefinition("LAYOUT_VERSION", typeof(string), 104, true, 4);
+							ret["LAYOUT_VERSION"] = new FieldObjectDefinition("LAYOUT_VERSION", typeof(string), 104, true, 4);
 							ret.Add("LAYOUT_DIRECTION", new FieldObjectDefinition("LAYOUT_DIRECTION", typeof(string), 104, true, 1));
-							ret.Add("LAYOUT_DIRECTION", new FieldObjectDefinition("LAYOUT_DIRECTION", typeof(string), 104, true, 1));
-							ret.Add("LAYOUT_DIRECTION", new FieldObjectDefinition("LAYOUT_DIRECTION", typeof(string), 117, true, 1));
+							ret["LAYOUT_DIRECTION"] = new FieldObjectDefinition("LAYOUT_DIRECTION", typeof(string), 104, true, 1);
+							ret["LAYOUT_DIRECTION"] = new FieldObjectDefinition("LAYOUT_DIRECTION", typeof(string), 117, true, 1);
 							ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 117, true, 3));
-							ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, true, 3));
-							ret.Add("SEGMENT_TYPE", new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, true, 3));
+							ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, true, 3);
+							ret["SEGMENT_TYPE"] = new FieldObjectDefinition("SEGMENT_TYPE", typeof(string), 104, true, 3);
 							ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 18));
-							ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 18));
-							ret.Add("TABLE_NAME", new FieldObjectDefinition("TABLE_NAME", typeof(string), 119, true, 18));
+							ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME", typeof(string), 126, true, 18);
+							ret["TABLE_NAME"] = new FieldObjectDefinition("TABLE_NAME", typeof(string), 119, true, 18);
 							ret.Add("JOIN", new FieldObjectDefinition("JOIN", typeof(string), 119, false, 250));
-							ret.Add("JOIN", new FieldObjectDefinition("JOIN", typeof(string), 126, false, 250));
-							ret.Add("JOIN", new FieldObjectDefinition("JOIN", typeof(string), 126, false, 250));
+							ret["JOIN"] = new FieldObjectDefinition("JOIN", typeof(string), 126, false, 250);
+							ret["JOIN"] = new FieldObjectDefinition("JOIN", typeof(string), 126, false, 250);
 							ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 126, false, 250));
-							ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 126, false, 250));
-							ret.Add("PRIMARY_KEY", new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 119, false, 250));
+							ret["PRIMARY_KEY"] = new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 126, false, 250);
+							ret["PRIMARY_KEY"] = new FieldObjectDefinition("PRIMARY_KEY", typeof(string), 119, false, 250);
 							// This is set last so that no reader sees a half-filled list.
 							retInit = true;
 						}

@@ -39,15 +39,15 @@ namespace BelnoLin.Schema.Oracle1100
 						if(!retInit)
 						{
 							ret.Add("CAL_DAY", new FieldObjectDefinition("CAL_DAY", typeof(DateTime), 106, false, 7));
-							ret.Add("CAL_DAY", new FieldObjectDefinition("CAL_DAY", typeof(DateTime), 106, false, 7));
+							ret["CAL_DAY"] = new FieldObjectDefinition("CAL_DAY", typeof(DateTime), 106, false, 7);
 							ret.Add("CAL_WEEK", new FieldObjectDefinition("CAL_WEEK", typeof(DateTime), 106, false, 7));
-							ret.Add("CAL_WEEK", new FieldObjectDefinition("CAL_WEEK", typeof(DateTime), 106, false, 7));
+							ret["CAL_WEEK"] = new FieldObjectDefinition("CAL_WEEK", typeof(DateTime), 106, false, 7);
 							ret.Add("CAL_MONTH", new FieldObjectDefinition("CAL_MONTH", typeof(DateTime), 106, false, 7));
-							ret.Add("CAL_MONTH", new FieldObjectDefinition("CAL_MONTH", typeof(DateTime), 106, false, 7));
+							ret["CAL_MONTH"] = new FieldObjectDefinition("CAL_MONTH", typeof(DateTime), 106, false, 7);
 							ret.Add("CAL_QUARTER", new FieldObjectDefinition("CAL_QUARTER", typeof(DateTime), 106, false, 7));
-							ret.Add("CAL_QUARTER", new FieldObjectDefinition("CAL_QUARTER", typeof(DateTime), 106, false, 7));
+							ret["CAL_QUARTER"] = new FieldObjectDefinition("CAL_QUARTER", typeof(DateTime), 106, false, 7);
 							ret.Add("CAL_YEAR", new FieldObjectDefinition("CAL_YEAR", typeof(Decimal), 107, false, 22));
-							ret.Add("CAL_YEAR", new FieldObjectDefinition("CAL_YEAR", typeof(Decimal), 107, false, 22));
+							ret["CAL_YEAR"] = new FieldObjectDefinition("CAL_YEAR", typeof(Decimal), 107, false, 22);
 							// This is set after every column is added.
 							retInit = true;
 						}

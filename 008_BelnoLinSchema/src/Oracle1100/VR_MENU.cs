@@ -54,11 +54,11 @@ namespace BelnoLin.Schema.Oracle1100
 							// ID and LOCALE carry the key flag. Both are needed to identify one
 							// menu row.
 							ret.Add(@"ID",new FieldObjectDefinition("ID",typeof(string),(int)OracleDbType.Varchar2,true,15));
-							ret.Add(@"ID",new FieldObjectDefinition("ID",typeof(string),(int)OracleDbType.NVarchar2,true,15));
+							ret[@"ID"] = new FieldObjectDefinition("ID",typeof(string),(int)OracleDbType.NVarchar2,true,15);
 							ret.Add(@"LOCALE",new FieldObjectDefinition("LOCALE",typeof(string),(int)OracleDbType.NVarchar2,true,30));
-							ret.Add(@"LOCALE",new FieldObjectDefinition("LOCALE",typeof(string),(int)OracleDbType.Varchar2,true,30));
+							ret[@"LOCALE"] = new FieldObjectDefinition("LOCALE",typeof(string),(int)OracleDbType.Varchar2,true,30);
 							ret.Add(@"DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(string),(int)OracleDbType.Varchar2,false,50));
-							ret.Add(@"DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(string),(int)OracleDbType.NVarchar2,false,50));
+							ret[@"DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION",typeof(string),(int)OracleDbType.NVarchar2,false,50);
 
 
 							retInit = true;

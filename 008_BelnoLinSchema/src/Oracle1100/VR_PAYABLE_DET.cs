@@ -54,25 +54,25 @@ namespace BelnoLin.Schema.Oracle1100
 						{ 
 
 							ret.Add(@"VOUCHER_ID",new FieldObjectDefinition("VOUCHER_ID",typeof(string),(int)OracleDbType.Varchar2,false,15));
-							ret.Add(@"VOUCHER_ID",new FieldObjectDefinition("VOUCHER_ID",typeof(string),(int)OracleDbType.NVarchar2,false,15));
+							ret[@"VOUCHER_ID"] = new FieldObjectDefinition("VOUCHER_ID",typeof(string),(int)OracleDbType.NVarchar2,false,15);
 							ret.Add(@"SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(string),(int)OracleDbType.NVarchar2,false,15));
-							ret.Add(@"SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(string),(int)OracleDbType.Varchar2,false,15));
+							ret[@"SITE_ID"] = new FieldObjectDefinition("SITE_ID",typeof(string),(int)OracleDbType.Varchar2,false,15);
 							ret.Add(@"LINE_NO",new FieldObjectDefinition("LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22));
-							ret.Add(@"LINE_NO",new FieldObjectDefinition("LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22));
+							ret[@"LINE_NO"] = new FieldObjectDefinition("LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22);
 							ret.Add(@"PURC_ORDER_ID",new FieldObjectDefinition("PURC_ORDER_ID",typeof(string),(int)OracleDbType.NVarchar2,false,15));
-							ret.Add(@"PURC_ORDER_ID",new FieldObjectDefinition("PURC_ORDER_ID",typeof(string),(int)OracleDbType.Varchar2,false,15));
+							ret[@"PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID",typeof(string),(int)OracleDbType.Varchar2,false,15);
 							ret.Add(@"PURC_ORDER_LINE_NO",new FieldObjectDefinition("PURC_ORDER_LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22));
-							ret.Add(@"PURC_ORDER_LINE_NO",new FieldObjectDefinition("PURC_ORDER_LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22));
+							ret[@"PURC_ORDER_LINE_NO"] = new FieldObjectDefinition("PURC_ORDER_LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22);
 							ret.Add(@"RECEIVER_ID",new FieldObjectDefinition("RECEIVER_ID",typeof(string),(int)OracleDbType.NVarchar2,false,15));
-							ret.Add(@"RECEIVER_ID",new FieldObjectDefinition("RECEIVER_ID",typeof(string),(int)OracleDbType.Varchar2,false,15));
+							ret[@"RECEIVER_ID"] = new FieldObjectDefinition("RECEIVER_ID",typeof(string),(int)OracleDbType.Varchar2,false,15);
 							ret.Add(@"RECEIVER_LINE_NO",new FieldObjectDefinition("RECEIVER_LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22));
-							ret.Add(@"RECEIVER_LINE_NO",new FieldObjectDefinition("RECEIVER_LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22));
+							ret[@"RECEIVER_LINE_NO"] = new FieldObjectDefinition("RECEIVER_LINE_NO",typeof(decimal),(int)OracleDbType.Decimal,false,22);
 							// Quantities and amounts are mapped to .NET decimal, with size 22 as
 							// Oracle's NUMBER byte length, not a digit count.
 							ret.Add(@"QTY",new FieldObjectDefinition("QTY",typeof(decimal),(int)OracleDbType.Decimal,false,22));
-							ret.Add(@"QTY",new FieldObjectDefinition("QTY",typeof(decimal),(int)OracleDbType.Decimal,false,22));
+							ret[@"QTY"] = new FieldObjectDefinition("QTY",typeof(decimal),(int)OracleDbType.Decimal,false,22);
 							ret.Add(@"AMOUNT",new FieldObjectDefinition("AMOUNT",typeof(decimal),(int)OracleDbType.Decimal,false,22));
-							ret.Add(@"AMOUNT",new FieldObjectDefinition("AMOUNT",typeof(decimal),(int)OracleDbType.Decimal,false,22));
+							ret[@"AMOUNT"] = new FieldObjectDefinition("AMOUNT",typeof(decimal),(int)OracleDbType.Decimal,false,22);
 
 
 							// Set last, so the flag never reports the list complete while columns

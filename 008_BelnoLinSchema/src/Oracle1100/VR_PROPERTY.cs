@@ -52,9 +52,9 @@ namespace BelnoLin.Schema.Oracle1100
 						{ 
 
 							ret.Add(@"NAME",new FieldObjectDefinition("NAME",typeof(string),(int)OracleDbType.Varchar2,false,30));
-							ret.Add(@"NAME",new FieldObjectDefinition("NAME",typeof(string),(int)OracleDbType.NVarchar2,false,30));
+							ret[@"NAME"] = new FieldObjectDefinition("NAME",typeof(string),(int)OracleDbType.NVarchar2,false,30);
 							ret.Add(@"VALUE",new FieldObjectDefinition("VALUE",typeof(string),(int)OracleDbType.NVarchar2,false,30));
-							ret.Add(@"VALUE",new FieldObjectDefinition("VALUE",typeof(string),(int)OracleDbType.Varchar2,false,30));
+							ret[@"VALUE"] = new FieldObjectDefinition("VALUE",typeof(string),(int)OracleDbType.Varchar2,false,30);
 
 
 							retInit = true;

@@ -52,52 +52,52 @@ namespace BelnoLin.Schema.Oracle1100
 						// finished building while this one waited.
 						if (! retInit) {
 							ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(string), 119, false, 15)); // varchar2 (15 Char)
-							ret.Add("INVOICE_ID", new FieldObjectDefinition("INVOICE_ID", typeof(string), 126, false, 15)); // nvarchar2 (15 Char)
+							ret["INVOICE_ID"] = new FieldObjectDefinition("INVOICE_ID", typeof(string), 126, false, 15); // nvarchar2 (15 Char)
 							 
 							ret.Add("INVOICE_DATE", new FieldObjectDefinition("INVOICE_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
-							ret.Add("INVOICE_DATE", new FieldObjectDefinition("INVOICE_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
+							ret["INVOICE_DATE"] = new FieldObjectDefinition("INVOICE_DATE", typeof(DateTime), 106, false, 7); // date (7 Byte)
 							 
 							ret.Add("LAST_PAID_DATE", new FieldObjectDefinition("LAST_PAID_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
-							ret.Add("LAST_PAID_DATE", new FieldObjectDefinition("LAST_PAID_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
+							ret["LAST_PAID_DATE"] = new FieldObjectDefinition("LAST_PAID_DATE", typeof(DateTime), 106, false, 7); // date (7 Byte)
 							 
 							ret.Add("ZERO_DATE", new FieldObjectDefinition("ZERO_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
-							ret.Add("ZERO_DATE", new FieldObjectDefinition("ZERO_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
+							ret["ZERO_DATE"] = new FieldObjectDefinition("ZERO_DATE", typeof(DateTime), 106, false, 7); // date (7 Byte)
 							 
 							ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
-							ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
+							ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", typeof(DateTime), 106, false, 7); // date (7 Byte)
 							 
 							ret.Add("DUE_DATE", new FieldObjectDefinition("DUE_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
-							ret.Add("DUE_DATE", new FieldObjectDefinition("DUE_DATE", typeof(DateTime), 106, false, 7)); // date (7 Byte)
+							ret["DUE_DATE"] = new FieldObjectDefinition("DUE_DATE", typeof(DateTime), 106, false, 7); // date (7 Byte)
 							 
 							ret.Add("TOTAL_AMOUNT", new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22)); // number (22 Byte)
-							ret.Add("TOTAL_AMOUNT", new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22)); // number (22 Byte)
+							ret["TOTAL_AMOUNT"] = new FieldObjectDefinition("TOTAL_AMOUNT", typeof(decimal), 107, false, 22); // number (22 Byte)
 							 
 							ret.Add("PAID_AMOUNT", new FieldObjectDefinition("PAID_AMOUNT", typeof(decimal), 107, false, 22)); // number (22 Byte)
-							ret.Add("PAID_AMOUNT", new FieldObjectDefinition("PAID_AMOUNT", typeof(decimal), 107, false, 22)); // number (22 Byte)
+							ret["PAID_AMOUNT"] = new FieldObjectDefinition("PAID_AMOUNT", typeof(decimal), 107, false, 22); // number (22 Byte)
 							 
 							ret.Add("DISCOUNT_GIVEN", new FieldObjectDefinition("DISCOUNT_GIVEN", typeof(decimal), 107, false, 22)); // number (22 Byte)
-							ret.Add("DISCOUNT_GIVEN", new FieldObjectDefinition("DISCOUNT_GIVEN", typeof(decimal), 107, false, 22)); // number (22 Byte)
+							ret["DISCOUNT_GIVEN"] = new FieldObjectDefinition("DISCOUNT_GIVEN", typeof(decimal), 107, false, 22); // number (22 Byte)
 							 
 							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15)); // nvarchar2 (15 Char)
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15)); // varchar2 (15 Char)
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15); // varchar2 (15 Char)
 							 
 							ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 119, false, 15)); // varchar2 (15 Char)
-							ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, false, 15)); // nvarchar2 (15 Char)
+							ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 126, false, 15); // nvarchar2 (15 Char)
 							 
 							ret.Add("CUSTOMER_NAME", new FieldObjectDefinition("CUSTOMER_NAME", typeof(string), 126, false, 50)); // nvarchar2 (50 Char)
-							ret.Add("CUSTOMER_NAME", new FieldObjectDefinition("CUSTOMER_NAME", typeof(string), 119, false, 50)); // varchar2 (50 Char)
+							ret["CUSTOMER_NAME"] = new FieldObjectDefinition("CUSTOMER_NAME", typeof(string), 119, false, 50); // varchar2 (50 Char)
 							 
 							ret.Add("SALESREP_ID", new FieldObjectDefinition("SALESREP_ID", typeof(string), 119, false, 15)); // varchar2 (15 Char)
-							ret.Add("SALESREP_ID", new FieldObjectDefinition("SALESREP_ID", typeof(string), 126, false, 15)); // nvarchar2 (15 Char)
+							ret["SALESREP_ID"] = new FieldObjectDefinition("SALESREP_ID", typeof(string), 126, false, 15); // nvarchar2 (15 Char)
 							 
 							ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 126, false, 15)); // nvarchar2 (15 Char)
-							ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 119, false, 15)); // varchar2 (15 Char)
+							ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), 119, false, 15); // varchar2 (15 Char)
 							 
 							ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22)); // number (22 Byte)
-							ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22)); // number (22 Byte)
+							ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(decimal), 107, false, 22); // number (22 Byte)
 							 
 							ret.Add("INVOICE_STYLE", new FieldObjectDefinition("INVOICE_STYLE", typeof(string), 126, false, 20)); // nvarchar2 (20 Char)
-							ret.Add("INVOICE_STYLE", new FieldObjectDefinition("INVOICE_STYLE", typeof(string), 119, false, 20)); // varchar2 (20 Char)
+							ret["INVOICE_STYLE"] = new FieldObjectDefinition("INVOICE_STYLE", typeof(string), 119, false, 20); // varchar2 (20 Char)
 							// This flag must be set last, after all the adds.
 							retInit = true;
 						}

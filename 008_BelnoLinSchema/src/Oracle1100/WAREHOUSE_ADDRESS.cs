@@ -54,43 +54,43 @@ namespace BelnoLin.Schema.Oracle1100
 							// they form a composite key. One warehouse can therefore hold several
 							// numbered addresses.
 							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
-							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
-							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15) );
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
 							// ADDR_NO is numeric, so it uses decimal with a size of 22, unlike the
 							// string key column before it.
 							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO", typeof(decimal), (int)OracleDbType.Decimal, true, 22) );
-							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO", typeof(decimal), (int)OracleDbType.Decimal, true, 22) );
-							ret.Add("ADDR_NO", new FieldObjectDefinition("ADDR_NO", typeof(decimal), (int)OracleDbType.Decimal, true, 22) );
+							ret["ADDR_NO"] = new FieldObjectDefinition("ADDR_NO", typeof(decimal), (int)OracleDbType.Decimal, true, 22);
+							ret["ADDR_NO"] = new FieldObjectDefinition("ADDR_NO", typeof(decimal), (int)OracleDbType.Decimal, true, 22);
 							ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), (int)OracleDbType.Varchar2, false, 20) );
-							ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), (int)OracleDbType.Varchar2, false, 20) );
-							ret.Add("SHIPTO_ID", new FieldObjectDefinition("SHIPTO_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 20) );
+							ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID", typeof(string), (int)OracleDbType.Varchar2, false, 20);
+							ret["SHIPTO_ID"] = new FieldObjectDefinition("SHIPTO_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 20);
 							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.NVarchar2, false, 50) );
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
+							ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.Varchar2, false, 50);
+							ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.Varchar2, false, 50);
 							ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1", typeof(string), (int)OracleDbType.NVarchar2, false, 50) );
+							ret["ADDR_1"] = new FieldObjectDefinition("ADDR_1", typeof(string), (int)OracleDbType.Varchar2, false, 50);
+							ret["ADDR_1"] = new FieldObjectDefinition("ADDR_1", typeof(string), (int)OracleDbType.NVarchar2, false, 50);
 							ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(string), (int)OracleDbType.NVarchar2, false, 50) );
-							ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
+							ret["ADDR_2"] = new FieldObjectDefinition("ADDR_2", typeof(string), (int)OracleDbType.Varchar2, false, 50);
+							ret["ADDR_2"] = new FieldObjectDefinition("ADDR_2", typeof(string), (int)OracleDbType.Varchar2, false, 50);
 							ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3", typeof(string), (int)OracleDbType.NVarchar2, false, 50) );
+							ret["ADDR_3"] = new FieldObjectDefinition("ADDR_3", typeof(string), (int)OracleDbType.Varchar2, false, 50);
+							ret["ADDR_3"] = new FieldObjectDefinition("ADDR_3", typeof(string), (int)OracleDbType.NVarchar2, false, 50);
 							ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(string), (int)OracleDbType.NVarchar2, false, 30) );
-							ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(string), (int)OracleDbType.Varchar2, false, 30) );
-							ret.Add("CITY", new FieldObjectDefinition("CITY", typeof(string), (int)OracleDbType.Varchar2, false, 30) );
+							ret["CITY"] = new FieldObjectDefinition("CITY", typeof(string), (int)OracleDbType.Varchar2, false, 30);
+							ret["CITY"] = new FieldObjectDefinition("CITY", typeof(string), (int)OracleDbType.Varchar2, false, 30);
 							ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(string), (int)OracleDbType.Varchar2, false, 10) );
-							ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(string), (int)OracleDbType.Varchar2, false, 10) );
-							ret.Add("STATE", new FieldObjectDefinition("STATE", typeof(string), (int)OracleDbType.NVarchar2, false, 10) );
+							ret["STATE"] = new FieldObjectDefinition("STATE", typeof(string), (int)OracleDbType.Varchar2, false, 10);
+							ret["STATE"] = new FieldObjectDefinition("STATE", typeof(string), (int)OracleDbType.NVarchar2, false, 10);
 							ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(string), (int)OracleDbType.NVarchar2, false, 10) );
-							ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(string), (int)OracleDbType.Varchar2, false, 10) );
-							ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE", typeof(string), (int)OracleDbType.Varchar2, false, 10) );
+							ret["ZIPCODE"] = new FieldObjectDefinition("ZIPCODE", typeof(string), (int)OracleDbType.Varchar2, false, 10);
+							ret["ZIPCODE"] = new FieldObjectDefinition("ZIPCODE", typeof(string), (int)OracleDbType.Varchar2, false, 10);
 							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), (int)OracleDbType.Varchar2, false, 50) );
-							ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY", typeof(string), (int)OracleDbType.NVarchar2, false, 50) );
+							ret["COUNTRY"] = new FieldObjectDefinition("COUNTRY", typeof(string), (int)OracleDbType.Varchar2, false, 50);
+							ret["COUNTRY"] = new FieldObjectDefinition("COUNTRY", typeof(string), (int)OracleDbType.NVarchar2, false, 50);
 							ret.Add("VAT_REGISTRATION", new FieldObjectDefinition("VAT_REGISTRATION", typeof(string), (int)OracleDbType.NVarchar2, false, 25) );
-							ret.Add("VAT_REGISTRATION", new FieldObjectDefinition("VAT_REGISTRATION", typeof(string), (int)OracleDbType.Varchar2, false, 25) );
-							ret.Add("VAT_REGISTRATION", new FieldObjectDefinition("VAT_REGISTRATION", typeof(string), (int)OracleDbType.Varchar2, false, 25) );
+							ret["VAT_REGISTRATION"] = new FieldObjectDefinition("VAT_REGISTRATION", typeof(string), (int)OracleDbType.Varchar2, false, 25);
+							ret["VAT_REGISTRATION"] = new FieldObjectDefinition("VAT_REGISTRATION", typeof(string), (int)OracleDbType.Varchar2, false, 25);
 
 							// The flag is set after the last column, so a lock-free reader never
 							// sees a partial list.

@@ -50,19 +50,19 @@ namespace BelnoLin.Schema.Oracle1100
 							// WAREHOUSE_ID, PART_ID and WIP_VAS_ID all carry a true key flag. A
 							// price row is therefore identified by all three values together.
 							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
-							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
-							ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15) );
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+							ret["WAREHOUSE_ID"] = new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
 							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 30) );
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)OracleDbType.Varchar2, true, 30) );
-							ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)OracleDbType.Varchar2, true, 30) );
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), (int)OracleDbType.Varchar2, true, 30);
+							ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), (int)OracleDbType.Varchar2, true, 30);
 							ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
-							ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
-							ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15) );
+							ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+							ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
 							// UNIT_PRICE is the only non-key column. It is decimal with a size of
 							// 22.
 							ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), (int)OracleDbType.Decimal, false, 22) );
-							ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), (int)OracleDbType.Decimal, false, 22) );
-							ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), (int)OracleDbType.Decimal, false, 22) );
+							ret["UNIT_PRICE"] = new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
+							ret["UNIT_PRICE"] = new FieldObjectDefinition("UNIT_PRICE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
 
 							// The flag is set last, so only a complete list is ever visible
 							// without the lock.

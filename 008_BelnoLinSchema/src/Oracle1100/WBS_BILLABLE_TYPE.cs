@@ -48,11 +48,11 @@ namespace BelnoLin.Schema.Oracle1100
 							// CODE is the only column with a true key flag. It is a string of
 							// length 15.
 							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)OracleDbType.NVarchar2, true, 15) );
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
-							ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)OracleDbType.Varchar2, true, 15) );
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+							ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), (int)OracleDbType.Varchar2, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 80) );
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 80) );
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.NVarchar2, false, 80) );
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.Varchar2, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)OracleDbType.NVarchar2, false, 80);
 
 							// The flag is set last, so lock-free readers see only the complete
 							// list.

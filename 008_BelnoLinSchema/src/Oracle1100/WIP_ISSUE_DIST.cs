@@ -64,63 +64,63 @@ namespace BelnoLin.Schema.Oracle1100
                         if(retInit==false)
                         {
                             ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, true, 1));
-                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, true, 1));
-                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NChar, true, 1));
+                            ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, true, 1);
+                            ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NChar, true, 1);
                             ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 30));
-                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 30));
-                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 30));
+                            ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 30);
+                            ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 30);
                             ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3));
+                            ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
+                            ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3);
                             ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3));
-                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
+                            ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
+                            ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
                             ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3));
+                            ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
+                            ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3);
                             // The size 22 on Decimal columns is the largest number of bytes an
                             // Oracle NUMBER can take, not a count of digits.
                             ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
+                            ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
+                            ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
                             ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
+                            ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
+                            ret["ENTRY_NO"] = new FieldObjectDefinition("ENTRY_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
                             ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
+                            ret["AMOUNT"] = new FieldObjectDefinition("AMOUNT", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
                             ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 2));
-                            ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 2));
-                            ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NChar, false, 2));
+                            ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 2);
+                            ret["AMOUNT_TYPE"] = new FieldObjectDefinition("AMOUNT_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NChar, false, 2);
                             ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false, 30));
-                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 30));
-                            ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 30));
+                            ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 30);
+                            ret["GL_ACCOUNT_ID"] = new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 30);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 15));
                             ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 5));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false, 15);
                             ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NChar, false, 1));
-                            ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1));
-                            ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1));
+                            ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1);
+                            ret["POSTING_STATUS"] = new FieldObjectDefinition("POSTING_STATUS", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1);
                             // The size 7 on Date columns is the fixed byte length of an Oracle
                             // DATE value.
                             ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7));
-                            ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7));
-                            ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7));
+                            ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7);
+                            ret["POSTING_DATE"] = new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7);
                             ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false, 15));
-                            ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 15));
-                            ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 15));
+                            ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 15);
+                            ret["BATCH_ID"] = new FieldObjectDefinition("BATCH_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 15);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), Oracle.ManagedDataAccess.Client.OracleDbType.Date, false, 7);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 20);
                             ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 15));
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15);
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 15);
                             ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NChar, false, 1));
-                            ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1));
-                            ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1));
+                            ret["NATIVE"] = new FieldObjectDefinition("NATIVE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1);
+                            ret["NATIVE"] = new FieldObjectDefinition("NATIVE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, false, 1);
                             // Set last, so no reader outside the lock ever sees the flag true
                             // while the list is still partly filled.
                             retInit = true;

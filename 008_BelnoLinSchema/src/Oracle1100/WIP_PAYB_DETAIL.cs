@@ -57,49 +57,49 @@ namespace BelnoLin.Schema.Oracle1100
                         if(retInit==false)
                         {
                             ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NChar, true, 1));
-                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, true, 1));
-                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, true, 1));
+                            ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, true, 1);
+                            ret["WORKORDER_TYPE"] = new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Char, true, 1);
                             ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 30));
-                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 30));
-                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 30));
+                            ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 30);
+                            ret["WORKORDER_BASE_ID"] = new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 30);
                             ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3));
-                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
+                            ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
+                            ret["WORKORDER_LOT_ID"] = new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
                             ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3));
+                            ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
+                            ret["WORKORDER_SPLIT_ID"] = new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3);
                             ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 3));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3));
+                            ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
+                            ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 3);
                             ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
+                            ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
+                            ret["DIST_NO"] = new FieldObjectDefinition("DIST_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
                             // VOUCHER_ID and VOUCHER_LINE_NO are flagged as keys. Together with
                             // the work-order fields, DIST_NO and CURRENCY_ID, they identify a row.
                             ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 15));
-                            ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15));
-                            ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15));
+                            ret["VOUCHER_ID"] = new FieldObjectDefinition("VOUCHER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15);
+                            ret["VOUCHER_ID"] = new FieldObjectDefinition("VOUCHER_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15);
                             ret.Add("VOUCHER_LINE_NO", new FieldObjectDefinition("VOUCHER_LINE_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("VOUCHER_LINE_NO", new FieldObjectDefinition("VOUCHER_LINE_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
-                            ret.Add("VOUCHER_LINE_NO", new FieldObjectDefinition("VOUCHER_LINE_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22));
+                            ret["VOUCHER_LINE_NO"] = new FieldObjectDefinition("VOUCHER_LINE_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
+                            ret["VOUCHER_LINE_NO"] = new FieldObjectDefinition("VOUCHER_LINE_NO", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, true, 22);
                             ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_MATERIAL_COST", new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
+                            ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
+                            ret["ACT_MATERIAL_COST"] = new FieldObjectDefinition("ACT_MATERIAL_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
                             ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_LABOR_COST", new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
+                            ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
+                            ret["ACT_LABOR_COST"] = new FieldObjectDefinition("ACT_LABOR_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
                             ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_BURDEN_COST", new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
+                            ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
+                            ret["ACT_BURDEN_COST"] = new FieldObjectDefinition("ACT_BURDEN_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
                             ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
-                            ret.Add("ACT_SERVICE_COST", new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22));
+                            ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
+                            ret["ACT_SERVICE_COST"] = new FieldObjectDefinition("ACT_SERVICE_COST", typeof(decimal), Oracle.ManagedDataAccess.Client.OracleDbType.Decimal, false, 22);
                             ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, false, 50));
-                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 50));
-                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 50));
+                            ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 50);
+                            ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, false, 50);
                             ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 15));
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, true, 15);
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), Oracle.ManagedDataAccess.Client.OracleDbType.NVarchar2, true, 15);
                             // Set only after the last column is added, so unlocked readers never
                             // see a partly filled list.
                             retInit = true;

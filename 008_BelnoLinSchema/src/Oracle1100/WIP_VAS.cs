@@ -29,14 +29,14 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 119, true, 15));
-                            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, true, 15));
-                            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, true, 15));
+                            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, true, 15);
+                            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, true, 15);
                             ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
                             ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(Decimal), 107, false, 22));
-                            ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(Decimal), 107, false, 22));
-                            ret.Add("UNIT_PRICE", new FieldObjectDefinition("UNIT_PRICE", typeof(Decimal), 107, false, 22));
+                            ret["UNIT_PRICE"] = new FieldObjectDefinition("UNIT_PRICE", typeof(Decimal), 107, false, 22);
+                            ret["UNIT_PRICE"] = new FieldObjectDefinition("UNIT_PRICE", typeof(Decimal), 107, false, 22);
                             // This stays false if any Add above throws, so a later read tries
                             // again.
                             retInit = true;

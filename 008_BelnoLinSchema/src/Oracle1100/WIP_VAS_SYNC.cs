@@ -29,25 +29,25 @@ namespace BelnoLin.Schema.Oracle1100
                         if (!retInit)
                         {
                             ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22));
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(Decimal), 107, true, 22);
                             ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 117, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), 104, false, 1);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
                             // WIP_VAS_ID here is not flagged as a key, unlike in WIP_VAS, though
                             // it keeps the same length of 15.
                             ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 119, false, 15));
-                            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, false, 15));
-                            ret.Add("WIP_VAS_ID", new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, false, 15));
+                            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, false, 15);
+                            ret["WIP_VAS_ID"] = new FieldObjectDefinition("WIP_VAS_ID", typeof(string), 126, false, 15);
                             ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1));
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 117, false, 1));
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), 104, false, 1);
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), 117, false, 1);
                             ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22));
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22);
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(Decimal), 107, false, 22);
                             // This stays false if any Add above throws, so a later read tries
                             // again.
                             retInit = true;

@@ -48,60 +48,60 @@ namespace BelnoLin.Schema.Oracle1100
                             // and size. The key flag marks the primary key columns used to
                             // identify a row.
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
                             ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.Varchar2, false, 40));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.Varchar2, false, 40));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.NVarchar2, false, 40));
+                            ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.Varchar2, false, 40);
+                            ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), (int)OracleDbType.NVarchar2, false, 40);
                             ret.Add("SHORT_NAME", new FieldObjectDefinition("SHORT_NAME", typeof(string), (int)OracleDbType.NVarchar2, false, 10));
-                            ret.Add("SHORT_NAME", new FieldObjectDefinition("SHORT_NAME", typeof(string), (int)OracleDbType.Varchar2, false, 10));
-                            ret.Add("SHORT_NAME", new FieldObjectDefinition("SHORT_NAME", typeof(string), (int)OracleDbType.Varchar2, false, 10));
+                            ret["SHORT_NAME"] = new FieldObjectDefinition("SHORT_NAME", typeof(string), (int)OracleDbType.Varchar2, false, 10);
+                            ret["SHORT_NAME"] = new FieldObjectDefinition("SHORT_NAME", typeof(string), (int)OracleDbType.Varchar2, false, 10);
                             ret.Add("COUNTRY_PROFILE", new FieldObjectDefinition("COUNTRY_PROFILE", typeof(string), (int)OracleDbType.Varchar2, false, 40));
-                            ret.Add("COUNTRY_PROFILE", new FieldObjectDefinition("COUNTRY_PROFILE", typeof(string), (int)OracleDbType.Varchar2, false, 40));
-                            ret.Add("COUNTRY_PROFILE", new FieldObjectDefinition("COUNTRY_PROFILE", typeof(string), (int)OracleDbType.NVarchar2, false, 40));
+                            ret["COUNTRY_PROFILE"] = new FieldObjectDefinition("COUNTRY_PROFILE", typeof(string), (int)OracleDbType.Varchar2, false, 40);
+                            ret["COUNTRY_PROFILE"] = new FieldObjectDefinition("COUNTRY_PROFILE", typeof(string), (int)OracleDbType.NVarchar2, false, 40);
                             // A size of 22 matches the largest internal length of an Oracle
                             // NUMBER, in bytes. It is not a count of digits.
                             ret.Add("I_CURRENCY", new FieldObjectDefinition("I_CURRENCY", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("I_CURRENCY", new FieldObjectDefinition("I_CURRENCY", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("I_CURRENCY", new FieldObjectDefinition("I_CURRENCY", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["I_CURRENCY"] = new FieldObjectDefinition("I_CURRENCY", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["I_CURRENCY"] = new FieldObjectDefinition("I_CURRENCY", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
                             ret.Add("I_CURR_DIGITS", new FieldObjectDefinition("I_CURR_DIGITS", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("I_CURR_DIGITS", new FieldObjectDefinition("I_CURR_DIGITS", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("I_CURR_DIGITS", new FieldObjectDefinition("I_CURR_DIGITS", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["I_CURR_DIGITS"] = new FieldObjectDefinition("I_CURR_DIGITS", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["I_CURR_DIGITS"] = new FieldObjectDefinition("I_CURR_DIGITS", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
                             ret.Add("I_NEG_CURR", new FieldObjectDefinition("I_NEG_CURR", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("I_NEG_CURR", new FieldObjectDefinition("I_NEG_CURR", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("I_NEG_CURR", new FieldObjectDefinition("I_NEG_CURR", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["I_NEG_CURR"] = new FieldObjectDefinition("I_NEG_CURR", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["I_NEG_CURR"] = new FieldObjectDefinition("I_NEG_CURR", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
 
                             ret.Add("S_CURRENCY", new FieldObjectDefinition("S_CURRENCY", typeof(string), (int)OracleDbType.Varchar2, false, 40));
-                            ret.Add("S_CURRENCY", new FieldObjectDefinition("S_CURRENCY", typeof(string), (int)OracleDbType.Varchar2, false, 40));
-                            ret.Add("S_CURRENCY", new FieldObjectDefinition("S_CURRENCY", typeof(string), (int)OracleDbType.NVarchar2, false, 40));
+                            ret["S_CURRENCY"] = new FieldObjectDefinition("S_CURRENCY", typeof(string), (int)OracleDbType.Varchar2, false, 40);
+                            ret["S_CURRENCY"] = new FieldObjectDefinition("S_CURRENCY", typeof(string), (int)OracleDbType.NVarchar2, false, 40);
 
                             // These single-character columns are mapped to string, not char, so
                             // empty and null values can pass through unchanged.
                             ret.Add("S_THOUSAND", new FieldObjectDefinition("S_THOUSAND", typeof(string), (int)OracleDbType.NChar, false, 1));
-                            ret.Add("S_THOUSAND", new FieldObjectDefinition("S_THOUSAND", typeof(string), (int)OracleDbType.Char, false, 1));
-                            ret.Add("S_THOUSAND", new FieldObjectDefinition("S_THOUSAND", typeof(string), (int)OracleDbType.Char, false, 1));
+                            ret["S_THOUSAND"] = new FieldObjectDefinition("S_THOUSAND", typeof(string), (int)OracleDbType.Char, false, 1);
+                            ret["S_THOUSAND"] = new FieldObjectDefinition("S_THOUSAND", typeof(string), (int)OracleDbType.Char, false, 1);
 
                             ret.Add("EURO_PARTICIPANT", new FieldObjectDefinition("EURO_PARTICIPANT", typeof(string), (int)OracleDbType.Char, false, 1));
-                            ret.Add("EURO_PARTICIPANT", new FieldObjectDefinition("EURO_PARTICIPANT", typeof(string), (int)OracleDbType.Char, false, 1));
-                            ret.Add("EURO_PARTICIPANT", new FieldObjectDefinition("EURO_PARTICIPANT", typeof(string), (int)OracleDbType.NChar, false, 1));
+                            ret["EURO_PARTICIPANT"] = new FieldObjectDefinition("EURO_PARTICIPANT", typeof(string), (int)OracleDbType.Char, false, 1);
+                            ret["EURO_PARTICIPANT"] = new FieldObjectDefinition("EURO_PARTICIPANT", typeof(string), (int)OracleDbType.NChar, false, 1);
 
                             ret.Add("XCHG_RATE", new FieldObjectDefinition("XCHG_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("XCHG_RATE", new FieldObjectDefinition("XCHG_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("XCHG_RATE", new FieldObjectDefinition("XCHG_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["XCHG_RATE"] = new FieldObjectDefinition("XCHG_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["XCHG_RATE"] = new FieldObjectDefinition("XCHG_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
 
                             ret.Add("TRACKING_CURRENCY", new FieldObjectDefinition("TRACKING_CURRENCY", typeof(string), (int)OracleDbType.Char, false, 1));
 
                             ret.Add("ISO_CODE", new FieldObjectDefinition("ISO_CODE", typeof(string), (int)OracleDbType.NVarchar2, false, 5));
-                            ret.Add("ISO_CODE", new FieldObjectDefinition("ISO_CODE", typeof(string), (int)OracleDbType.Varchar2, false, 5));
+                            ret["ISO_CODE"] = new FieldObjectDefinition("ISO_CODE", typeof(string), (int)OracleDbType.Varchar2, false, 5);
 
                             ret.Add("REPORTING_CURRENCY", new FieldObjectDefinition("REPORTING_CURRENCY", typeof(string), (int)OracleDbType.Char, false, 1));
-                            ret.Add("REPORTING_CURRENCY", new FieldObjectDefinition("REPORTING_CURRENCY", typeof(string), (int)OracleDbType.NChar, false, 1));
+                            ret["REPORTING_CURRENCY"] = new FieldObjectDefinition("REPORTING_CURRENCY", typeof(string), (int)OracleDbType.NChar, false, 1);
                             ret.Add("RND_ACCT_ID", new FieldObjectDefinition("RND_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
                             ret.Add("REAL_GN_ACCT_ID", new FieldObjectDefinition("REAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
                             ret.Add("REAL_LS_ACCT_ID", new FieldObjectDefinition("REAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
                             ret.Add("UNREAL_GN_ACCT_ID", new FieldObjectDefinition("UNREAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
                             ret.Add("UNREAL_LS_ACCT_ID", new FieldObjectDefinition("UNREAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
-                            ret.Add("ISO_CODE", new FieldObjectDefinition("ISO_CODE", typeof(string), (int)OracleDbType.Varchar2, false, 5)); 
+                            ret["ISO_CODE"] = new FieldObjectDefinition("ISO_CODE", typeof(string), (int)OracleDbType.Varchar2, false, 5); 
 							// Set last, after all the Adds, so other threads never see a partly
 							// built list as ready.
 							retInit = true;
@@ -140,21 +140,21 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{ 
                             ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
+                            ret["ENTITY_ID"] = new FieldObjectDefinition("ENTITY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
                             ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
                             ret.Add("TRACKING_CURRENCY", new FieldObjectDefinition("TRACKING_CURRENCY", typeof(string), (int)OracleDbType.Char, false, 1));
-                            ret.Add("TRACKING_CURRENCY", new FieldObjectDefinition("TRACKING_CURRENCY", typeof(string), (int)OracleDbType.NChar, false, 1));
+                            ret["TRACKING_CURRENCY"] = new FieldObjectDefinition("TRACKING_CURRENCY", typeof(string), (int)OracleDbType.NChar, false, 1);
                             ret.Add("RND_ACCT_ID", new FieldObjectDefinition("RND_ACCT_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 30));
-                            ret.Add("RND_ACCT_ID", new FieldObjectDefinition("RND_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
+                            ret["RND_ACCT_ID"] = new FieldObjectDefinition("RND_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30);
                             ret.Add("REAL_GN_ACCT_ID", new FieldObjectDefinition("REAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
-                            ret.Add("REAL_GN_ACCT_ID", new FieldObjectDefinition("REAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 30));
+                            ret["REAL_GN_ACCT_ID"] = new FieldObjectDefinition("REAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 30);
                             ret.Add("REAL_LS_ACCT_ID", new FieldObjectDefinition("REAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 30));
-                            ret.Add("REAL_LS_ACCT_ID", new FieldObjectDefinition("REAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
+                            ret["REAL_LS_ACCT_ID"] = new FieldObjectDefinition("REAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30);
                             ret.Add("UNREAL_GN_ACCT_ID", new FieldObjectDefinition("UNREAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30));
-                            ret.Add("UNREAL_GN_ACCT_ID", new FieldObjectDefinition("UNREAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 30));
+                            ret["UNREAL_GN_ACCT_ID"] = new FieldObjectDefinition("UNREAL_GN_ACCT_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 30);
                             ret.Add("UNREAL_LS_ACCT_ID", new FieldObjectDefinition("UNREAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.NVarchar2, false, 30));
-                            ret.Add("UNREAL_LS_ACCT_ID", new FieldObjectDefinition("UNREAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30)); 
+                            ret["UNREAL_LS_ACCT_ID"] = new FieldObjectDefinition("UNREAL_LS_ACCT_ID", typeof(string), (int)OracleDbType.Varchar2, false, 30); 
 							// Marked ready only after all the columns are in place.
 							retInit = true;
 						}
@@ -191,25 +191,25 @@ namespace BelnoLin.Schema.Oracle1100
 						if (!retInit)
 						{ 
                             ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15));
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15);
+                            ret["CURRENCY_ID"] = new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15);
                             // A size of 7 is the fixed byte length of an Oracle DATE. The date is
                             // part of the key, so one currency can hold several rates over time.
                             ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, true, 7));
-                            ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, true, 7));
-                            ret.Add("EFFECTIVE_DATE", new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, true, 7));
+                            ret["EFFECTIVE_DATE"] = new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, true, 7);
+                            ret["EFFECTIVE_DATE"] = new FieldObjectDefinition("EFFECTIVE_DATE", typeof(System.DateTime), (int)OracleDbType.Date, true, 7);
                             // The sell and buy rates are kept as decimal so they do not pick up
                             // binary floating-point rounding.
                             ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["SELL_RATE"] = new FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
                             ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
-                            ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22));
+                            ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
+                            ret["BUY_RATE"] = new FieldObjectDefinition("BUY_RATE", typeof(decimal), (int)OracleDbType.Decimal, false, 22);
                             // ENTITY_ID is also part of the key, so rates can differ per entity
                             // for the same currency and date.
                             ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), (int)OracleDbType.Varchar2, true, 15));
-                            ret.Add("ENTITY_ID", new FieldObjectDefinition("ENTITY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15)); 
+                            ret["ENTITY_ID"] = new FieldObjectDefinition("ENTITY_ID", typeof(string), (int)OracleDbType.NVarchar2, true, 15); 
 							// Set only once the build is complete.
 							retInit = true;
 						}

@@ -54,23 +54,23 @@ namespace BelnoLin.Schema.Oracle1100
                             // key flag and size, in that order. Strings carry their character
                             // length; for example, PART_ID holds up to 30 characters.
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
                             ret.Add("DATE_NAME", new FieldObjectDefinition("DATE_NAME", typeof(string), 119, true, 20));
-                            ret.Add("DATE_NAME", new FieldObjectDefinition("DATE_NAME", typeof(string), 126, true, 20));
-                            ret.Add("DATE_NAME", new FieldObjectDefinition("DATE_NAME", typeof(string), 126, true, 20));
+                            ret["DATE_NAME"] = new FieldObjectDefinition("DATE_NAME", typeof(string), 126, true, 20);
+                            ret["DATE_NAME"] = new FieldObjectDefinition("DATE_NAME", typeof(string), 126, true, 20);
                             ret.Add("TRACE_DAYS", new FieldObjectDefinition("TRACE_DAYS", typeof(decimal), 107, false, 22));
-                            ret.Add("TRACE_DAYS", new FieldObjectDefinition("TRACE_DAYS", typeof(decimal), 107, false, 22));
-                            ret.Add("TRACE_DAYS", new FieldObjectDefinition("TRACE_DAYS", typeof(decimal), 107, false, 22));
+                            ret["TRACE_DAYS"] = new FieldObjectDefinition("TRACE_DAYS", typeof(decimal), 107, false, 22);
+                            ret["TRACE_DAYS"] = new FieldObjectDefinition("TRACE_DAYS", typeof(decimal), 107, false, 22);
                             ret.Add("FROM_DATE_NAME", new FieldObjectDefinition("FROM_DATE_NAME", typeof(string), 119, false, 20));
-                            ret.Add("FROM_DATE_NAME", new FieldObjectDefinition("FROM_DATE_NAME", typeof(string), 126, false, 20));
-                            ret.Add("FROM_DATE_NAME", new FieldObjectDefinition("FROM_DATE_NAME", typeof(string), 126, false, 20));
+                            ret["FROM_DATE_NAME"] = new FieldObjectDefinition("FROM_DATE_NAME", typeof(string), 126, false, 20);
+                            ret["FROM_DATE_NAME"] = new FieldObjectDefinition("FROM_DATE_NAME", typeof(string), 126, false, 20);
                             // CLASS_ID has a size of one, so it holds a single character.
                             ret.Add("CLASS_ID", new FieldObjectDefinition("CLASS_ID", typeof(string), 104, false, 01));
-                            ret.Add("CLASS_ID", new FieldObjectDefinition("CLASS_ID", typeof(string), 104, false, 01));
-                            ret.Add("CLASS_ID", new FieldObjectDefinition("CLASS_ID", typeof(string), 117, false, 01));
+                            ret["CLASS_ID"] = new FieldObjectDefinition("CLASS_ID", typeof(string), 104, false, 01);
+                            ret["CLASS_ID"] = new FieldObjectDefinition("CLASS_ID", typeof(string), 117, false, 01);
                             ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 119, false, 15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), 126, false, 15);
                             // Set last, so readers never see the flag before the entries are
                             // added.
                             retInit = true;
@@ -117,18 +117,18 @@ namespace BelnoLin.Schema.Oracle1100
                     lock(ret) {
                         if(!retInit) {
                             ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 119, true, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30);
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 119, true, 30);
                             ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 119, true, 40));
-                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 126, true, 40));
-                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE", typeof(string), 126, true, 40));
+                            ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(string), 126, true, 40);
+                            ret["REFERENCE"] = new FieldObjectDefinition("REFERENCE", typeof(string), 126, true, 40);
                             // The size is written as 080, which C# reads as decimal 80, not octal.
                             ret.Add("CERT_FILE_PATH", new FieldObjectDefinition("CERT_FILE_PATH", typeof(string), 126, false, 080));
-                            ret.Add("CERT_FILE_PATH", new FieldObjectDefinition("CERT_FILE_PATH", typeof(string), 126, false, 080));
-                            ret.Add("CERT_FILE_PATH", new FieldObjectDefinition("CERT_FILE_PATH", typeof(string), 119, false, 080));
+                            ret["CERT_FILE_PATH"] = new FieldObjectDefinition("CERT_FILE_PATH", typeof(string), 126, false, 080);
+                            ret["CERT_FILE_PATH"] = new FieldObjectDefinition("CERT_FILE_PATH", typeof(string), 119, false, 080);
                             ret.Add("CERT_DOC_ID", new FieldObjectDefinition("CERT_DOC_ID", typeof(string), 119, false, 080));
-                            ret.Add("CERT_DOC_ID", new FieldObjectDefinition("CERT_DOC_ID", typeof(string), 126, false, 080));
-                            ret.Add("CERT_DOC_ID", new FieldObjectDefinition("CERT_DOC_ID", typeof(string), 126, false, 080));
+                            ret["CERT_DOC_ID"] = new FieldObjectDefinition("CERT_DOC_ID", typeof(string), 126, false, 080);
+                            ret["CERT_DOC_ID"] = new FieldObjectDefinition("CERT_DOC_ID", typeof(string), 126, false, 080);
                             retInit = true;
                         }
                     }
@@ -171,100 +171,100 @@ namespace BelnoLin.Schema.Oracle1100
                     lock(ret) {
                         if(!retInit) {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30);
                             ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 119, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30);
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30);
                             ret.Add("ORIG_TRACE_ID", new FieldObjectDefinition("ORIG_TRACE_ID", typeof(string), 126, false, 30));
-                            ret.Add("ORIG_TRACE_ID", new FieldObjectDefinition("ORIG_TRACE_ID", typeof(string), 126, false, 30));
-                            ret.Add("ORIG_TRACE_ID", new FieldObjectDefinition("ORIG_TRACE_ID", typeof(string), 119, false, 30));
+                            ret["ORIG_TRACE_ID"] = new FieldObjectDefinition("ORIG_TRACE_ID", typeof(string), 126, false, 30);
+                            ret["ORIG_TRACE_ID"] = new FieldObjectDefinition("ORIG_TRACE_ID", typeof(string), 119, false, 30);
                             // The five APROPERTY columns are 80-character strings. The five
                             // NPROPERTY columns that follow are numeric with size 22.
                             ret.Add("APROPERTY_1", new FieldObjectDefinition("APROPERTY_1", typeof(string), 119, false, 080));
-                            ret.Add("APROPERTY_1", new FieldObjectDefinition("APROPERTY_1", typeof(string), 126, false, 080));
-                            ret.Add("APROPERTY_1", new FieldObjectDefinition("APROPERTY_1", typeof(string), 126, false, 080));
+                            ret["APROPERTY_1"] = new FieldObjectDefinition("APROPERTY_1", typeof(string), 126, false, 080);
+                            ret["APROPERTY_1"] = new FieldObjectDefinition("APROPERTY_1", typeof(string), 126, false, 080);
                             ret.Add("APROPERTY_2", new FieldObjectDefinition("APROPERTY_2", typeof(string), 126, false, 080));
-                            ret.Add("APROPERTY_2", new FieldObjectDefinition("APROPERTY_2", typeof(string), 126, false, 080));
-                            ret.Add("APROPERTY_2", new FieldObjectDefinition("APROPERTY_2", typeof(string), 119, false, 080));
+                            ret["APROPERTY_2"] = new FieldObjectDefinition("APROPERTY_2", typeof(string), 126, false, 080);
+                            ret["APROPERTY_2"] = new FieldObjectDefinition("APROPERTY_2", typeof(string), 119, false, 080);
                             ret.Add("APROPERTY_3", new FieldObjectDefinition("APROPERTY_3", typeof(string), 119, false, 080));
-                            ret.Add("APROPERTY_3", new FieldObjectDefinition("APROPERTY_3", typeof(string), 126, false, 080));
-                            ret.Add("APROPERTY_3", new FieldObjectDefinition("APROPERTY_3", typeof(string), 126, false, 080));
+                            ret["APROPERTY_3"] = new FieldObjectDefinition("APROPERTY_3", typeof(string), 126, false, 080);
+                            ret["APROPERTY_3"] = new FieldObjectDefinition("APROPERTY_3", typeof(string), 126, false, 080);
                             ret.Add("APROPERTY_4", new FieldObjectDefinition("APROPERTY_4", typeof(string), 126, false, 080));
-                            ret.Add("APROPERTY_4", new FieldObjectDefinition("APROPERTY_4", typeof(string), 126, false, 080));
-                            ret.Add("APROPERTY_4", new FieldObjectDefinition("APROPERTY_4", typeof(string), 119, false, 080));
+                            ret["APROPERTY_4"] = new FieldObjectDefinition("APROPERTY_4", typeof(string), 126, false, 080);
+                            ret["APROPERTY_4"] = new FieldObjectDefinition("APROPERTY_4", typeof(string), 119, false, 080);
                             ret.Add("APROPERTY_5", new FieldObjectDefinition("APROPERTY_5", typeof(string), 119, false, 080));
-                            ret.Add("APROPERTY_5", new FieldObjectDefinition("APROPERTY_5", typeof(string), 126, false, 080));
-                            ret.Add("APROPERTY_5", new FieldObjectDefinition("APROPERTY_5", typeof(string), 126, false, 080));
+                            ret["APROPERTY_5"] = new FieldObjectDefinition("APROPERTY_5", typeof(string), 126, false, 080);
+                            ret["APROPERTY_5"] = new FieldObjectDefinition("APROPERTY_5", typeof(string), 126, false, 080);
                             // Numeric columns map to decimal with size 22. Every decimal column in
                             // this file uses that same size.
                             ret.Add("NPROPERTY_1", new FieldObjectDefinition("NPROPERTY_1", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_1", new FieldObjectDefinition("NPROPERTY_1", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_1", new FieldObjectDefinition("NPROPERTY_1", typeof(decimal), 107, false, 22));
+                            ret["NPROPERTY_1"] = new FieldObjectDefinition("NPROPERTY_1", typeof(decimal), 107, false, 22);
+                            ret["NPROPERTY_1"] = new FieldObjectDefinition("NPROPERTY_1", typeof(decimal), 107, false, 22);
                             ret.Add("NPROPERTY_2", new FieldObjectDefinition("NPROPERTY_2", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_2", new FieldObjectDefinition("NPROPERTY_2", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_2", new FieldObjectDefinition("NPROPERTY_2", typeof(decimal), 107, false, 22));
+                            ret["NPROPERTY_2"] = new FieldObjectDefinition("NPROPERTY_2", typeof(decimal), 107, false, 22);
+                            ret["NPROPERTY_2"] = new FieldObjectDefinition("NPROPERTY_2", typeof(decimal), 107, false, 22);
                             ret.Add("NPROPERTY_3", new FieldObjectDefinition("NPROPERTY_3", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_3", new FieldObjectDefinition("NPROPERTY_3", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_3", new FieldObjectDefinition("NPROPERTY_3", typeof(decimal), 107, false, 22));
+                            ret["NPROPERTY_3"] = new FieldObjectDefinition("NPROPERTY_3", typeof(decimal), 107, false, 22);
+                            ret["NPROPERTY_3"] = new FieldObjectDefinition("NPROPERTY_3", typeof(decimal), 107, false, 22);
                             ret.Add("NPROPERTY_4", new FieldObjectDefinition("NPROPERTY_4", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_4", new FieldObjectDefinition("NPROPERTY_4", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_4", new FieldObjectDefinition("NPROPERTY_4", typeof(decimal), 107, false, 22));
+                            ret["NPROPERTY_4"] = new FieldObjectDefinition("NPROPERTY_4", typeof(decimal), 107, false, 22);
+                            ret["NPROPERTY_4"] = new FieldObjectDefinition("NPROPERTY_4", typeof(decimal), 107, false, 22);
                             ret.Add("NPROPERTY_5", new FieldObjectDefinition("NPROPERTY_5", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_5", new FieldObjectDefinition("NPROPERTY_5", typeof(decimal), 107, false, 22));
-                            ret.Add("NPROPERTY_5", new FieldObjectDefinition("NPROPERTY_5", typeof(decimal), 107, false, 22));
+                            ret["NPROPERTY_5"] = new FieldObjectDefinition("NPROPERTY_5", typeof(decimal), 107, false, 22);
+                            ret["NPROPERTY_5"] = new FieldObjectDefinition("NPROPERTY_5", typeof(decimal), 107, false, 22);
                             ret.Add("NUMBERING_ID", new FieldObjectDefinition("NUMBERING_ID", typeof(string), 119, false, 30));
-                            ret.Add("NUMBERING_ID", new FieldObjectDefinition("NUMBERING_ID", typeof(string), 126, false, 30));
-                            ret.Add("NUMBERING_ID", new FieldObjectDefinition("NUMBERING_ID", typeof(string), 126, false, 30));
+                            ret["NUMBERING_ID"] = new FieldObjectDefinition("NUMBERING_ID", typeof(string), 126, false, 30);
+                            ret["NUMBERING_ID"] = new FieldObjectDefinition("NUMBERING_ID", typeof(string), 126, false, 30);
                             ret.Add("REPORTED_QTY", new FieldObjectDefinition("REPORTED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("REPORTED_QTY", new FieldObjectDefinition("REPORTED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("REPORTED_QTY", new FieldObjectDefinition("REPORTED_QTY", typeof(decimal), 107, false, 22));
+                            ret["REPORTED_QTY"] = new FieldObjectDefinition("REPORTED_QTY", typeof(decimal), 107, false, 22);
+                            ret["REPORTED_QTY"] = new FieldObjectDefinition("REPORTED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("ASSIGNED_QTY", new FieldObjectDefinition("ASSIGNED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ASSIGNED_QTY", new FieldObjectDefinition("ASSIGNED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("ASSIGNED_QTY", new FieldObjectDefinition("ASSIGNED_QTY", typeof(decimal), 107, false, 22));
+                            ret["ASSIGNED_QTY"] = new FieldObjectDefinition("ASSIGNED_QTY", typeof(decimal), 107, false, 22);
+                            ret["ASSIGNED_QTY"] = new FieldObjectDefinition("ASSIGNED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(string), 126, false, 250));
-                            ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(string), 126, false, 250));
-                            ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(string), 119, false, 250));
+                            ret["COMMENTS"] = new FieldObjectDefinition("COMMENTS", typeof(string), 126, false, 250);
+                            ret["COMMENTS"] = new FieldObjectDefinition("COMMENTS", typeof(string), 119, false, 250);
                             // Date columns map to DateTime with size 7. Every date column in this
                             // file uses that same size.
                             ret.Add("EXPIRATION_DATE", new FieldObjectDefinition("EXPIRATION_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("EXPIRATION_DATE", new FieldObjectDefinition("EXPIRATION_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("EXPIRATION_DATE", new FieldObjectDefinition("EXPIRATION_DATE", typeof(DateTime), 106, false, 7));
+                            ret["EXPIRATION_DATE"] = new FieldObjectDefinition("EXPIRATION_DATE", typeof(DateTime), 106, false, 7);
+                            ret["EXPIRATION_DATE"] = new FieldObjectDefinition("EXPIRATION_DATE", typeof(DateTime), 106, false, 7);
                             ret.Add("HIST_COMMENTS", new FieldObjectDefinition("HIST_COMMENTS", typeof(string), 126, false, 250));
-                            ret.Add("HIST_COMMENTS", new FieldObjectDefinition("HIST_COMMENTS", typeof(string), 126, false, 250));
-                            ret.Add("HIST_COMMENTS", new FieldObjectDefinition("HIST_COMMENTS", typeof(string), 119, false, 250));
+                            ret["HIST_COMMENTS"] = new FieldObjectDefinition("HIST_COMMENTS", typeof(string), 126, false, 250);
+                            ret["HIST_COMMENTS"] = new FieldObjectDefinition("HIST_COMMENTS", typeof(string), 119, false, 250);
                             // CREATE_DATE is a key column here, but it is not a key column in
                             // TRACE_INV_TRANS or TRACE_LABOR_TRANS.
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, true, 7);
                             ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 126, false, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), 119, false, 20);
                             ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 119, false, 15));
-                            ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 126, false, 15));
-                            ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 126, false, 15));
+                            ret["OWNER_ID"] = new FieldObjectDefinition("OWNER_ID", typeof(string), 126, false, 15);
+                            ret["OWNER_ID"] = new FieldObjectDefinition("OWNER_ID", typeof(string), 126, false, 15);
                             ret.Add("LOT_ID", new FieldObjectDefinition("LOT_ID", typeof(string), 126, false, 30));
-                            ret.Add("LOT_ID", new FieldObjectDefinition("LOT_ID", typeof(string), 126, false, 30));
-                            ret.Add("LOT_ID", new FieldObjectDefinition("LOT_ID", typeof(string), 119, false, 30));
+                            ret["LOT_ID"] = new FieldObjectDefinition("LOT_ID", typeof(string), 126, false, 30);
+                            ret["LOT_ID"] = new FieldObjectDefinition("LOT_ID", typeof(string), 119, false, 30);
                             ret.Add("SERIAL_ID", new FieldObjectDefinition("SERIAL_ID", typeof(string), 119, false, 30));
-                            ret.Add("SERIAL_ID", new FieldObjectDefinition("SERIAL_ID", typeof(string), 126, false, 30));
-                            ret.Add("SERIAL_ID", new FieldObjectDefinition("SERIAL_ID", typeof(string), 126, false, 30));
+                            ret["SERIAL_ID"] = new FieldObjectDefinition("SERIAL_ID", typeof(string), 126, false, 30);
+                            ret["SERIAL_ID"] = new FieldObjectDefinition("SERIAL_ID", typeof(string), 126, false, 30);
                             ret.Add("COMMITTED_QTY", new FieldObjectDefinition("COMMITTED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("COMMITTED_QTY", new FieldObjectDefinition("COMMITTED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("COMMITTED_QTY", new FieldObjectDefinition("COMMITTED_QTY", typeof(decimal), 107, false, 22));
+                            ret["COMMITTED_QTY"] = new FieldObjectDefinition("COMMITTED_QTY", typeof(decimal), 107, false, 22);
+                            ret["COMMITTED_QTY"] = new FieldObjectDefinition("COMMITTED_QTY", typeof(decimal), 107, false, 22);
                             ret.Add("PRODUCTION_DATE", new FieldObjectDefinition("PRODUCTION_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("PRODUCTION_DATE", new FieldObjectDefinition("PRODUCTION_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("PRODUCTION_DATE", new FieldObjectDefinition("PRODUCTION_DATE", typeof(DateTime), 106, false, 7));
+                            ret["PRODUCTION_DATE"] = new FieldObjectDefinition("PRODUCTION_DATE", typeof(DateTime), 106, false, 7);
+                            ret["PRODUCTION_DATE"] = new FieldObjectDefinition("PRODUCTION_DATE", typeof(DateTime), 106, false, 7);
                             ret.Add("RECEIVE_BY_DATE", new FieldObjectDefinition("RECEIVE_BY_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("RECEIVE_BY_DATE", new FieldObjectDefinition("RECEIVE_BY_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("RECEIVE_BY_DATE", new FieldObjectDefinition("RECEIVE_BY_DATE", typeof(DateTime), 106, false, 7));
+                            ret["RECEIVE_BY_DATE"] = new FieldObjectDefinition("RECEIVE_BY_DATE", typeof(DateTime), 106, false, 7);
+                            ret["RECEIVE_BY_DATE"] = new FieldObjectDefinition("RECEIVE_BY_DATE", typeof(DateTime), 106, false, 7);
                             ret.Add("AVAILABLE_DATE", new FieldObjectDefinition("AVAILABLE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("AVAILABLE_DATE", new FieldObjectDefinition("AVAILABLE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("AVAILABLE_DATE", new FieldObjectDefinition("AVAILABLE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["AVAILABLE_DATE"] = new FieldObjectDefinition("AVAILABLE_DATE", typeof(DateTime), 106, false, 7);
+                            ret["AVAILABLE_DATE"] = new FieldObjectDefinition("AVAILABLE_DATE", typeof(DateTime), 106, false, 7);
                             ret.Add("SHIP_BY_DATE", new FieldObjectDefinition("SHIP_BY_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("SHIP_BY_DATE", new FieldObjectDefinition("SHIP_BY_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("SHIP_BY_DATE", new FieldObjectDefinition("SHIP_BY_DATE", typeof(DateTime), 106, false, 7));
+                            ret["SHIP_BY_DATE"] = new FieldObjectDefinition("SHIP_BY_DATE", typeof(DateTime), 106, false, 7);
+                            ret["SHIP_BY_DATE"] = new FieldObjectDefinition("SHIP_BY_DATE", typeof(DateTime), 106, false, 7);
                             // Setting the flag here ends initialisation. Later reads return the
                             // list without entering the lock.
                             retInit = true;
@@ -308,27 +308,27 @@ namespace BelnoLin.Schema.Oracle1100
                     lock(ret) {
                         if(!retInit) {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
                             ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 119, true, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30);
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 119, true, 30);
                             // TRANSACTION_ID is numeric and part of the key, so a row is
                             // identified by its part, trace and transaction together.
                             ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
+                            ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);
+                            ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);
                             ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
                             // COSTED_QTY is stored next to QTY as a separate numeric column with
                             // the same size.
                             ret.Add("COSTED_QTY", new FieldObjectDefinition("COSTED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("COSTED_QTY", new FieldObjectDefinition("COSTED_QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("COSTED_QTY", new FieldObjectDefinition("COSTED_QTY", typeof(decimal), 107, false, 22));
+                            ret["COSTED_QTY"] = new FieldObjectDefinition("COSTED_QTY", typeof(decimal), 107, false, 22);
+                            ret["COSTED_QTY"] = new FieldObjectDefinition("COSTED_QTY", typeof(decimal), 107, false, 22);
                             retInit = true;
                         }
                     }
@@ -372,20 +372,20 @@ namespace BelnoLin.Schema.Oracle1100
                     lock(ret) {
                         if(!retInit) {
                             ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 119, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30));
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
+                            ret["PART_ID"] = new FieldObjectDefinition("PART_ID", typeof(string), 126, true, 30);
                             ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 119, true, 30));
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 126, true, 30);
+                            ret["TRACE_ID"] = new FieldObjectDefinition("TRACE_ID", typeof(string), 119, true, 30);
                             ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
-                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22));
+                            ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);
+                            ret["TRANSACTION_ID"] = new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), 107, true, 22);
                             ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22));
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
+                            ret["QTY"] = new FieldObjectDefinition("QTY", typeof(decimal), 107, false, 22);
                             ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 106, false, 7);
                             retInit = true;
                         }
                     }
@@ -427,27 +427,27 @@ namespace BelnoLin.Schema.Oracle1100
                     lock(ret) {
                         if(!retInit) {
                             ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 30));
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 30));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 30);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 30);
                             // NEXT_NUMBER is numeric with size 22, like the other decimal columns
                             // here.
                             ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal), 107, false, 22));
-                            ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal), 107, false, 22));
-                            ret.Add("NEXT_NUMBER", new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal), 107, false, 22));
+                            ret["NEXT_NUMBER"] = new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal), 107, false, 22);
+                            ret["NEXT_NUMBER"] = new FieldObjectDefinition("NEXT_NUMBER", typeof(decimal), 107, false, 22);
                             // ALPHA_PREFIX and ALPHA_SUFFIX each hold at most 4 characters.
                             ret.Add("ALPHA_PREFIX", new FieldObjectDefinition("ALPHA_PREFIX", typeof(string), 126, false, 4));
-                            ret.Add("ALPHA_PREFIX", new FieldObjectDefinition("ALPHA_PREFIX", typeof(string), 126, false, 4));
-                            ret.Add("ALPHA_PREFIX", new FieldObjectDefinition("ALPHA_PREFIX", typeof(string), 119, false, 4));
+                            ret["ALPHA_PREFIX"] = new FieldObjectDefinition("ALPHA_PREFIX", typeof(string), 126, false, 4);
+                            ret["ALPHA_PREFIX"] = new FieldObjectDefinition("ALPHA_PREFIX", typeof(string), 119, false, 4);
                             ret.Add("ALPHA_SUFFIX", new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string), 119, false, 4));
-                            ret.Add("ALPHA_SUFFIX", new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string), 126, false, 4));
-                            ret.Add("ALPHA_SUFFIX", new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string), 126, false, 4));
+                            ret["ALPHA_SUFFIX"] = new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string), 126, false, 4);
+                            ret["ALPHA_SUFFIX"] = new FieldObjectDefinition("ALPHA_SUFFIX", typeof(string), 126, false, 4);
                             ret.Add("DECIMAL_PLACES", new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal), 107, false, 22));
-                            ret.Add("DECIMAL_PLACES", new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal), 107, false, 22));
-                            ret.Add("DECIMAL_PLACES", new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal), 107, false, 22));
+                            ret["DECIMAL_PLACES"] = new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal), 107, false, 22);
+                            ret["DECIMAL_PLACES"] = new FieldObjectDefinition("DECIMAL_PLACES", typeof(decimal), 107, false, 22);
                             // LEADING_ZEROS has a size of one, so it holds a single character.
                             ret.Add("LEADING_ZEROS", new FieldObjectDefinition("LEADING_ZEROS", typeof(string), 117, false, 01));
-                            ret.Add("LEADING_ZEROS", new FieldObjectDefinition("LEADING_ZEROS", typeof(string), 104, false, 01));
-                            ret.Add("LEADING_ZEROS", new FieldObjectDefinition("LEADING_ZEROS", typeof(string), 104, false, 01));
+                            ret["LEADING_ZEROS"] = new FieldObjectDefinition("LEADING_ZEROS", typeof(string), 104, false, 01);
+                            ret["LEADING_ZEROS"] = new FieldObjectDefinition("LEADING_ZEROS", typeof(string), 104, false, 01);
                             // This flag is set only after the last column is added, matching the
                             // other tables in this file.
                             retInit = true;

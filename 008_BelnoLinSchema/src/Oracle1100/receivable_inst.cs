@@ -50,13 +50,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -64,13 +64,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -94,13 +94,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INST_NO
-								ret.Add(@"INST_NO", new FieldObjectDefinition(
+								ret[@"INST_NO"] = new FieldObjectDefinition(
 									@"INST_NO",
 									typeof(decimal),
 									107,
 									true,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -108,13 +108,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INST_NO
-								ret.Add(@"INST_NO", new FieldObjectDefinition(
+								ret[@"INST_NO"] = new FieldObjectDefinition(
 									@"INST_NO",
 									typeof(decimal),
 									107,
 									true,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -138,13 +138,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region DUE_DATE
-								ret.Add(@"DUE_DATE", new FieldObjectDefinition(
+								ret[@"DUE_DATE"] = new FieldObjectDefinition(
 									@"DUE_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -152,13 +152,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region DUE_DATE
-								ret.Add(@"DUE_DATE", new FieldObjectDefinition(
+								ret[@"DUE_DATE"] = new FieldObjectDefinition(
 									@"DUE_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -180,13 +180,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region TOTAL_AMOUNT
-								ret.Add(@"TOTAL_AMOUNT", new FieldObjectDefinition(
+								ret[@"TOTAL_AMOUNT"] = new FieldObjectDefinition(
 									@"TOTAL_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -194,13 +194,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region TOTAL_AMOUNT
-								ret.Add(@"TOTAL_AMOUNT", new FieldObjectDefinition(
+								ret[@"TOTAL_AMOUNT"] = new FieldObjectDefinition(
 									@"TOTAL_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -222,13 +222,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PAID_AMOUNT
-								ret.Add(@"PAID_AMOUNT", new FieldObjectDefinition(
+								ret[@"PAID_AMOUNT"] = new FieldObjectDefinition(
 									@"PAID_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -236,13 +236,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PAID_AMOUNT
-								ret.Add(@"PAID_AMOUNT", new FieldObjectDefinition(
+								ret[@"PAID_AMOUNT"] = new FieldObjectDefinition(
 									@"PAID_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -264,13 +264,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region LAST_PAID_DATE
-								ret.Add(@"LAST_PAID_DATE", new FieldObjectDefinition(
+								ret[@"LAST_PAID_DATE"] = new FieldObjectDefinition(
 									@"LAST_PAID_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -278,13 +278,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region LAST_PAID_DATE
-								ret.Add(@"LAST_PAID_DATE", new FieldObjectDefinition(
+								ret[@"LAST_PAID_DATE"] = new FieldObjectDefinition(
 									@"LAST_PAID_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -306,13 +306,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region ZERO_DATE
-								ret.Add(@"ZERO_DATE", new FieldObjectDefinition(
+								ret[@"ZERO_DATE"] = new FieldObjectDefinition(
 									@"ZERO_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -320,13 +320,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region ZERO_DATE
-								ret.Add(@"ZERO_DATE", new FieldObjectDefinition(
+								ret[@"ZERO_DATE"] = new FieldObjectDefinition(
 									@"ZERO_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}

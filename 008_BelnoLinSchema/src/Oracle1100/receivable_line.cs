@@ -47,13 +47,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -61,13 +61,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									119,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -91,13 +91,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region LINE_NO
-								ret.Add(@"LINE_NO", new FieldObjectDefinition(
+								ret[@"LINE_NO"] = new FieldObjectDefinition(
 									@"LINE_NO",
 									typeof(decimal),
 									107,
 									true,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -105,13 +105,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region LINE_NO
-								ret.Add(@"LINE_NO", new FieldObjectDefinition(
+								ret[@"LINE_NO"] = new FieldObjectDefinition(
 									@"LINE_NO",
 									typeof(decimal),
 									107,
 									true,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -135,13 +135,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region REFERENCE
-								ret.Add(@"REFERENCE", new FieldObjectDefinition(
+								ret[@"REFERENCE"] = new FieldObjectDefinition(
 									@"REFERENCE",
 									typeof(string),
 									126,
 									false,
 									40
-									));
+									);
 								#endregion
 
 							}
@@ -149,13 +149,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region REFERENCE
-								ret.Add(@"REFERENCE", new FieldObjectDefinition(
+								ret[@"REFERENCE"] = new FieldObjectDefinition(
 									@"REFERENCE",
 									typeof(string),
 									119,
 									false,
 									40
-									));
+									);
 								#endregion
 
 							}
@@ -179,13 +179,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region QTY
-								ret.Add(@"QTY", new FieldObjectDefinition(
+								ret[@"QTY"] = new FieldObjectDefinition(
 									@"QTY",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -193,13 +193,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region QTY
-								ret.Add(@"QTY", new FieldObjectDefinition(
+								ret[@"QTY"] = new FieldObjectDefinition(
 									@"QTY",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -221,13 +221,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region AMOUNT
-								ret.Add(@"AMOUNT", new FieldObjectDefinition(
+								ret[@"AMOUNT"] = new FieldObjectDefinition(
 									@"AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -235,13 +235,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region AMOUNT
-								ret.Add(@"AMOUNT", new FieldObjectDefinition(
+								ret[@"AMOUNT"] = new FieldObjectDefinition(
 									@"AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -263,13 +263,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region GL_ACCOUNT_ID
-								ret.Add(@"GL_ACCOUNT_ID", new FieldObjectDefinition(
+								ret[@"GL_ACCOUNT_ID"] = new FieldObjectDefinition(
 									@"GL_ACCOUNT_ID",
 									typeof(string),
 									126,
 									false,
 									30
-									));
+									);
 								#endregion
 
 							}
@@ -277,13 +277,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region GL_ACCOUNT_ID
-								ret.Add(@"GL_ACCOUNT_ID", new FieldObjectDefinition(
+								ret[@"GL_ACCOUNT_ID"] = new FieldObjectDefinition(
 									@"GL_ACCOUNT_ID",
 									typeof(string),
 									126,
 									false,
 									30
-									));
+									);
 								#endregion
 
 							}
@@ -305,13 +305,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_PERCENT
-								ret.Add(@"VAT_PERCENT", new FieldObjectDefinition(
+								ret[@"VAT_PERCENT"] = new FieldObjectDefinition(
 									@"VAT_PERCENT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -319,13 +319,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_PERCENT
-								ret.Add(@"VAT_PERCENT", new FieldObjectDefinition(
+								ret[@"VAT_PERCENT"] = new FieldObjectDefinition(
 									@"VAT_PERCENT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -347,13 +347,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_AMOUNT
-								ret.Add(@"VAT_AMOUNT", new FieldObjectDefinition(
+								ret[@"VAT_AMOUNT"] = new FieldObjectDefinition(
 									@"VAT_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -361,13 +361,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_AMOUNT
-								ret.Add(@"VAT_AMOUNT", new FieldObjectDefinition(
+								ret[@"VAT_AMOUNT"] = new FieldObjectDefinition(
 									@"VAT_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -389,13 +389,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_GL_ACCT_ID
-								ret.Add(@"VAT_GL_ACCT_ID", new FieldObjectDefinition(
+								ret[@"VAT_GL_ACCT_ID"] = new FieldObjectDefinition(
 									@"VAT_GL_ACCT_ID",
 									typeof(string),
 									126,
 									false,
 									30
-									));
+									);
 								#endregion
 
 							}
@@ -403,13 +403,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_GL_ACCT_ID
-								ret.Add(@"VAT_GL_ACCT_ID", new FieldObjectDefinition(
+								ret[@"VAT_GL_ACCT_ID"] = new FieldObjectDefinition(
 									@"VAT_GL_ACCT_ID",
 									typeof(string),
 									119,
 									false,
 									30
-									));
+									);
 								#endregion
 
 							}
@@ -431,13 +431,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region COMMISSION_PCT
-								ret.Add(@"COMMISSION_PCT", new FieldObjectDefinition(
+								ret[@"COMMISSION_PCT"] = new FieldObjectDefinition(
 									@"COMMISSION_PCT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -445,13 +445,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region COMMISSION_PCT
-								ret.Add(@"COMMISSION_PCT", new FieldObjectDefinition(
+								ret[@"COMMISSION_PCT"] = new FieldObjectDefinition(
 									@"COMMISSION_PCT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -475,13 +475,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CUST_ORDER_ID
-								ret.Add(@"CUST_ORDER_ID", new FieldObjectDefinition(
+								ret[@"CUST_ORDER_ID"] = new FieldObjectDefinition(
 									@"CUST_ORDER_ID",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -489,13 +489,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CUST_ORDER_ID
-								ret.Add(@"CUST_ORDER_ID", new FieldObjectDefinition(
+								ret[@"CUST_ORDER_ID"] = new FieldObjectDefinition(
 									@"CUST_ORDER_ID",
 									typeof(string),
 									119,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -517,13 +517,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CUST_ORDER_LINE_NO
-								ret.Add(@"CUST_ORDER_LINE_NO", new FieldObjectDefinition(
+								ret[@"CUST_ORDER_LINE_NO"] = new FieldObjectDefinition(
 									@"CUST_ORDER_LINE_NO",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -531,13 +531,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CUST_ORDER_LINE_NO
-								ret.Add(@"CUST_ORDER_LINE_NO", new FieldObjectDefinition(
+								ret[@"CUST_ORDER_LINE_NO"] = new FieldObjectDefinition(
 									@"CUST_ORDER_LINE_NO",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -561,13 +561,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PACKLIST_ID
-								ret.Add(@"PACKLIST_ID", new FieldObjectDefinition(
+								ret[@"PACKLIST_ID"] = new FieldObjectDefinition(
 									@"PACKLIST_ID",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -575,13 +575,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PACKLIST_ID
-								ret.Add(@"PACKLIST_ID", new FieldObjectDefinition(
+								ret[@"PACKLIST_ID"] = new FieldObjectDefinition(
 									@"PACKLIST_ID",
 									typeof(string),
 									119,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -603,13 +603,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PACKLIST_LINE_NO
-								ret.Add(@"PACKLIST_LINE_NO", new FieldObjectDefinition(
+								ret[@"PACKLIST_LINE_NO"] = new FieldObjectDefinition(
 									@"PACKLIST_LINE_NO",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -617,13 +617,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PACKLIST_LINE_NO
-								ret.Add(@"PACKLIST_LINE_NO", new FieldObjectDefinition(
+								ret[@"PACKLIST_LINE_NO"] = new FieldObjectDefinition(
 									@"PACKLIST_LINE_NO",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -645,13 +645,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_CODE
-								ret.Add(@"VAT_CODE", new FieldObjectDefinition(
+								ret[@"VAT_CODE"] = new FieldObjectDefinition(
 									@"VAT_CODE",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -659,13 +659,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_CODE
-								ret.Add(@"VAT_CODE", new FieldObjectDefinition(
+								ret[@"VAT_CODE"] = new FieldObjectDefinition(
 									@"VAT_CODE",
 									typeof(string),
 									119,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -687,13 +687,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region HTS_CODE
-								ret.Add(@"HTS_CODE", new FieldObjectDefinition(
+								ret[@"HTS_CODE"] = new FieldObjectDefinition(
 									@"HTS_CODE",
 									typeof(string),
 									126,
 									false,
 									20
-									));
+									);
 								#endregion
 
 							}
@@ -701,13 +701,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region HTS_CODE
-								ret.Add(@"HTS_CODE", new FieldObjectDefinition(
+								ret[@"HTS_CODE"] = new FieldObjectDefinition(
 									@"HTS_CODE",
 									typeof(string),
 									126,
 									false,
 									20
-									));
+									);
 								#endregion
 
 							}
@@ -729,13 +729,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region ORIG_COUNTRY_ID
-								ret.Add(@"ORIG_COUNTRY_ID", new FieldObjectDefinition(
+								ret[@"ORIG_COUNTRY_ID"] = new FieldObjectDefinition(
 									@"ORIG_COUNTRY_ID",
 									typeof(string),
 									126,
 									false,
 									50
-									));
+									);
 								#endregion
 
 							}
@@ -743,13 +743,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region ORIG_COUNTRY_ID
-								ret.Add(@"ORIG_COUNTRY_ID", new FieldObjectDefinition(
+								ret[@"ORIG_COUNTRY_ID"] = new FieldObjectDefinition(
 									@"ORIG_COUNTRY_ID",
 									typeof(string),
 									119,
 									false,
 									50
-									));
+									);
 								#endregion
 
 							}
@@ -771,13 +771,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region DUTY_PERCENT
-								ret.Add(@"DUTY_PERCENT", new FieldObjectDefinition(
+								ret[@"DUTY_PERCENT"] = new FieldObjectDefinition(
 									@"DUTY_PERCENT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -785,13 +785,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region DUTY_PERCENT
-								ret.Add(@"DUTY_PERCENT", new FieldObjectDefinition(
+								ret[@"DUTY_PERCENT"] = new FieldObjectDefinition(
 									@"DUTY_PERCENT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -813,13 +813,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region DUTY_AMOUNT
-								ret.Add(@"DUTY_AMOUNT", new FieldObjectDefinition(
+								ret[@"DUTY_AMOUNT"] = new FieldObjectDefinition(
 									@"DUTY_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -827,13 +827,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region DUTY_AMOUNT
-								ret.Add(@"DUTY_AMOUNT", new FieldObjectDefinition(
+								ret[@"DUTY_AMOUNT"] = new FieldObjectDefinition(
 									@"DUTY_AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -855,13 +855,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_CATEGORY
-								ret.Add(@"VAT_CATEGORY", new FieldObjectDefinition(
+								ret[@"VAT_CATEGORY"] = new FieldObjectDefinition(
 									@"VAT_CATEGORY",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -869,13 +869,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VAT_CATEGORY
-								ret.Add(@"VAT_CATEGORY", new FieldObjectDefinition(
+								ret[@"VAT_CATEGORY"] = new FieldObjectDefinition(
 									@"VAT_CATEGORY",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -898,13 +898,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region FT_TYPE
-								ret.Add(@"FT_TYPE", new FieldObjectDefinition(
+								ret[@"FT_TYPE"] = new FieldObjectDefinition(
 									@"FT_TYPE",
 									typeof(string),
 									104,
 									false,
 									1
-									));
+									);
 								#endregion
 
 							}
@@ -912,13 +912,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region FT_TYPE
-								ret.Add(@"FT_TYPE", new FieldObjectDefinition(
+								ret[@"FT_TYPE"] = new FieldObjectDefinition(
 									@"FT_TYPE",
 									typeof(string),
 									117,
 									false,
 									1
-									));
+									);
 								#endregion
 
 							}
@@ -942,13 +942,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PREPAY_APPLIED_AMT
-								ret.Add(@"PREPAY_APPLIED_AMT", new FieldObjectDefinition(
+								ret[@"PREPAY_APPLIED_AMT"] = new FieldObjectDefinition(
 									@"PREPAY_APPLIED_AMT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -956,13 +956,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PREPAY_APPLIED_AMT
-								ret.Add(@"PREPAY_APPLIED_AMT", new FieldObjectDefinition(
+								ret[@"PREPAY_APPLIED_AMT"] = new FieldObjectDefinition(
 									@"PREPAY_APPLIED_AMT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -984,13 +984,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PREPAY_APPLIED_VAT
-								ret.Add(@"PREPAY_APPLIED_VAT", new FieldObjectDefinition(
+								ret[@"PREPAY_APPLIED_VAT"] = new FieldObjectDefinition(
 									@"PREPAY_APPLIED_VAT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -998,13 +998,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PREPAY_APPLIED_VAT
-								ret.Add(@"PREPAY_APPLIED_VAT", new FieldObjectDefinition(
+								ret[@"PREPAY_APPLIED_VAT"] = new FieldObjectDefinition(
 									@"PREPAY_APPLIED_VAT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -1026,13 +1026,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PREPAY_INVOICE_ID
-								ret.Add(@"PREPAY_INVOICE_ID", new FieldObjectDefinition(
+								ret[@"PREPAY_INVOICE_ID"] = new FieldObjectDefinition(
 									@"PREPAY_INVOICE_ID",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -1040,13 +1040,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PREPAY_INVOICE_ID
-								ret.Add(@"PREPAY_INVOICE_ID", new FieldObjectDefinition(
+								ret[@"PREPAY_INVOICE_ID"] = new FieldObjectDefinition(
 									@"PREPAY_INVOICE_ID",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -1070,13 +1070,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region USER_DIMENSION_1
-								ret.Add(@"USER_DIMENSION_1", new FieldObjectDefinition(
+								ret[@"USER_DIMENSION_1"] = new FieldObjectDefinition(
 									@"USER_DIMENSION_1",
 									typeof(string),
 									119,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -1098,13 +1098,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region USER_DIMENSION_2
-								ret.Add(@"USER_DIMENSION_2", new FieldObjectDefinition(
+								ret[@"USER_DIMENSION_2"] = new FieldObjectDefinition(
 									@"USER_DIMENSION_2",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -1126,13 +1126,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PRODUCT_CODE
-								ret.Add(@"PRODUCT_CODE", new FieldObjectDefinition(
+								ret[@"PRODUCT_CODE"] = new FieldObjectDefinition(
 									@"PRODUCT_CODE",
 									typeof(string),
 									119,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}

@@ -44,13 +44,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -58,13 +58,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -88,13 +88,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PROMISE_DATE
-								ret.Add(@"PROMISE_DATE", new FieldObjectDefinition(
+								ret[@"PROMISE_DATE"] = new FieldObjectDefinition(
 									@"PROMISE_DATE",
 									typeof(DateTime),
 									106,
 									true,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -102,13 +102,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PROMISE_DATE
-								ret.Add(@"PROMISE_DATE", new FieldObjectDefinition(
+								ret[@"PROMISE_DATE"] = new FieldObjectDefinition(
 									@"PROMISE_DATE",
 									typeof(DateTime),
 									106,
 									true,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -130,13 +130,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region AMOUNT
-								ret.Add(@"AMOUNT", new FieldObjectDefinition(
+								ret[@"AMOUNT"] = new FieldObjectDefinition(
 									@"AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -144,13 +144,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region AMOUNT
-								ret.Add(@"AMOUNT", new FieldObjectDefinition(
+								ret[@"AMOUNT"] = new FieldObjectDefinition(
 									@"AMOUNT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}

@@ -43,13 +43,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -57,13 +57,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region INVOICE_ID
-								ret.Add(@"INVOICE_ID", new FieldObjectDefinition(
+								ret[@"INVOICE_ID"] = new FieldObjectDefinition(
 									@"INVOICE_ID",
 									typeof(string),
 									119,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -87,13 +87,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region SHARE_SALESREP_ID
-								ret.Add(@"SHARE_SALESREP_ID", new FieldObjectDefinition(
+								ret[@"SHARE_SALESREP_ID"] = new FieldObjectDefinition(
 									@"SHARE_SALESREP_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -101,13 +101,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region SHARE_SALESREP_ID
-								ret.Add(@"SHARE_SALESREP_ID", new FieldObjectDefinition(
+								ret[@"SHARE_SALESREP_ID"] = new FieldObjectDefinition(
 									@"SHARE_SALESREP_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -129,13 +129,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region SHARE_PERCENT
-								ret.Add(@"SHARE_PERCENT", new FieldObjectDefinition(
+								ret[@"SHARE_PERCENT"] = new FieldObjectDefinition(
 									@"SHARE_PERCENT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -143,13 +143,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region SHARE_PERCENT
-								ret.Add(@"SHARE_PERCENT", new FieldObjectDefinition(
+								ret[@"SHARE_PERCENT"] = new FieldObjectDefinition(
 									@"SHARE_PERCENT",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}

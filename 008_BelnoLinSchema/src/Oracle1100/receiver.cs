@@ -45,13 +45,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region ID
-								ret.Add(@"ID", new FieldObjectDefinition(
+								ret[@"ID"] = new FieldObjectDefinition(
 									@"ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -59,13 +59,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region ID
-								ret.Add(@"ID", new FieldObjectDefinition(
+								ret[@"ID"] = new FieldObjectDefinition(
 									@"ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -89,13 +89,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PURC_ORDER_ID
-								ret.Add(@"PURC_ORDER_ID", new FieldObjectDefinition(
+								ret[@"PURC_ORDER_ID"] = new FieldObjectDefinition(
 									@"PURC_ORDER_ID",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -103,13 +103,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region PURC_ORDER_ID
-								ret.Add(@"PURC_ORDER_ID", new FieldObjectDefinition(
+								ret[@"PURC_ORDER_ID"] = new FieldObjectDefinition(
 									@"PURC_ORDER_ID",
 									typeof(string),
 									119,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -133,13 +133,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region RECEIVED_DATE
-								ret.Add(@"RECEIVED_DATE", new FieldObjectDefinition(
+								ret[@"RECEIVED_DATE"] = new FieldObjectDefinition(
 									@"RECEIVED_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -147,13 +147,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region RECEIVED_DATE
-								ret.Add(@"RECEIVED_DATE", new FieldObjectDefinition(
+								ret[@"RECEIVED_DATE"] = new FieldObjectDefinition(
 									@"RECEIVED_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -175,13 +175,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CREATE_DATE
-								ret.Add(@"CREATE_DATE", new FieldObjectDefinition(
+								ret[@"CREATE_DATE"] = new FieldObjectDefinition(
 									@"CREATE_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -189,13 +189,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CREATE_DATE
-								ret.Add(@"CREATE_DATE", new FieldObjectDefinition(
+								ret[@"CREATE_DATE"] = new FieldObjectDefinition(
 									@"CREATE_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -217,13 +217,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region USER_ID
-								ret.Add(@"USER_ID", new FieldObjectDefinition(
+								ret[@"USER_ID"] = new FieldObjectDefinition(
 									@"USER_ID",
 									typeof(string),
 									126,
 									false,
 									20
-									));
+									);
 								#endregion
 
 							}
@@ -231,13 +231,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region USER_ID
-								ret.Add(@"USER_ID", new FieldObjectDefinition(
+								ret[@"USER_ID"] = new FieldObjectDefinition(
 									@"USER_ID",
 									typeof(string),
 									126,
 									false,
 									20
-									));
+									);
 								#endregion
 
 							}
@@ -260,13 +260,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region MARKED_FOR_PURGE
-								ret.Add(@"MARKED_FOR_PURGE", new FieldObjectDefinition(
+								ret[@"MARKED_FOR_PURGE"] = new FieldObjectDefinition(
 									@"MARKED_FOR_PURGE",
 									typeof(string),
 									104,
 									false,
 									1
-									));
+									);
 								#endregion
 
 							}
@@ -274,13 +274,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region MARKED_FOR_PURGE
-								ret.Add(@"MARKED_FOR_PURGE", new FieldObjectDefinition(
+								ret[@"MARKED_FOR_PURGE"] = new FieldObjectDefinition(
 									@"MARKED_FOR_PURGE",
 									typeof(string),
 									117,
 									false,
 									1
-									));
+									);
 								#endregion
 
 							}
@@ -302,13 +302,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region SHIP_REASON_CD
-								ret.Add(@"SHIP_REASON_CD", new FieldObjectDefinition(
+								ret[@"SHIP_REASON_CD"] = new FieldObjectDefinition(
 									@"SHIP_REASON_CD",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -316,13 +316,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region SHIP_REASON_CD
-								ret.Add(@"SHIP_REASON_CD", new FieldObjectDefinition(
+								ret[@"SHIP_REASON_CD"] = new FieldObjectDefinition(
 									@"SHIP_REASON_CD",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -344,13 +344,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CARRIER_ID
-								ret.Add(@"CARRIER_ID", new FieldObjectDefinition(
+								ret[@"CARRIER_ID"] = new FieldObjectDefinition(
 									@"CARRIER_ID",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -358,13 +358,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region CARRIER_ID
-								ret.Add(@"CARRIER_ID", new FieldObjectDefinition(
+								ret[@"CARRIER_ID"] = new FieldObjectDefinition(
 									@"CARRIER_ID",
 									typeof(string),
 									119,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -386,13 +386,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region BOL_ID
-								ret.Add(@"BOL_ID", new FieldObjectDefinition(
+								ret[@"BOL_ID"] = new FieldObjectDefinition(
 									@"BOL_ID",
 									typeof(string),
 									126,
 									false,
 									20
-									));
+									);
 								#endregion
 
 							}
@@ -400,13 +400,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region BOL_ID
-								ret.Add(@"BOL_ID", new FieldObjectDefinition(
+								ret[@"BOL_ID"] = new FieldObjectDefinition(
 									@"BOL_ID",
 									typeof(string),
 									126,
 									false,
 									20
-									));
+									);
 								#endregion
 
 							}
@@ -430,13 +430,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VEND_PACK_ID
-								ret.Add(@"VEND_PACK_ID", new FieldObjectDefinition(
+								ret[@"VEND_PACK_ID"] = new FieldObjectDefinition(
 									@"VEND_PACK_ID",
 									typeof(string),
 									126,
 									false,
 									40
-									));
+									);
 								#endregion
 
 							}
@@ -444,13 +444,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VEND_PACK_ID
-								ret.Add(@"VEND_PACK_ID", new FieldObjectDefinition(
+								ret[@"VEND_PACK_ID"] = new FieldObjectDefinition(
 									@"VEND_PACK_ID",
 									typeof(string),
 									119,
 									false,
 									40
-									));
+									);
 								#endregion
 
 							}
@@ -472,13 +472,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VEND_PACK_DATE
-								ret.Add(@"VEND_PACK_DATE", new FieldObjectDefinition(
+								ret[@"VEND_PACK_DATE"] = new FieldObjectDefinition(
 									@"VEND_PACK_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -486,13 +486,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VEND_PACK_DATE
-								ret.Add(@"VEND_PACK_DATE", new FieldObjectDefinition(
+								ret[@"VEND_PACK_DATE"] = new FieldObjectDefinition(
 									@"VEND_PACK_DATE",
 									typeof(DateTime),
 									106,
 									false,
 									7
-									));
+									);
 								#endregion
 
 							}
@@ -514,13 +514,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VEND_FREIGHT_ID
-								ret.Add(@"VEND_FREIGHT_ID", new FieldObjectDefinition(
+								ret[@"VEND_FREIGHT_ID"] = new FieldObjectDefinition(
 									@"VEND_FREIGHT_ID",
 									typeof(string),
 									126,
 									false,
 									40
-									));
+									);
 								#endregion
 
 							}
@@ -528,13 +528,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region VEND_FREIGHT_ID
-								ret.Add(@"VEND_FREIGHT_ID", new FieldObjectDefinition(
+								ret[@"VEND_FREIGHT_ID"] = new FieldObjectDefinition(
 									@"VEND_FREIGHT_ID",
 									typeof(string),
 									119,
 									false,
 									40
-									));
+									);
 								#endregion
 
 							}
@@ -556,13 +556,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region SITE_ID
-								ret.Add(@"SITE_ID", new FieldObjectDefinition(
+								ret[@"SITE_ID"] = new FieldObjectDefinition(
 									@"SITE_ID",
 									typeof(string),
 									126,
 									false,
 									15
-									));
+									);
 								#endregion
 
 							}

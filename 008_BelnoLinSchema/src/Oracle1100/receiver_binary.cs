@@ -44,13 +44,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region RECEIVER_ID
-								ret.Add(@"RECEIVER_ID", new FieldObjectDefinition(
+								ret[@"RECEIVER_ID"] = new FieldObjectDefinition(
 									@"RECEIVER_ID",
 									typeof(string),
 									126,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -58,13 +58,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region RECEIVER_ID
-								ret.Add(@"RECEIVER_ID", new FieldObjectDefinition(
+								ret[@"RECEIVER_ID"] = new FieldObjectDefinition(
 									@"RECEIVER_ID",
 									typeof(string),
 									119,
 									true,
 									15
-									));
+									);
 								#endregion
 
 							}
@@ -88,13 +88,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region TYPE
-								ret.Add(@"TYPE", new FieldObjectDefinition(
+								ret[@"TYPE"] = new FieldObjectDefinition(
 									@"TYPE",
 									typeof(string),
 									104,
 									true,
 									1
-									));
+									);
 								#endregion
 
 							}
@@ -102,13 +102,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region TYPE
-								ret.Add(@"TYPE", new FieldObjectDefinition(
+								ret[@"TYPE"] = new FieldObjectDefinition(
 									@"TYPE",
 									typeof(string),
 									104,
 									true,
 									1
-									));
+									);
 								#endregion
 
 							}
@@ -132,13 +132,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region BITS
-								ret.Add(@"BITS", new FieldObjectDefinition(
+								ret[@"BITS"] = new FieldObjectDefinition(
 									@"BITS",
 									typeof(Byte[]),
 									110,
 									false,
 									0
-									));
+									);
 								#endregion
 
 							}
@@ -146,13 +146,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region BITS
-								ret.Add(@"BITS", new FieldObjectDefinition(
+								ret[@"BITS"] = new FieldObjectDefinition(
 									@"BITS",
 									typeof(Byte[]),
 									102,
 									false,
 									0
-									));
+									);
 								#endregion
 
 							}
@@ -175,13 +175,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region BITS_LENGTH
-								ret.Add(@"BITS_LENGTH", new FieldObjectDefinition(
+								ret[@"BITS_LENGTH"] = new FieldObjectDefinition(
 									@"BITS_LENGTH",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}
@@ -189,13 +189,13 @@ namespace BelnoLin.Schema.Oracle1100
 
 							{
 								#region BITS_LENGTH
-								ret.Add(@"BITS_LENGTH", new FieldObjectDefinition(
+								ret[@"BITS_LENGTH"] = new FieldObjectDefinition(
 									@"BITS_LENGTH",
 									typeof(decimal),
 									107,
 									false,
 									22
-									));
+									);
 								#endregion
 
 							}

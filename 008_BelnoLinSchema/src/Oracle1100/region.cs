@@ -28,11 +28,11 @@ namespace BelnoLin.Schema.Oracle1100
 				// again.
 				if (!retInit) lock (ret) if (!retInit) {
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 2));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 2));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 2));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 2);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 119, true, 2);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 50));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 50);
 							// The flag is set only after every column is added. Another thread
 							// therefore never skips the lock while the list is still half filled.
 							retInit = true;

@@ -26,19 +26,19 @@ namespace BelnoLin.Schema.Oracle1100
 				// repeating the initialisation.
 				if (!retInit) lock (ret) if (!retInit) {
 							ret.Add("RPT_CAL_ID", new FieldObjectDefinition("RPT_CAL_ID", typeof(string), 119, true, 15));
-							ret.Add("RPT_CAL_ID", new FieldObjectDefinition("RPT_CAL_ID", typeof(string), 126, true, 15));
+							ret["RPT_CAL_ID"] = new FieldObjectDefinition("RPT_CAL_ID", typeof(string), 126, true, 15);
 							ret.Add("FIN_CAL_ID", new FieldObjectDefinition("FIN_CAL_ID", typeof(string), 126, true, 15));
-							ret.Add("FIN_CAL_ID", new FieldObjectDefinition("FIN_CAL_ID", typeof(string), 119, true, 15));
+							ret["FIN_CAL_ID"] = new FieldObjectDefinition("FIN_CAL_ID", typeof(string), 119, true, 15);
 							// The begin and end period and year columns are NUMBER columns, read
 							// as decimal with Oracle's 22-byte length.
 							ret.Add("BEGIN_ACCT_PERIOD", new FieldObjectDefinition("BEGIN_ACCT_PERIOD", typeof(decimal), 107, false, 22));
-							ret.Add("BEGIN_ACCT_PERIOD", new FieldObjectDefinition("BEGIN_ACCT_PERIOD", typeof(decimal), 107, false, 22));
+							ret["BEGIN_ACCT_PERIOD"] = new FieldObjectDefinition("BEGIN_ACCT_PERIOD", typeof(decimal), 107, false, 22);
 							ret.Add("END_ACCT_PERIOD", new FieldObjectDefinition("END_ACCT_PERIOD", typeof(decimal), 107, false, 22));
-							ret.Add("END_ACCT_PERIOD", new FieldObjectDefinition("END_ACCT_PERIOD", typeof(decimal), 107, false, 22));
+							ret["END_ACCT_PERIOD"] = new FieldObjectDefinition("END_ACCT_PERIOD", typeof(decimal), 107, false, 22);
 							ret.Add("BEGIN_ACCT_YEAR", new FieldObjectDefinition("BEGIN_ACCT_YEAR", typeof(decimal), 107, false, 22));
-							ret.Add("BEGIN_ACCT_YEAR", new FieldObjectDefinition("BEGIN_ACCT_YEAR", typeof(decimal), 107, false, 22));
+							ret["BEGIN_ACCT_YEAR"] = new FieldObjectDefinition("BEGIN_ACCT_YEAR", typeof(decimal), 107, false, 22);
 							ret.Add("END_ACCT_YEAR", new FieldObjectDefinition("END_ACCT_YEAR", typeof(decimal), 107, false, 22));
-							ret.Add("END_ACCT_YEAR", new FieldObjectDefinition("END_ACCT_YEAR", typeof(decimal), 107, false, 22));
+							ret["END_ACCT_YEAR"] = new FieldObjectDefinition("END_ACCT_YEAR", typeof(decimal), 107, false, 22);
 							// Set after all columns are added, so readers that skip the lock never
 							// see a partial list.
 							retInit = true;

@@ -26,12 +26,12 @@ namespace BelnoLin.Schema.Oracle1100
 				// locking.
 				if (!retInit) lock (ret) if (!retInit) {
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 126, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), 119, false, 80);
 							// ACTIVE_FLAG holds one character.
 							ret.Add("ACTIVE_FLAG", new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 117, false, 1));
-							ret.Add("ACTIVE_FLAG", new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 104, false, 1));
+							ret["ACTIVE_FLAG"] = new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), 104, false, 1);
 							// Set last, so the unlocked check passes only for a fully built list.
 							retInit = true;
 						}

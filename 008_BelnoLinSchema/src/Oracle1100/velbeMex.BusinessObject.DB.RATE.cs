@@ -34,14 +34,14 @@ namespace BelnoLin.Schema.Oracle1100{
 					lock (ret){
 						if (!retInit){
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(System.String), OracleDbType.NVarchar2, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(System.String), OracleDbType.NVarchar2, true, 15);
 							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), OracleDbType.NVarchar2, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), OracleDbType.Varchar2, false, 80));
-							ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), OracleDbType.Varchar2, false, 80));
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), OracleDbType.Varchar2, false, 80);
+							ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(System.String), OracleDbType.Varchar2, false, 80);
 							ret.Add("USE_FOR_ACTUALS", new FieldObjectDefinition("USE_FOR_ACTUALS", typeof(System.String), OracleDbType.Char, false, 1));
-							ret.Add("USE_FOR_ACTUALS", new FieldObjectDefinition("USE_FOR_ACTUALS", typeof(System.String), OracleDbType.Char, false, 1));
-							ret.Add("USE_FOR_ACTUALS", new FieldObjectDefinition("USE_FOR_ACTUALS", typeof(System.String), OracleDbType.NChar, false, 1));
+							ret["USE_FOR_ACTUALS"] = new FieldObjectDefinition("USE_FOR_ACTUALS", typeof(System.String), OracleDbType.Char, false, 1);
+							ret["USE_FOR_ACTUALS"] = new FieldObjectDefinition("USE_FOR_ACTUALS", typeof(System.String), OracleDbType.NChar, false, 1);
 							retInit = true;
 						}
 					}

@@ -32,21 +32,21 @@ namespace BelnoLin.Schema.Oracle1100{
 					lock (ret){
 						if (!retInit){
 							ret.Add("RATE_ID", new FieldObjectDefinition("RATE_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15));
-							ret.Add("RATE_ID", new FieldObjectDefinition("RATE_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-							ret.Add("RATE_ID", new FieldObjectDefinition("RATE_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
+							ret["RATE_ID"] = new FieldObjectDefinition("RATE_ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
+							ret["RATE_ID"] = new FieldObjectDefinition("RATE_ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
 							ret.Add("PERIOD_ID", new FieldObjectDefinition("PERIOD_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-							ret.Add("PERIOD_ID", new FieldObjectDefinition("PERIOD_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-							ret.Add("PERIOD_ID", new FieldObjectDefinition("PERIOD_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15));
+							ret["PERIOD_ID"] = new FieldObjectDefinition("PERIOD_ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
+							ret["PERIOD_ID"] = new FieldObjectDefinition("PERIOD_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15);
 							ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15));
-							ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
-							ret.Add("COST_CATEGORY_ID", new FieldObjectDefinition("COST_CATEGORY_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
+							ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
+							ret["COST_CATEGORY_ID"] = new FieldObjectDefinition("COST_CATEGORY_ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
 							// RATE maps to System.Decimal. The 22 is the size given for the Oracle
 							// NUMBER column, not a count of decimal digits.
 							ret.Add("RATE", new FieldObjectDefinition("RATE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-							ret.Add("RATE", new FieldObjectDefinition("RATE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
-							ret.Add("RATE", new FieldObjectDefinition("RATE", typeof(System.Decimal), OracleDbType.Decimal, false, 22));
+							ret["RATE"] = new FieldObjectDefinition("RATE", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
+							ret["RATE"] = new FieldObjectDefinition("RATE", typeof(System.Decimal), OracleDbType.Decimal, false, 22);
 							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), OracleDbType.NVarchar2, true, 15));
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), OracleDbType.Varchar2, true, 15));
+							ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), OracleDbType.Varchar2, true, 15);
 							retInit = true;
 						}
 					}

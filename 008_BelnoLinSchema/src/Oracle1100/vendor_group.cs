@@ -53,27 +53,27 @@ namespace BelnoLin.Schema.Oracle1100
 						// finished filling the list while this one waited.
 						if (!retInit) {
 							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 119, true, 15));
-							ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 126, true, 15));
+							ret["ID"] = new FieldObjectDefinition("ID", typeof(string), 126, true, 15);
 							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 126, false, 30));
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 119, false, 30));
+							ret["NAME"] = new FieldObjectDefinition("NAME", typeof(string), 119, false, 30);
 							ret.Add("REMIT_TO_NAME", new FieldObjectDefinition("REMIT_TO_NAME", typeof(string), 119, false, 50));
-							ret.Add("REMIT_TO_NAME", new FieldObjectDefinition("REMIT_TO_NAME", typeof(string), 126, false, 50));
+							ret["REMIT_TO_NAME"] = new FieldObjectDefinition("REMIT_TO_NAME", typeof(string), 126, false, 50);
 							ret.Add("REMIT_TO_ADDR_1", new FieldObjectDefinition("REMIT_TO_ADDR_1", typeof(string), 126, false, 50));
-							ret.Add("REMIT_TO_ADDR_1", new FieldObjectDefinition("REMIT_TO_ADDR_1", typeof(string), 119, false, 50));
+							ret["REMIT_TO_ADDR_1"] = new FieldObjectDefinition("REMIT_TO_ADDR_1", typeof(string), 119, false, 50);
 							ret.Add("REMIT_TO_ADDR_2", new FieldObjectDefinition("REMIT_TO_ADDR_2", typeof(string), 119, false, 50));
-							ret.Add("REMIT_TO_ADDR_2", new FieldObjectDefinition("REMIT_TO_ADDR_2", typeof(string), 126, false, 50));
+							ret["REMIT_TO_ADDR_2"] = new FieldObjectDefinition("REMIT_TO_ADDR_2", typeof(string), 126, false, 50);
 							ret.Add("REMIT_TO_ADDR_3", new FieldObjectDefinition("REMIT_TO_ADDR_3", typeof(string), 126, false, 50));
-							ret.Add("REMIT_TO_ADDR_3", new FieldObjectDefinition("REMIT_TO_ADDR_3", typeof(string), 119, false, 50));
+							ret["REMIT_TO_ADDR_3"] = new FieldObjectDefinition("REMIT_TO_ADDR_3", typeof(string), 119, false, 50);
 							ret.Add("REMIT_TO_CITY", new FieldObjectDefinition("REMIT_TO_CITY", typeof(string), 119, false, 30));
-							ret.Add("REMIT_TO_CITY", new FieldObjectDefinition("REMIT_TO_CITY", typeof(string), 126, false, 30));
+							ret["REMIT_TO_CITY"] = new FieldObjectDefinition("REMIT_TO_CITY", typeof(string), 126, false, 30);
 							ret.Add("REMIT_TO_STATE", new FieldObjectDefinition("REMIT_TO_STATE", typeof(string), 126, false, 10));
-							ret.Add("REMIT_TO_STATE", new FieldObjectDefinition("REMIT_TO_STATE", typeof(string), 119, false, 10));
+							ret["REMIT_TO_STATE"] = new FieldObjectDefinition("REMIT_TO_STATE", typeof(string), 119, false, 10);
 							ret.Add("REMIT_TO_ZIPCODE", new FieldObjectDefinition("REMIT_TO_ZIPCODE", typeof(string), 119, false, 10));
-							ret.Add("REMIT_TO_ZIPCODE", new FieldObjectDefinition("REMIT_TO_ZIPCODE", typeof(string), 126, false, 10));
+							ret["REMIT_TO_ZIPCODE"] = new FieldObjectDefinition("REMIT_TO_ZIPCODE", typeof(string), 126, false, 10);
 							ret.Add("REMIT_TO_COUNTRY", new FieldObjectDefinition("REMIT_TO_COUNTRY", typeof(string), 126, false, 50));
-							ret.Add("REMIT_TO_COUNTRY", new FieldObjectDefinition("REMIT_TO_COUNTRY", typeof(string), 119, false, 50));
+							ret["REMIT_TO_COUNTRY"] = new FieldObjectDefinition("REMIT_TO_COUNTRY", typeof(string), 119, false, 50);
 							ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE", typeof(System.DateTime), 106, false, 7));
-							ret.Add("MODIFY_DATE", new FieldObjectDefinition("MODIFY_DATE", typeof(System.DateTime), 106, false, 7));
+							ret["MODIFY_DATE"] = new FieldObjectDefinition("MODIFY_DATE", typeof(System.DateTime), 106, false, 7);
 							// The flag is set last. If an Add throws partway, it stays false and
 							// the list keeps the entries added before the failure.
 							retInit = true;
