@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Linq;
 using BelnoLin;
 using BelnoLin.AllObjects;
 using BackEnd.Tests.Shared;
@@ -44,6 +46,14 @@ namespace BelnoLin.Tests
 			// DUE_ON_RECEIPT_ID is a column of 11.0.0's APPLICATION_GLOBAL only.
 			Assert.Equal("NET30", current.DUE_ON_RECEIPT_ID);
 			Assert.Null(older.DUE_ON_RECEIPT_ID);
+		}
+
+		[Fact]
+		public void OracleVersion1100ColumnSetsLoad()
+		{
+			// BaseDomainObject makes the schema class of the database's engine and version and reads its Fields.
+			foreach (Type type in typeof(APPLICATION_GLOBAL).Assembly.GetTypes().Where(t => t.Namespace == "BelnoLin.Schema.Oracle1100" && typeof(Schema.iTableObjectSchema).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null))
+				Assert.NotEmpty(((Schema.iTableObjectSchema)Activator.CreateInstance(type)).Fields);
 		}
 
 		[Fact]
