@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace BelnoLin.Schema.Oracle1000
 {
 	/// <summary>
-	/// Column layout of BANK_ADJ_DIST for ObjectVersion 10.0.0 on Oracle. Four columns form the
-	/// key: BANK_ACCOUNT_ID, ADJUSTMENT_ID, DIST_NO and CURRENCY_ID.
+	/// Column layout of BANK_ADJ_DIST for ObjectVersion 10.0.0 on Oracle. Five columns form the
+	/// key: BANK_ACCOUNT_ID, ADJUSTMENT_ID, DIST_NO, ENTRY_NO and CURRENCY_ID.
 	/// </summary>
 	public class BANK_ADJ_DIST : iTableObjectSchema
 	{
