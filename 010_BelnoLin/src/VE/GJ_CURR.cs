@@ -51,10 +51,10 @@ namespace BelnoLin.VE
                 }
                 StringBuilder sb = new StringBuilder();
                 sb.Append("UPDATE GJ ");
-                // Rates are formatted with the current culture, so a comma decimal separator would
-                // break this SQL.
-                sb.AppendFormat(" SET SELL_RATE = {0}  ", gj.SELL_RATE.Value);
-                sb.AppendFormat(" , BUY_RATE = {0}  ", gj.BUY_RATE.Value);
+                // Rates are formatted with the invariant culture, so the decimal separator is
+                // always a period in the SQL.
+                sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, " SET SELL_RATE = {0}  ", gj.SELL_RATE.Value);
+                sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, " , BUY_RATE = {0}  ", gj.BUY_RATE.Value);
                 sb.AppendFormat("WHERE ID = '{0}' ", gj.ID.Replace("'", "''"));
                 cmd.CommandText = sb.ToString();
                 cmd.ExecuteNonQuery();
