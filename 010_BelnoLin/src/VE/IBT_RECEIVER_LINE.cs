@@ -155,8 +155,8 @@ namespace BelnoLin.VE
 
                 sqlState = new StringBuilder();
                 sqlState.Append("UPDATE IBT_LINE ");
-                sqlState.AppendFormat("SET USER_RECV_QTY = {0} ", userReceivedQty);
-                sqlState.AppendFormat(", RECEIVED_QTY = {0} ", receivedQty);
+                sqlState.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "SET USER_RECV_QTY = {0} ", userReceivedQty);
+                sqlState.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, ", RECEIVED_QTY = {0} ", receivedQty);
                 sqlState.AppendFormat("WHERE IBT_ID = {0}IBT_ID ", ParameterPrefix);
                 sqlState.AppendFormat("AND LINE_NO = {0} ", IBT_LINE_NO);
 
