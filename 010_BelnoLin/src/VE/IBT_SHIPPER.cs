@@ -129,7 +129,7 @@ WHERE SHIPPER_ID = {0}SHIPPER_ID
                 using (IDbCommand cmd = CreateNewCommand)
                 {
                     cmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["IBT_ID"], l.IBT_ID));
-                    cmd.CommandText = string.Format(@"
+                    cmd.CommandText = string.Format(System.Globalization.CultureInfo.InvariantCulture, @"
 UPDATE IBT_LINE
 SET SHIPPED_QTY -= {0}
 , USER_SHIPPED_QTY -= {1}
