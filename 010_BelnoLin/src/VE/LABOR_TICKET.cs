@@ -150,8 +150,8 @@ namespace BelnoLin.VE {
 
     /// <summary>
     /// Returns one more than the highest TRANSACTION_ID in LABOR_TICKET, or 1 when the table is
-    /// empty or MAX returns DBNull. On SQL Server, the statement first sets READ UNCOMMITTED so the
-    /// read sees uncommitted rows from other transactions.
+    /// empty or MAX returns DBNull. On SQL Server, the read takes a NOLOCK hint so it sees
+    /// uncommitted rows from other transactions.
     /// </summary>
     internal decimal NextTransactionID() {
       decimal nextId;
@@ -159,10 +159,10 @@ namespace BelnoLin.VE {
       nextId = 0;
 
       using (System.Data.IDbCommand cmd = CreateNewCommand) {
-        // Only SqlCommand gets the isolation prefix; other providers start with an empty
-        // CommandText and the += appends the SELECT.
-        if (cmd is System.Data.SqlClient.SqlCommand) cmd.CommandText = "SET TRANSACTION ISOLATION LEVEL READ uncommitted ";
-        cmd.CommandText += "SELECT MAX(TRANSACTION_ID) FROM LABOR_TICKET";
+        // Only SqlCommand gets the NOLOCK hint, so the session's isolation level is left as it
+        // was; other providers run the SELECT as given.
+        cmd.CommandText = "SELECT MAX(TRANSACTION_ID) FROM LABOR_TICKET";
+        if (cmd is System.Data.SqlClient.SqlCommand) cmd.CommandText += " WITH (NOLOCK)";
         object oNextId = cmd.ExecuteScalar();
         if ((oNextId != null) && (!(oNextId == System.DBNull.Value))) decimal.TryParse(oNextId.ToString(), out nextId);
         cmd.Dispose();
