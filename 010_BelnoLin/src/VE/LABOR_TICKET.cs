@@ -366,9 +366,10 @@ namespace BelnoLin.VE {
       if (BUR_PER_OPERATION == null) BUR_PER_OPERATION = 0;
 
       decimal TBurHr = BURDEN_PER_HR.Value * hoursWorked;
-      // Unit and percent burden are both scaled by total pieces, good plus bad.
+      // Unit burden is scaled by total pieces, good plus bad; percent burden is that percent of
+      // the labour cost.
       decimal TBurUnit = BURDEN_PER_UNIT.Value * (GOOD_QTY.Value + BAD_QTY.Value);
-      decimal TBurPercent = BURDEN_PERCENT.Value * (GOOD_QTY.Value + BAD_QTY.Value);
+      decimal TBurPercent = BURDEN_PERCENT.Value / 100 * ACT_LABOR_COST.Value;
 
       // Example: with 2 hours at a burden of 10 per hour, 5 pieces at 1 per unit, 0 percent and an
       // operation burden of 20, the total is 20 + 20 + 5 + 0 = 45.
