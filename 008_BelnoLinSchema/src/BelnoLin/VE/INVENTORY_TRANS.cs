@@ -978,11 +978,11 @@ namespace BelnoLin.VE
             using (var cmd = CreateNewCommand)
             {
                 cmd.CommandText = "SELECT MAX(TRANSACTION_ID) FROM INVENTORY_TRANS";
-                // On SQL Server the read runs at READ UNCOMMITTED, so IDs inserted by other open
+                // On SQL Server the read takes a NOLOCK hint, so IDs inserted by other open
                 // transactions are counted too. Two callers can still read the same maximum, and
                 // the duplicate-key retry in Save handles that collision.
                 if (cmd is SqlCommand)
-                    cmd.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED " + cmd.CommandText;
+                    cmd.CommandText = cmd.CommandText + " WITH (NOLOCK)";
 
                 var obj = cmd.ExecuteScalar();
                 if (obj != null && obj != DBNull.Value)
