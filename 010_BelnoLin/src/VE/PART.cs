@@ -30,9 +30,8 @@ namespace BelnoLin.VE
         public PART(DatabaseConnection db) : base(db, null) { }
         /// <summary>
         /// Copy constructor. It copies every private instance field declared on PART by reflection,
-        /// then clears the ID and marks the row Added so that saving inserts a new part. Cached
-        /// related objects and lists are shared with the source, not duplicated, so saving the copy
-        /// re-parents them and sets their PART_ID to the copy's ID.
+        /// then clears the ID and marks the row Added so that saving inserts a new part. Child
+        /// objects and lists belong to the source, so the copy starts without them.
         /// </summary>
         public PART(PART clone)
             : base(clone.Database, null)
@@ -40,6 +39,8 @@ namespace BelnoLin.VE
             // Anything cloned should be based on the original
             foreach (System.Reflection.FieldInfo field in this.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
                 field.SetValue(this, field.GetValue(clone));
+            _Specs = null; _SpecsCO = null; _SpecsPO = null; _SpecsMFG = null; _PartSubstitutes = null;
+            _PartCrossSellings = null; _PartAliases = null; _PartAlternates = null; _UserDefinedFields = null; _DocumentReferences = null;
 
             // Null out the clonable fields and change the row state
             _ID = null;
