@@ -435,6 +435,7 @@ namespace BelnoLin.VE
                 sql.AppendLine(",P.USER_EXCH_RATE");
                 sql.AppendLine("FROM PAYABLE_LINE PL, PAYABLE P");
                 sql.AppendLine("WHERE P.LANDED_COST_INV != 'Y'");
+                sql.AppendLine("AND P.PAY_STATUS != 'L'");
                 sql.AppendLine("AND P.PAY_STATUS != 'X'");
                 sql.AppendLine("AND PL.VOUCHER_ID = P.VOUCHER_ID");
                 sql.AppendFormat("AND PL.RECEIVER_ID = {0}RECEIVER_ID", this.ParameterPrefix).AppendLine();
