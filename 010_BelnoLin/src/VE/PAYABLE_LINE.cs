@@ -852,10 +852,9 @@ namespace BelnoLin.VE
                 if (!this.DUTY_PERCENT.HasValue) this.DUTY_PERCENT = obHTS.DUTY_PERCENT;
                 if (!this.DUTY_AMOUNT.HasValue)
                 {
-                    // Duty multiplies by DUTY_PERCENT as stored on the tariff with no division by
-                    // 100, unlike the VAT lines above, so the result depends on how the tariff
-                    // holds its percentage.
-                    decimal damt = (this.AMOUNT.ValueDefaultZero() + this.FIXED_CHARGE.ValueDefaultZero()) * obHTS.DUTY_PERCENT.ValueDefaultZero();
+                    // Duty is the tariff's DUTY_PERCENT of amount plus fixed charge, as with the
+                    // VAT lines above.
+                    decimal damt = (this.AMOUNT.ValueDefaultZero() + this.FIXED_CHARGE.ValueDefaultZero()) * (obHTS.DUTY_PERCENT.ValueDefaultZero() / 100);
                     this.DUTY_AMOUNT = this.RoundValue(damt, 23, 2);
                 }
             }
