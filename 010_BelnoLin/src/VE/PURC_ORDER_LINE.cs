@@ -254,7 +254,8 @@ namespace BelnoLin.VE
 
             if (this.PURCHASE_UM == null && _PART != null) this.PURCHASE_UM = this._PART.STOCK_UM;
 
-            
+            if (this.USER_ORDER_QTY == null)
+                this.USER_ORDER_QTY = this.ORDER_QTY;
             // The price is filled only when none was given, and only when the vendor has a part
             // cross-reference for this part.
             if (this.UNIT_PRICE == null && _PART != null)
