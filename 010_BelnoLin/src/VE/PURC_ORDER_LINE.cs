@@ -273,10 +273,9 @@ namespace BelnoLin.VE
                         this.UNIT_PRICE = vq.DEF_UNIT_PRICE_CURR;
                     else
                         this.UNIT_PRICE = vq.DEFAULT_UNIT_PRICE;
-                    // Below the first break, or with no breaks defined, the base default price is
-                    // used, even on a foreign-currency order.
+                    // Below the first break the default price is used, in the order's currency.
                     if( this.USER_ORDER_QTY < vq.QTY_BREAK_1  && (this.USER_ORDER_QTY != null && vq.QTY_BREAK_1 != null) )
-                        this.UNIT_PRICE = vq.DEFAULT_UNIT_PRICE;
+                        this.UNIT_PRICE = isMultiCurrency ? vq.DEF_UNIT_PRICE_CURR : vq.DEFAULT_UNIT_PRICE;
 
                     // Each band runs from its break up to the next one, or without limit when the
                     // next break is null. With breaks 10 and 50, a quantity of 30 takes
