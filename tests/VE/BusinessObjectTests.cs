@@ -263,5 +263,97 @@ INSERT INTO ACCOUNT_PERIOD (SITE_ID, ACCT_YEAR, ACCT_PERIOD, BEGIN_DATE, END_DAT
 			CUST_GROUP_RELATION template = new CUST_GROUP_RELATION(db) { GROUP_ID = "GRP1" };
 			Assert.Equal("C1", template.LoadBy(template).Single().CUSTOMER_ID);
 		}
+
+		// Stock, vouchers and labour: site S1 of entity E1 (US dollars, the given costing method) with an
+		// open period, and part P1 with 5 in stock at W1/A1.
+		static DatabaseConnection StockDatabase(string name, string costingMethod)
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase(name));
+			foreach (string sql in new[] {
+				"UPDATE APPLICATION_GLOBAL SET SYSTEM_CURRENCY_ID = 'USD'",
+				"INSERT INTO CURRENCY (ID, NAME, I_CURR_DIGITS) VALUES ('USD', 'US Dollar', 2)",
+				"INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('USD', '2000-01-01', 'E1', 1, 1)",
+				"INSERT INTO ACCOUNTING_ENTITY (ID, COSTING_METHOD, FIFO_BY_LOCATION, COSTING_WIP_METHOD, COSTING_STD_LABOR, COSTING_SOURCE, COSTING_INTERLEVEL, XCHG_RATE_DATE, XCHG_RATE_DEF_RCPT, BURDEN_SOURCE, FUNCTIONAL_CURRENCY_ID, VAT_ENABLED) VALUES ('E1', '" + costingMethod + "', 'N', 'A', 'H', 'I', 'S', 'S', 'N', 'O', 'USD', 'N')",
+				"INSERT INTO SITE (ID, ENTITY_ID, ADD_LOC_ON_FLY, ISSNEG_LOCATION, ISSUE_NEGATIVE) VALUES ('S1', 'E1', 'N', 'N', 'N')",
+				"INSERT INTO ACCOUNT_PERIOD (SITE_ID, ACCT_YEAR, ACCT_PERIOD, BEGIN_DATE, END_DATE, STATUS, LOCK_AP) VALUES ('S1', 2000, 1, '2000-01-01', '2099-12-31', 'A', 'N')",
+				"INSERT INTO UNITS (UNIT_OF_MEASURE, DESCRIPTION) VALUES ('EA', 'Each')",
+				"INSERT INTO PART (ID, DESCRIPTION, CONSUMABLE, STOCK_UM) VALUES ('P1', 'Bracket', 'N', 'EA')",
+				"INSERT INTO WAREHOUSE (ID, SITE_ID) VALUES ('W1', 'S1')",
+				"INSERT INTO LOCATION (WAREHOUSE_ID, ID, TYPE) VALUES ('W1', 'A1', 'S')",
+				"INSERT INTO PART_SITE (PART_ID, SITE_ID, PRIMARY_WHS_ID, PRIMARY_LOC_ID, CONSUMABLE) VALUES ('P1', 'S1', 'W1', 'A1', 'N')",
+				// The database's triggers that keep these quantities aren't in the stand-in: 5 are in stock.
+				"INSERT INTO PART_WAREHOUSE (PART_ID, WAREHOUSE_ID, AVAILABLE_QTY) VALUES ('P1', 'W1', 5)",
+				"INSERT INTO PART_LOCATION (PART_ID, WAREHOUSE_ID, LOCATION_ID, QTY, STATUS, LOCKED, TRANSIT) VALUES ('P1', 'W1', 'A1', 5, 'A', 'N', 'N')" })
+				Execute(db, sql);
+			return db;
+		}
+
+		[Fact]
+		public void AverageCostedAdjustmentOutOfTheWholeStockIsSaved()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_average", "V");
+			Execute(db, "INSERT INTO CURRENCY (ID, NAME, I_CURR_DIGITS) VALUES ('EUR', 'Euro', 2)");
+			Execute(db, "INSERT INTO CURRENCY_ENTITY (CURRENCY_ID, ENTITY_ID, TRACKING_CURRENCY) VALUES ('EUR', 'E1', 'Y')");
+			Execute(db, "INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('EUR', '2000-01-01', 'E1', 1.25, 0.8)");
+			db.Transaction = db.Connection.BeginTransaction();
+			INVENTORY_TRANS.CreateNewTransaction(db, new INVENTORY_TRANS.AdjustIN { SiteID = "S1", PartID = "P1", Quantity = 5, Warehouse = "W1", Location = "A1", MaterialCost = 10 }).Save();
+			INVENTORY_TRANS issue = INVENTORY_TRANS.CreateNewTransaction(db, new INVENTORY_TRANS.AdjustOUT { SiteID = "S1", PartID = "P1", Quantity = 5, Warehouse = "W1", Location = "A1" });
+			issue.Save();
+			db.Transaction.Commit();
+			db.Transaction = null;
+
+			Assert.Equal(50m, new INVENTORY_TRANS(db).Load(issue.TRANSACTION_ID).ACT_MATERIAL_COST);
+			// Each currency's chain is emptied and keeps its average: 10 a unit, 8 in euros at 1.25.
+			INV_TRANS_AVE rows = new INV_TRANS_AVE(db) { TRANSACTION_ID = issue.TRANSACTION_ID };
+			Assert.Equal(new[] { "EUR 0 8", "USD 0 10" }, rows.LoadBy(rows).Select(a => $"{a.CURRENCY_ID} {a.INVENTORY_QTY:0.##} {a.AVE_MATERIAL_COST:0.##}").OrderBy(a => a));
+		}
+
+		[Fact]
+		public void VoucherLineDutyAndNetDayOfMonthPaymentDate()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_voucher", "S");
+			foreach (string sql in new[] {
+				"INSERT INTO VENDOR (ID, NAME, CURRENCY_ID, DEF_PAYB_ACCT_ID) VALUES ('V100', 'Ann Vendor', 'USD', '2100')",
+				"INSERT INTO ACCOUNT (ID, DESCRIPTION) VALUES ('2100', 'Accounts payable')",
+				"INSERT INTO ACCOUNT (ID, DESCRIPTION) VALUES ('2300', 'Duty payable')",
+				"INSERT INTO ACCOUNT (ID, DESCRIPTION) VALUES ('6300', 'Supplies')",
+				"INSERT INTO ACCOUNT (ID, DESCRIPTION) VALUES ('7900', 'Exchange and rounding')",
+				"INSERT INTO GL_INTERFACE_ACCT (SITE_ID, INTERFACE_ID, GL_ACCOUNT_ID) VALUES ('S1', 'PAYABLES', '2100')",
+				"INSERT INTO GL_INTERFACE_ACCT (SITE_ID, INTERFACE_ID, GL_ACCOUNT_ID) VALUES ('S1', 'PAYB_DUTY', '2300')",
+				"INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, SITE_ID, ALPHA_PREFIX, NEXT_NUMBER, LEADING_ZEROS, DECIMAL_PLACES) VALUES ('PAYABLE', 'VOUCHER_ID', 'S1', 'VO', 1, 'Y', 5)",
+				"INSERT INTO HARMONIZED_TARIFF (HTS_CODE, DESCRIPTION, DUTY_PERCENT) VALUES ('8302', 'Brackets', 5)" })
+				Execute(db, sql);
+			foreach (string id in new[] { "PO_ACCRUAL", "INV_MATERIAL", "PO_RTN_EXP", "EXCH_GAIN_LOSS", "REALIZED_GAIN", "REALIZED_LOSS", "UNREALIZED_GAIN", "UNREALIZED_LOSS", "ROUNDING" })
+				Execute(db, "INSERT INTO GL_INTERFACE_ACCT (SITE_ID, INTERFACE_ID, GL_ACCOUNT_ID) VALUES ('S1', @p0, '7900')", id);
+			// Terms N 15: the 15th of the invoice's month (no month count in the high byte).
+			PAYABLE payable = new PAYABLE(db) { SITE_ID = "S1", VENDOR_ID = "V100", INVOICE_ID = "INV-1", INVOICE_DATE = new DateTime(2024, 5, 1), TERMS_NET_TYPE = "N", TERMS_NET_DAYS = 15 };
+			payable.Lines = new List<PAYABLE_LINE> { new PAYABLE_LINE(payable) { GL_ACCOUNT_ID = "6300", AMOUNT = 100, QTY = 1, HTS_CODE = "8302", DUTY_GL_ACCT_ID = "2300" } };
+			db.Transaction = db.Connection.BeginTransaction();
+			payable.Save();
+			db.Transaction.Commit();
+			db.Transaction = null;
+
+			Assert.Equal(new DateTime(2024, 5, 15), new PAYABLE(db).Load(payable.VOUCHER_ID).PAYMENT_DATE);
+			PAYABLE_LINE line = new PAYABLE_LINE(db) { VOUCHER_ID = payable.VOUCHER_ID };
+			Assert.Equal(5m, line.LoadBy(line).Single().DUTY_AMOUNT);
+		}
+
+		[Fact]
+		public void LabourTicketBurdenPercentIsAPercentOfTheLabourCost()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_labour", "A");
+			Execute(db, "INSERT INTO EMPLOYEE (ID, DEPARTMENT_ID) VALUES ('EMP1', 'D1')");
+			Execute(db, "INSERT INTO OPERATION (WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID, SEQUENCE_NO, CALC_END_QTY, COMPLETED_QTY, ACT_SETUP_HRS, ACT_RUN_HRS, BUR_PER_OPERATION) VALUES ('W', 'W-1', '0', '0', '0', 10, 100, 0, 0, 0, 0)");
+			LABOR_TICKET ticket = new LABOR_TICKET(db) { TYPE = "R", EMPLOYEE_ID = "EMP1", WORKORDER_BASE_ID = "W-1", WORKORDER_LOT_ID = "0", WORKORDER_SPLIT_ID = "0", WORKORDER_SUB_ID = "0", OPERATION_SEQ_NO = 10,
+				HOURLY_COST = 20, HOURS_WORKED = 2, GOOD_QTY = 10, BURDEN_PERCENT = 50 };
+			db.Transaction = db.Connection.BeginTransaction();
+			ticket.Save();
+			db.Transaction.Commit();
+			db.Transaction = null;
+
+			// 2 hours at 20 is 40 of labour, and 50 percent of it is 20 of burden.
+			LABOR_TICKET saved = new LABOR_TICKET(db).Load(ticket.TRANSACTION_ID);
+			Assert.Equal(new decimal?[] { 40, 20 }, new[] { saved.ACT_LABOR_COST, saved.ACT_BURDEN_COST });
+		}
 	}
 }
