@@ -150,8 +150,8 @@ namespace BelnoLin.VE {
 
     /// <summary>
     /// Returns one more than the highest TRANSACTION_ID in LABOR_TICKET, or 1 when the table is
-    /// empty or MAX returns DBNull. On SQL Server, the statement first sets READ UNCOMMITTED so the
-    /// read sees uncommitted rows from other transactions.
+    /// empty or MAX returns DBNull. On SQL Server, the read takes a NOLOCK hint so it sees
+    /// uncommitted rows from other transactions.
     /// </summary>
     internal decimal NextTransactionID() {
       decimal nextId;
@@ -159,10 +159,10 @@ namespace BelnoLin.VE {
       nextId = 0;
 
       using (System.Data.IDbCommand cmd = CreateNewCommand) {
-        // Only SqlCommand gets the isolation prefix; other providers start with an empty
-        // CommandText and the += appends the SELECT.
-        if (cmd is System.Data.SqlClient.SqlCommand) cmd.CommandText = "SET TRANSACTION ISOLATION LEVEL READ uncommitted ";
-        cmd.CommandText += "SELECT MAX(TRANSACTION_ID) FROM LABOR_TICKET";
+        // Only SqlCommand gets the NOLOCK hint, so the session's isolation level is left as it
+        // was; other providers run the SELECT as given.
+        cmd.CommandText = "SELECT MAX(TRANSACTION_ID) FROM LABOR_TICKET";
+        if (cmd is System.Data.SqlClient.SqlCommand) cmd.CommandText += " WITH (NOLOCK)";
         object oNextId = cmd.ExecuteScalar();
         if ((oNextId != null) && (!(oNextId == System.DBNull.Value))) decimal.TryParse(oNextId.ToString(), out nextId);
         cmd.Dispose();
@@ -366,9 +366,10 @@ namespace BelnoLin.VE {
       if (BUR_PER_OPERATION == null) BUR_PER_OPERATION = 0;
 
       decimal TBurHr = BURDEN_PER_HR.Value * hoursWorked;
-      // Unit and percent burden are both scaled by total pieces, good plus bad.
+      // Unit burden is scaled by total pieces, good plus bad; percent burden is that percent of
+      // the labour cost.
       decimal TBurUnit = BURDEN_PER_UNIT.Value * (GOOD_QTY.Value + BAD_QTY.Value);
-      decimal TBurPercent = BURDEN_PERCENT.Value * (GOOD_QTY.Value + BAD_QTY.Value);
+      decimal TBurPercent = BURDEN_PERCENT.Value / 100 * ACT_LABOR_COST.Value;
 
       // Example: with 2 hours at a burden of 10 per hour, 5 pieces at 1 per unit, 0 percent and an
       // operation burden of 20, the total is 20 + 20 + 5 + 0 = 45.
