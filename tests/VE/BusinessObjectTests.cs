@@ -208,20 +208,13 @@ namespace VE.Tests
 		[Fact]
 		public void ShippingAPartWithADefaultContainerCountsItsCartonsAndPallets()
 		{
-			string database = SqlServerStandIn.CreateDatabase("belnolin_ve_pallets");
-			DatabaseConnection db = BelnoLinTestDatabase.Open(database);
+			DatabaseConnection db = StockDatabase("belnolin_ve_pallets", "A");
 			Execute(db, @"
 UPDATE APPLICATION_GLOBAL SET COSTING_METHOD = 'A', FIFO_BY_LOCATION = 'N', COSTING_WIP_METHOD = 'A', COSTING_STD_LABOR = 'H',
     COSTING_SOURCE = 'I', COSTING_INTERLEVEL = 'S', XCHG_RATE_DATE = 'S', XCHG_RATE_DEF_RCPT = 'N', BURDEN_SOURCE = 'O', SYSTEM_CURRENCY_ID = 'USD';
-INSERT INTO ACCOUNTING_ENTITY (ID, COSTING_METHOD, FIFO_BY_LOCATION, COSTING_WIP_METHOD, COSTING_STD_LABOR, COSTING_SOURCE, COSTING_INTERLEVEL, XCHG_RATE_DATE, XCHG_RATE_DEF_RCPT, BURDEN_SOURCE, FUNCTIONAL_CURRENCY_ID)
-    VALUES ('E1', 'A', 'N', 'A', 'H', 'I', 'S', 'S', 'N', 'O', 'USD');
-INSERT INTO SITE (ID, ENTITY_ID, DEF_SHIPPER_STATUS, ADD_LOC_ON_FLY, ISSNEG_LOCATION, ISSUE_NEGATIVE) VALUES ('S1', 'E1', 'R', 'N', 'N', 'N');
-INSERT INTO WAREHOUSE (ID, SITE_ID) VALUES ('W1', 'S1');
-INSERT INTO LOCATION (WAREHOUSE_ID, ID, TYPE) VALUES ('W1', 'A1', 'S');
-INSERT INTO PART (ID, DESCRIPTION, CONSUMABLE, STOCK_UM) VALUES ('P1', 'Bracket', 'N', 'EA');
-INSERT INTO PART_WAREHOUSE (PART_ID, WAREHOUSE_ID, AVAILABLE_QTY) VALUES ('P1', 'W1', 50);
-INSERT INTO PART_SITE (PART_ID, SITE_ID, PRIMARY_WHS_ID, PRIMARY_LOC_ID, CONSUMABLE) VALUES ('P1', 'S1', 'W1', 'A1', 'N');
-INSERT INTO PART_LOCATION (PART_ID, WAREHOUSE_ID, LOCATION_ID, QTY, STATUS, LOCKED, TRANSIT) VALUES ('P1', 'W1', 'A1', 50, 'A', 'N', 'N');
+UPDATE SITE SET DEF_SHIPPER_STATUS = 'R';
+UPDATE PART_WAREHOUSE SET AVAILABLE_QTY = 50;
+UPDATE PART_LOCATION SET QTY = 50;
 INSERT INTO CUSTOMER (ID, NAME) VALUES ('C1', 'Acme');
 INSERT INTO CUST_ADDRESS (CUSTOMER_ID, ADDR_NO, SHIPTO_ID, NAME) VALUES ('C1', 1, 'DOCK', 'Acme Dock');
 INSERT INTO CUSTOMER_ORDER (ID, CUSTOMER_ID, SITE_ID, STATUS, WAREHOUSE_ID) VALUES ('CO1', 'C1', 'S1', 'R', 'W1');
@@ -230,23 +223,19 @@ INSERT INTO CUST_ORDER_LINE (CUST_ORDER_ID, LINE_NO, PART_ID, LINE_STATUS, ORDER
 INSERT INTO PART_SHIPPING (CUSTOMER_ID, SHIPTO_ID, PART_ID, CONTAINER_PART_ID, CONTAINER_WEIGHT, STD_PCS_CONTAINER, STD_CONTAINER_SKID, DEFAULT_CONTAINER, CREATE_INV_TRANS)
     VALUES ('C1', 'DOCK', 'P1', 'BOX', 1, 10, 2, 'Y', 'N');
 INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER, ALPHA_PREFIX) VALUES ('SHIPPER', 'PACKLIST_ID', 100, 'PL');
-INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALLET_DETAIL', 'PALLET_ID', 1);
-INSERT INTO ACCOUNT_PERIOD (SITE_ID, ACCT_YEAR, ACCT_PERIOD, BEGIN_DATE, END_DATE, STATUS) VALUES ('S1', 2000, 1, '2000-01-01', '2099-12-31', 'A');");
+INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALLET_DETAIL', 'PALLET_ID', 1);");
 
 			// 30 pieces at 10 a carton and 2 cartons a pallet: 3 cartons on 2 pallets.
-			SHIPPER shipper;
-			using (IDbConnection connection = db.Connection)
-			{
-				db.Transaction = connection.BeginTransaction();
-				shipper = SHIPPER.CreatePreShipmentPacklist(new CUSTOMER_ORDER(db).Load("CO1"));
-				shipper.SITE_ID = "S1";
-				shipper.SHIP_TO_ADDR_NO = 1;
-				shipper.ShipperLines.Add(SHIPPER_LINE.PrepareNewLine(shipper, new SHIPPER_LINE.Shipment { CustOrderID = "CO1", CustOrderLineNo = 1, Quantity = 30, Warehouse = "W1", Location = "A1" }));
-				shipper.Save();
-				db.Transaction.Commit();
-			}
+			db.Transaction = db.Connection.BeginTransaction();
+			SHIPPER shipper = SHIPPER.CreatePreShipmentPacklist(new CUSTOMER_ORDER(db).Load("CO1"));
+			shipper.SITE_ID = "S1";
+			shipper.SHIP_TO_ADDR_NO = 1;
+			shipper.ShipperLines.Add(SHIPPER_LINE.PrepareNewLine(shipper, new SHIPPER_LINE.Shipment { CustOrderID = "CO1", CustOrderLineNo = 1, Quantity = 30, Warehouse = "W1", Location = "A1" }));
+			shipper.Save();
+			db.Transaction.Commit();
+			db.Transaction = null;
 
-			SHIPPER_LINE line = new SHIPPER_LINE(BelnoLinTestDatabase.Open(database)).Load(shipper.PACKLIST_ID, 1);
+			SHIPPER_LINE line = new SHIPPER_LINE(db).Load(shipper.PACKLIST_ID, 1);
 			Assert.Equal(2m, line.PALLET_COUNT);
 			Assert.Equal(3m, line.CARTON_COUNT);
 		}
