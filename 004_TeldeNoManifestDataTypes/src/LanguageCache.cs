@@ -58,8 +58,8 @@ namespace TeldeNo.Manifest.DataTypes
                 }
                 else
                 {
-                    // The miss path holds the lock across the query. The key is checked again before Add so
-                    // that a second caller, having already missed, does not throw on a duplicate
+                    // The miss path holds the lock across the query. The key is checked again before
+                    // Add so that a second caller, having already missed, does not throw on a duplicate
                     // key.
                     lock (_LanguageCache)
                     {
