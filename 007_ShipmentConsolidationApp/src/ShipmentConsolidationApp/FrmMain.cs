@@ -585,7 +585,7 @@ namespace ShipmentConsolidationApp
                 PopulateSites();
 
                 // The settings properties, such as LaunchpadUrl and PrinterName, read this list,
-                // which is loaded again at this step.
+                // which is loaded again here, as the Launchpad step above can stop before its load.
                 ShipmentSettings = _VisualWorker.GetSettings();
             }
             catch (Exception ex)

@@ -1071,10 +1071,6 @@ namespace BelnoLin.VE
                 invTransAveRecord.Save();
 
                 // MUST COME AFTER invTransAveRecord.Save(); otherwise we start inserting these records and conflict with the DB
-                var invTransCurrBy = new INV_TRANS_CURR(Database)
-                {
-                    TRANSACTION_ID = TRANSACTION_ID
-                };
                 // The currency rows are taken from the in-memory list built by ProcessCurrEntries,
                 // because AfterDatabaseInsertUpdate has not saved them yet. The insert handler calls
                 // InsertInvTransAve before AfterDatabaseInsertUpdate.
