@@ -227,12 +227,14 @@ namespace BelnoLin.AllObjects
         }
 
         /// <summary>
-        /// An object still in Added state stays Added, so a later Save inserts it.
+        /// An object still in Added state becomes Detached, so a later Save skips it.
         /// </summary>
         public void Delete()
         {
             if (_DataElementState != DataRowState.Added)
                 _DataElementState = DataRowState.Deleted;
+            else
+                _DataElementState = DataRowState.Detached;
         }
 
         public virtual ReadOnlyCollection<Rule> GetBrokenRules()
