@@ -14,6 +14,7 @@ namespace BelnoLin.Schema.Oracle700
         /// and never rebuilt.
         /// </summary>
         static System.Collections.Generic.SortedList<string, FieldObjectDefinition> ret = null;
+        private static readonly object retLock = new object();
 
         public ObjectVersion ObjectVersion
         {
@@ -35,8 +36,10 @@ namespace BelnoLin.Schema.Oracle700
         {
             get
             {
-                // The filling step is not guarded. Concurrent first reads may each build a list,
-                // and whichever assignment to ret happens last is the one kept.
+                // The filling step is guarded by a lock, so concurrent first reads wait until
+                // the list is complete and all share the same one.
+                lock (retLock)
+                {
                 if (ret == null)
                 {
                     // SortedList keeps the columns in key order, not in the order added. Adding
@@ -220,6 +223,7 @@ namespace BelnoLin.Schema.Oracle700
                     ret.Add("OLDEST_INV_TYPE", new FieldObjectDefinition("OLDEST_INV_TYPE", typeof(string), 3, false, 1));
                 }
                 return ret;
+                }
             }
         }
     }
