@@ -10,10 +10,11 @@ namespace BelnoLin.Schema.Oracle700
 	{
 		/// <summary>
 		/// The field map is built once on first read and then shared by every instance of this
-		/// class, since the field is static. No lock guards it, so two threads reading Fields at
-		/// once on a cold start can each build a list.
+		/// class, since the field is static. A lock guards it, so two threads reading Fields at
+		/// once on a cold start share one fully built list.
 		/// </summary>
 		private static SortedList<string, FieldObjectDefinition> ret;
+		private static readonly object retLock = new object();
 		/// <summary>
 		/// A new version object is made on every read, so callers get equal values but never the
 		/// same instance. Every table in this file reports version 7.0.0 on the Oracle engine.
@@ -28,14 +29,14 @@ namespace BelnoLin.Schema.Oracle700
 		{ 
 			get
 			{
-				// Null means not yet built. The check and the assignment are separate steps, so a
-				// second reader can see the list while the first is still filling it and get only
-				// some of the columns.
+				// Null means not yet built. The check and the fill run under a lock, so a second
+				// reader waits until the first has added every column.
+				lock (retLock)
+				{
 				if (ret == null)
 				{
-					// The list is assigned before any column is added. A reader that arrives
-					// during the fill can find it non-null and return it with only the first few
-					// entries.
+					// The list is assigned before any column is added. The lock keeps other
+					// readers out until the fill is done.
 					ret = new SortedList<string, FieldObjectDefinition>();
 					// Each entry takes the column name, the .NET type, a type code, a key flag and
 					// a size. In these tables a string is code 22 or 3, a Decimal code 13, a
@@ -141,6 +142,7 @@ namespace BelnoLin.Schema.Oracle700
 					ret.Add("PROJECT_STATUS", new FieldObjectDefinition("PROJECT_STATUS",typeof(string), 3, false, 1));
 					ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID",typeof(string), 22, false, 15));
 					ret.Add("FIXED_RATE_CO_ID", new FieldObjectDefinition("FIXED_RATE_CO_ID",typeof(string), 22, false, 15));
+				}
 				}
 				// Keys come back sorted by column name, not in the order they were added, so the
 				// position of a column in this list is not its position in the table.
