@@ -17,13 +17,15 @@ namespace BelnoLin.Schema.Oracle700
         /// all later callers.
         /// </summary>
         private static SortedList<string, FieldObjectDefinition> ret;
+        private static readonly object retLock = new object();
         public SortedList<string, FieldObjectDefinition> Fields 
         { 
             get
             {
-                // Lazy build with no lock. Two threads reaching this check together can both build
-                // a list, and one assignment overwrites the other; both lists hold the same
-                // entries.
+                lock (retLock)
+                {
+                // Lazy build under a lock, so only one thread builds the list and the others wait
+                // until it is complete.
                 if (ret == null)
                 {
                     // SortedList orders by key, so enumeration follows the column names
@@ -145,6 +147,7 @@ namespace BelnoLin.Schema.Oracle700
                 }
                 // Any later call returns this same cached instance.
                 return ret;
+                }
             }
         }
     }
