@@ -18,6 +18,8 @@ namespace BelnoLin.Schema.SqlServer652
 		/// </summary>
 		private static SortedList<String, FieldObjectDefinition> ret;
 
+		private static readonly object retLock = new object();
+
 		/// <summary>
 		/// Every table class in this namespace reports the same version triple and engine. A lookup
 		/// that selects schemas by version and engine would find this one only under 6.5.2 with
@@ -51,9 +53,10 @@ namespace BelnoLin.Schema.SqlServer652
 		{
 			get
 			{
-				// Two threads making the first call at the same time can each pass this check and
-				// build a list of their own. The field then holds whichever list was assigned
-				// last.
+				// The check and the build run under one lock, so only one list is ever built and
+				// no caller receives it before it is filled.
+				lock (retLock)
+				{
 				if (ret == null)
 				{
 					// SortedList keeps its keys in sorted order, not in the order they are added
@@ -230,6 +233,7 @@ namespace BelnoLin.Schema.SqlServer652
 				}
 				// Callers receive the shared instance itself, not a copy.
 				return ret;
+				}
 			}
 		}
 
