@@ -16,6 +16,7 @@ namespace BelnoLin.Schema.SqlServer652
 		/// them.
 		/// </summary>
 		private static SortedList<string, FieldObjectDefinition> ret;
+		private static readonly object retLock = new object();
 		/// <summary>
 		/// A new ObjectVersion is built on every read. It should be compared by value, not by
 		/// reference.
@@ -26,9 +27,10 @@ namespace BelnoLin.Schema.SqlServer652
 		{ 
 			get 
 			{ 
-				// The null check and the fill that follows are not locked. Two threads that read
-				// Fields for the first time together can each build a list, and the last
-				// assignment wins. Both lists hold the same entries.
+				// The null check and the fill that follows run under a lock, so the list is
+				// built once and no reader sees it before it is full.
+				lock (retLock)
+				{
 				if (ret == null)
 				{
 					// SortedList orders its keys with the default string comparer. Enumeration
@@ -158,6 +160,7 @@ namespace BelnoLin.Schema.SqlServer652
 					ret.Add("DISPATCHED", new FieldObjectDefinition("DISPATCHED", typeof(string), 3, false, 1));
 					ret.Add("TRANS_CATEGORY_ID", new FieldObjectDefinition("TRANS_CATEGORY_ID", typeof(string), 22, false, 15));
 					ret.Add("ORIG_STAGE_REVISION_ID", new FieldObjectDefinition("ORIG_STAGE_REVISION_ID", typeof(string), 22, false, 24));
+				}
 				}
 				return ret; 
 			} 
