@@ -14,11 +14,11 @@ namespace BelnoLin.Schema.SqlServer652
 		#pragma warning disable 414
 
 		/// <summary>
-		/// Shared by every instance and built once on first read of Fields; the check before
-		/// building is not locked, so two threads reading it for the first time can each build a
-		/// list.
+		/// Shared by every instance and built once on first read of Fields; the check and the
+		/// building are done under a lock, so only one thread builds the list.
 		/// </summary>
 		private static SortedList<string,FieldObjectDefinition> ret;
+		private static readonly object retLock = new object();
         public ObjectVersion ObjectVersion
         {
             get {
@@ -36,6 +36,7 @@ namespace BelnoLin.Schema.SqlServer652
             get { 
                 // Filled only once; any later change to the list is seen by every caller, because
                 // the same instance is always handed out.
+                lock (retLock) {
                 if (ret == null) {
                     ret = new SortedList<string,FieldObjectDefinition>();
 
@@ -53,6 +54,7 @@ namespace BelnoLin.Schema.SqlServer652
                     ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE",typeof(DateTime),4,false,8));
                     ret.Add("PROBLEM_CODE", new FieldObjectDefinition("PROBLEM_CODE",typeof(decimal),8,false,10));
                     ret.Add("DUE_DATE", new FieldObjectDefinition("DUE_DATE",typeof(DateTime),4,false,8));
+                }
                 }
                 return ret;
             }
