@@ -14,6 +14,7 @@ namespace BelnoLin.Schema.SqlServer652
         /// a change made to it by one caller is seen by all.
         /// </summary>
         private static SortedList<string, FieldObjectDefinition> ret;
+        private static readonly object retLock = new object();
 
         public ObjectVersion ObjectVersion
         {
@@ -35,8 +36,10 @@ namespace BelnoLin.Schema.SqlServer652
         {
             get
             {
-                // The null check is not locked, so concurrent first calls may each build a list,
-                // and one of them is kept.
+                // The null check and the build run under a lock, so the list is built once and
+                // no caller sees it partly filled.
+                lock (retLock)
+                {
                 if (ret == null)
                 {
                     // SortedList orders entries by key with the default string comparer, so
@@ -167,6 +170,7 @@ namespace BelnoLin.Schema.SqlServer652
                     ret.Add("ACTIVE_FLAG", new FieldObjectDefinition("ACTIVE_FLAG", typeof(string), (int)SqlDbType.Char, false, 1));
                 }
                 return ret;
+                }
             }
         }
 
