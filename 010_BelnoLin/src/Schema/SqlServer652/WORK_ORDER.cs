@@ -13,6 +13,7 @@ namespace BelnoLin.Schema.SqlServer652
 		/// One static list per table class, shared by every instance.
 		/// </summary>
 		private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret;
+		private static readonly object fieldsLock = new object();
 		public ObjectVersion ObjectVersion
 		{
 			get
@@ -30,13 +31,15 @@ namespace BelnoLin.Schema.SqlServer652
 		}
 
 		/// <summary>
-		/// First access builds the column map; a concurrent first access may build it twice, which
-		/// is harmless because the contents are identical.
+		/// First access builds the column map; access is serialized so it is built once and never
+		/// seen partially filled.
 		/// </summary>
 		public System.Collections.Generic.SortedList<string, FieldObjectDefinition> Fields
 		{
 			get
 			{
+				lock (fieldsLock)
+				{
 				if (ret == null)
 				{
 					ret = new System.Collections.Generic.SortedList<string, FieldObjectDefinition>();
@@ -139,6 +142,7 @@ namespace BelnoLin.Schema.SqlServer652
                 ret.Add("ORIG_STAGE_REVISION_ID",new FieldObjectDefinition("ORIG_STAGE_REVISION_ID",typeof(string),22,false,24)); 
 				}
 				return ret;
+				}
 			}
 		}
 	}
