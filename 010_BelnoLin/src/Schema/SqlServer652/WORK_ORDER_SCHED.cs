@@ -15,6 +15,7 @@ namespace BelnoLin.Schema.SqlServer652
         /// read and is never rebuilt after that.
         /// </summary>
         static private SortedList<string, FieldObjectDefinition> ret;
+        static private readonly object retLock = new object();
         
         public ObjectVersion ObjectVersion 
         { 
@@ -40,6 +41,8 @@ namespace BelnoLin.Schema.SqlServer652
             {
                 // The list is built only once. Later reads return that same mutable instance, so
                 // anything a caller adds or removes is seen by every other user.
+                lock (retLock)
+                {
                 if (ret == null)
                 {
                     // SortedList orders entries by key, so enumeration is alphabetical by column
@@ -65,6 +68,7 @@ namespace BelnoLin.Schema.SqlServer652
                     ret.Add("BITS_LENGTH",new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 8, false, 10));
                     ret.Add("CCR_COUNT",new FieldObjectDefinition("CCR_COUNT", typeof(System.Decimal), 8, false, 10));
                     ret.Add("PROBLEM_CODE",new FieldObjectDefinition("PROBLEM_CODE", typeof(System.Decimal), 8, false, 10));
+                }
                 }
                 return ret;
             }
