@@ -44,7 +44,7 @@ namespace BelnoLin.VE
     /// <summary>
     /// Used to store the cash disbursement lines
     /// </summary>
-    private List<CASH_DISBURSE_LINE> _Lines = new List<CASH_DISBURSE_LINE>();
+    private List<CASH_DISBURSE_LINE> _Lines = null;
 
     /// <summary>
     /// Returns a CASH_DISBURSE_LINE objects that represent the detail lines of the CASH_DISBURSEMENT record.
@@ -53,8 +53,8 @@ namespace BelnoLin.VE
     {
       get
       {
-        // _Lines starts as an empty list, so the database load runs only after Lines has been set
-        // to null; the header keys must be present for it to run.
+        // _Lines starts as null, so the database load runs on first read or after Lines has been
+        // set to null; the header keys must be present for it to run.
         if (_Lines == null && !string.IsNullOrEmpty(BANK_ACCOUNT_ID) && CONTROL_NO.HasValue)
           _Lines = new CASH_DISBURSE_LINE(Database).LoadBy(this);//Parent =cash_disbursement
         if (_Lines == null)
