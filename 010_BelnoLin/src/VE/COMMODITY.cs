@@ -5,7 +5,7 @@ namespace BelnoLin.VE
     /// <summary>
     /// Wrapper with a single key.
     /// </summary>
-    public class COMMODITY:_COMMODITY
+    public partial class COMMODITY:_COMMODITY
     {
         public COMMODITY(DatabaseConnection db) : base(db ,null) { }
         /// <summary>
