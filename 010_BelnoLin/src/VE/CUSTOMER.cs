@@ -256,7 +256,7 @@ namespace BelnoLin.VE
             if (string.IsNullOrWhiteSpace(this.DEF_TRANS_CURRENCY)) this.DEF_TRANS_CURRENCY = null;
             if (this.DEF_TRANS_CURRENCY != null && this.DefTransCurrency.RowState == System.Data.DataRowState.Added) throw new Exception("Invalid DEF_TRANS_CURRENCY: " + this.DEF_TRANS_CURRENCY);
             if (string.IsNullOrWhiteSpace(this.VAT_CODE)) this.VAT_CODE = null;
-            if (this.VAT_CODE != null && this.VATCode.RowState == System.Data.DataRowState.Added) throw new Exception("Invalid VAT_CODE: " + this.VAT_CODE);
+            if (this.VAT_CODE != null && (this.VATCode == null || this.VATCode.RowState == System.Data.DataRowState.Added)) throw new Exception("Invalid VAT_CODE: " + this.VAT_CODE);
             if (string.IsNullOrWhiteSpace(this.ARRIVAL_CODE)) this.ARRIVAL_CODE = null;
             if (this.ARRIVAL_CODE != null && this.PortOfArrival.RowState == System.Data.DataRowState.Added) throw new Exception("Invalid ARRIVAL_CODE: " + this.ARRIVAL_CODE);
             if (string.IsNullOrWhiteSpace(this.TRANS_CODE)) this.TRANS_CODE = null;
@@ -275,7 +275,7 @@ namespace BelnoLin.VE
             if (string.IsNullOrWhiteSpace(this.CARRIER_ID)) this.CARRIER_ID = null;
             if (this.CARRIER_ID != null && this.Carrier.RowState == System.Data.DataRowState.Added) throw new Exception("Invalid CARRIER_ID: " + this.CARRIER_ID);
             if (string.IsNullOrWhiteSpace(this.SHIPTO_ID)) this.SHIPTO_ID = null;
-            if (this.SHIPTO_ID != null && this.DefaultShipTo.RowState == System.Data.DataRowState.Added) throw new Exception("Invalid SHIPTO_ID: " + this.SHIPTO_ID);
+            if (this.SHIPTO_ID != null && (this.DefaultShipTo == null || this.DefaultShipTo.RowState == System.Data.DataRowState.Added)) throw new Exception("Invalid SHIPTO_ID: " + this.SHIPTO_ID);
             if (string.IsNullOrWhiteSpace(this.FREE_ON_BOARD)) this.FREE_ON_BOARD = null;
             if (this.FREE_ON_BOARD != null && this.FreeOnBoard.RowState == System.Data.DataRowState.Added) throw new Exception("Invalid FREE_ON_BOARD: " + this.FREE_ON_BOARD);
             if (string.IsNullOrWhiteSpace(this.SHIP_VIA)) this.SHIP_VIA = null;
