@@ -142,13 +142,14 @@ namespace BelnoLin.VE
             return dsl;
         }
         /// <summary>
-        /// Same as the requirement builder, but neither DEMAND_SEQ_NO nor either part ID is set, so
-        /// on insert SUPPLY_PART_ID copies a null DEMAND_PART_ID.
+        /// Same as the requirement builder, but neither part ID is set, so on insert SUPPLY_PART_ID
+        /// copies a null DEMAND_PART_ID.
         /// </summary>
         static public DEMAND_SUPPLY_LINK BuildWith(PURC_ORDER_LINE supply, OPERATION demand)
         {
             DEMAND_SUPPLY_LINK dsl = new DEMAND_SUPPLY_LINK(supply.Database);
             dsl.DEMAND_TYPE = "OP";
+            dsl.DEMAND_SEQ_NO = demand.SEQUENCE_NO;
             dsl.DEMAND_BASE_ID = demand.WORKORDER_BASE_ID;
             dsl.DEMAND_LOT_ID = demand.WORKORDER_LOT_ID;
             dsl.DEMAND_SPLIT_ID = demand.WORKORDER_SPLIT_ID;
