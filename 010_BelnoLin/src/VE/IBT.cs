@@ -118,6 +118,7 @@ namespace BelnoLin.VE
 		protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, AllObjects.DatabaseEventArgs args)
 		{
 			STATUS_EFF_DATE = DateTime.Now;
+			SaveDependencies();
 		}
     }
 }
