@@ -142,10 +142,10 @@ namespace BelnoLin.VE
                 //now update the header
                 sbSql = new StringBuilder();
                 sbSql.Append("UPDATE IBT_LINE ");
-                // The decimals are formatted into the SQL text, so the result depends on the
-                // current culture's decimal separator.
-                sbSql.AppendFormat("SET USER_SHIPPED_QTY = {0} ", lUserShippedQty);
-                sbSql.AppendFormat(", SHIPPED_QTY = {0} ", lShippedQty);
+                // The decimals are formatted into the SQL text with the invariant culture's
+                // decimal separator.
+                sbSql.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "SET USER_SHIPPED_QTY = {0} ", lUserShippedQty);
+                sbSql.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, ", SHIPPED_QTY = {0} ", lShippedQty);
                 // The IBT_ID and IBT_LINE_NO parameters added for the SELECT are reused by this
                 // UPDATE on the same command.
                 sbSql.AppendFormat("WHERE IBT_ID = {0}IBT_ID ", ParameterPrefix);
