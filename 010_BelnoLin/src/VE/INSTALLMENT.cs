@@ -17,7 +17,7 @@ namespace BelnoLin.VE
         private List<INSTALLMENT_LINE> _lines;
 
         /// <summary>
-        /// Loaded lazily by INSTALLMENT_ID only; empty, not null, when ID is blank.
+        /// Loaded lazily by INSTALLMENT_ID and INST_TYPE; empty, not null, when ID is blank.
         /// </summary>
         public List<INSTALLMENT_LINE> Lines
         {
@@ -30,6 +30,7 @@ namespace BelnoLin.VE
                     {
                         INSTALLMENT_LINE _line = new INSTALLMENT_LINE(Database);
                         _line.INSTALLMENT_ID = ID;
+                        _line.INST_TYPE = INST_TYPE;
                         _lines = _line.LoadBy(_line);
                     }
                 }
