@@ -1432,33 +1432,31 @@ WHERE WORKORDER_TYPE = 'W'
             // divide-by-zero.
             if (previouscosttransactionid == 0)
             {
+                decimal sign = this.TYPE == "O" ? -1 : 1;
                 INV_T_A = new INV_TRANS_AVE(this.Database).Load(this.TRANSACTION_ID, this.AccountingSettings.FUNCTIONAL_CURRENCY_ID);
-                INV_T_A.INVENTORY_QTY = this.QTY;
-                INV_T_A.INV_MATERIAL_COST = this.ACT_MATERIAL_COST;
-                INV_T_A.INV_LABOR_COST = this.ACT_LABOR_COST;
-                INV_T_A.INV_BURDEN_COST = this.ACT_BURDEN_COST;
-                INV_T_A.INV_SERVICE_COST = this.ACT_SERVICE_COST;
+                INV_T_A.INVENTORY_QTY = this.QTY * sign;
+                INV_T_A.INV_MATERIAL_COST = this.ACT_MATERIAL_COST * sign;
+                INV_T_A.INV_LABOR_COST = this.ACT_LABOR_COST * sign;
+                INV_T_A.INV_BURDEN_COST = this.ACT_BURDEN_COST * sign;
+                INV_T_A.INV_SERVICE_COST = this.ACT_SERVICE_COST * sign;
                 INV_T_A.AVE_MATERIAL_COST = INV_T_A.INV_MATERIAL_COST / INV_T_A.INVENTORY_QTY;
                 INV_T_A.AVE_LABOR_COST = INV_T_A.INV_LABOR_COST / INV_T_A.INVENTORY_QTY;
                 INV_T_A.AVE_BURDEN_COST = INV_T_A.INV_BURDEN_COST / INV_T_A.INVENTORY_QTY;
                 INV_T_A.AVE_SERVICE_COST = INV_T_A.INV_SERVICE_COST / INV_T_A.INVENTORY_QTY;
                 INV_T_A.Save();
 
-                // Currency rows are read back from the database, so they must already be saved.
-                // SaveChildren runs after this method, which means this loop only finds rows
-                // stored by an earlier save of the same ID.
-                INV_TRANS_CURR currFilter = new INV_TRANS_CURR(this.Database);
-                currFilter.TRANSACTION_ID = this.TRANSACTION_ID;
-                foreach (INV_TRANS_CURR TRANSCUR in currFilter.LoadBy(currFilter))
+                // Currency rows are taken from the list built before insert, because SaveChildren
+                // saves them only after this method runs.
+                foreach (INV_TRANS_CURR TRANSCUR in _InvTransCurrRecords)
                 {
                     INV_T_A = new INV_TRANS_AVE(this.Database).Load(this.TRANSACTION_ID, TRANSCUR.CURRENCY_ID);
-                    INV_T_A.INVENTORY_QTY = this.QTY;
+                    INV_T_A.INVENTORY_QTY = this.QTY * sign;
                     // Foreign totals are the functional amounts divided by the sell rate, for
                     // example 25.00 / 1.25 = 20.00.
-                    INV_T_A.INV_MATERIAL_COST = this.ACT_MATERIAL_COST / TRANSCUR.SELL_RATE.Value;
-                    INV_T_A.INV_LABOR_COST = this.ACT_LABOR_COST / TRANSCUR.SELL_RATE.Value;
-                    INV_T_A.INV_BURDEN_COST = this.ACT_BURDEN_COST / TRANSCUR.SELL_RATE.Value;
-                    INV_T_A.INV_SERVICE_COST = this.ACT_SERVICE_COST / TRANSCUR.SELL_RATE.Value;
+                    INV_T_A.INV_MATERIAL_COST = this.ACT_MATERIAL_COST * sign / TRANSCUR.SELL_RATE.Value;
+                    INV_T_A.INV_LABOR_COST = this.ACT_LABOR_COST * sign / TRANSCUR.SELL_RATE.Value;
+                    INV_T_A.INV_BURDEN_COST = this.ACT_BURDEN_COST * sign / TRANSCUR.SELL_RATE.Value;
+                    INV_T_A.INV_SERVICE_COST = this.ACT_SERVICE_COST * sign / TRANSCUR.SELL_RATE.Value;
                     INV_T_A.AVE_MATERIAL_COST = INV_T_A.INV_MATERIAL_COST / INV_T_A.INVENTORY_QTY;
                     INV_T_A.AVE_LABOR_COST = INV_T_A.INV_LABOR_COST / INV_T_A.INVENTORY_QTY;
                     INV_T_A.AVE_BURDEN_COST = INV_T_A.INV_BURDEN_COST / INV_T_A.INVENTORY_QTY;
@@ -1473,28 +1471,31 @@ WHERE WORKORDER_TYPE = 'W'
                 foreach (INV_TRANS_AVE srcINV_T_A in sourceave.LoadBy(sourceave))
                 {
                     INV_T_A = new INV_TRANS_AVE(this.Database).Load(this.TRANSACTION_ID, srcINV_T_A.CURRENCY_ID);
+                    decimal rate = 1;
+                    if (srcINV_T_A.CURRENCY_ID != this.AccountingSettings.FUNCTIONAL_CURRENCY_ID)
+                        rate = new CURRENCY_EXCHANGE(this.Database).LoadCurrentRate(srcINV_T_A.CURRENCY_ID, this.TRANSACTION_DATE.Value).SELL_RATE.Value;
                     if (this.TYPE == "I")
                     {
                         INV_T_A.INVENTORY_QTY = srcINV_T_A.INVENTORY_QTY + this.QTY;
-                        INV_T_A.INV_MATERIAL_COST = srcINV_T_A.INV_MATERIAL_COST + this.ACT_MATERIAL_COST;
-                        INV_T_A.INV_LABOR_COST = srcINV_T_A.INV_LABOR_COST + this.ACT_LABOR_COST;
-                        INV_T_A.INV_BURDEN_COST = srcINV_T_A.INV_BURDEN_COST + this.ACT_BURDEN_COST;
-                        INV_T_A.INV_SERVICE_COST = srcINV_T_A.INV_SERVICE_COST + this.ACT_SERVICE_COST;
+                        INV_T_A.INV_MATERIAL_COST = srcINV_T_A.INV_MATERIAL_COST + this.ACT_MATERIAL_COST / rate;
+                        INV_T_A.INV_LABOR_COST = srcINV_T_A.INV_LABOR_COST + this.ACT_LABOR_COST / rate;
+                        INV_T_A.INV_BURDEN_COST = srcINV_T_A.INV_BURDEN_COST + this.ACT_BURDEN_COST / rate;
+                        INV_T_A.INV_SERVICE_COST = srcINV_T_A.INV_SERVICE_COST + this.ACT_SERVICE_COST / rate;
                     }
                     else
                     {
                         INV_T_A.INVENTORY_QTY = srcINV_T_A.INVENTORY_QTY - this.QTY;
-                        INV_T_A.INV_MATERIAL_COST = srcINV_T_A.INV_MATERIAL_COST - this.ACT_MATERIAL_COST;
-                        INV_T_A.INV_LABOR_COST = srcINV_T_A.INV_LABOR_COST - this.ACT_LABOR_COST;
-                        INV_T_A.INV_BURDEN_COST = srcINV_T_A.INV_BURDEN_COST - this.ACT_BURDEN_COST;
-                        INV_T_A.INV_SERVICE_COST = srcINV_T_A.INV_SERVICE_COST - this.ACT_SERVICE_COST;
+                        INV_T_A.INV_MATERIAL_COST = srcINV_T_A.INV_MATERIAL_COST - this.ACT_MATERIAL_COST / rate;
+                        INV_T_A.INV_LABOR_COST = srcINV_T_A.INV_LABOR_COST - this.ACT_LABOR_COST / rate;
+                        INV_T_A.INV_BURDEN_COST = srcINV_T_A.INV_BURDEN_COST - this.ACT_BURDEN_COST / rate;
+                        INV_T_A.INV_SERVICE_COST = srcINV_T_A.INV_SERVICE_COST - this.ACT_SERVICE_COST / rate;
                     }
 
-                    // When an issue brings INVENTORY_QTY to exactly 0, these divisions throw.
-                    INV_T_A.AVE_MATERIAL_COST = INV_T_A.INV_MATERIAL_COST / INV_T_A.INVENTORY_QTY;
-                    INV_T_A.AVE_LABOR_COST = INV_T_A.INV_LABOR_COST / INV_T_A.INVENTORY_QTY;
-                    INV_T_A.AVE_BURDEN_COST = INV_T_A.INV_BURDEN_COST / INV_T_A.INVENTORY_QTY;
-                    INV_T_A.AVE_SERVICE_COST = INV_T_A.INV_SERVICE_COST / INV_T_A.INVENTORY_QTY;
+                    // When INVENTORY_QTY reaches exactly 0, the predecessor's averages are kept.
+                    INV_T_A.AVE_MATERIAL_COST = INV_T_A.INVENTORY_QTY == 0 ? srcINV_T_A.AVE_MATERIAL_COST : INV_T_A.INV_MATERIAL_COST / INV_T_A.INVENTORY_QTY;
+                    INV_T_A.AVE_LABOR_COST = INV_T_A.INVENTORY_QTY == 0 ? srcINV_T_A.AVE_LABOR_COST : INV_T_A.INV_LABOR_COST / INV_T_A.INVENTORY_QTY;
+                    INV_T_A.AVE_BURDEN_COST = INV_T_A.INVENTORY_QTY == 0 ? srcINV_T_A.AVE_BURDEN_COST : INV_T_A.INV_BURDEN_COST / INV_T_A.INVENTORY_QTY;
+                    INV_T_A.AVE_SERVICE_COST = INV_T_A.INVENTORY_QTY == 0 ? srcINV_T_A.AVE_SERVICE_COST : INV_T_A.INV_SERVICE_COST / INV_T_A.INVENTORY_QTY;
                     INV_T_A.Save();
                 }
             }
