@@ -93,9 +93,11 @@ namespace BelnoLin.VE
             {
                 _PrimaryLocation = value;
                 this.PRIMARY_LOC_ID = (value == null) ? null : value.ID;
-                // Replaces the cached warehouse with the location's warehouse but leaves
-                // PRIMARY_WHS_ID unchanged.
+                // Replaces the cached warehouse with the location's warehouse and keeps
+                // PRIMARY_WHS_ID in step with it.
                 _PrimaryWarehouse = (value == null) ? null : value.Warehouse;
+                if (_PrimaryWarehouse != null)
+                    this.PRIMARY_WHS_ID = _PrimaryWarehouse.ID;
                 if (this._PrimaryLocation != null)
                     this._PrimaryLocation.Parent = this;
             }
