@@ -525,7 +525,7 @@ namespace BelnoLin.VE
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    ACT_POFIXED_CHARGE = System.Convert.ToDecimal(dr["FIXED_CHARGE"]);
+                    actpofixedcharge = System.Convert.ToDecimal(dr["FIXED_CHARGE"]);
                     ACT_POPRICE = System.Convert.ToDecimal(dr["SELL_RATE"]);
                     strTradeCurr = System.Convert.ToString(dr["CURRENCY_ID"]);
 
