@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Text;
 
 namespace BelnoLin.VE
@@ -52,9 +53,9 @@ namespace BelnoLin.VE
                 {
                     // Non SQL Server connections are assumed to use the Oracle syntax.
                     if(command as System.Data.SqlClient.SqlCommand == null)
-                        strGetExchangeRate.AppendFormat("SELECT CAST({0} / CE.BUY_RATE AS NUMBER(28,20)) ",poTotal);
+                        strGetExchangeRate.AppendFormat(CultureInfo.InvariantCulture, "SELECT CAST({0} / CE.BUY_RATE AS NUMBER(28,20)) ",poTotal);
                     else                        
-                        strGetExchangeRate.AppendFormat("SELECT CONVERT(DECIMAL(28,20), {0} / CE.BUY_RATE) ", poTotal);
+                        strGetExchangeRate.AppendFormat(CultureInfo.InvariantCulture, "SELECT CONVERT(DECIMAL(28,20), {0} / CE.BUY_RATE) ", poTotal);
 
                     strGetExchangeRate.AppendFormat("FROM CURRENCY C INNER JOIN CURRENCY_EXCHANGE CE ON (C.ID = CE.CURRENCY_ID) ");
                     strGetExchangeRate.AppendFormat("INNER JOIN(SELECT CURRENCY_ID, MAX(EFFECTIVE_DATE) EFFECTIVE_DATE FROM CURRENCY_EXCHANGE GROUP BY CURRENCY_ID) T1 ");
@@ -92,10 +93,10 @@ namespace BelnoLin.VE
                 // Update current PO 
                 strGetExchangeRate = new StringBuilder();
                 strGetExchangeRate.Append("UPDATE PURCHASE_ORDER ");
-                // Rates are formatted with the current culture, so a comma decimal separator would
-                // break the statement.
-                strGetExchangeRate.AppendFormat(" SET SELL_RATE = {0}  ", po.SELL_RATE.Value);
-                strGetExchangeRate.AppendFormat(" , BUY_RATE = {0}  ", po.BUY_RATE.Value);
+                // Rates are formatted with the invariant culture, so the decimal separator is
+                // always a point.
+                strGetExchangeRate.AppendFormat(CultureInfo.InvariantCulture, " SET SELL_RATE = {0}  ", po.SELL_RATE.Value);
+                strGetExchangeRate.AppendFormat(CultureInfo.InvariantCulture, " , BUY_RATE = {0}  ", po.BUY_RATE.Value);
                 strGetExchangeRate.AppendFormat("WHERE ID = '{0}' ", po.ID.Replace("'", "''"));
                 command.CommandText = strGetExchangeRate.ToString();
                 command.ExecuteNonQuery();
@@ -123,7 +124,7 @@ namespace BelnoLin.VE
                 // Every tracking currency gets the base total times its latest buy rate,
                 // regardless of order date; with a base total of 1250 and a buy rate of 0.8 the
                 // amount is 1000.
-                strGetExchangeRate.AppendFormat("SELECT '{0}' PURC_ORDER_ID, CE.CURRENCY_ID, {1} * CE.BUY_RATE AMOUNT, CE.SELL_RATE, CE.BUY_RATE ", po.ID.Replace("'", "''"), poTotal);
+                strGetExchangeRate.AppendFormat(CultureInfo.InvariantCulture, "SELECT '{0}' PURC_ORDER_ID, CE.CURRENCY_ID, {1} * CE.BUY_RATE AMOUNT, CE.SELL_RATE, CE.BUY_RATE ", po.ID.Replace("'", "''"), poTotal);
                 strGetExchangeRate.Append("FROM CURRENCY C INNER JOIN CURRENCY_EXCHANGE CE ON (C.ID = CE.CURRENCY_ID) ");
                 strGetExchangeRate.Append("INNER JOIN(SELECT CURRENCY_ID, MAX(EFFECTIVE_DATE) EFFECTIVE_DATE FROM CURRENCY_EXCHANGE GROUP BY CURRENCY_ID) T1 ");
                 strGetExchangeRate.Append("ON CE.CURRENCY_ID = T1.CURRENCY_ID AND CE.EFFECTIVE_DATE = T1.EFFECTIVE_DATE ");
@@ -179,7 +180,7 @@ namespace BelnoLin.VE
                 // Adds the order currency at its latest rate only when the earlier inserts have
                 // not already added it.
                 strGetExchangeRate.Append("INSERT INTO PURC_ORDER_CURR (PURC_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE) ");
-                strGetExchangeRate.AppendFormat("SELECT '{0}' PURC_ORDER_ID, CE.CURRENCY_ID, {1} * CE.BUY_RATE AMOUNT, CE.SELL_RATE, CE.BUY_RATE ", po.ID.Replace("'", "''"), poTotal);
+                strGetExchangeRate.AppendFormat(CultureInfo.InvariantCulture, "SELECT '{0}' PURC_ORDER_ID, CE.CURRENCY_ID, {1} * CE.BUY_RATE AMOUNT, CE.SELL_RATE, CE.BUY_RATE ", po.ID.Replace("'", "''"), poTotal);
                 strGetExchangeRate.Append("FROM CURRENCY C INNER JOIN CURRENCY_EXCHANGE CE ON (C.ID = CE.CURRENCY_ID) ");
                 strGetExchangeRate.Append("INNER JOIN(SELECT CURRENCY_ID, MAX(EFFECTIVE_DATE) EFFECTIVE_DATE FROM CURRENCY_EXCHANGE GROUP BY CURRENCY_ID) T1 ");
                 strGetExchangeRate.Append("ON CE.CURRENCY_ID = T1.CURRENCY_ID AND CE.EFFECTIVE_DATE = T1.EFFECTIVE_DATE ");
