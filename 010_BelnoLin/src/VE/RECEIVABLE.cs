@@ -568,9 +568,9 @@ namespace BelnoLin.VE {
         foreach (RECEIVABLE_LINE line in _ReceivableLines) {
           line.INVOICE_ID = this.INVOICE_ID;
           line.Save();
-          // If any line has a null AMOUNT or VAT_AMOUNT, the whole sum becomes null, because
-          // nullable arithmetic propagates null. DUTY_AMOUNT alone is treated as zero when null.
-          this.TOTAL_AMOUNT += (line.AMOUNT + line.VAT_AMOUNT + (line.DUTY_AMOUNT ?? 0M));
+          // If any line has a null AMOUNT, the whole sum becomes null, because
+          // nullable arithmetic propagates null. VAT_AMOUNT and DUTY_AMOUNT are treated as zero when null.
+          this.TOTAL_AMOUNT += (line.AMOUNT + (line.VAT_AMOUNT ?? 0M) + (line.DUTY_AMOUNT ?? 0M));
         }
         // The total is written with SQL because the base row has already been saved by the time
         // this runs.
@@ -648,7 +648,7 @@ namespace BelnoLin.VE {
         using (IDataReader dr = cmd.ExecuteReader()) {
           while (dr.Read()) {
             // Zero VAT groups are skipped, so accounts with no VAT get no distribution.
-            if (decimal.Parse(dr["VAT_AMOUNT"].ToString()) != decimal.Zero) {
+            if (dr["VAT_AMOUNT"] != DBNull.Value && decimal.Parse(dr["VAT_AMOUNT"].ToString()) != decimal.Zero) {
               this._DistAccounts.Add(new DistAccount(decimal.Parse(dr["VAT_AMOUNT"].ToString()),
                 dr["VAT_GL_ACCT_ID"].ToString()));
             }
