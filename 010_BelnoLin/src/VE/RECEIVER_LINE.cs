@@ -198,11 +198,11 @@ namespace BelnoLin.VE {
       parentTran.WAREHOUSE_ID = rl.WAREHOUSE_ID;
       parentTran.LOCATION_ID = rl.LOCATION_ID;
 
-      // Unit cost is the PO unit price multiplied by the currency SELL_RATE and then by BUY_RATE;
-      // the total applies SELL_RATE once more, then RECEIVED_QTY and the trade discount. Example:
-      // price 10, both rates 1, qty 5, discount 20% gives 10 * 5 * 0.8 = 40.
-      decimal unitCost = (pol.UNIT_PRICE.Value * r.CurrencyExchange.SELL_RATE.Value) * r.CurrencyExchange.BUY_RATE.Value;
-      parentTran.ActMaterialCostUnRounded = (unitCost * r.CurrencyExchange.SELL_RATE.Value) * rl.RECEIVED_QTY.Value * ((100 - pol.TRADE_DISC_PERCENT.Value) / 100);
+      // Unit cost is the PO unit price multiplied by the currency SELL_RATE, as for the line unit
+      // price; the total applies RECEIVED_QTY and the trade discount. Example:
+      // price 10, rate 1, qty 5, discount 20% gives 10 * 5 * 0.8 = 40.
+      decimal unitCost = pol.UNIT_PRICE.Value * r.CurrencyExchange.SELL_RATE.Value;
+      parentTran.ActMaterialCostUnRounded = unitCost * rl.RECEIVED_QTY.Value * ((100 - pol.TRADE_DISC_PERCENT.Value) / 100);
 
       if (r != null) parentTran.TRANSACTION_DATE = r.RECEIVED_DATE;
       parentTran.QTY = rl.RECEIVED_QTY;
@@ -289,9 +289,9 @@ namespace BelnoLin.VE {
             mat.SubID = dsl.DEMAND_SUB_ID; 
             mat.SequenceNo = dsl.DEMAND_SEQ_NO.Value;
             mat.PieceNo = dsl.DEMAND_NO.Value;
-            // The issue uses USER_RECEIVED_QTY, while the link's received total below adds
-            // RECEIVED_QTY; the two differ when the units of measure differ.
-            mat.Quantity = this.USER_RECEIVED_QTY.Value;
+            // The issue uses RECEIVED_QTY in stock units, the same quantity the link's received
+            // total below adds.
+            mat.Quantity = this.RECEIVED_QTY.Value;
             mat.Location = this.LOCATION_ID;
             mat.Warehouse = this.WAREHOUSE_ID;
             mat.TransactionDate = Receiver.RECEIVED_DATE;
