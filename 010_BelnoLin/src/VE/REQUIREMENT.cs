@@ -222,14 +222,14 @@ namespace BelnoLin.VE
 
         try
         {
-          expression = expression.Replace("SalNumberPi()", Math.PI.ToString());
+          expression = expression.Replace("SalNumberPi()", Math.PI.ToString(System.Globalization.CultureInfo.InvariantCulture));
           var reqObjectType = typeof (_REQUIREMENT);
           var reqProperties = reqObjectType.GetProperties(System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
           foreach (var reqProperty in reqProperties)
           {
             // A null property value becomes an empty string, which can leave the expression
             // malformed; that case falls into the catch.
-            var propertyValue = Convert.ToString(reqProperty.GetValue(this, null));
+            var propertyValue = Convert.ToString(reqProperty.GetValue(this, null), System.Globalization.CultureInfo.InvariantCulture);
             expression = expression.Replace("[" + reqProperty.Name + "]", propertyValue);
           }
 
