@@ -261,9 +261,9 @@ namespace BelnoLin.VE
                     ACT_BURDEN_COST = 0;
 
                 // Example: fixed charge 10.00 and unit cost 2.345 give 12.35. A null FIXED_CHARGE
-                // throws.
+                // counts as 0.
                 if (!ACT_SERVICE_COST.HasValue)
-                    ACT_SERVICE_COST = Math.Round(_PurcOrderLine.FIXED_CHARGE.Value +
+                    ACT_SERVICE_COST = Math.Round(_PurcOrderLine.FIXED_CHARGE.GetValueOrDefault() +
                                                   UNIT_COST.Value, 2);
             }
 
@@ -275,10 +275,9 @@ namespace BelnoLin.VE
             if (!ACT_BURDEN_COST.HasValue)
                 ACT_BURDEN_COST = (decimal)0;
 
-            // Example: base charge 20 plus unit cost 7.5 gives 27.50. A null estimate throws on
-            // .Value.
+            // Example: fixed cost 20 plus unit cost 7.5 gives 27.50.
             if (!ACT_SERVICE_COST.HasValue)
-                ACT_SERVICE_COST = (decimal)Math.Round(_Service.EST_BASE_CHARGE.Value + UNIT_COST.Value, 2);
+                ACT_SERVICE_COST = (decimal)Math.Round(FIXED_COST.Value + UNIT_COST.Value, 2);
 
             if (!TRANSACTION_DATE.HasValue)
             {
@@ -333,9 +332,12 @@ namespace BelnoLin.VE
                 sqlCmd.Append("           ,ce.buy_rate ");
                 sqlCmd.Append("     FROM SERVICE_RECEIPT   SR ");
                 sqlCmd.Append("         ,CURRENCY_EXCHANGE CE ");
+                sqlCmd.Append("         ,CURRENCY          C ");
                 sqlCmd.AppendFormat ("     WHERE SR.TRANSACTION_ID = {0} ", TRANSACTION_ID.Value.ToString()); 
-                // Uses the latest exchange date on or before the transaction date, taken across
-                // all reporting currencies. A currency with no rate on that date gets no row.
+                sqlCmd.Append("     AND C.ID = CE.CURRENCY_ID ");
+                sqlCmd.Append("     AND C.REPORTING_CURRENCY = 'Y' ");
+                // Uses each reporting currency's latest exchange date on or before the transaction
+                // date. A currency with no such rate gets no row.
                 sqlCmd.Append("     AND CE.EFFECTIVE_DATE in ");
                 sqlCmd.Append("           (SELECT max(ce1.effective_date) ");
                 sqlCmd.Append("            FROM SERVICE_RECEIPT   SR1 ");
@@ -344,6 +346,7 @@ namespace BelnoLin.VE
                 sqlCmd.AppendFormat("            WHERE SR1.TRANSACTION_ID = {0} ", TRANSACTION_ID.Value.ToString());
                 sqlCmd.Append("            AND C1.ID = CE1.CURRENCY_ID ");
                 sqlCmd.Append("            AND C1.REPORTING_CURRENCY = 'Y' ");
+                sqlCmd.Append("            AND CE1.CURRENCY_ID = CE.CURRENCY_ID ");
                 sqlCmd.Append("            AND CE1.EFFECTIVE_DATE <= SR1.TRANSACTION_DATE)) ");
 
                 dbCommand.CommandText = sqlCmd.ToString();
