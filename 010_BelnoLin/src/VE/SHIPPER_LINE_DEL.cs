@@ -2,6 +2,7 @@
 
 using System;
 using System.Text;
+using System.Globalization;
 using BelnoLin;
 using BelnoLin.Schema;
 using BelnoLin.AllObjects;
@@ -86,11 +87,17 @@ public class SHIPPER_LINE_DEL : _SHIPPER_LINE_DEL
         {
             StringBuilder sql = new StringBuilder();
             sql.AppendLine("UPDATE CUST_LINE_DEL");
-            sql.AppendFormat("SET SHIPPED_QTY = SHIPPED_QTY + {0}", SHIPPED_QTY).AppendLine();
-            sql.AppendFormat(", USER_SHIPPED_QTY = USER_SHIPPED_QTY + {0}", USER_SHIPPED_QTY).AppendLine();
+            sql.AppendFormat(CultureInfo.InvariantCulture, "SET SHIPPED_QTY = SHIPPED_QTY + {0}", SHIPPED_QTY).AppendLine();
+            sql.AppendFormat(CultureInfo.InvariantCulture, ", USER_SHIPPED_QTY = USER_SHIPPED_QTY + {0}", USER_SHIPPED_QTY).AppendLine();
             // The ship date is read through ShipperLine.Shipper, so both must be loadable at
             // insert time.
-            sql.AppendFormat(", ACTUAL_SHIP_DATE = '{0}'", ShipperLine.Shipper.SHIPPED_DATE).AppendLine();
+            object shipDate = ShipperLine.Shipper.SHIPPED_DATE;
+            IDbDataParameter shipDateParam = cmd.CreateParameter();
+            shipDateParam.ParameterName = this.ParameterPrefix + "ACTUAL_SHIP_DATE";
+            shipDateParam.DbType = DbType.DateTime;
+            shipDateParam.Value = shipDate ?? DBNull.Value;
+            cmd.Parameters.Add(shipDateParam);
+            sql.AppendFormat(", ACTUAL_SHIP_DATE = {0}ACTUAL_SHIP_DATE", this.ParameterPrefix).AppendLine();
             FieldObjectDefinition field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
             sql.AppendFormat("WHERE CUST_ORDER_ID = {0}CUST_ORDER_ID", this.ParameterPrefix).AppendLine();
             cmd.Parameters.Add(base.GetParameter(field, (object)CUST_ORDER_ID));
