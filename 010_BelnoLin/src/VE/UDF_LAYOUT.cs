@@ -161,14 +161,13 @@ namespace BelnoLin.VE
             if (string.IsNullOrEmpty(ID))
                 throw new Exception("ID is a required field");
             
+            // Labels not yet read are parsed from the stored value before it is cleared.
+            _UDFLables = UDFLables;
             UDF_LABELS = string.Empty;
-
-            // If no label was read or set, all slots start empty, which writes nine commas.
-            if (_UDFLables == null) _UDFLables = new string[10] { "", "", "", "", "", "", "", "", "", "" };
 
             for (int i = 0; i < 10; i++)
             {
-                if (_UDFLables[i].Length > 0) 
+                if (!string.IsNullOrEmpty(_UDFLables[i])) 
                 {
                     UDF_LABELS = UDF_LABELS + "\"" + _UDFLables[i] + "\"";                    
                 }
