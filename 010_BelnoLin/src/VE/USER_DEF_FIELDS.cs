@@ -29,8 +29,8 @@ namespace BelnoLin.VE
                (RowState == DataRowState.Added | RowState == DataRowState.Modified))
             {
                 // Zero rows for the key means insert; one or more means update. A null line or
-                // delivery-line number is left out of the filter, so a header-level count also
-                // matches rows that belong to any line of the same document.
+                // delivery-line number is matched with IS NULL, so a header-level count only
+                // matches header rows of the same document.
                 if (SelectCount(PROGRAM_ID,
                                ID,
                                DOCUMENT_ID,
@@ -106,29 +106,41 @@ namespace BelnoLin.VE
                 {
                     fieldObjectDefinition = _TableObjectSchema.Fields["DOCUMENT_ID"];
                     if (where == String.Empty) where = "WHERE"; else where = "AND";
-                    builder.AppendFormat("{0} DOCUMENT_ID = {1}DOCUMENT_ID ", where, ParameterPrefix);
-
-                    databaseCommand.Parameters.Add(GetParameter(fieldObjectDefinition, documentId_));
+                    if (documentId_ == null)
+                        builder.AppendFormat("{0} DOCUMENT_ID IS NULL ", where);
+                    else
+                    {
+                        builder.AppendFormat("{0} DOCUMENT_ID = {1}DOCUMENT_ID ", where, ParameterPrefix);
+                        databaseCommand.Parameters.Add(GetParameter(fieldObjectDefinition, documentId_));
+                    }
                 }
 
                 //LINE_NO
-                if ((lineNo_.HasValue) && (_TableObjectSchema.Fields.ContainsKey("LINE_NO")))
+                if (_TableObjectSchema.Fields.ContainsKey("LINE_NO"))
                 {
                     fieldObjectDefinition = _TableObjectSchema.Fields["LINE_NO"];
                     if (where == String.Empty) where = "WHERE"; else where = "AND";
-                    builder.AppendFormat("{0} LINE_NO = {1}LINE_NO ", where, ParameterPrefix);
-
-                    databaseCommand.Parameters.Add(GetParameter(fieldObjectDefinition, lineNo_));
+                    if (!lineNo_.HasValue)
+                        builder.AppendFormat("{0} LINE_NO IS NULL ", where);
+                    else
+                    {
+                        builder.AppendFormat("{0} LINE_NO = {1}LINE_NO ", where, ParameterPrefix);
+                        databaseCommand.Parameters.Add(GetParameter(fieldObjectDefinition, lineNo_));
+                    }
                 }
 
                 //DEL_LINE_NO
-                if ((delLineNo_.HasValue) && (_TableObjectSchema.Fields.ContainsKey("DEL_LINE_NO")))
+                if (_TableObjectSchema.Fields.ContainsKey("DEL_LINE_NO"))
                 {
                     fieldObjectDefinition = _TableObjectSchema.Fields["DEL_LINE_NO"];
                     if (where == String.Empty) where = "WHERE"; else where = "AND";
-                    builder.AppendFormat("{0} DEL_LINE_NO = {1}DEL_LINE_NO ", where, ParameterPrefix);
-
-                    databaseCommand.Parameters.Add(GetParameter(fieldObjectDefinition, delLineNo_));
+                    if (!delLineNo_.HasValue)
+                        builder.AppendFormat("{0} DEL_LINE_NO IS NULL ", where);
+                    else
+                    {
+                        builder.AppendFormat("{0} DEL_LINE_NO = {1}DEL_LINE_NO ", where, ParameterPrefix);
+                        databaseCommand.Parameters.Add(GetParameter(fieldObjectDefinition, delLineNo_));
+                    }
                 }
 
                 databaseCommand.CommandText = builder.ToString();
@@ -908,8 +920,8 @@ namespace BelnoLin.VE
                     if (_LabelSettings == null)
                     {
                         _LabelSettings = new Dictionary<String, String>();
-                        // A null STRING_VAL on the label makes the Split below throw.
-                        String list = UDFLabel.STRING_VAL;
+                        // A null STRING_VAL on the label is read as an empty settings text.
+                        String list = UDFLabel.STRING_VAL ?? String.Empty;
 
                         foreach (String item in list.Split(new char[] { ',' }))
                         {
@@ -1034,13 +1046,14 @@ namespace BelnoLin.VE
 
                 List<String> results = new List<string>();
 
-                // The sort is built from the database column name in both cases, and for the fixed
-                // list it is appended to LoadBy's extra filter text.
+                // The sort is built from the database column name, or from STRING_VAL when no
+                // column is set, and for the fixed list it is appended to LoadBy's extra filter text.
+                String orderByColumn = String.IsNullOrEmpty(DatabaseListColumn) ? "STRING_VAL" : DatabaseListColumn;
                 String orderByClause = "";
                 if (StringListSort == StringListSortEnum.Ascending)
-                    orderByClause = "ORDER BY " + DatabaseListColumn + " ASC";
+                    orderByClause = "ORDER BY " + orderByColumn + " ASC";
                 if (StringListSort == StringListSortEnum.Descending)
-                    orderByClause = "ORDER BY " + DatabaseListColumn + " DESC";
+                    orderByClause = "ORDER BY " + orderByColumn + " DESC";
 
                 switch (StringListType)
                 {
