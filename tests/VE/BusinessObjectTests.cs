@@ -55,6 +55,16 @@ namespace VE.Tests
 		}
 
 		[Fact]
+		public void NewRowDeletedBeforeSaveIsNotInserted()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			CURRENCY currency = new CURRENCY(db) { ID = "DBS", NAME = "Never saved", I_CURR_DIGITS = 2 };
+			currency.Delete();
+			currency.Save();
+			Assert.Equal(DataRowState.Added, new CURRENCY(db).Load("DBS").RowState);
+		}
+
+		[Fact]
 		public void VendorIsUpdatedAndDeletedThroughSave()
 		{
 			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
