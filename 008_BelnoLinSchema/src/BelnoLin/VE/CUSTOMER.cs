@@ -1031,7 +1031,7 @@ namespace BelnoLin.VE
             else if (SUPPRESS_PRINT_CUST_STMT != "Y" && SUPPRESS_PRINT_CUST_STMT != "N")  throw new Exception("Invalid SUPPRESS_PRINT_CUST_STMT: " + SUPPRESS_PRINT_CUST_STMT + " must be Y or N");
 
             if      (string.IsNullOrWhiteSpace(VAT_CODE))                   VAT_CODE = null;
-            else if (VATCode.RowState == DataRowState.Added)              { throw new Exception("Invalid VAT_CODE: " + VAT_CODE);
+            else if (VATCode == null || VATCode.RowState == DataRowState.Added) { throw new Exception("Invalid VAT_CODE: " + VAT_CODE);
             }
             
             if      (string.IsNullOrWhiteSpace(VAT_EXEMPT))                 VAT_EXEMPT     = "N";
