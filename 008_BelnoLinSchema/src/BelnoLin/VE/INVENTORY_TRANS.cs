@@ -1051,15 +1051,17 @@ namespace BelnoLin.VE
             //First Record
             if (lastCostChainTransactionID == 0)
             {
-                // The functional-currency row comes first and uses the costs unconverted.
+                // The functional-currency row comes first and uses the costs unconverted. As
+                // below, an issue (any TYPE other than "I") counts negative.
+                decimal sign = this.TYPE == "I" ? 1 : -1;
                 invTransAveRecord = new INV_TRANS_AVE(Database).Load(this.TRANSACTION_ID, AccountingSettings.FUNCTIONAL_CURRENCY_ID);
 
-                invTransAveRecord.INVENTORY_QTY = this.QTY;
+                invTransAveRecord.INVENTORY_QTY = this.QTY * sign;
 
-                invTransAveRecord.INV_MATERIAL_COST = this.ACT_MATERIAL_COST;
-                invTransAveRecord.INV_LABOR_COST = this.ACT_LABOR_COST;
-                invTransAveRecord.INV_BURDEN_COST = this.ACT_BURDEN_COST;
-                invTransAveRecord.INV_SERVICE_COST = this.ACT_SERVICE_COST;
+                invTransAveRecord.INV_MATERIAL_COST = this.ACT_MATERIAL_COST * sign;
+                invTransAveRecord.INV_LABOR_COST = this.ACT_LABOR_COST * sign;
+                invTransAveRecord.INV_BURDEN_COST = this.ACT_BURDEN_COST * sign;
+                invTransAveRecord.INV_SERVICE_COST = this.ACT_SERVICE_COST * sign;
 
                 // A quantity of zero here divides by zero. Piece-tracked rows can reach this point
                 // with QTY 0 when the pieces are given without a quantity.
@@ -1078,14 +1080,14 @@ namespace BelnoLin.VE
                 {
                     invTransAveRecord = new INV_TRANS_AVE(Database).Load(this.TRANSACTION_ID, currRecord.CURRENCY_ID);
 
-                    invTransAveRecord.INVENTORY_QTY = this.QTY;
+                    invTransAveRecord.INVENTORY_QTY = this.QTY * sign;
 
                     // Foreign-currency costs are the functional cost divided by that currency's
                     // sell rate. For example, 100 at a rate of 1.25 gives 80.
-                    invTransAveRecord.INV_MATERIAL_COST = this.ACT_MATERIAL_COST / currRecord.SELL_RATE.Value;
-                    invTransAveRecord.INV_LABOR_COST = this.ACT_LABOR_COST / currRecord.SELL_RATE.Value;
-                    invTransAveRecord.INV_BURDEN_COST = this.ACT_BURDEN_COST / currRecord.SELL_RATE.Value;
-                    invTransAveRecord.INV_SERVICE_COST = this.ACT_SERVICE_COST / currRecord.SELL_RATE.Value;
+                    invTransAveRecord.INV_MATERIAL_COST = this.ACT_MATERIAL_COST * sign / currRecord.SELL_RATE.Value;
+                    invTransAveRecord.INV_LABOR_COST = this.ACT_LABOR_COST * sign / currRecord.SELL_RATE.Value;
+                    invTransAveRecord.INV_BURDEN_COST = this.ACT_BURDEN_COST * sign / currRecord.SELL_RATE.Value;
+                    invTransAveRecord.INV_SERVICE_COST = this.ACT_SERVICE_COST * sign / currRecord.SELL_RATE.Value;
 
                     invTransAveRecord.AVE_MATERIAL_COST = invTransAveRecord.INV_MATERIAL_COST / invTransAveRecord.INVENTORY_QTY;
                     invTransAveRecord.AVE_LABOR_COST = invTransAveRecord.INV_LABOR_COST / invTransAveRecord.INVENTORY_QTY;
