@@ -1109,22 +1109,25 @@ namespace BelnoLin.VE
                 foreach (var invTransAve in lostCostChainInvTransAve.LoadBy(lostCostChainInvTransAve))
                 {
                     invTransAveRecord = new INV_TRANS_AVE(Database).Load(this.TRANSACTION_ID, invTransAve.CURRENCY_ID);
+                    // The costs are converted at the currency's rate on the transaction date (1
+                    // for the functional currency), as for the first record.
+                    decimal rate = new CURRENCY_EXCHANGE(Database).LoadCurrentRate(invTransAve.CURRENCY_ID, this.TRANSACTION_DATE.Value, Site.ENTITY_ID).SELL_RATE.Value;
                     // Any TYPE other than "I" is treated as an outflow.
                     if (this.TYPE == "I")
                     {
                         invTransAveRecord.INVENTORY_QTY = invTransAve.INVENTORY_QTY + QTY;
-                        invTransAveRecord.INV_MATERIAL_COST = invTransAve.INV_MATERIAL_COST + ACT_MATERIAL_COST;
-                        invTransAveRecord.INV_LABOR_COST = invTransAve.INV_LABOR_COST + ACT_LABOR_COST;
-                        invTransAveRecord.INV_BURDEN_COST = invTransAve.INV_BURDEN_COST + ACT_BURDEN_COST;
-                        invTransAveRecord.INV_SERVICE_COST = invTransAve.INV_SERVICE_COST + ACT_SERVICE_COST;
+                        invTransAveRecord.INV_MATERIAL_COST = invTransAve.INV_MATERIAL_COST + ACT_MATERIAL_COST / rate;
+                        invTransAveRecord.INV_LABOR_COST = invTransAve.INV_LABOR_COST + ACT_LABOR_COST / rate;
+                        invTransAveRecord.INV_BURDEN_COST = invTransAve.INV_BURDEN_COST + ACT_BURDEN_COST / rate;
+                        invTransAveRecord.INV_SERVICE_COST = invTransAve.INV_SERVICE_COST + ACT_SERVICE_COST / rate;
                     }
                     else
                     {
                         invTransAveRecord.INVENTORY_QTY = invTransAve.INVENTORY_QTY - QTY;
-                        invTransAveRecord.INV_MATERIAL_COST = invTransAve.INV_MATERIAL_COST - ACT_MATERIAL_COST;
-                        invTransAveRecord.INV_LABOR_COST = invTransAve.INV_LABOR_COST - ACT_LABOR_COST;
-                        invTransAveRecord.INV_BURDEN_COST = invTransAve.INV_BURDEN_COST - ACT_BURDEN_COST;
-                        invTransAveRecord.INV_SERVICE_COST = invTransAve.INV_SERVICE_COST - ACT_SERVICE_COST;
+                        invTransAveRecord.INV_MATERIAL_COST = invTransAve.INV_MATERIAL_COST - ACT_MATERIAL_COST / rate;
+                        invTransAveRecord.INV_LABOR_COST = invTransAve.INV_LABOR_COST - ACT_LABOR_COST / rate;
+                        invTransAveRecord.INV_BURDEN_COST = invTransAve.INV_BURDEN_COST - ACT_BURDEN_COST / rate;
+                        invTransAveRecord.INV_SERVICE_COST = invTransAve.INV_SERVICE_COST - ACT_SERVICE_COST / rate;
                     }
 
                     // The average is recomputed from the new totals. For example, 10 units at 50
