@@ -308,6 +308,25 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 		}
 
 		[Fact]
+		public void AverageCostedReceiptKeepsTheForeignAverage()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_average_eur", "V");
+			Execute(db, "INSERT INTO CURRENCY (ID, NAME, I_CURR_DIGITS) VALUES ('EUR', 'Euro', 2)");
+			Execute(db, "INSERT INTO CURRENCY_ENTITY (CURRENCY_ID, ENTITY_ID, TRACKING_CURRENCY) VALUES ('EUR', 'E1', 'Y')");
+			Execute(db, "INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('EUR', '2000-01-01', 'E1', 1.25, 0.8)");
+			db.Transaction = db.Connection.BeginTransaction();
+			INVENTORY_TRANS.CreateNewTransaction(db, new INVENTORY_TRANS.AdjustIN { SiteID = "S1", PartID = "P1", Quantity = 5, Warehouse = "W1", Location = "A1", MaterialCost = 10 }).Save();
+			INVENTORY_TRANS second = INVENTORY_TRANS.CreateNewTransaction(db, new INVENTORY_TRANS.AdjustIN { SiteID = "S1", PartID = "P1", Quantity = 5, Warehouse = "W1", Location = "A1", MaterialCost = 10 });
+			second.Save();
+			db.Transaction.Commit();
+			db.Transaction = null;
+
+			// 10 units at 10 a unit, 8 in euros at 1.25.
+			INV_TRANS_AVE rows = new INV_TRANS_AVE(db) { TRANSACTION_ID = second.TRANSACTION_ID };
+			Assert.Equal(new[] { "EUR 10 8", "USD 10 10" }, rows.LoadBy(rows).Select(a => $"{a.CURRENCY_ID} {a.INVENTORY_QTY:0.##} {a.AVE_MATERIAL_COST:0.##}").OrderBy(a => a));
+		}
+
+		[Fact]
 		public void VoucherLineDutyAndNetDayOfMonthPaymentDate()
 		{
 			DatabaseConnection db = StockDatabase("belnolin_ve_voucher", "S");
@@ -353,6 +372,54 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 			// 2 hours at 20 is 40 of labour, and 50 percent of it is 20 of burden.
 			LABOR_TICKET saved = new LABOR_TICKET(db).Load(ticket.TRANSACTION_ID);
 			Assert.Equal(new decimal?[] { 40, 20 }, new[] { saved.ACT_LABOR_COST, saved.ACT_BURDEN_COST });
+		}
+
+		[Fact]
+		public void StoredCashDisbursementIsUpdated()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase("belnolin_ve_cash"));
+			foreach (string sql in new[] {
+				"UPDATE APPLICATION_GLOBAL SET SYSTEM_CURRENCY_ID = 'USD'",
+				"INSERT INTO CURRENCY (ID, NAME, I_CURR_DIGITS, TRACKING_CURRENCY) VALUES ('USD', 'US Dollar', 2, 'Y')",
+				"INSERT INTO BANK_ACCOUNT (ID, CURRENCY_ID, GL_ACCOUNT_ID) VALUES ('B1', 'USD', '1000')",
+				"INSERT INTO CASH_DISBURSEMENT (BANK_ACCOUNT_ID, CONTROL_NO, NAME, AMOUNT, CURRENCY_ID, CHECK_DATE, POSTING_DATE, PAYMENT_METHOD, STATUS) VALUES ('B1', 1, 'Old payee', 100, 'USD', '2024-05-01', '2024-05-01', 'C', 'A')",
+				"INSERT INTO CASH_DISBURSE_LINE (BANK_ACCOUNT_ID, CONTROL_NO, LINE_NO, AMOUNT, GL_ACCOUNT_ID) VALUES ('B1', 1, 1, 100, '6300')" })
+				Execute(db, sql);
+
+			CASH_DISBURSEMENT payment = new CASH_DISBURSEMENT(db).Load("B1", 1);
+			payment.NAME = "New payee";
+			payment.Save();
+
+			Assert.Equal("New payee", new CASH_DISBURSEMENT(db).Load("B1", 1).NAME);
+		}
+
+		[Fact]
+		public void LineAddedToASavedTransferIsSaved()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_transfer", "A");
+			Execute(db, "INSERT INTO LOCATION (WAREHOUSE_ID, ID, TYPE) VALUES ('W1', 'T1', 'T')");
+			Execute(db, "INSERT INTO IBT (ID, FROM_WHSE_ID, TO_WHSE_ID, STATUS) VALUES ('IBT1', 'W1', 'W2', 'R')");
+			IBT transfer = new IBT(db).Load("IBT1");
+			transfer.Lines.Add(new IBT_LINE(transfer) { PART_ID = "P1", USER_ORDER_QTY = 2, TRANSIT_LOC_ID = "T1" });
+			// A header field is edited too, so that the transfer is updated.
+			transfer.TRANSIT_DAYS = 2;
+			transfer.Save();
+
+			IBT_LINE line = new IBT_LINE(db) { IBT_ID = "IBT1" };
+			Assert.Equal(2m, line.LoadBy(line).Single().ORDER_QTY);
+		}
+
+		[Fact]
+		public void InstallmentPlanHasOnlyTheLinesOfItsType()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			Execute(db, "INSERT INTO INSTALLMENT (ID, INST_TYPE) VALUES ('PLAN', 'A')");
+			Execute(db, "INSERT INTO INSTALLMENT (ID, INST_TYPE) VALUES ('PLAN', 'B')");
+			Execute(db, "INSERT INTO INSTALLMENT_LINE (INSTALLMENT_ID, INST_TYPE, INST_NO, INST_PERCENT, PERIOD) VALUES ('PLAN', 'A', 1, 100, 30)");
+			Execute(db, "INSERT INTO INSTALLMENT_LINE (INSTALLMENT_ID, INST_TYPE, INST_NO, INST_PERCENT, PERIOD) VALUES ('PLAN', 'B', 1, 40, 30)");
+			Execute(db, "INSERT INTO INSTALLMENT_LINE (INSTALLMENT_ID, INST_TYPE, INST_NO, INST_PERCENT, PERIOD) VALUES ('PLAN', 'B', 2, 60, 60)");
+
+			Assert.Equal(new decimal?[] { 40, 60 }, new INSTALLMENT(db).Load("PLAN", "B").Lines.Select(l => l.INST_PERCENT).OrderBy(p => p));
 		}
 	}
 }
