@@ -349,7 +349,7 @@ namespace BelnoLin.VE
 			{
 				switch (dsl.DEMAND_TYPE)
 				{
-					// A requirement demand gets a material issue to that work order for the user
+					// A requirement demand gets a material issue to that work order for the received
 					// quantity, carrying the receipt's costs. The issue is tied back to the
 					// receipt through a transaction distribution row.
 					case "RQ":
@@ -360,7 +360,7 @@ namespace BelnoLin.VE
 																										,SubID = dsl.DEMAND_SUB_ID
 																										,SequenceNo = (decimal)dsl.DEMAND_SEQ_NO
 																										,PieceNo = (decimal)dsl.DEMAND_NO
-																										,Quantity = (decimal)USER_RECEIVED_QTY
+																										,Quantity = (decimal)RECEIVED_QTY
 																										,Location = LOCATION_ID
 																										,Warehouse = WAREHOUSE_ID
 																										,TransactionDate = Receiver.RECEIVED_DATE
@@ -380,8 +380,7 @@ namespace BelnoLin.VE
 						it.ActionQueryAfterInsert = "UPDATE INVENTORY_TRANS SET POSTING_CANDIDATE = 'N' WHERE TRANSACTION_ID = {TRANSACTION_ID}";
 						it.Save();
 
-						// The link is advanced by the stock quantity, while the issue itself used
-						// the user quantity.
+						// The link is advanced by the same quantity that the issue used.
 						dsl.RECEIVED_QTY += (decimal) RECEIVED_QTY;
 						dsl.WAREHOUSE_ID = WAREHOUSE_ID;
 						dsl.Save();
