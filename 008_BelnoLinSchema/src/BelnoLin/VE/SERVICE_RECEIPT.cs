@@ -262,7 +262,7 @@ namespace BelnoLin.VE
 
             // Without purchase-order pricing, UNIT_COST holds the estimated cost per unit times
             // the total quantity, rounded to 6 places. For example 1.25 × (8 good + 2 bad) = 12.5,
-            // and with a base charge of 40 the service cost is 52.5.
+            // and with a fixed cost of 40 the service cost is 52.5.
             if (!this.UNIT_COST.HasValue)
                 this.UNIT_COST = GuptaHelper.VNumberRound(this._Service.EST_COST_PER_UNIT.GetValueOrDefault() * ((this.GOOD_QTY.Value + this.BAD_QTY.Value)), 6);
 
@@ -270,7 +270,7 @@ namespace BelnoLin.VE
                 this.ACT_BURDEN_COST = 0.0M;
 
             if (!this.ACT_SERVICE_COST.HasValue)
-                this.ACT_SERVICE_COST = GuptaHelper.VNumberRound(this._Service.EST_BASE_CHARGE.GetValueOrDefault() + this.UNIT_COST.Value, 2);
+                this.ACT_SERVICE_COST = GuptaHelper.VNumberRound(this.FIXED_COST.Value + this.UNIT_COST.Value, 2);
 
 
             // The date is the receiver's received date when a receiver is attached, otherwise
@@ -344,6 +344,7 @@ namespace BelnoLin.VE
                     this.TRANSACTION_ID.Value.ToString());
                 sb.Append("            AND C1.ID = CE1.CURRENCY_ID ");
                 sb.Append("            AND C1.REPORTING_CURRENCY = 'Y' ");
+                sb.Append("            AND CE1.CURRENCY_ID = CE.CURRENCY_ID ");
                 sb.Append("            AND CE1.EFFECTIVE_DATE <= SR1.TRANSACTION_DATE)) ");
 
                 cmd.CommandText = sb.ToString();
