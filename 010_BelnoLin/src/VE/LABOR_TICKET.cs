@@ -716,9 +716,9 @@ namespace BelnoLin.VE {
             // counted only for QTY_PER_TYPE "S" and is 0 for other types.
             if (req.Operation.AutoIssueMaterialReq) opQty += devQty;
 
-            if (req.Operation.OVERRIDE_QTYS == "Y") {
+            if (req.Operation.OVERRIDE_QTYS == "Y" && req.Operation.CALC_END_QTY.ValueDefaultOne() != 0M) {
               // Override quantities scale completed plus deviated by start/end. A null start or
-              // end counts as 1.
+              // end counts as 1; a zero end leaves them unscaled.
               decimal calcRatio = req.Operation.CALC_START_QTY.ValueDefaultOne() / req.Operation.CALC_END_QTY.ValueDefaultOne();
               opQty = (req.Operation.COMPLETED_QTY.ValueDefaultZero() + devQty) * calcRatio;
             }
