@@ -75,6 +75,7 @@ namespace BelnoLin.VE
 						rc.BUY_RATE = one;
 						rc.SELL_RATE = one;
 						rc.Save();
+						rcs.Add(rc);
 					}
 					else if (currID == r.CURRENCY_ID)
 					{
@@ -87,6 +88,7 @@ namespace BelnoLin.VE
 						rc.BUY_RATE = ce.BUY_RATE;
 						rc.SELL_RATE = ce.SELL_RATE;
 						rc.Save();
+						rcs.Add(rc);
 
 						r.SELL_RATE = ce.SELL_RATE;
 						r.BUY_RATE = ce.BUY_RATE;
@@ -104,6 +106,7 @@ namespace BelnoLin.VE
 						rc.BUY_RATE = ce.BUY_RATE;
 						rc.SELL_RATE = ce.SELL_RATE;
 						rc.Save();
+						rcs.Add(rc);
 					}
 				}
 
