@@ -955,9 +955,9 @@ AND LINE_NO = {3}
                     {
                         var pl = new PART_LOCATION(Database).Load(CustOrderLine.Part.ID, WAREHOUSE_ID, LOCATION_ID);
 
-                        // If GLOBAL_SETTING.ADD_LOC_ON_FLY = N or no Warehouse
+                        // If GLOBAL_SETTING.ADD_LOC_ON_FLY = N and no part location
                         if (this.GlobalSettings.ADD_LOC_ON_FLY == "N"
-                            && w.RowState == DataRowState.Added)
+                            && pl.RowState == DataRowState.Added)
                             throw new System.Exception(string.Format("Part/Warehouse/Location: {0}/{1}/{2} does not exist"
                                 , CustOrderLine.Part.ID, WAREHOUSE_ID, LOCATION_ID));
 
