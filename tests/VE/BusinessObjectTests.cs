@@ -263,6 +263,36 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 			Assert.Equal("C1", template.LoadBy(template).Single().CUSTOMER_ID);
 		}
 
+		[Fact]
+		public void LayoutSavedWithItsLabelsTextKeepsTheLabels()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			new UDF_LAYOUT(db) { ID = "LAYOUT1", UDF_LABELS = "\"Colour\",\"Size\",,,,,,,," }.Save();
+
+			Assert.Equal("\"Colour\",\"Size\",,,,,,,,", new UDF_LAYOUT(db).Load("LAYOUT1").UDF_LABELS);
+		}
+
+		[Fact]
+		public void ServiceReceiptCostsItsFixedCostInEachReportingCurrencyAtItsLatestRate()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase("belnolin_ve_service"));
+			foreach (string sql in new[] {
+				"INSERT INTO OPERATION (WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID, SEQUENCE_NO) VALUES ('W', 'W-1', '0', '0', '0', 10)",
+				"INSERT INTO SERVICE_SITE (SITE_ID, SERVICE_ID, EST_COST_PER_UNIT) VALUES ('S1', 'PLATE', 1.5)",
+				"INSERT INTO CURRENCY (ID, NAME, REPORTING_CURRENCY) VALUES ('EUR', 'Euro', 'Y')",
+				"INSERT INTO CURRENCY (ID, NAME, REPORTING_CURRENCY) VALUES ('GBP', 'Pound', 'Y')",
+				"INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('EUR', '2026-01-01', 'E1', 1.25, 0.8)",
+				"INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('GBP', '2026-02-01', 'E1', 2, 0.5)" })
+				Execute(db, sql);
+			SERVICE_RECEIPT receipt = new SERVICE_RECEIPT(db) { SITE_ID = "S1", SERVICE_ID = "PLATE", WORKORDER_TYPE = "W", WORKORDER_BASE_ID = "W-1", WORKORDER_LOT_ID = "0", WORKORDER_SPLIT_ID = "0", WORKORDER_SUB_ID = "0",
+				OPERATION_SEQ_NO = 10, GOOD_QTY = 5, FIXED_COST = 20, TRANSACTION_DATE = new DateTime(2026, 3, 1) };
+			receipt.Save();
+
+			// 20 fixed plus 5 at 1.5 is 27.50, at each currency's own latest buy rate.
+			SERVICE_RCPT_CURR rows = new SERVICE_RCPT_CURR(db) { TRANSACTION_ID = receipt.TRANSACTION_ID };
+			Assert.Equal(new[] { "EUR 22.00", "GBP 13.75" }, rows.LoadBy(rows).Select(r => $"{r.CURRENCY_ID} {r.ACT_SERVICE_COST:0.00}").OrderBy(r => r));
+		}
+
 		// Stock, vouchers and labour: site S1 of entity E1 (US dollars, the given costing method) with an
 		// open period, and part P1 with 5 in stock at W1/A1.
 		static DatabaseConnection StockDatabase(string name, string costingMethod)
