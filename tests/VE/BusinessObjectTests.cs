@@ -55,6 +55,16 @@ namespace VE.Tests
 		}
 
 		[Fact]
+		public void NewRowDeletedBeforeSaveIsNotInserted()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			CURRENCY currency = new CURRENCY(db) { ID = "DBS", NAME = "Never saved", I_CURR_DIGITS = 2 };
+			currency.Delete();
+			currency.Save();
+			Assert.Equal(DataRowState.Added, new CURRENCY(db).Load("DBS").RowState);
+		}
+
+		[Fact]
 		public void VendorIsUpdatedAndDeletedThroughSave()
 		{
 			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
@@ -253,6 +263,36 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 			Assert.Equal("C1", template.LoadBy(template).Single().CUSTOMER_ID);
 		}
 
+		[Fact]
+		public void LayoutSavedWithItsLabelsTextKeepsTheLabels()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			new UDF_LAYOUT(db) { ID = "LAYOUT1", UDF_LABELS = "\"Colour\",\"Size\",,,,,,,," }.Save();
+
+			Assert.Equal("\"Colour\",\"Size\",,,,,,,,", new UDF_LAYOUT(db).Load("LAYOUT1").UDF_LABELS);
+		}
+
+		[Fact]
+		public void ServiceReceiptCostsItsFixedCostInEachReportingCurrencyAtItsLatestRate()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase("belnolin_ve_service"));
+			foreach (string sql in new[] {
+				"INSERT INTO OPERATION (WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID, SEQUENCE_NO) VALUES ('W', 'W-1', '0', '0', '0', 10)",
+				"INSERT INTO SERVICE_SITE (SITE_ID, SERVICE_ID, EST_COST_PER_UNIT) VALUES ('S1', 'PLATE', 1.5)",
+				"INSERT INTO CURRENCY (ID, NAME, REPORTING_CURRENCY) VALUES ('EUR', 'Euro', 'Y')",
+				"INSERT INTO CURRENCY (ID, NAME, REPORTING_CURRENCY) VALUES ('GBP', 'Pound', 'Y')",
+				"INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('EUR', '2026-01-01', 'E1', 1.25, 0.8)",
+				"INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('GBP', '2026-02-01', 'E1', 2, 0.5)" })
+				Execute(db, sql);
+			SERVICE_RECEIPT receipt = new SERVICE_RECEIPT(db) { SITE_ID = "S1", SERVICE_ID = "PLATE", WORKORDER_TYPE = "W", WORKORDER_BASE_ID = "W-1", WORKORDER_LOT_ID = "0", WORKORDER_SPLIT_ID = "0", WORKORDER_SUB_ID = "0",
+				OPERATION_SEQ_NO = 10, GOOD_QTY = 5, FIXED_COST = 20, TRANSACTION_DATE = new DateTime(2026, 3, 1) };
+			receipt.Save();
+
+			// 20 fixed plus 5 at 1.5 is 27.50, at each currency's own latest buy rate.
+			SERVICE_RCPT_CURR rows = new SERVICE_RCPT_CURR(db) { TRANSACTION_ID = receipt.TRANSACTION_ID };
+			Assert.Equal(new[] { "EUR 22.00", "GBP 13.75" }, rows.LoadBy(rows).Select(r => $"{r.CURRENCY_ID} {r.ACT_SERVICE_COST:0.00}").OrderBy(r => r));
+		}
+
 		// Stock, vouchers and labour: site S1 of entity E1 (US dollars, the given costing method) with an
 		// open period, and part P1 with 5 in stock at W1/A1.
 		static DatabaseConnection StockDatabase(string name, string costingMethod)
@@ -295,6 +335,25 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 			// Each currency's chain is emptied and keeps its average: 10 a unit, 8 in euros at 1.25.
 			INV_TRANS_AVE rows = new INV_TRANS_AVE(db) { TRANSACTION_ID = issue.TRANSACTION_ID };
 			Assert.Equal(new[] { "EUR 0 8", "USD 0 10" }, rows.LoadBy(rows).Select(a => $"{a.CURRENCY_ID} {a.INVENTORY_QTY:0.##} {a.AVE_MATERIAL_COST:0.##}").OrderBy(a => a));
+		}
+
+		[Fact]
+		public void AverageCostedReceiptKeepsTheForeignAverage()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_average_eur", "V");
+			Execute(db, "INSERT INTO CURRENCY (ID, NAME, I_CURR_DIGITS) VALUES ('EUR', 'Euro', 2)");
+			Execute(db, "INSERT INTO CURRENCY_ENTITY (CURRENCY_ID, ENTITY_ID, TRACKING_CURRENCY) VALUES ('EUR', 'E1', 'Y')");
+			Execute(db, "INSERT INTO CURRENCY_EXCHANGE (CURRENCY_ID, EFFECTIVE_DATE, ENTITY_ID, SELL_RATE, BUY_RATE) VALUES ('EUR', '2000-01-01', 'E1', 1.25, 0.8)");
+			db.Transaction = db.Connection.BeginTransaction();
+			INVENTORY_TRANS.CreateNewTransaction(db, new INVENTORY_TRANS.AdjustIN { SiteID = "S1", PartID = "P1", Quantity = 5, Warehouse = "W1", Location = "A1", MaterialCost = 10 }).Save();
+			INVENTORY_TRANS second = INVENTORY_TRANS.CreateNewTransaction(db, new INVENTORY_TRANS.AdjustIN { SiteID = "S1", PartID = "P1", Quantity = 5, Warehouse = "W1", Location = "A1", MaterialCost = 10 });
+			second.Save();
+			db.Transaction.Commit();
+			db.Transaction = null;
+
+			// 10 units at 10 a unit, 8 in euros at 1.25.
+			INV_TRANS_AVE rows = new INV_TRANS_AVE(db) { TRANSACTION_ID = second.TRANSACTION_ID };
+			Assert.Equal(new[] { "EUR 10 8", "USD 10 10" }, rows.LoadBy(rows).Select(a => $"{a.CURRENCY_ID} {a.INVENTORY_QTY:0.##} {a.AVE_MATERIAL_COST:0.##}").OrderBy(a => a));
 		}
 
 		[Fact]
@@ -343,6 +402,54 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 			// 2 hours at 20 is 40 of labour, and 50 percent of it is 20 of burden.
 			LABOR_TICKET saved = new LABOR_TICKET(db).Load(ticket.TRANSACTION_ID);
 			Assert.Equal(new decimal?[] { 40, 20 }, new[] { saved.ACT_LABOR_COST, saved.ACT_BURDEN_COST });
+		}
+
+		[Fact]
+		public void StoredCashDisbursementIsUpdated()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(SqlServerStandIn.CreateDatabase("belnolin_ve_cash"));
+			foreach (string sql in new[] {
+				"UPDATE APPLICATION_GLOBAL SET SYSTEM_CURRENCY_ID = 'USD'",
+				"INSERT INTO CURRENCY (ID, NAME, I_CURR_DIGITS, TRACKING_CURRENCY) VALUES ('USD', 'US Dollar', 2, 'Y')",
+				"INSERT INTO BANK_ACCOUNT (ID, CURRENCY_ID, GL_ACCOUNT_ID) VALUES ('B1', 'USD', '1000')",
+				"INSERT INTO CASH_DISBURSEMENT (BANK_ACCOUNT_ID, CONTROL_NO, NAME, AMOUNT, CURRENCY_ID, CHECK_DATE, POSTING_DATE, PAYMENT_METHOD, STATUS) VALUES ('B1', 1, 'Old payee', 100, 'USD', '2024-05-01', '2024-05-01', 'C', 'A')",
+				"INSERT INTO CASH_DISBURSE_LINE (BANK_ACCOUNT_ID, CONTROL_NO, LINE_NO, AMOUNT, GL_ACCOUNT_ID) VALUES ('B1', 1, 1, 100, '6300')" })
+				Execute(db, sql);
+
+			CASH_DISBURSEMENT payment = new CASH_DISBURSEMENT(db).Load("B1", 1);
+			payment.NAME = "New payee";
+			payment.Save();
+
+			Assert.Equal("New payee", new CASH_DISBURSEMENT(db).Load("B1", 1).NAME);
+		}
+
+		[Fact]
+		public void LineAddedToASavedTransferIsSaved()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_transfer", "A");
+			Execute(db, "INSERT INTO LOCATION (WAREHOUSE_ID, ID, TYPE) VALUES ('W1', 'T1', 'T')");
+			Execute(db, "INSERT INTO IBT (ID, FROM_WHSE_ID, TO_WHSE_ID, STATUS) VALUES ('IBT1', 'W1', 'W2', 'R')");
+			IBT transfer = new IBT(db).Load("IBT1");
+			transfer.Lines.Add(new IBT_LINE(transfer) { PART_ID = "P1", USER_ORDER_QTY = 2, TRANSIT_LOC_ID = "T1" });
+			// A header field is edited too, so that the transfer is updated.
+			transfer.TRANSIT_DAYS = 2;
+			transfer.Save();
+
+			IBT_LINE line = new IBT_LINE(db) { IBT_ID = "IBT1" };
+			Assert.Equal(2m, line.LoadBy(line).Single().ORDER_QTY);
+		}
+
+		[Fact]
+		public void InstallmentPlanHasOnlyTheLinesOfItsType()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			Execute(db, "INSERT INTO INSTALLMENT (ID, INST_TYPE) VALUES ('PLAN', 'A')");
+			Execute(db, "INSERT INTO INSTALLMENT (ID, INST_TYPE) VALUES ('PLAN', 'B')");
+			Execute(db, "INSERT INTO INSTALLMENT_LINE (INSTALLMENT_ID, INST_TYPE, INST_NO, INST_PERCENT, PERIOD) VALUES ('PLAN', 'A', 1, 100, 30)");
+			Execute(db, "INSERT INTO INSTALLMENT_LINE (INSTALLMENT_ID, INST_TYPE, INST_NO, INST_PERCENT, PERIOD) VALUES ('PLAN', 'B', 1, 40, 30)");
+			Execute(db, "INSERT INTO INSTALLMENT_LINE (INSTALLMENT_ID, INST_TYPE, INST_NO, INST_PERCENT, PERIOD) VALUES ('PLAN', 'B', 2, 60, 60)");
+
+			Assert.Equal(new decimal?[] { 40, 60 }, new INSTALLMENT(db).Load("PLAN", "B").Lines.Select(l => l.INST_PERCENT).OrderBy(p => p));
 		}
 	}
 }
