@@ -91,11 +91,10 @@ public class SHIPPER_LINE_DEL : _SHIPPER_LINE_DEL
             sql.AppendFormat(CultureInfo.InvariantCulture, ", USER_SHIPPED_QTY = USER_SHIPPED_QTY + {0}", USER_SHIPPED_QTY).AppendLine();
             // The ship date is read through ShipperLine.Shipper, so both must be loadable at
             // insert time.
-            object shipDate = ShipperLine.Shipper.SHIPPED_DATE;
             IDbDataParameter shipDateParam = cmd.CreateParameter();
             shipDateParam.ParameterName = this.ParameterPrefix + "ACTUAL_SHIP_DATE";
             shipDateParam.DbType = DbType.DateTime;
-            shipDateParam.Value = shipDate ?? DBNull.Value;
+            shipDateParam.Value = (object)ShipperLine.Shipper.SHIPPED_DATE ?? DBNull.Value;
             cmd.Parameters.Add(shipDateParam);
             sql.AppendFormat(", ACTUAL_SHIP_DATE = {0}ACTUAL_SHIP_DATE", this.ParameterPrefix).AppendLine();
             FieldObjectDefinition field = _TableObjectSchema.Fields["CUST_ORDER_ID"];

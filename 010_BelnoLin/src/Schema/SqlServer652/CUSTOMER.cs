@@ -17,7 +17,6 @@ namespace BelnoLin.Schema.SqlServer652
 		/// returned list changes it for all later readers.
 		/// </summary>
 		private static SortedList<String, FieldObjectDefinition> ret;
-
 		private static readonly object retLock = new object();
 
 		/// <summary>

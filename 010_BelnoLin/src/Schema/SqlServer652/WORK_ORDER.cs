@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.SqlServer652
 		/// One static list per table class, shared by every instance.
 		/// </summary>
 		private static System.Collections.Generic.SortedList<string,FieldObjectDefinition> ret;
-		private static readonly object fieldsLock = new object();
+		private static readonly object retLock = new object();
 		public ObjectVersion ObjectVersion
 		{
 			get
@@ -38,7 +38,7 @@ namespace BelnoLin.Schema.SqlServer652
 		{
 			get
 			{
-				lock (fieldsLock)
+				lock (retLock)
 				{
 				if (ret == null)
 				{
