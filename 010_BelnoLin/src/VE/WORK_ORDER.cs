@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 using BelnoLin.AllObjects;
 using System.Data;
 using BelnoLin.Workflow;
@@ -298,7 +299,7 @@ namespace BelnoLin.VE
                             string[] split = str.Split('=');
                             if (split.Length == 2 && !split[0].Contains(",") && !split[0].Contains("=") && !_Variables.ContainsKey(split[0]))
                             {
-                                decimal dec; decimal.TryParse(split[1], out dec);
+                                decimal dec; decimal.TryParse(split[1], NumberStyles.Number, CultureInfo.InvariantCulture, out dec);
                                 _Variables.Add(split[0], dec);
                             }
                         }
@@ -595,7 +596,7 @@ namespace BelnoLin.VE
                     wo.DESIRED_QTY = wo.ParentRQ.CALC_QTY;
                     cmd.CommandText =
                         "\r\n" +
-                        "UPDATE WORK_ORDER SET DESIRED_QTY = " + wo.DESIRED_QTY.Value + "\r\n" +
+                        "UPDATE WORK_ORDER SET DESIRED_QTY = " + wo.DESIRED_QTY.Value.ToString(CultureInfo.InvariantCulture) + "\r\n" +
                         "WHERE TYPE = '" + wo.TYPE.Replace("'", "''") + "'\r\n" +
                         "    AND BASE_ID = '" + wo.BASE_ID.Replace("'", "''") + "'\r\n" +
                         "    AND LOT_ID = '" + wo.LOT_ID.Replace("'", "''") + "'\r\n" +
@@ -647,7 +648,7 @@ namespace BelnoLin.VE
 
                     cmd.CommandText =
                         "\r\n" +
-                        "UPDATE OPERATION SET CALC_START_QTY = " + sortedOp.CALC_START_QTY.Value + ", CALC_END_QTY = " + sortedOp.CALC_END_QTY.Value + "\r\n" +
+                        "UPDATE OPERATION SET CALC_START_QTY = " + sortedOp.CALC_START_QTY.Value.ToString(CultureInfo.InvariantCulture) + ", CALC_END_QTY = " + sortedOp.CALC_END_QTY.Value.ToString(CultureInfo.InvariantCulture) + "\r\n" +
                         "WHERE WORKORDER_TYPE = '" + wo.TYPE.Replace("'", "''") + "'\r\n" +
                         "    AND WORKORDER_BASE_ID = '" + wo.BASE_ID.Replace("'", "''") + "'\r\n" +
                         "    AND WORKORDER_LOT_ID = '" + wo.LOT_ID.Replace("'", "''") + "'\r\n" +
@@ -664,7 +665,7 @@ namespace BelnoLin.VE
                         req.CALC_QTY = req.CalcQty();
                         cmd.CommandText =
                             "\r\n" +
-                            "UPDATE REQUIREMENT SET CALC_QTY = " + req.CALC_QTY.Value + "\r\n" +
+                            "UPDATE REQUIREMENT SET CALC_QTY = " + req.CALC_QTY.Value.ToString(CultureInfo.InvariantCulture) + "\r\n" +
                             "WHERE WORKORDER_TYPE = '" + wo.TYPE.Replace("'", "''") + "'\r\n" +
                             "    AND WORKORDER_BASE_ID = '" + wo.BASE_ID.Replace("'", "''") + "'\r\n" +
                             "    AND WORKORDER_LOT_ID = '" + wo.LOT_ID.Replace("'", "''") + "'\r\n" +
@@ -957,7 +958,7 @@ namespace BelnoLin.VE
                         // Values are stored rounded to 5 decimals with midpoint away from zero,
                         // e.g. 1.234565 becomes 1.23457. Keys with ',' or '=' are dropped because
                         // they would break the format.
-                        variables.Append(key + "=" + Math.Round(_Variables[key], 5, MidpointRounding.AwayFromZero).ToString());
+                        variables.Append(key + "=" + Math.Round(_Variables[key], 5, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture));
                     }
                 }
                 VARIABLE_TABLE = variables.ToString();
