@@ -983,6 +983,12 @@ namespace BelnoLin.VE
                 cmd.Parameters.Add(this.GetParameter(def, this._CREATE_DATE));
                 first = true;
             }
+            // With no column to write there is nothing to update.
+            if (!first)
+            {
+                cmd.Dispose();
+                return;
+            }
             //*******************************************
             //  Build the WHERE clause using the PK's
             //*******************************************
