@@ -507,6 +507,11 @@ namespace BelnoLin.VE {
         comAdd = true;
       }
 
+      if (!comAdd) {
+        dbcmd.Dispose();
+        return;
+      }
+
       // The WHERE clause always uses the key value currently held in _ID. Changing ID before an
       // update therefore targets a different row, not the one originally loaded.
       if (_ID == null) {
