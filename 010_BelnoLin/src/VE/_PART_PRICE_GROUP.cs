@@ -514,8 +514,8 @@ namespace BelnoLin.VE
 		}
 
 		/// <summary>
-		/// The UPDATE statement carries no SET clause, because CODE is the only column and the
-		/// primary key is not updated here.
+		/// The UPDATE statement only sets CODE to its own value, because CODE is the only column and
+		/// the primary key is not changed here.
 		/// </summary>
 		public override void _SQLUpdateRow(IDbTransaction tx)
 		{
@@ -531,6 +531,7 @@ namespace BelnoLin.VE
 				
 			/* Create UPDATE statement. */
 			sql.Append("UPDATE PART_PRICE_GROUP ");
+			sql.Append("SET CODE = CODE ");
 
 			/* It is not allowed to update a primary key in an update statement. */
 			FieldObjectDefinition fieldType;
