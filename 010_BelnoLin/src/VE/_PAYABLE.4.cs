@@ -25,7 +25,7 @@ namespace BelnoLin.VE {
 		/// <code>
 		/// // Sample usage
 		///
-		/// appendSqlWhere = "AND barcode_status = 'BARCODE_SENT' ";
+		/// appendSqlWhere = "barcode_status = 'BARCODE_SENT' ";
 		/// </code>
 		///
 		/// </param>
