@@ -712,6 +712,12 @@ if (_TableObjectSchema.Fields.ContainsKey("PRORATE_TYPE"))
                     anyChange = true;
                 }
 
+            if (!anyChange)
+            {
+                dbcommand.Dispose();
+                return;
+            }
+
             // Row matching uses the same null-aware key rules as _SQLDeleteRow.
             if (_PRORATE_ID == null)
             {
