@@ -466,6 +466,7 @@ using BelnoLin.Schema;
                 cmd.Parameters.Add(GetParameter(_field_, _CREATE_DATE));
                 _setComma_ = true;
             }
+            if (!_setComma_) { cmd.Dispose(); return; }
             // Rows are found by the two key fields as they are held now. Changing QUOTE_ID or
             // CUST_ORDER_ID before saving therefore targets a different row and does not rename
             // this one.
