@@ -557,6 +557,8 @@ namespace BelnoLin.VE
 			
 			StringBuilder cmdText = new StringBuilder();
 			cmdText.Append("UPDATE RESOURCE_SETUP ");
+			// Every column is part of the key, so the SET clause keeps the row's current values.
+			cmdText.Append("SET RESOURCE_ID = RESOURCE_ID ");
 			FieldObjectDefinition dataField;
 			
 			if (_RESOURCE_ID == null) {
