@@ -610,6 +610,12 @@ namespace BelnoLin.VE
 					hasSet = true;
 				}
 
+			if (!hasSet)
+			{
+				cmd.Dispose();
+				return;
+			}
+
 			if (this._STAGE_ID == null)
 			{
 				sql.Append("WHERE STAGE_ID IS NULL ");
