@@ -527,8 +527,9 @@ namespace BelnoLin.VE
         	StringBuilder sqlsc = new StringBuilder();
         	sqlsc = new StringBuilder();
         	sqlsc.Append("UPDATE SECURITY_CLASS ");
+        	sqlsc.Append("SET CODE = CODE ");
         	FieldObjectDefinition fod;	bool needComma = false; needComma = false;
-			// The key appears only in the WHERE clause, so CODE itself is never rewritten by this
+			// The key is only assigned its own value, so CODE itself is never rewritten by this
 			// method.
 			if (_CODE == null)
 			{
