@@ -776,7 +776,8 @@ namespace BelnoLin.VE
 			// SQL Definition:
 			/*
 			UPDATE [VEND_CONT_EML_DOC]
-			SET WHERE [VENDOR_ID] = @VENDOR_ID
+			SET [VENDOR_ID] = [VENDOR_ID]
+			WHERE [VENDOR_ID] = @VENDOR_ID
 			AND [CONTACT_NO] = @CONTACT_NO
 			AND [DOCUMENT_TYPE] = @DOCUMENT_TYPE
 
@@ -789,6 +790,7 @@ namespace BelnoLin.VE
 			// BEGIN SQL Stmt
 			StringBuilder SQL = new StringBuilder();	
 			SQL.Append("UPDATE VEND_CONT_EML_DOC ");
+			SQL.Append("SET VENDOR_ID = VENDOR_ID ");
 			
 			
 			#region WHERE
