@@ -259,7 +259,7 @@ public abstract class _VMDI_TABLE : BaseDomainObject
       if (_TableObjectSchema.Fields.ContainsKey("TABLE_NAME"))
          strSQL.Append(",TABLE_NAME ");
       if (_TableObjectSchema.Fields.ContainsKey("JOIN"))
-         strSQL.Append(",JOIN ");
+         strSQL.Append(",\"JOIN\" ");
       if (_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY"))
          strSQL.Append(",PRIMARY_KEY ");
       strSQL.Append("FROM VMDI_TABLE ");
