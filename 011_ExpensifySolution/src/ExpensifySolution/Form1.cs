@@ -759,6 +759,10 @@ ${report.accountEmail}<#lt>
             {
                 XtraMessageBox.Show(e.Error.Message, "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                EnableControls();
+
+                Cursor = Cursors.Default;
             }
             else
             {
