@@ -451,15 +451,15 @@ namespace ExpensifySolution
 
                     payable.Save();
 
-                    // Marked only after this report's Save returns.
-                    item.list.ForEach(u => u.Exists = true);
-
                     i++;
                 }
 
                 worker.ReportProgress(0, $"Committing database transactions...");
 
                 Db.Transaction.Commit();
+
+                // Marked only after the whole batch has been committed.
+                reportGroups.ForEach(g => g.list.ForEach(u => u.Exists = true));
             }
             catch (Exception ex)
             {
@@ -605,12 +605,12 @@ namespace ExpensifySolution
 
                     gj.Save();
 
-                    // Uses ExistsG, kept separate from the payable flag Exists.
-                    item.list.ForEach(u => u.ExistsG = true);
-
                 }
 
                 Db.Transaction.Commit();
+
+                // Uses ExistsG, kept separate from the payable flag Exists.
+                reportGroups.ForEach(g => g.list.ForEach(u => u.ExistsG = true));
             }
             catch (Exception ex)
             {
