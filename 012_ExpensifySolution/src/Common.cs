@@ -181,7 +181,7 @@ namespace ExpensifySolution
                 sqlStatement.Append(", ALPHA_SUFFIX ");
                 sqlStatement.Append(", LEADING_ZEROS ");
                 sqlStatement.Append(", DECIMAL_PLACES ");
-                sqlStatement.Append(" FROM NEXT_NUMBER_GEN ");
+                sqlStatement.Append(" FROM NEXT_NUMBER_GEN WITH (UPDLOCK, ROWLOCK) ");
                 sqlStatement.Append(" WHERE TABLE_NAME = @tableName ");
                 sqlStatement.Append(" AND COLUMN_NAME = @columnName ");
 
