@@ -232,7 +232,7 @@ namespace ExpensifySolution
             r.Method = HttpVerb.GET;
             r.PostData = postString;
             string fullPath = Uri.EscapeUriString(Template);
-            fullPath = fullPath.Replace("#", "$23");
+            fullPath = fullPath.Replace("#", "%23");
             try
             {
                 r.MakeRequest("?requestJobDescription=" + postString + "&template=" + fullPath);
