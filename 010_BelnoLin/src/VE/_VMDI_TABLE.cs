@@ -428,7 +428,7 @@ public abstract class _VMDI_TABLE : BaseDomainObject
       if (_TableObjectSchema.Fields.ContainsKey("TABLE_NAME"))
          strSQL.Append(",TABLE_NAME ");
       if (_TableObjectSchema.Fields.ContainsKey("JOIN"))
-         strSQL.Append(",JOIN ");
+         strSQL.Append(",\"JOIN\" ");
       if (_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY"))
          strSQL.Append(",PRIMARY_KEY ");
       strSQL.Append("FROM VMDI_TABLE ");
@@ -491,7 +491,7 @@ public abstract class _VMDI_TABLE : BaseDomainObject
          if( dataObj.JOIN!=null)
          {
             if( strOp==string.Empty ) strOp="WHERE"; else strOp="AND";
-            strSQL.AppendFormat("{0} JOIN = {1}JOIN ",strOp, ParameterPrefix);
+            strSQL.AppendFormat("{0} \"JOIN\" = {1}JOIN ",strOp, ParameterPrefix);
             dbcmd.Parameters.Add( GetParameter(field, dataObj.JOIN) );
          }
       }
@@ -616,7 +616,7 @@ public abstract class _VMDI_TABLE : BaseDomainObject
       if (_TableObjectSchema.Fields.ContainsKey("TABLE_NAME"))
          strSQL.Append(",TABLE_NAME ");
       if (_TableObjectSchema.Fields.ContainsKey("JOIN"))
-         strSQL.Append(",JOIN ");
+         strSQL.Append(",\"JOIN\" ");
       if (_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY"))
          strSQL.Append(",PRIMARY_KEY ");
       strSQL.Append("FROM VMDI_TABLE ");
@@ -680,7 +680,7 @@ public abstract class _VMDI_TABLE : BaseDomainObject
          if( dataObj.JOIN!=null)
          {
             if( strOp==string.Empty ) strOp="WHERE"; else strOp="AND";
-            strSQL.AppendFormat("{0} JOIN LIKE {1}JOIN ",strOp, ParameterPrefix);
+            strSQL.AppendFormat("{0} \"JOIN\" LIKE {1}JOIN ",strOp, ParameterPrefix);
             dbcmd.Parameters.Add( GetParameter(field, dataObj.JOIN) );
          }
       }
@@ -856,7 +856,7 @@ public abstract class _VMDI_TABLE : BaseDomainObject
       if (_TableObjectSchema.Fields.ContainsKey("JOIN") && !DNUFields.Contains("JOIN"))
       {
          field=_TableObjectSchema.Fields["JOIN"];
-         strSQL.AppendFormat("{1} JOIN = {0}JOIN ", ParameterPrefix, fieldListStarted?",":"SET");
+         strSQL.AppendFormat("{1} \"JOIN\" = {0}JOIN ", ParameterPrefix, fieldListStarted?",":"SET");
          dbcmd.Parameters.Add(GetParameter(field, _JOIN));
          fieldListStarted=true;
       }
@@ -949,7 +949,7 @@ public abstract class _VMDI_TABLE : BaseDomainObject
       if (_TableObjectSchema.Fields.ContainsKey("TABLE_NAME"))
          strSQL.Append(",TABLE_NAME ");
       if (_TableObjectSchema.Fields.ContainsKey("JOIN"))
-         strSQL.Append(",JOIN ");
+         strSQL.Append(",\"JOIN\" ");
       if (_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY"))
          strSQL.Append(",PRIMARY_KEY ");
       strSQL.Append(") ");
