@@ -139,9 +139,9 @@ namespace ExpensifySolution
             c.Method = HttpVerb.GET;
             c.PostData = postdata;
             string sTemplate = System.Uri.EscapeUriString(Template);
-            // After escaping, any "#" in the template is rewritten to "$23" before it goes into
+            // After escaping, any "#" in the template is rewritten to "%23" before it goes into
             // the query string.
-            sTemplate = sTemplate.Replace("#", "$23");
+            sTemplate = sTemplate.Replace("#", "%23");
             try
             {
                 // The job description is appended to the query unescaped, as well as set as
