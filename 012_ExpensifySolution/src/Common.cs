@@ -258,6 +258,7 @@ namespace ExpensifySolution
                 sqlStatement.Append(" FROM NEXT_NUMBER_GEN ");
                 sqlStatement.Append(" WHERE TABLE_NAME = :tableName ");
                 sqlStatement.Append(" AND COLUMN_NAME = :columnName ");
+                sqlStatement.Append(" FOR UPDATE ");
 
                 using (OracleCommand cmd = new OracleCommand())
                 {

@@ -24,7 +24,7 @@ namespace BelnoLin.VE
                 string number = null;
                 using (IDbCommand cmd = db.CreateNewCommand)
                 {
-                    cmd.CommandText = "SELECT ALPHA_PREFIX, NEXT_NUMBER, ALPHA_SUFFIX, LEADING_ZEROS, DECIMAL_PLACES FROM NEXT_NUMBER_GEN WHERE TABLE_NAME = " + p + "TableName AND COLUMN_NAME = " + p + "ColumnName" + site;
+                    cmd.CommandText = "SELECT ALPHA_PREFIX, NEXT_NUMBER, ALPHA_SUFFIX, LEADING_ZEROS, DECIMAL_PLACES FROM NEXT_NUMBER_GEN" + (p == "@" ? " WITH (UPDLOCK, ROWLOCK)" : "") + " WHERE TABLE_NAME = " + p + "TableName AND COLUMN_NAME = " + p + "ColumnName" + site + (p == "@" ? "" : " FOR UPDATE");
                     AddParameter(cmd, p == "@", "TableName", tableName);
                     AddParameter(cmd, p == "@", "ColumnName", columnName);
                     if (siteId != null) AddParameter(cmd, p == "@", "SiteId", siteId);

@@ -124,7 +124,7 @@ using BelnoLin;
                 sql.Append(", ALPHA_SUFFIX ");
                 sql.Append(", LEADING_ZEROS ");
                 sql.Append(", DECIMAL_PLACES ");
-                sql.Append(" FROM NEXT_NUMBER_GEN ");
+                sql.Append(" FROM NEXT_NUMBER_GEN WITH (UPDLOCK, ROWLOCK) ");
                 sql.Append(" WHERE TABLE_NAME = @TableName ");
                 sql.Append(" AND COLUMN_NAME = @ColumnName ");
 
@@ -204,6 +204,7 @@ using BelnoLin;
                 sql.Append(" FROM NEXT_NUMBER_GEN ");
                 sql.Append(" WHERE TABLE_NAME = :TableName ");
                 sql.Append(" AND COLUMN_NAME = :ColumnName ");
+                sql.Append(" FOR UPDATE ");
 
                 using (OracleCommand command = new OracleCommand())
                 {
