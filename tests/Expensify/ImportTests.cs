@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
 using ExpensifySolution;
 using Xunit;
 using static Expensify.Tests.Harness;
@@ -94,6 +95,21 @@ namespace Expensify.Tests
 			List<Expense> expenses = new List<Expense> { Line(2301, @"MAIN\V100", "6100", 1m, true), Line(2302, "V100", "6100", 2m, true) };
 			Assert.Equal(new[] { "Error: Index was outside the bounds of the array." }, Answering(() => Database.Data(Erp).CreatePayables(expenses, false, Worker())));
 			Assert.Empty(Database.Rows(Erp, "SELECT VOUCHER_ID FROM PAYABLE WHERE INVOICE_ID IN ('2301', '2302')"));
+			// The report saved before the failure is rolled back too, so it isn't marked imported.
+			Assert.False(expenses[0].Exists);
+		}
+
+		[Fact]
+		public void FailedImportGivesTheFormBack()
+		{
+			using (Form1 form = new Form1 { VisualData = Database.Data(Erp), Expenses = new List<Expense>() })
+			{
+				Call(form, "DisableControls");
+				form.Cursor = Cursors.WaitCursor;
+				Assert.Equal(new[] { "Error: Connection lost" }, Answering(() => Call(form, "backgroundWorkerVMImport_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, new Exception("Connection lost"), false))));
+				Assert.True(((Control)Field(form, "gcData")).Enabled);
+				Assert.Equal(Cursors.Default, form.Cursor);
+			}
 		}
 
 		[Fact]

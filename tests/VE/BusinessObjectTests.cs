@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using BelnoLin;
 using BelnoLin.VE;
 using BackEnd.Tests.Shared;
@@ -261,6 +263,42 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 
 			CUST_GROUP_RELATION template = new CUST_GROUP_RELATION(db) { GROUP_ID = "GRP1" };
 			Assert.Equal("C1", template.LoadBy(template).Single().CUSTOMER_ID);
+		}
+
+		[Fact]
+		public void ModifiedRowWhoseOnlyColumnIsNotToBeUpdatedKeepsItsStoredValue()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			new LANGUAGE(db) { ID = "DE", DESCRIPTION = "German" }.Save();
+			LANGUAGE language = new LANGUAGE(db).Load("DE");
+			language.DESCRIPTION = "Deutsch";
+			language.DNUFields.Add("DESCRIPTION");
+			language.Save();
+
+			Assert.Equal("German", new LANGUAGE(db).Load("DE").DESCRIPTION);
+		}
+
+		[Fact]
+		public void RecalcUnderACommaDecimalCultureStoresFractionalQuantities()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			Execute(db, "INSERT INTO WORK_ORDER (TYPE, BASE_ID, LOT_ID, SPLIT_ID, SUB_ID, DESIRED_QTY) VALUES ('W', 'RCL-1', '1', '0', '0', 2.5)");
+			Execute(db, "INSERT INTO OPERATION (WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID, SEQUENCE_NO, SCRAP_YIELD_TYPE, SCRAP_YIELD_PCT, FIXED_SCRAP_UNITS) VALUES ('W', 'RCL-1', '1', '0', '0', 10, 'Y', 80, 0)");
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				WORK_ORDER.Recalc(new WORK_ORDER(db) { TYPE = "W", BASE_ID = "RCL-1", LOT_ID = "1", SPLIT_ID = "0" });
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+
+			// 2.5 at 80% yield starts from 3.125.
+			OPERATION template = new OPERATION(db) { WORKORDER_BASE_ID = "RCL-1" };
+			OPERATION op = template.LoadBy(template).Single();
+			Assert.Equal(new[] { 3.125m, 2.5m }, new[] { op.CALC_START_QTY.Value, op.CALC_END_QTY.Value });
 		}
 
 		[Fact]
