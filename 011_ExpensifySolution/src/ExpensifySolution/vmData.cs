@@ -604,7 +604,6 @@ namespace ExpensifySolution
                     }
 
                     gj.Save();
-
                 }
 
                 Db.Transaction.Commit();
