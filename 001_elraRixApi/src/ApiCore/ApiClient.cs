@@ -81,8 +81,8 @@ namespace elraRix.Api.ApiCore
         {
             if (string.IsNullOrEmpty(config.ServerPath))
                 throw ErrorCode.ServerPathMissing();
-            string serverHostDirectory = Path.Combine(Path.Combine(config.ServerPath, string.Format(@"Client\API\{0}", HOST_VERSION)), HOST_ASSEMBLY);
-            if (!File.Exists(serverHostDirectory))
+            string serverHostPath = Path.Combine(Path.Combine(config.ServerPath, string.Format(@"Client\API\{0}", HOST_VERSION)), HOST_ASSEMBLY);
+            if (!File.Exists(serverHostPath))
             {
                 if (Directory.Exists(Path.Combine(config.ServerPath, "Client")))
                     throw ErrorCode.ServerInvalidVersion();
@@ -93,7 +93,7 @@ namespace elraRix.Api.ApiCore
             {
                 // Loaded from bytes rather than the path, so the dll file is not held open by the
                 // process.
-                System.Reflection.Assembly ass = Assembly.Load(File.ReadAllBytes(serverHostDirectory));
+                System.Reflection.Assembly ass = Assembly.Load(File.ReadAllBytes(serverHostPath));
                 if (CompareVersionsExcludingRevision(Assembly.GetExecutingAssembly().GetName().Version, ass.GetName().Version))
                 {
                     throw ErrorCode.ServerInvalidVersion();
