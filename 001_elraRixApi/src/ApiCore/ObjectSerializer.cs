@@ -46,7 +46,7 @@ namespace elraRix.Api.ApiCore
 
         public static object DeserializeDataContract(Type t, string strXml)
         {
-            object obj;
+            object objDataContract;
             using (Stream objStream = new MemoryStream())
             {
                 // Encoded as UTF-8 bytes, so the XML declaration should match or be absent.
@@ -54,9 +54,9 @@ namespace elraRix.Api.ApiCore
                 objStream.Write(bytes, 0, bytes.Length);
                 objStream.Position = 0;
                 DataContractSerializer objSerializer = new DataContractSerializer(t);
-                obj = objSerializer.ReadObject(objStream);
+                objDataContract = objSerializer.ReadObject(objStream);
             }
-            return obj;
+            return objDataContract;
         }
 
         /// <summary>
