@@ -29,16 +29,16 @@ namespace Synergy.INI {
 
             const uint MAX_BUFFER = 32767;
             System.IntPtr pReturnedString = System.Runtime.InteropServices.Marshal.AllocCoTaskMem((int)(MAX_BUFFER * 2));
-            uint bytesReturned = NativeMethods.GetPrivateProfileSection(sectionName, pReturnedString, MAX_BUFFER, iniFileName);
-            if (bytesReturned == (MAX_BUFFER - 2) || bytesReturned == 0) {
+            uint charsReturned = NativeMethods.GetPrivateProfileSection(sectionName, pReturnedString, MAX_BUFFER, iniFileName);
+            if (charsReturned == (MAX_BUFFER - 2) || charsReturned == 0) {
                 System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pReturnedString);
                 return null;
             }
             // The count excludes the final terminator, and the last entry's terminator is also
             // dropped. This stops the split from producing a trailing empty entry.
-            string localString = System.Runtime.InteropServices.Marshal.PtrToStringAuto(pReturnedString, (int)bytesReturned - 1);
+            string sectionText = System.Runtime.InteropServices.Marshal.PtrToStringAuto(pReturnedString, (int)charsReturned - 1);
             System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pReturnedString);
-            return localString.Split('\0');
+            return sectionText.Split('\0');
         }
 
         /// <summary>
@@ -46,11 +46,11 @@ namespace Synergy.INI {
         /// characters are cut to fit the 500-character buffer.
         /// </summary>
         private string INIRead(string sectionName, string sKeyName, string iniFileName) {
-            System.Text.StringBuilder sTmp = new System.Text.StringBuilder(500);
-            uint rturned_Length = NativeMethods.GetPrivateProfileString(sectionName, sKeyName, string.Empty, sTmp, (uint)sTmp.Capacity, iniFileName);
+            System.Text.StringBuilder returnedString = new System.Text.StringBuilder(500);
+            uint returnedLength = NativeMethods.GetPrivateProfileString(sectionName, sKeyName, string.Empty, returnedString, (uint)returnedString.Capacity, iniFileName);
 
-            if (rturned_Length > 0) {
-                return sTmp.ToString().Substring(0, (int)rturned_Length);
+            if (returnedLength > 0) {
+                return returnedString.ToString().Substring(0, (int)returnedLength);
             }
             return string.Empty;
         }
