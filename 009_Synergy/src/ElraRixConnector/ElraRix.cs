@@ -75,7 +75,7 @@ namespace Synergy.ElraRixConnector {
         public void Initialize(object[] argsObj) {
             try {
                 string[] args = new string[argsObj.Length];
-                char[] separateSpace = new[] { ',' };
+                char[] separateComma = new[] { ',' };
                 string[] mainProgramArgs = new string[0];
 
                 for (int i = 0; i < args.Length; i++) {
@@ -96,10 +96,10 @@ namespace Synergy.ElraRixConnector {
                     if (combineArgs.StartsWith("'")) {
                         // The quote test checks only the first character, and the last character
                         // is dropped without checking it is a quote.
-                        mainProgramArgs = combineArgs.Substring(1, combineArgs.Length - 2).Split(separateSpace);
+                        mainProgramArgs = combineArgs.Substring(1, combineArgs.Length - 2).Split(separateComma);
                     }
                     else {
-                        mainProgramArgs = combineArgs.Split(separateSpace);
+                        mainProgramArgs = combineArgs.Split(separateComma);
                     }
                 }
                 #endregion
