@@ -182,7 +182,7 @@ ${report.accountEmail}<#lt>
         private void btnSettings_MouseHover(object sender, EventArgs e)
         {
             toolTipController1.HideHint();
-            toolTipController1.ShowHint("Expensify Settings", (Control)btnSettings, DevExpress.Utils.ToolTipLocation.TopCenter);
+            toolTipController1.ShowHint("Expensify Settings", btnSettings, DevExpress.Utils.ToolTipLocation.TopCenter);
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ ${report.accountEmail}<#lt>
         private void btnLoadUrl_MouseHover(object sender, EventArgs e)
         {
             toolTipController1.HideHint();
-            toolTipController1.ShowHint("Load Report in browser", (Control)btnLoadUrl, DevExpress.Utils.ToolTipLocation.TopCenter);
+            toolTipController1.ShowHint("Load Report in browser", btnLoadUrl, DevExpress.Utils.ToolTipLocation.TopCenter);
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ ${report.accountEmail}<#lt>
         private void btnDataConnection_MouseHover(object sender, EventArgs e)
         {
             toolTipController1.HideHint();
-            toolTipController1.ShowHint("Database Type and Credentials", (Control)btnDataConnection, DevExpress.Utils.ToolTipLocation.TopCenter);
+            toolTipController1.ShowHint("Database Type and Credentials", btnDataConnection, DevExpress.Utils.ToolTipLocation.TopCenter);
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ ${report.accountEmail}<#lt>
         private void btnGetData_MouseHover(object sender, EventArgs e)
         {
             toolTipController1.HideHint();
-            toolTipController1.ShowHint("Import data from Expensify", (Control)btnGetData, DevExpress.Utils.ToolTipLocation.TopCenter);
+            toolTipController1.ShowHint("Import data from Expensify", btnGetData, DevExpress.Utils.ToolTipLocation.TopCenter);
         }
 
 
@@ -439,7 +439,7 @@ ${report.accountEmail}<#lt>
         private void btnImport_MouseHover(object sender, EventArgs e)
         {
             toolTipController1.HideHint();
-            toolTipController1.ShowHint("Import data into Visual", (Control)btnImportPayable, DevExpress.Utils.ToolTipLocation.TopCenter);
+            toolTipController1.ShowHint("Import data into Visual", btnImportPayable, DevExpress.Utils.ToolTipLocation.TopCenter);
         }
 
         /// <summary>
@@ -579,36 +579,36 @@ ${report.accountEmail}<#lt>
 
                     // Column 4 is UserID. Rows where it is blank are skipped and never reach the
                     // grid.
-                    if (String.IsNullOrWhiteSpace(((CellRange)worksheet.Rows[i][4]).Value.ToString())) continue;
+                    if (String.IsNullOrWhiteSpace(worksheet.Rows[i][4].Value.ToString())) continue;
 
                     q = new Expense();
                     // Column indices follow the template header order: 0 Submitted Date, 1 Expense
                     // Date, 2 Report ID, 3 ReportName, 4 UserID, 5 Merchant, 6 Reimbursable, 7
                     // Billable, 8 Category, 9 GLCode, 10 Comments, 11 Tag, 12 Amount, 13 Email
                     // Address. Changing the template header means changing these indices too.
-                    q.SubmittedDate = Convert.ToDateTime(((CellRange)worksheet.Rows[i][0]).Value.ToString());
-                    q.ExpenseDate = Convert.ToDateTime(((CellRange)worksheet.Rows[i][1]).Value.ToString());
+                    q.SubmittedDate = Convert.ToDateTime(worksheet.Rows[i][0].Value.ToString());
+                    q.ExpenseDate = Convert.ToDateTime(worksheet.Rows[i][1].Value.ToString());
 
                     // A Report ID that is not numeric aborts the whole download. Expenses parsed
                     // before that row stay in the list.
-                    if (((CellRange)worksheet.Rows[i][2]).Value.IsNumeric) q.ReportId = ((CellRange)worksheet.Rows[i][2]).Value.NumericValue;
-                    else throw new Exception($"{((CellRange)worksheet.Rows[i][2]).Value} is not a valid Report ID.  This value should be a numeric only.");
+                    if (worksheet.Rows[i][2].Value.IsNumeric) q.ReportId = worksheet.Rows[i][2].Value.NumericValue;
+                    else throw new Exception($"{worksheet.Rows[i][2].Value} is not a valid Report ID.  This value should be a numeric only.");
 
-                    q.ReportName = ((CellRange)worksheet.Rows[i][3]).Value.ToString();
-                    q.UserId = ((CellRange)worksheet.Rows[i][4]).Value.ToString();
-                    q.Merchant = ((CellRange)worksheet.Rows[i][5]).Value.ToString();
+                    q.ReportName = worksheet.Rows[i][3].Value.ToString();
+                    q.UserId = worksheet.Rows[i][4].Value.ToString();
+                    q.Merchant = worksheet.Rows[i][5].Value.ToString();
                     // The template writes booleans as the text "true" or "false", which
                     // Convert.ToBoolean accepts.
-                    q.Reimbursable = Convert.ToBoolean(((CellRange)worksheet.Rows[i][6]).Value.ToString());
-                    q.Billable = Convert.ToBoolean(((CellRange)worksheet.Rows[i][7]).Value.ToString());
-                    q.Category = ((CellRange)worksheet.Rows[i][8]).Value.ToString();
-                    q.GLCode = ((CellRange)worksheet.Rows[i][9]).Value.ToString();
-                    q.Comments = ((CellRange)worksheet.Rows[i][10]).Value.ToString();
-                    q.Tag = ((CellRange)worksheet.Rows[i][11]).Value.ToString();
+                    q.Reimbursable = Convert.ToBoolean(worksheet.Rows[i][6].Value.ToString());
+                    q.Billable = Convert.ToBoolean(worksheet.Rows[i][7].Value.ToString());
+                    q.Category = worksheet.Rows[i][8].Value.ToString();
+                    q.GLCode = worksheet.Rows[i][9].Value.ToString();
+                    q.Comments = worksheet.Rows[i][10].Value.ToString();
+                    q.Tag = worksheet.Rows[i][11].Value.ToString();
                     // The template has already divided the service amount by 100; for example 1234
                     // arrives here as 12.34. Parsing uses the current culture's decimal separator.
-                    q.Amount = decimal.Parse(((CellRange)worksheet.Rows[i][12]).Value.ToString());
-                    q.EmailAddress = ((CellRange)worksheet.Rows[i][13]).Value.ToString();
+                    q.Amount = decimal.Parse(worksheet.Rows[i][12].Value.ToString());
+                    q.EmailAddress = worksheet.Rows[i][13].Value.ToString();
 
                     Expenses.Add(q);
                 }
@@ -1303,12 +1303,12 @@ ${report.accountEmail}<#lt>
                     switch (tag)
                     {
                         case "ReimbursableSum":
-                            if (Convert.ToBoolean(((GridView)view).GetRowCellValue(e.RowHandle, "Reimbursable")))
-                                reimburseAmt += Convert.ToDecimal(((GridView)view).GetRowCellValue(e.RowHandle, "Amount"));
+                            if (Convert.ToBoolean(view.GetRowCellValue(e.RowHandle, "Reimbursable")))
+                                reimburseAmt += Convert.ToDecimal(view.GetRowCellValue(e.RowHandle, "Amount"));
                             break;
                         case "BillableSum":
-                            if (Convert.ToBoolean(((GridView)view).GetRowCellValue(e.RowHandle, "Billable")))
-                                billableAmt += Convert.ToDecimal(((GridView)view).GetRowCellValue(e.RowHandle, "Amount"));
+                            if (Convert.ToBoolean(view.GetRowCellValue(e.RowHandle, "Billable")))
+                                billableAmt += Convert.ToDecimal(view.GetRowCellValue(e.RowHandle, "Amount"));
                             break;
                         default:
                             break;

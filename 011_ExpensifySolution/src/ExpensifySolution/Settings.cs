@@ -84,9 +84,9 @@ namespace ExpensifySolution
             {
                 AppSettings.PartnerId = txtPartnerID.Text;
                 AppSettings.PartnerSecret = txtPartnerSecret.Text;
-                AppSettings.UsePayable = (object)chkPayable.EditValue;
-                AppSettings.UseReceivable = (object)chkReceivable.EditValue;
-                AppSettings.SumByGL = (object)chkSumByGl.EditValue;
+                AppSettings.UsePayable = chkPayable.EditValue;
+                AppSettings.UseReceivable = chkReceivable.EditValue;
+                AppSettings.SumByGL = chkSumByGl.EditValue;
                 AppSettings.PolicyID = txtPolicyID.Text;
                 AppSettings.ReportStatus = cbeReportStatus.SelectedItem;
                 // The spinner holds minutes, which the setter stores as milliseconds; the cast to int
@@ -94,8 +94,8 @@ namespace ExpensifySolution
                 AppSettings.ConnectionTimeout = (int)nudTimeout.Value;
                 AppSettings.GeneralJournalGL = teGJGL.Text;
                 AppSettings.GeneralJournalLineReference = cbeJournalReference.SelectedItem;
-                AppSettings.SetVoucherLine = (object)chkVoucherReference.EditValue;
-                AppSettings.CreateGeneralJournal = (object)ceCreateGJ.EditValue;
+                AppSettings.SetVoucherLine = chkVoucherReference.EditValue;
+                AppSettings.CreateGeneralJournal = ceCreateGJ.EditValue;
                 // The form closes only after every assignment succeeds; if one throws, the error
                 // is shown and the dialog stays open.
                 Close();
