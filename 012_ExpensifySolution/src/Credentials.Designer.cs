@@ -227,15 +227,15 @@ namespace ExpensifySolution
         private void btnTest_Click(object sender, System.EventArgs e)
         {
             string postString = "{ \"test\":\"true\", \"type\":\"file\", \"credentials\": { \"partnerUserID\":\"" + txtPartnerID.Text + "\",\"partnerUserSecret\":\"" + txtPartnerSecret.Text + "\"}, \"onReceive\":{ \"immediateResponse\": [\"returnRandomFileName\"] }, \"inputSettings\":{ \"type\":\"combinedReportData\", \"reportState\":\"ARCHIVED\", \"filters\":{ \"startDate\":\"1900-01-01\",\"endDate\":\"1900-01-01\",\"markedAsExported\":\"SAP\" } }, \"outputSettings\":{ \"fileExtension\":\"csv\" }, \"onFinish\": [ {\"actionName\":\"markAsExported\",\"label\":\"SAP\"} ] } ";
-            RestClient r = new RestClient();
-            r.EndPoint = EndPoint;
-            r.Method = HttpVerb.GET;
-            r.PostData = postString;
-            string fullPath = Uri.EscapeUriString(Template);
-            fullPath = fullPath.Replace("#", "%23");
+            RestClient client = new RestClient();
+            client.EndPoint = EndPoint;
+            client.Method = HttpVerb.GET;
+            client.PostData = postString;
+            string escapedTemplate = Uri.EscapeUriString(Template);
+            escapedTemplate = escapedTemplate.Replace("#", "%23");
             try
             {
-                r.MakeRequest("?requestJobDescription=" + postString + "&template=" + fullPath);
+                client.MakeRequest("?requestJobDescription=" + postString + "&template=" + escapedTemplate);
                 DevExpress.XtraEditors.XtraMessageBox.Show("Test credentials succeeded", "Test Results", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)

@@ -570,7 +570,7 @@ ${report.accountEmail}<#lt>
                 Worksheet worksheet = workbook.Worksheets[0];
                 CellRange range = worksheet.GetUsedRange();
 
-                Expense q = null;
+                Expense expense = null;
                 // Row 0 holds the header line the template writes, so data starts at row 1. The
                 // loop ends at RowCount - 1 because the used range includes that header.
                 for (int i = 1; i <= range.RowCount - 1; i++)
@@ -581,36 +581,36 @@ ${report.accountEmail}<#lt>
                     // grid.
                     if (String.IsNullOrWhiteSpace(worksheet.Rows[i][4].Value.ToString())) continue;
 
-                    q = new Expense();
+                    expense = new Expense();
                     // Column indices follow the template header order: 0 Submitted Date, 1 Expense
                     // Date, 2 Report ID, 3 ReportName, 4 UserID, 5 Merchant, 6 Reimbursable, 7
                     // Billable, 8 Category, 9 GLCode, 10 Comments, 11 Tag, 12 Amount, 13 Email
                     // Address. Changing the template header means changing these indices too.
-                    q.SubmittedDate = Convert.ToDateTime(worksheet.Rows[i][0].Value.ToString());
-                    q.ExpenseDate = Convert.ToDateTime(worksheet.Rows[i][1].Value.ToString());
+                    expense.SubmittedDate = Convert.ToDateTime(worksheet.Rows[i][0].Value.ToString());
+                    expense.ExpenseDate = Convert.ToDateTime(worksheet.Rows[i][1].Value.ToString());
 
                     // A Report ID that is not numeric aborts the whole download. Expenses parsed
                     // before that row stay in the list.
-                    if (worksheet.Rows[i][2].Value.IsNumeric) q.ReportId = worksheet.Rows[i][2].Value.NumericValue;
+                    if (worksheet.Rows[i][2].Value.IsNumeric) expense.ReportId = worksheet.Rows[i][2].Value.NumericValue;
                     else throw new Exception($"{worksheet.Rows[i][2].Value} is not a valid Report ID.  This value should be a numeric only.");
 
-                    q.ReportName = worksheet.Rows[i][3].Value.ToString();
-                    q.UserId = worksheet.Rows[i][4].Value.ToString();
-                    q.Merchant = worksheet.Rows[i][5].Value.ToString();
+                    expense.ReportName = worksheet.Rows[i][3].Value.ToString();
+                    expense.UserId = worksheet.Rows[i][4].Value.ToString();
+                    expense.Merchant = worksheet.Rows[i][5].Value.ToString();
                     // The template writes booleans as the text "true" or "false", which
                     // Convert.ToBoolean accepts.
-                    q.Reimbursable = Convert.ToBoolean(worksheet.Rows[i][6].Value.ToString());
-                    q.Billable = Convert.ToBoolean(worksheet.Rows[i][7].Value.ToString());
-                    q.Category = worksheet.Rows[i][8].Value.ToString();
-                    q.GLCode = worksheet.Rows[i][9].Value.ToString();
-                    q.Comments = worksheet.Rows[i][10].Value.ToString();
-                    q.Tag = worksheet.Rows[i][11].Value.ToString();
+                    expense.Reimbursable = Convert.ToBoolean(worksheet.Rows[i][6].Value.ToString());
+                    expense.Billable = Convert.ToBoolean(worksheet.Rows[i][7].Value.ToString());
+                    expense.Category = worksheet.Rows[i][8].Value.ToString();
+                    expense.GLCode = worksheet.Rows[i][9].Value.ToString();
+                    expense.Comments = worksheet.Rows[i][10].Value.ToString();
+                    expense.Tag = worksheet.Rows[i][11].Value.ToString();
                     // The template has already divided the service amount by 100; for example 1234
                     // arrives here as 12.34. Parsing uses the current culture's decimal separator.
-                    q.Amount = decimal.Parse(worksheet.Rows[i][12].Value.ToString());
-                    q.EmailAddress = worksheet.Rows[i][13].Value.ToString();
+                    expense.Amount = decimal.Parse(worksheet.Rows[i][12].Value.ToString());
+                    expense.EmailAddress = worksheet.Rows[i][13].Value.ToString();
 
-                    Expenses.Add(q);
+                    Expenses.Add(expense);
                 }
 
                 backgroundWorker1.ReportProgress(0, "Populating grid...");
@@ -785,8 +785,8 @@ ${report.accountEmail}<#lt>
         /// <param name="e"></param>
         private void mnuAbout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            About2 x = new About2();
-            x.ShowDialog();
+            About2 about = new About2();
+            about.ShowDialog();
         }
 
         /// <summary>
@@ -871,8 +871,8 @@ ${report.accountEmail}<#lt>
         private void mnuCreds_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
-            Settings x = new Settings(Template, EndPoint);
-            x.ShowDialog();
+            Settings settings = new Settings(Template, EndPoint);
+            settings.ShowDialog();
 
             // Re-read after the settings dialog so turning payable or receivable import on or off
             // takes effect without a restart.
@@ -925,8 +925,8 @@ ${report.accountEmail}<#lt>
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
             {
-                Expense x = (Expense)gridView1.GetRow(selectedRows[0]);
-                GoToReport(x.ReportId);
+                Expense expense = (Expense)gridView1.GetRow(selectedRows[0]);
+                GoToReport(expense.ReportId);
             }
             gridView1.Focus();
         }
@@ -1109,21 +1109,21 @@ ${report.accountEmail}<#lt>
             List<Expense> expenses = (List<Expense>)gridControl.DataSource ;
             if (expenses == null) return valid;
            
-            foreach (Expense a in expenses)
+            foreach (Expense expense in expenses)
             {
-                if (!a.VendorExists)
+                if (!expense.VendorExists)
                 {
                     valid = false;
                     break;
                 }
 
-                if (!a.GLExists)
+                if (!expense.GLExists)
                 {
                     valid = false;
                     break;
                 }
 
-                if (!a.SiteExists)
+                if (!expense.SiteExists)
                 {
                     valid = false;
                     break;
@@ -1147,10 +1147,10 @@ ${report.accountEmail}<#lt>
             // Lookup lists are read from the database on every rebuild, so flags always reflect
             // the current data and not what was cached at download time.
             List<GLAccount> gls = VisualData.GetGLs();
-            List<Vendor> vendor = VisualData.GetVendors();
+            List<Vendor> vendors = VisualData.GetVendors();
             List<string> customers = VisualData.GetCustomers();
-            List<string> list = VisualData.GetReports();
-            List<string> listG = VisualData.GetGeneralJournals();
+            List<string> reports = VisualData.GetReports();
+            List<string> journals = VisualData.GetGeneralJournals();
 
             foreach (Expense exp in Expenses)
             {
@@ -1182,9 +1182,9 @@ ${report.accountEmail}<#lt>
                     siteID = vid[0].ToLower();  
 
                     // The vendor match ignores case because both sides are lowercased.
-                    Vendor v = vendor.Where(u => u.ID.ToLower() == vendorID).FirstOrDefault();
+                    Vendor vendor = vendors.Where(u => u.ID.ToLower() == vendorID).FirstOrDefault();
                
-                    if (v == null)
+                    if (vendor == null)
                     {
                         exp.VendorExists = false;
                         exp.Name = "Invalid Vendor ID";
@@ -1192,7 +1192,7 @@ ${report.accountEmail}<#lt>
                     else
                     {
                         exp.VendorExists = true;
-                        exp.Name = v.Name;
+                        exp.Name = vendor.Name;
                     }
                 }
                 #endregion
@@ -1223,11 +1223,11 @@ ${report.accountEmail}<#lt>
 
                 // Matched on the text form of the numeric ID; for example 12345.0 becomes "12345",
                 // which has to match the stored payable reference.
-                exp.Exists = list.Contains(exp.ReportId.ToString());
+                exp.Exists = reports.Contains(exp.ReportId.ToString());
                 exp.ExistsR = false;
                 // Journal entries are matched on the text "Report ID: " followed by the ID, for
                 // example "Report ID: 12345".
-                exp.ExistsG = listG.Contains($"Report ID: {exp.ReportId.ToString()}");
+                exp.ExistsG = journals.Contains($"Report ID: {exp.ReportId.ToString()}");
 
                 // The site list is read once per expense inside the loop.
                 List<string> sites = VisualData.GetSites();

@@ -134,10 +134,10 @@ namespace ExpensifySolution
                         "{\"actionName\":\"markAsExported\",\"label\":\"SAP\"} " +
                         "] " +
                         "} ";
-            RestClient c = new RestClient();
-            c.EndPoint = EndPoint;
-            c.Method = HttpVerb.GET;
-            c.PostData = postdata;
+            RestClient client = new RestClient();
+            client.EndPoint = EndPoint;
+            client.Method = HttpVerb.GET;
+            client.PostData = postdata;
             string sTemplate = System.Uri.EscapeUriString(Template);
             // After escaping, any "#" in the template is rewritten to "%23" before it goes into
             // the query string.
@@ -146,7 +146,7 @@ namespace ExpensifySolution
             {
                 // The job description is appended to the query unescaped, as well as set as
                 // PostData, so the partner text, secret and policy ID travel in both places.
-                var json = c.MakeRequest("?requestJobDescription=" + postdata + "&template=" + sTemplate);
+                var json = client.MakeRequest("?requestJobDescription=" + postdata + "&template=" + sTemplate);
                 // Success is judged by the response text: only these two markers count as failure,
                 // and any other reply is reported as success.
                 if (json.Contains("Authentication error")) { throw new Exception("Authentication Error.  Please check Credentials."); }

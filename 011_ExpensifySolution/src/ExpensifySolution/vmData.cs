@@ -309,16 +309,16 @@ namespace ExpensifySolution
 
         public bool GetCustomerExist(string tag)
         {
-            int tags = 0;
+            int customers = 0;
 
             using (IDbCommand command = DBConnection.CreateCommand())
             {
                 command.CommandText = $"SELECT COUNT(*) FROM CUSTOMER WHERE ID='{(tag ?? string.Empty).Replace("'", "''")}'";
 
-                tags = Convert.ToInt32(command.ExecuteScalar());
+                customers = Convert.ToInt32(command.ExecuteScalar());
             }
 
-            return tags > 0;
+            return customers > 0;
         }
 
         /// <summary>
