@@ -630,9 +630,7 @@ namespace ExpensifySolution
                 // the ID are doubled.
                 command.CommandText = $"SELECT COUNT(*) FROM GJ WHERE DESCRIPTION='{"Report ID: "}{(ReportId ?? string.Empty).Replace("'", "''")}'";
 
-                object result = command.ExecuteScalar();
-
-                if (Convert.ToInt32(result) < 1)
+                if (Convert.ToInt32(command.ExecuteScalar()) < 1)
                     return false;
 
                 return true;
