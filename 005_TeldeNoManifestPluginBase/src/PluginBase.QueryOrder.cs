@@ -38,19 +38,19 @@ namespace TeldeNo.Manifest.Plugin.Base
                 }
 
                 string sql = $"SELECT * FROM OrderHeader WHERE OrderID = {Shipment.Properties.SalesOrderID.SQLText()}";
-                Resultset rs1 = ApplicationMain.DataConnection.OpenResultset(sql, Connection.pgtLockType.pgltLockNone);
-                if (!rs1.EOF)
+                Resultset orderRs = ApplicationMain.DataConnection.OpenResultset(sql, Connection.pgtLockType.pgltLockNone);
+                if (!orderRs.EOF)
                 {
 
                     Shipment.Properties.HostOrderFound = true;
                     Shipment.Properties.HostOrderStatus = "A";
-                    Shipment.ShipmentDetails.ClientShipmentType = rs1.get_Field("DocumentType").ToString();
+                    Shipment.ShipmentDetails.ClientShipmentType = orderRs.get_Field("DocumentType").ToString();
                     Shipment.Properties.HostShipment = true;
-                    Shipment.ShipmentDetails.ShipmentID = rs1.get_Field("OrderID").ToString();
-                    Shipment.Properties.SalesOrderID = rs1.get_Field("OrderID").ToString();
-                    Shipment.ShipmentDetails.CustomerID = rs1.get_Field("CustomerID").ToString();
+                    Shipment.ShipmentDetails.ShipmentID = orderRs.get_Field("OrderID").ToString();
+                    Shipment.Properties.SalesOrderID = orderRs.get_Field("OrderID").ToString();
+                    Shipment.ShipmentDetails.CustomerID = orderRs.get_Field("CustomerID").ToString();
 
-                    if (rs1.get_Field("DeletedFg").ToString() == "Y")
+                    if (orderRs.get_Field("DeletedFg").ToString() == "Y")
                     {
                         Shipment.Properties.HostOrderStatus = "X";
                     }
@@ -59,70 +59,70 @@ namespace TeldeNo.Manifest.Plugin.Base
 
                     // Any existing carton rows for this order set SaveAsDraft. The current packing
                     // list is then kept rather than rebuilt from the order lines.
-                    sql = $"SELECT CartonCount = COUNT(*) FROM OrderCarton WHERE OrderUID = {rs1.get_Field("OrderUID").ToInt().SQLNum()}";
-                    Resultset rs2T = ApplicationMain.DataConnection.OpenResultset(sql, Connection.pgtLockType.pgltLockNone);
-                    if (!rs2T.EOF && rs2T.get_Field("CartonCount").ToInt() > 0)
+                    sql = $"SELECT CartonCount = COUNT(*) FROM OrderCarton WHERE OrderUID = {orderRs.get_Field("OrderUID").ToInt().SQLNum()}";
+                    Resultset cartonCountRs = ApplicationMain.DataConnection.OpenResultset(sql, Connection.pgtLockType.pgltLockNone);
+                    if (!cartonCountRs.EOF && cartonCountRs.get_Field("CartonCount").ToInt() > 0)
                     {
                         SaveAsDraft = true;
                     }
-                    rs2T.CloseResultset();
+                    cartonCountRs.CloseResultset();
 
                     if (FirstPackage)
                     {
-                        Shipment.ShipmentDetails.DeliverToAddress.CompanyName = rs1.get_Field("ShipToName").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.Address1 = rs1.get_Field("ShipToAddress1").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.Address2 = rs1.get_Field("ShipToAddress2").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.Address3 = rs1.get_Field("ShipToAddress3").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.City = rs1.get_Field("ShipToCity").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.StateProv = rs1.get_Field("ShipToState").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.PostalCode = rs1.get_Field("ShipToPostalCode").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.Country = rs1.get_Field("ShipToCountry").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.PhoneNumber = rs1.get_Field("ShipToPhone").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.AttentionName = rs1.get_Field("ShipToAttentionName").ToString();
-                        Shipment.ShipmentDetails.DeliverToAddress.EmailAddress = rs1.get_Field("ShipToEmail").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.CompanyName = orderRs.get_Field("ShipToName").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.Address1 = orderRs.get_Field("ShipToAddress1").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.Address2 = orderRs.get_Field("ShipToAddress2").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.Address3 = orderRs.get_Field("ShipToAddress3").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.City = orderRs.get_Field("ShipToCity").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.StateProv = orderRs.get_Field("ShipToState").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.PostalCode = orderRs.get_Field("ShipToPostalCode").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.Country = orderRs.get_Field("ShipToCountry").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.PhoneNumber = orderRs.get_Field("ShipToPhone").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.AttentionName = orderRs.get_Field("ShipToAttentionName").ToString();
+                        Shipment.ShipmentDetails.DeliverToAddress.EmailAddress = orderRs.get_Field("ShipToEmail").ToString();
 
 
                         // The shipment's third-party address holds either the third-party party or
                         // the bill-to party, chosen by this flag. Only the fields listed here are
                         // copied, so phone and contact stay as they were.
-                        if (rs1.get_Field("ThirdPartyAsBillToFg").ToString() == "Y")
+                        if (orderRs.get_Field("ThirdPartyAsBillToFg").ToString() == "Y")
                         {
-                            Shipment.ShipmentDetails.ThirdPartyAddress.CompanyName = rs1.get_Field("ThirdPartyName").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Address1 = rs1.get_Field("ThirdPartyAddress1").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Address2 = rs1.get_Field("ThirdPartyAddress2").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Address3 = rs1.get_Field("ThirdPartyAddress3").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.City = rs1.get_Field("ThirdPartyCity").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.StateProv = rs1.get_Field("ThirdPartyState").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.PostalCode = rs1.get_Field("ThirdPartyPostalCode").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Country = rs1.get_Field("ThirdPartyCountry").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.CompanyName = orderRs.get_Field("ThirdPartyName").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Address1 = orderRs.get_Field("ThirdPartyAddress1").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Address2 = orderRs.get_Field("ThirdPartyAddress2").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Address3 = orderRs.get_Field("ThirdPartyAddress3").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.City = orderRs.get_Field("ThirdPartyCity").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.StateProv = orderRs.get_Field("ThirdPartyState").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.PostalCode = orderRs.get_Field("ThirdPartyPostalCode").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Country = orderRs.get_Field("ThirdPartyCountry").ToString();
                         }
                         else
                         {
-                            Shipment.ShipmentDetails.ThirdPartyAddress.CompanyName = rs1.get_Field("BillToName").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Address1 = rs1.get_Field("BillToAddress1").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Address2 = rs1.get_Field("BillToAddress2").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Address3 = rs1.get_Field("BillToAddress3").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.City = rs1.get_Field("BillToCity").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.StateProv = rs1.get_Field("BillToState").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.PostalCode = rs1.get_Field("BillToPostalCode").ToString();
-                            Shipment.ShipmentDetails.ThirdPartyAddress.Country = rs1.get_Field("BillToCountry").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.CompanyName = orderRs.get_Field("BillToName").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Address1 = orderRs.get_Field("BillToAddress1").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Address2 = orderRs.get_Field("BillToAddress2").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Address3 = orderRs.get_Field("BillToAddress3").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.City = orderRs.get_Field("BillToCity").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.StateProv = orderRs.get_Field("BillToState").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.PostalCode = orderRs.get_Field("BillToPostalCode").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.Country = orderRs.get_Field("BillToCountry").ToString();
                         }
 
 
                         // When the third party is the shipper of record, its address goes on the
                         // label and the company display name is switched on. Otherwise the label
                         // address is left untouched.
-                        if (rs1.get_Field("ThirdPartyAsFromFg").ToString() == "Y")
+                        if (orderRs.get_Field("ThirdPartyAsFromFg").ToString() == "Y")
                         {
                             Shipment.ShipmentDetails.CompanyDisplayName.CompanyDisplayNameFg = "Y";
-                            Shipment.ShipmentDetails.LabelAddress.CompanyName = rs1.get_Field("ThirdPartyName").ToString();
-                            Shipment.ShipmentDetails.LabelAddress.Address1 = rs1.get_Field("ThirdPartyAddress1").ToString();
-                            Shipment.ShipmentDetails.LabelAddress.Address2 = rs1.get_Field("ThirdPartyAddress2").ToString();
-                            Shipment.ShipmentDetails.LabelAddress.Address3 = rs1.get_Field("ThirdPartyAddress3").ToString();
-                            Shipment.ShipmentDetails.LabelAddress.City = rs1.get_Field("ThirdPartyCity").ToString();
-                            Shipment.ShipmentDetails.LabelAddress.StateProv = rs1.get_Field("ThirdPartyState").ToString();
-                            Shipment.ShipmentDetails.LabelAddress.PostalCode = rs1.get_Field("ThirdPartyPostalCode").ToString();
-                            Shipment.ShipmentDetails.LabelAddress.Country = rs1.get_Field("ThirdPartyCountry").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.CompanyName = orderRs.get_Field("ThirdPartyName").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.Address1 = orderRs.get_Field("ThirdPartyAddress1").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.Address2 = orderRs.get_Field("ThirdPartyAddress2").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.Address3 = orderRs.get_Field("ThirdPartyAddress3").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.City = orderRs.get_Field("ThirdPartyCity").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.StateProv = orderRs.get_Field("ThirdPartyState").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.PostalCode = orderRs.get_Field("ThirdPartyPostalCode").ToString();
+                            Shipment.ShipmentDetails.LabelAddress.Country = orderRs.get_Field("ThirdPartyCountry").ToString();
                         }
 
 
@@ -145,14 +145,14 @@ namespace TeldeNo.Manifest.Plugin.Base
 
                     }
 
-                    Shipment.ShipmentDetails.CustomerPONumber = rs1.get_Field("CustomerPO").ToString();
-                    Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.HostCarrierID = rs1.get_Field("CarrierID").ToString();
+                    Shipment.ShipmentDetails.CustomerPONumber = orderRs.get_Field("CustomerPO").ToString();
+                    Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.HostCarrierID = orderRs.get_Field("CarrierID").ToString();
 
                     HostCarrier HT = null;
                     // Carrier, service and group change only when the host carrier lookup
                     // succeeds. On failure the shipment keeps its previous carrier values, and
                     // only HostCarrierID reflects the order.
-                    if (this.onHostCarriersGetCarrier(Status, rs1.get_Field("CarrierID").ToString(), ref HT))
+                    if (this.onHostCarriersGetCarrier(Status, orderRs.get_Field("CarrierID").ToString(), ref HT))
                     {
                         Shipment.Properties.CarrierID = HT.CarrierID;
                         Shipment.Properties.ServiceID = HT.ServiceID;
@@ -161,11 +161,11 @@ namespace TeldeNo.Manifest.Plugin.Base
 
                     // These references can be overwritten later by the ShipmentRef1 and
                     // ShipmentRef2 settings, which read any column of OrderHeader.
-                    Shipment.ShipmentDetails.Reference1 = rs1.get_Field("CustomerPO").ToString();
-                    Shipment.ShipmentDetails.Reference2 = rs1.get_Field("OrderID").ToString();
+                    Shipment.ShipmentDetails.Reference1 = orderRs.get_Field("CustomerPO").ToString();
+                    Shipment.ShipmentDetails.Reference2 = orderRs.get_Field("OrderID").ToString();
 
-                    Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference1 = rs1.get_Field("OrderID").ToString();
-                    Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference2 = rs1.get_Field("JobNumber").ToString();
+                    Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference1 = orderRs.get_Field("OrderID").ToString();
+                    Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference2 = orderRs.get_Field("JobNumber").ToString();
 
                     // PrepaidFreightFg is assigned several times, and the last assignment wins. An
                     // outgoing-freight flag of "Y" means not prepaid. A positive FreightOut sets
@@ -174,9 +174,9 @@ namespace TeldeNo.Manifest.Plugin.Base
                     // terms "C", it ends as "N", even though the message still shows the
                     // pre-calculated freight.
                     Shipment.ShipmentDetails.PrepaidFreightFg = "N";
-                    Shipment.ShipmentDetails.HandlingCharge = rs1.get_Field("HandlingChargeFg").ToString();
+                    Shipment.ShipmentDetails.HandlingCharge = orderRs.get_Field("HandlingChargeFg").ToString();
 
-                    if (rs1.get_Field("OutgoingFreightFg").ToString() == "Y")
+                    if (orderRs.get_Field("OutgoingFreightFg").ToString() == "Y")
                     {
                         Shipment.ShipmentDetails.PrepaidFreightFg = "N";
                     }
@@ -186,15 +186,15 @@ namespace TeldeNo.Manifest.Plugin.Base
                         Message += "PREPAID FREIGHT\n";
                     }
 
-                    Shipment.ShipmentDetails.ShipmentValue.Amount = rs1.get_Field("DeclaredValue").ToDecimal();
+                    Shipment.ShipmentDetails.ShipmentValue.Amount = orderRs.get_Field("DeclaredValue").ToDecimal();
                     Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.SubjectText = Settings["CarrierShipNotificationDescription"];
 
                     // The single & evaluates both sides. Notification is turned on only when the
                     // setting is "Y" and the order has a ship-to email.
-                    if (Settings["EnableCarrierShipNotificationPackageProcessing"] == "Y" & !string.IsNullOrEmpty(rs1.get_Field("ShipToEmail").ToString()))
+                    if (Settings["EnableCarrierShipNotificationPackageProcessing"] == "Y" & !string.IsNullOrEmpty(orderRs.get_Field("ShipToEmail").ToString()))
                     {
                         Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.Notify = "Y";
-                        Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.EmailAddress1.Email = rs1.get_Field("ShipToEmail").ToString().Trim();
+                        Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.EmailAddress1.Email = orderRs.get_Field("ShipToEmail").ToString().Trim();
                         Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.EmailAddress1.NotifyShip = Settings["CarrierShipNotificationEnableShipNotification"];
                         Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.EmailAddress1.NotifyException = Settings["CarrierShipNotificationEnableExceptionNotification"];
                         Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.EmailAddress1.NotifyDelivery = Settings["CarrierShipNotificationEnableDeliveryNotification"];
@@ -205,12 +205,12 @@ namespace TeldeNo.Manifest.Plugin.Base
                         Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.Notification.Notify = "N";
                     }
 
-                    if (rs1.get_Field("CODFg").ToString() == "Y")
+                    if (orderRs.get_Field("CODFg").ToString() == "Y")
                     {
                         Shipment.ShipmentDetails.CODShipmentFg = "Y";
                         // The COD amount is the declared value plus total tax. Example: 100.00 +
                         // 8.25 = 108.25.
-                        Shipment.ShipmentDetails.CODOrderValue.Amount = rs1.get_Field("DeclaredValue").ToDecimal() + rs1.get_Field("TotalTax").ToDecimal();
+                        Shipment.ShipmentDetails.CODOrderValue.Amount = orderRs.get_Field("DeclaredValue").ToDecimal() + orderRs.get_Field("TotalTax").ToDecimal();
                     }
                     else
                     {
@@ -222,11 +222,11 @@ namespace TeldeNo.Manifest.Plugin.Base
                     Shipment.ShipmentDetails.PrecalculatedFreightChargeFg = "N";
                     Shipment.ShipmentDetails.PrecalculatedFreightCharge.Amount = 0.0M;
 
-                    if (rs1.get_Field("FreightOut").ToDecimal() > 0)
+                    if (orderRs.get_Field("FreightOut").ToDecimal() > 0)
                     {
-                        Message += "PRE-CALCULATED FREIGHT: " + rs1.get_Field("FreightOut").ToDecimal().ToCurrency() + "\n";
+                        Message += "PRE-CALCULATED FREIGHT: " + orderRs.get_Field("FreightOut").ToDecimal().ToCurrency() + "\n";
                         Shipment.ShipmentDetails.PrecalculatedFreightChargeFg = "Y";
-                        Shipment.ShipmentDetails.PrecalculatedFreightCharge.Amount = rs1.get_Field("FreightOut").ToDecimal();
+                        Shipment.ShipmentDetails.PrecalculatedFreightCharge.Amount = orderRs.get_Field("FreightOut").ToDecimal();
                         Shipment.ShipmentDetails.PrepaidFreightFg = "Y";
                     }
 
@@ -234,33 +234,33 @@ namespace TeldeNo.Manifest.Plugin.Base
                     // from the deliver-to address. For "C" and "F", it goes on the deliver-to
                     // address and the third-party one is cleared. In the default case only the
                     // third-party account is set.
-                    switch (rs1.get_Field("FreightBillingTerms").ToString())
+                    switch (orderRs.get_Field("FreightBillingTerms").ToString())
                     {
 
                         case "T":
                             Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Third_Party_Billing_TPB;
-                            Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = orderRs.get_Field("CarrierAccountNumber").ToString();
                             Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = "";
                             Shipment.ShipmentDetails.PrepaidFreightFg = "N";
                             Message += "Third Party Billing\n\n";
                             break;
                         case "C":
                             Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Consignee_Billing_CBS;
-                            Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
+                            Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = orderRs.get_Field("CarrierAccountNumber").ToString();
                             Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = "";
                             Shipment.ShipmentDetails.PrepaidFreightFg = "N";
                             Message += "Consignee Billing\n\n";
                             break;
                         case "F":
                             Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Freight_Collect_COL;
-                            Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
+                            Shipment.ShipmentDetails.DeliverToAddress.CarrierAccountNumber = orderRs.get_Field("CarrierAccountNumber").ToString();
                             Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = "";
                             Shipment.ShipmentDetails.PrepaidFreightFg = "N";
                             Message += "Freight Collect Billing\n\n";
                             break;
                         default:
                             Shipment.ShipmentDetails.TermsOfSale = ShipmentTerms.Prepaid_PRE;
-                            Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = rs1.get_Field("CarrierAccountNumber").ToString();
+                            Shipment.ShipmentDetails.ThirdPartyAddress.CarrierAccountNumber = orderRs.get_Field("CarrierAccountNumber").ToString();
                             break;
 
                     }
@@ -269,53 +269,53 @@ namespace TeldeNo.Manifest.Plugin.Base
                     // fields are blank.
                     Message += "Instructions:\n";
 
-                    if (!string.IsNullOrEmpty(rs1.get_Field("Instructions").ToString().Trim()))
+                    if (!string.IsNullOrEmpty(orderRs.get_Field("Instructions").ToString().Trim()))
                     {
-                        Message += rs1.get_Field("Instructions").ToString().Trim() + "\n";
+                        Message += orderRs.get_Field("Instructions").ToString().Trim() + "\n";
                     }
 
-                    if (!string.IsNullOrEmpty(rs1.get_Field("DeliveryInstructions").ToString().Trim()))
+                    if (!string.IsNullOrEmpty(orderRs.get_Field("DeliveryInstructions").ToString().Trim()))
                     {
-                        Message += rs1.get_Field("DeliveryInstructions").ToString().Trim() + "\n";
+                        Message += orderRs.get_Field("DeliveryInstructions").ToString().Trim() + "\n";
                     }
 
                     Message += "\n";
 
                     Message += "Notes:\n";
-                    Message += rs1.get_Field("Notes").ToString();
+                    Message += orderRs.get_Field("Notes").ToString();
 
                     OrderDetail = "";
                     // OrderDetail is plain text laid out with spaces for display. Address
                     // continuation lines are indented ten spaces to line up under the "Address:  "
                     // label.
-                    OrderDetail += string.Format("Address:  {0}\n", rs1.get_Field("ShipToName"));
+                    OrderDetail += string.Format("Address:  {0}\n", orderRs.get_Field("ShipToName"));
 
-                    if (!string.IsNullOrEmpty(rs1.get_Field("ShipToAddress1").ToString()))
+                    if (!string.IsNullOrEmpty(orderRs.get_Field("ShipToAddress1").ToString()))
                     {
-                        OrderDetail += string.Format("          {0}\n", rs1.get_Field("ShipToAddress1"));
+                        OrderDetail += string.Format("          {0}\n", orderRs.get_Field("ShipToAddress1"));
                     }
-                    if (!string.IsNullOrEmpty(rs1.get_Field("ShipToAddress2").ToString()))
+                    if (!string.IsNullOrEmpty(orderRs.get_Field("ShipToAddress2").ToString()))
                     {
-                        OrderDetail += string.Format("          {0}\n", rs1.get_Field("ShipToAddress2"));
+                        OrderDetail += string.Format("          {0}\n", orderRs.get_Field("ShipToAddress2"));
                     }
-                    if (!string.IsNullOrEmpty(rs1.get_Field("ShipToAddress3").ToString()))
+                    if (!string.IsNullOrEmpty(orderRs.get_Field("ShipToAddress3").ToString()))
                     {
-                        OrderDetail += string.Format("          {0}\n", rs1.get_Field("ShipToAddress3"));
+                        OrderDetail += string.Format("          {0}\n", orderRs.get_Field("ShipToAddress3"));
                     }
 
-                    OrderDetail += string.Format("          {0}, {1}  {2}  {3}\n", rs1.get_Field("ShipToCity"), rs1.get_Field("ShipToState"), rs1.get_Field("ShipToPostalCode"), rs1.get_Field("ShipToCountry"));
-                    OrderDetail += string.Format("Phone:    {0}\n", rs1.get_Field("ShipToPhone"));
-                    OrderDetail += string.Format("Contact:  {0}\n", rs1.get_Field("ShipToAttentionName"));
+                    OrderDetail += string.Format("          {0}, {1}  {2}  {3}\n", orderRs.get_Field("ShipToCity"), orderRs.get_Field("ShipToState"), orderRs.get_Field("ShipToPostalCode"), orderRs.get_Field("ShipToCountry"));
+                    OrderDetail += string.Format("Phone:    {0}\n", orderRs.get_Field("ShipToPhone"));
+                    OrderDetail += string.Format("Contact:  {0}\n", orderRs.get_Field("ShipToAttentionName"));
                     OrderDetail += "\n";
-                    OrderDetail += string.Format("Order: {0}\n", rs1.get_Field("OrderID"));
-                    OrderDetail += string.Format("Carrier: {0} ({1})\n", rs1.get_Field("CarrierID"), rs1.get_Field("CarrierName"));
-                    OrderDetail += string.Format("Freight Code: {0} ({1})\n", rs1.get_Field("FreightCode"), rs1.get_Field("FreightCodeDescription"));
-                    OrderDetail += string.Format("Terms: {0}\n", rs1.get_Field("TermsDescription"));
-                    OrderDetail += string.Format("Customer: {0}\n", rs1.get_Field("CustomerID"));
-                    OrderDetail += string.Format("Ship To: {0}\n", rs1.get_Field("ShipToID"));
-                    OrderDetail += string.Format("PO: {0}\n", rs1.get_Field("CustomerPO"));
-                    OrderDetail += string.Format("Job: {0}\n", rs1.get_Field("JobNumber"));
-                    OrderDetail += string.Format("Order Taker: {0}\n", rs1.get_Field("Taker"));
+                    OrderDetail += string.Format("Order: {0}\n", orderRs.get_Field("OrderID"));
+                    OrderDetail += string.Format("Carrier: {0} ({1})\n", orderRs.get_Field("CarrierID"), orderRs.get_Field("CarrierName"));
+                    OrderDetail += string.Format("Freight Code: {0} ({1})\n", orderRs.get_Field("FreightCode"), orderRs.get_Field("FreightCodeDescription"));
+                    OrderDetail += string.Format("Terms: {0}\n", orderRs.get_Field("TermsDescription"));
+                    OrderDetail += string.Format("Customer: {0}\n", orderRs.get_Field("CustomerID"));
+                    OrderDetail += string.Format("Ship To: {0}\n", orderRs.get_Field("ShipToID"));
+                    OrderDetail += string.Format("PO: {0}\n", orderRs.get_Field("CustomerPO"));
+                    OrderDetail += string.Format("Job: {0}\n", orderRs.get_Field("JobNumber"));
+                    OrderDetail += string.Format("Order Taker: {0}\n", orderRs.get_Field("Taker"));
 
                     if (Shipment.ShipmentDetails.PrepaidFreightFg == "Y")
                     {
@@ -374,7 +374,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                         // swallowed here, so the earlier value is kept.
                         if (Settings["ShipmentRef1"] != "<NONE>" & !string.IsNullOrEmpty(Settings["ShipmentRef1"]))
                         {
-                            Shipment.ShipmentDetails.Reference1 = rs1.get_Field(Settings["ShipmentRef1"]).ToString();
+                            Shipment.ShipmentDetails.Reference1 = orderRs.get_Field(Settings["ShipmentRef1"]).ToString();
                         }
                     }
                     catch (Exception ex)
@@ -385,7 +385,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     {
                         if (Settings["ShipmentRef2"] != "<NONE>" & !string.IsNullOrEmpty(Settings["ShipmentRef2"]))
                         {
-                            Shipment.ShipmentDetails.Reference2 = rs1.get_Field(Settings["ShipmentRef2"]).ToString();
+                            Shipment.ShipmentDetails.Reference2 = orderRs.get_Field(Settings["ShipmentRef2"]).ToString();
                         }
                     }
                     catch (Exception ex)
@@ -396,7 +396,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     {
                         if (Settings["MiscRef1"] != "<NONE>" & !string.IsNullOrEmpty(Settings["MiscRef1"]))
                         {
-                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference1 = rs1.get_Field(Settings["MiscRef1"]).ToString();
+                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference1 = orderRs.get_Field(Settings["MiscRef1"]).ToString();
                         }
                     }
                     catch (Exception ex)
@@ -407,7 +407,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     {
                         if (Settings["MiscRef2"] != "<NONE>" & !string.IsNullOrEmpty(Settings["MiscRef2"]))
                         {
-                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference2 = rs1.get_Field(Settings["MiscRef2"]).ToString();
+                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference2 = orderRs.get_Field(Settings["MiscRef2"]).ToString();
                         }
                     }
                     catch (Exception ex)
@@ -419,7 +419,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     {
                         if (Settings["MiscRef3"] != "<NONE>" & !string.IsNullOrEmpty(Settings["MiscRef3"]))
                         {
-                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference3 = rs1.get_Field(Settings["MiscRef3"]).ToString();
+                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference3 = orderRs.get_Field(Settings["MiscRef3"]).ToString();
                         }
                     }
                     catch (Exception ex)
@@ -430,7 +430,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     {
                         if (Settings["MiscRef4"] != "<NONE>" & !string.IsNullOrEmpty(Settings["MiscRef4"]))
                         {
-                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference4 = rs1.get_Field(Settings["MiscRef4"]).ToString();
+                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference4 = orderRs.get_Field(Settings["MiscRef4"]).ToString();
                         }
                     }
                     catch (Exception ex)
@@ -442,7 +442,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     {
                         if (Settings["MiscRef5"] != "<NONE>" & !string.IsNullOrEmpty(Settings["MiscRef5"]))
                         {
-                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference5 = rs1.get_Field(Settings["MiscRef5"]).ToString();
+                            Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.Reference5 = orderRs.get_Field(Settings["MiscRef5"]).ToString();
                         }
                     }
                     catch (Exception ex)
@@ -452,43 +452,43 @@ namespace TeldeNo.Manifest.Plugin.Base
 
                     // The credit card banner is put in front of the message built so far, so it
                     // appears first in the summary text.
-                    if (rs1.get_Field("CreditCardOrderFg").ToString() == "Y")
+                    if (orderRs.get_Field("CreditCardOrderFg").ToString() == "Y")
                     {
                         Shipment.Properties.CreditCardOrderFg = "Y";
-                        Shipment.Properties.CreditCardMessage = rs1.get_Field("CreditCardOrderMessage").ToString();
+                        Shipment.Properties.CreditCardMessage = orderRs.get_Field("CreditCardOrderMessage").ToString();
                         Message = "*****CREDIT CARD ORDER*****\n\n" + Message;
                     }
 
 
                     // These service options are only ever set to "Y" here and never cleared, so a
                     // value already on the package stays when the order flag is not "Y".
-                    if (rs1.get_Field("LiftGateDeliveryFg").ToString() == "Y")
+                    if (orderRs.get_Field("LiftGateDeliveryFg").ToString() == "Y")
                     {
                         Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.LiftgatePickup = "Y";
                     }
 
-                    if (rs1.get_Field("InsideDeliveryFg").ToString() == "Y")
+                    if (orderRs.get_Field("InsideDeliveryFg").ToString() == "Y")
                     {
                         Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.InsideDelivery = "Y";
                     }
 
                     foreach (string SHID in SummaryShipments)
                     {
-                        sql = $"SELECT * FROM OrderLine AS OL WHERE OrderUID = {rs1.get_Field("OrderUID").ToInt().SQLNum()}";
-                        Resultset rs2 = ApplicationMain.DataConnection.OpenResultset(sql, Connection.pgtLockType.pgltLockNone);
+                        sql = $"SELECT * FROM OrderLine AS OL WHERE OrderUID = {orderRs.get_Field("OrderUID").ToInt().SQLNum()}";
+                        Resultset lineRs = ApplicationMain.DataConnection.OpenResultset(sql, Connection.pgtLockType.pgltLockNone);
 
-                        while (!rs2.EOF)
+                        while (!lineRs.EOF)
                         {
 
-                            OrderDetail += rs2.get_Field("LineNumber").ToString().PadRight(10).LeftOf(10);
-                            OrderDetail += rs2.get_Field("ItemID").ToString().PadRight(41).LeftOf(41);
-                            OrderDetail += rs2.get_Field("QtyOrdered").ToDecimal().FormatMinDigits().PadRight(12).LeftOf(12);
-                            OrderDetail += rs2.get_Field("QtyShipped").ToDecimal().FormatMinDigits().PadRight(12).LeftOf(12);
+                            OrderDetail += lineRs.get_Field("LineNumber").ToString().PadRight(10).LeftOf(10);
+                            OrderDetail += lineRs.get_Field("ItemID").ToString().PadRight(41).LeftOf(41);
+                            OrderDetail += lineRs.get_Field("QtyOrdered").ToDecimal().FormatMinDigits().PadRight(12).LeftOf(12);
+                            OrderDetail += lineRs.get_Field("QtyShipped").ToDecimal().FormatMinDigits().PadRight(12).LeftOf(12);
                             OrderDetail += "\n";
 
                             // Lines with nothing shipped still appear in the order detail text but
                             // produce no packing-list or customs entry.
-                            if (rs2.get_Field("QtyShipped").ToDecimal() > 0)
+                            if (lineRs.get_Field("QtyShipped").ToDecimal() > 0)
                             {
                                 // Packing-list lines are added only on the first package and only
                                 // when no saved cartons exist. This matches the clear step above,
@@ -496,20 +496,20 @@ namespace TeldeNo.Manifest.Plugin.Base
                                 if (FirstPackage & !SaveAsDraft)
                                 {
                                     PackingListCommodity PLC = new PackingListCommodity();
-                                    PLC.CommodityCode = rs2.get_Field("ItemID").ToString();
-                                    PLC.Description1 = rs2.get_Field("Description1").ToString();
-                                    PLC.Description2 = rs2.get_Field("Description2").ToString();
-                                    PLC.Description3 = rs2.get_Field("LineNumber").ToString();
-                                    PLC.Quantity = rs2.get_Field("QtyShipped").ToDecimal();
-                                    PLC.QuantityUnits = rs2.get_Field("Units").ToString();
-                                    PLC.UnitPrice = rs2.get_Field("UnitPrice").ToDecimal();
+                                    PLC.CommodityCode = lineRs.get_Field("ItemID").ToString();
+                                    PLC.Description1 = lineRs.get_Field("Description1").ToString();
+                                    PLC.Description2 = lineRs.get_Field("Description2").ToString();
+                                    PLC.Description3 = lineRs.get_Field("LineNumber").ToString();
+                                    PLC.Quantity = lineRs.get_Field("QtyShipped").ToDecimal();
+                                    PLC.QuantityUnits = lineRs.get_Field("Units").ToString();
+                                    PLC.UnitPrice = lineRs.get_Field("UnitPrice").ToDecimal();
 
                                     // A customer item ID that differs from the item ID goes in
                                     // Notes. For a combined shipment, the "For Shipment" note
                                     // assigned next replaces it.
-                                    if (((rs2.get_Field("CustomerItemID").ToString() ?? "") != (rs2.get_Field("ItemID").ToString() ?? "")))
+                                    if (((lineRs.get_Field("CustomerItemID").ToString() ?? "") != (lineRs.get_Field("ItemID").ToString() ?? "")))
                                     {
-                                        PLC.Notes = rs2.get_Field("CustomerItemID").ToString();
+                                        PLC.Notes = lineRs.get_Field("CustomerItemID").ToString();
                                     }
 
                                     if ((SHID ?? "") != (Shipment.Properties.SalesOrderID ?? ""))
@@ -524,30 +524,30 @@ namespace TeldeNo.Manifest.Plugin.Base
 
                                 // Description1 and Description2 are joined with a space and
                                 // trimmed, so a missing Description2 leaves no trailing space.
-                                Description=string.Format("{0} {1}", rs2.get_Field("Description1"), rs2.get_Field("Description2")).Trim();
+                                Description=string.Format("{0} {1}", lineRs.get_Field("Description1"), lineRs.get_Field("Description2")).Trim();
 
                                 InternationalCommodityInformation ICI = new InternationalCommodityInformation();
-                                ICI.PartNumber = rs2.get_Field("ItemID").ToString();
+                                ICI.PartNumber = lineRs.get_Field("ItemID").ToString();
                                 // Strings.Mid is 1-based and returns an empty string when the
                                 // start is past the end. Example: an 80-character description
                                 // splits into characters 1-35, 36-70 and 71-80.
                                 ICI.Description1 = Strings.Mid(Description, 1, 35);
                                 ICI.Description2 = Strings.Mid(Description, 36, 35);
                                 ICI.Description3 = Strings.Mid(Description, 71, 105);
-                                ICI.Quantity = rs2.get_Field("QtyShipped").ToDecimal();
+                                ICI.Quantity = lineRs.get_Field("QtyShipped").ToDecimal();
                                 ICI.UnitWeight = new WeightDetails();
                                 ICI.UnitWeight.Weight = 0M;
                                 ICI.UnitWeight.Units = "LB";
                                 ICI.UnitValue = new AmountDetails();
-                                ICI.UnitValue.Amount = rs2.get_Field("UnitPrice").ToDecimal();
+                                ICI.UnitValue.Amount = lineRs.get_Field("UnitPrice").ToDecimal();
 
                                 ICI.CustomsValue = new AmountDetails();
-                                ICI.CustomsValue.Amount = rs2.get_Field("UnitPrice").ToDecimal() * rs2.get_Field("QtyShipped").ToDecimal();
+                                ICI.CustomsValue.Amount = lineRs.get_Field("UnitPrice").ToDecimal() * lineRs.get_Field("QtyShipped").ToDecimal();
 
                                 // Each customs line counts as one piece whatever the shipped
                                 // quantity, and the unit weight is zero pounds.
                                 ICI.NumberOfPieces = 1;
-                                ICI.QuantityUnits = rs2.get_Field("Units").ToString();
+                                ICI.QuantityUnits = lineRs.get_Field("Units").ToString();
 
                                 ICI.ExportLicenseExceptionFg = "Y";
                                 ICI.ExportLicense = "NLR";
@@ -574,14 +574,14 @@ namespace TeldeNo.Manifest.Plugin.Base
                             // Each line with dangerous goods labels appends its list after a
                             // semicolon. Example: an empty list plus "3" becomes ";3", and adding
                             // "8" then gives ";3;8".
-                            if (!string.IsNullOrWhiteSpace(rs2.get_Field("DangerousGoodsLabelList").ToString()))
+                            if (!string.IsNullOrWhiteSpace(lineRs.get_Field("DangerousGoodsLabelList").ToString()))
                             {
                                 Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.DangerousGoodsLabeling.DangerousGoodsLabelingRequiredFg = "Y";
-                                Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.DangerousGoodsLabeling.LabelIDList = string.Format("{0};{1}", Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.DangerousGoodsLabeling.LabelIDList, rs2.get_Field("DangerousGoodsLabelList"));
+                                Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.DangerousGoodsLabeling.LabelIDList = string.Format("{0};{1}", Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.ServiceOptions.DangerousGoodsLabeling.LabelIDList, lineRs.get_Field("DangerousGoodsLabelList"));
                             }
-                            rs2.MoveNext();
+                            lineRs.MoveNext();
                         }
-                        rs2.CloseResultset();
+                        lineRs.CloseResultset();
                     }
                     // Summary, COD detail and COD message are never filled in this method, so they
                     // are written as empty strings.
@@ -598,7 +598,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     // are not touched.
                     Status.AddError("Order Not Found");
                 }
-                rs1.CloseResultset();
+                orderRs.CloseResultset();
             }
             catch (Exception ex)
             {
