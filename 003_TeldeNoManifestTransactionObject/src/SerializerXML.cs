@@ -317,7 +317,7 @@ namespace TeldeNo.Manifest.TransactionObjects {
         private void UnknownElement(object sender, XmlElementEventArgs e) {
             try {
                 XmlElement el = e.Element;
-                Errors.Add("Unknown Element at " + e.LineNumber + ", " + e.LinePosition + ": " + el.Name + "-" + (string)el.InnerText);
+                Errors.Add("Unknown Element at " + e.LineNumber + ", " + e.LinePosition + ": " + el.Name + "-" + el.InnerText);
             }
             catch { }
         }

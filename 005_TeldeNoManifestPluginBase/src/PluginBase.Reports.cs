@@ -150,19 +150,19 @@ namespace TeldeNo.Manifest.Plugin.Base
 
                 if (!ShipmentRS.EOF)
                 { 
-                    FreightTotals.ShipmentUID = ((object)ShipmentRS.get_Field("ShipmentUID")).ToInt();
+                    FreightTotals.ShipmentUID = ShipmentRS.get_Field("ShipmentUID").ToInt();
                     FreightTotals.ShipmentID = ShipmentRS.get_Field("ShipmentID").ToString();
                     FreightTotals.ClientShipmentType = ShipmentRS.get_Field("ClientShipmentType").ToString();
                     FreightTotals.BranchID = ShipmentRS.get_Field("Branch").ToString();
                     FreightTotals.TermsOfSale = ShipmentRS.get_Field("TermsOfSale").ToString();
-                    FreightTotals.TotalCharge = ((object)ShipmentRS.get_Field("TotalCharge")).ToDecimal();
-                    FreightTotals.HandlingCharge = ((object)ShipmentRS.get_Field("HandlingCharge")).ToDecimal();
-                    FreightTotals.ActualWeight = ((object)ShipmentRS.get_Field("ActualWeight")).ToDecimal();
-                    FreightTotals.PrecalculatedFreightCharge = ((object)ShipmentRS.get_Field("PrecalculatedFreightCharge")).ToDecimal();
+                    FreightTotals.TotalCharge = ShipmentRS.get_Field("TotalCharge").ToDecimal();
+                    FreightTotals.HandlingCharge = ShipmentRS.get_Field("HandlingCharge").ToDecimal();
+                    FreightTotals.ActualWeight = ShipmentRS.get_Field("ActualWeight").ToDecimal();
+                    FreightTotals.PrecalculatedFreightCharge = ShipmentRS.get_Field("PrecalculatedFreightCharge").ToDecimal();
                     FreightTotals.PrepaidFreightFg = ShipmentRS.get_Field("PrepaidFreightFg").ToString();
-                    FreightTotals.ShipmentDate = ((object)ShipmentRS.get_Field("ShipmentDate")).ToDate();
-                    FreightTotals.AccountTotalCharge = ((object)ShipmentRS.get_Field("AccountTotalCharge")).ToDecimal();
-                    FreightTotals.ListCharge = ((object)ShipmentRS.get_Field("TotalBookRateCharge")).ToDecimal();
+                    FreightTotals.ShipmentDate = ShipmentRS.get_Field("ShipmentDate").ToDate();
+                    FreightTotals.AccountTotalCharge = ShipmentRS.get_Field("AccountTotalCharge").ToDecimal();
+                    FreightTotals.ListCharge = ShipmentRS.get_Field("TotalBookRateCharge").ToDecimal();
 
                     // Voided packages are left out, so they add nothing to the package list or the
                     // master tracking number.
@@ -179,20 +179,20 @@ namespace TeldeNo.Manifest.Plugin.Base
                         if (string.IsNullOrEmpty(FreightTotals.MasterTrackingNumber.Trim()))
                             FreightTotals.MasterTrackingNumber = ShipmentPackageRS.get_Field("TrackingNumber").ToString();
                         FreightPackage.TrackingNumber = ShipmentPackageRS.get_Field("TrackingNumber").ToString();
-                        FreightPackage.PackageUID = ((object)ShipmentPackageRS.get_Field("PackageUID")).ToInt();
-                        FreightPackage.PackageNumber = ((object)ShipmentPackageRS.get_Field("PackageNumber")).ToInt();
-                        FreightPackage.TotalCharge = ((object)ShipmentPackageRS.get_Field("TotalCharge")).ToDecimal();
+                        FreightPackage.PackageUID = ShipmentPackageRS.get_Field("PackageUID").ToInt();
+                        FreightPackage.PackageNumber = ShipmentPackageRS.get_Field("PackageNumber").ToInt();
+                        FreightPackage.TotalCharge = ShipmentPackageRS.get_Field("TotalCharge").ToDecimal();
                         // Freight is the package total less handling. For example, TotalCharge
                         // 25.00 with HandlingCharge 3.50 gives FreightCharges 21.50.
-                        FreightPackage.FreightCharges = ((object)ShipmentPackageRS.get_Field("TotalCharge")).ToDecimal() - ((object)ShipmentPackageRS.get_Field("HandlingCharge")).ToDecimal();
-                        FreightPackage.HandlingCharge = ((object)ShipmentPackageRS.get_Field("HandlingCharge")).ToDecimal();
+                        FreightPackage.FreightCharges = ShipmentPackageRS.get_Field("TotalCharge").ToDecimal() - ShipmentPackageRS.get_Field("HandlingCharge").ToDecimal();
+                        FreightPackage.HandlingCharge = ShipmentPackageRS.get_Field("HandlingCharge").ToDecimal();
                         FreightPackage.ClientCarrierID = ShipmentPackageRS.get_Field("ClientCarrierID").ToString();
-                        FreightPackage.ActualWeight = ((object)ShipmentPackageRS.get_Field("ActualWeight")).ToDecimal();
-                        FreightPackage.AccountTotalCharge = ((object)ShipmentPackageRS.get_Field("AccountTotalCharge")).ToDecimal();
+                        FreightPackage.ActualWeight = ShipmentPackageRS.get_Field("ActualWeight").ToDecimal();
+                        FreightPackage.AccountTotalCharge = ShipmentPackageRS.get_Field("AccountTotalCharge").ToDecimal();
                         // Package list charge also leaves out handling. For example,
                         // TotalBookRateCharge 30.00 with HandlingCharge 3.50 gives ListCharge
                         // 26.50. The shipment-level ListCharge above keeps the full book rate.
-                        FreightPackage.ListCharge = ((object)ShipmentPackageRS.get_Field("TotalBookRateCharge")).ToDecimal() - ((object)ShipmentPackageRS.get_Field("HandlingCharge")).ToDecimal();
+                        FreightPackage.ListCharge = ShipmentPackageRS.get_Field("TotalBookRateCharge").ToDecimal() - ShipmentPackageRS.get_Field("HandlingCharge").ToDecimal();
                         FreightTotals.Packages.Add(FreightPackage);
 
                         ShipmentPackageRS.MoveNext();
@@ -355,7 +355,7 @@ namespace TeldeNo.Manifest.Plugin.Base
                     if (!PrinterRS.EOF)
                     {
                         PrinterName = PrinterRS.get_Field("DeviceName").ToString();
-                        PrinterSource = ((object)PrinterRS.get_Field("PrinterTray")).ToEnum<PaperSourceKind>();
+                        PrinterSource = PrinterRS.get_Field("PrinterTray").ToEnum<PaperSourceKind>();
                     }
                     PrinterRS.CloseResultset();
                 }

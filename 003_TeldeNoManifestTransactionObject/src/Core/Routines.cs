@@ -252,7 +252,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
                     // Every value is turned into trimmed text first and converted back per
                     // property type, so a DBNull column becomes an empty string.
-                    SourceValue = ((object)ResultSet.Columns[ii].Value).ToString().Trim();
+                    SourceValue = ResultSet.Columns[ii].Value.ToString().Trim();
 
                     foreach (PropertyInfo MyProperty in MyProperties)
                     {

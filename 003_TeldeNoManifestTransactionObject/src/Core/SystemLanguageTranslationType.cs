@@ -65,7 +65,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
             if (!RS.EOF)
             {
-                UID = ((object)RS["LinkUID"]).ToInt();
+                UID = RS["LinkUID"].ToInt();
                 Result = true;
             }
             RS.CloseResultset();

@@ -179,7 +179,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core {
 
         // The UID is read back after Update, so it depends on the resultset returning the
         // generated key.
-        iUserFavoriteUID = ((object) rs.get_Field("UserFavoriteUID")).ToInt();
+        iUserFavoriteUID = rs.get_Field("UserFavoriteUID").ToInt();
 
       }
       rs.CloseResultset();
