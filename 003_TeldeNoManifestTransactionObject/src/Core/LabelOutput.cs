@@ -41,11 +41,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         /// </summary>
         public System.Drawing.Image GetImage()
         {
-            System.Drawing.Image RetVal = null;
-
-            RetVal = Common.ConvertByteArrayToImage(Image);
-
-            return RetVal;
+            return Common.ConvertByteArrayToImage(Image);
         }
 
         /// <summary>
@@ -54,9 +50,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         /// </summary>
         public string DecodeOutputBuffer()
         {
-            string RetVal = Encoding.GetEncoding(28591).GetString(OutputBuffer);
-
-            return RetVal;
+            return Encoding.GetEncoding(28591).GetString(OutputBuffer);
         }
 
         /// <summary>

@@ -60,9 +60,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         {
             PropertyInfo myPropInfo = Target.GetType().GetProperty(PropertyName);
 
-            T Value = (T)myPropInfo.GetValue(Target, BindingFlags.GetProperty, null, null, null);
-
-            return Value;
+            return (T)myPropInfo.GetValue(Target, BindingFlags.GetProperty, null, null, null);
         }
         /// <summary>
         /// PropertyValue must not be null, because its runtime type is used to find the property;

@@ -876,8 +876,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         {
             // The base call still uses object's protected MemberwiseClone, so this does not
             // recurse into the override.
-            var retVal = (Shipment)base.MemberwiseClone();
-            return retVal;
+            return (Shipment)base.MemberwiseClone();
         }
 
     }
