@@ -60,10 +60,10 @@ namespace TeldeNo.Manifest.TransactionObjects {
 			string ReturnField = "";
 
 			try {
-				var x = new System.Security.Cryptography.MD5CryptoServiceProvider();
+				var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
 				var bytes = System.Text.Encoding.UTF8.GetBytes(InString);
 
-				ReturnField = ByteArrayToHexString(x.ComputeHash(bytes));
+				ReturnField = ByteArrayToHexString(md5.ComputeHash(bytes));
 			}
 			catch (Exception ex) {
 				throw new Exception("GetMD5Hash::" + ex.Message, ex);

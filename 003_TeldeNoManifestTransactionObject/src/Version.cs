@@ -17,8 +17,8 @@ namespace TeldeNo.Manifest.TransactionObjects {
         /// </summary>
         public static int VersionID {
             get {
-                var array = CURRENT_MAJOR_VERSION.Split('.');
-                return (System.Convert.ToInt32(array[0]) * 1000000) + (System.Convert.ToInt32(array[1]) * 10000) + System.Convert.ToInt32(array[2]);
+                var versionParts = CURRENT_MAJOR_VERSION.Split('.');
+                return (System.Convert.ToInt32(versionParts[0]) * 1000000) + (System.Convert.ToInt32(versionParts[1]) * 10000) + System.Convert.ToInt32(versionParts[2]);
             }
         }
     }

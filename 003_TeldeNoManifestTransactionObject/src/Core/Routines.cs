@@ -173,24 +173,24 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
                                             break;
 
                                         case "DateTime":
-                                            DateTime Value2;
+                                            DateTime DateValue;
                                             // Time-only columns and dates earlier than
                                             // Standard.DateStart are anchored to that start date
                                             // and keep only their time of day.
                                             if (DataResultset.Columns[ii].Value is TimeSpan)
                                             {
-                                                Value2 = Standard.DateStart().Add((TimeSpan)DataResultset.Columns[ii].Value);
+                                                DateValue = Standard.DateStart().Add((TimeSpan)DataResultset.Columns[ii].Value);
                                             }
                                             else if (Extensions.ToDate(DataResultset.Columns[ii].Value) < Standard.DateStart())
                                             {
-                                                Value2 = Standard.DateStart().Add(Extensions.ToDate(DataResultset.Columns[ii].Value).TimeOfDay);
+                                                DateValue = Standard.DateStart().Add(Extensions.ToDate(DataResultset.Columns[ii].Value).TimeOfDay);
                                             }
                                             else
                                             {
-                                                Value2  = Extensions.ToDate(DataResultset.Columns[ii].Value);
+                                                DateValue  = Extensions.ToDate(DataResultset.Columns[ii].Value);
                                             }
 
-                                            MyProperty.SetValue(Record, Value2);
+                                            MyProperty.SetValue(Record, DateValue);
                                             break;
                                         default:
                                             if (!(DataResultset.Columns[ii].Value is System.DBNull))
@@ -228,7 +228,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         /// </summary>
         static public Boolean MapData<T>(Resultset ResultSet, List<T> SourceList)
         {
-            Boolean Flag = false;
+            Boolean ReturnValue = false;
 
             Boolean bSucceeded;
 
@@ -313,7 +313,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             // false.
             ResultSet.MoveFirst();
 
-            return Flag;
+            return ReturnValue;
         }
     }
 }
