@@ -185,8 +185,8 @@ namespace TeldeNo.Manifest.DataTypes
         }
         public static string GetToken()
         {
-            string S = "";
-            int I;
+            string Token = "";
+            int CodeIndex;
             byte[] RandomBytes = new byte[4];
 
             string Codes = "01234567890ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz";
@@ -195,12 +195,12 @@ namespace TeldeNo.Manifest.DataTypes
                 for (int i = 0; i <= 100; i++)
                 {
                     RGen.GetBytes(RandomBytes);
-                    I = (int)(BitConverter.ToUInt32(RandomBytes, 0) % (uint)(Codes.Length - 1)); // Generate a random number 
-                    S = S + Codes.Substring(I, 1);          // Select a letter or character
+                    CodeIndex = (int)(BitConverter.ToUInt32(RandomBytes, 0) % (uint)(Codes.Length - 1)); // Generate a random number 
+                    Token = Token + Codes.Substring(CodeIndex, 1);          // Select a letter or character
                 }
             }
-            S += Guid.NewGuid().ToString().Replace("-", "");
-            return S;
+            Token += Guid.NewGuid().ToString().Replace("-", "");
+            return Token;
         }
         private static DateTime GetServerDate(Connection DataConnection)
         {
