@@ -688,10 +688,10 @@ namespace TeldeNo.Manifest.Plugin.Base
                         if (Shipment.Properties.CurrentPackageIndex == 0)
                         {
                             SQL = "SELECT PackageCount = COUNT(*) FROM OrderCarton WHERE OrderUID = " + RS.get_Field("OrderUID").ToInt().SQLNum() + " AND ParentCartonUID = 0";
-                            Resultset RS2 = ApplicationMain.DataConnection.OpenResultset(SQL, Connection.pgtLockType.ltReadOnly);
-                            if (!RS2.EOF)
-                                Shipment.ShipmentDetails.TotalPackageCount = RS2.get_Field("PackageCount").ToInt();
-                            RS2.CloseResultset();
+                            Resultset PackageCountRS = ApplicationMain.DataConnection.OpenResultset(SQL, Connection.pgtLockType.ltReadOnly);
+                            if (!PackageCountRS.EOF)
+                                Shipment.ShipmentDetails.TotalPackageCount = PackageCountRS.get_Field("PackageCount").ToInt();
+                            PackageCountRS.CloseResultset();
 
                         }
 

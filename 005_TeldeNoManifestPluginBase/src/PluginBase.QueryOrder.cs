@@ -148,15 +148,15 @@ namespace TeldeNo.Manifest.Plugin.Base
                     Shipment.ShipmentDetails.CustomerPONumber = orderRs.get_Field("CustomerPO").ToString();
                     Shipment.Packages[Shipment.Properties.CurrentPackageIndex].PackageDetails.HostCarrierID = orderRs.get_Field("CarrierID").ToString();
 
-                    HostCarrier HT = null;
+                    HostCarrier OrderHostCarrier = null;
                     // Carrier, service and group change only when the host carrier lookup
                     // succeeds. On failure the shipment keeps its previous carrier values, and
                     // only HostCarrierID reflects the order.
-                    if (this.onHostCarriersGetCarrier(Status, orderRs.get_Field("CarrierID").ToString(), ref HT))
+                    if (this.onHostCarriersGetCarrier(Status, orderRs.get_Field("CarrierID").ToString(), ref OrderHostCarrier))
                     {
-                        Shipment.Properties.CarrierID = HT.CarrierID;
-                        Shipment.Properties.ServiceID = HT.ServiceID;
-                        Shipment.Properties.CarrierGroup = HT.CarrierGroup;
+                        Shipment.Properties.CarrierID = OrderHostCarrier.CarrierID;
+                        Shipment.Properties.ServiceID = OrderHostCarrier.ServiceID;
+                        Shipment.Properties.CarrierGroup = OrderHostCarrier.CarrierGroup;
                     }
 
                     // These references can be overwritten later by the ShipmentRef1 and
