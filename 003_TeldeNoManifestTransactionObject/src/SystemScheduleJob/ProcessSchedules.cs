@@ -708,7 +708,7 @@ namespace TeldeNo.Manifest.TransactionObjects.SystemScheduleJob
                     // the month, derived from the code value.
                     default:
                         UseDayOfWeek = true;
-                        pDayOfMonth = (int)_ScheduleJobInfo.FrequencyMonthlyPositionUID - 27 + 1;
+                        pDayOfMonth = (int)_ScheduleJobInfo.FrequencyMonthlyPositionUID - (int)SystemScheduleCode_MonthlyPosition.POSITION_1 + 1;
 
                         // Steps the day back until the month accepts it. For example, day 31 in
                         // April becomes 30 and day 30 in February becomes 28 or 29. The DateTime
