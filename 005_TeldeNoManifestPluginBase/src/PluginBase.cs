@@ -60,7 +60,7 @@ namespace TeldeNo.Manifest.Plugin.Base
             }
             catch (Exception ex)
             {
-                throw new StandardException($"{MethodBase.GetCurrentMethod().Name.ToString()}: {ex.Message}", ex);
+                throw new StandardException($"{MethodBase.GetCurrentMethod().Name}: {ex.Message}", ex);
             }
         }
 
@@ -116,7 +116,7 @@ namespace TeldeNo.Manifest.Plugin.Base
             }
             catch (Exception ex)
             {
-                throw new StandardException($"{MethodBase.GetCurrentMethod().Name.ToString()}: {ex.Message}", ex);
+                throw new StandardException($"{MethodBase.GetCurrentMethod().Name}: {ex.Message}", ex);
             }
 
         }
@@ -148,7 +148,7 @@ namespace TeldeNo.Manifest.Plugin.Base
             }
             catch (Exception ex)
             {
-                throw new StandardException($"{MethodBase.GetCurrentMethod().Name.ToString()}: {ex.Message}", ex);
+                throw new StandardException($"{MethodBase.GetCurrentMethod().Name}: {ex.Message}", ex);
             }
         }
 

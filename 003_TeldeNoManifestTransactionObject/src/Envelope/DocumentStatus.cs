@@ -239,7 +239,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Envelope {
         public void CaptureSystemException(RuntimeMethodHandle MethodHandle, Exception ex,string Message) {
             // Only the method name is recorded, and the stack trace and inner exceptions are
             // dropped.
-            AddError("System Exception: " + System.Reflection.MethodInfo.GetMethodFromHandle(MethodHandle).Name.ToString() + ": " + ex.Message + " " + Message);
+            AddError("System Exception: " + System.Reflection.MethodInfo.GetMethodFromHandle(MethodHandle).Name + ": " + ex.Message + " " + Message);
         }
 
        
