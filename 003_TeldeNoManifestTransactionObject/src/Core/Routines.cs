@@ -60,9 +60,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         {
             PropertyInfo myPropInfo = Target.GetType().GetProperty(PropertyName);
 
-            T Value = (T)myPropInfo.GetValue(Target, BindingFlags.GetProperty, null, null, null);
-
-            return Value;
+            return (T)myPropInfo.GetValue(Target, BindingFlags.GetProperty, null, null, null);
         }
         /// <summary>
         /// PropertyValue must not be null, because its runtime type is used to find the property;
@@ -175,24 +173,24 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
                                             break;
 
                                         case "DateTime":
-                                            DateTime Value2;
+                                            DateTime DateValue;
                                             // Time-only columns and dates earlier than
                                             // Standard.DateStart are anchored to that start date
                                             // and keep only their time of day.
                                             if (DataResultset.Columns[ii].Value is TimeSpan)
                                             {
-                                                Value2 = Standard.DateStart().Add((TimeSpan)DataResultset.Columns[ii].Value);
+                                                DateValue = Standard.DateStart().Add((TimeSpan)DataResultset.Columns[ii].Value);
                                             }
                                             else if (Extensions.ToDate(DataResultset.Columns[ii].Value) < Standard.DateStart())
                                             {
-                                                Value2 = Standard.DateStart().Add(Extensions.ToDate(DataResultset.Columns[ii].Value).TimeOfDay);
+                                                DateValue = Standard.DateStart().Add(Extensions.ToDate(DataResultset.Columns[ii].Value).TimeOfDay);
                                             }
                                             else
                                             {
-                                                Value2  = Extensions.ToDate(DataResultset.Columns[ii].Value);
+                                                DateValue  = Extensions.ToDate(DataResultset.Columns[ii].Value);
                                             }
 
-                                            MyProperty.SetValue(Record, Value2);
+                                            MyProperty.SetValue(Record, DateValue);
                                             break;
                                         default:
                                             if (!(DataResultset.Columns[ii].Value is System.DBNull))
@@ -230,7 +228,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         /// </summary>
         static public Boolean MapData<T>(Resultset ResultSet, List<T> SourceList)
         {
-            Boolean Flag = false;
+            Boolean ReturnValue = false;
 
             Boolean bSucceeded;
 
@@ -252,7 +250,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
 
                     // Every value is turned into trimmed text first and converted back per
                     // property type, so a DBNull column becomes an empty string.
-                    SourceValue = ((object)ResultSet.Columns[ii].Value).ToString().Trim();
+                    SourceValue = ResultSet.Columns[ii].Value.ToString().Trim();
 
                     foreach (PropertyInfo MyProperty in MyProperties)
                     {
@@ -315,7 +313,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
             // false.
             ResultSet.MoveFirst();
 
-            return Flag;
+            return ReturnValue;
         }
     }
 }
