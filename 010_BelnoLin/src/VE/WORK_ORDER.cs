@@ -889,7 +889,7 @@ namespace BelnoLin.VE
         #region BaseDomainObjectOverloads
         void BeforeDatabaseInsertUpdate()
         {
-            int DEFAULT_SCALEawm = 1;
+            int DEFAULT_DESIRED_QTY = 1;
             int DEFAULT_RANK = 50;
 
             #region Validate TYPE, PART_ID, WAREHOUSE_ID
@@ -919,8 +919,8 @@ namespace BelnoLin.VE
 
             #region Crazy Back End Stuff
 
-            // Despite the variable's name, this sets a default quantity of 1.
-            if (!DESIRED_QTY.HasValue) DESIRED_QTY = DEFAULT_SCALEawm;
+            // A work order with no desired quantity gets a quantity of 1.
+            if (!DESIRED_QTY.HasValue) DESIRED_QTY = DEFAULT_DESIRED_QTY;
             // Engineered Masters, Quote Masters don't print information
             if (TYPE == "M" || TYPE == "Q") PRINTED_DATE = null;
 
