@@ -625,12 +625,12 @@ namespace BelnoLin.VE {
               req.PART != null && req.PART.AUTO_BACKFLUSH == "Y" &&
               req.PART.STATUS != "O") {
 
-            var inv_trans = new INVENTORY_TRANS.MaterialIssue();
+            var materialIssue = new INVENTORY_TRANS.MaterialIssue();
 
-            inv_trans.TransactionDate = this.TRANSACTION_DATE;
-            inv_trans.PartID = req.PART_ID;
-            inv_trans.Location = null;
-            inv_trans.Warehouse = null;
+            materialIssue.TransactionDate = this.TRANSACTION_DATE;
+            materialIssue.PartID = req.PART_ID;
+            materialIssue.Location = null;
+            materialIssue.Warehouse = null;
 
             bool useDefLoc = false;
 
@@ -642,8 +642,8 @@ namespace BelnoLin.VE {
             PART_LOCATION pl = new PART_LOCATION(this.Database).Load(req.PART_ID, req.WAREHOUSE_ID, req.LOCATION_ID);
             if (pl.RowState == System.Data.DataRowState.Unchanged && pl.LOCKED == "N" && pl.STATUS == "A") {
               useDefLoc = true;
-              inv_trans.Location = pl.LOCATION_ID;
-              inv_trans.Warehouse = pl.WAREHOUSE_ID;
+              materialIssue.Location = pl.LOCATION_ID;
+              materialIssue.Warehouse = pl.WAREHOUSE_ID;
             }
 
             if (!useDefLoc) {
@@ -659,8 +659,8 @@ namespace BelnoLin.VE {
 
               foreach (PART_LOCATION pLoc in plList) {
                 useDefLoc = true;
-                inv_trans.Location = pLoc.LOCATION_ID;
-                inv_trans.Warehouse = pLoc.WAREHOUSE_ID;
+                materialIssue.Location = pLoc.LOCATION_ID;
+                materialIssue.Warehouse = pLoc.WAREHOUSE_ID;
                 break;
               }
 
@@ -668,16 +668,16 @@ namespace BelnoLin.VE {
                 pl = new PART_LOCATION(this.Database).Load(req.PART_ID, req.PART.BACKFLUSH_WHS_ID, req.PART.BACKFLUSH_LOC_ID);
                 if (pl.LOCKED == "N" && pl.STATUS == "A") {
                   useDefLoc = true;
-                  inv_trans.Location = pl.LOCATION_ID;
-                  inv_trans.Warehouse = pl.WAREHOUSE_ID;
+                  materialIssue.Location = pl.LOCATION_ID;
+                  materialIssue.Warehouse = pl.WAREHOUSE_ID;
                 }
 
                 if (!useDefLoc) {
                   pl = new PART_LOCATION(this.Database).Load(req.PART_ID, req.PART.PRIMARY_WHS_ID, req.PART.PRIMARY_LOC_ID);
                   if (pl.LOCKED == "N" && pl.STATUS == "A") {
                     useDefLoc = true;
-                    inv_trans.Location = pl.LOCATION_ID;
-                    inv_trans.Warehouse = pl.WAREHOUSE_ID;
+                    materialIssue.Location = pl.LOCATION_ID;
+                    materialIssue.Warehouse = pl.WAREHOUSE_ID;
                   }
                 }
 
@@ -694,8 +694,8 @@ namespace BelnoLin.VE {
 
                   foreach (PART_LOCATION defLoc in defPlList) {
                     useDefLoc = true;
-                    inv_trans.Location = defLoc.LOCATION_ID;
-                    inv_trans.Warehouse = defLoc.WAREHOUSE_ID;
+                    materialIssue.Location = defLoc.LOCATION_ID;
+                    materialIssue.Warehouse = defLoc.WAREHOUSE_ID;
                     break;
                   }
                 }
@@ -706,8 +706,8 @@ namespace BelnoLin.VE {
               continue;
             }
 
-            decimal? tmpRes;
-            tmpRes = req.DimensionalInventoryCalculation;
+            decimal? dimensionalFactor;
+            dimensionalFactor = req.DimensionalInventoryCalculation;
 
             decimal opQty = req.Operation.COMPLETED_QTY.ValueDefaultZero();
             decimal devQty = req.QTY_PER_TYPE != "S" ? 0M : req.Operation.DEVIATED_QTY.ValueDefaultZero();
@@ -733,29 +733,29 @@ namespace BelnoLin.VE {
             // The required total is completed qty × (1 + scrap%/100) × qty per, plus the fixed
             // qty, times the dimensional factor (1 when null) and the unit conversion. Example: 10
             // × 1.05 × 2 + 1 = 22.
-            decimal tot = ((opQty * ((1 + req.SCRAP_PERCENT.ValueDefaultZero() / 100) * req.QTY_PER.ValueDefaultZero()) +
-                            req.FIXED_QTY.ValueDefaultZero()) * tmpRes.ValueDefaultOne()) * unitMult;
+            decimal requiredQty = ((opQty * ((1 + req.SCRAP_PERCENT.ValueDefaultZero() / 100) * req.QTY_PER.ValueDefaultZero()) +
+                            req.FIXED_QTY.ValueDefaultZero()) * dimensionalFactor.ValueDefaultOne()) * unitMult;
 
-            if (tot != 0) tot = GuptaHelper.VNumberRound(tot + GuptaHelper.UnitScaleAdustmentOffset(unitScale), 15, unitScale);
+            if (requiredQty != 0) requiredQty = GuptaHelper.VNumberRound(requiredQty + GuptaHelper.UnitScaleAdustmentOffset(unitScale), 15, unitScale);
             // Only the shortfall over what is already issued is issued, and never less than 0. A
             // zero result skips the requirement.
-            decimal final = GuptaHelper.SalNumberMax(0, tot - req.ISSUED_QTY.ValueDefaultZero());
+            decimal shortfall = GuptaHelper.SalNumberMax(0, requiredQty - req.ISSUED_QTY.ValueDefaultZero());
 
-            inv_trans.Quantity = GuptaHelper.VNumberRound(final, 15, unitScale);
+            materialIssue.Quantity = GuptaHelper.VNumberRound(shortfall, 15, unitScale);
 
-            if (inv_trans.Quantity <= 0) { //do not issue the back flush
+            if (materialIssue.Quantity <= 0) { //do not issue the back flush
               continue;
             }
 
-            inv_trans.WorkOrderID = req.WORKORDER_BASE_ID;
-            inv_trans.LotID = req.WORKORDER_LOT_ID;
-            inv_trans.SplitID = req.WORKORDER_SPLIT_ID;
-            inv_trans.SubID = req.WORKORDER_SUB_ID;
-            inv_trans.SequenceNo = req.OPERATION_SEQ_NO.Value;
-            inv_trans.PieceNo = req.PIECE_NO.Value;
+            materialIssue.WorkOrderID = req.WORKORDER_BASE_ID;
+            materialIssue.LotID = req.WORKORDER_LOT_ID;
+            materialIssue.SplitID = req.WORKORDER_SPLIT_ID;
+            materialIssue.SubID = req.WORKORDER_SUB_ID;
+            materialIssue.SequenceNo = req.OPERATION_SEQ_NO.Value;
+            materialIssue.PieceNo = req.PIECE_NO.Value;
 
             // The costs below use the QTY on the created transaction, not the computed quantity.
-            INVENTORY_TRANS inv_trans_gen = INVENTORY_TRANS.CreateNewTransaction(Database, inv_trans);
+            INVENTORY_TRANS issueTrans = INVENTORY_TRANS.CreateNewTransaction(Database, materialIssue);
 
             decimal unitBur = 0M;
             decimal matBurAdd = 0M;
@@ -776,14 +776,14 @@ namespace BelnoLin.VE {
               unitServiceCost = req.UNIT_SERVICE_COST ?? req.PART.UNIT_SERVICE_COST.ValueDefaultZero();
             }
 
-            inv_trans_gen.ACT_BURDEN_COST = GuptaHelper.VNumberRound(unitBur * inv_trans_gen.QTY.ValueDefaultZero(), 15, 2);
+            issueTrans.ACT_BURDEN_COST = GuptaHelper.VNumberRound(unitBur * issueTrans.QTY.ValueDefaultZero(), 15, 2);
             // The fixed cost (unitDLand) is added once per issue, not per unit.
-            inv_trans_gen.ACT_MATERIAL_COST = GuptaHelper.VNumberRound((unitMaterialCost * inv_trans_gen.QTY.ValueDefaultZero()) + unitDLand, 15, 2);
-            inv_trans_gen.ACT_LABOR_COST = GuptaHelper.VNumberRound(unitLabCost * inv_trans_gen.QTY.ValueDefaultZero(), 15, 2);
-            inv_trans_gen.ACT_SERVICE_COST = GuptaHelper.VNumberRound(unitServiceCost * inv_trans_gen.QTY.ValueDefaultZero(), 15, 2);
+            issueTrans.ACT_MATERIAL_COST = GuptaHelper.VNumberRound((unitMaterialCost * issueTrans.QTY.ValueDefaultZero()) + unitDLand, 15, 2);
+            issueTrans.ACT_LABOR_COST = GuptaHelper.VNumberRound(unitLabCost * issueTrans.QTY.ValueDefaultZero(), 15, 2);
+            issueTrans.ACT_SERVICE_COST = GuptaHelper.VNumberRound(unitServiceCost * issueTrans.QTY.ValueDefaultZero(), 15, 2);
 
-            matBurAdd = inv_trans_gen.QTY.ValueDefaultZero() * unitBurPer;
-            decimal? adjMat = inv_trans_gen.ACT_MATERIAL_COST + inv_trans_gen.ACT_LABOR_COST + inv_trans_gen.ACT_BURDEN_COST + inv_trans_gen.ACT_SERVICE_COST;
+            matBurAdd = issueTrans.QTY.ValueDefaultZero() * unitBurPer;
+            decimal? adjMat = issueTrans.ACT_MATERIAL_COST + issueTrans.ACT_LABOR_COST + issueTrans.ACT_BURDEN_COST + issueTrans.ACT_SERVICE_COST;
 
             // Percent burden applies to the rounded sum of material, labour, burden and service
             // costs and is added on top of the per-unit burden. Example: 12% of 100 plus 2 units ×
@@ -791,9 +791,9 @@ namespace BelnoLin.VE {
             decimal perModifier = unitBurPercent / 100M;
 
             matBurAdd = GuptaHelper.VNumberRound(matBurAdd + adjMat * perModifier, 15, 2);
-            inv_trans_gen.ACT_BURDEN_COST += matBurAdd;
+            issueTrans.ACT_BURDEN_COST += matBurAdd;
 
-            inv_trans_gen.Save();
+            issueTrans.Save();
           }//endif
 
           // Leg requirements recurse into their sub work order with auto issue forced on.
