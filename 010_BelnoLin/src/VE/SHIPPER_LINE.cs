@@ -578,12 +578,12 @@ ORDER BY LOCATION_ID
                                     + x.ID + " AND ITD.IN_TRANS_ID IS NULL ORDER BY INV_TRANS_ID DESC) where rownum = 1";
                                 else
                                     cmd.CommandText = "SELECT TOP 1 IRD.INV_TRANS_ID, IRD.QTY FROM INV_RECEIPT_DIST IRD LEFT JOIN INV_TRANS_DIST ITD ON ITD.IN_TRANS_ID = IRD.INV_TRANS_ID WHERE IRD.DEMAND_SUPPLY_ID = " + x.ID + " AND ITD.IN_TRANS_ID IS NULL ORDER BY INV_TRANS_ID DESC";
-                                object pp = cmd.ExecuteScalar();
+                                object receiptTransIdValue = cmd.ExecuteScalar();
                                 // Shipping against a PO allocation requires an unconsumed receipt
                                 // for that link, otherwise the shipment is refused.
-                                if (pp == null || pp == System.DBNull.Value) throw new Exception("Missing INV_RECEIPT_DIST record for DSL ID: " + x.ID);
-                                int.TryParse(pp.ToString(), out int va);
-                                transactionFromDist = (decimal)va;
+                                if (receiptTransIdValue == null || receiptTransIdValue == System.DBNull.Value) throw new Exception("Missing INV_RECEIPT_DIST record for DSL ID: " + x.ID);
+                                int.TryParse(receiptTransIdValue.ToString(), out int receiptTransId);
+                                transactionFromDist = (decimal)receiptTransId;
                                 cmd.Dispose();
                             }
                             #endregion
@@ -591,7 +591,7 @@ ORDER BY LOCATION_ID
 
                         #region now create Adjust OUT, amt for INV_TRANS_DIST
 
-                        var info2 = new INVENTORY_TRANS(s.Database)
+                        var outTrans = new INVENTORY_TRANS(s.Database)
                         {
                             SITE_ID = s.SITE_ID,
                             CUST_ORDER_ID = d.CustOrderID,
@@ -601,19 +601,19 @@ ORDER BY LOCATION_ID
                             QTY = Math.Abs(qty),
                         };
                         if (s.SHIPPED_DATE != null)
-                            info2.TRANSACTION_DATE = s.SHIPPED_DATE;
+                            outTrans.TRANSACTION_DATE = s.SHIPPED_DATE;
 
-                        info2.ACT_MATERIAL_COST = materialCost;
-                        info2.ACT_LABOR_COST = laborCost;
-                        info2.ACT_BURDEN_COST = burdenCost;
-                        info2.ACT_SERVICE_COST = serviceCost;
+                        outTrans.ACT_MATERIAL_COST = materialCost;
+                        outTrans.ACT_LABOR_COST = laborCost;
+                        outTrans.ACT_BURDEN_COST = burdenCost;
+                        outTrans.ACT_SERVICE_COST = serviceCost;
 
                         // A transaction date given with the shipment overrides the shipper's
                         // shipped date set above, and only its date part is kept.
-                        if (d.TransactionDate.HasValue) info2.TRANSACTION_DATE = d.TransactionDate.Value.Date;
-                        info2.WAREHOUSE_ID = d.Warehouse;
-                        info2.TYPE = "O";
-                        info2.CLASS = "I";
+                        if (d.TransactionDate.HasValue) outTrans.TRANSACTION_DATE = d.TransactionDate.Value.Date;
+                        outTrans.WAREHOUSE_ID = d.Warehouse;
+                        outTrans.TYPE = "O";
+                        outTrans.CLASS = "I";
 
                         // Trace/Lot...
                         if (d.TraceLots != null && d.TraceLots.Count > 0)
@@ -622,25 +622,25 @@ ORDER BY LOCATION_ID
                             // lot quantities instead of the allocated qty. The lot rows themselves
                             // are negative. For example, lots of 3 and 2 give QTY 5, with lot rows
                             // of -3 and -2.
-                            info2.QTY = 0; // lot qty will be sum
-                            foreach (var x2 in d.TraceLots)
+                            outTrans.QTY = 0; // lot qty will be sum
+                            foreach (var traceLot in d.TraceLots)
                             {
-                                TRACE_INV_TRANS lot = new TRACE_INV_TRANS(info2)
+                                TRACE_INV_TRANS lot = new TRACE_INV_TRANS(outTrans)
                                 {
-                                    QTY = Math.Abs(x2.Quantity) * -1,
+                                    QTY = Math.Abs(traceLot.Quantity) * -1,
                                 };
-                                info2.QTY = info2.QTY + Math.Abs(x2.Quantity);
-                                lot.TRACE_ID = x2.TraceID;
-                                info2.Lots.Add(lot);
+                                outTrans.QTY = outTrans.QTY + Math.Abs(traceLot.Quantity);
+                                lot.TRACE_ID = traceLot.TraceID;
+                                outTrans.Lots.Add(lot);
                             }
                         }
 
-                        info2.POSTING_CANDIDATE = "N";
-                        info2.ActionQueryUseDynamicFields = true;
+                        outTrans.POSTING_CANDIDATE = "N";
+                        outTrans.ActionQueryUseDynamicFields = true;
                         // The braced names refer to this transaction's own fields. The row pairs
                         // the IN transaction found above with this OUT transaction and the
                         // demand/supply link.
-                        info2.ActionQueryAfterInsert = "INSERT INTO INV_TRANS_DIST "
+                        outTrans.ActionQueryAfterInsert = "INSERT INTO INV_TRANS_DIST "
                              + "(IN_TRANS_ID,OUT_TRANS_ID,DIST_QTY,ACT_MATERIAL_COST,ACT_LABOR_COST,ACT_BURDEN_COST,ACT_SERVICE_COST,DEMAND_SUPPLY_ID) "
                              + " VALUES ( " + transactionFromDist
                              + ", {TRANSACTION_ID} , {QTY} , {ACT_MATERIAL_COST} , {ACT_LABOR_COST} , {ACT_BURDEN_COST} , {ACT_SERVICE_COST},  " //inttrxid, outtrxid, dist_qty, material_cost, labor_cost, burden_cost, svc_cost
@@ -649,7 +649,7 @@ ORDER BY LOCATION_ID
 
                         // Each loop pass replaces InventoryTrans, so the line refers only to the
                         // last OUT transaction created.
-                        ret.InventoryTrans = info2;
+                        ret.InventoryTrans = outTrans;
                         #endregion
                     }
                 }
@@ -657,7 +657,7 @@ ORDER BY LOCATION_ID
                 {
                     // With no supply links, a single OUT transaction covers the whole converted
                     // shipped quantity.
-                    var info2 = new INVENTORY_TRANS(s.Database)
+                    var outTrans = new INVENTORY_TRANS(s.Database)
                     {
                         SITE_ID = s.SITE_ID,
                         CUST_ORDER_ID = d.CustOrderID,
@@ -666,34 +666,34 @@ ORDER BY LOCATION_ID
                         PART_ID = custOrderLine.PART_ID,
                         QTY = ret.SHIPPED_QTY,
                     };
-                    if (d.TransactionDate.HasValue) info2.TRANSACTION_DATE = d.TransactionDate.Value.Date;
-                    info2.WAREHOUSE_ID = d.Warehouse;
-                    info2.TYPE = "O";
-                    info2.CLASS = "I";
+                    if (d.TransactionDate.HasValue) outTrans.TRANSACTION_DATE = d.TransactionDate.Value.Date;
+                    outTrans.WAREHOUSE_ID = d.Warehouse;
+                    outTrans.TYPE = "O";
+                    outTrans.CLASS = "I";
                     // Here the shipper's shipped date is applied last, so it wins over the
                     // shipment's transaction date. In the allocation branch above the order is the
                     // reverse.
                     if (s.SHIPPED_DATE != null)
-                        info2.TRANSACTION_DATE = s.SHIPPED_DATE.Value;
+                        outTrans.TRANSACTION_DATE = s.SHIPPED_DATE.Value;
 
                     // Trace/Lot...
                     if (d.TraceLots != null && d.TraceLots.Count > 0)
                     {
-                        info2.QTY = 0; // lot qty will be sum
-                        foreach (var x in d.TraceLots)
+                        outTrans.QTY = 0; // lot qty will be sum
+                        foreach (var traceLot in d.TraceLots)
                         {
-                            TRACE_INV_TRANS lot = new TRACE_INV_TRANS(info2)
+                            TRACE_INV_TRANS lot = new TRACE_INV_TRANS(outTrans)
                             {
-                                QTY = Math.Abs(x.Quantity) * -1,
+                                QTY = Math.Abs(traceLot.Quantity) * -1,
                             };
-                            info2.QTY = info2.QTY + Math.Abs(x.Quantity);
-                            lot.TRACE_ID = x.TraceID;
-                            info2.Lots.Add(lot);
+                            outTrans.QTY = outTrans.QTY + Math.Abs(traceLot.Quantity);
+                            lot.TRACE_ID = traceLot.TraceID;
+                            outTrans.Lots.Add(lot);
                         }
                     }
 
-                    info2.POSTING_CANDIDATE = "N";
-                    ret.InventoryTrans = info2;
+                    outTrans.POSTING_CANDIDATE = "N";
+                    ret.InventoryTrans = outTrans;
                 }
             }
 
