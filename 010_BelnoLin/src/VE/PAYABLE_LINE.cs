@@ -637,10 +637,10 @@ namespace BelnoLin.VE
                 dbCommand.CommandText = vSQL.ToString();
                 AddParameter(dbCommand, "RECEIVER_ID", rl.RECEIVER_ID);
                 AddParameter(dbCommand, "RECEIVER_LINE_NO", rl.LINE_NO);
-                object koo = dbCommand.ExecuteScalar();
+                object invoicedQty = dbCommand.ExecuteScalar();
                 // SUM over no rows returns DBNull, which is treated as zero invoiced quantity.
-                if (koo == null || koo == DBNull.Value) return 0;
-                return System.Convert.ToDecimal(koo);
+                if (invoicedQty == null || invoicedQty == DBNull.Value) return 0;
+                return System.Convert.ToDecimal(invoicedQty);
             }
         }
 
