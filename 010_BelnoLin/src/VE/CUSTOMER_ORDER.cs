@@ -654,9 +654,9 @@ namespace BelnoLin.VE
             if (EXCH_RATE_FIXED == null) EXCH_RATE_FIXED = "N";
             if (EDI_BLANKET_FLAG == null) EDI_BLANKET_FLAG = "N";
             // Totals always start at zero on insert; SaveLines sets the real amount afterwards.
-            decimal zed = 0.0M;
-            TOTAL_AMT_ORDERED = zed;
-            TOTAL_AMT_SHIPPED = zed;
+            decimal zero = 0.0M;
+            TOTAL_AMT_ORDERED = zero;
+            TOTAL_AMT_SHIPPED = zero;
 
             if (REVISION_ID == null) REVISION_ID = "1";
             if (VSCP_ORDER == null) VSCP_ORDER = "N";
