@@ -48,7 +48,7 @@ namespace BelnoLin.VE
                 // if currency is tracking currency, the select should not return anything
 
                 StringBuilder strGetExchangeRate = new StringBuilder();
-                //BUG-63875: OPEN 4911: Synergy Deployments Only: Purchase Order Currency Functionality Not Working as Designed
+                // An order in the system currency keeps its total; any other currency is converted.
                 if (po.CURRENCY_ID.ToUpper() != po.ApplicationGlobal.SYSTEM_CURRENCY_ID)
                 {
                     // Non SQL Server connections are assumed to use the Oracle syntax.
@@ -141,7 +141,6 @@ namespace BelnoLin.VE
                 // If add the current currency, we will get a duplicate key error
                 // So let's add it only if it doesn't exist!
 
-                //BUG-63875: OPEN 4911: Synergy Deployments Only: Purchase Order Currency Functionality Not Working as Designed
                 strGetExchangeRate = new StringBuilder();
                 strGetExchangeRate.Append("INSERT INTO PURC_ORDER_CURR (PURC_ORDER_ID, CURRENCY_ID, AMOUNT, SELL_RATE, BUY_RATE)  ");
                 // Uses rates effective on or before the order date, falling back to today when the
@@ -184,7 +183,6 @@ namespace BelnoLin.VE
                 strGetExchangeRate.Append("FROM CURRENCY C INNER JOIN CURRENCY_EXCHANGE CE ON (C.ID = CE.CURRENCY_ID) ");
                 strGetExchangeRate.Append("INNER JOIN(SELECT CURRENCY_ID, MAX(EFFECTIVE_DATE) EFFECTIVE_DATE FROM CURRENCY_EXCHANGE GROUP BY CURRENCY_ID) T1 ");
                 strGetExchangeRate.Append("ON CE.CURRENCY_ID = T1.CURRENCY_ID AND CE.EFFECTIVE_DATE = T1.EFFECTIVE_DATE ");
-                //BUG-63875: OPEN 4911: Synergy Deployments Only: Purchase Order Currency Functionality Not Working as Designed
                 strGetExchangeRate.AppendFormat("WHERE C.ID = '{0}' AND C.ID NOT IN (SELECT CURRENCY_ID FROM PURC_ORDER_CURR WHERE PURC_ORDER_ID='{1}')", po.CURRENCY_ID.Replace("'", "''"), po.ID.Replace("'", "''"));
                 
                 // execute query
