@@ -62,10 +62,10 @@ namespace BelnoLin.VE
                     strGetExchangeRate.AppendFormat("ON CE.CURRENCY_ID = T1.CURRENCY_ID AND CE.EFFECTIVE_DATE = T1.EFFECTIVE_DATE ");
                     strGetExchangeRate.AppendFormat("WHERE C.ID='{0}'", po.CURRENCY_ID.Replace("'", "''"));
                     command.CommandText = strGetExchangeRate.ToString();
-                    object newNumber = command.ExecuteScalar();
+                    object convertedTotal = command.ExecuteScalar();
                     // With no rate row the total stays in order currency; with a total of 1000 and
                     // a buy rate of 0.8 it becomes 1250 in the base currency.
-                    if (newNumber != null) poTotal = newNumber;
+                    if (convertedTotal != null) poTotal = convertedTotal;
                 }
                 // Reset before reading so an order currency with no rate row ends with both rates
                 // at 1.
