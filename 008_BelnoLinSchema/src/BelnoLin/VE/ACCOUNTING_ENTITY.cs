@@ -20,11 +20,11 @@ namespace BelnoLin.VE
 		/// </summary>
 		public static ACCOUNTING_ENTITY LoadBy(DatabaseConnection Database, string siteID)
 		{
-            ACCOUNTING_ENTITY E = new ACCOUNTING_ENTITY(Database);
+            ACCOUNTING_ENTITY entity = new ACCOUNTING_ENTITY(Database);
 
-            string ID = string.Empty;
+            string entityID = string.Empty;
 
-            using (IDbCommand cmd = E.CreateNewCommand)
+            using (IDbCommand cmd = entity.CreateNewCommand)
             {
                 // Single quotes are doubled so that a site ID such as O'NEIL stays inside the SQL
                 // literal.
@@ -34,10 +34,10 @@ namespace BelnoLin.VE
                 // ExecuteScalar gives null when no row matches and DBNull when ENTITY_ID is null.
                 // Both cases are reported as an invalid site.
                 if (val == null | val == DBNull.Value) throw new Exception("Invalid SITE_ID specified: " + siteID);
-                ID = val.ToString();
+                entityID = val.ToString();
             }
 
-            return E.Load(ID);
+            return entity.Load(entityID);
 		}
 	}
 }
