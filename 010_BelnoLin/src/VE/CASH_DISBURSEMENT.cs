@@ -156,10 +156,10 @@ namespace BelnoLin.VE
     /// Loads the GL interface account configured for the entity of this record.
     /// </summary>
     /// <param name="id">CashDisbursementInterfaceEnum</param>
-    /// <returns>the interface placeholder</returns>
+    /// <returns>the interface account</returns>
     private GL_INTERFACE_ACCT LoadDefaultInterface(CashDisbursementInterfaceEnum id)
     {
-      GL_INTERFACE_ACCT giaplaceholder = null;
+      GL_INTERFACE_ACCT interfaceAcct = null;
       string entityID = null;
       string refInterfaceId = string.Empty;
 
@@ -183,11 +183,11 @@ namespace BelnoLin.VE
       if (refInterface.RowState == DataRowState.Added)
         throw new Exception("Invalid GL_INTERFACE:" + refInterfaceId);
 
-      giaplaceholder = new GL_INTERFACE_ACCT(this.Database).Load(entityID, refInterfaceId);
+      interfaceAcct = new GL_INTERFACE_ACCT(this.Database).Load(entityID, refInterfaceId);
 
-      if (giaplaceholder.RowState == DataRowState.Added) throw new Exception(string.Format("The Interface ID: {0} ('{1}') has not been configured for: {2}", refInterface.ID, refInterface.DESCRIPTION, entityID));
+      if (interfaceAcct.RowState == DataRowState.Added) throw new Exception(string.Format("The Interface ID: {0} ('{1}') has not been configured for: {2}", refInterface.ID, refInterface.DESCRIPTION, entityID));
 
-      return giaplaceholder;
+      return interfaceAcct;
     }
 
 
