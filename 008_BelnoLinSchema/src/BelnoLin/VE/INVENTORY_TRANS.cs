@@ -620,18 +620,18 @@ namespace BelnoLin.VE
 
                 cmd.CommandText = qtyQuery;
 
-                var obj = cmd.ExecuteScalar();
+                var qtySum = cmd.ExecuteScalar();
 
-                if (obj != null && !obj.Equals(DBNull.Value))
-                    openingInventory = Convert.ToDecimal(obj);
+                if (qtySum != null && !qtySum.Equals(DBNull.Value))
+                    openingInventory = Convert.ToDecimal(qtySum);
 
                 // The same filters and parameters are reused for outflows by swapping the type
                 // literal in the SQL text.
                 cmd.CommandText = cmd.CommandText.Replace("'I'", "'O'");
 
-                obj = cmd.ExecuteScalar();
-                if (obj != null && !obj.Equals(DBNull.Value))
-                    tempQtyOut = Convert.ToDecimal(obj);
+                qtySum = cmd.ExecuteScalar();
+                if (qtySum != null && !qtySum.Equals(DBNull.Value))
+                    tempQtyOut = Convert.ToDecimal(qtySum);
 
                 if (qty > (openingInventory - tempQtyOut))
                     isOnOrAfter = false;
@@ -984,9 +984,9 @@ namespace BelnoLin.VE
                 if (cmd is SqlCommand)
                     cmd.CommandText = cmd.CommandText + " WITH (NOLOCK)";
 
-                var obj = cmd.ExecuteScalar();
-                if (obj != null && obj != DBNull.Value)
-                    return int.Parse(obj.ToString()) + 1;
+                var maxId = cmd.ExecuteScalar();
+                if (maxId != null && maxId != DBNull.Value)
+                    return int.Parse(maxId.ToString()) + 1;
             }
 
             return 1;
@@ -1025,15 +1025,15 @@ namespace BelnoLin.VE
 
                 cmd.CommandText = strSQL.ToString();
 
-                var _LastTransactionID = 0.0m;
+                var lastTransactionID = 0.0m;
 
-                object obj = cmd.ExecuteScalar();
+                object lastId = cmd.ExecuteScalar();
                 // MAX over no rows returns DBNull, and the method then returns 0. Callers treat 0
                 // as "no earlier cost record" and start a new chain.
-                if (obj != DBNull.Value)
-                    _LastTransactionID = Convert.ToDecimal(obj);
+                if (lastId != DBNull.Value)
+                    lastTransactionID = Convert.ToDecimal(lastId);
 
-                return _LastTransactionID;
+                return lastTransactionID;
             }
         }
 
@@ -1639,20 +1639,20 @@ namespace BelnoLin.VE
                         // quantity less the quantity issued on alternate-part requirements that
                         // point at it through ALT_PART_PARENT_PIECE_NO.
                         var issued = decimal.Zero;
-                        using (IDbCommand cmd8 = CreateNewCommand)
+                        using (IDbCommand altIssuedCmd = CreateNewCommand)
                         {
-                            cmd8.CommandText = $"\r\nSELECT SUM(ISSUED_QTY)\r\nFROM REQUIREMENT\r\nWHERE WORKORDER_TYPE = 'W'\r\n    AND WORKORDER_BASE_ID = {ParameterPrefix}WORKORDER_BASE_ID\r\n    AND WORKORDER_LOT_ID = {ParameterPrefix}WORKORDER_LOT_ID\r\n    AND WORKORDER_SPLIT_ID = {ParameterPrefix}WORKORDER_SPLIT_ID\r\n    AND WORKORDER_SUB_ID = {ParameterPrefix}WORKORDER_SUB_ID\r\n    AND OPERATION_SEQ_NO = {ParameterPrefix}OPERATION_SEQ_NO\r\n    AND ALT_PART_PARENT_PIECE_NO = {ParameterPrefix}REQ_PIECE_NO\r\n";
+                            altIssuedCmd.CommandText = $"\r\nSELECT SUM(ISSUED_QTY)\r\nFROM REQUIREMENT\r\nWHERE WORKORDER_TYPE = 'W'\r\n    AND WORKORDER_BASE_ID = {ParameterPrefix}WORKORDER_BASE_ID\r\n    AND WORKORDER_LOT_ID = {ParameterPrefix}WORKORDER_LOT_ID\r\n    AND WORKORDER_SPLIT_ID = {ParameterPrefix}WORKORDER_SPLIT_ID\r\n    AND WORKORDER_SUB_ID = {ParameterPrefix}WORKORDER_SUB_ID\r\n    AND OPERATION_SEQ_NO = {ParameterPrefix}OPERATION_SEQ_NO\r\n    AND ALT_PART_PARENT_PIECE_NO = {ParameterPrefix}REQ_PIECE_NO\r\n";
 
-                            cmd8.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_BASE_ID"], this.WORKORDER_BASE_ID));
-                            cmd8.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_LOT_ID"], this.WORKORDER_LOT_ID));
-                            cmd8.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"], this.WORKORDER_SPLIT_ID));
-                            cmd8.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_SUB_ID"], this.WORKORDER_SUB_ID));
-                            cmd8.Parameters.Add(GetParameter(_TableObjectSchema.Fields["OPERATION_SEQ_NO"], this.OPERATION_SEQ_NO));
-                            cmd8.Parameters.Add(GetParameter(_TableObjectSchema.Fields["REQ_PIECE_NO"], this.REQ_PIECE_NO));
+                            altIssuedCmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_BASE_ID"], this.WORKORDER_BASE_ID));
+                            altIssuedCmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_LOT_ID"], this.WORKORDER_LOT_ID));
+                            altIssuedCmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"], this.WORKORDER_SPLIT_ID));
+                            altIssuedCmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["WORKORDER_SUB_ID"], this.WORKORDER_SUB_ID));
+                            altIssuedCmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["OPERATION_SEQ_NO"], this.OPERATION_SEQ_NO));
+                            altIssuedCmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["REQ_PIECE_NO"], this.REQ_PIECE_NO));
 
                             // A null sum gives an empty string, the parse fails, and issued stays
                             // 0.
-                            decimal.TryParse(cmd8.ExecuteScalar().ToString(), out issued);
+                            decimal.TryParse(altIssuedCmd.ExecuteScalar().ToString(), out issued);
                         }
 
                         if (QTY > (Requirement?.ISSUED_QTY ?? 0) - issued)
