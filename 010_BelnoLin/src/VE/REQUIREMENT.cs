@@ -935,10 +935,9 @@ namespace BelnoLin.VE
 
 		private void DeleteUDFs()
 		{
-			USER_DEF_FIELDS f = new USER_DEF_FIELDS(Database);
-			f.PROGRAM_ID = "VMMFGWIN_RQ";
-			f.DOCUMENT_ID = string.Join("~", new string[] {WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_SUB_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, OPERATION_SEQ_NO.ToString(), PIECE_NO.ToString()});
-			USER_DEF_FIELDS example = f;
+			USER_DEF_FIELDS example = new USER_DEF_FIELDS(Database);
+			example.PROGRAM_ID = "VMMFGWIN_RQ";
+			example.DOCUMENT_ID = string.Join("~", new string[] {WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_SUB_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, OPERATION_SEQ_NO.ToString(), PIECE_NO.ToString()});
 			foreach(USER_DEF_FIELDS udf in example.LoadBy(example))
 			{
 				udf.Delete();
@@ -1234,16 +1233,15 @@ namespace BelnoLin.VE
 			example.REQ_PIECE_NO = PIECE_NO;
 			if(example.LoadBy(example).Count > 0)
 				throw new Exception("REQUIREMENT Delete prohibited.  Inven ticket(s) found");
-			REQUIREMENT_BINARY f = new REQUIREMENT_BINARY(Database);
-			f.WORKORDER_TYPE = WORKORDER_TYPE;
-			f.WORKORDER_BASE_ID = WORKORDER_BASE_ID;
-			f.WORKORDER_LOT_ID = WORKORDER_LOT_ID;
-			f.WORKORDER_SPLIT_ID = WORKORDER_SPLIT_ID;
-			f.WORKORDER_SUB_ID = WORKORDER_SUB_ID;
-			f.OPERATION_SEQ_NO = OPERATION_SEQ_NO;
-			f.PIECE_NO = PIECE_NO;
-			REQUIREMENT_BINARY example2 = f;
-			foreach (REQUIREMENT_BINARY binary in example2.LoadBy(example2))
+			REQUIREMENT_BINARY binaryExample = new REQUIREMENT_BINARY(Database);
+			binaryExample.WORKORDER_TYPE = WORKORDER_TYPE;
+			binaryExample.WORKORDER_BASE_ID = WORKORDER_BASE_ID;
+			binaryExample.WORKORDER_LOT_ID = WORKORDER_LOT_ID;
+			binaryExample.WORKORDER_SPLIT_ID = WORKORDER_SPLIT_ID;
+			binaryExample.WORKORDER_SUB_ID = WORKORDER_SUB_ID;
+			binaryExample.OPERATION_SEQ_NO = OPERATION_SEQ_NO;
+			binaryExample.PIECE_NO = PIECE_NO;
+			foreach (REQUIREMENT_BINARY binary in binaryExample.LoadBy(binaryExample))
 			{
 				binary.Delete();
 				binary.Save();
