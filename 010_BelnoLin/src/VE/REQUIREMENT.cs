@@ -678,7 +678,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<REQUIREMENT> LoadBy(OPERATION op)
 		{
-			List<REQUIREMENT> l = new List<REQUIREMENT>();
+			List<REQUIREMENT> requirements = new List<REQUIREMENT>();
 			if(!string.IsNullOrEmpty(op.WORKORDER_TYPE) && !string.IsNullOrEmpty(op.WORKORDER_BASE_ID) && !string.IsNullOrEmpty(op.WORKORDER_LOT_ID) && !string.IsNullOrEmpty(op.WORKORDER_SPLIT_ID) && !string.IsNullOrEmpty(op.WORKORDER_SUB_ID) && op.SEQUENCE_NO != null)
 			{
 				REQUIREMENT rq = new REQUIREMENT(this.Database);
@@ -688,11 +688,11 @@ namespace BelnoLin.VE
 				rq.WORKORDER_SPLIT_ID = op.WORKORDER_SPLIT_ID;
 				rq.WORKORDER_SUB_ID = op.WORKORDER_SUB_ID;
 				rq.OPERATION_SEQ_NO = op.SEQUENCE_NO;
-				l = rq.LoadBy(rq);
-				foreach(REQUIREMENT r in l)
+				requirements = rq.LoadBy(rq);
+				foreach(REQUIREMENT r in requirements)
 					r.Parent = op;
 			}
-			return l;
+			return requirements;
 		}
 
 		/// <summary>
@@ -725,20 +725,20 @@ namespace BelnoLin.VE
 				sb.AppendFormat("AND OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, OPERATION_SEQ_NO));
 				cmd.CommandText = sb.ToString();
-				// MAX over no matching rows comes back as DBNull, which leaves i at 0.
-				object v = cmd.ExecuteScalar();
+				// MAX over no matching rows comes back as DBNull, which leaves pieceNo at 0.
+				object maxPieceNo = cmd.ExecuteScalar();
 				//rounding up to the next 10 for subsequent REQS
-				decimal i = 0;
-				if(v != DBNull.Value) 
-					i = decimal.Parse(v.ToString());
+				decimal pieceNo = 0;
+				if(maxPieceNo != DBNull.Value) 
+					pieceNo = decimal.Parse(maxPieceNo.ToString());
 				
 				// Rounds the highest existing piece number up to a multiple of 10 and adds 10. Max
 				// 23 gives 40, max 20 gives 30, and no rows (DBNull) gives 10. Numbering in tens
 				// leaves room to insert pieces between existing ones.
-				i = i / 10;
-				i = Math.Ceiling(i);
-				i = (i * 10) + 10;
-				return (int)i;
+				pieceNo = pieceNo / 10;
+				pieceNo = Math.Ceiling(pieceNo);
+				pieceNo = (pieceNo * 10) + 10;
+				return (int)pieceNo;
 			}
 		}
 		/// <summary>
