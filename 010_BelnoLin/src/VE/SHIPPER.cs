@@ -213,23 +213,23 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
             if (CleanString(addr2).Length > 0) sb.AppendFormat("{0}\n", addr2);
             if (CleanString(addr3).Length > 0) sb.AppendFormat("{0}\n", addr3);
 
-            string c = string.Empty;
-            if (CleanString(city).Length > 0) c = city;
+            string cityPart = string.Empty;
+            if (CleanString(city).Length > 0) cityPart = city;
 
-            string s = string.Empty;
-            if (CleanString(state).Length > 0) s = " " + state;
+            string statePart = string.Empty;
+            if (CleanString(state).Length > 0) statePart = " " + state;
 
-            string z = string.Empty;
-            if (CleanString(zip).Length > 0) z = " " + zip;
-            string f = string.Empty;
+            string zipPart = string.Empty;
+            if (CleanString(zip).Length > 0) zipPart = " " + zip;
+            string separator = string.Empty;
             // The comma goes only between city and state. For example "Springfield" + "," + " IL"
             // + " 62701". With no state there is no comma: "Springfield 62701".
-            if (c.Length > 0 && s.Length > 0) f = ",";
+            if (cityPart.Length > 0 && statePart.Length > 0) separator = ",";
 
             // The city/state/zip line is written only if at least one part is present. Each line
             // ends in a newline.
-            if ((c + f + s + z).Length > 0)
-                sb.AppendFormat("{0}{1}{2}{3}\n", c, f, s, z);
+            if ((cityPart + separator + statePart + zipPart).Length > 0)
+                sb.AppendFormat("{0}{1}{2}{3}\n", cityPart, separator, statePart, zipPart);
 
             if (CleanString(country).Length > 0) sb.AppendFormat("{0}\n", country);
 
