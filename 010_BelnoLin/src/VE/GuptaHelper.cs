@@ -57,8 +57,8 @@ namespace BelnoLin.VE
         /// </summary>
         public static decimal UnitScaleAdustmentOffset(decimal scale)
         {
-            int s = (int)scale;
-            return 0.5m * Pow10(-s) - Pow10(-(s + 12));
+            int places = (int)scale;
+            return 0.5m * Pow10(-places) - Pow10(-(places + 12));
         }
 
         /// <summary>Rounds up (toward positive infinity) to scale decimals: 1.231 at 2 gives 1.24.</summary>
