@@ -237,14 +237,14 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
         }
         private void SaveTotalNetWeight(object sender, DatabaseEventArgs args)
         {
-            using (IDbCommand cmb = CreateNewCommand)
+            using (IDbCommand cmd = CreateNewCommand)
             {
-                cmb.CommandText = string.Format("SELECT SUM(SHIPPING_WEIGHT) FROM SHIPPER_LINE WHERE PACKLIST_ID = '{0}'", PACKLIST_ID.Replace("'", "''"));
+                cmd.CommandText = string.Format("SELECT SUM(SHIPPING_WEIGHT) FROM SHIPPER_LINE WHERE PACKLIST_ID = '{0}'", PACKLIST_ID.Replace("'", "''"));
                 decimal totalNetWeight = 0;
-                object qty = cmb.ExecuteScalar();
+                object weightSum = cmd.ExecuteScalar();
                 // SUM returns NULL when the packlist has no lines or no weights.
-                if (qty != DBNull.Value)
-                    totalNetWeight = decimal.Parse(qty.ToString());
+                if (weightSum != DBNull.Value)
+                    totalNetWeight = decimal.Parse(weightSum.ToString());
                 // A total of zero or less leaves TOTAL_NET_WEIGHT unchanged rather than
                 // overwriting it.
                 if (totalNetWeight > 0)
@@ -252,8 +252,8 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
                     StringBuilder sb = new StringBuilder();
                     sb.AppendFormat("UPDATE SHIPPER SET TOTAL_NET_WEIGHT = {0} ", totalNetWeight);
                     sb.AppendFormat(" WHERE PACKLIST_ID = '{0}' ", PACKLIST_ID.Replace("'", "''"));
-                    cmb.CommandText = sb.ToString();
-                    cmb.ExecuteNonQuery();
+                    cmd.CommandText = sb.ToString();
+                    cmd.ExecuteNonQuery();
                 }
             }
         }
