@@ -309,17 +309,17 @@ namespace BelnoLin.VE
 		/// <returns>List of DomainObject</returns>
 		public List<RECEIVER_LINE> LoadBy(RECEIVER receiver)
 		{
-			List<RECEIVER_LINE> d = new List<RECEIVER_LINE>();
+			List<RECEIVER_LINE> lines = new List<RECEIVER_LINE>();
 			if (!String.IsNullOrEmpty(receiver.ID))
 			{
-				RECEIVER_LINE ls = new RECEIVER_LINE(Database){RECEIVER_ID = receiver.ID};
-				d = ls.LoadBy(ls);
-				foreach (RECEIVER_LINE rl in d)
+				RECEIVER_LINE example = new RECEIVER_LINE(Database){RECEIVER_ID = receiver.ID};
+				lines = example.LoadBy(example);
+				foreach (RECEIVER_LINE rl in lines)
 				{
 					rl.Receiver = receiver;
 				}
 			}
-			return d;
+			return lines;
 		}
 
 		//Get the next line number
