@@ -594,8 +594,8 @@ namespace BelnoLin.VE {
           "SELECT COUNT(*) FROM RECEIVABLE_DIST WHERE INVOICE_ID ='{0}' " +
           "AND POSTING_STATUS = 'P'",
           this.INVOICE_ID.Replace("'", "''"));
-        int tot = int.Parse(cmd.ExecuteScalar().ToString());
-        if (tot > 0)
+        int postedCount = int.Parse(cmd.ExecuteScalar().ToString());
+        if (postedCount > 0)
           throw new Exception("This version does not support UPDATES to Posted Invoices");
 
           // Only unposted ('U') distributions are deleted and rebuilt, so repeated saves replace
@@ -615,16 +615,16 @@ namespace BelnoLin.VE {
           "SELECT SUM(AMOUNT *  (COMMISSION_PCT / 100)) FROM RECEIVABLE_LINE WHERE INVOICE_ID ='{0}' and COMMISSION_PCT IS NOT NULL AND COMMISSION_PCT <> 0  ",
         this.INVOICE_ID.Replace("'", "''"));
         // SUM returns DBNull when no line carries a commission. In that case no commission entries
-        // are made and commtot stays 0.
-        object comm = cmd.ExecuteScalar();
-        decimal commtot = 0M;
+        // are made and commissionTotal stays 0.
+        object commissionSum = cmd.ExecuteScalar();
+        decimal commissionTotal = 0M;
         // The commission is credited to Commissions Payable through the DistAccount list, and the
         // matching debit to Commissions Expense is added below.
-        if (comm != null && comm != DBNull.Value) {
-          commtot = decimal.Parse(comm.ToString());
+        if (commissionSum != null && commissionSum != DBNull.Value) {
+          commissionTotal = decimal.Parse(commissionSum.ToString());
           //The new MathRoundAwayFromZero will round away from zero the next penny
-          commtot = BaseDomainObject.MathRoundAwayFromZero(commtot, 2);
-          this._DistAccounts.Add(new DistAccount(commtot, CommissionsPayableGLInterface.GL_ACCOUNT_ID));
+          commissionTotal = BaseDomainObject.MathRoundAwayFromZero(commissionTotal, 2);
+          this._DistAccounts.Add(new DistAccount(commissionTotal, CommissionsPayableGLInterface.GL_ACCOUNT_ID));
         }
 
         // The line amounts are credited per GL account. Tax and freight lines go to their own
@@ -660,11 +660,11 @@ namespace BelnoLin.VE {
         this._ReceivableDists = new List<RECEIVABLE_DIST>();
 
         RECEIVABLE_DIST item = new RECEIVABLE_DIST(Database);
-        if (commtot != 0M) {
+        if (commissionTotal != 0M) {
           //need to fork entry for different currency only
           //natives will be backed: NATIVE='Y'
           foreach (CURRENCY_EXCHANGE.CurrencyCalculation cc in CURRENCY_EXCHANGE.CalculateCurrency(
-            this.INVOICE_DATE.Value, curr, commtot)) {
+            this.INVOICE_DATE.Value, curr, commissionTotal)) {
             item = new RECEIVABLE_DIST(Database);
             item.GL_ACCOUNT_ID = this.CommissionsExpenseGLInterface.GL_ACCOUNT_ID;
             item.AMOUNT_TYPE = (cc.Amount < 0) ? "CR" : "DR";
