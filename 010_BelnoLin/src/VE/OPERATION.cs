@@ -355,7 +355,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_OperationResources == null)
-                    _OperationResources = (List<OPERATION_RESOURCE>)new OPERATION_RESOURCE(Database).LoadBy(this);
+                    _OperationResources = new OPERATION_RESOURCE(Database).LoadBy(this);
                 return _OperationResources;
             }
             set
@@ -696,7 +696,7 @@ namespace BelnoLin.VE
                     WORKORDER_SPLIT_ID = wo.SPLIT_ID,
                     WORKORDER_SUB_ID = wo.SUB_ID
                 };
-                operations = (List<OPERATION>)o.LoadBy(o);
+                operations = o.LoadBy(o);
                 foreach (OPERATION op in operations)
                     op.Parent = wo;
             }
@@ -831,7 +831,7 @@ namespace BelnoLin.VE
             // Deletes every stored resource for this operation, whether loaded or not, then drops
             // the cached list so a later read reloads.
             OPERATION_RESOURCE opRes = new OPERATION_RESOURCE(this);
-            foreach (OPERATION_RESOURCE op in (List<OPERATION_RESOURCE>)opRes.LoadBy(opRes))
+            foreach (OPERATION_RESOURCE op in opRes.LoadBy(opRes))
             {
                 op.Delete();
                 op.Save();
@@ -940,7 +940,7 @@ namespace BelnoLin.VE
         private void DeleteDocumentRefWOs()
         {
             DOCUMENT_REF_WO documentRefWO = new DOCUMENT_REF_WO(this);
-            foreach (DOCUMENT_REF_WO docRefWO in (List<DOCUMENT_REF_WO>)documentRefWO.LoadBy(documentRefWO))
+            foreach (DOCUMENT_REF_WO docRefWO in documentRefWO.LoadBy(documentRefWO))
             {
                 docRefWO.Delete();
                 docRefWO.Save();
@@ -1335,7 +1335,7 @@ namespace BelnoLin.VE
             };
             // Each child is marked deleted and then saved at once, so the child rows go before the
             // parent operation row is deleted.
-            foreach (OPERATION_BINARY ob in (List<OPERATION_BINARY>)oq.LoadBy(oq))
+            foreach (OPERATION_BINARY ob in oq.LoadBy(oq))
             {
                 ob.Delete();
                 ob.Save();
@@ -1350,7 +1350,7 @@ namespace BelnoLin.VE
                 WORKORDER_SUB_ID = WORKORDER_SUB_ID,
                 OPERATION_SEQ_NO = SEQUENCE_NO
             };
-            foreach (REQUIREMENT r in (List<REQUIREMENT>)rq.LoadBy(rq))
+            foreach (REQUIREMENT r in rq.LoadBy(rq))
             {
                 r.Delete();
                 r.Save();
