@@ -688,7 +688,7 @@ namespace BelnoLin.VE
             if (!string.IsNullOrEmpty(wo.TYPE) && !string.IsNullOrEmpty(wo.BASE_ID) && !string.IsNullOrEmpty(wo.LOT_ID)
                 && !string.IsNullOrEmpty(wo.SPLIT_ID) && !string.IsNullOrEmpty(wo.SUB_ID))
             {
-                OPERATION o = new OPERATION(Database)
+                OPERATION example = new OPERATION(Database)
                 {
                     WORKORDER_TYPE = wo.TYPE,
                     WORKORDER_BASE_ID = wo.BASE_ID,
@@ -696,7 +696,7 @@ namespace BelnoLin.VE
                     WORKORDER_SPLIT_ID = wo.SPLIT_ID,
                     WORKORDER_SUB_ID = wo.SUB_ID
                 };
-                operations = o.LoadBy(o);
+                operations = example.LoadBy(example);
                 foreach (OPERATION op in operations)
                     op.Parent = wo;
             }
@@ -1324,7 +1324,7 @@ namespace BelnoLin.VE
                 throw new Exception("OPERATION Delete prohibited.  Labor ticket(s) found");
 
 
-            OPERATION_BINARY oq = new OPERATION_BINARY(Database)
+            OPERATION_BINARY binaryExample = new OPERATION_BINARY(Database)
             {
                 WORKORDER_TYPE = WORKORDER_TYPE,
                 WORKORDER_BASE_ID = WORKORDER_BASE_ID,
@@ -1335,7 +1335,7 @@ namespace BelnoLin.VE
             };
             // Each child is marked deleted and then saved at once, so the child rows go before the
             // parent operation row is deleted.
-            foreach (OPERATION_BINARY ob in oq.LoadBy(oq))
+            foreach (OPERATION_BINARY ob in binaryExample.LoadBy(binaryExample))
             {
                 ob.Delete();
                 ob.Save();
