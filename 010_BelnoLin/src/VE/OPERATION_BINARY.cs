@@ -9,7 +9,7 @@ namespace BelnoLin.VE
   {
     public string BITS_Text
     {
-      get { if (BITS == null) return ""; else return (string)GetString(BITS); }
+      get { if (BITS == null) return ""; else return GetString(BITS); }
       set
       {
         // Null or empty text clears BITS and sets the length to zero rather than storing an empty

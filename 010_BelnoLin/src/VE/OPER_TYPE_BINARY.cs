@@ -9,7 +9,7 @@ namespace BelnoLin.VE
     {
       // Null BITS reads as an empty string, and setting empty text stores null, so the two
       // round-trip.
-      get { if (BITS == null) return ""; else return (string)GetString(BITS); }
+      get { if (BITS == null) return ""; else return GetString(BITS); }
       set
       {
         if (String.IsNullOrEmpty(value))
