@@ -84,10 +84,10 @@ AND VOUCHER_ID != " + ParameterPrefix + @"VOUCHER_ID
 ORDER BY LINE_NO 
 ";
                     cmd.Parameters.Add(GetParameter(_TableObjectSchema.Fields["VOUCHER_ID"], VOUCHER_ID));
-                    var p2 = cmd.CreateParameter();
-                    p2.ParameterName = ParameterPrefix + "PURC_ORDER_ID";
-                    p2.Value = pl._PURC_ORDER_ID;
-                    cmd.Parameters.Add(p2);
+                    var poIdParam = cmd.CreateParameter();
+                    poIdParam.ParameterName = ParameterPrefix + "PURC_ORDER_ID";
+                    poIdParam.Value = pl._PURC_ORDER_ID;
+                    cmd.Parameters.Add(poIdParam);
                     using (IDataReader reader = cmd.ExecuteReader())
                     {
                         while (reader.Read())
@@ -1742,17 +1742,17 @@ ORDER BY LINE_NO
                     if (rl.TRANSACTION_ID == 0)
                         continue;
 
-                    INV_TRANS_DIST itd = new INV_TRANS_DIST(Database);
-                    itd.IN_TRANS_ID = rl.TRANSACTION_ID;
-                    foreach (INV_TRANS_DIST itd2 in itd.LoadBy(itd))
+                    INV_TRANS_DIST inExample = new INV_TRANS_DIST(Database);
+                    inExample.IN_TRANS_ID = rl.TRANSACTION_ID;
+                    foreach (INV_TRANS_DIST outDist in inExample.LoadBy(inExample))
                     {
-                        decimal dT;
-                        dT = 0;
-                        INV_TRANS_DIST itd3 = new INV_TRANS_DIST(Database);
-                        itd3.OUT_TRANS_ID = itd2.OUT_TRANS_ID;
-                        foreach (INV_TRANS_DIST itd4 in itd3.LoadBy(itd3))
+                        decimal outMaterialCost;
+                        outMaterialCost = 0;
+                        INV_TRANS_DIST outExample = new INV_TRANS_DIST(Database);
+                        outExample.OUT_TRANS_ID = outDist.OUT_TRANS_ID;
+                        foreach (INV_TRANS_DIST dist in outExample.LoadBy(outExample))
                         {
-                            dT += itd4.ACT_MATERIAL_COST.ValueDefaultZero();
+                            outMaterialCost += dist.ACT_MATERIAL_COST.ValueDefaultZero();
                         }
                         using (IDbCommand c = Database.CreateNewCommand)
                         {
@@ -1762,12 +1762,12 @@ SET ACT_MATERIAL_COST = " + ParameterPrefix + @"ACT_MATERIAL_COST
 WHERE TRANSACTION_ID = " + ParameterPrefix + @"TRANSACTION_ID
 ";
                             IDbDataParameter param = c.CreateParameter();
-                            param.Value = dT;
+                            param.Value = outMaterialCost;
                             param.DbType = DbType.Decimal;
                             param.ParameterName = ParameterPrefix + "ACT_MATERIAL_COST";
                             c.Parameters.Add(param);
                             param = c.CreateParameter();
-                            param.Value = itd2.OUT_TRANS_ID;
+                            param.Value = outDist.OUT_TRANS_ID;
                             param.DbType = DbType.Decimal;
                             param.ParameterName = ParameterPrefix + "TRANSACTION_ID";
                             c.Parameters.Add(param);
