@@ -396,9 +396,9 @@ ORDER BY LINE_NO
                                     LN_FROM_CD.m_naMaterial.Add(co.CURRENCY_ID, pl.AMOUNT.ValueDefaultZero());
                                 else
                                 {
-                                    decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.AMOUNT.ValueDefaultZero());
-                                    d = GuptaHelper.VNumberRound(d, (int)co.Currency.I_CURR_DIGITS.Value);
-                                    LN_FROM_CD.m_naMaterial.Add(co.CURRENCY_ID, d);
+                                    decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.AMOUNT.ValueDefaultZero());
+                                    convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)co.Currency.I_CURR_DIGITS.Value);
+                                    LN_FROM_CD.m_naMaterial.Add(co.CURRENCY_ID, convertedAmount);
                                 }
                             }
                             LN_FROM_CD.m_naBurden.Add(co.CURRENCY_ID, 0);
@@ -421,9 +421,9 @@ ORDER BY LINE_NO
                                     CD.m_naMaterial.Add(co.CURRENCY_ID, pl.FIXED_CHARGE.ValueDefaultZero());
                                 else
                                 {
-                                    decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.FIXED_CHARGE.ValueDefaultZero());
-                                    d = GuptaHelper.VNumberRound(d, (int)co.Currency.I_CURR_DIGITS.Value);
-                                    CD.m_naMaterial.Add(co.CURRENCY_ID, d);
+                                    decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.FIXED_CHARGE.ValueDefaultZero());
+                                    convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)co.Currency.I_CURR_DIGITS.Value);
+                                    CD.m_naMaterial.Add(co.CURRENCY_ID, convertedAmount);
                                 }
                             }
                             CD.m_naBurden.Add(co.CURRENCY_ID, 0);
@@ -446,9 +446,9 @@ ORDER BY LINE_NO
                                     VAT_CD.m_naMaterial.Add(c.CURRENCY_ID, pl.VAT_AMOUNT.ValueDefaultZero());
                                 else
                                 {
-                                    decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.VAT_AMOUNT.ValueDefaultZero());
-                                    d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                    VAT_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                    decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.VAT_AMOUNT.ValueDefaultZero());
+                                    convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                    VAT_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                 }
                             }
                             VAT_CD.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -471,9 +471,9 @@ ORDER BY LINE_NO
                                     VATRCV_CD.m_naMaterial.Add(c.CURRENCY_ID, bVAT_ENABLED ? pl.VAT_RCV_AMOUNT.ValueDefaultZero() : 0);
                                 else
                                 {
-                                    decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, bVAT_ENABLED ? pl.VAT_RCV_AMOUNT.ValueDefaultZero() : 0);
-                                    d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                    VATRCV_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                    decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, bVAT_ENABLED ? pl.VAT_RCV_AMOUNT.ValueDefaultZero() : 0);
+                                    convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                    VATRCV_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                 }
                             }
                             VATRCV_CD.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -496,9 +496,9 @@ ORDER BY LINE_NO
                                     DUTY_CD.m_naMaterial.Add(c.CURRENCY_ID, pl.DUTY_AMOUNT.ValueDefaultZero());
                                 else
                                 {
-                                    decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.DUTY_AMOUNT.ValueDefaultZero());
-                                    d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                    DUTY_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                    decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, pl.DUTY_AMOUNT.ValueDefaultZero());
+                                    convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                    DUTY_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                 }
                             }
                             DUTY_CD.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -521,9 +521,9 @@ ORDER BY LINE_NO
                                     VATIE_CD.m_naMaterial.Add(c.CURRENCY_ID, bVAT_ENABLED ? pl.VAT_IE_AMOUNT.ValueDefaultZero() : 0);
                                 else
                                 {
-                                    decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, bVAT_ENABLED ? pl.VAT_IE_AMOUNT.ValueDefaultZero() : 0);
-                                    d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                    VATIE_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                    decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, bVAT_ENABLED ? pl.VAT_IE_AMOUNT.ValueDefaultZero() : 0);
+                                    convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                    VATIE_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                 }
                             }
                             VATIE_CD.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -583,9 +583,9 @@ ORDER BY LINE_NO
                                                 PAYBILL_CD.m_naMaterial.Add(c.CURRENCY_ID, dActualCost);
                                             else
                                             {
-                                                decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dActualCost);
-                                                d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                                PAYBILL_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                                decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dActualCost);
+                                                convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                                PAYBILL_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                             }
                                         }
                                         PAYBILL_CD.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -682,9 +682,9 @@ ORDER BY LINE_NO
                                             var foreignCurrency = PostingCurrencies.Where(u => u.CURRENCY_ID == CURRENCY_ID).FirstOrDefault();
                                             var functionalCurrency = PostingCurrencies.Where(u => u.CURRENCY_ID == sENTITY_CURRENCY_ID).FirstOrDefault();
 
-                                            decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dActualCost);
-                                            d = GuptaHelper.VNumberRound(d, (int)foreignCurrency.Currency.I_CURR_DIGITS.Value);
-                                            dActualCost = d;
+                                            decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dActualCost);
+                                            convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)foreignCurrency.Currency.I_CURR_DIGITS.Value);
+                                            dActualCost = convertedAmount;
                                         }
 
                                         foreach (var c in PostingCurrencies)
@@ -700,9 +700,9 @@ ORDER BY LINE_NO
                                                         PAYBILL_CD.m_naMaterial.Add(c.CURRENCY_ID, dActualCost);
                                                     else
                                                     {
-                                                        decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dActualCost);
-                                                        d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                                        PAYBILL_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                                        decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dActualCost);
+                                                        convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                                        PAYBILL_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                                     }
                                                 }
                                                 PAYBILL_CD.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -918,9 +918,9 @@ ORDER BY LINE_NO
                                             PO_CD.m_naMaterial.Add(c.CURRENCY_ID, dDiffAmount);
                                         else
                                         {
-                                            decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dDiffAmount);
-                                            d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                            PO_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                            decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dDiffAmount);
+                                            convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                            PO_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                         }
                                     }
                                     PO_CD.m_naLabor.Add(c.CURRENCY_ID, 0);
@@ -1226,9 +1226,9 @@ ORDER BY LINE_NO
                                                 PO_ACCRUED_CD.m_naMaterial.Add(c.CURRENCY_ID, dDiffAmount);
                                             else
                                             {
-                                                decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dDiffAmount);
-                                                d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                                                PO_ACCRUED_CD.m_naMaterial.Add(c.CURRENCY_ID, d);
+                                                decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, dDiffAmount);
+                                                convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                                                PO_ACCRUED_CD.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                                             }
                                         }
                                         PO_ACCRUED_CD.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -1334,9 +1334,9 @@ ORDER BY LINE_NO
                             LNTotalDist.m_naMaterial.Add(c.CURRENCY_ID, TOTAL_AMOUNT.Value);
                         else
                         {
-                            decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, TOTAL_AMOUNT.Value);
-                            d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                            LNTotalDist.m_naMaterial.Add(c.CURRENCY_ID, d);
+                            decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, TOTAL_AMOUNT.Value);
+                            convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                            LNTotalDist.m_naMaterial.Add(c.CURRENCY_ID, convertedAmount);
                         }
                         LNTotalDist.m_naLabor.Add(c.CURRENCY_ID, 0);
                         LNTotalDist.m_naBurden.Add(c.CURRENCY_ID, 0);
@@ -1355,9 +1355,9 @@ ORDER BY LINE_NO
                         }
                         else
                         {
-                            decimal d = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, TOTAL_AMOUNT.Value);
-                            d = GuptaHelper.VNumberRound(d, (int)c.Currency.I_CURR_DIGITS.Value);
-                            LNTotalDist.m_naMaterial[c.CURRENCY_ID] += d;
+                            decimal convertedAmount = CalculateExchangeRate(rootCurrency, foreignCurrency, functionalCurrency, TOTAL_AMOUNT.Value);
+                            convertedAmount = GuptaHelper.VNumberRound(convertedAmount, (int)c.Currency.I_CURR_DIGITS.Value);
+                            LNTotalDist.m_naMaterial[c.CURRENCY_ID] += convertedAmount;
                         }
                     }
                 }
@@ -1540,23 +1540,23 @@ ORDER BY LINE_NO
             // keeps the AMOUNT_TYPE from the first entry. The CurrencyDistribution overload
             // recomputes AMOUNT_TYPE after merging.
             string strAmountType = Amount > 0 ? "DR" : "CR";
-            var d = payableDists.Where(u => u.CURRENCY_ID == CurrencyID && u.GL_ACCOUNT_ID == paramGLAccountID).FirstOrDefault();
+            var dist = payableDists.Where(u => u.CURRENCY_ID == CurrencyID && u.GL_ACCOUNT_ID == paramGLAccountID).FirstOrDefault();
 
             //find dist entry of the same account and currency, insert new one if not found
-            if (d == null)
+            if (dist == null)
             {
-                d = new PAYABLE_DIST(Database);
-                d.VOUCHER_ID = VOUCHER_ID;
-                d.CURRENCY_ID = CurrencyID;
-                d.GL_ACCOUNT_ID = paramGLAccountID;
-                d.NATIVE = CurrencyID == CURRENCY_ID ? "Y" : "N";
-                d.AMOUNT = Amount;
-                d.AMOUNT_TYPE = strAmountType;
-                d.SITE_ID = SITE_ID;
-                payableDists.Add(d);
+                dist = new PAYABLE_DIST(Database);
+                dist.VOUCHER_ID = VOUCHER_ID;
+                dist.CURRENCY_ID = CurrencyID;
+                dist.GL_ACCOUNT_ID = paramGLAccountID;
+                dist.NATIVE = CurrencyID == CURRENCY_ID ? "Y" : "N";
+                dist.AMOUNT = Amount;
+                dist.AMOUNT_TYPE = strAmountType;
+                dist.SITE_ID = SITE_ID;
+                payableDists.Add(dist);
             }
             else
-                d.AMOUNT += Amount;
+                dist.AMOUNT += Amount;
         }
 
         void CreateDistribution(List<PAYABLE_DIST> payableDists, string paramGLAccountID, CurrencyDistribution cd, Dictionary<string, string> InterfaceAccounts)
@@ -1597,24 +1597,24 @@ ORDER BY LINE_NO
                         GLAccountID = paramGLAccountID;
                         break;
                 }
-                var d = payableDists.Where(u => u.CURRENCY_ID == strCurrencyID && u.GL_ACCOUNT_ID == GLAccountID).FirstOrDefault();
+                var dist = payableDists.Where(u => u.CURRENCY_ID == strCurrencyID && u.GL_ACCOUNT_ID == GLAccountID).FirstOrDefault();
 
                 //find dist entry of the same account and currency, insert new one if not found
-                if (d == null)
+                if (dist == null)
                 {
-                    d = new PAYABLE_DIST(Database);
-                    d.VOUCHER_ID = VOUCHER_ID;
-                    d.CURRENCY_ID = strCurrencyID;
-                    d.GL_ACCOUNT_ID = GLAccountID;
-                    d.NATIVE = strCurrencyID == CURRENCY_ID ? "Y" : "N";
-                    d.AMOUNT = Amount;
-                    d.AMOUNT_TYPE = strAmountType;
-                    d.SITE_ID = SITE_ID;
-                    payableDists.Add(d);
+                    dist = new PAYABLE_DIST(Database);
+                    dist.VOUCHER_ID = VOUCHER_ID;
+                    dist.CURRENCY_ID = strCurrencyID;
+                    dist.GL_ACCOUNT_ID = GLAccountID;
+                    dist.NATIVE = strCurrencyID == CURRENCY_ID ? "Y" : "N";
+                    dist.AMOUNT = Amount;
+                    dist.AMOUNT_TYPE = strAmountType;
+                    dist.SITE_ID = SITE_ID;
+                    payableDists.Add(dist);
                 }
                 else
                 {
-                    PAYABLE_DIST current = d;
+                    PAYABLE_DIST current = dist;
                     current.AMOUNT += Amount;
                     // Positive totals are DR and negative totals are CR. A merged total of exactly
                     // zero becomes DR.
