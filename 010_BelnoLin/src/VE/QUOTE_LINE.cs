@@ -276,10 +276,10 @@ namespace BelnoLin.VE
                 cmd.Parameters.Add(GetParameter(f, quoteID));
                 cmd.CommandText = sb.ToString();
 
-                object obj = cmd.ExecuteScalar();
+                object maxLineNo = cmd.ExecuteScalar();
                 int result = 1;
-                if (obj != DBNull.Value)
-                    result = int.Parse(obj.ToString()) + 1;
+                if (maxLineNo != DBNull.Value)
+                    result = int.Parse(maxLineNo.ToString()) + 1;
 
                 cmd.Dispose();
                 return result;
