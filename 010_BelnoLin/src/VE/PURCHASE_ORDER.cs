@@ -182,7 +182,7 @@ namespace BelnoLin.VE
             if (STATUS == null) STATUS = "R";
             if (BACK_ORDER == null) BACK_ORDER = "N";
             if (POSTING_CANDIDATE == null) POSTING_CANDIDATE = "Y";
-            CURRENCY cu;
+            CURRENCY currency;
             // Totals always start at zero on insert, whatever the caller set.
             TOTAL_AMT_ORDERED = 0;
             TOTAL_AMT_RECVD = 0;
@@ -243,8 +243,8 @@ namespace BelnoLin.VE
             if (CURRENCY_ID == null) CURRENCY_ID = Vendor.CURRENCY_ID;
             if (CURRENCY_ID == null) CURRENCY_ID = ApplicationGlobal.SYSTEM_CURRENCY_ID;
             if (CURRENCY_ID == null) throw new Exception("CURRENCY_ID is a required field");
-            cu = new CURRENCY(Database).Load(CURRENCY_ID);
-            if (cu.RowState == DataRowState.Added) throw new Exception("Invalid CURRENCY_ID");
+            currency = new CURRENCY(Database).Load(CURRENCY_ID);
+            if (currency.RowState == DataRowState.Added) throw new Exception("Invalid CURRENCY_ID");
 			// Rates default to 1, which is right when the order is in the system currency.
 			SELL_RATE = FixedRate;
 			BUY_RATE = FixedRate;
