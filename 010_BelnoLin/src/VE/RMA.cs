@@ -112,13 +112,13 @@ namespace BelnoLin.VE
 			if (string.IsNullOrEmpty(this.ID))
 				this.ID = Common.GetNextNumber(this.Database, "RMA", "ID");
 
-			CUSTOMER_ORDER itemOrder;
+			CUSTOMER_ORDER originalOrder;
 			if (ORG_CUST_ORDER_ID != null)
 			{
-				itemOrder = new CUSTOMER_ORDER(this.Database).Load(ORG_CUST_ORDER_ID);
+				originalOrder = new CUSTOMER_ORDER(this.Database).Load(ORG_CUST_ORDER_ID);
 				// When Load finds no row the object stays in the Added state; this is how a
 				// missing order is detected.
-				if (itemOrder.RowState == DataRowState.Added)
+				if (originalOrder.RowState == DataRowState.Added)
 					throw new Exception("Invalid ORG_CUST_ORDER_ID: " + ORG_CUST_ORDER_ID);
 
 				if (PACKLIST_ID != null)
@@ -138,11 +138,11 @@ namespace BelnoLin.VE
 				PACKLIST_ID = null;
 			}
 
-			CUSTOMER_ORDER itemOrder2;
+			CUSTOMER_ORDER newOrder;
 			if (NEW_CUST_ORDER_ID != null)
 			{
-				itemOrder2 = new CUSTOMER_ORDER(this.Database).Load(NEW_CUST_ORDER_ID);
-				if (itemOrder2.RowState == DataRowState.Added)
+				newOrder = new CUSTOMER_ORDER(this.Database).Load(NEW_CUST_ORDER_ID);
+				if (newOrder.RowState == DataRowState.Added)
 					throw new Exception("Invalid NEW_CUST_ORDER_ID: " + NEW_CUST_ORDER_ID);
 			}
 
