@@ -107,9 +107,9 @@ namespace BelnoLin.VE
             {
                 // Example: 10 units at 4.50 with a 10% discount gives 45.00 × 0.9 = 40.50, rounded
                 // to 2 places. Null quantity, price or discount all count as 0.
-                decimal lt = USER_ORDER_QTY.GetValueOrDefault() * UNIT_PRICE.GetValueOrDefault();
-                lt = lt * (1 - (TRADE_DISC_PERCENT.GetValueOrDefault() / 100));
-                return Math.Round(lt, 2); 
+                decimal lineTotal = USER_ORDER_QTY.GetValueOrDefault() * UNIT_PRICE.GetValueOrDefault();
+                lineTotal = lineTotal * (1 - (TRADE_DISC_PERCENT.GetValueOrDefault() / 100));
+                return Math.Round(lineTotal, 2); 
             }
         }
         public WAREHOUSE Warehouse
