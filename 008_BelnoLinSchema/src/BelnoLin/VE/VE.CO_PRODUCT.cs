@@ -118,8 +118,8 @@ namespace BelnoLin.VE
             {
                 // The five key fields act as the filter for LoadBy; PART_ID is left unset so all
                 // co-products of the order match.
-                CO_PRODUCT temobj = new CO_PRODUCT(Database) { WORKORDER_TYPE = workOrder.TYPE, WORKORDER_BASE_ID = workOrder.BASE_ID, WORKORDER_LOT_ID = workOrder.LOT_ID, WORKORDER_SPLIT_ID = workOrder.SPLIT_ID, WORKORDER_SUB_ID = workOrder.SUB_ID };
-                data = temobj.LoadBy(temobj);
+                CO_PRODUCT example = new CO_PRODUCT(Database) { WORKORDER_TYPE = workOrder.TYPE, WORKORDER_BASE_ID = workOrder.BASE_ID, WORKORDER_LOT_ID = workOrder.LOT_ID, WORKORDER_SPLIT_ID = workOrder.SPLIT_ID, WORKORDER_SUB_ID = workOrder.SUB_ID };
+                data = example.LoadBy(example);
                 // Links each result to the given instance so WorkOrder does not reload it.
                 foreach (CO_PRODUCT i in data) i.Parent = workOrder;
             }

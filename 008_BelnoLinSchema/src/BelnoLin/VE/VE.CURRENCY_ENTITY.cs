@@ -27,12 +27,12 @@ namespace BelnoLin.VE
         public List<CURRENCY_ENTITY> LoadTrackingCurrency(string entityID)
         {
             List<CURRENCY_ENTITY> data = new List<CURRENCY_ENTITY>();
-            CURRENCY_ENTITY temobj = new CURRENCY_ENTITY(Database);
+            CURRENCY_ENTITY example = new CURRENCY_ENTITY(Database);
             {
-                temobj.TRACKING_CURRENCY = ("Y");
-                temobj.ENTITY_ID = entityID;
+                example.TRACKING_CURRENCY = ("Y");
+                example.ENTITY_ID = entityID;
             }
-            data = temobj.LoadBy(temobj);
+            data = example.LoadBy(example);
             return data;
         }
     }
