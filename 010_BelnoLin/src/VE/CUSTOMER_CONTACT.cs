@@ -54,12 +54,12 @@ namespace BelnoLin.VE
 
                 command.CommandText = sb.ToString();
                 object result = command.ExecuteScalar();
-                int val = 1;
+                int nextContactNo = 1;
                 // MAX over no rows returns DBNull, which is why the default of 1 is kept.
                 if (result != DBNull.Value)
-                    val = int.Parse(result.ToString()) + 1;
+                    nextContactNo = int.Parse(result.ToString()) + 1;
                 command.Dispose();
-                return val;
+                return nextContactNo;
             }
         }
 
