@@ -525,7 +525,7 @@ namespace BelnoLin.VE
         {
             //Miscellaneous Data
             #region Misc
-            decimal val = 1;
+            decimal defaultRate = 1;
             
             if (CUSTOMER_ID == null)
                 throw new Exception("CUSTOMER_ID is a required field");
@@ -689,8 +689,8 @@ namespace BelnoLin.VE
 
             // Rates stay at 1 for the system currency; otherwise the current rate for the order
             // date is required.
-            SELL_RATE = val;
-            BUY_RATE = val;
+            SELL_RATE = defaultRate;
+            BUY_RATE = defaultRate;
 
             if (ApplicationGlobal.SYSTEM_CURRENCY_ID != CURRENCY_ID)
             {
