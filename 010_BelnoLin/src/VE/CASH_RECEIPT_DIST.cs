@@ -46,16 +46,16 @@ namespace BelnoLin.VE
                 { 
                     while(dr.Read()) 
                     {
-                        decimal a = Convert.ToDecimal(dr["AMOUNT"]);
+                        decimal rowAmount = Convert.ToDecimal(dr["AMOUNT"]);
                         string type = Convert.ToString(dr["AMOUNT_TYPE"]);
                         string cur = Convert.ToString(dr["CURRENCY_ID"]) ;
                         // CR counts as negative here, so a net of 0 means the currency is already
                         // balanced.
                         if(type == "CR")
-                            a *= -1;
+                            rowAmount *= -1;
                         if(!DRCR.ContainsKey(cur))
                             DRCR.Add(cur,0);
-                        DRCR[cur] += a;
+                        DRCR[cur] += rowAmount;
                     }
                 }
             
