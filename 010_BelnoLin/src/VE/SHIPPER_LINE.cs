@@ -945,8 +945,8 @@ AND LINE_NO = {3}
             }
             if (!string.IsNullOrEmpty(WAREHOUSE_ID))
             {
-                WAREHOUSE w = new WAREHOUSE(Database).Load(WAREHOUSE_ID);
-                if (w.RowState == DataRowState.Added)
+                WAREHOUSE warehouse = new WAREHOUSE(Database).Load(WAREHOUSE_ID);
+                if (warehouse.RowState == DataRowState.Added)
                     throw new System.Exception(string.Format("Invalid WAREHOUSE_ID: {0}", WAREHOUSE_ID));
 
                 if (!string.IsNullOrEmpty(LOCATION_ID))
