@@ -138,20 +138,20 @@ namespace BelnoLin.VE
         /// </summary>
         public void CloseCustomerOrder()
         {
-            using (IDbCommand cmb = CreateNewCommand)
+            using (IDbCommand cmd = CreateNewCommand)
             {
-                cmb.CommandText = string.Format(
+                cmd.CommandText = string.Format(
                     @"
 SELECT COUNT(*) FROM CUST_ORDER_LINE
 WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_QTY
 ", CUST_ORDER_ID.Replace("'", "''"));
                 // This counts the active lines that still have open quantity. When it is zero the
                 // order is closed, and that includes an order with no active lines at all.
-                int rc = int.Parse(cmb.ExecuteScalar().ToString());
-                if (rc == 0)
+                int openLineCount = int.Parse(cmd.ExecuteScalar().ToString());
+                if (openLineCount == 0)
                 {
-                    cmb.CommandText = string.Format(@"UPDATE CUSTOMER_ORDER SET STATUS = 'C' WHERE ID = '{0}'", CUST_ORDER_ID.Replace("'", "''"));
-                    cmb.ExecuteNonQuery();
+                    cmd.CommandText = string.Format(@"UPDATE CUSTOMER_ORDER SET STATUS = 'C' WHERE ID = '{0}'", CUST_ORDER_ID.Replace("'", "''"));
+                    cmd.ExecuteNonQuery();
                 }
             }
         }
@@ -429,13 +429,13 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
 
                     foreach (TRACE trace in traces)
                     {
-                        using (IDbCommand cmb = Database.CreateNewCommand)
+                        using (IDbCommand cmd = Database.CreateNewCommand)
                         {
-                            cmb.CommandText = string.Format(@"
+                            cmd.CommandText = string.Format(@"
 UPDATE TRACE
     SET OUT_QTY = {0}
 WHERE ID = '{1}' AND PART_ID='{2}'", trace.OUT_QTY, trace.ID.Replace("'", "''"), trace.PART_ID.Replace("'", "''"));
-                            cmb.ExecuteNonQuery();
+                            cmd.ExecuteNonQuery();
                         }
                     }
                 }
