@@ -42,8 +42,8 @@ namespace BelnoLin.VE
                 // Loaded once per instance; later key changes do not reload the list.
                 if (_UserDefinedFields2 == null)
                 {
-                    USER_DEF_FIELDS b = new USER_DEF_FIELDS(Database);
-                    _UserDefinedFields2 = b.LoadUserDataByProgramID("VMPURENT", PURC_ORDER_ID, PURC_ORDER_LINE_NO, DEL_SCHED_LINE_NO);
+                    USER_DEF_FIELDS udfLookUp = new USER_DEF_FIELDS(Database);
+                    _UserDefinedFields2 = udfLookUp.LoadUserDataByProgramID("VMPURENT", PURC_ORDER_ID, PURC_ORDER_LINE_NO, DEL_SCHED_LINE_NO);
                 }
                 return _UserDefinedFields2;
             }
