@@ -1113,8 +1113,8 @@ namespace BelnoLin.VE
                 wob.Save();
             }
 
-            OPERATION pl = new OPERATION(Database){WORKORDER_TYPE = TYPE, WORKORDER_BASE_ID = BASE_ID, WORKORDER_LOT_ID = LOT_ID, WORKORDER_SPLIT_ID = SPLIT_ID, WORKORDER_SUB_ID = SUB_ID};
-            foreach (OPERATION rcd in pl.LoadBy(pl))
+            OPERATION opLookUp = new OPERATION(Database){WORKORDER_TYPE = TYPE, WORKORDER_BASE_ID = BASE_ID, WORKORDER_LOT_ID = LOT_ID, WORKORDER_SPLIT_ID = SPLIT_ID, WORKORDER_SUB_ID = SUB_ID};
+            foreach (OPERATION rcd in opLookUp.LoadBy(opLookUp))
             {
                 rcd.Delete();
                 rcd.Save();
