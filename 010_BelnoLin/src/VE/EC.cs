@@ -496,10 +496,9 @@ namespace BelnoLin.VE
     /// </summary>
     public void SetNextLineNo()
     {
-        int dx = 1;
         using (IDbCommand CMD = CreateNewCommand)
         {
-            NEXT_LINE_NO = dx;
+            NEXT_LINE_NO = 1;
             // Doubling single quotes keeps an ID that contains a quote inside the string literal.
             // ID must not be null here.
             CMD.CommandText = string.Format("select MAX(LINE_NO) from EC_LINE WHERE EC_ID= '{0}'", ID.Replace("'", "''"));
@@ -569,9 +568,7 @@ namespace BelnoLin.VE
         if (!CREATE_DATE.HasValue)
             CREATE_DATE = DateTime.Now;
         
-        decimal d;
-        d = 0;
-        NEXT_LINE_NO = d;
+        NEXT_LINE_NO = 0;
         if (ORIGIN_TYPE == null)
             ORIGIN_TYPE = "U";
 
@@ -580,20 +577,17 @@ namespace BelnoLin.VE
         
         if (!REWORK_COST.HasValue)
         {
-            d = 0;
-            REWORK_COST = d;
+            REWORK_COST = 0;
         }
 
         if (!SCRAP_COST.HasValue)
         {
-            d = 0;
-            SCRAP_COST = d;
+            SCRAP_COST = 0;
         }
 
         if (!ECN_COST.HasValue)
         {
-            d = 0;
-            ECN_COST = d;
+            ECN_COST = 0;
         }
 
         if (CREATED_BY == null)

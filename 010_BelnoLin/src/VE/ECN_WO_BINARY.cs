@@ -45,9 +45,7 @@ namespace BelnoLin.VE
             if (string.IsNullOrEmpty( value ))
             {
                 BITS = null;
-                decimal d;
-                d = 0;
-                BITS_LENGTH = d;
+                BITS_LENGTH = 0;
             }
             else
             {
