@@ -502,9 +502,9 @@ namespace BelnoLin.VE
             // Doubling single quotes keeps an ID that contains a quote inside the string literal.
             // ID must not be null here.
             CMD.CommandText = string.Format("select MAX(LINE_NO) from EC_LINE WHERE EC_ID= '{0}'", ID.Replace("'", "''"));
-            Object obj = CMD.ExecuteScalar();
-            if (obj != null && obj != DBNull.Value)
-                NEXT_LINE_NO = decimal.Parse(obj.ToString());
+            Object maxLineNo = CMD.ExecuteScalar();
+            if (maxLineNo != null && maxLineNo != DBNull.Value)
+                NEXT_LINE_NO = decimal.Parse(maxLineNo.ToString());
             CMD.CommandText = String.Format("UPDATE EC SET NEXT_LINE_NO = '{1}' WHERE ID = '{0}'", ID.Replace("'", "''"), NEXT_LINE_NO.Value);
             CMD.ExecuteNonQuery();
             CMD.Dispose();
