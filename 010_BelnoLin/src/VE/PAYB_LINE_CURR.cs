@@ -17,7 +17,7 @@ namespace BelnoLin.VE
 
     public static void SaveVoucher(PAYABLE_LINE pl)
     {
-        int er = 1;
+        int defaultRate = 1;
 	    using (IDbCommand cmd = pl.CreateNewCommand)
 	    {
             List<RECEIVABLE_CURR> receivRec = new List<RECEIVABLE_CURR>();
@@ -57,8 +57,8 @@ namespace BelnoLin.VE
 				    // payable's sell rate. For example, 100 + 5 + 0 + 6 = 111 at rate 4.2 gives
 				    // 466.2, rounded to the currency's digits.
 				    plc.AMOUNT = GuptaHelper.VNumberRound((pl.AMOUNT.Value + pl.FIXED_CHARGE.Value + pl.DUTY_AMOUNT.Value + pl.VAT_AMOUNT.Value)  * pl.Payable.SELL_RATE.Value, 15, (int)tcx.I_CURR_DIGITS.Value);
-				    plc.BUY_RATE = er;
-				    plc.SELL_RATE = er;
+				    plc.BUY_RATE = defaultRate;
+				    plc.SELL_RATE = defaultRate;
 				    plc.Save();
 				    continue;
 			    }
