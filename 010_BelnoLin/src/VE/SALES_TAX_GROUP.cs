@@ -30,7 +30,7 @@ namespace BelnoLin.VE
                 // An empty result leaves the field null, so every later read retries the load.
                 if (_SalesTaxes == null)
                 {
-                    List<SALES_TAX> tmpList = new List<SALES_TAX>();
+                    List<SALES_TAX> loadedTaxes = new List<SALES_TAX>();
 
                     if (this.SalesTaxGroupTaxList != null)
                     {
@@ -38,13 +38,13 @@ namespace BelnoLin.VE
                         {
                             // Loads one SALES_TAX per link row, in link order; a duplicate link
                             // row gives a duplicate entry.
-                            tmpList.Add(new SALES_TAX(Database).Load(slsTaxGrpTax.SALES_TAX_ID));
+                            loadedTaxes.Add(new SALES_TAX(Database).Load(slsTaxGrpTax.SALES_TAX_ID));
                         }
                     }
 
                     // Returns null rather than an empty list when the group has no member taxes.
-                    if (tmpList.Count > 0)
-                        _SalesTaxes = tmpList;
+                    if (loadedTaxes.Count > 0)
+                        _SalesTaxes = loadedTaxes;
                 }
 
                 return _SalesTaxes;
