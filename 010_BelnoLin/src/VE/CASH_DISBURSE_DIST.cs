@@ -70,21 +70,21 @@ namespace BelnoLin.VE
           // Currencies that already balance need no entry.
           if (sumAmount == 0) continue;
 
-          CASH_DISBURSE_DIST temp = new CASH_DISBURSE_DIST(r.Database);  
-          temp.CURRENCY_ID = currency;
+          CASH_DISBURSE_DIST offsetDist = new CASH_DISBURSE_DIST(r.Database);  
+          offsetDist.CURRENCY_ID = currency;
           // A net debit surplus needs a credit. For example, DR 100.00 against CR 100.01 nets to
           // -0.01, which gives a DR entry of 0.01.
           if(sumAmount < 0)
           {
-            temp.AMOUNT_TYPE = "DR";
-            temp.AMOUNT = sumAmount * -1;
+            offsetDist.AMOUNT_TYPE = "DR";
+            offsetDist.AMOUNT = sumAmount * -1;
           }
           else
           {
-            temp.AMOUNT_TYPE = "CR";
-            temp.AMOUNT = sumAmount;
+            offsetDist.AMOUNT_TYPE = "CR";
+            offsetDist.AMOUNT = sumAmount;
           }
-          responseData.Add(temp);
+          responseData.Add(offsetDist);
         }
         return responseData;
       }      
