@@ -14,10 +14,10 @@ using System; using System.Collections.Generic; using System.Data; using BelnoLi
             // The cast throws InvalidCastException when dataObj is not a PART. A null dataObj
             // passes the cast as null. SQLAppend passes through unchanged, with null meaning no
             // extra condition.
-            System.Collections.Generic.List<PART> xx = this.LoadLike((PART)dataObj, SQLAppend);
+            System.Collections.Generic.List<PART> matches = this.LoadLike((PART)dataObj, SQLAppend);
             // The ArrayList copies the typed matches in the same order. Callers that expect the
             // untyped list get it without touching the typed overload.
-            System.Collections.ArrayList al = new System.Collections.ArrayList(xx); return al;
+            System.Collections.ArrayList al = new System.Collections.ArrayList(matches); return al;
         }
 
         /// <summary>
