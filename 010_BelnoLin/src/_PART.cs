@@ -17,7 +17,7 @@ using System; using System.Collections.Generic; using System.Data; using BelnoLi
             System.Collections.Generic.List<PART> matches = this.LoadLike((PART)dataObj, SQLAppend);
             // The ArrayList copies the typed matches in the same order. Callers that expect the
             // untyped list get it without touching the typed overload.
-            System.Collections.ArrayList al = new System.Collections.ArrayList(matches); return al;
+            return new System.Collections.ArrayList(matches);
         }
 
         /// <summary>
