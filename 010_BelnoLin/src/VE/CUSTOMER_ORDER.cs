@@ -525,7 +525,7 @@ namespace BelnoLin.VE
         {
             //Miscellaneous Data
             #region Misc
-            decimal val = 1;
+            decimal defaultRate = 1;
             
             if (CUSTOMER_ID == null)
                 throw new Exception("CUSTOMER_ID is a required field");
@@ -654,9 +654,9 @@ namespace BelnoLin.VE
             if (EXCH_RATE_FIXED == null) EXCH_RATE_FIXED = "N";
             if (EDI_BLANKET_FLAG == null) EDI_BLANKET_FLAG = "N";
             // Totals always start at zero on insert; SaveLines sets the real amount afterwards.
-            decimal zed = 0.0M;
-            TOTAL_AMT_ORDERED = zed;
-            TOTAL_AMT_SHIPPED = zed;
+            decimal zero = 0.0M;
+            TOTAL_AMT_ORDERED = zero;
+            TOTAL_AMT_SHIPPED = zero;
 
             if (REVISION_ID == null) REVISION_ID = "1";
             if (VSCP_ORDER == null) VSCP_ORDER = "N";
@@ -689,8 +689,8 @@ namespace BelnoLin.VE
 
             // Rates stay at 1 for the system currency; otherwise the current rate for the order
             // date is required.
-            SELL_RATE = val;
-            BUY_RATE = val;
+            SELL_RATE = defaultRate;
+            BUY_RATE = defaultRate;
 
             if (ApplicationGlobal.SYSTEM_CURRENCY_ID != CURRENCY_ID)
             {

@@ -678,7 +678,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<REQUIREMENT> LoadBy(OPERATION op)
 		{
-			List<REQUIREMENT> l = new List<REQUIREMENT>();
+			List<REQUIREMENT> requirements = new List<REQUIREMENT>();
 			if(!string.IsNullOrEmpty(op.WORKORDER_TYPE) && !string.IsNullOrEmpty(op.WORKORDER_BASE_ID) && !string.IsNullOrEmpty(op.WORKORDER_LOT_ID) && !string.IsNullOrEmpty(op.WORKORDER_SPLIT_ID) && !string.IsNullOrEmpty(op.WORKORDER_SUB_ID) && op.SEQUENCE_NO != null)
 			{
 				REQUIREMENT rq = new REQUIREMENT(this.Database);
@@ -688,11 +688,11 @@ namespace BelnoLin.VE
 				rq.WORKORDER_SPLIT_ID = op.WORKORDER_SPLIT_ID;
 				rq.WORKORDER_SUB_ID = op.WORKORDER_SUB_ID;
 				rq.OPERATION_SEQ_NO = op.SEQUENCE_NO;
-				l = rq.LoadBy(rq);
-				foreach(REQUIREMENT r in l)
+				requirements = rq.LoadBy(rq);
+				foreach(REQUIREMENT r in requirements)
 					r.Parent = op;
 			}
-			return l;
+			return requirements;
 		}
 
 		/// <summary>
@@ -706,39 +706,39 @@ namespace BelnoLin.VE
 				sb.Append("SELECT ");
 				sb.Append("MAX(PIECE_NO) ");
 				sb.Append("FROM REQUIREMENT ");
-				FieldObjectDefinition f = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				FieldObjectDefinition f = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				sb.AppendFormat("WHERE WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, WORKORDER_TYPE));
-				f = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				f = this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				sb.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, WORKORDER_BASE_ID));
-				f = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				f = this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				sb.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, WORKORDER_LOT_ID));
-				f = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				f = this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				sb.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, WORKORDER_SPLIT_ID));
-				f = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				f = this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				sb.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, WORKORDER_SUB_ID));
-				f = (FieldObjectDefinition)this._TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				f = this._TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				sb.AppendFormat("AND OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(f, OPERATION_SEQ_NO));
 				cmd.CommandText = sb.ToString();
-				// MAX over no matching rows comes back as DBNull, which leaves i at 0.
-				object v = cmd.ExecuteScalar();
+				// MAX over no matching rows comes back as DBNull, which leaves pieceNo at 0.
+				object maxPieceNo = cmd.ExecuteScalar();
 				//rounding up to the next 10 for subsequent REQS
-				decimal i = 0;
-				if(v != DBNull.Value) 
-					i = decimal.Parse(v.ToString());
+				decimal pieceNo = 0;
+				if(maxPieceNo != DBNull.Value) 
+					pieceNo = decimal.Parse(maxPieceNo.ToString());
 				
 				// Rounds the highest existing piece number up to a multiple of 10 and adds 10. Max
 				// 23 gives 40, max 20 gives 30, and no rows (DBNull) gives 10. Numbering in tens
 				// leaves room to insert pieces between existing ones.
-				i = i / 10;
-				i = Math.Ceiling(i);
-				i = (i * 10) + 10;
-				return (int)i;
+				pieceNo = pieceNo / 10;
+				pieceNo = Math.Ceiling(pieceNo);
+				pieceNo = (pieceNo * 10) + 10;
+				return (int)pieceNo;
 			}
 		}
 		/// <summary>
@@ -935,10 +935,9 @@ namespace BelnoLin.VE
 
 		private void DeleteUDFs()
 		{
-			USER_DEF_FIELDS f = new USER_DEF_FIELDS(Database);
-			f.PROGRAM_ID = "VMMFGWIN_RQ";
-			f.DOCUMENT_ID = string.Join("~", new string[] {WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_SUB_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, OPERATION_SEQ_NO.ToString(), PIECE_NO.ToString()});
-			USER_DEF_FIELDS example = f;
+			USER_DEF_FIELDS example = new USER_DEF_FIELDS(Database);
+			example.PROGRAM_ID = "VMMFGWIN_RQ";
+			example.DOCUMENT_ID = string.Join("~", new string[] {WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_SUB_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, OPERATION_SEQ_NO.ToString(), PIECE_NO.ToString()});
 			foreach(USER_DEF_FIELDS udf in example.LoadBy(example))
 			{
 				udf.Delete();
@@ -1234,16 +1233,15 @@ namespace BelnoLin.VE
 			example.REQ_PIECE_NO = PIECE_NO;
 			if(example.LoadBy(example).Count > 0)
 				throw new Exception("REQUIREMENT Delete prohibited.  Inven ticket(s) found");
-			REQUIREMENT_BINARY f = new REQUIREMENT_BINARY(Database);
-			f.WORKORDER_TYPE = WORKORDER_TYPE;
-			f.WORKORDER_BASE_ID = WORKORDER_BASE_ID;
-			f.WORKORDER_LOT_ID = WORKORDER_LOT_ID;
-			f.WORKORDER_SPLIT_ID = WORKORDER_SPLIT_ID;
-			f.WORKORDER_SUB_ID = WORKORDER_SUB_ID;
-			f.OPERATION_SEQ_NO = OPERATION_SEQ_NO;
-			f.PIECE_NO = PIECE_NO;
-			REQUIREMENT_BINARY example2 = f;
-			foreach (REQUIREMENT_BINARY binary in example2.LoadBy(example2))
+			REQUIREMENT_BINARY binaryExample = new REQUIREMENT_BINARY(Database);
+			binaryExample.WORKORDER_TYPE = WORKORDER_TYPE;
+			binaryExample.WORKORDER_BASE_ID = WORKORDER_BASE_ID;
+			binaryExample.WORKORDER_LOT_ID = WORKORDER_LOT_ID;
+			binaryExample.WORKORDER_SPLIT_ID = WORKORDER_SPLIT_ID;
+			binaryExample.WORKORDER_SUB_ID = WORKORDER_SUB_ID;
+			binaryExample.OPERATION_SEQ_NO = OPERATION_SEQ_NO;
+			binaryExample.PIECE_NO = PIECE_NO;
+			foreach (REQUIREMENT_BINARY binary in binaryExample.LoadBy(binaryExample))
 			{
 				binary.Delete();
 				binary.Save();

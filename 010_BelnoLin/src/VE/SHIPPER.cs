@@ -138,20 +138,20 @@ namespace BelnoLin.VE
         /// </summary>
         public void CloseCustomerOrder()
         {
-            using (IDbCommand cmb = CreateNewCommand)
+            using (IDbCommand cmd = CreateNewCommand)
             {
-                cmb.CommandText = string.Format(
+                cmd.CommandText = string.Format(
                     @"
 SELECT COUNT(*) FROM CUST_ORDER_LINE
 WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_QTY
 ", CUST_ORDER_ID.Replace("'", "''"));
                 // This counts the active lines that still have open quantity. When it is zero the
                 // order is closed, and that includes an order with no active lines at all.
-                int rc = int.Parse(cmb.ExecuteScalar().ToString());
-                if (rc == 0)
+                int openLineCount = int.Parse(cmd.ExecuteScalar().ToString());
+                if (openLineCount == 0)
                 {
-                    cmb.CommandText = string.Format(@"UPDATE CUSTOMER_ORDER SET STATUS = 'C' WHERE ID = '{0}'", CUST_ORDER_ID.Replace("'", "''"));
-                    cmb.ExecuteNonQuery();
+                    cmd.CommandText = string.Format(@"UPDATE CUSTOMER_ORDER SET STATUS = 'C' WHERE ID = '{0}'", CUST_ORDER_ID.Replace("'", "''"));
+                    cmd.ExecuteNonQuery();
                 }
             }
         }
@@ -213,23 +213,23 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
             if (CleanString(addr2).Length > 0) sb.AppendFormat("{0}\n", addr2);
             if (CleanString(addr3).Length > 0) sb.AppendFormat("{0}\n", addr3);
 
-            string c = string.Empty;
-            if (CleanString(city).Length > 0) c = city;
+            string cityPart = string.Empty;
+            if (CleanString(city).Length > 0) cityPart = city;
 
-            string s = string.Empty;
-            if (CleanString(state).Length > 0) s = " " + state;
+            string statePart = string.Empty;
+            if (CleanString(state).Length > 0) statePart = " " + state;
 
-            string z = string.Empty;
-            if (CleanString(zip).Length > 0) z = " " + zip;
-            string f = string.Empty;
+            string zipPart = string.Empty;
+            if (CleanString(zip).Length > 0) zipPart = " " + zip;
+            string separator = string.Empty;
             // The comma goes only between city and state. For example "Springfield" + "," + " IL"
             // + " 62701". With no state there is no comma: "Springfield 62701".
-            if (c.Length > 0 && s.Length > 0) f = ",";
+            if (cityPart.Length > 0 && statePart.Length > 0) separator = ",";
 
             // The city/state/zip line is written only if at least one part is present. Each line
             // ends in a newline.
-            if ((c + f + s + z).Length > 0)
-                sb.AppendFormat("{0}{1}{2}{3}\n", c, f, s, z);
+            if ((cityPart + separator + statePart + zipPart).Length > 0)
+                sb.AppendFormat("{0}{1}{2}{3}\n", cityPart, separator, statePart, zipPart);
 
             if (CleanString(country).Length > 0) sb.AppendFormat("{0}\n", country);
 
@@ -237,14 +237,14 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
         }
         private void SaveTotalNetWeight(object sender, DatabaseEventArgs args)
         {
-            using (IDbCommand cmb = CreateNewCommand)
+            using (IDbCommand cmd = CreateNewCommand)
             {
-                cmb.CommandText = string.Format("SELECT SUM(SHIPPING_WEIGHT) FROM SHIPPER_LINE WHERE PACKLIST_ID = '{0}'", PACKLIST_ID.Replace("'", "''"));
+                cmd.CommandText = string.Format("SELECT SUM(SHIPPING_WEIGHT) FROM SHIPPER_LINE WHERE PACKLIST_ID = '{0}'", PACKLIST_ID.Replace("'", "''"));
                 decimal totalNetWeight = 0;
-                object qty = cmb.ExecuteScalar();
+                object weightSum = cmd.ExecuteScalar();
                 // SUM returns NULL when the packlist has no lines or no weights.
-                if (qty != DBNull.Value)
-                    totalNetWeight = decimal.Parse(qty.ToString());
+                if (weightSum != DBNull.Value)
+                    totalNetWeight = decimal.Parse(weightSum.ToString());
                 // A total of zero or less leaves TOTAL_NET_WEIGHT unchanged rather than
                 // overwriting it.
                 if (totalNetWeight > 0)
@@ -252,8 +252,8 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
                     StringBuilder sb = new StringBuilder();
                     sb.AppendFormat("UPDATE SHIPPER SET TOTAL_NET_WEIGHT = {0} ", totalNetWeight);
                     sb.AppendFormat(" WHERE PACKLIST_ID = '{0}' ", PACKLIST_ID.Replace("'", "''"));
-                    cmb.CommandText = sb.ToString();
-                    cmb.ExecuteNonQuery();
+                    cmd.CommandText = sb.ToString();
+                    cmd.ExecuteNonQuery();
                 }
             }
         }
@@ -429,13 +429,13 @@ WHERE CUST_ORDER_ID = '{0}' AND LINE_STATUS = 'A' AND TOTAL_SHIPPED_QTY < ORDER_
 
                     foreach (TRACE trace in traces)
                     {
-                        using (IDbCommand cmb = Database.CreateNewCommand)
+                        using (IDbCommand cmd = Database.CreateNewCommand)
                         {
-                            cmb.CommandText = string.Format(@"
+                            cmd.CommandText = string.Format(@"
 UPDATE TRACE
     SET OUT_QTY = {0}
 WHERE ID = '{1}' AND PART_ID='{2}'", trace.OUT_QTY, trace.ID.Replace("'", "''"), trace.PART_ID.Replace("'", "''"));
-                            cmb.ExecuteNonQuery();
+                            cmd.ExecuteNonQuery();
                         }
                     }
                 }
