@@ -608,7 +608,7 @@ WHERE PART_ID IN ({string.Join(",", partParameterNames)})
             var theSite = new SITE(_Database, null).Load(SiteId);
             // The number of currency digits defaults to 2 when the currency does not set it, and
             // is used as the ROUND precision in every query below.
-            var FunctionalCurrency = new CURRENCY(_Database).Load(theSite.AccountingEntity.FUNCTIONAL_CURRENCY_ID).I_CURR_DIGITS ?? 2m;
+            var CurrencyDigits = new CURRENCY(_Database).Load(theSite.AccountingEntity.FUNCTIONAL_CURRENCY_ID).I_CURR_DIGITS ?? 2m;
             var CustomerBalanceOptions = theSite.AccountingEntity.CUST_BAL_INCL_TYPE;
 
             // A blank balance option is treated as "O", so the order-value sums are included.
@@ -636,7 +636,7 @@ SELECT SUM(ROUND(
 		    WHEN o.SELL_RATE = NULL THEN 1 
 		    ELSE o.sell_rate
         END
-    , {FunctionalCurrency}))
+    , {CurrencyDigits}))
 FROM CUST_ORDER_LINE l
     INNER JOIN CUSTOMER_ORDER o ON l.CUST_ORDER_ID = o.ID
     INNER JOIN SITE s ON l.SITE_ID = s.ID
@@ -679,7 +679,7 @@ SELECT SUM(ROUND(
 		    WHEN co.SELL_RATE = NULL THEN 1
 		    ELSE co.SELL_RATE
         END
-    , {FunctionalCurrency}))
+    , {CurrencyDigits}))
 FROM CUSTOMER_ORDER co
     INNER JOIN CUST_ORDER_LINE cl ON co.ID = cl.CUST_ORDER_ID
     INNER JOIN SHIPPER s ON co.ID = s.CUST_ORDER_ID
@@ -725,7 +725,7 @@ SELECT SUM(ROUND(
 		    WHEN r.SELL_RATE = NULL THEN 1
 		    ELSE r.SELL_RATE
         END
-    , {FunctionalCurrency}))
+    , {CurrencyDigits}))
 FROM RECEIVABLE r
     INNER JOIN SITE s ON r.SITE_ID = s.ID
 WHERE r.CUSTOMER_ID = {ParameterType}CUSTOMER_ID
@@ -768,7 +768,7 @@ SELECT SUM(ROUND(
             WHEN r.SELL_RATE = NULL THEN 1
             ELSE r.SELL_RATE
         END
-    , {FunctionalCurrency}))
+    , {CurrencyDigits}))
 FROM RECEIVABLE r
     INNER JOIN CUSTOMER_ORDER o ON o.ID = r.PREPAY_ORDER_ID
     INNER JOIN SITE s ON o.SITE_ID = s.ID
@@ -810,7 +810,7 @@ SELECT SUM(ROUND(
             WHEN r.SELL_RATE = NULL THEN 1
             ELSE r.SELL_RATE
         END
-    , {FunctionalCurrency}))
+    , {CurrencyDigits}))
 FROM RECEIVABLE r
     INNER JOIN CUSTOMER_ORDER o ON o.ID = r.PREPAY_ORDER_ID
     INNER JOIN SITE s ON o.SITE_ID = s.ID
@@ -850,7 +850,7 @@ SELECT SUM(ROUND(
             WHEN r.SELL_RATE = NULL THEN 1
             ELSE r.SELL_RATE
         END
-    , {FunctionalCurrency}))
+    , {CurrencyDigits}))
 FROM RECEIVABLE r
     INNER JOIN CUSTOMER_ORDER o ON o.ID = r.PREPAY_ORDER_ID
     INNER JOIN SITE s ON o.SITE_ID = s.ID
@@ -890,7 +890,7 @@ SELECT SUM(ROUND(
             WHEN r.SELL_RATE = NULL THEN 1
             ELSE r.SELL_RATE
         END
-    , {FunctionalCurrency}))
+    , {CurrencyDigits}))
 FROM RECEIVABLE r
     INNER JOIN CUSTOMER_ORDER o ON o.ID = r.PREPAY_ORDER_ID
     INNER JOIN SITE s ON o.SITE_ID = s.ID
@@ -1244,13 +1244,13 @@ WHERE PART_ID IN ({string.Join(",", PartIds)}) AND QTY > 0.0
             var COs = new List<string>();
             var IBTs = new List<string>();
 
-            var csOrderGroup = PickedDocuments.GroupBy(p => p.DocumentType).Select(u => new { DocumentType = u.Key, Lines = u.ToList() }).ToList();
+            var documentTypeGroups = PickedDocuments.GroupBy(p => p.DocumentType).Select(u => new { DocumentType = u.Key, Lines = u.ToList() }).ToList();
 
-            foreach (var item in csOrderGroup)
+            foreach (var item in documentTypeGroups)
             {
-                foreach (var item2 in item.Lines)
+                foreach (var line in item.Lines)
                 {
-                    AddWhere(item2, item.DocumentType.Equals("CO", StringComparison.OrdinalIgnoreCase) ? COs : IBTs, Layout);
+                    AddWhere(line, item.DocumentType.Equals("CO", StringComparison.OrdinalIgnoreCase) ? COs : IBTs, Layout);
                 }
             }
 
