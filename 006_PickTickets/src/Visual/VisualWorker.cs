@@ -262,7 +262,7 @@ WHERE SITE_ID = {ParameterType}SITE_ID
             // missing key leaves them off.
             var EnableMW = false;
 
-            if(System.Configuration.ConfigurationManager.AppSettings["EnableMW"] != null && System.Configuration.ConfigurationManager.AppSettings["EnableMW"].ToString().Equals("true", StringComparison.InvariantCultureIgnoreCase)){
+            if(System.Configuration.ConfigurationManager.AppSettings["EnableMW"] != null && System.Configuration.ConfigurationManager.AppSettings["EnableMW"].Equals("true", StringComparison.InvariantCultureIgnoreCase)){
                 EnableMW = true;
             }
 
@@ -1126,7 +1126,7 @@ WHERE DOCUMENT_ID = {ParameterType}DOCUMENT_ID
 
                     // Preview rows get a placeholder picked quantity from 1 to 99 so the layout
                     // can be designed without real picks.
-                    row["PickedQty"] = Convert.ToInt32(new Random().Next(1, 100));
+                    row["PickedQty"] = new Random().Next(1, 100);
                 }
             }
 
