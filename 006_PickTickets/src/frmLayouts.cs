@@ -133,7 +133,7 @@ namespace PickTickets
         void gvLayouts_ValidateRow(object sender, ValidateRowEventArgs e)
         {
             var view = sender as GridView;
-            ReportLayout laoyut = (ReportLayout)view.GetRow(e.RowHandle);
+            ReportLayout layout = (ReportLayout)view.GetRow(e.RowHandle);
 
             GridColumn _column = gvLayouts.Columns["SiteId"];
 
@@ -145,12 +145,12 @@ namespace PickTickets
 
                 // Throws if another row has a null SiteId, since ToString is called on the cell
                 // value.
-                if (gvLayouts.GetRowCellValue(i, _column).ToString() == laoyut.SiteId)
+                if (gvLayouts.GetRowCellValue(i, _column).ToString() == layout.SiteId)
                 {
                     e.Valid = false;
                     // Marks the row invalid and shows the message on the Site column instead of
                     // saving.
-                    view.SetColumnError(_column, string.Format("Site '{0}' is already defined.", laoyut.SiteId));
+                    view.SetColumnError(_column, string.Format("Site '{0}' is already defined.", layout.SiteId));
                     return;
                 }
             }
