@@ -204,19 +204,19 @@ namespace ShipmentConsolidationApp
 
                 // Carriers are added only once, because repeated refreshes would otherwise add
                 // duplicates.
-                foreach (string i in Carriers)
+                foreach (string carrier in Carriers)
                 {
-                    if (riComboBoxCarrierID.Items.Contains(i) == false)
-                        riComboBoxCarrierID.Items.Add(i);
+                    if (riComboBoxCarrierID.Items.Contains(carrier) == false)
+                        riComboBoxCarrierID.Items.Add(carrier);
                 }
 
                 List<OpenCustomerOrder> OpenOrders = null;
                 OpenOrders = this._VisualWorker.GetOpenOrders(CbSites.SelectedItem == null ? "" : CbSites.SelectedItem.ToString());
                 List<string> ItemList = new List<string>();
-                foreach (OpenCustomerOrder i in OpenOrders.Where(u => string.IsNullOrWhiteSpace(u.Item) == false))
+                foreach (OpenCustomerOrder order in OpenOrders.Where(u => string.IsNullOrWhiteSpace(u.Item) == false))
                 {
-                    if (ItemList.Contains(i.Item) == false)
-                        ItemList.Add(i.Item);
+                    if (ItemList.Contains(order.Item) == false)
+                        ItemList.Add(order.Item);
                 }
 
                 this.PartInventoryList.Clear();
@@ -759,8 +759,8 @@ namespace ShipmentConsolidationApp
             // The unbound Ship Qty column is found by its FieldName. Rows with no Ship Qty are not
             // validated.
             GridColumn qtycolumn = view.Columns["gcShipQtyUnbound"];
-            var rowOCO = view.GetRowCellValue(e.RowHandle, qtycolumn);
-            if (rowOCO == null)
+            var shipQty = view.GetRowCellValue(e.RowHandle, qtycolumn);
+            if (shipQty == null)
             {
                 return;
             }
@@ -837,26 +837,26 @@ namespace ShipmentConsolidationApp
 
             if (view.FocusedColumn.Caption.Equals("Location", StringComparison.InvariantCultureIgnoreCase))
             {
-                if (view.ActiveEditor is LookUpEdit ghh)
+                if (view.ActiveEditor is LookUpEdit locationEditor)
                 {
                     // Locations are limited to inventory records for this item in the row's
                     // current warehouse.
                     ValidItems.AddRange(PartInventoryList.Where(u => u.PartID == oco.Item && u.WarehouseID == oco.Warehouse));
-                    ghh.Properties.DataSource = ValidItems;
-                    ghh.Properties.DisplayMember = "Location";
-                    ghh.Properties.ValueMember = "Location";
+                    locationEditor.Properties.DataSource = ValidItems;
+                    locationEditor.Properties.DisplayMember = "Location";
+                    locationEditor.Properties.ValueMember = "Location";
                 }
             }
             if (view.FocusedColumn.Caption.Equals("Warehouse", StringComparison.InvariantCultureIgnoreCase))
             {
-                if (view.ActiveEditor is ComboBoxEdit gh)
+                if (view.ActiveEditor is ComboBoxEdit warehouseEditor)
                 {
                     ValidItems.AddRange(PartInventoryList.Where(u => u.PartID == oco.Item));
                     foreach (PartInventory p in ValidItems)
                     {
                         // Warehouses are added only once to the shared combo item list.
-                        if (!gh.Properties.Items.Contains(p.WarehouseID))
-                            gh.Properties.Items.Add(p.WarehouseID);
+                        if (!warehouseEditor.Properties.Items.Contains(p.WarehouseID))
+                            warehouseEditor.Properties.Items.Add(p.WarehouseID);
                     }
                 }
             }
@@ -875,14 +875,14 @@ namespace ShipmentConsolidationApp
 
                 var row = GvOpenOrders.GetRowHandle(e.ListSourceRowIndex);
                 OpenCustomerOrder oco = (OpenCustomerOrder)GvOpenOrders.GetRow(row);
-                PartInventory qty = PartInventoryList.Where(u => u.WarehouseID == oco.Warehouse && u.PartID == oco.Item && u.Location == oco.Location).FirstOrDefault();
-                decimal x = 0;
-                if (qty != null)
-                    x = qty.Qty;
+                PartInventory inventory = PartInventoryList.Where(u => u.WarehouseID == oco.Warehouse && u.PartID == oco.Item && u.Location == oco.Location).FirstOrDefault();
+                decimal onHandQty = 0;
+                if (inventory != null)
+                    onHandQty = inventory.Qty;
                 // Shows the location with its on-hand quantity rounded to a whole number, for
                 // example "A1 (12)". If there is no inventory record for the row's warehouse, item
                 // and location, the quantity shown is 0.
-                e.DisplayText = $"{e.Value.ToString()}{" ("}{Math.Round(x, 0)})";
+                e.DisplayText = $"{e.Value.ToString()}{" ("}{Math.Round(onHandQty, 0)})";
             }
         }
 
