@@ -46,10 +46,10 @@ namespace Synergy
             // 32767 characters is the largest buffer this call accepts.
             uint MAX_BUFFER = 32767;    //Supports a fifteen-bit buffer. https://msdn.microsoft.com/library/aa384912(v=vs.85)
             IntPtr pReturnedString = Marshal.AllocCoTaskMem((Int32)MAX_BUFFER * sizeof(char));
-            uint bytesReturned = NativeMethods.GetPrivateProfileSection(sectionName, pReturnedString, MAX_BUFFER, iniFileName);
+            uint charsReturned = NativeMethods.GetPrivateProfileSection(sectionName, pReturnedString, MAX_BUFFER, iniFileName);
             // A return of nSize - 2 means the section was cut off to fit the buffer, so a partial
             // list is treated like no list at all.
-            if (bytesReturned == MAX_BUFFER - 2 || bytesReturned == 0)
+            if (charsReturned == MAX_BUFFER - 2 || charsReturned == 0)
             {
                 Marshal.FreeCoTaskMem(pReturnedString);
                 return null;
@@ -57,24 +57,24 @@ namespace Synergy
 
             // The count excludes the final terminator but includes the null after the last entry;
             // dropping one character keeps Split from yielding a trailing empty string.
-            string local = Marshal.PtrToStringAuto(pReturnedString, (int)bytesReturned - 1);
+            string sectionText = Marshal.PtrToStringAuto(pReturnedString, (int)charsReturned - 1);
             Marshal.FreeCoTaskMem(pReturnedString);
-            return local.Split('\0');
+            return sectionText.Split('\0');
         }
 
         private string INIRead(string sectionName, string sKeyName, string iniFileName)
         {
-            StringBuilder temp = new StringBuilder(500);
-            uint i = NativeMethods.GetPrivateProfileString(sectionName,
+            StringBuilder returnedString = new StringBuilder(500);
+            uint returnedLength = NativeMethods.GetPrivateProfileString(sectionName,
                                      sKeyName,              //key name
                                      string.Empty,          // default_value 
-                                     temp,                  // string receiver
-                                     (uint)temp.Capacity,   // size of target buffer
+                                     returnedString,        // string receiver
+                                     (uint)returnedString.Capacity, // size of target buffer
                                      iniFileName);          // ini file name
 
             // With an empty default, a missing key returns zero characters, so the result is an
             // empty string and never a default value.
-            return i > 0 ? temp.ToString().Substring(0, (int)i) : string.Empty;
+            return returnedLength > 0 ? returnedString.ToString().Substring(0, (int)returnedLength) : string.Empty;
         }
 
         /// <summary>
