@@ -53,7 +53,7 @@ namespace ShipmentConsolidationApp
                             parameters += " ";
                         }
                     }
-                    var process = Process.Start(new ProcessStartInfo(fullApplicationPath, parameters) { UseShellExecute = false });
+                    Process.Start(new ProcessStartInfo(fullApplicationPath, parameters) { UseShellExecute = false });
                     return;
                 }
 
