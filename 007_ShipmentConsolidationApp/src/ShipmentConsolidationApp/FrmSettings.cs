@@ -149,18 +149,18 @@ namespace ShipmentConsolidationApp
             VisualWorker.SaveSettings(ShipmentSettings);
 
 
-            List<LaunchpadParameterModel> lps = new List<LaunchpadParameterModel>();
+            List<LaunchpadParameterModel> mappings = new List<LaunchpadParameterModel>();
 
             // Either lookup yields null when no mapping exists for the chosen program id, and that
             // null is added to the list as is.
             LaunchpadParameterModel pickingModel = _LaunchpadMapModels.Where(u => u.ProgramID == (int)CbPickReports.SelectedValue).FirstOrDefault();
             LaunchpadParameterModel packingModel = _LaunchpadMapModels.Where(u => u.ProgramID == (int)CbPackReports.SelectedValue).FirstOrDefault();
 
-            lps.Add(pickingModel);
-            lps.Add(packingModel);
+            mappings.Add(pickingModel);
+            mappings.Add(packingModel);
 
-            VisualWorker.SaveParameters(lps);
-            lps.Clear();
+            VisualWorker.SaveParameters(mappings);
+            mappings.Clear();
 
         }
 
