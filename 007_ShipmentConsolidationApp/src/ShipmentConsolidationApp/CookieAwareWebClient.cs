@@ -5,7 +5,7 @@ namespace ShipmentConsolidationApp
 {
     class CookieAwareWebClient : WebClient
     {
-        private readonly CookieContainer cc = new CookieContainer();
+        private readonly CookieContainer cookies = new CookieContainer();
         private string lastPage;
         private readonly int timeout;
         public CookieAwareWebClient(int TimeoutSeconds)
@@ -15,23 +15,23 @@ namespace ShipmentConsolidationApp
 
         protected override WebRequest GetWebRequest(Uri address)
         {
-            WebRequest w = base.GetWebRequest(address);
+            WebRequest request = base.GetWebRequest(address);
             // Timeout is given in seconds, but WebRequest takes milliseconds, so 30 becomes 30000.
-            w.Timeout = timeout * 1000;
-            HttpWebRequest hwr = w as HttpWebRequest;
+            request.Timeout = timeout * 1000;
+            HttpWebRequest httpRequest = request as HttpWebRequest;
 
-            if (hwr != null)
+            if (httpRequest != null)
             {
-                hwr.CookieContainer = cc;
+                httpRequest.CookieContainer = cookies;
                 if (lastPage != null)
                 {
-                    hwr.Referer = lastPage;
+                    httpRequest.Referer = lastPage;
                 }
             }
             // This is recorded after the headers are set, so each request sends the previous
             // address as its Referer.
             lastPage = address.ToString();
-            return w;
+            return request;
         }
     }
 }
