@@ -34,7 +34,7 @@ namespace TeldeNo.Manifest.Plugin.Synergy
             {
                 Process[] processes = Process.GetProcessesByName("TeldeNo.Manifest.ManifestConsole");
                 List<IntPtr> teldenoHandles = null;
-                Process visualProcess = null;
+                Process consoleProcess = null;
 
                 //Find the manifest console process running in the current session:
                 foreach (Process proc in processes)
@@ -45,7 +45,7 @@ namespace TeldeNo.Manifest.Plugin.Synergy
                     if (proc.SessionId.Equals(sid))
                     {
                         IntPtr handle = proc.Handle;
-                        visualProcess = proc;
+                        consoleProcess = proc;
                         teldenoHandles = new ShipperIdTransfer.WindowHandleInfo(proc.MainWindowHandle).GetAllChildHandles();
                         break;
                     }
@@ -91,7 +91,7 @@ namespace TeldeNo.Manifest.Plugin.Synergy
 
                 // The window must be in front before the value is set, because SendKeys types into
                 // whatever window has focus.
-                BringToFront(visualProcess.MainWindowTitle);
+                BringToFront(consoleProcess.MainWindowTitle);
                 ShipperIdTransfer.WindowHandleInfo.SetPointerValue(lookaheadPointer, PacklistID);
                 // Two tabs move focus off the field after the value is set.
                 SendKeys.SendWait("{TAB}{TAB}");
