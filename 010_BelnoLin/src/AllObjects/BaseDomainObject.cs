@@ -77,8 +77,8 @@ namespace BelnoLin.AllObjects
                 System.Reflection.MethodInfo mInfo = caller.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 if (ev != null && mInfo != null)
                 {
-                    Delegate d = Delegate.CreateDelegate(ev.EventHandlerType, caller, mInfo, false);
-                    if (d != null) ev.GetAddMethod(true).Invoke(this, new object[] { d });
+                    Delegate handler = Delegate.CreateDelegate(ev.EventHandlerType, caller, mInfo, false);
+                    if (handler != null) ev.GetAddMethod(true).Invoke(this, new object[] { handler });
                 }
             }
         }
@@ -134,8 +134,8 @@ namespace BelnoLin.AllObjects
             if (val == null) return string.Empty;
             if (int.Parse(VisualVersion) >= 800 && EngineType == EngineTypeEnum.SqlServer)
             {
-                System.Text.Encoding NewLines = new System.Text.UnicodeEncoding(false, true, true);
-                return NewLines.GetString(val);
+                System.Text.Encoding unicode = new System.Text.UnicodeEncoding(false, true, true);
+                return unicode.GetString(val);
             }
             else
                 return System.Text.Encoding.UTF8.GetString(val);
@@ -152,8 +152,8 @@ namespace BelnoLin.AllObjects
             if (EngineType == EngineTypeEnum.Oracle) val = val + " ";
             if (int.Parse(VisualVersion) >= 800 && EngineType == EngineTypeEnum.SqlServer)
             {
-                System.Text.Encoding NewLines = new System.Text.UnicodeEncoding(false, true, true);
-                return NewLines.GetBytes(val.Replace("\r", "").Replace("\n", "\r\n"));
+                System.Text.Encoding unicode = new System.Text.UnicodeEncoding(false, true, true);
+                return unicode.GetBytes(val.Replace("\r", "").Replace("\n", "\r\n"));
             }
             else
                 return System.Text.Encoding.UTF8.GetBytes(val.Replace("\r", "").Replace("\n", "\r\n"));
@@ -345,7 +345,7 @@ namespace BelnoLin.AllObjects
 
             ObjectVersionRevision verRev = _ObjectVersionRevisionByDatabase[dbName];
 
-            BelnoLin.Schema.ObjectVersion ver1 = new BelnoLin.Schema.ObjectVersion(verRev.Major, verRev.Minor, verRev.Revision, this.EngineType, DateTime.Now);
+            BelnoLin.Schema.ObjectVersion objectVersion = new BelnoLin.Schema.ObjectVersion(verRev.Major, verRev.Minor, verRev.Revision, this.EngineType, DateTime.Now);
             Assembly calling = Assembly.GetCallingAssembly();
             Type schemaObject;
 
@@ -354,11 +354,11 @@ namespace BelnoLin.AllObjects
                 case EngineTypeEnum.SqlServer:
                     // Parts are joined without separators. Version 8.0.2 gives "...SqlServer802.",
                     // followed by TypeName, and 1.11.0 and 11.1.0 both give "1110".
-                    schemaObject = calling.GetType("BelnoLin.Schema.SqlServer" + ver1.MajorVersion.ToString() + ver1.MinorVersion.ToString() + ver1.BuildVersion.ToString() + "." + this.TypeName);
+                    schemaObject = calling.GetType("BelnoLin.Schema.SqlServer" + objectVersion.MajorVersion.ToString() + objectVersion.MinorVersion.ToString() + objectVersion.BuildVersion.ToString() + "." + this.TypeName);
                     break;
 
                 case EngineTypeEnum.Oracle:
-                    schemaObject = calling.GetType("BelnoLin.Schema.Oracle" + ver1.MajorVersion.ToString() + ver1.MinorVersion.ToString() + ver1.BuildVersion.ToString() + "." + this.TypeName);
+                    schemaObject = calling.GetType("BelnoLin.Schema.Oracle" + objectVersion.MajorVersion.ToString() + objectVersion.MinorVersion.ToString() + objectVersion.BuildVersion.ToString() + "." + this.TypeName);
                     break;
 
                 default:
@@ -373,7 +373,7 @@ namespace BelnoLin.AllObjects
             }
             catch (Exception)
             {
-                throw new Exception("This version of Visual is not supported: " + this.EngineType.ToString() + " " + ver1.MajorVersion.ToString() + "." + ver1.MinorVersion.ToString() + "." + ver1.BuildVersion.ToString());
+                throw new Exception("This version of Visual is not supported: " + this.EngineType.ToString() + " " + objectVersion.MajorVersion.ToString() + "." + objectVersion.MinorVersion.ToString() + "." + objectVersion.BuildVersion.ToString());
             }
 
             return _TableObjectSchema;
@@ -571,8 +571,8 @@ namespace BelnoLin.AllObjects
         {
             get
             {
-                Assembly assemblyVersion = System.Reflection.Assembly.GetExecutingAssembly();
-                return assemblyVersion.GetName().Version.Major.ToString() + "." + assemblyVersion.GetName().Version.Minor.ToString() + "." + assemblyVersion.GetName().Version.Build.ToString() + "." + assemblyVersion.GetName().Version.Revision.ToString();
+                Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
+                return assembly.GetName().Version.Major.ToString() + "." + assembly.GetName().Version.Minor.ToString() + "." + assembly.GetName().Version.Build.ToString() + "." + assembly.GetName().Version.Revision.ToString();
             }
         }
 
@@ -580,9 +580,9 @@ namespace BelnoLin.AllObjects
         {
             get
             {
-                Assembly assemblyVersion = System.Reflection.Assembly.GetEntryAssembly();
-                if (assemblyVersion != null)
-                    return assemblyVersion.GetName().Version.Major.ToString() + "." + assemblyVersion.GetName().Version.Minor.ToString() + "." + assemblyVersion.GetName().Version.Build.ToString() + "." + assemblyVersion.GetName().Version.Revision.ToString();
+                Assembly assembly = System.Reflection.Assembly.GetEntryAssembly();
+                if (assembly != null)
+                    return assembly.GetName().Version.Major.ToString() + "." + assembly.GetName().Version.Minor.ToString() + "." + assembly.GetName().Version.Build.ToString() + "." + assembly.GetName().Version.Revision.ToString();
                 else
                     return "N/A";
             }
