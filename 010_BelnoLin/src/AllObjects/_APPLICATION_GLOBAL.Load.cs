@@ -19,8 +19,8 @@ namespace BelnoLin.AllObjects
 	        // This object is the fallback result when the query returns no rows. It carries only
 	        // the requested ID, so a caller cannot tell "not found" from "found with empty
 	        // columns" except by checking the other fields.
-	        APPLICATION_GLOBAL o=new APPLICATION_GLOBAL(Database);
-	        o.ID = id_;
+	        APPLICATION_GLOBAL result=new APPLICATION_GLOBAL(Database);
+	        result.ID = id_;
 	
 	        IDbCommand objCommand = CreateNewCommand;
 	
@@ -542,11 +542,11 @@ namespace BelnoLin.AllObjects
 				{
 					// A new object is built for the row instead of filling the fallback, so the
 					// fallback is discarded whenever a row is found.
-					APPLICATION_GLOBAL i=new APPLICATION_GLOBAL(Database);
+					APPLICATION_GLOBAL row=new APPLICATION_GLOBAL(Database);
 					
 			        // Marking the object Unchanged tells later save logic that it matches the
 			        // database as loaded and has no pending edits.
-			        i._DataElementState = DataRowState.Unchanged;
+			        row._DataElementState = DataRowState.Unchanged;
 			        
 			        // Fields whose column is not in the schema are left at their default, which
 			        // matches the columns left out of the SELECT above.
@@ -556,938 +556,938 @@ namespace BelnoLin.AllObjects
 		                // only ever sees a real value. The source type passed to it is the runtime
 		                // type of that value.
 		                if (r["ID"] == System.DBNull.Value)
-		                    i._ID = null;
+		                    row._ID = null;
 		                else
-		                    i._ID = (decimal?) ConvertType(r["ID"], r["ID"].GetType(), typeof (decimal?));
+		                    row._ID = (decimal?) ConvertType(r["ID"], r["ID"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SERIAL_NO"))
 		            {
 		                if (r["SERIAL_NO"] == System.DBNull.Value)
-		                    i._SERIAL_NO = null;
+		                    row._SERIAL_NO = null;
 		                else
-		                    i._SERIAL_NO = (string) ConvertType(r["SERIAL_NO"], r["SERIAL_NO"].GetType(), typeof (string));
+		                    row._SERIAL_NO = (string) ConvertType(r["SERIAL_NO"], r["SERIAL_NO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ACTIVATION_KEY"))
 		            {
 		                if (r["ACTIVATION_KEY"] == System.DBNull.Value)
-		                    i._ACTIVATION_KEY = null;
+		                    row._ACTIVATION_KEY = null;
 		                else
-		                    i._ACTIVATION_KEY = (string) ConvertType(r["ACTIVATION_KEY"], r["ACTIVATION_KEY"].GetType(), typeof (string));
+		                    row._ACTIVATION_KEY = (string) ConvertType(r["ACTIVATION_KEY"], r["ACTIVATION_KEY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CONFIGURATION_KEY"))
 		            {
 		                if (r["CONFIGURATION_KEY"] == System.DBNull.Value)
-		                    i._CONFIGURATION_KEY = null;
+		                    row._CONFIGURATION_KEY = null;
 		                else
-		                    i._CONFIGURATION_KEY = (string) ConvertType(r["CONFIGURATION_KEY"], r["CONFIGURATION_KEY"].GetType(), typeof (string));
+		                    row._CONFIGURATION_KEY = (string) ConvertType(r["CONFIGURATION_KEY"], r["CONFIGURATION_KEY"].GetType(), typeof (string));
 		             }
 			        // INSTALL_DATE and LAST_CONVERT_DATE are read as nullable DateTime.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INSTALL_DATE"))
 		            {
 		                if (r["INSTALL_DATE"] == System.DBNull.Value)
-		                    i._INSTALL_DATE = null;
+		                    row._INSTALL_DATE = null;
 		                else
-		                    i._INSTALL_DATE = (DateTime?) ConvertType(r["INSTALL_DATE"], r["INSTALL_DATE"].GetType(), typeof (DateTime?));
+		                    row._INSTALL_DATE = (DateTime?) ConvertType(r["INSTALL_DATE"], r["INSTALL_DATE"].GetType(), typeof (DateTime?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"LAST_CONVERT_DATE"))
 		            {
 		                if (r["LAST_CONVERT_DATE"] == System.DBNull.Value)
-		                    i._LAST_CONVERT_DATE = null;
+		                    row._LAST_CONVERT_DATE = null;
 		                else
-		                    i._LAST_CONVERT_DATE = (DateTime?) ConvertType(r["LAST_CONVERT_DATE"], r["LAST_CONVERT_DATE"].GetType(), typeof (DateTime?));
+		                    row._LAST_CONVERT_DATE = (DateTime?) ConvertType(r["LAST_CONVERT_DATE"], r["LAST_CONVERT_DATE"].GetType(), typeof (DateTime?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DBVERSION"))
 		            {
 		                if (r["DBVERSION"] == System.DBNull.Value)
-		                    i._DBVERSION = null;
+		                    row._DBVERSION = null;
 		                else
-		                    i._DBVERSION = (string) ConvertType(r["DBVERSION"], r["DBVERSION"].GetType(), typeof (string));
+		                    row._DBVERSION = (string) ConvertType(r["DBVERSION"], r["DBVERSION"].GetType(), typeof (string));
 		             }
 			        // MAXIMUM_USERS is held as a nullable decimal, not an integer, like the other
 			        // numeric columns in this table.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"MAXIMUM_USERS"))
 		            {
 		                if (r["MAXIMUM_USERS"] == System.DBNull.Value)
-		                    i._MAXIMUM_USERS = null;
+		                    row._MAXIMUM_USERS = null;
 		                else
-		                    i._MAXIMUM_USERS = (decimal?) ConvertType(r["MAXIMUM_USERS"], r["MAXIMUM_USERS"].GetType(), typeof (decimal?));
+		                    row._MAXIMUM_USERS = (decimal?) ConvertType(r["MAXIMUM_USERS"], r["MAXIMUM_USERS"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_NAME"))
 		            {
 		                if (r["COMPANY_NAME"] == System.DBNull.Value)
-		                    i._COMPANY_NAME = null;
+		                    row._COMPANY_NAME = null;
 		                else
-		                    i._COMPANY_NAME = (string) ConvertType(r["COMPANY_NAME"], r["COMPANY_NAME"].GetType(), typeof (string));
+		                    row._COMPANY_NAME = (string) ConvertType(r["COMPANY_NAME"], r["COMPANY_NAME"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_ADDR_1"))
 		            {
 		                if (r["COMPANY_ADDR_1"] == System.DBNull.Value)
-		                    i._COMPANY_ADDR_1 = null;
+		                    row._COMPANY_ADDR_1 = null;
 		                else
-		                    i._COMPANY_ADDR_1 = (string) ConvertType(r["COMPANY_ADDR_1"], r["COMPANY_ADDR_1"].GetType(), typeof (string));
+		                    row._COMPANY_ADDR_1 = (string) ConvertType(r["COMPANY_ADDR_1"], r["COMPANY_ADDR_1"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_ADDR_2"))
 		            {
 		                if (r["COMPANY_ADDR_2"] == System.DBNull.Value)
-		                    i._COMPANY_ADDR_2 = null;
+		                    row._COMPANY_ADDR_2 = null;
 		                else
-		                    i._COMPANY_ADDR_2 = (string) ConvertType(r["COMPANY_ADDR_2"], r["COMPANY_ADDR_2"].GetType(), typeof (string));
+		                    row._COMPANY_ADDR_2 = (string) ConvertType(r["COMPANY_ADDR_2"], r["COMPANY_ADDR_2"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_ADDR_3"))
 		            {
 		                if (r["COMPANY_ADDR_3"] == System.DBNull.Value)
-		                    i._COMPANY_ADDR_3 = null;
+		                    row._COMPANY_ADDR_3 = null;
 		                else
-		                    i._COMPANY_ADDR_3 = (string) ConvertType(r["COMPANY_ADDR_3"], r["COMPANY_ADDR_3"].GetType(), typeof (string));
+		                    row._COMPANY_ADDR_3 = (string) ConvertType(r["COMPANY_ADDR_3"], r["COMPANY_ADDR_3"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_CITY"))
 		            {
 		                if (r["COMPANY_CITY"] == System.DBNull.Value)
-		                    i._COMPANY_CITY = null;
+		                    row._COMPANY_CITY = null;
 		                else
-		                    i._COMPANY_CITY = (string) ConvertType(r["COMPANY_CITY"], r["COMPANY_CITY"].GetType(), typeof (string));
+		                    row._COMPANY_CITY = (string) ConvertType(r["COMPANY_CITY"], r["COMPANY_CITY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_STATE"))
 		            {
 		                if (r["COMPANY_STATE"] == System.DBNull.Value)
-		                    i._COMPANY_STATE = null;
+		                    row._COMPANY_STATE = null;
 		                else
-		                    i._COMPANY_STATE = (string) ConvertType(r["COMPANY_STATE"], r["COMPANY_STATE"].GetType(), typeof (string));
+		                    row._COMPANY_STATE = (string) ConvertType(r["COMPANY_STATE"], r["COMPANY_STATE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_ZIPCODE"))
 		            {
 		                if (r["COMPANY_ZIPCODE"] == System.DBNull.Value)
-		                    i._COMPANY_ZIPCODE = null;
+		                    row._COMPANY_ZIPCODE = null;
 		                else
-		                    i._COMPANY_ZIPCODE = (string) ConvertType(r["COMPANY_ZIPCODE"], r["COMPANY_ZIPCODE"].GetType(), typeof (string));
+		                    row._COMPANY_ZIPCODE = (string) ConvertType(r["COMPANY_ZIPCODE"], r["COMPANY_ZIPCODE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_COUNTRY"))
 		            {
 		                if (r["COMPANY_COUNTRY"] == System.DBNull.Value)
-		                    i._COMPANY_COUNTRY = null;
+		                    row._COMPANY_COUNTRY = null;
 		                else
-		                    i._COMPANY_COUNTRY = (string) ConvertType(r["COMPANY_COUNTRY"], r["COMPANY_COUNTRY"].GetType(), typeof (string));
+		                    row._COMPANY_COUNTRY = (string) ConvertType(r["COMPANY_COUNTRY"], r["COMPANY_COUNTRY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SYSTEM_CURRENCY_ID"))
 		            {
 		                if (r["SYSTEM_CURRENCY_ID"] == System.DBNull.Value)
-		                    i._SYSTEM_CURRENCY_ID = null;
+		                    row._SYSTEM_CURRENCY_ID = null;
 		                else
-		                    i._SYSTEM_CURRENCY_ID = (string) ConvertType(r["SYSTEM_CURRENCY_ID"], r["SYSTEM_CURRENCY_ID"].GetType(), typeof (string));
+		                    row._SYSTEM_CURRENCY_ID = (string) ConvertType(r["SYSTEM_CURRENCY_ID"], r["SYSTEM_CURRENCY_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"MFG_ENTITY_ID"))
 		            {
 		                if (r["MFG_ENTITY_ID"] == System.DBNull.Value)
-		                    i._MFG_ENTITY_ID = null;
+		                    row._MFG_ENTITY_ID = null;
 		                else
-		                    i._MFG_ENTITY_ID = (string) ConvertType(r["MFG_ENTITY_ID"], r["MFG_ENTITY_ID"].GetType(), typeof (string));
+		                    row._MFG_ENTITY_ID = (string) ConvertType(r["MFG_ENTITY_ID"], r["MFG_ENTITY_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"MFG_INTERFACE_USED"))
 		            {
 		                if (r["MFG_INTERFACE_USED"] == System.DBNull.Value)
-		                    i._MFG_INTERFACE_USED = null;
+		                    row._MFG_INTERFACE_USED = null;
 		                else
-		                    i._MFG_INTERFACE_USED = (string) ConvertType(r["MFG_INTERFACE_USED"], r["MFG_INTERFACE_USED"].GetType(), typeof (string));
+		                    row._MFG_INTERFACE_USED = (string) ConvertType(r["MFG_INTERFACE_USED"], r["MFG_INTERFACE_USED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PART_UDF_LABELS"))
 		            {
 		                if (r["PART_UDF_LABELS"] == System.DBNull.Value)
-		                    i._PART_UDF_LABELS = null;
+		                    row._PART_UDF_LABELS = null;
 		                else
-		                    i._PART_UDF_LABELS = (string) ConvertType(r["PART_UDF_LABELS"], r["PART_UDF_LABELS"].GetType(), typeof (string));
+		                    row._PART_UDF_LABELS = (string) ConvertType(r["PART_UDF_LABELS"], r["PART_UDF_LABELS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VEND_UDF_LABELS"))
 		            {
 		                if (r["VEND_UDF_LABELS"] == System.DBNull.Value)
-		                    i._VEND_UDF_LABELS = null;
+		                    row._VEND_UDF_LABELS = null;
 		                else
-		                    i._VEND_UDF_LABELS = (string) ConvertType(r["VEND_UDF_LABELS"], r["VEND_UDF_LABELS"].GetType(), typeof (string));
+		                    row._VEND_UDF_LABELS = (string) ConvertType(r["VEND_UDF_LABELS"], r["VEND_UDF_LABELS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CUST_UDF_LABELS"))
 		            {
 		                if (r["CUST_UDF_LABELS"] == System.DBNull.Value)
-		                    i._CUST_UDF_LABELS = null;
+		                    row._CUST_UDF_LABELS = null;
 		                else
-		                    i._CUST_UDF_LABELS = (string) ConvertType(r["CUST_UDF_LABELS"], r["CUST_UDF_LABELS"].GetType(), typeof (string));
+		                    row._CUST_UDF_LABELS = (string) ConvertType(r["CUST_UDF_LABELS"], r["CUST_UDF_LABELS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COSTING_METHOD"))
 		            {
 		                if (r["COSTING_METHOD"] == System.DBNull.Value)
-		                    i._COSTING_METHOD = null;
+		                    row._COSTING_METHOD = null;
 		                else
-		                    i._COSTING_METHOD = (string) ConvertType(r["COSTING_METHOD"], r["COSTING_METHOD"].GetType(), typeof (string));
+		                    row._COSTING_METHOD = (string) ConvertType(r["COSTING_METHOD"], r["COSTING_METHOD"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COSTING_INTERLEVEL"))
 		            {
 		                if (r["COSTING_INTERLEVEL"] == System.DBNull.Value)
-		                    i._COSTING_INTERLEVEL = null;
+		                    row._COSTING_INTERLEVEL = null;
 		                else
-		                    i._COSTING_INTERLEVEL = (string) ConvertType(r["COSTING_INTERLEVEL"], r["COSTING_INTERLEVEL"].GetType(), typeof (string));
+		                    row._COSTING_INTERLEVEL = (string) ConvertType(r["COSTING_INTERLEVEL"], r["COSTING_INTERLEVEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COSTING_STD_LABOR"))
 		            {
 		                if (r["COSTING_STD_LABOR"] == System.DBNull.Value)
-		                    i._COSTING_STD_LABOR = null;
+		                    row._COSTING_STD_LABOR = null;
 		                else
-		                    i._COSTING_STD_LABOR = (string) ConvertType(r["COSTING_STD_LABOR"], r["COSTING_STD_LABOR"].GetType(), typeof (string));
+		                    row._COSTING_STD_LABOR = (string) ConvertType(r["COSTING_STD_LABOR"], r["COSTING_STD_LABOR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COSTING_SOURCE"))
 		            {
 		                if (r["COSTING_SOURCE"] == System.DBNull.Value)
-		                    i._COSTING_SOURCE = null;
+		                    row._COSTING_SOURCE = null;
 		                else
-		                    i._COSTING_SOURCE = (string) ConvertType(r["COSTING_SOURCE"], r["COSTING_SOURCE"].GetType(), typeof (string));
+		                    row._COSTING_SOURCE = (string) ConvertType(r["COSTING_SOURCE"], r["COSTING_SOURCE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COSTING_WIP_METHOD"))
 		            {
 		                if (r["COSTING_WIP_METHOD"] == System.DBNull.Value)
-		                    i._COSTING_WIP_METHOD = null;
+		                    row._COSTING_WIP_METHOD = null;
 		                else
-		                    i._COSTING_WIP_METHOD = (string) ConvertType(r["COSTING_WIP_METHOD"], r["COSTING_WIP_METHOD"].GetType(), typeof (string));
+		                    row._COSTING_WIP_METHOD = (string) ConvertType(r["COSTING_WIP_METHOD"], r["COSTING_WIP_METHOD"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMMISSION_SUPPORT"))
 		            {
 		                if (r["COMMISSION_SUPPORT"] == System.DBNull.Value)
-		                    i._COMMISSION_SUPPORT = null;
+		                    row._COMMISSION_SUPPORT = null;
 		                else
-		                    i._COMMISSION_SUPPORT = (string) ConvertType(r["COMMISSION_SUPPORT"], r["COMMISSION_SUPPORT"].GetType(), typeof (string));
+		                    row._COMMISSION_SUPPORT = (string) ConvertType(r["COMMISSION_SUPPORT"], r["COMMISSION_SUPPORT"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PURC_QUOTE_TYPE"))
 		            {
 		                if (r["PURC_QUOTE_TYPE"] == System.DBNull.Value)
-		                    i._PURC_QUOTE_TYPE = null;
+		                    row._PURC_QUOTE_TYPE = null;
 		                else
-		                    i._PURC_QUOTE_TYPE = (string) ConvertType(r["PURC_QUOTE_TYPE"], r["PURC_QUOTE_TYPE"].GetType(), typeof (string));
+		                    row._PURC_QUOTE_TYPE = (string) ConvertType(r["PURC_QUOTE_TYPE"], r["PURC_QUOTE_TYPE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PERIOD_TYPE"))
 		            {
 		                if (r["PERIOD_TYPE"] == System.DBNull.Value)
-		                    i._PERIOD_TYPE = null;
+		                    row._PERIOD_TYPE = null;
 		                else
-		                    i._PERIOD_TYPE = (string) ConvertType(r["PERIOD_TYPE"], r["PERIOD_TYPE"].GetType(), typeof (string));
+		                    row._PERIOD_TYPE = (string) ConvertType(r["PERIOD_TYPE"], r["PERIOD_TYPE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PERIODS_PER_YEAR"))
 		            {
 		                if (r["PERIODS_PER_YEAR"] == System.DBNull.Value)
-		                    i._PERIODS_PER_YEAR = null;
+		                    row._PERIODS_PER_YEAR = null;
 		                else
-		                    i._PERIODS_PER_YEAR = (decimal?) ConvertType(r["PERIODS_PER_YEAR"], r["PERIODS_PER_YEAR"].GetType(), typeof (decimal?));
+		                    row._PERIODS_PER_YEAR = (decimal?) ConvertType(r["PERIODS_PER_YEAR"], r["PERIODS_PER_YEAR"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"XBAR_SUBGROUP_MIN"))
 		            {
 		                if (r["XBAR_SUBGROUP_MIN"] == System.DBNull.Value)
-		                    i._XBAR_SUBGROUP_MIN = null;
+		                    row._XBAR_SUBGROUP_MIN = null;
 		                else
-		                    i._XBAR_SUBGROUP_MIN = (decimal?) ConvertType(r["XBAR_SUBGROUP_MIN"], r["XBAR_SUBGROUP_MIN"].GetType(), typeof (decimal?));
+		                    row._XBAR_SUBGROUP_MIN = (decimal?) ConvertType(r["XBAR_SUBGROUP_MIN"], r["XBAR_SUBGROUP_MIN"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SD_SUBGROUP_MIN"))
 		            {
 		                if (r["SD_SUBGROUP_MIN"] == System.DBNull.Value)
-		                    i._SD_SUBGROUP_MIN = null;
+		                    row._SD_SUBGROUP_MIN = null;
 		                else
-		                    i._SD_SUBGROUP_MIN = (decimal?) ConvertType(r["SD_SUBGROUP_MIN"], r["SD_SUBGROUP_MIN"].GetType(), typeof (decimal?));
+		                    row._SD_SUBGROUP_MIN = (decimal?) ConvertType(r["SD_SUBGROUP_MIN"], r["SD_SUBGROUP_MIN"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CUR_SCHEDULE_ID"))
 		            {
 		                if (r["CUR_SCHEDULE_ID"] == System.DBNull.Value)
-		                    i._CUR_SCHEDULE_ID = null;
+		                    row._CUR_SCHEDULE_ID = null;
 		                else
-		                    i._CUR_SCHEDULE_ID = (string) ConvertType(r["CUR_SCHEDULE_ID"], r["CUR_SCHEDULE_ID"].GetType(), typeof (string));
+		                    row._CUR_SCHEDULE_ID = (string) ConvertType(r["CUR_SCHEDULE_ID"], r["CUR_SCHEDULE_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_LANGUAGE_ID"))
 		            {
 		                if (r["DEF_LANGUAGE_ID"] == System.DBNull.Value)
-		                    i._DEF_LANGUAGE_ID = null;
+		                    row._DEF_LANGUAGE_ID = null;
 		                else
-		                    i._DEF_LANGUAGE_ID = (string) ConvertType(r["DEF_LANGUAGE_ID"], r["DEF_LANGUAGE_ID"].GetType(), typeof (string));
+		                    row._DEF_LANGUAGE_ID = (string) ConvertType(r["DEF_LANGUAGE_ID"], r["DEF_LANGUAGE_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VALIDATE_LOOKUPS"))
 		            {
 		                if (r["VALIDATE_LOOKUPS"] == System.DBNull.Value)
-		                    i._VALIDATE_LOOKUPS = null;
+		                    row._VALIDATE_LOOKUPS = null;
 		                else
-		                    i._VALIDATE_LOOKUPS = (string) ConvertType(r["VALIDATE_LOOKUPS"], r["VALIDATE_LOOKUPS"].GetType(), typeof (string));
+		                    row._VALIDATE_LOOKUPS = (string) ConvertType(r["VALIDATE_LOOKUPS"], r["VALIDATE_LOOKUPS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_ENABLED"))
 		            {
 		                if (r["VAT_ENABLED"] == System.DBNull.Value)
-		                    i._VAT_ENABLED = null;
+		                    row._VAT_ENABLED = null;
 		                else
-		                    i._VAT_ENABLED = (string) ConvertType(r["VAT_ENABLED"], r["VAT_ENABLED"].GetType(), typeof (string));
+		                    row._VAT_ENABLED = (string) ConvertType(r["VAT_ENABLED"], r["VAT_ENABLED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_DISCOUNTED"))
 		            {
 		                if (r["VAT_DISCOUNTED"] == System.DBNull.Value)
-		                    i._VAT_DISCOUNTED = null;
+		                    row._VAT_DISCOUNTED = null;
 		                else
-		                    i._VAT_DISCOUNTED = (string) ConvertType(r["VAT_DISCOUNTED"], r["VAT_DISCOUNTED"].GetType(), typeof (string));
+		                    row._VAT_DISCOUNTED = (string) ConvertType(r["VAT_DISCOUNTED"], r["VAT_DISCOUNTED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"TAX_ID_NUMBER"))
 		            {
 		                if (r["TAX_ID_NUMBER"] == System.DBNull.Value)
-		                    i._TAX_ID_NUMBER = null;
+		                    row._TAX_ID_NUMBER = null;
 		                else
-		                    i._TAX_ID_NUMBER = (string) ConvertType(r["TAX_ID_NUMBER"], r["TAX_ID_NUMBER"].GetType(), typeof (string));
+		                    row._TAX_ID_NUMBER = (string) ConvertType(r["TAX_ID_NUMBER"], r["TAX_ID_NUMBER"].GetType(), typeof (string));
 		             }
 			        // The three patch-level columns are numeric, while DBVERSION is a string.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"TABLE_PATCH_LVL"))
 		            {
 		                if (r["TABLE_PATCH_LVL"] == System.DBNull.Value)
-		                    i._TABLE_PATCH_LVL = null;
+		                    row._TABLE_PATCH_LVL = null;
 		                else
-		                    i._TABLE_PATCH_LVL = (decimal?) ConvertType(r["TABLE_PATCH_LVL"], r["TABLE_PATCH_LVL"].GetType(), typeof (decimal?));
+		                    row._TABLE_PATCH_LVL = (decimal?) ConvertType(r["TABLE_PATCH_LVL"], r["TABLE_PATCH_LVL"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"TRIGGER_PATCH_LVL"))
 		            {
 		                if (r["TRIGGER_PATCH_LVL"] == System.DBNull.Value)
-		                    i._TRIGGER_PATCH_LVL = null;
+		                    row._TRIGGER_PATCH_LVL = null;
 		                else
-		                    i._TRIGGER_PATCH_LVL = (decimal?) ConvertType(r["TRIGGER_PATCH_LVL"], r["TRIGGER_PATCH_LVL"].GetType(), typeof (decimal?));
+		                    row._TRIGGER_PATCH_LVL = (decimal?) ConvertType(r["TRIGGER_PATCH_LVL"], r["TRIGGER_PATCH_LVL"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PROGRAM_PATCH_LVL"))
 		            {
 		                if (r["PROGRAM_PATCH_LVL"] == System.DBNull.Value)
-		                    i._PROGRAM_PATCH_LVL = null;
+		                    row._PROGRAM_PATCH_LVL = null;
 		                else
-		                    i._PROGRAM_PATCH_LVL = (decimal?) ConvertType(r["PROGRAM_PATCH_LVL"], r["PROGRAM_PATCH_LVL"].GetType(), typeof (decimal?));
+		                    row._PROGRAM_PATCH_LVL = (decimal?) ConvertType(r["PROGRAM_PATCH_LVL"], r["PROGRAM_PATCH_LVL"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"BURDEN_SOURCE"))
 		            {
 		                if (r["BURDEN_SOURCE"] == System.DBNull.Value)
-		                    i._BURDEN_SOURCE = null;
+		                    row._BURDEN_SOURCE = null;
 		                else
-		                    i._BURDEN_SOURCE = (string) ConvertType(r["BURDEN_SOURCE"], r["BURDEN_SOURCE"].GetType(), typeof (string));
+		                    row._BURDEN_SOURCE = (string) ConvertType(r["BURDEN_SOURCE"], r["BURDEN_SOURCE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ADD_LOC_ON_FLY"))
 		            {
 		                if (r["ADD_LOC_ON_FLY"] == System.DBNull.Value)
-		                    i._ADD_LOC_ON_FLY = null;
+		                    row._ADD_LOC_ON_FLY = null;
 		                else
-		                    i._ADD_LOC_ON_FLY = (string) ConvertType(r["ADD_LOC_ON_FLY"], r["ADD_LOC_ON_FLY"].GetType(), typeof (string));
+		                    row._ADD_LOC_ON_FLY = (string) ConvertType(r["ADD_LOC_ON_FLY"], r["ADD_LOC_ON_FLY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_SHIPPER_STATUS"))
 		            {
 		                if (r["DEF_SHIPPER_STATUS"] == System.DBNull.Value)
-		                    i._DEF_SHIPPER_STATUS = null;
+		                    row._DEF_SHIPPER_STATUS = null;
 		                else
-		                    i._DEF_SHIPPER_STATUS = (string) ConvertType(r["DEF_SHIPPER_STATUS"], r["DEF_SHIPPER_STATUS"].GetType(), typeof (string));
+		                    row._DEF_SHIPPER_STATUS = (string) ConvertType(r["DEF_SHIPPER_STATUS"], r["DEF_SHIPPER_STATUS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"FIFO_BY_LOCATION"))
 		            {
 		                if (r["FIFO_BY_LOCATION"] == System.DBNull.Value)
-		                    i._FIFO_BY_LOCATION = null;
+		                    row._FIFO_BY_LOCATION = null;
 		                else
-		                    i._FIFO_BY_LOCATION = (string) ConvertType(r["FIFO_BY_LOCATION"], r["FIFO_BY_LOCATION"].GetType(), typeof (string));
+		                    row._FIFO_BY_LOCATION = (string) ConvertType(r["FIFO_BY_LOCATION"], r["FIFO_BY_LOCATION"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DRAWING_FILE_PATH"))
 		            {
 		                if (r["DRAWING_FILE_PATH"] == System.DBNull.Value)
-		                    i._DRAWING_FILE_PATH = null;
+		                    row._DRAWING_FILE_PATH = null;
 		                else
-		                    i._DRAWING_FILE_PATH = (string) ConvertType(r["DRAWING_FILE_PATH"], r["DRAWING_FILE_PATH"].GetType(), typeof (string));
+		                    row._DRAWING_FILE_PATH = (string) ConvertType(r["DRAWING_FILE_PATH"], r["DRAWING_FILE_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DRAWING_LOCATOR"))
 		            {
 		                if (r["DRAWING_LOCATOR"] == System.DBNull.Value)
-		                    i._DRAWING_LOCATOR = null;
+		                    row._DRAWING_LOCATOR = null;
 		                else
-		                    i._DRAWING_LOCATOR = (string) ConvertType(r["DRAWING_LOCATOR"], r["DRAWING_LOCATOR"].GetType(), typeof (string));
+		                    row._DRAWING_LOCATOR = (string) ConvertType(r["DRAWING_LOCATOR"], r["DRAWING_LOCATOR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DRAWING_VIEWER"))
 		            {
 		                if (r["DRAWING_VIEWER"] == System.DBNull.Value)
-		                    i._DRAWING_VIEWER = null;
+		                    row._DRAWING_VIEWER = null;
 		                else
-		                    i._DRAWING_VIEWER = (string) ConvertType(r["DRAWING_VIEWER"], r["DRAWING_VIEWER"].GetType(), typeof (string));
+		                    row._DRAWING_VIEWER = (string) ConvertType(r["DRAWING_VIEWER"], r["DRAWING_VIEWER"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_REGISTRATION"))
 		            {
 		                if (r["VAT_REGISTRATION"] == System.DBNull.Value)
-		                    i._VAT_REGISTRATION = null;
+		                    row._VAT_REGISTRATION = null;
 		                else
-		                    i._VAT_REGISTRATION = (string) ConvertType(r["VAT_REGISTRATION"], r["VAT_REGISTRATION"].GetType(), typeof (string));
+		                    row._VAT_REGISTRATION = (string) ConvertType(r["VAT_REGISTRATION"], r["VAT_REGISTRATION"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_RECV_EXPORT_ID"))
 		            {
 		                if (r["VAT_RECV_EXPORT_ID"] == System.DBNull.Value)
-		                    i._VAT_RECV_EXPORT_ID = null;
+		                    row._VAT_RECV_EXPORT_ID = null;
 		                else
-		                    i._VAT_RECV_EXPORT_ID = (string) ConvertType(r["VAT_RECV_EXPORT_ID"], r["VAT_RECV_EXPORT_ID"].GetType(), typeof (string));
+		                    row._VAT_RECV_EXPORT_ID = (string) ConvertType(r["VAT_RECV_EXPORT_ID"], r["VAT_RECV_EXPORT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_PAYB_EXPORT_ID"))
 		            {
 		                if (r["VAT_PAYB_EXPORT_ID"] == System.DBNull.Value)
-		                    i._VAT_PAYB_EXPORT_ID = null;
+		                    row._VAT_PAYB_EXPORT_ID = null;
 		                else
-		                    i._VAT_PAYB_EXPORT_ID = (string) ConvertType(r["VAT_PAYB_EXPORT_ID"], r["VAT_PAYB_EXPORT_ID"].GetType(), typeof (string));
+		                    row._VAT_PAYB_EXPORT_ID = (string) ConvertType(r["VAT_PAYB_EXPORT_ID"], r["VAT_PAYB_EXPORT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COUNTRY_ID"))
 		            {
 		                if (r["COUNTRY_ID"] == System.DBNull.Value)
-		                    i._COUNTRY_ID = null;
+		                    row._COUNTRY_ID = null;
 		                else
-		                    i._COUNTRY_ID = (string) ConvertType(r["COUNTRY_ID"], r["COUNTRY_ID"].GetType(), typeof (string));
+		                    row._COUNTRY_ID = (string) ConvertType(r["COUNTRY_ID"], r["COUNTRY_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"BRANCH_ID"))
 		            {
 		                if (r["BRANCH_ID"] == System.DBNull.Value)
-		                    i._BRANCH_ID = null;
+		                    row._BRANCH_ID = null;
 		                else
-		                    i._BRANCH_ID = (string) ConvertType(r["BRANCH_ID"], r["BRANCH_ID"].GetType(), typeof (string));
+		                    row._BRANCH_ID = (string) ConvertType(r["BRANCH_ID"], r["BRANCH_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INTRASTAT_ENABLED"))
 		            {
 		                if (r["INTRASTAT_ENABLED"] == System.DBNull.Value)
-		                    i._INTRASTAT_ENABLED = null;
+		                    row._INTRASTAT_ENABLED = null;
 		                else
-		                    i._INTRASTAT_ENABLED = (string) ConvertType(r["INTRASTAT_ENABLED"], r["INTRASTAT_ENABLED"].GetType(), typeof (string));
+		                    row._INTRASTAT_ENABLED = (string) ConvertType(r["INTRASTAT_ENABLED"], r["INTRASTAT_ENABLED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"WITHHOLD_ENABLED"))
 		            {
 		                if (r["WITHHOLD_ENABLED"] == System.DBNull.Value)
-		                    i._WITHHOLD_ENABLED = null;
+		                    row._WITHHOLD_ENABLED = null;
 		                else
-		                    i._WITHHOLD_ENABLED = (string) ConvertType(r["WITHHOLD_ENABLED"], r["WITHHOLD_ENABLED"].GetType(), typeof (string));
+		                    row._WITHHOLD_ENABLED = (string) ConvertType(r["WITHHOLD_ENABLED"], r["WITHHOLD_ENABLED"].GetType(), typeof (string));
 		             }
 			        // The NEXT_*_SEQ counters are read as nullable decimals. This method only
 			        // reads them and never increments or writes them.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"NEXT_INTRASTAT_SEQ"))
 		            {
 		                if (r["NEXT_INTRASTAT_SEQ"] == System.DBNull.Value)
-		                    i._NEXT_INTRASTAT_SEQ = null;
+		                    row._NEXT_INTRASTAT_SEQ = null;
 		                else
-		                    i._NEXT_INTRASTAT_SEQ = (decimal?) ConvertType(r["NEXT_INTRASTAT_SEQ"], r["NEXT_INTRASTAT_SEQ"].GetType(), typeof (decimal?));
+		                    row._NEXT_INTRASTAT_SEQ = (decimal?) ConvertType(r["NEXT_INTRASTAT_SEQ"], r["NEXT_INTRASTAT_SEQ"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INTRA_FILE_PREFIX"))
 		            {
 		                if (r["INTRA_FILE_PREFIX"] == System.DBNull.Value)
-		                    i._INTRA_FILE_PREFIX = null;
+		                    row._INTRA_FILE_PREFIX = null;
 		                else
-		                    i._INTRA_FILE_PREFIX = (string) ConvertType(r["INTRA_FILE_PREFIX"], r["INTRA_FILE_PREFIX"].GetType(), typeof (string));
+		                    row._INTRA_FILE_PREFIX = (string) ConvertType(r["INTRA_FILE_PREFIX"], r["INTRA_FILE_PREFIX"].GetType(), typeof (string));
 		             }
 			        // The *_FILE_ZEROS columns are read as strings, while the matching
 			        // *_FILE_PLACES columns are read as decimals.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INTRA_FILE_ZEROS"))
 		            {
 		                if (r["INTRA_FILE_ZEROS"] == System.DBNull.Value)
-		                    i._INTRA_FILE_ZEROS = null;
+		                    row._INTRA_FILE_ZEROS = null;
 		                else
-		                    i._INTRA_FILE_ZEROS = (string) ConvertType(r["INTRA_FILE_ZEROS"], r["INTRA_FILE_ZEROS"].GetType(), typeof (string));
+		                    row._INTRA_FILE_ZEROS = (string) ConvertType(r["INTRA_FILE_ZEROS"], r["INTRA_FILE_ZEROS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INTRA_FILE_PLACES"))
 		            {
 		                if (r["INTRA_FILE_PLACES"] == System.DBNull.Value)
-		                    i._INTRA_FILE_PLACES = null;
+		                    row._INTRA_FILE_PLACES = null;
 		                else
-		                    i._INTRA_FILE_PLACES = (decimal?) ConvertType(r["INTRA_FILE_PLACES"], r["INTRA_FILE_PLACES"].GetType(), typeof (decimal?));
+		                    row._INTRA_FILE_PLACES = (decimal?) ConvertType(r["INTRA_FILE_PLACES"], r["INTRA_FILE_PLACES"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"NEXT_ESL_SEQ"))
 		            {
 		                if (r["NEXT_ESL_SEQ"] == System.DBNull.Value)
-		                    i._NEXT_ESL_SEQ = null;
+		                    row._NEXT_ESL_SEQ = null;
 		                else
-		                    i._NEXT_ESL_SEQ = (decimal?) ConvertType(r["NEXT_ESL_SEQ"], r["NEXT_ESL_SEQ"].GetType(), typeof (decimal?));
+		                    row._NEXT_ESL_SEQ = (decimal?) ConvertType(r["NEXT_ESL_SEQ"], r["NEXT_ESL_SEQ"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ESL_FILE_PREFIX"))
 		            {
 		                if (r["ESL_FILE_PREFIX"] == System.DBNull.Value)
-		                    i._ESL_FILE_PREFIX = null;
+		                    row._ESL_FILE_PREFIX = null;
 		                else
-		                    i._ESL_FILE_PREFIX = (string) ConvertType(r["ESL_FILE_PREFIX"], r["ESL_FILE_PREFIX"].GetType(), typeof (string));
+		                    row._ESL_FILE_PREFIX = (string) ConvertType(r["ESL_FILE_PREFIX"], r["ESL_FILE_PREFIX"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ESL_FILE_ZEROS"))
 		            {
 		                if (r["ESL_FILE_ZEROS"] == System.DBNull.Value)
-		                    i._ESL_FILE_ZEROS = null;
+		                    row._ESL_FILE_ZEROS = null;
 		                else
-		                    i._ESL_FILE_ZEROS = (string) ConvertType(r["ESL_FILE_ZEROS"], r["ESL_FILE_ZEROS"].GetType(), typeof (string));
+		                    row._ESL_FILE_ZEROS = (string) ConvertType(r["ESL_FILE_ZEROS"], r["ESL_FILE_ZEROS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ESL_FILE_PLACES"))
 		            {
 		                if (r["ESL_FILE_PLACES"] == System.DBNull.Value)
-		                    i._ESL_FILE_PLACES = null;
+		                    row._ESL_FILE_PLACES = null;
 		                else
-		                    i._ESL_FILE_PLACES = (decimal?) ConvertType(r["ESL_FILE_PLACES"], r["ESL_FILE_PLACES"].GetType(), typeof (decimal?));
+		                    row._ESL_FILE_PLACES = (decimal?) ConvertType(r["ESL_FILE_PLACES"], r["ESL_FILE_PLACES"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"NEXT_VAT_SEQ"))
 		            {
 		                if (r["NEXT_VAT_SEQ"] == System.DBNull.Value)
-		                    i._NEXT_VAT_SEQ = null;
+		                    row._NEXT_VAT_SEQ = null;
 		                else
-		                    i._NEXT_VAT_SEQ = (decimal?) ConvertType(r["NEXT_VAT_SEQ"], r["NEXT_VAT_SEQ"].GetType(), typeof (decimal?));
+		                    row._NEXT_VAT_SEQ = (decimal?) ConvertType(r["NEXT_VAT_SEQ"], r["NEXT_VAT_SEQ"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_FILE_PREFIX"))
 		            {
 		                if (r["VAT_FILE_PREFIX"] == System.DBNull.Value)
-		                    i._VAT_FILE_PREFIX = null;
+		                    row._VAT_FILE_PREFIX = null;
 		                else
-		                    i._VAT_FILE_PREFIX = (string) ConvertType(r["VAT_FILE_PREFIX"], r["VAT_FILE_PREFIX"].GetType(), typeof (string));
+		                    row._VAT_FILE_PREFIX = (string) ConvertType(r["VAT_FILE_PREFIX"], r["VAT_FILE_PREFIX"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_FILE_ZEROS"))
 		            {
 		                if (r["VAT_FILE_ZEROS"] == System.DBNull.Value)
-		                    i._VAT_FILE_ZEROS = null;
+		                    row._VAT_FILE_ZEROS = null;
 		                else
-		                    i._VAT_FILE_ZEROS = (string) ConvertType(r["VAT_FILE_ZEROS"], r["VAT_FILE_ZEROS"].GetType(), typeof (string));
+		                    row._VAT_FILE_ZEROS = (string) ConvertType(r["VAT_FILE_ZEROS"], r["VAT_FILE_ZEROS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_FILE_PLACES"))
 		            {
 		                if (r["VAT_FILE_PLACES"] == System.DBNull.Value)
-		                    i._VAT_FILE_PLACES = null;
+		                    row._VAT_FILE_PLACES = null;
 		                else
-		                    i._VAT_FILE_PLACES = (decimal?) ConvertType(r["VAT_FILE_PLACES"], r["VAT_FILE_PLACES"].GetType(), typeof (decimal?));
+		                    row._VAT_FILE_PLACES = (decimal?) ConvertType(r["VAT_FILE_PLACES"], r["VAT_FILE_PLACES"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"NEXT_PAY_BATCH_SEQ"))
 		            {
 		                if (r["NEXT_PAY_BATCH_SEQ"] == System.DBNull.Value)
-		                    i._NEXT_PAY_BATCH_SEQ = null;
+		                    row._NEXT_PAY_BATCH_SEQ = null;
 		                else
-		                    i._NEXT_PAY_BATCH_SEQ = (decimal?) ConvertType(r["NEXT_PAY_BATCH_SEQ"], r["NEXT_PAY_BATCH_SEQ"].GetType(), typeof (decimal?));
+		                    row._NEXT_PAY_BATCH_SEQ = (decimal?) ConvertType(r["NEXT_PAY_BATCH_SEQ"], r["NEXT_PAY_BATCH_SEQ"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PAY_FILE_PREFIX"))
 		            {
 		                if (r["PAY_FILE_PREFIX"] == System.DBNull.Value)
-		                    i._PAY_FILE_PREFIX = null;
+		                    row._PAY_FILE_PREFIX = null;
 		                else
-		                    i._PAY_FILE_PREFIX = (string) ConvertType(r["PAY_FILE_PREFIX"], r["PAY_FILE_PREFIX"].GetType(), typeof (string));
+		                    row._PAY_FILE_PREFIX = (string) ConvertType(r["PAY_FILE_PREFIX"], r["PAY_FILE_PREFIX"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PAY_FILE_ZEROS"))
 		            {
 		                if (r["PAY_FILE_ZEROS"] == System.DBNull.Value)
-		                    i._PAY_FILE_ZEROS = null;
+		                    row._PAY_FILE_ZEROS = null;
 		                else
-		                    i._PAY_FILE_ZEROS = (string) ConvertType(r["PAY_FILE_ZEROS"], r["PAY_FILE_ZEROS"].GetType(), typeof (string));
+		                    row._PAY_FILE_ZEROS = (string) ConvertType(r["PAY_FILE_ZEROS"], r["PAY_FILE_ZEROS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PAY_FILE_PLACES"))
 		            {
 		                if (r["PAY_FILE_PLACES"] == System.DBNull.Value)
-		                    i._PAY_FILE_PLACES = null;
+		                    row._PAY_FILE_PLACES = null;
 		                else
-		                    i._PAY_FILE_PLACES = (decimal?) ConvertType(r["PAY_FILE_PLACES"], r["PAY_FILE_PLACES"].GetType(), typeof (decimal?));
+		                    row._PAY_FILE_PLACES = (decimal?) ConvertType(r["PAY_FILE_PLACES"], r["PAY_FILE_PLACES"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INTRASTAT_FREQ"))
 		            {
 		                if (r["INTRASTAT_FREQ"] == System.DBNull.Value)
-		                    i._INTRASTAT_FREQ = null;
+		                    row._INTRASTAT_FREQ = null;
 		                else
-		                    i._INTRASTAT_FREQ = (string) ConvertType(r["INTRASTAT_FREQ"], r["INTRASTAT_FREQ"].GetType(), typeof (string));
+		                    row._INTRASTAT_FREQ = (string) ConvertType(r["INTRASTAT_FREQ"], r["INTRASTAT_FREQ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ESL_FREQ"))
 		            {
 		                if (r["ESL_FREQ"] == System.DBNull.Value)
-		                    i._ESL_FREQ = null;
+		                    row._ESL_FREQ = null;
 		                else
-		                    i._ESL_FREQ = (string) ConvertType(r["ESL_FREQ"], r["ESL_FREQ"].GetType(), typeof (string));
+		                    row._ESL_FREQ = (string) ConvertType(r["ESL_FREQ"], r["ESL_FREQ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"A_SHOW_TARIFF_CODE"))
 		            {
 		                if (r["A_SHOW_TARIFF_CODE"] == System.DBNull.Value)
-		                    i._A_SHOW_TARIFF_CODE = null;
+		                    row._A_SHOW_TARIFF_CODE = null;
 		                else
-		                    i._A_SHOW_TARIFF_CODE = (string) ConvertType(r["A_SHOW_TARIFF_CODE"], r["A_SHOW_TARIFF_CODE"].GetType(), typeof (string));
+		                    row._A_SHOW_TARIFF_CODE = (string) ConvertType(r["A_SHOW_TARIFF_CODE"], r["A_SHOW_TARIFF_CODE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"A_SHOW_EXCISE_PR"))
 		            {
 		                if (r["A_SHOW_EXCISE_PR"] == System.DBNull.Value)
-		                    i._A_SHOW_EXCISE_PR = null;
+		                    row._A_SHOW_EXCISE_PR = null;
 		                else
-		                    i._A_SHOW_EXCISE_PR = (string) ConvertType(r["A_SHOW_EXCISE_PR"], r["A_SHOW_EXCISE_PR"].GetType(), typeof (string));
+		                    row._A_SHOW_EXCISE_PR = (string) ConvertType(r["A_SHOW_EXCISE_PR"], r["A_SHOW_EXCISE_PR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"A_SHOW_REGION"))
 		            {
 		                if (r["A_SHOW_REGION"] == System.DBNull.Value)
-		                    i._A_SHOW_REGION = null;
+		                    row._A_SHOW_REGION = null;
 		                else
-		                    i._A_SHOW_REGION = (string) ConvertType(r["A_SHOW_REGION"], r["A_SHOW_REGION"].GetType(), typeof (string));
+		                    row._A_SHOW_REGION = (string) ConvertType(r["A_SHOW_REGION"], r["A_SHOW_REGION"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"A_SHOW_COUNTRY"))
 		            {
 		                if (r["A_SHOW_COUNTRY"] == System.DBNull.Value)
-		                    i._A_SHOW_COUNTRY = null;
+		                    row._A_SHOW_COUNTRY = null;
 		                else
-		                    i._A_SHOW_COUNTRY = (string) ConvertType(r["A_SHOW_COUNTRY"], r["A_SHOW_COUNTRY"].GetType(), typeof (string));
+		                    row._A_SHOW_COUNTRY = (string) ConvertType(r["A_SHOW_COUNTRY"], r["A_SHOW_COUNTRY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"A_SHOW_PORT_ARRVL"))
 		            {
 		                if (r["A_SHOW_PORT_ARRVL"] == System.DBNull.Value)
-		                    i._A_SHOW_PORT_ARRVL = null;
+		                    row._A_SHOW_PORT_ARRVL = null;
 		                else
-		                    i._A_SHOW_PORT_ARRVL = (string) ConvertType(r["A_SHOW_PORT_ARRVL"], r["A_SHOW_PORT_ARRVL"].GetType(), typeof (string));
+		                    row._A_SHOW_PORT_ARRVL = (string) ConvertType(r["A_SHOW_PORT_ARRVL"], r["A_SHOW_PORT_ARRVL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"A_SHOW_PORT_TRANS"))
 		            {
 		                if (r["A_SHOW_PORT_TRANS"] == System.DBNull.Value)
-		                    i._A_SHOW_PORT_TRANS = null;
+		                    row._A_SHOW_PORT_TRANS = null;
 		                else
-		                    i._A_SHOW_PORT_TRANS = (string) ConvertType(r["A_SHOW_PORT_TRANS"], r["A_SHOW_PORT_TRANS"].GetType(), typeof (string));
+		                    row._A_SHOW_PORT_TRANS = (string) ConvertType(r["A_SHOW_PORT_TRANS"], r["A_SHOW_PORT_TRANS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"A_SHOW_SIRET_NO"))
 		            {
 		                if (r["A_SHOW_SIRET_NO"] == System.DBNull.Value)
-		                    i._A_SHOW_SIRET_NO = null;
+		                    row._A_SHOW_SIRET_NO = null;
 		                else
-		                    i._A_SHOW_SIRET_NO = (string) ConvertType(r["A_SHOW_SIRET_NO"], r["A_SHOW_SIRET_NO"].GetType(), typeof (string));
+		                    row._A_SHOW_SIRET_NO = (string) ConvertType(r["A_SHOW_SIRET_NO"], r["A_SHOW_SIRET_NO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"D_SHOW_TARIFF_CODE"))
 		            {
 		                if (r["D_SHOW_TARIFF_CODE"] == System.DBNull.Value)
-		                    i._D_SHOW_TARIFF_CODE = null;
+		                    row._D_SHOW_TARIFF_CODE = null;
 		                else
-		                    i._D_SHOW_TARIFF_CODE = (string) ConvertType(r["D_SHOW_TARIFF_CODE"], r["D_SHOW_TARIFF_CODE"].GetType(), typeof (string));
+		                    row._D_SHOW_TARIFF_CODE = (string) ConvertType(r["D_SHOW_TARIFF_CODE"], r["D_SHOW_TARIFF_CODE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"D_SHOW_EXCISE_PR"))
 		            {
 		                if (r["D_SHOW_EXCISE_PR"] == System.DBNull.Value)
-		                    i._D_SHOW_EXCISE_PR = null;
+		                    row._D_SHOW_EXCISE_PR = null;
 		                else
-		                    i._D_SHOW_EXCISE_PR = (string) ConvertType(r["D_SHOW_EXCISE_PR"], r["D_SHOW_EXCISE_PR"].GetType(), typeof (string));
+		                    row._D_SHOW_EXCISE_PR = (string) ConvertType(r["D_SHOW_EXCISE_PR"], r["D_SHOW_EXCISE_PR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"D_SHOW_REGION"))
 		            {
 		                if (r["D_SHOW_REGION"] == System.DBNull.Value)
-		                    i._D_SHOW_REGION = null;
+		                    row._D_SHOW_REGION = null;
 		                else
-		                    i._D_SHOW_REGION = (string) ConvertType(r["D_SHOW_REGION"], r["D_SHOW_REGION"].GetType(), typeof (string));
+		                    row._D_SHOW_REGION = (string) ConvertType(r["D_SHOW_REGION"], r["D_SHOW_REGION"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"D_SHOW_COUNTRY"))
 		            {
 		                if (r["D_SHOW_COUNTRY"] == System.DBNull.Value)
-		                    i._D_SHOW_COUNTRY = null;
+		                    row._D_SHOW_COUNTRY = null;
 		                else
-		                    i._D_SHOW_COUNTRY = (string) ConvertType(r["D_SHOW_COUNTRY"], r["D_SHOW_COUNTRY"].GetType(), typeof (string));
+		                    row._D_SHOW_COUNTRY = (string) ConvertType(r["D_SHOW_COUNTRY"], r["D_SHOW_COUNTRY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"D_SHOW_PORT_ARRVL"))
 		            {
 		                if (r["D_SHOW_PORT_ARRVL"] == System.DBNull.Value)
-		                    i._D_SHOW_PORT_ARRVL = null;
+		                    row._D_SHOW_PORT_ARRVL = null;
 		                else
-		                    i._D_SHOW_PORT_ARRVL = (string) ConvertType(r["D_SHOW_PORT_ARRVL"], r["D_SHOW_PORT_ARRVL"].GetType(), typeof (string));
+		                    row._D_SHOW_PORT_ARRVL = (string) ConvertType(r["D_SHOW_PORT_ARRVL"], r["D_SHOW_PORT_ARRVL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"D_SHOW_PORT_TRANS"))
 		            {
 		                if (r["D_SHOW_PORT_TRANS"] == System.DBNull.Value)
-		                    i._D_SHOW_PORT_TRANS = null;
+		                    row._D_SHOW_PORT_TRANS = null;
 		                else
-		                    i._D_SHOW_PORT_TRANS = (string) ConvertType(r["D_SHOW_PORT_TRANS"], r["D_SHOW_PORT_TRANS"].GetType(), typeof (string));
+		                    row._D_SHOW_PORT_TRANS = (string) ConvertType(r["D_SHOW_PORT_TRANS"], r["D_SHOW_PORT_TRANS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"D_SHOW_SIRET_NO"))
 		            {
 		                if (r["D_SHOW_SIRET_NO"] == System.DBNull.Value)
-		                    i._D_SHOW_SIRET_NO = null;
+		                    row._D_SHOW_SIRET_NO = null;
 		                else
-		                    i._D_SHOW_SIRET_NO = (string) ConvertType(r["D_SHOW_SIRET_NO"], r["D_SHOW_SIRET_NO"].GetType(), typeof (string));
+		                    row._D_SHOW_SIRET_NO = (string) ConvertType(r["D_SHOW_SIRET_NO"], r["D_SHOW_SIRET_NO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INTRA_ARRV_EXPT_ID"))
 		            {
 		                if (r["INTRA_ARRV_EXPT_ID"] == System.DBNull.Value)
-		                    i._INTRA_ARRV_EXPT_ID = null;
+		                    row._INTRA_ARRV_EXPT_ID = null;
 		                else
-		                    i._INTRA_ARRV_EXPT_ID = (string) ConvertType(r["INTRA_ARRV_EXPT_ID"], r["INTRA_ARRV_EXPT_ID"].GetType(), typeof (string));
+		                    row._INTRA_ARRV_EXPT_ID = (string) ConvertType(r["INTRA_ARRV_EXPT_ID"], r["INTRA_ARRV_EXPT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INTRA_DISP_EXPT_ID"))
 		            {
 		                if (r["INTRA_DISP_EXPT_ID"] == System.DBNull.Value)
-		                    i._INTRA_DISP_EXPT_ID = null;
+		                    row._INTRA_DISP_EXPT_ID = null;
 		                else
-		                    i._INTRA_DISP_EXPT_ID = (string) ConvertType(r["INTRA_DISP_EXPT_ID"], r["INTRA_DISP_EXPT_ID"].GetType(), typeof (string));
+		                    row._INTRA_DISP_EXPT_ID = (string) ConvertType(r["INTRA_DISP_EXPT_ID"], r["INTRA_DISP_EXPT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ESL_EXPORT_ID"))
 		            {
 		                if (r["ESL_EXPORT_ID"] == System.DBNull.Value)
-		                    i._ESL_EXPORT_ID = null;
+		                    row._ESL_EXPORT_ID = null;
 		                else
-		                    i._ESL_EXPORT_ID = (string) ConvertType(r["ESL_EXPORT_ID"], r["ESL_EXPORT_ID"].GetType(), typeof (string));
+		                    row._ESL_EXPORT_ID = (string) ConvertType(r["ESL_EXPORT_ID"], r["ESL_EXPORT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"WH_SUMMARY_EXPT_ID"))
 		            {
 		                if (r["WH_SUMMARY_EXPT_ID"] == System.DBNull.Value)
-		                    i._WH_SUMMARY_EXPT_ID = null;
+		                    row._WH_SUMMARY_EXPT_ID = null;
 		                else
-		                    i._WH_SUMMARY_EXPT_ID = (string) ConvertType(r["WH_SUMMARY_EXPT_ID"], r["WH_SUMMARY_EXPT_ID"].GetType(), typeof (string));
+		                    row._WH_SUMMARY_EXPT_ID = (string) ConvertType(r["WH_SUMMARY_EXPT_ID"], r["WH_SUMMARY_EXPT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"WH_CERTIF_EXPT_ID"))
 		            {
 		                if (r["WH_CERTIF_EXPT_ID"] == System.DBNull.Value)
-		                    i._WH_CERTIF_EXPT_ID = null;
+		                    row._WH_CERTIF_EXPT_ID = null;
 		                else
-		                    i._WH_CERTIF_EXPT_ID = (string) ConvertType(r["WH_CERTIF_EXPT_ID"], r["WH_CERTIF_EXPT_ID"].GetType(), typeof (string));
+		                    row._WH_CERTIF_EXPT_ID = (string) ConvertType(r["WH_CERTIF_EXPT_ID"], r["WH_CERTIF_EXPT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SOCIAL_SECURITY_NO"))
 		            {
 		                if (r["SOCIAL_SECURITY_NO"] == System.DBNull.Value)
-		                    i._SOCIAL_SECURITY_NO = null;
+		                    row._SOCIAL_SECURITY_NO = null;
 		                else
-		                    i._SOCIAL_SECURITY_NO = (string) ConvertType(r["SOCIAL_SECURITY_NO"], r["SOCIAL_SECURITY_NO"].GetType(), typeof (string));
+		                    row._SOCIAL_SECURITY_NO = (string) ConvertType(r["SOCIAL_SECURITY_NO"], r["SOCIAL_SECURITY_NO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"NEXT_WITHHOLD_SEQ"))
 		            {
 		                if (r["NEXT_WITHHOLD_SEQ"] == System.DBNull.Value)
-		                    i._NEXT_WITHHOLD_SEQ = null;
+		                    row._NEXT_WITHHOLD_SEQ = null;
 		                else
-		                    i._NEXT_WITHHOLD_SEQ = (decimal?) ConvertType(r["NEXT_WITHHOLD_SEQ"], r["NEXT_WITHHOLD_SEQ"].GetType(), typeof (decimal?));
+		                    row._NEXT_WITHHOLD_SEQ = (decimal?) ConvertType(r["NEXT_WITHHOLD_SEQ"], r["NEXT_WITHHOLD_SEQ"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_BOOK_NUM_GEN"))
 		            {
 		                if (r["VAT_BOOK_NUM_GEN"] == System.DBNull.Value)
-		                    i._VAT_BOOK_NUM_GEN = null;
+		                    row._VAT_BOOK_NUM_GEN = null;
 		                else
-		                    i._VAT_BOOK_NUM_GEN = (string) ConvertType(r["VAT_BOOK_NUM_GEN"], r["VAT_BOOK_NUM_GEN"].GetType(), typeof (string));
+		                    row._VAT_BOOK_NUM_GEN = (string) ConvertType(r["VAT_BOOK_NUM_GEN"], r["VAT_BOOK_NUM_GEN"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEMAND_FENCE_1"))
 		            {
 		                if (r["DEMAND_FENCE_1"] == System.DBNull.Value)
-		                    i._DEMAND_FENCE_1 = null;
+		                    row._DEMAND_FENCE_1 = null;
 		                else
-		                    i._DEMAND_FENCE_1 = (decimal?) ConvertType(r["DEMAND_FENCE_1"], r["DEMAND_FENCE_1"].GetType(), typeof (decimal?));
+		                    row._DEMAND_FENCE_1 = (decimal?) ConvertType(r["DEMAND_FENCE_1"], r["DEMAND_FENCE_1"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEMAND_FENCE_2"))
 		            {
 		                if (r["DEMAND_FENCE_2"] == System.DBNull.Value)
-		                    i._DEMAND_FENCE_2 = null;
+		                    row._DEMAND_FENCE_2 = null;
 		                else
-		                    i._DEMAND_FENCE_2 = (decimal?) ConvertType(r["DEMAND_FENCE_2"], r["DEMAND_FENCE_2"].GetType(), typeof (decimal?));
+		                    row._DEMAND_FENCE_2 = (decimal?) ConvertType(r["DEMAND_FENCE_2"], r["DEMAND_FENCE_2"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PART_DATA_PATH"))
 		            {
 		                if (r["PART_DATA_PATH"] == System.DBNull.Value)
-		                    i._PART_DATA_PATH = null;
+		                    row._PART_DATA_PATH = null;
 		                else
-		                    i._PART_DATA_PATH = (string) ConvertType(r["PART_DATA_PATH"], r["PART_DATA_PATH"].GetType(), typeof (string));
+		                    row._PART_DATA_PATH = (string) ConvertType(r["PART_DATA_PATH"], r["PART_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SHOP_DATA_PATH"))
 		            {
 		                if (r["SHOP_DATA_PATH"] == System.DBNull.Value)
-		                    i._SHOP_DATA_PATH = null;
+		                    row._SHOP_DATA_PATH = null;
 		                else
-		                    i._SHOP_DATA_PATH = (string) ConvertType(r["SHOP_DATA_PATH"], r["SHOP_DATA_PATH"].GetType(), typeof (string));
+		                    row._SHOP_DATA_PATH = (string) ConvertType(r["SHOP_DATA_PATH"], r["SHOP_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CUST_ORD_DATA_PATH"))
 		            {
 		                if (r["CUST_ORD_DATA_PATH"] == System.DBNull.Value)
-		                    i._CUST_ORD_DATA_PATH = null;
+		                    row._CUST_ORD_DATA_PATH = null;
 		                else
-		                    i._CUST_ORD_DATA_PATH = (string) ConvertType(r["CUST_ORD_DATA_PATH"], r["CUST_ORD_DATA_PATH"].GetType(), typeof (string));
+		                    row._CUST_ORD_DATA_PATH = (string) ConvertType(r["CUST_ORD_DATA_PATH"], r["CUST_ORD_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"WORK_ORD_DATA_PATH"))
 		            {
 		                if (r["WORK_ORD_DATA_PATH"] == System.DBNull.Value)
-		                    i._WORK_ORD_DATA_PATH = null;
+		                    row._WORK_ORD_DATA_PATH = null;
 		                else
-		                    i._WORK_ORD_DATA_PATH = (string) ConvertType(r["WORK_ORD_DATA_PATH"], r["WORK_ORD_DATA_PATH"].GetType(), typeof (string));
+		                    row._WORK_ORD_DATA_PATH = (string) ConvertType(r["WORK_ORD_DATA_PATH"], r["WORK_ORD_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PURC_ORD_DATA_PATH"))
 		            {
 		                if (r["PURC_ORD_DATA_PATH"] == System.DBNull.Value)
-		                    i._PURC_ORD_DATA_PATH = null;
+		                    row._PURC_ORD_DATA_PATH = null;
 		                else
-		                    i._PURC_ORD_DATA_PATH = (string) ConvertType(r["PURC_ORD_DATA_PATH"], r["PURC_ORD_DATA_PATH"].GetType(), typeof (string));
+		                    row._PURC_ORD_DATA_PATH = (string) ConvertType(r["PURC_ORD_DATA_PATH"], r["PURC_ORD_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"INV_DATA_PATH"))
 		            {
 		                if (r["INV_DATA_PATH"] == System.DBNull.Value)
-		                    i._INV_DATA_PATH = null;
+		                    row._INV_DATA_PATH = null;
 		                else
-		                    i._INV_DATA_PATH = (string) ConvertType(r["INV_DATA_PATH"], r["INV_DATA_PATH"].GetType(), typeof (string));
+		                    row._INV_DATA_PATH = (string) ConvertType(r["INV_DATA_PATH"], r["INV_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"LABOR_DATA_PATH"))
 		            {
 		                if (r["LABOR_DATA_PATH"] == System.DBNull.Value)
-		                    i._LABOR_DATA_PATH = null;
+		                    row._LABOR_DATA_PATH = null;
 		                else
-		                    i._LABOR_DATA_PATH = (string) ConvertType(r["LABOR_DATA_PATH"], r["LABOR_DATA_PATH"].GetType(), typeof (string));
+		                    row._LABOR_DATA_PATH = (string) ConvertType(r["LABOR_DATA_PATH"], r["LABOR_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"MAST_SCH_DATA_PATH"))
 		            {
 		                if (r["MAST_SCH_DATA_PATH"] == System.DBNull.Value)
-		                    i._MAST_SCH_DATA_PATH = null;
+		                    row._MAST_SCH_DATA_PATH = null;
 		                else
-		                    i._MAST_SCH_DATA_PATH = (string) ConvertType(r["MAST_SCH_DATA_PATH"], r["MAST_SCH_DATA_PATH"].GetType(), typeof (string));
+		                    row._MAST_SCH_DATA_PATH = (string) ConvertType(r["MAST_SCH_DATA_PATH"], r["MAST_SCH_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SCHED_DATA_PATH"))
 		            {
 		                if (r["SCHED_DATA_PATH"] == System.DBNull.Value)
-		                    i._SCHED_DATA_PATH = null;
+		                    row._SCHED_DATA_PATH = null;
 		                else
-		                    i._SCHED_DATA_PATH = (string) ConvertType(r["SCHED_DATA_PATH"], r["SCHED_DATA_PATH"].GetType(), typeof (string));
+		                    row._SCHED_DATA_PATH = (string) ConvertType(r["SCHED_DATA_PATH"], r["SCHED_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PLANNING_DATA_PATH"))
 		            {
 		                if (r["PLANNING_DATA_PATH"] == System.DBNull.Value)
-		                    i._PLANNING_DATA_PATH = null;
+		                    row._PLANNING_DATA_PATH = null;
 		                else
-		                    i._PLANNING_DATA_PATH = (string) ConvertType(r["PLANNING_DATA_PATH"], r["PLANNING_DATA_PATH"].GetType(), typeof (string));
+		                    row._PLANNING_DATA_PATH = (string) ConvertType(r["PLANNING_DATA_PATH"], r["PLANNING_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"RECORD_DELIMITER"))
 		            {
 		                if (r["RECORD_DELIMITER"] == System.DBNull.Value)
-		                    i._RECORD_DELIMITER = null;
+		                    row._RECORD_DELIMITER = null;
 		                else
-		                    i._RECORD_DELIMITER = (string) ConvertType(r["RECORD_DELIMITER"], r["RECORD_DELIMITER"].GetType(), typeof (string));
+		                    row._RECORD_DELIMITER = (string) ConvertType(r["RECORD_DELIMITER"], r["RECORD_DELIMITER"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"FIELD_DELIMITER"))
 		            {
 		                if (r["FIELD_DELIMITER"] == System.DBNull.Value)
-		                    i._FIELD_DELIMITER = null;
+		                    row._FIELD_DELIMITER = null;
 		                else
-		                    i._FIELD_DELIMITER = (string) ConvertType(r["FIELD_DELIMITER"], r["FIELD_DELIMITER"].GetType(), typeof (string));
+		                    row._FIELD_DELIMITER = (string) ConvertType(r["FIELD_DELIMITER"], r["FIELD_DELIMITER"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"QUOTED_STRING"))
 		            {
 		                if (r["QUOTED_STRING"] == System.DBNull.Value)
-		                    i._QUOTED_STRING = null;
+		                    row._QUOTED_STRING = null;
 		                else
-		                    i._QUOTED_STRING = (string) ConvertType(r["QUOTED_STRING"], r["QUOTED_STRING"].GetType(), typeof (string));
+		                    row._QUOTED_STRING = (string) ConvertType(r["QUOTED_STRING"], r["QUOTED_STRING"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"EURO_CURRENCY_ID"))
 		            {
 		                if (r["EURO_CURRENCY_ID"] == System.DBNull.Value)
-		                    i._EURO_CURRENCY_ID = null;
+		                    row._EURO_CURRENCY_ID = null;
 		                else
-		                    i._EURO_CURRENCY_ID = (string) ConvertType(r["EURO_CURRENCY_ID"], r["EURO_CURRENCY_ID"].GetType(), typeof (string));
+		                    row._EURO_CURRENCY_ID = (string) ConvertType(r["EURO_CURRENCY_ID"], r["EURO_CURRENCY_ID"].GetType(), typeof (string));
 		             }
 			        // XCHG_RATE_DATE is read as a string, not a DateTime, so callers get the
 			        // stored text unchanged.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"XCHG_RATE_DATE"))
 		            {
 		                if (r["XCHG_RATE_DATE"] == System.DBNull.Value)
-		                    i._XCHG_RATE_DATE = null;
+		                    row._XCHG_RATE_DATE = null;
 		                else
-		                    i._XCHG_RATE_DATE = (string) ConvertType(r["XCHG_RATE_DATE"], r["XCHG_RATE_DATE"].GetType(), typeof (string));
+		                    row._XCHG_RATE_DATE = (string) ConvertType(r["XCHG_RATE_DATE"], r["XCHG_RATE_DATE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"XCHG_RATE_DEF_RCPT"))
 		            {
 		                if (r["XCHG_RATE_DEF_RCPT"] == System.DBNull.Value)
-		                    i._XCHG_RATE_DEF_RCPT = null;
+		                    row._XCHG_RATE_DEF_RCPT = null;
 		                else
-		                    i._XCHG_RATE_DEF_RCPT = (string) ConvertType(r["XCHG_RATE_DEF_RCPT"], r["XCHG_RATE_DEF_RCPT"].GetType(), typeof (string));
+		                    row._XCHG_RATE_DEF_RCPT = (string) ConvertType(r["XCHG_RATE_DEF_RCPT"], r["XCHG_RATE_DEF_RCPT"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SHIP_TRK_ENABLED"))
 		            {
 		                if (r["SHIP_TRK_ENABLED"] == System.DBNull.Value)
-		                    i._SHIP_TRK_ENABLED = null;
+		                    row._SHIP_TRK_ENABLED = null;
 		                else
-		                    i._SHIP_TRK_ENABLED = (string) ConvertType(r["SHIP_TRK_ENABLED"], r["SHIP_TRK_ENABLED"].GetType(), typeof (string));
+		                    row._SHIP_TRK_ENABLED = (string) ConvertType(r["SHIP_TRK_ENABLED"], r["SHIP_TRK_ENABLED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SHP_REASON_CD_REQ"))
 		            {
 		                if (r["SHP_REASON_CD_REQ"] == System.DBNull.Value)
-		                    i._SHP_REASON_CD_REQ = null;
+		                    row._SHP_REASON_CD_REQ = null;
 		                else
-		                    i._SHP_REASON_CD_REQ = (string) ConvertType(r["SHP_REASON_CD_REQ"], r["SHP_REASON_CD_REQ"].GetType(), typeof (string));
+		                    row._SHP_REASON_CD_REQ = (string) ConvertType(r["SHP_REASON_CD_REQ"], r["SHP_REASON_CD_REQ"].GetType(), typeof (string));
 		             }
 			        // BARCODE_MULTI_JOB is read as a nullable decimal, unlike the string flag
 			        // columns around it.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"BARCODE_MULTI_JOB"))
 		            {
 		                if (r["BARCODE_MULTI_JOB"] == System.DBNull.Value)
-		                    i._BARCODE_MULTI_JOB = null;
+		                    row._BARCODE_MULTI_JOB = null;
 		                else
-		                    i._BARCODE_MULTI_JOB = (decimal?) ConvertType(r["BARCODE_MULTI_JOB"], r["BARCODE_MULTI_JOB"].GetType(), typeof (decimal?));
+		                    row._BARCODE_MULTI_JOB = (decimal?) ConvertType(r["BARCODE_MULTI_JOB"], r["BARCODE_MULTI_JOB"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DDP_ENABLED"))
 		            {
 		                if (r["DDP_ENABLED"] == System.DBNull.Value)
-		                    i._DDP_ENABLED = null;
+		                    row._DDP_ENABLED = null;
 		                else
-		                    i._DDP_ENABLED = (string) ConvertType(r["DDP_ENABLED"], r["DDP_ENABLED"].GetType(), typeof (string));
+		                    row._DDP_ENABLED = (string) ConvertType(r["DDP_ENABLED"], r["DDP_ENABLED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"WIPVAS_ENABLED"))
 		            {
 		                if (r["WIPVAS_ENABLED"] == System.DBNull.Value)
-		                    i._WIPVAS_ENABLED = null;
+		                    row._WIPVAS_ENABLED = null;
 		                else
-		                    i._WIPVAS_ENABLED = (string) ConvertType(r["WIPVAS_ENABLED"], r["WIPVAS_ENABLED"].GetType(), typeof (string));
+		                    row._WIPVAS_ENABLED = (string) ConvertType(r["WIPVAS_ENABLED"], r["WIPVAS_ENABLED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CO_ALLOC_LEVEL"))
 		            {
 		                if (r["CO_ALLOC_LEVEL"] == System.DBNull.Value)
-		                    i._CO_ALLOC_LEVEL = null;
+		                    row._CO_ALLOC_LEVEL = null;
 		                else
-		                    i._CO_ALLOC_LEVEL = (string) ConvertType(r["CO_ALLOC_LEVEL"], r["CO_ALLOC_LEVEL"].GetType(), typeof (string));
+		                    row._CO_ALLOC_LEVEL = (string) ConvertType(r["CO_ALLOC_LEVEL"], r["CO_ALLOC_LEVEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"REQ_ALLOC_LEVEL"))
 		            {
 		                if (r["REQ_ALLOC_LEVEL"] == System.DBNull.Value)
-		                    i._REQ_ALLOC_LEVEL = null;
+		                    row._REQ_ALLOC_LEVEL = null;
 		                else
-		                    i._REQ_ALLOC_LEVEL = (string) ConvertType(r["REQ_ALLOC_LEVEL"], r["REQ_ALLOC_LEVEL"].GetType(), typeof (string));
+		                    row._REQ_ALLOC_LEVEL = (string) ConvertType(r["REQ_ALLOC_LEVEL"], r["REQ_ALLOC_LEVEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_DEFAULT_VENDOR"))
 		            {
 		                if (r["APS_DEFAULT_VENDOR"] == System.DBNull.Value)
-		                    i._APS_DEFAULT_VENDOR = null;
+		                    row._APS_DEFAULT_VENDOR = null;
 		                else
-		                    i._APS_DEFAULT_VENDOR = (string) ConvertType(r["APS_DEFAULT_VENDOR"], r["APS_DEFAULT_VENDOR"].GetType(), typeof (string));
+		                    row._APS_DEFAULT_VENDOR = (string) ConvertType(r["APS_DEFAULT_VENDOR"], r["APS_DEFAULT_VENDOR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_DEFAULT_CUST"))
 		            {
 		                if (r["APS_DEFAULT_CUST"] == System.DBNull.Value)
-		                    i._APS_DEFAULT_CUST = null;
+		                    row._APS_DEFAULT_CUST = null;
 		                else
-		                    i._APS_DEFAULT_CUST = (string) ConvertType(r["APS_DEFAULT_CUST"], r["APS_DEFAULT_CUST"].GetType(), typeof (string));
+		                    row._APS_DEFAULT_CUST = (string) ConvertType(r["APS_DEFAULT_CUST"], r["APS_DEFAULT_CUST"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_DEFAULT_EMPL"))
 		            {
 		                if (r["APS_DEFAULT_EMPL"] == System.DBNull.Value)
-		                    i._APS_DEFAULT_EMPL = null;
+		                    row._APS_DEFAULT_EMPL = null;
 		                else
-		                    i._APS_DEFAULT_EMPL = (string) ConvertType(r["APS_DEFAULT_EMPL"], r["APS_DEFAULT_EMPL"].GetType(), typeof (string));
+		                    row._APS_DEFAULT_EMPL = (string) ConvertType(r["APS_DEFAULT_EMPL"], r["APS_DEFAULT_EMPL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_SHIP_WEIGHT_UM"))
 		            {
 		                if (r["DEF_SHIP_WEIGHT_UM"] == System.DBNull.Value)
-		                    i._DEF_SHIP_WEIGHT_UM = null;
+		                    row._DEF_SHIP_WEIGHT_UM = null;
 		                else
-		                    i._DEF_SHIP_WEIGHT_UM = (string) ConvertType(r["DEF_SHIP_WEIGHT_UM"], r["DEF_SHIP_WEIGHT_UM"].GetType(), typeof (string));
+		                    row._DEF_SHIP_WEIGHT_UM = (string) ConvertType(r["DEF_SHIP_WEIGHT_UM"], r["DEF_SHIP_WEIGHT_UM"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"FROZE_OP_DATA_PATH"))
 		            {
 		                if (r["FROZE_OP_DATA_PATH"] == System.DBNull.Value)
-		                    i._FROZE_OP_DATA_PATH = null;
+		                    row._FROZE_OP_DATA_PATH = null;
 		                else
-		                    i._FROZE_OP_DATA_PATH = (string) ConvertType(r["FROZE_OP_DATA_PATH"], r["FROZE_OP_DATA_PATH"].GetType(), typeof (string));
+		                    row._FROZE_OP_DATA_PATH = (string) ConvertType(r["FROZE_OP_DATA_PATH"], r["FROZE_OP_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CAL_EXC_DATA_PATH"))
 		            {
 		                if (r["CAL_EXC_DATA_PATH"] == System.DBNull.Value)
-		                    i._CAL_EXC_DATA_PATH = null;
+		                    row._CAL_EXC_DATA_PATH = null;
 		                else
-		                    i._CAL_EXC_DATA_PATH = (string) ConvertType(r["CAL_EXC_DATA_PATH"], r["CAL_EXC_DATA_PATH"].GetType(), typeof (string));
+		                    row._CAL_EXC_DATA_PATH = (string) ConvertType(r["CAL_EXC_DATA_PATH"], r["CAL_EXC_DATA_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"WO_PRIORITY_PATH"))
 		            {
 		                if (r["WO_PRIORITY_PATH"] == System.DBNull.Value)
-		                    i._WO_PRIORITY_PATH = null;
+		                    row._WO_PRIORITY_PATH = null;
 		                else
-		                    i._WO_PRIORITY_PATH = (string) ConvertType(r["WO_PRIORITY_PATH"], r["WO_PRIORITY_PATH"].GetType(), typeof (string));
+		                    row._WO_PRIORITY_PATH = (string) ConvertType(r["WO_PRIORITY_PATH"], r["WO_PRIORITY_PATH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_DEF_SERVICE_ID"))
 		            {
 		                if (r["APS_DEF_SERVICE_ID"] == System.DBNull.Value)
-		                    i._APS_DEF_SERVICE_ID = null;
+		                    row._APS_DEF_SERVICE_ID = null;
 		                else
-		                    i._APS_DEF_SERVICE_ID = (string) ConvertType(r["APS_DEF_SERVICE_ID"], r["APS_DEF_SERVICE_ID"].GetType(), typeof (string));
+		                    row._APS_DEF_SERVICE_ID = (string) ConvertType(r["APS_DEF_SERVICE_ID"], r["APS_DEF_SERVICE_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_DEF_WHSE_ID"))
 		            {
 		                if (r["APS_DEF_WHSE_ID"] == System.DBNull.Value)
-		                    i._APS_DEF_WHSE_ID = null;
+		                    row._APS_DEF_WHSE_ID = null;
 		                else
-		                    i._APS_DEF_WHSE_ID = (string) ConvertType(r["APS_DEF_WHSE_ID"], r["APS_DEF_WHSE_ID"].GetType(), typeof (string));
+		                    row._APS_DEF_WHSE_ID = (string) ConvertType(r["APS_DEF_WHSE_ID"], r["APS_DEF_WHSE_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_DEF_LOC_ID"))
 		            {
 		                if (r["APS_DEF_LOC_ID"] == System.DBNull.Value)
-		                    i._APS_DEF_LOC_ID = null;
+		                    row._APS_DEF_LOC_ID = null;
 		                else
-		                    i._APS_DEF_LOC_ID = (string) ConvertType(r["APS_DEF_LOC_ID"], r["APS_DEF_LOC_ID"].GetType(), typeof (string));
+		                    row._APS_DEF_LOC_ID = (string) ConvertType(r["APS_DEF_LOC_ID"], r["APS_DEF_LOC_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"BACKORD_FILL_RATE"))
 		            {
 		                if (r["BACKORD_FILL_RATE"] == System.DBNull.Value)
-		                    i._BACKORD_FILL_RATE = null;
+		                    row._BACKORD_FILL_RATE = null;
 		                else
-		                    i._BACKORD_FILL_RATE = (decimal?) ConvertType(r["BACKORD_FILL_RATE"], r["BACKORD_FILL_RATE"].GetType(), typeof (decimal?));
+		                    row._BACKORD_FILL_RATE = (decimal?) ConvertType(r["BACKORD_FILL_RATE"], r["BACKORD_FILL_RATE"].GetType(), typeof (decimal?));
 		             }
 			        // HARD_RELEASE_DATE is read as a string, while SOFT_ALLOC_DATE below is read
 			        // as a nullable DateTime. The two date-named columns therefore come back in
@@ -1495,709 +1495,709 @@ namespace BelnoLin.AllObjects
 			        if (_TableObjectSchema.Fields.ContainsKey(@"HARD_RELEASE_DATE"))
 		            {
 		                if (r["HARD_RELEASE_DATE"] == System.DBNull.Value)
-		                    i._HARD_RELEASE_DATE = null;
+		                    row._HARD_RELEASE_DATE = null;
 		                else
-		                    i._HARD_RELEASE_DATE = (string) ConvertType(r["HARD_RELEASE_DATE"], r["HARD_RELEASE_DATE"].GetType(), typeof (string));
+		                    row._HARD_RELEASE_DATE = (string) ConvertType(r["HARD_RELEASE_DATE"], r["HARD_RELEASE_DATE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SOFT_ALLOC_DATE"))
 		            {
 		                if (r["SOFT_ALLOC_DATE"] == System.DBNull.Value)
-		                    i._SOFT_ALLOC_DATE = null;
+		                    row._SOFT_ALLOC_DATE = null;
 		                else
-		                    i._SOFT_ALLOC_DATE = (DateTime?) ConvertType(r["SOFT_ALLOC_DATE"], r["SOFT_ALLOC_DATE"].GetType(), typeof (DateTime?));
+		                    row._SOFT_ALLOC_DATE = (DateTime?) ConvertType(r["SOFT_ALLOC_DATE"], r["SOFT_ALLOC_DATE"].GetType(), typeof (DateTime?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_TRIM_STRINGS"))
 		            {
 		                if (r["APS_TRIM_STRINGS"] == System.DBNull.Value)
-		                    i._APS_TRIM_STRINGS = null;
+		                    row._APS_TRIM_STRINGS = null;
 		                else
-		                    i._APS_TRIM_STRINGS = (string) ConvertType(r["APS_TRIM_STRINGS"], r["APS_TRIM_STRINGS"].GetType(), typeof (string));
+		                    row._APS_TRIM_STRINGS = (string) ConvertType(r["APS_TRIM_STRINGS"], r["APS_TRIM_STRINGS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APS_IMPLIED_DEC"))
 		            {
 		                if (r["APS_IMPLIED_DEC"] == System.DBNull.Value)
-		                    i._APS_IMPLIED_DEC = null;
+		                    row._APS_IMPLIED_DEC = null;
 		                else
-		                    i._APS_IMPLIED_DEC = (string) ConvertType(r["APS_IMPLIED_DEC"], r["APS_IMPLIED_DEC"].GetType(), typeof (string));
+		                    row._APS_IMPLIED_DEC = (string) ConvertType(r["APS_IMPLIED_DEC"], r["APS_IMPLIED_DEC"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"USE_SUPPLY_BEF_LT"))
 		            {
 		                if (r["USE_SUPPLY_BEF_LT"] == System.DBNull.Value)
-		                    i._USE_SUPPLY_BEF_LT = null;
+		                    row._USE_SUPPLY_BEF_LT = null;
 		                else
-		                    i._USE_SUPPLY_BEF_LT = (string) ConvertType(r["USE_SUPPLY_BEF_LT"], r["USE_SUPPLY_BEF_LT"].GetType(), typeof (string));
+		                    row._USE_SUPPLY_BEF_LT = (string) ConvertType(r["USE_SUPPLY_BEF_LT"], r["USE_SUPPLY_BEF_LT"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_CATEGORY_REQD"))
 		            {
 		                if (r["VAT_CATEGORY_REQD"] == System.DBNull.Value)
-		                    i._VAT_CATEGORY_REQD = null;
+		                    row._VAT_CATEGORY_REQD = null;
 		                else
-		                    i._VAT_CATEGORY_REQD = (string) ConvertType(r["VAT_CATEGORY_REQD"], r["VAT_CATEGORY_REQD"].GetType(), typeof (string));
+		                    row._VAT_CATEGORY_REQD = (string) ConvertType(r["VAT_CATEGORY_REQD"], r["VAT_CATEGORY_REQD"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VERIFY_INTRASTAT"))
 		            {
 		                if (r["VERIFY_INTRASTAT"] == System.DBNull.Value)
-		                    i._VERIFY_INTRASTAT = null;
+		                    row._VERIFY_INTRASTAT = null;
 		                else
-		                    i._VERIFY_INTRASTAT = (string) ConvertType(r["VERIFY_INTRASTAT"], r["VERIFY_INTRASTAT"].GetType(), typeof (string));
+		                    row._VERIFY_INTRASTAT = (string) ConvertType(r["VERIFY_INTRASTAT"], r["VERIFY_INTRASTAT"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VAT_ON_FREIGHT"))
 		            {
 		                if (r["VAT_ON_FREIGHT"] == System.DBNull.Value)
-		                    i._VAT_ON_FREIGHT = null;
+		                    row._VAT_ON_FREIGHT = null;
 		                else
-		                    i._VAT_ON_FREIGHT = (string) ConvertType(r["VAT_ON_FREIGHT"], r["VAT_ON_FREIGHT"].GetType(), typeof (string));
+		                    row._VAT_ON_FREIGHT = (string) ConvertType(r["VAT_ON_FREIGHT"], r["VAT_ON_FREIGHT"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"USE_MRP_DMND_FENCE"))
 		            {
 		                if (r["USE_MRP_DMND_FENCE"] == System.DBNull.Value)
-		                    i._USE_MRP_DMND_FENCE = null;
+		                    row._USE_MRP_DMND_FENCE = null;
 		                else
-		                    i._USE_MRP_DMND_FENCE = (string) ConvertType(r["USE_MRP_DMND_FENCE"], r["USE_MRP_DMND_FENCE"].GetType(), typeof (string));
+		                    row._USE_MRP_DMND_FENCE = (string) ConvertType(r["USE_MRP_DMND_FENCE"], r["USE_MRP_DMND_FENCE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ALLOCATE_NEGATIVE"))
 		            {
 		                if (r["ALLOCATE_NEGATIVE"] == System.DBNull.Value)
-		                    i._ALLOCATE_NEGATIVE = null;
+		                    row._ALLOCATE_NEGATIVE = null;
 		                else
-		                    i._ALLOCATE_NEGATIVE = (string) ConvertType(r["ALLOCATE_NEGATIVE"], r["ALLOCATE_NEGATIVE"].GetType(), typeof (string));
+		                    row._ALLOCATE_NEGATIVE = (string) ConvertType(r["ALLOCATE_NEGATIVE"], r["ALLOCATE_NEGATIVE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ISSUE_NEGATIVE"))
 		            {
 		                if (r["ISSUE_NEGATIVE"] == System.DBNull.Value)
-		                    i._ISSUE_NEGATIVE = null;
+		                    row._ISSUE_NEGATIVE = null;
 		                else
-		                    i._ISSUE_NEGATIVE = (string) ConvertType(r["ISSUE_NEGATIVE"], r["ISSUE_NEGATIVE"].GetType(), typeof (string));
+		                    row._ISSUE_NEGATIVE = (string) ConvertType(r["ISSUE_NEGATIVE"], r["ISSUE_NEGATIVE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"AUTO_ALLOCATE"))
 		            {
 		                if (r["AUTO_ALLOCATE"] == System.DBNull.Value)
-		                    i._AUTO_ALLOCATE = null;
+		                    row._AUTO_ALLOCATE = null;
 		                else
-		                    i._AUTO_ALLOCATE = (string) ConvertType(r["AUTO_ALLOCATE"], r["AUTO_ALLOCATE"].GetType(), typeof (string));
+		                    row._AUTO_ALLOCATE = (string) ConvertType(r["AUTO_ALLOCATE"], r["AUTO_ALLOCATE"].GetType(), typeof (string));
 		             }
 			        // CASH_PERCENT_VAR is read as a string, while CASH_MIN_VAR and CASH_MAX_VAR
 			        // are read as decimals.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CASH_PERCENT_VAR"))
 		            {
 		                if (r["CASH_PERCENT_VAR"] == System.DBNull.Value)
-		                    i._CASH_PERCENT_VAR = null;
+		                    row._CASH_PERCENT_VAR = null;
 		                else
-		                    i._CASH_PERCENT_VAR = (string) ConvertType(r["CASH_PERCENT_VAR"], r["CASH_PERCENT_VAR"].GetType(), typeof (string));
+		                    row._CASH_PERCENT_VAR = (string) ConvertType(r["CASH_PERCENT_VAR"], r["CASH_PERCENT_VAR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CASH_MIN_VAR"))
 		            {
 		                if (r["CASH_MIN_VAR"] == System.DBNull.Value)
-		                    i._CASH_MIN_VAR = null;
+		                    row._CASH_MIN_VAR = null;
 		                else
-		                    i._CASH_MIN_VAR = (decimal?) ConvertType(r["CASH_MIN_VAR"], r["CASH_MIN_VAR"].GetType(), typeof (decimal?));
+		                    row._CASH_MIN_VAR = (decimal?) ConvertType(r["CASH_MIN_VAR"], r["CASH_MIN_VAR"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CASH_MAX_VAR"))
 		            {
 		                if (r["CASH_MAX_VAR"] == System.DBNull.Value)
-		                    i._CASH_MAX_VAR = null;
+		                    row._CASH_MAX_VAR = null;
 		                else
-		                    i._CASH_MAX_VAR = (decimal?) ConvertType(r["CASH_MAX_VAR"], r["CASH_MAX_VAR"].GetType(), typeof (decimal?));
+		                    row._CASH_MAX_VAR = (decimal?) ConvertType(r["CASH_MAX_VAR"], r["CASH_MAX_VAR"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_LBL_FORMAT_ID"))
 		            {
 		                if (r["DEF_LBL_FORMAT_ID"] == System.DBNull.Value)
-		                    i._DEF_LBL_FORMAT_ID = null;
+		                    row._DEF_LBL_FORMAT_ID = null;
 		                else
-		                    i._DEF_LBL_FORMAT_ID = (string) ConvertType(r["DEF_LBL_FORMAT_ID"], r["DEF_LBL_FORMAT_ID"].GetType(), typeof (string));
+		                    row._DEF_LBL_FORMAT_ID = (string) ConvertType(r["DEF_LBL_FORMAT_ID"], r["DEF_LBL_FORMAT_ID"].GetType(), typeof (string));
 		             }
 			        // SESSION_TIMELIMIT is a nullable decimal, so a null means the column holds no
 			        // value, not zero.
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SESSION_TIMELIMIT"))
 		            {
 		                if (r["SESSION_TIMELIMIT"] == System.DBNull.Value)
-		                    i._SESSION_TIMELIMIT = null;
+		                    row._SESSION_TIMELIMIT = null;
 		                else
-		                    i._SESSION_TIMELIMIT = (decimal?) ConvertType(r["SESSION_TIMELIMIT"], r["SESSION_TIMELIMIT"].GetType(), typeof (decimal?));
+		                    row._SESSION_TIMELIMIT = (decimal?) ConvertType(r["SESSION_TIMELIMIT"], r["SESSION_TIMELIMIT"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"UPS_ACCOUNT_ID"))
 		            {
 		                if (r["UPS_ACCOUNT_ID"] == System.DBNull.Value)
-		                    i._UPS_ACCOUNT_ID = null;
+		                    row._UPS_ACCOUNT_ID = null;
 		                else
-		                    i._UPS_ACCOUNT_ID = (string) ConvertType(r["UPS_ACCOUNT_ID"], r["UPS_ACCOUNT_ID"].GetType(), typeof (string));
+		                    row._UPS_ACCOUNT_ID = (string) ConvertType(r["UPS_ACCOUNT_ID"], r["UPS_ACCOUNT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COMM_PAYMENT_METH"))
 		            {
 		                if (r["COMM_PAYMENT_METH"] == System.DBNull.Value)
-		                    i._COMM_PAYMENT_METH = null;
+		                    row._COMM_PAYMENT_METH = null;
 		                else
-		                    i._COMM_PAYMENT_METH = (string) ConvertType(r["COMM_PAYMENT_METH"], r["COMM_PAYMENT_METH"].GetType(), typeof (string));
+		                    row._COMM_PAYMENT_METH = (string) ConvertType(r["COMM_PAYMENT_METH"], r["COMM_PAYMENT_METH"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"FREE_WO_SHIP_BUF"))
 		            {
 		                if (r["FREE_WO_SHIP_BUF"] == System.DBNull.Value)
-		                    i._FREE_WO_SHIP_BUF = null;
+		                    row._FREE_WO_SHIP_BUF = null;
 		                else
-		                    i._FREE_WO_SHIP_BUF = (decimal?) ConvertType(r["FREE_WO_SHIP_BUF"], r["FREE_WO_SHIP_BUF"].GetType(), typeof (decimal?));
+		                    row._FREE_WO_SHIP_BUF = (decimal?) ConvertType(r["FREE_WO_SHIP_BUF"], r["FREE_WO_SHIP_BUF"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"FLAG_RES_CCR_PCT"))
 		            {
 		                if (r["FLAG_RES_CCR_PCT"] == System.DBNull.Value)
-		                    i._FLAG_RES_CCR_PCT = null;
+		                    row._FLAG_RES_CCR_PCT = null;
 		                else
-		                    i._FLAG_RES_CCR_PCT = (decimal?) ConvertType(r["FLAG_RES_CCR_PCT"], r["FLAG_RES_CCR_PCT"].GetType(), typeof (decimal?));
+		                    row._FLAG_RES_CCR_PCT = (decimal?) ConvertType(r["FLAG_RES_CCR_PCT"], r["FLAG_RES_CCR_PCT"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_WAREHOUSE_ID"))
 		            {
 		                if (r["DEF_WAREHOUSE_ID"] == System.DBNull.Value)
-		                    i._DEF_WAREHOUSE_ID = null;
+		                    row._DEF_WAREHOUSE_ID = null;
 		                else
-		                    i._DEF_WAREHOUSE_ID = (string) ConvertType(r["DEF_WAREHOUSE_ID"], r["DEF_WAREHOUSE_ID"].GetType(), typeof (string));
+		                    row._DEF_WAREHOUSE_ID = (string) ConvertType(r["DEF_WAREHOUSE_ID"], r["DEF_WAREHOUSE_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SCH_NOTCH_SIZE"))
 		            {
 		                if (r["SCH_NOTCH_SIZE"] == System.DBNull.Value)
-		                    i._SCH_NOTCH_SIZE = null;
+		                    row._SCH_NOTCH_SIZE = null;
 		                else
-		                    i._SCH_NOTCH_SIZE = (decimal?) ConvertType(r["SCH_NOTCH_SIZE"], r["SCH_NOTCH_SIZE"].GetType(), typeof (decimal?));
+		                    row._SCH_NOTCH_SIZE = (decimal?) ConvertType(r["SCH_NOTCH_SIZE"], r["SCH_NOTCH_SIZE"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"AUTOGEN_LAB_ON_REC"))
 		            {
 		                if (r["AUTOGEN_LAB_ON_REC"] == System.DBNull.Value)
-		                    i._AUTOGEN_LAB_ON_REC = null;
+		                    row._AUTOGEN_LAB_ON_REC = null;
 		                else
-		                    i._AUTOGEN_LAB_ON_REC = (string) ConvertType(r["AUTOGEN_LAB_ON_REC"], r["AUTOGEN_LAB_ON_REC"].GetType(), typeof (string));
+		                    row._AUTOGEN_LAB_ON_REC = (string) ConvertType(r["AUTOGEN_LAB_ON_REC"], r["AUTOGEN_LAB_ON_REC"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"BACKFLUSH_LABTICK"))
 		            {
 		                if (r["BACKFLUSH_LABTICK"] == System.DBNull.Value)
-		                    i._BACKFLUSH_LABTICK = null;
+		                    row._BACKFLUSH_LABTICK = null;
 		                else
-		                    i._BACKFLUSH_LABTICK = (string) ConvertType(r["BACKFLUSH_LABTICK"], r["BACKFLUSH_LABTICK"].GetType(), typeof (string));
+		                    row._BACKFLUSH_LABTICK = (string) ConvertType(r["BACKFLUSH_LABTICK"], r["BACKFLUSH_LABTICK"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"BACKFLUSH_LABCOST"))
 		            {
 		                if (r["BACKFLUSH_LABCOST"] == System.DBNull.Value)
-		                    i._BACKFLUSH_LABCOST = null;
+		                    row._BACKFLUSH_LABCOST = null;
 		                else
-		                    i._BACKFLUSH_LABCOST = (string) ConvertType(r["BACKFLUSH_LABCOST"], r["BACKFLUSH_LABCOST"].GetType(), typeof (string));
+		                    row._BACKFLUSH_LABCOST = (string) ConvertType(r["BACKFLUSH_LABCOST"], r["BACKFLUSH_LABCOST"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"BACKFLUSH_SUB_IDS"))
 		            {
 		                if (r["BACKFLUSH_SUB_IDS"] == System.DBNull.Value)
-		                    i._BACKFLUSH_SUB_IDS = null;
+		                    row._BACKFLUSH_SUB_IDS = null;
 		                else
-		                    i._BACKFLUSH_SUB_IDS = (string) ConvertType(r["BACKFLUSH_SUB_IDS"], r["BACKFLUSH_SUB_IDS"].GetType(), typeof (string));
+		                    row._BACKFLUSH_SUB_IDS = (string) ConvertType(r["BACKFLUSH_SUB_IDS"], r["BACKFLUSH_SUB_IDS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_CHANGE_ON_HOLD"))
 		            {
 		                if (r["ECN_CHANGE_ON_HOLD"] == System.DBNull.Value)
-		                    i._ECN_CHANGE_ON_HOLD = null;
+		                    row._ECN_CHANGE_ON_HOLD = null;
 		                else
-		                    i._ECN_CHANGE_ON_HOLD = (string) ConvertType(r["ECN_CHANGE_ON_HOLD"], r["ECN_CHANGE_ON_HOLD"].GetType(), typeof (string));
+		                    row._ECN_CHANGE_ON_HOLD = (string) ConvertType(r["ECN_CHANGE_ON_HOLD"], r["ECN_CHANGE_ON_HOLD"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_CMNT_PWD_REQ"))
 		            {
 		                if (r["ECN_CMNT_PWD_REQ"] == System.DBNull.Value)
-		                    i._ECN_CMNT_PWD_REQ = null;
+		                    row._ECN_CMNT_PWD_REQ = null;
 		                else
-		                    i._ECN_CMNT_PWD_REQ = (string) ConvertType(r["ECN_CMNT_PWD_REQ"], r["ECN_CMNT_PWD_REQ"].GetType(), typeof (string));
+		                    row._ECN_CMNT_PWD_REQ = (string) ConvertType(r["ECN_CMNT_PWD_REQ"], r["ECN_CMNT_PWD_REQ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_GEN_ALL_TASKS"))
 		            {
 		                if (r["ECN_GEN_ALL_TASKS"] == System.DBNull.Value)
-		                    i._ECN_GEN_ALL_TASKS = null;
+		                    row._ECN_GEN_ALL_TASKS = null;
 		                else
-		                    i._ECN_GEN_ALL_TASKS = (string) ConvertType(r["ECN_GEN_ALL_TASKS"], r["ECN_GEN_ALL_TASKS"].GetType(), typeof (string));
+		                    row._ECN_GEN_ALL_TASKS = (string) ConvertType(r["ECN_GEN_ALL_TASKS"], r["ECN_GEN_ALL_TASKS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_REVISE_ITEMS"))
 		            {
 		                if (r["ECN_REVISE_ITEMS"] == System.DBNull.Value)
-		                    i._ECN_REVISE_ITEMS = null;
+		                    row._ECN_REVISE_ITEMS = null;
 		                else
-		                    i._ECN_REVISE_ITEMS = (string) ConvertType(r["ECN_REVISE_ITEMS"], r["ECN_REVISE_ITEMS"].GetType(), typeof (string));
+		                    row._ECN_REVISE_ITEMS = (string) ConvertType(r["ECN_REVISE_ITEMS"], r["ECN_REVISE_ITEMS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VQ_DIRECTORY"))
 		            {
 		                if (r["VQ_DIRECTORY"] == System.DBNull.Value)
-		                    i._VQ_DIRECTORY = null;
+		                    row._VQ_DIRECTORY = null;
 		                else
-		                    i._VQ_DIRECTORY = (string) ConvertType(r["VQ_DIRECTORY"], r["VQ_DIRECTORY"].GetType(), typeof (string));
+		                    row._VQ_DIRECTORY = (string) ConvertType(r["VQ_DIRECTORY"], r["VQ_DIRECTORY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VQ_DBNAME"))
 		            {
 		                if (r["VQ_DBNAME"] == System.DBNull.Value)
-		                    i._VQ_DBNAME = null;
+		                    row._VQ_DBNAME = null;
 		                else
-		                    i._VQ_DBNAME = (string) ConvertType(r["VQ_DBNAME"], r["VQ_DBNAME"].GetType(), typeof (string));
+		                    row._VQ_DBNAME = (string) ConvertType(r["VQ_DBNAME"], r["VQ_DBNAME"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VQ_ENABLED"))
 		            {
 		                if (r["VQ_ENABLED"] == System.DBNull.Value)
-		                    i._VQ_ENABLED = null;
+		                    row._VQ_ENABLED = null;
 		                else
-		                    i._VQ_ENABLED = (string) ConvertType(r["VQ_ENABLED"], r["VQ_ENABLED"].GetType(), typeof (string));
+		                    row._VQ_ENABLED = (string) ConvertType(r["VQ_ENABLED"], r["VQ_ENABLED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"VQ_QUERY_USE"))
 		            {
 		                if (r["VQ_QUERY_USE"] == System.DBNull.Value)
-		                    i._VQ_QUERY_USE = null;
+		                    row._VQ_QUERY_USE = null;
 		                else
-		                    i._VQ_QUERY_USE = (string) ConvertType(r["VQ_QUERY_USE"], r["VQ_QUERY_USE"].GetType(), typeof (string));
+		                    row._VQ_QUERY_USE = (string) ConvertType(r["VQ_QUERY_USE"], r["VQ_QUERY_USE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"CUST_PRICE_EFF_REQ"))
 		            {
 		                if (r["CUST_PRICE_EFF_REQ"] == System.DBNull.Value)
-		                    i._CUST_PRICE_EFF_REQ = null;
+		                    row._CUST_PRICE_EFF_REQ = null;
 		                else
-		                    i._CUST_PRICE_EFF_REQ = (string) ConvertType(r["CUST_PRICE_EFF_REQ"], r["CUST_PRICE_EFF_REQ"].GetType(), typeof (string));
+		                    row._CUST_PRICE_EFF_REQ = (string) ConvertType(r["CUST_PRICE_EFF_REQ"], r["CUST_PRICE_EFF_REQ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEFAULT_EMPLOYEE"))
 		            {
 		                if (r["DEFAULT_EMPLOYEE"] == System.DBNull.Value)
-		                    i._DEFAULT_EMPLOYEE = null;
+		                    row._DEFAULT_EMPLOYEE = null;
 		                else
-		                    i._DEFAULT_EMPLOYEE = (string) ConvertType(r["DEFAULT_EMPLOYEE"], r["DEFAULT_EMPLOYEE"].GetType(), typeof (string));
+		                    row._DEFAULT_EMPLOYEE = (string) ConvertType(r["DEFAULT_EMPLOYEE"], r["DEFAULT_EMPLOYEE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"LOCK_ECNS"))
 		            {
 		                if (r["LOCK_ECNS"] == System.DBNull.Value)
-		                    i._LOCK_ECNS = null;
+		                    row._LOCK_ECNS = null;
 		                else
-		                    i._LOCK_ECNS = (string) ConvertType(r["LOCK_ECNS"], r["LOCK_ECNS"].GetType(), typeof (string));
+		                    row._LOCK_ECNS = (string) ConvertType(r["LOCK_ECNS"], r["LOCK_ECNS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PROJ_BURDEN_RULE"))
 		            {
 		                if (r["PROJ_BURDEN_RULE"] == System.DBNull.Value)
-		                    i._PROJ_BURDEN_RULE = null;
+		                    row._PROJ_BURDEN_RULE = null;
 		                else
-		                    i._PROJ_BURDEN_RULE = (string) ConvertType(r["PROJ_BURDEN_RULE"], r["PROJ_BURDEN_RULE"].GetType(), typeof (string));
+		                    row._PROJ_BURDEN_RULE = (string) ConvertType(r["PROJ_BURDEN_RULE"], r["PROJ_BURDEN_RULE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"REQ_APP1_LABEL"))
 		            {
 		                if (r["REQ_APP1_LABEL"] == System.DBNull.Value)
-		                    i._REQ_APP1_LABEL = null;
+		                    row._REQ_APP1_LABEL = null;
 		                else
-		                    i._REQ_APP1_LABEL = (string) ConvertType(r["REQ_APP1_LABEL"], r["REQ_APP1_LABEL"].GetType(), typeof (string));
+		                    row._REQ_APP1_LABEL = (string) ConvertType(r["REQ_APP1_LABEL"], r["REQ_APP1_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"REQ_APP2_LABEL"))
 		            {
 		                if (r["REQ_APP2_LABEL"] == System.DBNull.Value)
-		                    i._REQ_APP2_LABEL = null;
+		                    row._REQ_APP2_LABEL = null;
 		                else
-		                    i._REQ_APP2_LABEL = (string) ConvertType(r["REQ_APP2_LABEL"], r["REQ_APP2_LABEL"].GetType(), typeof (string));
+		                    row._REQ_APP2_LABEL = (string) ConvertType(r["REQ_APP2_LABEL"], r["REQ_APP2_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"REQ_APP3_LABEL"))
 		            {
 		                if (r["REQ_APP3_LABEL"] == System.DBNull.Value)
-		                    i._REQ_APP3_LABEL = null;
+		                    row._REQ_APP3_LABEL = null;
 		                else
-		                    i._REQ_APP3_LABEL = (string) ConvertType(r["REQ_APP3_LABEL"], r["REQ_APP3_LABEL"].GetType(), typeof (string));
+		                    row._REQ_APP3_LABEL = (string) ConvertType(r["REQ_APP3_LABEL"], r["REQ_APP3_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"REQ_APP4_LABEL"))
 		            {
 		                if (r["REQ_APP4_LABEL"] == System.DBNull.Value)
-		                    i._REQ_APP4_LABEL = null;
+		                    row._REQ_APP4_LABEL = null;
 		                else
-		                    i._REQ_APP4_LABEL = (string) ConvertType(r["REQ_APP4_LABEL"], r["REQ_APP4_LABEL"].GetType(), typeof (string));
+		                    row._REQ_APP4_LABEL = (string) ConvertType(r["REQ_APP4_LABEL"], r["REQ_APP4_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"REQ_GEN_ALL_TASKS"))
 		            {
 		                if (r["REQ_GEN_ALL_TASKS"] == System.DBNull.Value)
-		                    i._REQ_GEN_ALL_TASKS = null;
+		                    row._REQ_GEN_ALL_TASKS = null;
 		                else
-		                    i._REQ_GEN_ALL_TASKS = (string) ConvertType(r["REQ_GEN_ALL_TASKS"], r["REQ_GEN_ALL_TASKS"].GetType(), typeof (string));
+		                    row._REQ_GEN_ALL_TASKS = (string) ConvertType(r["REQ_GEN_ALL_TASKS"], r["REQ_GEN_ALL_TASKS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"FILTER_AVAIL_TRACE"))
 		            {
 		                if (r["FILTER_AVAIL_TRACE"] == System.DBNull.Value)
-		                    i._FILTER_AVAIL_TRACE = null;
+		                    row._FILTER_AVAIL_TRACE = null;
 		                else
-		                    i._FILTER_AVAIL_TRACE = (string) ConvertType(r["FILTER_AVAIL_TRACE"], r["FILTER_AVAIL_TRACE"].GetType(), typeof (string));
+		                    row._FILTER_AVAIL_TRACE = (string) ConvertType(r["FILTER_AVAIL_TRACE"], r["FILTER_AVAIL_TRACE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ONE_ECN_PER_PART"))
 		            {
 		                if (r["ONE_ECN_PER_PART"] == System.DBNull.Value)
-		                    i._ONE_ECN_PER_PART = null;
+		                    row._ONE_ECN_PER_PART = null;
 		                else
-		                    i._ONE_ECN_PER_PART = (string) ConvertType(r["ONE_ECN_PER_PART"], r["ONE_ECN_PER_PART"].GetType(), typeof (string));
+		                    row._ONE_ECN_PER_PART = (string) ConvertType(r["ONE_ECN_PER_PART"], r["ONE_ECN_PER_PART"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ONE_ECN_PER_DOC"))
 		            {
 		                if (r["ONE_ECN_PER_DOC"] == System.DBNull.Value)
-		                    i._ONE_ECN_PER_DOC = null;
+		                    row._ONE_ECN_PER_DOC = null;
 		                else
-		                    i._ONE_ECN_PER_DOC = (string) ConvertType(r["ONE_ECN_PER_DOC"], r["ONE_ECN_PER_DOC"].GetType(), typeof (string));
+		                    row._ONE_ECN_PER_DOC = (string) ConvertType(r["ONE_ECN_PER_DOC"], r["ONE_ECN_PER_DOC"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ONE_ECN_PER_WO"))
 		            {
 		                if (r["ONE_ECN_PER_WO"] == System.DBNull.Value)
-		                    i._ONE_ECN_PER_WO = null;
+		                    row._ONE_ECN_PER_WO = null;
 		                else
-		                    i._ONE_ECN_PER_WO = (string) ConvertType(r["ONE_ECN_PER_WO"], r["ONE_ECN_PER_WO"].GetType(), typeof (string));
+		                    row._ONE_ECN_PER_WO = (string) ConvertType(r["ONE_ECN_PER_WO"], r["ONE_ECN_PER_WO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ONE_ECN_PER_MSTR"))
 		            {
 		                if (r["ONE_ECN_PER_MSTR"] == System.DBNull.Value)
-		                    i._ONE_ECN_PER_MSTR = null;
+		                    row._ONE_ECN_PER_MSTR = null;
 		                else
-		                    i._ONE_ECN_PER_MSTR = (string) ConvertType(r["ONE_ECN_PER_MSTR"], r["ONE_ECN_PER_MSTR"].GetType(), typeof (string));
+		                    row._ONE_ECN_PER_MSTR = (string) ConvertType(r["ONE_ECN_PER_MSTR"], r["ONE_ECN_PER_MSTR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ONE_ECN_PER_PRJ"))
 		            {
 		                if (r["ONE_ECN_PER_PRJ"] == System.DBNull.Value)
-		                    i._ONE_ECN_PER_PRJ = null;
+		                    row._ONE_ECN_PER_PRJ = null;
 		                else
-		                    i._ONE_ECN_PER_PRJ = (string) ConvertType(r["ONE_ECN_PER_PRJ"], r["ONE_ECN_PER_PRJ"].GetType(), typeof (string));
+		                    row._ONE_ECN_PER_PRJ = (string) ConvertType(r["ONE_ECN_PER_PRJ"], r["ONE_ECN_PER_PRJ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_AUTH_LABEL"))
 		            {
 		                if (r["ECN_AUTH_LABEL"] == System.DBNull.Value)
-		                    i._ECN_AUTH_LABEL = null;
+		                    row._ECN_AUTH_LABEL = null;
 		                else
-		                    i._ECN_AUTH_LABEL = (string) ConvertType(r["ECN_AUTH_LABEL"], r["ECN_AUTH_LABEL"].GetType(), typeof (string));
+		                    row._ECN_AUTH_LABEL = (string) ConvertType(r["ECN_AUTH_LABEL"], r["ECN_AUTH_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_IMPL_LABEL"))
 		            {
 		                if (r["ECN_IMPL_LABEL"] == System.DBNull.Value)
-		                    i._ECN_IMPL_LABEL = null;
+		                    row._ECN_IMPL_LABEL = null;
 		                else
-		                    i._ECN_IMPL_LABEL = (string) ConvertType(r["ECN_IMPL_LABEL"], r["ECN_IMPL_LABEL"].GetType(), typeof (string));
+		                    row._ECN_IMPL_LABEL = (string) ConvertType(r["ECN_IMPL_LABEL"], r["ECN_IMPL_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_APRV_LABEL"))
 		            {
 		                if (r["ECN_APRV_LABEL"] == System.DBNull.Value)
-		                    i._ECN_APRV_LABEL = null;
+		                    row._ECN_APRV_LABEL = null;
 		                else
-		                    i._ECN_APRV_LABEL = (string) ConvertType(r["ECN_APRV_LABEL"], r["ECN_APRV_LABEL"].GetType(), typeof (string));
+		                    row._ECN_APRV_LABEL = (string) ConvertType(r["ECN_APRV_LABEL"], r["ECN_APRV_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_DIST_LABEL"))
 		            {
 		                if (r["ECN_DIST_LABEL"] == System.DBNull.Value)
-		                    i._ECN_DIST_LABEL = null;
+		                    row._ECN_DIST_LABEL = null;
 		                else
-		                    i._ECN_DIST_LABEL = (string) ConvertType(r["ECN_DIST_LABEL"], r["ECN_DIST_LABEL"].GetType(), typeof (string));
+		                    row._ECN_DIST_LABEL = (string) ConvertType(r["ECN_DIST_LABEL"], r["ECN_DIST_LABEL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"REQ_CMNT_PWD_REQ"))
 		            {
 		                if (r["REQ_CMNT_PWD_REQ"] == System.DBNull.Value)
-		                    i._REQ_CMNT_PWD_REQ = null;
+		                    row._REQ_CMNT_PWD_REQ = null;
 		                else
-		                    i._REQ_CMNT_PWD_REQ = (string) ConvertType(r["REQ_CMNT_PWD_REQ"], r["REQ_CMNT_PWD_REQ"].GetType(), typeof (string));
+		                    row._REQ_CMNT_PWD_REQ = (string) ConvertType(r["REQ_CMNT_PWD_REQ"], r["REQ_CMNT_PWD_REQ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"COST_BY_TRACE_ID"))
 		            {
 		                if (r["COST_BY_TRACE_ID"] == System.DBNull.Value)
-		                    i._COST_BY_TRACE_ID = null;
+		                    row._COST_BY_TRACE_ID = null;
 		                else
-		                    i._COST_BY_TRACE_ID = (string) ConvertType(r["COST_BY_TRACE_ID"], r["COST_BY_TRACE_ID"].GetType(), typeof (string));
+		                    row._COST_BY_TRACE_ID = (string) ConvertType(r["COST_BY_TRACE_ID"], r["COST_BY_TRACE_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DBR_CAN_DELETE_WO"))
 		            {
 		                if (r["DBR_CAN_DELETE_WO"] == System.DBNull.Value)
-		                    i._DBR_CAN_DELETE_WO = null;
+		                    row._DBR_CAN_DELETE_WO = null;
 		                else
-		                    i._DBR_CAN_DELETE_WO = (string) ConvertType(r["DBR_CAN_DELETE_WO"], r["DBR_CAN_DELETE_WO"].GetType(), typeof (string));
+		                    row._DBR_CAN_DELETE_WO = (string) ConvertType(r["DBR_CAN_DELETE_WO"], r["DBR_CAN_DELETE_WO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"MULT_AP_INV_RCVR"))
 		            {
 		                if (r["MULT_AP_INV_RCVR"] == System.DBNull.Value)
-		                    i._MULT_AP_INV_RCVR = null;
+		                    row._MULT_AP_INV_RCVR = null;
 		                else
-		                    i._MULT_AP_INV_RCVR = (string) ConvertType(r["MULT_AP_INV_RCVR"], r["MULT_AP_INV_RCVR"].GetType(), typeof (string));
+		                    row._MULT_AP_INV_RCVR = (string) ConvertType(r["MULT_AP_INV_RCVR"], r["MULT_AP_INV_RCVR"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEVIATION_REQUIRED"))
 		            {
 		                if (r["DEVIATION_REQUIRED"] == System.DBNull.Value)
-		                    i._DEVIATION_REQUIRED = null;
+		                    row._DEVIATION_REQUIRED = null;
 		                else
-		                    i._DEVIATION_REQUIRED = (string) ConvertType(r["DEVIATION_REQUIRED"], r["DEVIATION_REQUIRED"].GetType(), typeof (string));
+		                    row._DEVIATION_REQUIRED = (string) ConvertType(r["DEVIATION_REQUIRED"], r["DEVIATION_REQUIRED"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"EARNED_REV_METHOD"))
 		            {
 		                if (r["EARNED_REV_METHOD"] == System.DBNull.Value)
-		                    i._EARNED_REV_METHOD = null;
+		                    row._EARNED_REV_METHOD = null;
 		                else
-		                    i._EARNED_REV_METHOD = (string) ConvertType(r["EARNED_REV_METHOD"], r["EARNED_REV_METHOD"].GetType(), typeof (string));
+		                    row._EARNED_REV_METHOD = (string) ConvertType(r["EARNED_REV_METHOD"], r["EARNED_REV_METHOD"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"WFL_CMNT_PWD_REQ"))
 		            {
 		                if (r["WFL_CMNT_PWD_REQ"] == System.DBNull.Value)
-		                    i._WFL_CMNT_PWD_REQ = null;
+		                    row._WFL_CMNT_PWD_REQ = null;
 		                else
-		                    i._WFL_CMNT_PWD_REQ = (string) ConvertType(r["WFL_CMNT_PWD_REQ"], r["WFL_CMNT_PWD_REQ"].GetType(), typeof (string));
+		                    row._WFL_CMNT_PWD_REQ = (string) ConvertType(r["WFL_CMNT_PWD_REQ"], r["WFL_CMNT_PWD_REQ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SHOW_LOC_MESSAGE"))
 		            {
 		                if (r["SHOW_LOC_MESSAGE"] == System.DBNull.Value)
-		                    i._SHOW_LOC_MESSAGE = null;
+		                    row._SHOW_LOC_MESSAGE = null;
 		                else
-		                    i._SHOW_LOC_MESSAGE = (string) ConvertType(r["SHOW_LOC_MESSAGE"], r["SHOW_LOC_MESSAGE"].GetType(), typeof (string));
+		                    row._SHOW_LOC_MESSAGE = (string) ConvertType(r["SHOW_LOC_MESSAGE"], r["SHOW_LOC_MESSAGE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SHOW_WHS_MESSAGE"))
 		            {
 		                if (r["SHOW_WHS_MESSAGE"] == System.DBNull.Value)
-		                    i._SHOW_WHS_MESSAGE = null;
+		                    row._SHOW_WHS_MESSAGE = null;
 		                else
-		                    i._SHOW_WHS_MESSAGE = (string) ConvertType(r["SHOW_WHS_MESSAGE"], r["SHOW_WHS_MESSAGE"].GetType(), typeof (string));
+		                    row._SHOW_WHS_MESSAGE = (string) ConvertType(r["SHOW_WHS_MESSAGE"], r["SHOW_WHS_MESSAGE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SQLBASE_DATABASE_VERSION"))
 		            {
 		                if (r["SQLBASE_DATABASE_VERSION"] == System.DBNull.Value)
-		                    i._SQLBASE_DATABASE_VERSION = null;
+		                    row._SQLBASE_DATABASE_VERSION = null;
 		                else
-		                    i._SQLBASE_DATABASE_VERSION = (string) ConvertType(r["SQLBASE_DATABASE_VERSION"], r["SQLBASE_DATABASE_VERSION"].GetType(), typeof (string));
+		                    row._SQLBASE_DATABASE_VERSION = (string) ConvertType(r["SQLBASE_DATABASE_VERSION"], r["SQLBASE_DATABASE_VERSION"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"USE_CAL_LT_CALC"))
 		            {
 		                if (r["USE_CAL_LT_CALC"] == System.DBNull.Value)
-		                    i._USE_CAL_LT_CALC = null;
+		                    row._USE_CAL_LT_CALC = null;
 		                else
-		                    i._USE_CAL_LT_CALC = (string) ConvertType(r["USE_CAL_LT_CALC"], r["USE_CAL_LT_CALC"].GetType(), typeof (string));
+		                    row._USE_CAL_LT_CALC = (string) ConvertType(r["USE_CAL_LT_CALC"], r["USE_CAL_LT_CALC"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"USE_CAL_RLS_CALC"))
 		            {
 		                if (r["USE_CAL_RLS_CALC"] == System.DBNull.Value)
-		                    i._USE_CAL_RLS_CALC = null;
+		                    row._USE_CAL_RLS_CALC = null;
 		                else
-		                    i._USE_CAL_RLS_CALC = (string) ConvertType(r["USE_CAL_RLS_CALC"], r["USE_CAL_RLS_CALC"].GetType(), typeof (string));
+		                    row._USE_CAL_RLS_CALC = (string) ConvertType(r["USE_CAL_RLS_CALC"], r["USE_CAL_RLS_CALC"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"RLS_NEAR_DAYS"))
 		            {
 		                if (r["RLS_NEAR_DAYS"] == System.DBNull.Value)
-		                    i._RLS_NEAR_DAYS = null;
+		                    row._RLS_NEAR_DAYS = null;
 		                else
-		                    i._RLS_NEAR_DAYS = (decimal?) ConvertType(r["RLS_NEAR_DAYS"], r["RLS_NEAR_DAYS"].GetType(), typeof (decimal?));
+		                    row._RLS_NEAR_DAYS = (decimal?) ConvertType(r["RLS_NEAR_DAYS"], r["RLS_NEAR_DAYS"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SUGG_RLS_NEAR_DAYS"))
 		            {
 		                if (r["SUGG_RLS_NEAR_DAYS"] == System.DBNull.Value)
-		                    i._SUGG_RLS_NEAR_DAYS = null;
+		                    row._SUGG_RLS_NEAR_DAYS = null;
 		                else
-		                    i._SUGG_RLS_NEAR_DAYS = (decimal?) ConvertType(r["SUGG_RLS_NEAR_DAYS"], r["SUGG_RLS_NEAR_DAYS"].GetType(), typeof (decimal?));
+		                    row._SUGG_RLS_NEAR_DAYS = (decimal?) ConvertType(r["SUGG_RLS_NEAR_DAYS"], r["SUGG_RLS_NEAR_DAYS"].GetType(), typeof (decimal?));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ISS_REAS_REQ_ISS"))
 		            {
 		                if (r["ISS_REAS_REQ_ISS"] == System.DBNull.Value)
-		                    i._ISS_REAS_REQ_ISS = null;
+		                    row._ISS_REAS_REQ_ISS = null;
 		                else
-		                    i._ISS_REAS_REQ_ISS = (string) ConvertType(r["ISS_REAS_REQ_ISS"], r["ISS_REAS_REQ_ISS"].GetType(), typeof (string));
+		                    row._ISS_REAS_REQ_ISS = (string) ConvertType(r["ISS_REAS_REQ_ISS"], r["ISS_REAS_REQ_ISS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ISS_REAS_REQ_ISSRTN"))
 		            {
 		                if (r["ISS_REAS_REQ_ISSRTN"] == System.DBNull.Value)
-		                    i._ISS_REAS_REQ_ISSRTN = null;
+		                    row._ISS_REAS_REQ_ISSRTN = null;
 		                else
-		                    i._ISS_REAS_REQ_ISSRTN = (string) ConvertType(r["ISS_REAS_REQ_ISSRTN"], r["ISS_REAS_REQ_ISSRTN"].GetType(), typeof (string));
+		                    row._ISS_REAS_REQ_ISSRTN = (string) ConvertType(r["ISS_REAS_REQ_ISSRTN"], r["ISS_REAS_REQ_ISSRTN"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ADJ_REAS_REQ_ADJIN"))
 		            {
 		                if (r["ADJ_REAS_REQ_ADJIN"] == System.DBNull.Value)
-		                    i._ADJ_REAS_REQ_ADJIN = null;
+		                    row._ADJ_REAS_REQ_ADJIN = null;
 		                else
-		                    i._ADJ_REAS_REQ_ADJIN = (string) ConvertType(r["ADJ_REAS_REQ_ADJIN"], r["ADJ_REAS_REQ_ADJIN"].GetType(), typeof (string));
+		                    row._ADJ_REAS_REQ_ADJIN = (string) ConvertType(r["ADJ_REAS_REQ_ADJIN"], r["ADJ_REAS_REQ_ADJIN"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ADJ_REAS_REQ_ADJOUT"))
 		            {
 		                if (r["ADJ_REAS_REQ_ADJOUT"] == System.DBNull.Value)
-		                    i._ADJ_REAS_REQ_ADJOUT = null;
+		                    row._ADJ_REAS_REQ_ADJOUT = null;
 		                else
-		                    i._ADJ_REAS_REQ_ADJOUT = (string) ConvertType(r["ADJ_REAS_REQ_ADJOUT"], r["ADJ_REAS_REQ_ADJOUT"].GetType(), typeof (string));
+		                    row._ADJ_REAS_REQ_ADJOUT = (string) ConvertType(r["ADJ_REAS_REQ_ADJOUT"], r["ADJ_REAS_REQ_ADJOUT"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"LAB_TIC_REQ_INSP"))
 		            {
 		                if (r["LAB_TIC_REQ_INSP"] == System.DBNull.Value)
-		                    i._LAB_TIC_REQ_INSP = null;
+		                    row._LAB_TIC_REQ_INSP = null;
 		                else
-		                    i._LAB_TIC_REQ_INSP = (string) ConvertType(r["LAB_TIC_REQ_INSP"], r["LAB_TIC_REQ_INSP"].GetType(), typeof (string));
+		                    row._LAB_TIC_REQ_INSP = (string) ConvertType(r["LAB_TIC_REQ_INSP"], r["LAB_TIC_REQ_INSP"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PROJ_UDF_LABELS"))
 		            {
 		                if (r["PROJ_UDF_LABELS"] == System.DBNull.Value)
-		                    i._PROJ_UDF_LABELS = null;
+		                    row._PROJ_UDF_LABELS = null;
 		                else
-		                    i._PROJ_UDF_LABELS = (string) ConvertType(r["PROJ_UDF_LABELS"], r["PROJ_UDF_LABELS"].GetType(), typeof (string));
+		                    row._PROJ_UDF_LABELS = (string) ConvertType(r["PROJ_UDF_LABELS"], r["PROJ_UDF_LABELS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PURC_RECV_REQ_INSP"))
 		            {
 		                if (r["PURC_RECV_REQ_INSP"] == System.DBNull.Value)
-		                    i._PURC_RECV_REQ_INSP = null;
+		                    row._PURC_RECV_REQ_INSP = null;
 		                else
-		                    i._PURC_RECV_REQ_INSP = (string) ConvertType(r["PURC_RECV_REQ_INSP"], r["PURC_RECV_REQ_INSP"].GetType(), typeof (string));
+		                    row._PURC_RECV_REQ_INSP = (string) ConvertType(r["PURC_RECV_REQ_INSP"], r["PURC_RECV_REQ_INSP"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DOCUMENT_DIRECTORY"))
 		            {
 		                if (r["DOCUMENT_DIRECTORY"] == System.DBNull.Value)
-		                    i._DOCUMENT_DIRECTORY = null;
+		                    row._DOCUMENT_DIRECTORY = null;
 		                else
-		                    i._DOCUMENT_DIRECTORY = (string) ConvertType(r["DOCUMENT_DIRECTORY"], r["DOCUMENT_DIRECTORY"].GetType(), typeof (string));
+		                    row._DOCUMENT_DIRECTORY = (string) ConvertType(r["DOCUMENT_DIRECTORY"], r["DOCUMENT_DIRECTORY"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ALLOC_TO_LATER_DEM"))
 		            {
 		                if (r["ALLOC_TO_LATER_DEM"] == System.DBNull.Value)
-		                    i._ALLOC_TO_LATER_DEM = null;
+		                    row._ALLOC_TO_LATER_DEM = null;
 		                else
-		                    i._ALLOC_TO_LATER_DEM = (string) ConvertType(r["ALLOC_TO_LATER_DEM"], r["ALLOC_TO_LATER_DEM"].GetType(), typeof (string));
+		                    row._ALLOC_TO_LATER_DEM = (string) ConvertType(r["ALLOC_TO_LATER_DEM"], r["ALLOC_TO_LATER_DEM"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ALLOW_EMAIL_DOC"))
 		            {
 		                if (r["ALLOW_EMAIL_DOC"] == System.DBNull.Value)
-		                    i._ALLOW_EMAIL_DOC = null;
+		                    row._ALLOW_EMAIL_DOC = null;
 		                else
-		                    i._ALLOW_EMAIL_DOC = (string) ConvertType(r["ALLOW_EMAIL_DOC"], r["ALLOW_EMAIL_DOC"].GetType(), typeof (string));
+		                    row._ALLOW_EMAIL_DOC = (string) ConvertType(r["ALLOW_EMAIL_DOC"], r["ALLOW_EMAIL_DOC"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"SHOP_UDF_LABELS"))
 		            {
 		                if (r["SHOP_UDF_LABELS"] == System.DBNull.Value)
-		                    i._SHOP_UDF_LABELS = null;
+		                    row._SHOP_UDF_LABELS = null;
 		                else
-		                    i._SHOP_UDF_LABELS = (string) ConvertType(r["SHOP_UDF_LABELS"], r["SHOP_UDF_LABELS"].GetType(), typeof (string));
+		                    row._SHOP_UDF_LABELS = (string) ConvertType(r["SHOP_UDF_LABELS"], r["SHOP_UDF_LABELS"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DUP_AP_CHECK_NO"))
 		            {
 		                if (r["DUP_AP_CHECK_NO"] == System.DBNull.Value)
-		                    i._DUP_AP_CHECK_NO = null;
+		                    row._DUP_AP_CHECK_NO = null;
 		                else
-		                    i._DUP_AP_CHECK_NO = (string) ConvertType(r["DUP_AP_CHECK_NO"], r["DUP_AP_CHECK_NO"].GetType(), typeof (string));
+		                    row._DUP_AP_CHECK_NO = (string) ConvertType(r["DUP_AP_CHECK_NO"], r["DUP_AP_CHECK_NO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"APPLY_ECN_INPROCESS_WO"))
 		            {
 		                if (r["APPLY_ECN_INPROCESS_WO"] == System.DBNull.Value)
-		                    i._APPLY_ECN_INPROCESS_WO = null;
+		                    row._APPLY_ECN_INPROCESS_WO = null;
 		                else
-		                    i._APPLY_ECN_INPROCESS_WO = (string) ConvertType(r["APPLY_ECN_INPROCESS_WO"], r["APPLY_ECN_INPROCESS_WO"].GetType(), typeof (string));
+		                    row._APPLY_ECN_INPROCESS_WO = (string) ConvertType(r["APPLY_ECN_INPROCESS_WO"], r["APPLY_ECN_INPROCESS_WO"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"PARTIAL_SHIP_PREPAY_BAL"))
 		            {
 		                if (r["PARTIAL_SHIP_PREPAY_BAL"] == System.DBNull.Value)
-		                    i._PARTIAL_SHIP_PREPAY_BAL = null;
+		                    row._PARTIAL_SHIP_PREPAY_BAL = null;
 		                else
-		                    i._PARTIAL_SHIP_PREPAY_BAL = (string) ConvertType(r["PARTIAL_SHIP_PREPAY_BAL"], r["PARTIAL_SHIP_PREPAY_BAL"].GetType(), typeof (string));
+		                    row._PARTIAL_SHIP_PREPAY_BAL = (string) ConvertType(r["PARTIAL_SHIP_PREPAY_BAL"], r["PARTIAL_SHIP_PREPAY_BAL"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"AUDIT_REPORT_TIMES"))
 		            {
 		                if (r["AUDIT_REPORT_TIMES"] == System.DBNull.Value)
-		                    i._AUDIT_REPORT_TIMES = null;
+		                    row._AUDIT_REPORT_TIMES = null;
 		                else
-		                    i._AUDIT_REPORT_TIMES = (string) ConvertType(r["AUDIT_REPORT_TIMES"], r["AUDIT_REPORT_TIMES"].GetType(), typeof (string));
+		                    row._AUDIT_REPORT_TIMES = (string) ConvertType(r["AUDIT_REPORT_TIMES"], r["AUDIT_REPORT_TIMES"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"TRANSFER_REASON_REQ"))
 		            {
 		                if (r["TRANSFER_REASON_REQ"] == System.DBNull.Value)
-		                    i._TRANSFER_REASON_REQ = null;
+		                    row._TRANSFER_REASON_REQ = null;
 		                else
-		                    i._TRANSFER_REASON_REQ = (string) ConvertType(r["TRANSFER_REASON_REQ"], r["TRANSFER_REASON_REQ"].GetType(), typeof (string));
+		                    row._TRANSFER_REASON_REQ = (string) ConvertType(r["TRANSFER_REASON_REQ"], r["TRANSFER_REASON_REQ"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_OLDEST_INV_TYPE"))
 		            {
 		                if (r["DEF_OLDEST_INV_TYPE"] == System.DBNull.Value)
-		                    i._DEF_OLDEST_INV_TYPE = null;
+		                    row._DEF_OLDEST_INV_TYPE = null;
 		                else
-		                    i._DEF_OLDEST_INV_TYPE = (string) ConvertType(r["DEF_OLDEST_INV_TYPE"], r["DEF_OLDEST_INV_TYPE"].GetType(), typeof (string));
+		                    row._DEF_OLDEST_INV_TYPE = (string) ConvertType(r["DEF_OLDEST_INV_TYPE"], r["DEF_OLDEST_INV_TYPE"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ISSNEG_LOCATION"))
 		            {
 		                if (r["ISSNEG_LOCATION"] == System.DBNull.Value)
-		                    i._ISSNEG_LOCATION = null;
+		                    row._ISSNEG_LOCATION = null;
 		                else
-		                    i._ISSNEG_LOCATION = (string) ConvertType(r["ISSNEG_LOCATION"], r["ISSNEG_LOCATION"].GetType(), typeof (string));
+		                    row._ISSNEG_LOCATION = (string) ConvertType(r["ISSNEG_LOCATION"], r["ISSNEG_LOCATION"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"VR_UPDATES"))
 		            {
 		                if (r["VR_UPDATES"] == System.DBNull.Value)
-		                    i._VR_UPDATES = null;
+		                    row._VR_UPDATES = null;
 		                else
-		                    i._VR_UPDATES = (string) ConvertType(r["VR_UPDATES"], r["VR_UPDATES"].GetType(), typeof (string));
+		                    row._VR_UPDATES = (string) ConvertType(r["VR_UPDATES"], r["VR_UPDATES"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"VISUAL_USER_GROUP"))
 		            {
 		                if (r["VISUAL_USER_GROUP"] == System.DBNull.Value)
-		                    i._VISUAL_USER_GROUP = null;
+		                    row._VISUAL_USER_GROUP = null;
 		                else
-		                    i._VISUAL_USER_GROUP = (string) ConvertType(r["VISUAL_USER_GROUP"], r["VISUAL_USER_GROUP"].GetType(), typeof (string));
+		                    row._VISUAL_USER_GROUP = (string) ConvertType(r["VISUAL_USER_GROUP"], r["VISUAL_USER_GROUP"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"SSO_ENABLED"))
 		            {
 		                if (r["SSO_ENABLED"] == System.DBNull.Value)
-		                    i._SSO_ENABLED = null;
+		                    row._SSO_ENABLED = null;
 		                else
-		                    i._SSO_ENABLED = (string) ConvertType(r["SSO_ENABLED"], r["SSO_ENABLED"].GetType(), typeof (string));
+		                    row._SSO_ENABLED = (string) ConvertType(r["SSO_ENABLED"], r["SSO_ENABLED"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"DOC_UDF_LABELS"))
 		            {
 		                if (r["DOC_UDF_LABELS"] == System.DBNull.Value)
-		                    i._DOC_UDF_LABELS = null;
+		                    row._DOC_UDF_LABELS = null;
 		                else
-		                    i._DOC_UDF_LABELS = (string) ConvertType(r["DOC_UDF_LABELS"], r["DOC_UDF_LABELS"].GetType(), typeof (string));
+		                    row._DOC_UDF_LABELS = (string) ConvertType(r["DOC_UDF_LABELS"], r["DOC_UDF_LABELS"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"PLM_URL"))
 		            {
 		                if (r["PLM_URL"] == System.DBNull.Value)
-		                    i._PLM_URL = null;
+		                    row._PLM_URL = null;
 		                else
-		                    i._PLM_URL = (string) ConvertType(r["PLM_URL"], r["PLM_URL"].GetType(), typeof (string));
+		                    row._PLM_URL = (string) ConvertType(r["PLM_URL"], r["PLM_URL"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"PLM_ENABLED"))
 		            {
 		                if (r["PLM_ENABLED"] == System.DBNull.Value)
-		                    i._PLM_ENABLED = null;
+		                    row._PLM_ENABLED = null;
 		                else
-		                    i._PLM_ENABLED = (string) ConvertType(r["PLM_ENABLED"], r["PLM_ENABLED"].GetType(), typeof (string));
+		                    row._PLM_ENABLED = (string) ConvertType(r["PLM_ENABLED"], r["PLM_ENABLED"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"ACTIVITY_UDF_LABELS"))
 		            {
 		                if (r["ACTIVITY_UDF_LABELS"] == System.DBNull.Value)
-		                    i._ACTIVITY_UDF_LABELS = null;
+		                    row._ACTIVITY_UDF_LABELS = null;
 		                else
-		                    i._ACTIVITY_UDF_LABELS = (string) ConvertType(r["ACTIVITY_UDF_LABELS"], r["ACTIVITY_UDF_LABELS"].GetType(), typeof (string));
+		                    row._ACTIVITY_UDF_LABELS = (string) ConvertType(r["ACTIVITY_UDF_LABELS"], r["ACTIVITY_UDF_LABELS"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"STORE_MACROS_IN_DB"))
 		            {
 		                if (r["STORE_MACROS_IN_DB"] == System.DBNull.Value)
-		                    i._STORE_MACROS_IN_DB = null;
+		                    row._STORE_MACROS_IN_DB = null;
 		                else
-		                    i._STORE_MACROS_IN_DB = (string) ConvertType(r["STORE_MACROS_IN_DB"], r["STORE_MACROS_IN_DB"].GetType(), typeof (string));
+		                    row._STORE_MACROS_IN_DB = (string) ConvertType(r["STORE_MACROS_IN_DB"], r["STORE_MACROS_IN_DB"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"COMPANY_COUNTRY_ID"))
 		            {
 		                if (r["COMPANY_COUNTRY_ID"] == System.DBNull.Value)
-		                    i._COMPANY_COUNTRY_ID = null;
+		                    row._COMPANY_COUNTRY_ID = null;
 		                else
-		                    i._COMPANY_COUNTRY_ID = (string) ConvertType(r["COMPANY_COUNTRY_ID"], r["COMPANY_COUNTRY_ID"].GetType(), typeof (string));
+		                    row._COMPANY_COUNTRY_ID = (string) ConvertType(r["COMPANY_COUNTRY_ID"], r["COMPANY_COUNTRY_ID"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"MOBILE_SESSION_TIMELIMIT"))
 		            {
 		                if (r["MOBILE_SESSION_TIMELIMIT"] == System.DBNull.Value)
-		                    i._MOBILE_SESSION_TIMELIMIT = null;
+		                    row._MOBILE_SESSION_TIMELIMIT = null;
 		                else
-		                    i._MOBILE_SESSION_TIMELIMIT = (decimal?) ConvertType(r["MOBILE_SESSION_TIMELIMIT"], r["MOBILE_SESSION_TIMELIMIT"].GetType(), typeof (decimal?));
+		                    row._MOBILE_SESSION_TIMELIMIT = (decimal?) ConvertType(r["MOBILE_SESSION_TIMELIMIT"], r["MOBILE_SESSION_TIMELIMIT"].GetType(), typeof (decimal?));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"CONT_UDF_LABELS"))
 		            {
 		                if (r["CONT_UDF_LABELS"] == System.DBNull.Value)
-		                    i._CONT_UDF_LABELS = null;
+		                    row._CONT_UDF_LABELS = null;
 		                else
-		                    i._CONT_UDF_LABELS = (string) ConvertType(r["CONT_UDF_LABELS"], r["CONT_UDF_LABELS"].GetType(), typeof (string));
+		                    row._CONT_UDF_LABELS = (string) ConvertType(r["CONT_UDF_LABELS"], r["CONT_UDF_LABELS"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"DEF_TERMS_ID"))
 		            {
 		                if (r["DEF_TERMS_ID"] == System.DBNull.Value)
-		                    i._DEF_TERMS_ID = null;
+		                    row._DEF_TERMS_ID = null;
 		                else
-		                    i._DEF_TERMS_ID = (string) ConvertType(r["DEF_TERMS_ID"], r["DEF_TERMS_ID"].GetType(), typeof (string));
+		                    row._DEF_TERMS_ID = (string) ConvertType(r["DEF_TERMS_ID"], r["DEF_TERMS_ID"].GetType(), typeof (string));
 		             }
 		        if (_TableObjectSchema.Fields.ContainsKey(@"DUE_ON_RECEIPT_ID"))
 		            {
 		                if (r["DUE_ON_RECEIPT_ID"] == System.DBNull.Value)
-		                    i._DUE_ON_RECEIPT_ID = null;
+		                    row._DUE_ON_RECEIPT_ID = null;
 		                else
-		                    i._DUE_ON_RECEIPT_ID = (string) ConvertType(r["DUE_ON_RECEIPT_ID"], r["DUE_ON_RECEIPT_ID"].GetType(), typeof (string));
+		                    row._DUE_ON_RECEIPT_ID = (string) ConvertType(r["DUE_ON_RECEIPT_ID"], r["DUE_ON_RECEIPT_ID"].GetType(), typeof (string));
 		             }
 			        if (_TableObjectSchema.Fields.ContainsKey(@"ECN_REQ_FOR_UPDATE"))
 		            {
 		                if (r["ECN_REQ_FOR_UPDATE"] == System.DBNull.Value)
-		                    i._ECN_REQ_FOR_UPDATE = null;
+		                    row._ECN_REQ_FOR_UPDATE = null;
 		                else
-		                    i._ECN_REQ_FOR_UPDATE = (string) ConvertType(r["ECN_REQ_FOR_UPDATE"], r["ECN_REQ_FOR_UPDATE"].GetType(), typeof (string));
+		                    row._ECN_REQ_FOR_UPDATE = (string) ConvertType(r["ECN_REQ_FOR_UPDATE"], r["ECN_REQ_FOR_UPDATE"].GetType(), typeof (string));
 		             }
 					// The fully read row replaces the fallback object as the result.
-					o=i;
+					result=row;
 					// The method stops after the first row, which makes the load return one object
 					// even when more than one row matches.
 					break;
@@ -2210,13 +2210,13 @@ namespace BelnoLin.AllObjects
 			// loaded object or the fallback, so handlers must accept an object that has only ID
 			// set.
 			if (OnLoadEvent != null)
-                OnLoadEvent(o, new EventArgs());
+                OnLoadEvent(result, new EventArgs());
             
             // OnSingleLoadEvent is raised after OnLoadEvent, and both receive the same object
             // instance.
             if (OnSingleLoadEvent != null)
-                OnSingleLoadEvent(o, new EventArgs());
-			return o;
+                OnSingleLoadEvent(result, new EventArgs());
+			return result;
         }
 	}
 }
