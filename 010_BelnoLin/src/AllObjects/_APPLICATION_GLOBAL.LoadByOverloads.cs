@@ -18,9 +18,7 @@ namespace BelnoLin.AllObjects
         /// </summary>
         public ArrayList LoadByA(Object dataObj, string SQLAppend = null)
         {
-            List<APPLICATION_GLOBAL> results = LoadBy((APPLICATION_GLOBAL)dataObj, SQLAppend);
-
-            return new ArrayList(results);
+            return new ArrayList(LoadBy((APPLICATION_GLOBAL)dataObj, SQLAppend));
         }
 
         public List<APPLICATION_GLOBAL> LoadBy(APPLICATION_GLOBAL dataObj)

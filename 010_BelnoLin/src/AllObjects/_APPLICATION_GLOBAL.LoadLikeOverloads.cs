@@ -21,11 +21,9 @@ namespace BelnoLin.AllObjects
         {
             // The cast throws InvalidCastException when dataObj is not an APPLICATION_GLOBAL; a
             // null dataObj passes the cast and reaches LoadLike as null.
-            var IDObj = (APPLICATION_GLOBAL)dataObj;
-            var theList = LoadLike(IDObj, SQLAppend);
             // The ArrayList constructor copies the typed results into an untyped list for callers
             // that cannot take List<APPLICATION_GLOBAL>.
-            return new ArrayList(theList);
+            return new ArrayList(LoadLike((APPLICATION_GLOBAL)dataObj, SQLAppend));
         }
       #endregion
       #region "Standard Methods"
