@@ -985,10 +985,10 @@ namespace BelnoLin.AllObjects
 			{
 				while (reader.Read())
 				{
-					APPLICATION_GLOBAL c = new APPLICATION_GLOBAL(this.Database);
+					APPLICATION_GLOBAL row = new APPLICATION_GLOBAL(this.Database);
 					// The object is marked Unchanged because its values come straight from the
 					// database, so it does not start out as a pending change.
-					c._DataElementState = DataRowState.Unchanged;
+					row._DataElementState = DataRowState.Unchanged;
 
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("ID"))
@@ -997,499 +997,499 @@ namespace BelnoLin.AllObjects
 						// the property's type by ConvertType, starting from the runtime type the
 						// reader returns.
 						if (reader["ID"] == DBNull.Value)
-							c._ID = null;
+							row._ID = null;
 						else
-							c._ID = (decimal?)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(decimal?));
+							row._ID = (decimal?)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("SERIAL_NO"))
 					{
 						if (reader["SERIAL_NO"] == DBNull.Value)
-							c._SERIAL_NO = null;
+							row._SERIAL_NO = null;
 						else
-							c._SERIAL_NO = (string)ConvertType(reader["SERIAL_NO"], reader["SERIAL_NO"].GetType(), typeof(string));
+							row._SERIAL_NO = (string)ConvertType(reader["SERIAL_NO"], reader["SERIAL_NO"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("ACTIVATION_KEY"))
 					{
 						if (reader["ACTIVATION_KEY"] == DBNull.Value)
-							c._ACTIVATION_KEY = null;
+							row._ACTIVATION_KEY = null;
 						else
-							c._ACTIVATION_KEY = (string)ConvertType(reader["ACTIVATION_KEY"], reader["ACTIVATION_KEY"].GetType(), typeof(string));
+							row._ACTIVATION_KEY = (string)ConvertType(reader["ACTIVATION_KEY"], reader["ACTIVATION_KEY"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("CONFIGURATION_KEY"))
 					{
 						if (reader["CONFIGURATION_KEY"] == DBNull.Value)
-							c._CONFIGURATION_KEY = null;
+							row._CONFIGURATION_KEY = null;
 						else
-							c._CONFIGURATION_KEY = (string)ConvertType(reader["CONFIGURATION_KEY"], reader["CONFIGURATION_KEY"].GetType(), typeof(string));
+							row._CONFIGURATION_KEY = (string)ConvertType(reader["CONFIGURATION_KEY"], reader["CONFIGURATION_KEY"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("INSTALL_DATE"))
 					{
 						if (reader["INSTALL_DATE"] == DBNull.Value)
-							c._INSTALL_DATE = null;
+							row._INSTALL_DATE = null;
 						else
-							c._INSTALL_DATE = (DateTime?)ConvertType(reader["INSTALL_DATE"], reader["INSTALL_DATE"].GetType(), typeof(DateTime?));
+							row._INSTALL_DATE = (DateTime?)ConvertType(reader["INSTALL_DATE"], reader["INSTALL_DATE"].GetType(), typeof(DateTime?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("LAST_CONVERT_DATE"))
 					{
 						if (reader["LAST_CONVERT_DATE"] == DBNull.Value)
-							c._LAST_CONVERT_DATE = null;
+							row._LAST_CONVERT_DATE = null;
 						else
-							c._LAST_CONVERT_DATE = (DateTime?)ConvertType(reader["LAST_CONVERT_DATE"], reader["LAST_CONVERT_DATE"].GetType(), typeof(DateTime?));
+							row._LAST_CONVERT_DATE = (DateTime?)ConvertType(reader["LAST_CONVERT_DATE"], reader["LAST_CONVERT_DATE"].GetType(), typeof(DateTime?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DBVERSION"))
 					{
 						if (reader["DBVERSION"] == DBNull.Value)
-							c._DBVERSION = null;
+							row._DBVERSION = null;
 						else
-							c._DBVERSION = (string)ConvertType(reader["DBVERSION"], reader["DBVERSION"].GetType(), typeof(string));
+							row._DBVERSION = (string)ConvertType(reader["DBVERSION"], reader["DBVERSION"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("MAXIMUM_USERS"))
 					{
 						if (reader["MAXIMUM_USERS"] == DBNull.Value)
-							c._MAXIMUM_USERS = null;
+							row._MAXIMUM_USERS = null;
 						else
-							c._MAXIMUM_USERS = (decimal?)ConvertType(reader["MAXIMUM_USERS"], reader["MAXIMUM_USERS"].GetType(), typeof(decimal?));
+							row._MAXIMUM_USERS = (decimal?)ConvertType(reader["MAXIMUM_USERS"], reader["MAXIMUM_USERS"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_NAME"))
 					{
 						if (reader["COMPANY_NAME"] == DBNull.Value)
-							c._COMPANY_NAME = null;
+							row._COMPANY_NAME = null;
 						else
-							c._COMPANY_NAME = (string)ConvertType(reader["COMPANY_NAME"], reader["COMPANY_NAME"].GetType(), typeof(string));
+							row._COMPANY_NAME = (string)ConvertType(reader["COMPANY_NAME"], reader["COMPANY_NAME"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_ADDR_1"))
 					{
 						if (reader["COMPANY_ADDR_1"] == DBNull.Value)
-							c._COMPANY_ADDR_1 = null;
+							row._COMPANY_ADDR_1 = null;
 						else
-							c._COMPANY_ADDR_1 = (string)ConvertType(reader["COMPANY_ADDR_1"], reader["COMPANY_ADDR_1"].GetType(), typeof(string));
+							row._COMPANY_ADDR_1 = (string)ConvertType(reader["COMPANY_ADDR_1"], reader["COMPANY_ADDR_1"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_ADDR_2"))
 					{
 						if (reader["COMPANY_ADDR_2"] == DBNull.Value)
-							c._COMPANY_ADDR_2 = null;
+							row._COMPANY_ADDR_2 = null;
 						else
-							c._COMPANY_ADDR_2 = (string)ConvertType(reader["COMPANY_ADDR_2"], reader["COMPANY_ADDR_2"].GetType(), typeof(string));
+							row._COMPANY_ADDR_2 = (string)ConvertType(reader["COMPANY_ADDR_2"], reader["COMPANY_ADDR_2"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_ADDR_3"))
 					{
 						if (reader["COMPANY_ADDR_3"] == DBNull.Value)
-							c._COMPANY_ADDR_3 = null;
+							row._COMPANY_ADDR_3 = null;
 						else
-							c._COMPANY_ADDR_3 = (string)ConvertType(reader["COMPANY_ADDR_3"], reader["COMPANY_ADDR_3"].GetType(), typeof(string));
+							row._COMPANY_ADDR_3 = (string)ConvertType(reader["COMPANY_ADDR_3"], reader["COMPANY_ADDR_3"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_CITY"))
 					{
 						if (reader["COMPANY_CITY"] == DBNull.Value)
-							c._COMPANY_CITY = null;
+							row._COMPANY_CITY = null;
 						else
-							c._COMPANY_CITY = (string)ConvertType(reader["COMPANY_CITY"], reader["COMPANY_CITY"].GetType(), typeof(string));
+							row._COMPANY_CITY = (string)ConvertType(reader["COMPANY_CITY"], reader["COMPANY_CITY"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_STATE"))
 					{
 						if (reader["COMPANY_STATE"] == DBNull.Value)
-							c._COMPANY_STATE = null;
+							row._COMPANY_STATE = null;
 						else
-							c._COMPANY_STATE = (string)ConvertType(reader["COMPANY_STATE"], reader["COMPANY_STATE"].GetType(), typeof(string));
+							row._COMPANY_STATE = (string)ConvertType(reader["COMPANY_STATE"], reader["COMPANY_STATE"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_ZIPCODE"))
 					{
 						if (reader["COMPANY_ZIPCODE"] == DBNull.Value)
-							c._COMPANY_ZIPCODE = null;
+							row._COMPANY_ZIPCODE = null;
 						else
-							c._COMPANY_ZIPCODE = (string)ConvertType(reader["COMPANY_ZIPCODE"], reader["COMPANY_ZIPCODE"].GetType(), typeof(string));
+							row._COMPANY_ZIPCODE = (string)ConvertType(reader["COMPANY_ZIPCODE"], reader["COMPANY_ZIPCODE"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_COUNTRY"))
 					{
 						if (reader["COMPANY_COUNTRY"] == DBNull.Value)
-							c._COMPANY_COUNTRY = null;
+							row._COMPANY_COUNTRY = null;
 						else
-							c._COMPANY_COUNTRY = (string)ConvertType(reader["COMPANY_COUNTRY"], reader["COMPANY_COUNTRY"].GetType(), typeof(string));
+							row._COMPANY_COUNTRY = (string)ConvertType(reader["COMPANY_COUNTRY"], reader["COMPANY_COUNTRY"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("MFG_INTERFACE_USED"))
 					{
 						if (reader["MFG_INTERFACE_USED"] == DBNull.Value)
-							c._MFG_INTERFACE_USED = null;
+							row._MFG_INTERFACE_USED = null;
 						else
-							c._MFG_INTERFACE_USED = (string)ConvertType(reader["MFG_INTERFACE_USED"], reader["MFG_INTERFACE_USED"].GetType(), typeof(string));
+							row._MFG_INTERFACE_USED = (string)ConvertType(reader["MFG_INTERFACE_USED"], reader["MFG_INTERFACE_USED"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("PART_UDF_LABELS"))
 					{
 						if (reader["PART_UDF_LABELS"] == DBNull.Value)
-							c._PART_UDF_LABELS = null;
+							row._PART_UDF_LABELS = null;
 						else
-							c._PART_UDF_LABELS = (string)ConvertType(reader["PART_UDF_LABELS"], reader["PART_UDF_LABELS"].GetType(), typeof(string));
+							row._PART_UDF_LABELS = (string)ConvertType(reader["PART_UDF_LABELS"], reader["PART_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VEND_UDF_LABELS"))
 					{
 						if (reader["VEND_UDF_LABELS"] == DBNull.Value)
-							c._VEND_UDF_LABELS = null;
+							row._VEND_UDF_LABELS = null;
 						else
-							c._VEND_UDF_LABELS = (string)ConvertType(reader["VEND_UDF_LABELS"], reader["VEND_UDF_LABELS"].GetType(), typeof(string));
+							row._VEND_UDF_LABELS = (string)ConvertType(reader["VEND_UDF_LABELS"], reader["VEND_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("CUST_UDF_LABELS"))
 					{
 						if (reader["CUST_UDF_LABELS"] == DBNull.Value)
-							c._CUST_UDF_LABELS = null;
+							row._CUST_UDF_LABELS = null;
 						else
-							c._CUST_UDF_LABELS = (string)ConvertType(reader["CUST_UDF_LABELS"], reader["CUST_UDF_LABELS"].GetType(), typeof(string));
+							row._CUST_UDF_LABELS = (string)ConvertType(reader["CUST_UDF_LABELS"], reader["CUST_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("PURC_QUOTE_TYPE"))
 					{
 						if (reader["PURC_QUOTE_TYPE"] == DBNull.Value)
-							c._PURC_QUOTE_TYPE = null;
+							row._PURC_QUOTE_TYPE = null;
 						else
-							c._PURC_QUOTE_TYPE = (string)ConvertType(reader["PURC_QUOTE_TYPE"], reader["PURC_QUOTE_TYPE"].GetType(), typeof(string));
+							row._PURC_QUOTE_TYPE = (string)ConvertType(reader["PURC_QUOTE_TYPE"], reader["PURC_QUOTE_TYPE"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("XBAR_SUBGROUP_MIN"))
 					{
 						if (reader["XBAR_SUBGROUP_MIN"] == DBNull.Value)
-							c._XBAR_SUBGROUP_MIN = null;
+							row._XBAR_SUBGROUP_MIN = null;
 						else
-							c._XBAR_SUBGROUP_MIN = (decimal?)ConvertType(reader["XBAR_SUBGROUP_MIN"], reader["XBAR_SUBGROUP_MIN"].GetType(), typeof(decimal?));
+							row._XBAR_SUBGROUP_MIN = (decimal?)ConvertType(reader["XBAR_SUBGROUP_MIN"], reader["XBAR_SUBGROUP_MIN"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("SD_SUBGROUP_MIN"))
 					{
 						if (reader["SD_SUBGROUP_MIN"] == DBNull.Value)
-							c._SD_SUBGROUP_MIN = null;
+							row._SD_SUBGROUP_MIN = null;
 						else
-							c._SD_SUBGROUP_MIN = (decimal?)ConvertType(reader["SD_SUBGROUP_MIN"], reader["SD_SUBGROUP_MIN"].GetType(), typeof(decimal?));
+							row._SD_SUBGROUP_MIN = (decimal?)ConvertType(reader["SD_SUBGROUP_MIN"], reader["SD_SUBGROUP_MIN"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VALIDATE_LOOKUPS"))
 					{
 						if (reader["VALIDATE_LOOKUPS"] == DBNull.Value)
-							c._VALIDATE_LOOKUPS = null;
+							row._VALIDATE_LOOKUPS = null;
 						else
-							c._VALIDATE_LOOKUPS = (string)ConvertType(reader["VALIDATE_LOOKUPS"], reader["VALIDATE_LOOKUPS"].GetType(), typeof(string));
+							row._VALIDATE_LOOKUPS = (string)ConvertType(reader["VALIDATE_LOOKUPS"], reader["VALIDATE_LOOKUPS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("TABLE_PATCH_LVL"))
 					{
 						if (reader["TABLE_PATCH_LVL"] == DBNull.Value)
-							c._TABLE_PATCH_LVL = null;
+							row._TABLE_PATCH_LVL = null;
 						else
-							c._TABLE_PATCH_LVL = (decimal?)ConvertType(reader["TABLE_PATCH_LVL"], reader["TABLE_PATCH_LVL"].GetType(), typeof(decimal?));
+							row._TABLE_PATCH_LVL = (decimal?)ConvertType(reader["TABLE_PATCH_LVL"], reader["TABLE_PATCH_LVL"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("TRIGGER_PATCH_LVL"))
 					{
 						if (reader["TRIGGER_PATCH_LVL"] == DBNull.Value)
-							c._TRIGGER_PATCH_LVL = null;
+							row._TRIGGER_PATCH_LVL = null;
 						else
-							c._TRIGGER_PATCH_LVL = (decimal?)ConvertType(reader["TRIGGER_PATCH_LVL"], reader["TRIGGER_PATCH_LVL"].GetType(), typeof(decimal?));
+							row._TRIGGER_PATCH_LVL = (decimal?)ConvertType(reader["TRIGGER_PATCH_LVL"], reader["TRIGGER_PATCH_LVL"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("PROGRAM_PATCH_LVL"))
 					{
 						if (reader["PROGRAM_PATCH_LVL"] == DBNull.Value)
-							c._PROGRAM_PATCH_LVL = null;
+							row._PROGRAM_PATCH_LVL = null;
 						else
-							c._PROGRAM_PATCH_LVL = (decimal?)ConvertType(reader["PROGRAM_PATCH_LVL"], reader["PROGRAM_PATCH_LVL"].GetType(), typeof(decimal?));
+							row._PROGRAM_PATCH_LVL = (decimal?)ConvertType(reader["PROGRAM_PATCH_LVL"], reader["PROGRAM_PATCH_LVL"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DRAWING_FILE_PATH"))
 					{
 						if (reader["DRAWING_FILE_PATH"] == DBNull.Value)
-							c._DRAWING_FILE_PATH = null;
+							row._DRAWING_FILE_PATH = null;
 						else
-							c._DRAWING_FILE_PATH = (string)ConvertType(reader["DRAWING_FILE_PATH"], reader["DRAWING_FILE_PATH"].GetType(), typeof(string));
+							row._DRAWING_FILE_PATH = (string)ConvertType(reader["DRAWING_FILE_PATH"], reader["DRAWING_FILE_PATH"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DRAWING_LOCATOR"))
 					{
 						if (reader["DRAWING_LOCATOR"] == DBNull.Value)
-							c._DRAWING_LOCATOR = null;
+							row._DRAWING_LOCATOR = null;
 						else
-							c._DRAWING_LOCATOR = (string)ConvertType(reader["DRAWING_LOCATOR"], reader["DRAWING_LOCATOR"].GetType(), typeof(string));
+							row._DRAWING_LOCATOR = (string)ConvertType(reader["DRAWING_LOCATOR"], reader["DRAWING_LOCATOR"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DRAWING_VIEWER"))
 					{
 						if (reader["DRAWING_VIEWER"] == DBNull.Value)
-							c._DRAWING_VIEWER = null;
+							row._DRAWING_VIEWER = null;
 						else
-							c._DRAWING_VIEWER = (string)ConvertType(reader["DRAWING_VIEWER"], reader["DRAWING_VIEWER"].GetType(), typeof(string));
+							row._DRAWING_VIEWER = (string)ConvertType(reader["DRAWING_VIEWER"], reader["DRAWING_VIEWER"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("EURO_CURRENCY_ID"))
 					{
 						if (reader["EURO_CURRENCY_ID"] == DBNull.Value)
-							c._EURO_CURRENCY_ID = null;
+							row._EURO_CURRENCY_ID = null;
 						else
-							c._EURO_CURRENCY_ID = (string)ConvertType(reader["EURO_CURRENCY_ID"], reader["EURO_CURRENCY_ID"].GetType(), typeof(string));
+							row._EURO_CURRENCY_ID = (string)ConvertType(reader["EURO_CURRENCY_ID"], reader["EURO_CURRENCY_ID"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("BARCODE_MULTI_JOB"))
 					{
 						if (reader["BARCODE_MULTI_JOB"] == DBNull.Value)
-							c._BARCODE_MULTI_JOB = null;
+							row._BARCODE_MULTI_JOB = null;
 						else
-							c._BARCODE_MULTI_JOB = (decimal?)ConvertType(reader["BARCODE_MULTI_JOB"], reader["BARCODE_MULTI_JOB"].GetType(), typeof(decimal?));
+							row._BARCODE_MULTI_JOB = (decimal?)ConvertType(reader["BARCODE_MULTI_JOB"], reader["BARCODE_MULTI_JOB"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("WO_PRIORITY_PATH"))
 					{
 						if (reader["WO_PRIORITY_PATH"] == DBNull.Value)
-							c._WO_PRIORITY_PATH = null;
+							row._WO_PRIORITY_PATH = null;
 						else
-							c._WO_PRIORITY_PATH = (string)ConvertType(reader["WO_PRIORITY_PATH"], reader["WO_PRIORITY_PATH"].GetType(), typeof(string));
+							row._WO_PRIORITY_PATH = (string)ConvertType(reader["WO_PRIORITY_PATH"], reader["WO_PRIORITY_PATH"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("SESSION_TIMELIMIT"))
 					{
 						if (reader["SESSION_TIMELIMIT"] == DBNull.Value)
-							c._SESSION_TIMELIMIT = null;
+							row._SESSION_TIMELIMIT = null;
 						else
-							c._SESSION_TIMELIMIT = (decimal?)ConvertType(reader["SESSION_TIMELIMIT"], reader["SESSION_TIMELIMIT"].GetType(), typeof(decimal?));
+							row._SESSION_TIMELIMIT = (decimal?)ConvertType(reader["SESSION_TIMELIMIT"], reader["SESSION_TIMELIMIT"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VQ_DIRECTORY"))
 					{
 						if (reader["VQ_DIRECTORY"] == DBNull.Value)
-							c._VQ_DIRECTORY = null;
+							row._VQ_DIRECTORY = null;
 						else
-							c._VQ_DIRECTORY = (string)ConvertType(reader["VQ_DIRECTORY"], reader["VQ_DIRECTORY"].GetType(), typeof(string));
+							row._VQ_DIRECTORY = (string)ConvertType(reader["VQ_DIRECTORY"], reader["VQ_DIRECTORY"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VQ_DBNAME"))
 					{
 						if (reader["VQ_DBNAME"] == DBNull.Value)
-							c._VQ_DBNAME = null;
+							row._VQ_DBNAME = null;
 						else
-							c._VQ_DBNAME = (string)ConvertType(reader["VQ_DBNAME"], reader["VQ_DBNAME"].GetType(), typeof(string));
+							row._VQ_DBNAME = (string)ConvertType(reader["VQ_DBNAME"], reader["VQ_DBNAME"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VQ_ENABLED"))
 					{
 						if (reader["VQ_ENABLED"] == DBNull.Value)
-							c._VQ_ENABLED = null;
+							row._VQ_ENABLED = null;
 						else
-							c._VQ_ENABLED = (string)ConvertType(reader["VQ_ENABLED"], reader["VQ_ENABLED"].GetType(), typeof(string));
+							row._VQ_ENABLED = (string)ConvertType(reader["VQ_ENABLED"], reader["VQ_ENABLED"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VQ_QUERY_USE"))
 					{
 						if (reader["VQ_QUERY_USE"] == DBNull.Value)
-							c._VQ_QUERY_USE = null;
+							row._VQ_QUERY_USE = null;
 						else
-							c._VQ_QUERY_USE = (string)ConvertType(reader["VQ_QUERY_USE"], reader["VQ_QUERY_USE"].GetType(), typeof(string));
+							row._VQ_QUERY_USE = (string)ConvertType(reader["VQ_QUERY_USE"], reader["VQ_QUERY_USE"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("CUST_PRICE_EFF_REQ"))
 					{
 						if (reader["CUST_PRICE_EFF_REQ"] == DBNull.Value)
-							c._CUST_PRICE_EFF_REQ = null;
+							row._CUST_PRICE_EFF_REQ = null;
 						else
-							c._CUST_PRICE_EFF_REQ = (string)ConvertType(reader["CUST_PRICE_EFF_REQ"], reader["CUST_PRICE_EFF_REQ"].GetType(), typeof(string));
+							row._CUST_PRICE_EFF_REQ = (string)ConvertType(reader["CUST_PRICE_EFF_REQ"], reader["CUST_PRICE_EFF_REQ"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("FILTER_AVAIL_TRACE"))
 					{
 						if (reader["FILTER_AVAIL_TRACE"] == DBNull.Value)
-							c._FILTER_AVAIL_TRACE = null;
+							row._FILTER_AVAIL_TRACE = null;
 						else
-							c._FILTER_AVAIL_TRACE = (string)ConvertType(reader["FILTER_AVAIL_TRACE"], reader["FILTER_AVAIL_TRACE"].GetType(), typeof(string));
+							row._FILTER_AVAIL_TRACE = (string)ConvertType(reader["FILTER_AVAIL_TRACE"], reader["FILTER_AVAIL_TRACE"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("WFL_CMNT_PWD_REQ"))
 					{
 						if (reader["WFL_CMNT_PWD_REQ"] == DBNull.Value)
-							c._WFL_CMNT_PWD_REQ = null;
+							row._WFL_CMNT_PWD_REQ = null;
 						else
-							c._WFL_CMNT_PWD_REQ = (string)ConvertType(reader["WFL_CMNT_PWD_REQ"], reader["WFL_CMNT_PWD_REQ"].GetType(), typeof(string));
+							row._WFL_CMNT_PWD_REQ = (string)ConvertType(reader["WFL_CMNT_PWD_REQ"], reader["WFL_CMNT_PWD_REQ"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("SQLBASE_DATABASE_VERSION"))
 					{
 						if (reader["SQLBASE_DATABASE_VERSION"] == DBNull.Value)
-							c._SQLBASE_DATABASE_VERSION = null;
+							row._SQLBASE_DATABASE_VERSION = null;
 						else
-							c._SQLBASE_DATABASE_VERSION = (string)ConvertType(reader["SQLBASE_DATABASE_VERSION"], reader["SQLBASE_DATABASE_VERSION"].GetType(), typeof(string));
+							row._SQLBASE_DATABASE_VERSION = (string)ConvertType(reader["SQLBASE_DATABASE_VERSION"], reader["SQLBASE_DATABASE_VERSION"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("PROJ_UDF_LABELS"))
 					{
 						if (reader["PROJ_UDF_LABELS"] == DBNull.Value)
-							c._PROJ_UDF_LABELS = null;
+							row._PROJ_UDF_LABELS = null;
 						else
-							c._PROJ_UDF_LABELS = (string)ConvertType(reader["PROJ_UDF_LABELS"], reader["PROJ_UDF_LABELS"].GetType(), typeof(string));
+							row._PROJ_UDF_LABELS = (string)ConvertType(reader["PROJ_UDF_LABELS"], reader["PROJ_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DOCUMENT_DIRECTORY"))
 					{
 						if (reader["DOCUMENT_DIRECTORY"] == DBNull.Value)
-							c._DOCUMENT_DIRECTORY = null;
+							row._DOCUMENT_DIRECTORY = null;
 						else
-							c._DOCUMENT_DIRECTORY = (string)ConvertType(reader["DOCUMENT_DIRECTORY"], reader["DOCUMENT_DIRECTORY"].GetType(), typeof(string));
+							row._DOCUMENT_DIRECTORY = (string)ConvertType(reader["DOCUMENT_DIRECTORY"], reader["DOCUMENT_DIRECTORY"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("ALLOW_EMAIL_DOC"))
 					{
 						if (reader["ALLOW_EMAIL_DOC"] == DBNull.Value)
-							c._ALLOW_EMAIL_DOC = null;
+							row._ALLOW_EMAIL_DOC = null;
 						else
-							c._ALLOW_EMAIL_DOC = (string)ConvertType(reader["ALLOW_EMAIL_DOC"], reader["ALLOW_EMAIL_DOC"].GetType(), typeof(string));
+							row._ALLOW_EMAIL_DOC = (string)ConvertType(reader["ALLOW_EMAIL_DOC"], reader["ALLOW_EMAIL_DOC"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("SHOP_UDF_LABELS"))
 					{
 						if (reader["SHOP_UDF_LABELS"] == DBNull.Value)
-							c._SHOP_UDF_LABELS = null;
+							row._SHOP_UDF_LABELS = null;
 						else
-							c._SHOP_UDF_LABELS = (string)ConvertType(reader["SHOP_UDF_LABELS"], reader["SHOP_UDF_LABELS"].GetType(), typeof(string));
+							row._SHOP_UDF_LABELS = (string)ConvertType(reader["SHOP_UDF_LABELS"], reader["SHOP_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("AUDIT_REPORT_TIMES"))
 					{
 						if (reader["AUDIT_REPORT_TIMES"] == DBNull.Value)
-							c._AUDIT_REPORT_TIMES = null;
+							row._AUDIT_REPORT_TIMES = null;
 						else
-							c._AUDIT_REPORT_TIMES = (string)ConvertType(reader["AUDIT_REPORT_TIMES"], reader["AUDIT_REPORT_TIMES"].GetType(), typeof(string));
+							row._AUDIT_REPORT_TIMES = (string)ConvertType(reader["AUDIT_REPORT_TIMES"], reader["AUDIT_REPORT_TIMES"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DEF_OLDEST_INV_TYPE"))
 					{
 						if (reader["DEF_OLDEST_INV_TYPE"] == DBNull.Value)
-							c._DEF_OLDEST_INV_TYPE = null;
+							row._DEF_OLDEST_INV_TYPE = null;
 						else
-							c._DEF_OLDEST_INV_TYPE = (string)ConvertType(reader["DEF_OLDEST_INV_TYPE"], reader["DEF_OLDEST_INV_TYPE"].GetType(), typeof(string));
+							row._DEF_OLDEST_INV_TYPE = (string)ConvertType(reader["DEF_OLDEST_INV_TYPE"], reader["DEF_OLDEST_INV_TYPE"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VR_UPDATES"))
 					{
 						if (reader["VR_UPDATES"] == DBNull.Value)
-							c._VR_UPDATES = null;
+							row._VR_UPDATES = null;
 						else
-							c._VR_UPDATES = (string)ConvertType(reader["VR_UPDATES"], reader["VR_UPDATES"].GetType(), typeof(string));
+							row._VR_UPDATES = (string)ConvertType(reader["VR_UPDATES"], reader["VR_UPDATES"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("VISUAL_USER_GROUP"))
 					{
 						if (reader["VISUAL_USER_GROUP"] == DBNull.Value)
-							c._VISUAL_USER_GROUP = null;
+							row._VISUAL_USER_GROUP = null;
 						else
-							c._VISUAL_USER_GROUP = (string)ConvertType(reader["VISUAL_USER_GROUP"], reader["VISUAL_USER_GROUP"].GetType(), typeof(string));
+							row._VISUAL_USER_GROUP = (string)ConvertType(reader["VISUAL_USER_GROUP"], reader["VISUAL_USER_GROUP"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("SSO_ENABLED"))
 					{
 						if (reader["SSO_ENABLED"] == DBNull.Value)
-							c._SSO_ENABLED = null;
+							row._SSO_ENABLED = null;
 						else
-							c._SSO_ENABLED = (string)ConvertType(reader["SSO_ENABLED"], reader["SSO_ENABLED"].GetType(), typeof(string));
+							row._SSO_ENABLED = (string)ConvertType(reader["SSO_ENABLED"], reader["SSO_ENABLED"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DOC_UDF_LABELS"))
 					{
 						if (reader["DOC_UDF_LABELS"] == DBNull.Value)
-							c._DOC_UDF_LABELS = null;
+							row._DOC_UDF_LABELS = null;
 						else
-							c._DOC_UDF_LABELS = (string)ConvertType(reader["DOC_UDF_LABELS"], reader["DOC_UDF_LABELS"].GetType(), typeof(string));
+							row._DOC_UDF_LABELS = (string)ConvertType(reader["DOC_UDF_LABELS"], reader["DOC_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("PLM_URL"))
 					{
 						if (reader["PLM_URL"] == DBNull.Value)
-							c._PLM_URL = null;
+							row._PLM_URL = null;
 						else
-							c._PLM_URL = (string)ConvertType(reader["PLM_URL"], reader["PLM_URL"].GetType(), typeof(string));
+							row._PLM_URL = (string)ConvertType(reader["PLM_URL"], reader["PLM_URL"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("PLM_ENABLED"))
 					{
 						if (reader["PLM_ENABLED"] == DBNull.Value)
-							c._PLM_ENABLED = null;
+							row._PLM_ENABLED = null;
 						else
-							c._PLM_ENABLED = (string)ConvertType(reader["PLM_ENABLED"], reader["PLM_ENABLED"].GetType(), typeof(string));
+							row._PLM_ENABLED = (string)ConvertType(reader["PLM_ENABLED"], reader["PLM_ENABLED"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("ACTIVITY_UDF_LABELS"))
 					{
 						if (reader["ACTIVITY_UDF_LABELS"] == DBNull.Value)
-							c._ACTIVITY_UDF_LABELS = null;
+							row._ACTIVITY_UDF_LABELS = null;
 						else
-							c._ACTIVITY_UDF_LABELS = (string)ConvertType(reader["ACTIVITY_UDF_LABELS"], reader["ACTIVITY_UDF_LABELS"].GetType(), typeof(string));
+							row._ACTIVITY_UDF_LABELS = (string)ConvertType(reader["ACTIVITY_UDF_LABELS"], reader["ACTIVITY_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("STORE_MACROS_IN_DB"))
 					{
 						if (reader["STORE_MACROS_IN_DB"] == DBNull.Value)
-							c._STORE_MACROS_IN_DB = null;
+							row._STORE_MACROS_IN_DB = null;
 						else
-							c._STORE_MACROS_IN_DB = (string)ConvertType(reader["STORE_MACROS_IN_DB"], reader["STORE_MACROS_IN_DB"].GetType(), typeof(string));
+							row._STORE_MACROS_IN_DB = (string)ConvertType(reader["STORE_MACROS_IN_DB"], reader["STORE_MACROS_IN_DB"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("COMPANY_COUNTRY_ID"))
 					{
 						if (reader["COMPANY_COUNTRY_ID"] == DBNull.Value)
-							c._COMPANY_COUNTRY_ID = null;
+							row._COMPANY_COUNTRY_ID = null;
 						else
-							c._COMPANY_COUNTRY_ID = (string)ConvertType(reader["COMPANY_COUNTRY_ID"], reader["COMPANY_COUNTRY_ID"].GetType(), typeof(string));
+							row._COMPANY_COUNTRY_ID = (string)ConvertType(reader["COMPANY_COUNTRY_ID"], reader["COMPANY_COUNTRY_ID"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("MOBILE_SESSION_TIMELIMIT"))
 					{
 						if (reader["MOBILE_SESSION_TIMELIMIT"] == DBNull.Value)
-							c._MOBILE_SESSION_TIMELIMIT = null;
+							row._MOBILE_SESSION_TIMELIMIT = null;
 						else
-							c._MOBILE_SESSION_TIMELIMIT = (decimal?)ConvertType(reader["MOBILE_SESSION_TIMELIMIT"], reader["MOBILE_SESSION_TIMELIMIT"].GetType(), typeof(decimal?));
+							row._MOBILE_SESSION_TIMELIMIT = (decimal?)ConvertType(reader["MOBILE_SESSION_TIMELIMIT"], reader["MOBILE_SESSION_TIMELIMIT"].GetType(), typeof(decimal?));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("CONT_UDF_LABELS"))
 					{
 						if (reader["CONT_UDF_LABELS"] == DBNull.Value)
-							c._CONT_UDF_LABELS = null;
+							row._CONT_UDF_LABELS = null;
 						else
-							c._CONT_UDF_LABELS = (string)ConvertType(reader["CONT_UDF_LABELS"], reader["CONT_UDF_LABELS"].GetType(), typeof(string));
+							row._CONT_UDF_LABELS = (string)ConvertType(reader["CONT_UDF_LABELS"], reader["CONT_UDF_LABELS"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DEF_TERMS_ID"))
 					{
 						if (reader["DEF_TERMS_ID"] == DBNull.Value)
-							c._DEF_TERMS_ID = null;
+							row._DEF_TERMS_ID = null;
 						else
-							c._DEF_TERMS_ID = (string)ConvertType(reader["DEF_TERMS_ID"], reader["DEF_TERMS_ID"].GetType(), typeof(string));
+							row._DEF_TERMS_ID = (string)ConvertType(reader["DEF_TERMS_ID"], reader["DEF_TERMS_ID"].GetType(), typeof(string));
 					}
 					
 					if (this._TableObjectSchema.Fields.ContainsKey("DUE_ON_RECEIPT_ID"))
 					{
 						if (reader["DUE_ON_RECEIPT_ID"] == DBNull.Value)
-							c._DUE_ON_RECEIPT_ID = null;
+							row._DUE_ON_RECEIPT_ID = null;
 						else
-							c._DUE_ON_RECEIPT_ID = (string)ConvertType(reader["DUE_ON_RECEIPT_ID"], reader["DUE_ON_RECEIPT_ID"].GetType(), typeof(string));
+							row._DUE_ON_RECEIPT_ID = (string)ConvertType(reader["DUE_ON_RECEIPT_ID"], reader["DUE_ON_RECEIPT_ID"].GetType(), typeof(string));
 					}
 					
 
 					// The object is added to the list before OnLoadEvent is raised, so a handler
 					// already sees it among the loaded elements.
-					Elements.Add(c);
+					Elements.Add(row);
 
 					// OnLoadEvent is raised once per row, while the reader is still open.
 					if (OnLoadEvent != null)
-						OnLoadEvent(c, new EventArgs());
+						OnLoadEvent(row, new EventArgs());
 				}
 				// The reader is closed before the command is disposed and before the multi-load
 				// event is raised.
