@@ -153,7 +153,6 @@ namespace SqlServerStandIn
 
         bool Login(byte[] data)
         {
-            var r = new PayloadReader(data);
             int packetSize = BitConverter.ToInt32(data, 8);
             string Field(int at)
             {
