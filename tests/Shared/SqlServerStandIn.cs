@@ -88,7 +88,7 @@ namespace BackEnd.Tests.Shared
         /// </summary>
         public static string CreateDatabase(string name, bool erpTables = true, string dbVersion = "11.0.0", params string[] scriptFiles)
         {
-            string unused = Server;
+            _ = Server;
             // Pooled connections to a database of that name would point at the dropped one.
             SqlConnection.ClearAllPools();
             var args = new[] { "--postgres", $"127.0.0.1:{postgresPort}", "--login", User, Password, "--create", name };
