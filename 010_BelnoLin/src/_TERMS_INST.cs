@@ -549,24 +549,24 @@ using System; using System.Collections.Generic; using System.Data; using System.
 			BelnoLin.Schema.FieldObjectDefinition fieldDef;
 			StringBuilder sql = new StringBuilder();
 			sql.Append(@"UPDATE TERMS_INST ");
-			// isFirst starts false, so the first column written gets "SET" and every later one
+			// columnWritten starts false, so the first column written gets "SET" and every later one
 			// gets ",". If INST_PERCENT and PERIOD are both missing from the schema or listed in
 			// DNUFields, no SET clause is written and the statement goes out as "UPDATE TERMS_INST
 			// WHERE ...".
-			bool isFirst;isFirst = isFirst = false;
+			bool columnWritten;columnWritten = columnWritten = false;
 			if (this._TableObjectSchema.Fields.ContainsKey("INST_PERCENT") && !DNUFields.Contains("INST_PERCENT"))
 			{
 				fieldDef = this._TableObjectSchema.Fields["INST_PERCENT"];
-				sql.AppendFormat("{1} INST_PERCENT = {0}INST_PERCENT ", this.ParameterPrefix, (isFirst ? "," : "SET"));
+				sql.AppendFormat("{1} INST_PERCENT = {0}INST_PERCENT ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(fieldDef, _INST_PERCENT));
-				isFirst = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PERIOD") && !DNUFields.Contains("PERIOD"))
 			{
 				fieldDef = this._TableObjectSchema.Fields["PERIOD"];
-				sql.AppendFormat("{1} PERIOD = {0}PERIOD ", this.ParameterPrefix, (isFirst ? "," : "SET"));
+				sql.AppendFormat("{1} PERIOD = {0}PERIOD ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(fieldDef, this._PERIOD));
-				isFirst = true;
+				columnWritten = true;
 			}
 			// The key columns are always written into the WHERE clause and are never updated, so
 			// changing TERMS_ID or INST_NO on a loaded object makes the update target the row with

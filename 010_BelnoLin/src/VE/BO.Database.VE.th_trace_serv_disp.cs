@@ -849,25 +849,25 @@ namespace BelnoLin.VE {
             cmdText.Append("UPDATE TRACE_SERV_DISP ");
 
             FieldObjectDefinition field;
-            Boolean sep;
-            // The sep flag picks SET for the first assignment and a comma for the ones after it.
-            sep = sep = false;
+            Boolean columnWritten;
+            // The columnWritten flag picks SET for the first assignment and a comma for the ones after it.
+            columnWritten = columnWritten = false;
 
             if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY") && !DNUFields.Contains("DISPATCH_QTY"))
             {
                 field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_QTY"];
                 // In this format string, {0} is the parameter prefix and {1} is the separator.
-                cmdText.AppendFormat("{1} DISPATCH_QTY = {0}DISPATCH_QTY ", ParameterPrefix, (sep == true ? "," : "SET"));
+                cmdText.AppendFormat("{1} DISPATCH_QTY = {0}DISPATCH_QTY ", ParameterPrefix, (columnWritten == true ? "," : "SET"));
                 comm.Parameters.Add(GetParameter(field, _DISPATCH_QTY));
-                sep = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
-                cmdText.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (sep == true ? "," : "SET"));
+                cmdText.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten == true ? "," : "SET"));
                 comm.Parameters.Add(GetParameter(field, _CREATE_DATE));
-                sep = true;
+                columnWritten = true;
             }
 
             // Each placeholder is added to the parameter collection right after its text, so

@@ -1388,30 +1388,30 @@ namespace BelnoLin.VE
 			FieldObjectDefinition f;
 			// Tracks whether SET has been written yet, so the first assigned column gets SET and
 			// later ones a comma.
-			bool mrField = false;
+			bool columnWritten = false;
 
 
 			// A value column is written only if it is in the schema and not listed in DNUFields.
 			if (_TableObjectSchema.Fields.ContainsKey("NUMERIC_VALUE") == true && DNUFields.Contains("NUMERIC_VALUE") == false)
 			{
 				f = _TableObjectSchema.Fields["NUMERIC_VALUE"];
-				sb.AppendFormat("{1} NUMERIC_VALUE = {0}NUMERIC_VALUE ", ParameterPrefix, (mrField == false) ? "SET" : ",");
+				sb.AppendFormat("{1} NUMERIC_VALUE = {0}NUMERIC_VALUE ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				cmd.Parameters.Add(GetParameter(f, _NUMERIC_VALUE));
-				mrField = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ALPHA_VALUE") == true && DNUFields.Contains("ALPHA_VALUE") == false)
 			{
 				f = _TableObjectSchema.Fields["ALPHA_VALUE"];
-				sb.AppendFormat("{1} ALPHA_VALUE = {0}ALPHA_VALUE ", ParameterPrefix, (mrField == false) ? "SET" : ",");
+				sb.AppendFormat("{1} ALPHA_VALUE = {0}ALPHA_VALUE ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				cmd.Parameters.Add(GetParameter(f, _ALPHA_VALUE));
-				mrField = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DATE_VALUE") == true && DNUFields.Contains("DATE_VALUE") == false)
 			{
 				f = _TableObjectSchema.Fields["DATE_VALUE"];
-				sb.AppendFormat("{1} DATE_VALUE = {0}DATE_VALUE ", ParameterPrefix, (mrField == false) ? "SET" : ",");
+				sb.AppendFormat("{1} DATE_VALUE = {0}DATE_VALUE ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				cmd.Parameters.Add(GetParameter(f, _DATE_VALUE));
-				mrField = true;
+				columnWritten = true;
 			}
 
 			// The WHERE clause starts right after the SET list; as in delete, null key parts match

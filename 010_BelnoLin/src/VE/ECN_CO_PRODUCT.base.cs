@@ -1685,78 +1685,78 @@ namespace BelnoLin.VE
 
 			Schema.FieldObjectDefinition paramDef;
 			
-			bool firstParam = false;
+			bool columnWritten = false;
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("MAT_COST_PERCENT") && !DNUFields.Contains("MAT_COST_PERCENT") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["MAT_COST_PERCENT"];
-				sb.AppendFormat("{1} MAT_COST_PERCENT = {0}MAT_COST_PERCENT ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} MAT_COST_PERCENT = {0}MAT_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _MAT_COST_PERCENT));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("DESIRED_QTY") && !DNUFields.Contains("DESIRED_QTY") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["DESIRED_QTY"];
-				sb.AppendFormat("{1} DESIRED_QTY = {0}DESIRED_QTY ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} DESIRED_QTY = {0}DESIRED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _DESIRED_QTY));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("LAB_COST_PERCENT") && !DNUFields.Contains("LAB_COST_PERCENT") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["LAB_COST_PERCENT"];
-				sb.AppendFormat("{1} LAB_COST_PERCENT = {0}LAB_COST_PERCENT ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} LAB_COST_PERCENT = {0}LAB_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _LAB_COST_PERCENT));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("BUR_COST_PERCENT") && !DNUFields.Contains("BUR_COST_PERCENT") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["BUR_COST_PERCENT"];
-				sb.AppendFormat("{1} BUR_COST_PERCENT = {0}BUR_COST_PERCENT ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} BUR_COST_PERCENT = {0}BUR_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _BUR_COST_PERCENT));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("SER_COST_PERCENT") && !DNUFields.Contains("SER_COST_PERCENT") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["SER_COST_PERCENT"];
-				sb.AppendFormat("{1} SER_COST_PERCENT = {0}SER_COST_PERCENT ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} SER_COST_PERCENT = {0}SER_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _SER_COST_PERCENT));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("QTY_IS_RATIO") && !DNUFields.Contains("QTY_IS_RATIO") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["QTY_IS_RATIO"];
-				sb.AppendFormat("{1} QTY_IS_RATIO = {0}QTY_IS_RATIO ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} QTY_IS_RATIO = {0}QTY_IS_RATIO ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _QTY_IS_RATIO));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("QTY_PER") && !DNUFields.Contains("QTY_PER") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["QTY_PER"];
-				sb.AppendFormat("{1} QTY_PER = {0}QTY_PER ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} QTY_PER = {0}QTY_PER ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _QTY_PER));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID") && !DNUFields.Contains("WAREHOUSE_ID") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["WAREHOUSE_ID"];
-				sb.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _WAREHOUSE_ID));
-				firstParam = true;
+				columnWritten = true;
 			} 
 			
 	  		if (_TableObjectSchema.Fields.ContainsKey("WIP_VAS_REQUIRED") && !DNUFields.Contains("WIP_VAS_REQUIRED") )
 	  		{
 				paramDef = _TableObjectSchema.Fields["WIP_VAS_REQUIRED"];
-				sb.AppendFormat("{1} WIP_VAS_REQUIRED = {0}WIP_VAS_REQUIRED ", ParameterPrefix, firstParam ? "," : "SET");
+				sb.AppendFormat("{1} WIP_VAS_REQUIRED = {0}WIP_VAS_REQUIRED ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(paramDef, _WIP_VAS_REQUIRED));
-				firstParam = true;
+				columnWritten = true;
 			} 
 
 			// KEY: ecnId_ 

@@ -663,24 +663,24 @@ namespace BelnoLin.VE
 			System.Text.StringBuilder strSQL = new System.Text.StringBuilder();
 			strSQL.Append("UPDATE EQUIP_BINARY ");
 			FieldObjectDefinition fod;
-			bool start;
+			bool columnWritten;
 			// The first assigned column opens with SET and later ones with a comma. The key
 			// columns are never assigned, so an update cannot change a row's EQUIP_ID or TYPE.
-			start = false; // start appending the SET clause
+			columnWritten = false; // start appending the SET clause
 			// Fields named in DNUFields are left out of the SET list and keep their stored values.
 			if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
 				fod = _TableObjectSchema.Fields["BITS"];
 				// The format puts ParameterPrefix in {0} and the separator in {1}; swapping them
 				// breaks the SQL.
-				strSQL.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, start ? "," : "SET"); cmd.Parameters.Add(GetParameter(fod,_BITS));
-				start = true;
+				strSQL.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET"); cmd.Parameters.Add(GetParameter(fod,_BITS));
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
 				fod = _TableObjectSchema.Fields["BITS_LENGTH"];
-				strSQL.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, start ? "," : "SET"); cmd.Parameters.Add(GetParameter(fod,_BITS_LENGTH));
-				start = true;
+				strSQL.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET"); cmd.Parameters.Add(GetParameter(fod,_BITS_LENGTH));
+				columnWritten = true;
 			}
 			// The WHERE clause always has both keys, so at most the rows sharing this EQUIP_ID and
 			// TYPE pair are updated.

@@ -845,34 +845,34 @@ namespace BelnoLin.VE
 			
             FieldObjectDefinition field; //This definition is used to grab quick refs to the fields that will be populated
             
-            bool firstFilter = false;
+            bool columnWritten = false;
             if(_TableObjectSchema.Fields.ContainsKey("LAST_DATE") && !DNUFields.Contains("LAST_DATE"))
             {
                 field = _TableObjectSchema.Fields["LAST_DATE"];
-                sql.AppendFormat("{1} LAST_DATE = {0}LAST_DATE ", ParameterPrefix, firstFilter?",":"SET");
+                sql.AppendFormat("{1} LAST_DATE = {0}LAST_DATE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(field, _LAST_DATE));
-                firstFilter = true;
+                columnWritten = true;
             }
             if(_TableObjectSchema.Fields.ContainsKey("PROFILE_DAY") && !DNUFields.Contains("PROFILE_DAY"))
             {
                 field = _TableObjectSchema.Fields["PROFILE_DAY"];
-                sql.AppendFormat("{1} PROFILE_DAY = {0}PROFILE_DAY ", ParameterPrefix, firstFilter?",":"SET");
+                sql.AppendFormat("{1} PROFILE_DAY = {0}PROFILE_DAY ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(field, _PROFILE_DAY));
-                firstFilter = true;
+                columnWritten = true;
             }
             if(_TableObjectSchema.Fields.ContainsKey("DATE_DAYNO") && !DNUFields.Contains("DATE_DAYNO"))
             {
                 field = _TableObjectSchema.Fields["DATE_DAYNO"];
-                sql.AppendFormat("{1} DATE_DAYNO = {0}DATE_DAYNO ", ParameterPrefix, firstFilter?",":"SET");
+                sql.AppendFormat("{1} DATE_DAYNO = {0}DATE_DAYNO ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(field, _DATE_DAYNO));
-                firstFilter = true;
+                columnWritten = true;
             }
             if(_TableObjectSchema.Fields.ContainsKey("PROFILE_MONTH") && !DNUFields.Contains("PROFILE_MONTH"))
             {
                 field = _TableObjectSchema.Fields["PROFILE_MONTH"];
-                sql.AppendFormat("{1} PROFILE_MONTH = {0}PROFILE_MONTH ", ParameterPrefix, firstFilter?",":"SET");
+                sql.AppendFormat("{1} PROFILE_MONTH = {0}PROFILE_MONTH ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(field, _PROFILE_MONTH));
-                firstFilter = true;
+                columnWritten = true;
             }
 
 			

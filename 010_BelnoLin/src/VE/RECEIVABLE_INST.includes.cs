@@ -907,51 +907,51 @@ namespace BelnoLin.VE
 			sb.Append("UPDATE RECEIVABLE_INST ");
 			
 			FieldObjectDefinition fieldDef;
-			bool sAnd;
+			bool columnWritten;
 			// Tracks whether SET has been written yet. The first assigned column writes SET and
 			// every later one writes a comma.
-			sAnd = sAnd = false;
+			columnWritten = columnWritten = false;
 			
 			// A column is written only when it is in the schema and not listed in DNUFields. Null
 			// field values are still sent, so they overwrite the stored value with NULL.
 			if (this._TableObjectSchema.Fields.ContainsKey("DUE_DATE") && !this.DNUFields.Contains("DUE_DATE"))
 			{
 				fieldDef = this._TableObjectSchema.Fields["DUE_DATE"];
-				sb.AppendFormat("{1} DUE_DATE = {0}DUE_DATE ", ParameterPrefix, sAnd ? "," : "SET");
+				sb.AppendFormat("{1} DUE_DATE = {0}DUE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fieldDef, this._DUE_DATE));
-				sAnd = true;
+				columnWritten = true;
 			}
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("TOTAL_AMOUNT") && !this.DNUFields.Contains("TOTAL_AMOUNT"))
 			{
 				fieldDef = this._TableObjectSchema.Fields["TOTAL_AMOUNT"];
-				sb.AppendFormat("{1} TOTAL_AMOUNT = {0}TOTAL_AMOUNT ", ParameterPrefix, sAnd ? "," : "SET");
+				sb.AppendFormat("{1} TOTAL_AMOUNT = {0}TOTAL_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fieldDef, this._TOTAL_AMOUNT));
-				sAnd = true;
+				columnWritten = true;
 			}
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("PAID_AMOUNT") && !this.DNUFields.Contains("PAID_AMOUNT"))
 			{
 				fieldDef = this._TableObjectSchema.Fields["PAID_AMOUNT"];
-				sb.AppendFormat("{1} PAID_AMOUNT = {0}PAID_AMOUNT ", ParameterPrefix, sAnd ? "," : "SET");
+				sb.AppendFormat("{1} PAID_AMOUNT = {0}PAID_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fieldDef, this._PAID_AMOUNT));
-				sAnd = true;
+				columnWritten = true;
 			}
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("LAST_PAID_DATE") && !this.DNUFields.Contains("LAST_PAID_DATE"))
 			{
 				fieldDef = this._TableObjectSchema.Fields["LAST_PAID_DATE"];
-				sb.AppendFormat("{1} LAST_PAID_DATE = {0}LAST_PAID_DATE ", ParameterPrefix, sAnd ? "," : "SET");
+				sb.AppendFormat("{1} LAST_PAID_DATE = {0}LAST_PAID_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fieldDef, this._LAST_PAID_DATE));
-				sAnd = true;
+				columnWritten = true;
 			}
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("ZERO_DATE") && !this.DNUFields.Contains("ZERO_DATE"))
 			{
 				fieldDef = this._TableObjectSchema.Fields["ZERO_DATE"];
-				sb.AppendFormat("{1} ZERO_DATE = {0}ZERO_DATE ", ParameterPrefix, sAnd ? "," : "SET");
+				sb.AppendFormat("{1} ZERO_DATE = {0}ZERO_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fieldDef, this._ZERO_DATE));
-				sAnd = true;
+				columnWritten = true;
 			}
 			
 			// Every SET column is appended before this point, so the WHERE clause always follows

@@ -1329,55 +1329,55 @@ namespace BelnoLin.VE
 			// The UPDATE targets only WORKORDER_AUDIT.
 			sqlText.Append("UPDATE WORKORDER_AUDIT ");
 			BelnoLin.Schema.FieldObjectDefinition tableField;
-			// isDirty starts false, so the first included column writes "SET".
-			Boolean isDirty = false;
+			// columnWritten starts false, so the first included column writes "SET".
+			Boolean columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list, so their stored values
 			// stay unchanged. Key columns never appear in SET.
 			if (_TableObjectSchema.Fields.ContainsKey("PASS_DIRECTION") && !DNUFields.Contains("PASS_DIRECTION"))
 			{
 				tableField = this._TableObjectSchema.Fields["PASS_DIRECTION"];
 				// The first column written into the SET list gets "SET" and every later one gets a
-				// comma. isDirty only tracks whether a column has been emitted yet, not whether
+				// comma. columnWritten only tracks whether a column has been emitted yet, not whether
 				// its value changed. So every column that is in the schema and not in DNUFields is
 				// written on every update.
-				sqlText.AppendFormat("{1} PASS_DIRECTION = {0}PASS_DIRECTION ", ParameterPrefix, isDirty ? "," : "SET");
+				sqlText.AppendFormat("{1} PASS_DIRECTION = {0}PASS_DIRECTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(tableField, this._PASS_DIRECTION));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PASS_RESULT") && !DNUFields.Contains("PASS_RESULT"))
 			{
 				tableField = this._TableObjectSchema.Fields["PASS_RESULT"];
-				sqlText.AppendFormat("{1} PASS_RESULT = {0}PASS_RESULT ", ParameterPrefix, isDirty ? "," : "SET");
+				sqlText.AppendFormat("{1} PASS_RESULT = {0}PASS_RESULT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(tableField, this._PASS_RESULT));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("START_DATE") && !DNUFields.Contains("START_DATE"))
 			{
 				tableField = this._TableObjectSchema.Fields["START_DATE"];
-				sqlText.AppendFormat("{1} START_DATE = {0}START_DATE ", ParameterPrefix, isDirty ? "," : "SET");
+				sqlText.AppendFormat("{1} START_DATE = {0}START_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(tableField, this._START_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("FINISH_DATE") && !DNUFields.Contains("FINISH_DATE"))
 			{
 				tableField = this._TableObjectSchema.Fields["FINISH_DATE"];
-				sqlText.AppendFormat("{1} FINISH_DATE = {0}FINISH_DATE ", ParameterPrefix, isDirty ? "," : "SET");
+				sqlText.AppendFormat("{1} FINISH_DATE = {0}FINISH_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(tableField, this._FINISH_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("COULD_START_FINISH") && !DNUFields.Contains("COULD_START_FINISH"))
 			{
 				tableField = this._TableObjectSchema.Fields["COULD_START_FINISH"];
-				sqlText.AppendFormat("{1} COULD_START_FINISH = {0}COULD_START_FINISH ", ParameterPrefix, isDirty ? "," : "SET");
+				sqlText.AppendFormat("{1} COULD_START_FINISH = {0}COULD_START_FINISH ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(tableField, this._COULD_START_FINISH));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_RANK") && !DNUFields.Contains("SCHEDULE_RANK"))
 			{
 				tableField = this._TableObjectSchema.Fields["SCHEDULE_RANK"];
-				sqlText.AppendFormat("{1} SCHEDULE_RANK = {0}SCHEDULE_RANK ", ParameterPrefix, isDirty ? "," : "SET");
+				sqlText.AppendFormat("{1} SCHEDULE_RANK = {0}SCHEDULE_RANK ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(tableField, this._SCHEDULE_RANK));
-				isDirty = true;
+				columnWritten = true;
 			}
 			// The key columns only appear in the WHERE clause, so an update can never change a
 			// row's keys. Changing a key property and saving targets the row that has the new key

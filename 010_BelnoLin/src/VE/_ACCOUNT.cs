@@ -887,9 +887,9 @@ namespace BelnoLin.VE
     //Query
       StringBuilder updQuery = new StringBuilder(); 
       updQuery.Append("UPDATE ACCOUNT ");
-      // firstFlag records whether a SET has been written; the first assigned column gets "SET" and
+      // columnWritten records whether a SET has been written; the first assigned column gets "SET" and
       // each later one a comma.
-      bool firstFlag = false; firstFlag = false;
+      bool columnWritten = false; columnWritten = false;
       
       FieldObjectDefinition field;
       
@@ -898,65 +898,65 @@ namespace BelnoLin.VE
       if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
       {
         field = _TableObjectSchema.Fields["DESCRIPTION"];
-        updQuery.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _DESCRIPTION));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
       {
         field = _TableObjectSchema.Fields["TYPE"];
-        updQuery.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _TYPE));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("SUMMARY_ACCOUNT") && !DNUFields.Contains("SUMMARY_ACCOUNT"))
       {
         field = _TableObjectSchema.Fields["SUMMARY_ACCOUNT"];
-        updQuery.AppendFormat("{1} SUMMARY_ACCOUNT = {0}SUMMARY_ACCOUNT ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} SUMMARY_ACCOUNT = {0}SUMMARY_ACCOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _SUMMARY_ACCOUNT));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("PARENT_ACCT_ID") && !DNUFields.Contains("PARENT_ACCT_ID"))
       {
         field = _TableObjectSchema.Fields["PARENT_ACCT_ID"];
-        updQuery.AppendFormat("{1} PARENT_ACCT_ID = {0}PARENT_ACCT_ID ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} PARENT_ACCT_ID = {0}PARENT_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _PARENT_ACCT_ID));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
       {
         field = _TableObjectSchema.Fields["CURRENCY_ID"];
-        updQuery.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _CURRENCY_ID));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("REVALUE") && !DNUFields.Contains("REVALUE"))
       {
         field = _TableObjectSchema.Fields["REVALUE"];
-        updQuery.AppendFormat("{1} REVALUE = {0}REVALUE ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} REVALUE = {0}REVALUE ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _REVALUE));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("PROJECT_ACCOUNT") && !DNUFields.Contains("PROJECT_ACCOUNT"))
       {
         field = _TableObjectSchema.Fields["PROJECT_ACCOUNT"];
-        updQuery.AppendFormat("{1} PROJECT_ACCOUNT = {0}PROJECT_ACCOUNT ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} PROJECT_ACCOUNT = {0}PROJECT_ACCOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _PROJECT_ACCOUNT));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG") && !DNUFields.Contains("ACTIVE_FLAG"))
       {
         field = _TableObjectSchema.Fields["ACTIVE_FLAG"];
-        updQuery.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _ACTIVE_FLAG));
-        firstFlag = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE"))
       {
         field = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
-        updQuery.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, firstFlag ? "," : "SET");
+        updQuery.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(field,  _STATUS_EFF_DATE));
-        firstFlag = true;
+        columnWritten = true;
       }
       
     //Key Fields for WHERE clause

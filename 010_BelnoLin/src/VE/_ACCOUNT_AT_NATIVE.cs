@@ -852,23 +852,23 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE ACCOUNT_AT_NATIVE ");
 			BelnoLin.Schema.FieldObjectDefinition field;
-			// first stays false until one column has been written, so the first assignment gets
+			// columnWritten stays false until one column has been written, so the first assignment gets
 			// "SET" and later ones get a comma.
-			Boolean first = false;// SET  
+			Boolean columnWritten = false;// SET  
 			// Only the two amount columns are ever updated. Key columns are never in SET, and any
 			// column listed in DNUFields is skipped. Changing a key property therefore retargets
 			// the WHERE clause rather than renaming the row.
 			if (_TableObjectSchema.Fields.ContainsKey("DEBIT_AMOUNT") && !DNUFields.Contains("DEBIT_AMOUNT")) {
 				field = _TableObjectSchema.Fields["DEBIT_AMOUNT"];
-				sql.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix,(first) ? ",":"SET" );
+				sql.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix,(columnWritten) ? ",":"SET" );
 				dbCommand.Parameters.Add(GetParameter(field, _DEBIT_AMOUNT));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREDIT_AMOUNT") && !DNUFields.Contains("CREDIT_AMOUNT")) {
 				field = _TableObjectSchema.Fields["CREDIT_AMOUNT"];
-				sql.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix,(first) ? ",":"SET" );
+				sql.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix,(columnWritten) ? ",":"SET" );
 				dbCommand.Parameters.Add(GetParameter(field, _CREDIT_AMOUNT));
-				first = true;
+				columnWritten = true;
 			}
 			// The update is matched on all five keys, with null matched as IS NULL. For example,
 			// key ("A1", "E1", 2020, 3, null) gives "... WHERE ACCOUNT_ID = {prefix}ACCOUNT_ID AND

@@ -841,52 +841,52 @@ namespace BelnoLin.VE {
             System.Text.StringBuilder strSQL = new System.Text.StringBuilder();
             strSQL.Append("UPDATE ACCOUNT_BALANCE ");
             FieldObjectDefinition field;
-            // Despite its name, firstElem becomes true once the first assignment is written. Later
+            // columnWritten becomes true once the first assignment is written. Later
             // assignments are then prefixed with "," instead of "SET".
-            bool firstElem = false;
+            bool columnWritten = false;
 
             // A column is written only if it is in the schema and not listed in DNUFields. Its
             // current value is written, including null, whether or not that property was changed.
             if (_TableObjectSchema.Fields.ContainsKey("DEBIT_AMOUNT") && !DNUFields.Contains("DEBIT_AMOUNT")) { field = _TableObjectSchema.Fields["DEBIT_AMOUNT"];
-                strSQL.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix, (firstElem ? "," : "SET"));
+                strSQL.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _DEBIT_AMOUNT));
-                firstElem = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CREDIT_AMOUNT") && !DNUFields.Contains("CREDIT_AMOUNT")) { field = _TableObjectSchema.Fields["CREDIT_AMOUNT"];
-                strSQL.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix, (firstElem ? "," : "SET"));
+                strSQL.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _CREDIT_AMOUNT));
-                firstElem = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DEBIT_BUDGET") && !DNUFields.Contains("DEBIT_BUDGET")) { field = _TableObjectSchema.Fields["DEBIT_BUDGET"];
-                strSQL.AppendFormat("{1} DEBIT_BUDGET = {0}DEBIT_BUDGET ", ParameterPrefix, (firstElem ? "," : "SET"));
+                strSQL.AppendFormat("{1} DEBIT_BUDGET = {0}DEBIT_BUDGET ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _DEBIT_BUDGET));
-                firstElem = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CREDIT_BUDGET") && !DNUFields.Contains("CREDIT_BUDGET")) { field = _TableObjectSchema.Fields["CREDIT_BUDGET"];
-                strSQL.AppendFormat("{1} CREDIT_BUDGET = {0}CREDIT_BUDGET ", ParameterPrefix, (firstElem ? "," : "SET"));
+                strSQL.AppendFormat("{1} CREDIT_BUDGET = {0}CREDIT_BUDGET ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _CREDIT_BUDGET));
-                firstElem = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("FLAG") && !DNUFields.Contains("FLAG")) { field = _TableObjectSchema.Fields["FLAG"];
-                strSQL.AppendFormat("{1} FLAG = {0}FLAG ", ParameterPrefix, (firstElem ? "," : "SET"));
+                strSQL.AppendFormat("{1} FLAG = {0}FLAG ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _FLAG));
-                firstElem = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CURR_BALANCE") && !DNUFields.Contains("CURR_BALANCE")) { field = _TableObjectSchema.Fields["CURR_BALANCE"];
-                strSQL.AppendFormat("{1} CURR_BALANCE = {0}CURR_BALANCE ", ParameterPrefix, (firstElem ? "," : "SET"));
+                strSQL.AppendFormat("{1} CURR_BALANCE = {0}CURR_BALANCE ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _CURR_BALANCE));
-                firstElem = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SOA_BAL_SENT") && !DNUFields.Contains("SOA_BAL_SENT")) { field = _TableObjectSchema.Fields["SOA_BAL_SENT"];
-                strSQL.AppendFormat("{1} SOA_BAL_SENT = {0}SOA_BAL_SENT ", ParameterPrefix, (firstElem ? "," : "SET"));
+                strSQL.AppendFormat("{1} SOA_BAL_SENT = {0}SOA_BAL_SENT ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _SOA_BAL_SENT));
-                firstElem = true;
+                columnWritten = true;
             }
 
             // The SET parameters are added before the key parameters, matching the order of their

@@ -1529,8 +1529,8 @@ namespace BelnoLin.VE
 
 			// The flag marks whether a SET clause has been written yet. The first assignment gets
 			// "SET", and each later one gets a comma, so the clause reads "SET A = ..., B = ...".
-			bool _SetFlag;  //required to put commas in the right places
-			_SetFlag = _SetFlag = false;
+			bool columnWritten;  //required to put commas in the right places
+			columnWritten = columnWritten = false;
             // A column is written only if the loaded schema has it and DNUFields does not list it.
             // The parameter is added in the same branch, so the SQL placeholders and the parameter
             // list stay in step.
@@ -1539,45 +1539,45 @@ namespace BelnoLin.VE
             ColumnDefinition = _TableObjectSchema.Fields["O_BUDGET_DR_AMOUNT"];
             		sb.AppendFormat("{1} O_BUDGET_DR_AMOUNT = {0}O_BUDGET_DR_AMOUNT ",
 				ParameterPrefix, 
-				(_SetFlag ? ",": "SET"));
+				(columnWritten ? ",": "SET"));
 				cmd.Parameters.Add(GetParameter(ColumnDefinition, _O_BUDGET_DR_AMOUNT));
-				_SetFlag = true;
+				columnWritten = true;
 }
 			if (_TableObjectSchema.Fields.ContainsKey("O_BUDGET_CR_AMOUNT") && !DNUFields.Contains("O_BUDGET_CR_AMOUNT"))
             {
             ColumnDefinition = _TableObjectSchema.Fields["O_BUDGET_CR_AMOUNT"];
             		sb.AppendFormat("{1} O_BUDGET_CR_AMOUNT = {0}O_BUDGET_CR_AMOUNT ",
 				ParameterPrefix, 
-				(_SetFlag ? ",": "SET"));
+				(columnWritten ? ",": "SET"));
 				cmd.Parameters.Add(GetParameter(ColumnDefinition, _O_BUDGET_CR_AMOUNT));
-				_SetFlag = true;
+				columnWritten = true;
 }
 			if (_TableObjectSchema.Fields.ContainsKey("N_BUDGET_DR_AMOUNT") && !DNUFields.Contains("N_BUDGET_DR_AMOUNT"))
             {
             ColumnDefinition = _TableObjectSchema.Fields["N_BUDGET_DR_AMOUNT"];
             		sb.AppendFormat("{1} N_BUDGET_DR_AMOUNT = {0}N_BUDGET_DR_AMOUNT ",
 				ParameterPrefix, 
-				(_SetFlag ? ",": "SET"));
+				(columnWritten ? ",": "SET"));
 				cmd.Parameters.Add(GetParameter(ColumnDefinition, _N_BUDGET_DR_AMOUNT));
-				_SetFlag = true;
+				columnWritten = true;
 }
 			if (_TableObjectSchema.Fields.ContainsKey("N_BUDGET_CR_AMOUNT") && !DNUFields.Contains("N_BUDGET_CR_AMOUNT"))
             {
             ColumnDefinition = _TableObjectSchema.Fields["N_BUDGET_CR_AMOUNT"];
             		sb.AppendFormat("{1} N_BUDGET_CR_AMOUNT = {0}N_BUDGET_CR_AMOUNT ",
 				ParameterPrefix, 
-				(_SetFlag ? ",": "SET"));
+				(columnWritten ? ",": "SET"));
 				cmd.Parameters.Add(GetParameter(ColumnDefinition, _N_BUDGET_CR_AMOUNT));
-				_SetFlag = true;
+				columnWritten = true;
 }
 			if (_TableObjectSchema.Fields.ContainsKey("FLAG") && !DNUFields.Contains("FLAG"))
             {
             ColumnDefinition = _TableObjectSchema.Fields["FLAG"];
             		sb.AppendFormat("{1} FLAG = {0}FLAG ",
 				ParameterPrefix, 
-				(_SetFlag ? ",": "SET"));
+				(columnWritten ? ",": "SET"));
 				cmd.Parameters.Add(GetParameter(ColumnDefinition, _FLAG));
-				_SetFlag = true;
+				columnWritten = true;
 }
 
 			// The WHERE clause is built from the object's current key fields. If a key property

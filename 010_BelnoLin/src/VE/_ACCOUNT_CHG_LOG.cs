@@ -629,46 +629,46 @@ namespace BelnoLin.VE
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("UPDATE ACCOUNT_CHG_LOG ");
 			BelnoLin.Schema.FieldObjectDefinition dbField;
-            bool b1; b1 = false;
+            bool columnWritten; columnWritten = false;
 
             // Columns listed in DNUFields are left out of SET and keep their stored values.
             if (_TableObjectSchema.Fields.ContainsKey("ACCOUNT_ID") && !DNUFields.Contains("ACCOUNT_ID"))
             {
                 dbField = _TableObjectSchema.Fields["ACCOUNT_ID"];
                 // The first column written puts SET in front of itself. Each later one uses a
-                // comma, and b1 records that SET has been written. If every column is excluded, no
+                // comma, and columnWritten records that SET has been written. If every column is excluded, no
                 // SET clause is produced at all.
-                sbSql.AppendFormat("{1} ACCOUNT_ID = {0}ACCOUNT_ID ", ParameterPrefix, (b1 ? "," : "SET"));
+                sbSql.AppendFormat("{1} ACCOUNT_ID = {0}ACCOUNT_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 iDbCmd.Parameters.Add(GetParameter(dbField, _ACCOUNT_ID));
-                b1 = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 dbField = _TableObjectSchema.Fields["CREATE_DATE"];
-                sbSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (b1 ? "," : "SET"));
+                sbSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 iDbCmd.Parameters.Add(GetParameter(dbField, _CREATE_DATE));
-                b1 = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("FROM_TYPE") && !DNUFields.Contains("FROM_TYPE"))
             {
                 dbField = _TableObjectSchema.Fields["FROM_TYPE"];
-                sbSql.AppendFormat("{1} FROM_TYPE = {0}FROM_TYPE ", ParameterPrefix, (b1 ? "," : "SET"));
+                sbSql.AppendFormat("{1} FROM_TYPE = {0}FROM_TYPE ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 iDbCmd.Parameters.Add(GetParameter(dbField, _FROM_TYPE));
-                b1 = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TO_TYPE") && !DNUFields.Contains("TO_TYPE"))
             {
                 dbField = _TableObjectSchema.Fields["TO_TYPE"];
-                sbSql.AppendFormat("{1} TO_TYPE = {0}TO_TYPE ", ParameterPrefix, (b1 ? "," : "SET"));
+                sbSql.AppendFormat("{1} TO_TYPE = {0}TO_TYPE ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 iDbCmd.Parameters.Add(GetParameter(dbField, _TO_TYPE));
-                b1 = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
             {
                 dbField = _TableObjectSchema.Fields["USER_ID"];
-                sbSql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, (b1 ? "," : "SET"));
+                sbSql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 iDbCmd.Parameters.Add(GetParameter(dbField, _USER_ID));
-                b1 = true;
+                columnWritten = true;
             }
 
             // As in delete, a null key matches through IS NULL, so it can update several rows with

@@ -1278,7 +1278,7 @@ namespace BelnoLin.VE
 			// The flag makes the first assignment emit SET and each later one emit a comma. For
 			// example, with only AMOUNT and BATCH_ID writable, the result is "SET AMOUNT = @AMOUNT
 			// , BATCH_ID = @BATCH_ID", assuming the prefix is @.
-			bool bUpdateFlag = false;
+			bool columnWritten = false;
 			
 			// Check if the AMOUNT data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
@@ -1286,92 +1286,92 @@ namespace BelnoLin.VE
 				fieldDef = _TableObjectSchema.Fields["AMOUNT"];
 				// Format argument {1} is the SET keyword or comma, and {0} is the parameter
 				// prefix. The arguments appear in the reverse order of their use.
-				sql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				// The current field value is written even when it is null. A null value clears the
 				// column rather than skipping it.
 				cmd.Parameters.Add(GetParameter(fieldDef, _AMOUNT));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the AMOUNT_TYPE data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE") && !DNUFields.Contains("AMOUNT_TYPE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["AMOUNT_TYPE"];
-				sql.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _AMOUNT_TYPE));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the GL_ACCOUNT_ID data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-				sql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _GL_ACCOUNT_ID));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the ENTITY_ID data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["ENTITY_ID"];
-				sql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _ENTITY_ID));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the POSTING_STATUS data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && !DNUFields.Contains("POSTING_STATUS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["POSTING_STATUS"];
-				sql.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _POSTING_STATUS));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the POSTING_DATE data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !DNUFields.Contains("POSTING_DATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["POSTING_DATE"];
-				sql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _POSTING_DATE));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the BATCH_ID data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !DNUFields.Contains("BATCH_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["BATCH_ID"];
-				sql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _BATCH_ID));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the CREATE_DATE data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the USER_ID data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["USER_ID"];
-				sql.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _USER_ID));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// Check if the NATIVE data element has been defined for this table
 			if (_TableObjectSchema.Fields.ContainsKey("NATIVE") && !DNUFields.Contains("NATIVE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["NATIVE"];
-				sql.AppendFormat("{1} NATIVE = {0}NATIVE ", this.ParameterPrefix, (bUpdateFlag ? "," : "SET" ));
+				sql.AppendFormat("{1} NATIVE = {0}NATIVE ", this.ParameterPrefix, (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fieldDef, _NATIVE));
-				bUpdateFlag = true;
+				columnWritten = true;
 			}
 			
 			// The row is identified by its key, using the same null rules as the delete above.

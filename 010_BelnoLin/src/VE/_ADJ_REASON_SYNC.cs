@@ -989,7 +989,7 @@ namespace BelnoLin.VE
 			//------------------------------
             sb.Append("UPDATE ADJ_REASON_SYNC ");
 			BelnoLin.Schema.FieldObjectDefinition fld;
-			bool updOut; updOut = false;
+			bool columnWritten; columnWritten = false;
 
 			// Columns listed in DNUFields are left out of the SET list. EVENT_ID is never set here
 			// because it identifies the row in the WHERE clause.
@@ -997,47 +997,47 @@ namespace BelnoLin.VE
 			{
 				fld = _TableObjectSchema.Fields[ "TYPE" ];
 
-				// updOut makes the first assignment start with SET and the ones after it start
+				// columnWritten makes the first assignment start with SET and the ones after it start
 				// with a comma.
-				sb.AppendFormat( "{1} TYPE = {0}TYPE ", this.ParameterPrefix, (updOut?",":"SET") );
+				sb.AppendFormat( "{1} TYPE = {0}TYPE ", this.ParameterPrefix, (columnWritten?",":"SET") );
 				cmd.Parameters.Add( this.GetParameter( fld, _TYPE ) );
-				updOut = true;
+				columnWritten = true;
 			}
 
 			if( _TableObjectSchema.Fields.ContainsKey( "CREATE_DATE" ) && !DNUFields.Contains( "CREATE_DATE" ) )
 			{
 				fld = _TableObjectSchema.Fields[ "CREATE_DATE" ];
 
-				sb.AppendFormat( "{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, (updOut?",":"SET") );
+				sb.AppendFormat( "{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, (columnWritten?",":"SET") );
 				cmd.Parameters.Add( this.GetParameter( fld, _CREATE_DATE ) );
-				updOut = true;
+				columnWritten = true;
 			}
 
 			if( _TableObjectSchema.Fields.ContainsKey( "REASON_ID" ) && !DNUFields.Contains( "REASON_ID" ) )
 			{
 				fld = _TableObjectSchema.Fields[ "REASON_ID" ];
 
-				sb.AppendFormat( "{1} REASON_ID = {0}REASON_ID ", this.ParameterPrefix, (updOut?",":"SET") );
+				sb.AppendFormat( "{1} REASON_ID = {0}REASON_ID ", this.ParameterPrefix, (columnWritten?",":"SET") );
 				cmd.Parameters.Add( this.GetParameter( fld, _REASON_ID ) );
-				updOut = true;
+				columnWritten = true;
 			}
 
 			if( _TableObjectSchema.Fields.ContainsKey( "EXCEPTION" ) && !DNUFields.Contains( "EXCEPTION" ) )
 			{
 				fld = _TableObjectSchema.Fields[ "EXCEPTION" ];
 
-				sb.AppendFormat( "{1} EXCEPTION = {0}EXCEPTION ", this.ParameterPrefix, (updOut?",":"SET") );
+				sb.AppendFormat( "{1} EXCEPTION = {0}EXCEPTION ", this.ParameterPrefix, (columnWritten?",":"SET") );
 				cmd.Parameters.Add( this.GetParameter( fld, this._EXCEPTION ) );
-				updOut = true;
+				columnWritten = true;
 			}
 
 			if( _TableObjectSchema.Fields.ContainsKey( "SUBSCRIPTIONS" ) && !DNUFields.Contains( "SUBSCRIPTIONS" ) )
 			{
 				fld = _TableObjectSchema.Fields[ "SUBSCRIPTIONS" ];
 
-				sb.AppendFormat( "{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", this.ParameterPrefix, (updOut?",":"SET") );
+				sb.AppendFormat( "{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", this.ParameterPrefix, (columnWritten?",":"SET") );
 				cmd.Parameters.Add( this.GetParameter( fld, _SUBSCRIPTIONS ) );
-				updOut = true;
+				columnWritten = true;
 			}
 
 			// A null key updates the rows whose EVENT_ID IS NULL, the same matching rule that

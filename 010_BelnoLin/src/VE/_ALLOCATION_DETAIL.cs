@@ -1370,100 +1370,100 @@ namespace BelnoLin.VE
 			sqlCmd.Append("UPDATE ALLOCATION_DETAIL ");
 			FieldObjectDefinition field;
 			
-			// needToPlace records whether SET has been written. The first included column gets
+			// columnWritten records whether SET has been written. The first included column gets
 			// "SET" and each later one gets ",". For example, if NUM_GL_ACCT_ID is in DNUFields,
 			// NUM_ENTITY_ID becomes the column that receives SET.
-			bool needToPlace = false;
-            needToPlace = needToPlace = false;
+			bool columnWritten = false;
+            columnWritten = columnWritten = false;
 			if(_TableObjectSchema.Fields.ContainsKey("NUM_GL_ACCT_ID") 
                 && !this.DNUFields.Contains("NUM_GL_ACCT_ID"))
 			{
 				field = _TableObjectSchema.Fields["NUM_GL_ACCT_ID"];
-				sqlCmd.AppendFormat("{1} NUM_GL_ACCT_ID = {0}NUM_GL_ACCT_ID ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} NUM_GL_ACCT_ID = {0}NUM_GL_ACCT_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				// Values come from the fields, not the properties, and null values are passed to
 				// GetParameter as they are.
 				command.Parameters.Add(GetParameter(field, this._NUM_GL_ACCT_ID));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("NUM_ENTITY_ID") 
                 && !this.DNUFields.Contains("NUM_ENTITY_ID"))
 			{
 				field = _TableObjectSchema.Fields["NUM_ENTITY_ID"];
-				sqlCmd.AppendFormat("{1} NUM_ENTITY_ID = {0}NUM_ENTITY_ID ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} NUM_ENTITY_ID = {0}NUM_ENTITY_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._NUM_ENTITY_ID));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DIV_GL_ACCT_ID") 
                 && !this.DNUFields.Contains("DIV_GL_ACCT_ID"))
 			{
 				field = _TableObjectSchema.Fields["DIV_GL_ACCT_ID"];
-				sqlCmd.AppendFormat("{1} DIV_GL_ACCT_ID = {0}DIV_GL_ACCT_ID ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} DIV_GL_ACCT_ID = {0}DIV_GL_ACCT_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._DIV_GL_ACCT_ID));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DIV_ENTITY_ID") 
                 && !this.DNUFields.Contains("DIV_ENTITY_ID"))
 			{
 				field = _TableObjectSchema.Fields["DIV_ENTITY_ID"];
-				sqlCmd.AppendFormat("{1} DIV_ENTITY_ID = {0}DIV_ENTITY_ID ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} DIV_ENTITY_ID = {0}DIV_ENTITY_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._DIV_ENTITY_ID));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("PERCENT_1") 
                 && !this.DNUFields.Contains("PERCENT_1"))
 			{
 				field = _TableObjectSchema.Fields["PERCENT_1"];
-				sqlCmd.AppendFormat("{1} PERCENT_1 = {0}PERCENT_1 ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} PERCENT_1 = {0}PERCENT_1 ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._PERCENT_1));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("PERCENT_2") 
                 && !this.DNUFields.Contains("PERCENT_2"))
 			{
 				field = _TableObjectSchema.Fields["PERCENT_2"];
-				sqlCmd.AppendFormat("{1} PERCENT_2 = {0}PERCENT_2 ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} PERCENT_2 = {0}PERCENT_2 ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._PERCENT_2));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("ADDL_PERCENT") 
                 && !this.DNUFields.Contains("ADDL_PERCENT"))
 			{
 				field = _TableObjectSchema.Fields["ADDL_PERCENT"];
-				sqlCmd.AppendFormat("{1} ADDL_PERCENT = {0}ADDL_PERCENT ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} ADDL_PERCENT = {0}ADDL_PERCENT ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._ADDL_PERCENT));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("ADDL_AMOUNT") 
                 && !this.DNUFields.Contains("ADDL_AMOUNT"))
 			{
 				field = _TableObjectSchema.Fields["ADDL_AMOUNT"];
-				sqlCmd.AppendFormat("{1} ADDL_AMOUNT = {0}ADDL_AMOUNT ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} ADDL_AMOUNT = {0}ADDL_AMOUNT ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._ADDL_AMOUNT));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DEBIT_GL_ACCT_ID") 
                 && !this.DNUFields.Contains("DEBIT_GL_ACCT_ID"))
 			{
 				field = _TableObjectSchema.Fields["DEBIT_GL_ACCT_ID"];
-				sqlCmd.AppendFormat("{1} DEBIT_GL_ACCT_ID = {0}DEBIT_GL_ACCT_ID ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} DEBIT_GL_ACCT_ID = {0}DEBIT_GL_ACCT_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._DEBIT_GL_ACCT_ID));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CREDIT_GL_ACCT_ID") 
                 && !this.DNUFields.Contains("CREDIT_GL_ACCT_ID"))
 			{
 				field = _TableObjectSchema.Fields["CREDIT_GL_ACCT_ID"];
-				sqlCmd.AppendFormat("{1} CREDIT_GL_ACCT_ID = {0}CREDIT_GL_ACCT_ID ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} CREDIT_GL_ACCT_ID = {0}CREDIT_GL_ACCT_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._CREDIT_GL_ACCT_ID));
-				needToPlace = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TRANS_ENTITY_ID") 
                 && !this.DNUFields.Contains("TRANS_ENTITY_ID"))
 			{
 				field = _TableObjectSchema.Fields["TRANS_ENTITY_ID"];
-				sqlCmd.AppendFormat("{1} TRANS_ENTITY_ID = {0}TRANS_ENTITY_ID ", ParameterPrefix, (needToPlace) ? "," : "SET");
+				sqlCmd.AppendFormat("{1} TRANS_ENTITY_ID = {0}TRANS_ENTITY_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				command.Parameters.Add(GetParameter(field, this._TRANS_ENTITY_ID));
-				needToPlace = true;
+				columnWritten = true;
 			}
 
 			// The key filter follows the SET list directly. If every column were excluded there

@@ -580,17 +580,17 @@ namespace BelnoLin.VE
             strSQL.Append("UPDATE APPLICATION_FIELDS ");
 
             FieldObjectDefinition fieldObjDef;
-            Boolean sqlSeperator = false;
-            sqlSeperator = false;
+            Boolean columnWritten = false;
+            columnWritten = false;
             // FIELD_DESCRIPTION is the only column that can be set. The keys are never updated,
             // and a column listed in DNUFields is left out of SET.
             if (_TableObjectSchema.Fields.ContainsKey("FIELD_DESCRIPTION") && !DNUFields.Contains("FIELD_DESCRIPTION"))
             {
                 fieldObjDef = _TableObjectSchema.Fields["FIELD_DESCRIPTION"];
                 strSQL.AppendFormat("{1} FIELD_DESCRIPTION = {0}FIELD_DESCRIPTION "
-                    , ParameterPrefix, (sqlSeperator) ? "," : "SET");
+                    , ParameterPrefix, (columnWritten) ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(fieldObjDef, _FIELD_DESCRIPTION));
-                sqlSeperator = true;
+                columnWritten = true;
             }
             // The WHERE clause matches rows by key in the same way as _SQLDeleteRow, including IS
             // NULL for null keys.

@@ -1520,168 +1520,168 @@ namespace BelnoLin.VE
 
             commandText.Append("UPDATE APPLICATION_USER ");
 			FieldObjectDefinition od;
-			// The flag is named "first", but true means a column has already been written. The
+			// columnWritten is true once a column has already been written. The
 			// first column gets "SET" and later ones get ",". For example, with PO and CO present,
 			// the text is "SET PO_STATUS_ALLOWED = @PO_STATUS_ALLOWED , CO_STATUS_ALLOWED = ...".
-			bool first = false; first = false;            
+			bool columnWritten = false; columnWritten = false;            
             // Two conditions must both hold: the column exists in the loaded schema, and it is not
             // listed in DNUFields. The parameter is added only in that case, so the parameter list
             // always matches the placeholders in the text.
             if (_TableObjectSchema.Fields.ContainsKey("PO_STATUS_ALLOWED") && !DNUFields.Contains("PO_STATUS_ALLOWED")) {
                  od = _TableObjectSchema.Fields["PO_STATUS_ALLOWED"];
-                 commandText.AppendFormat("{1} PO_STATUS_ALLOWED = {0}PO_STATUS_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} PO_STATUS_ALLOWED = {0}PO_STATUS_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _PO_STATUS_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CO_STATUS_ALLOWED") && !DNUFields.Contains("CO_STATUS_ALLOWED")) {
                  od = _TableObjectSchema.Fields["CO_STATUS_ALLOWED"];
-                 commandText.AppendFormat("{1} CO_STATUS_ALLOWED = {0}CO_STATUS_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} CO_STATUS_ALLOWED = {0}CO_STATUS_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _CO_STATUS_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WO_STATUS_ALLOWED") && !DNUFields.Contains("WO_STATUS_ALLOWED")) {
                  od = _TableObjectSchema.Fields["WO_STATUS_ALLOWED"];
-                 commandText.AppendFormat("{1} WO_STATUS_ALLOWED = {0}WO_STATUS_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} WO_STATUS_ALLOWED = {0}WO_STATUS_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _WO_STATUS_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("IS_PLANNER") && !DNUFields.Contains("IS_PLANNER")) {
                  od = _TableObjectSchema.Fields["IS_PLANNER"];
-                 commandText.AppendFormat("{1} IS_PLANNER = {0}IS_PLANNER ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} IS_PLANNER = {0}IS_PLANNER ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _IS_PLANNER));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("IS_BUYER") && !DNUFields.Contains("IS_BUYER")) {
                  od = _TableObjectSchema.Fields["IS_BUYER"];
-                 commandText.AppendFormat("{1} IS_BUYER = {0}IS_BUYER ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} IS_BUYER = {0}IS_BUYER ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _IS_BUYER));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_SHIP_ADDR") && !DNUFields.Contains("DEFAULT_SHIP_ADDR")) {
                  od = _TableObjectSchema.Fields["DEFAULT_SHIP_ADDR"];
-                 commandText.AppendFormat("{1} DEFAULT_SHIP_ADDR = {0}DEFAULT_SHIP_ADDR ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} DEFAULT_SHIP_ADDR = {0}DEFAULT_SHIP_ADDR ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _DEFAULT_SHIP_ADDR));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QT_STATUS_ALLOWED") && !DNUFields.Contains("QT_STATUS_ALLOWED")) {
                  od = _TableObjectSchema.Fields["QT_STATUS_ALLOWED"];
-                 commandText.AppendFormat("{1} QT_STATUS_ALLOWED = {0}QT_STATUS_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} QT_STATUS_ALLOWED = {0}QT_STATUS_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _QT_STATUS_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SH_STATUS_ALLOWED") && !DNUFields.Contains("SH_STATUS_ALLOWED")) {
                  od = _TableObjectSchema.Fields["SH_STATUS_ALLOWED"];
-                 commandText.AppendFormat("{1} SH_STATUS_ALLOWED = {0}SH_STATUS_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} SH_STATUS_ALLOWED = {0}SH_STATUS_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _SH_STATUS_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PHYS_COUNT_ALLOWED") && !DNUFields.Contains("PHYS_COUNT_ALLOWED")) {
                  od = _TableObjectSchema.Fields["PHYS_COUNT_ALLOWED"];
-                 commandText.AppendFormat("{1} PHYS_COUNT_ALLOWED = {0}PHYS_COUNT_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} PHYS_COUNT_ALLOWED = {0}PHYS_COUNT_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _PHYS_COUNT_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_CO") && !DNUFields.Contains("LOCK_WARN_CO")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_CO"];
-                 commandText.AppendFormat("{1} LOCK_WARN_CO = {0}LOCK_WARN_CO ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_CO = {0}LOCK_WARN_CO ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_CO));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_WO") && !DNUFields.Contains("LOCK_WARN_WO")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_WO"];
-                 commandText.AppendFormat("{1} LOCK_WARN_WO = {0}LOCK_WARN_WO ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_WO = {0}LOCK_WARN_WO ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_WO));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_PO") && !DNUFields.Contains("LOCK_WARN_PO")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_PO"];
-                 commandText.AppendFormat("{1} LOCK_WARN_PO = {0}LOCK_WARN_PO ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_PO = {0}LOCK_WARN_PO ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_PO));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_IV") && !DNUFields.Contains("LOCK_WARN_IV")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_IV"];
-                 commandText.AppendFormat("{1} LOCK_WARN_IV = {0}LOCK_WARN_IV ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_IV = {0}LOCK_WARN_IV ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_IV));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_SH") && !DNUFields.Contains("LOCK_WARN_SH")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_SH"];
-                 commandText.AppendFormat("{1} LOCK_WARN_SH = {0}LOCK_WARN_SH ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_SH = {0}LOCK_WARN_SH ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_SH));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_RV") && !DNUFields.Contains("LOCK_WARN_RV")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_RV"];
-                 commandText.AppendFormat("{1} LOCK_WARN_RV = {0}LOCK_WARN_RV ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_RV = {0}LOCK_WARN_RV ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_RV));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_SV") && !DNUFields.Contains("LOCK_WARN_SV")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_SV"];
-                 commandText.AppendFormat("{1} LOCK_WARN_SV = {0}LOCK_WARN_SV ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_SV = {0}LOCK_WARN_SV ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_SV));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCK_WARN_LA") && !DNUFields.Contains("LOCK_WARN_LA")) {
                  od = _TableObjectSchema.Fields["LOCK_WARN_LA"];
-                 commandText.AppendFormat("{1} LOCK_WARN_LA = {0}LOCK_WARN_LA ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LOCK_WARN_LA = {0}LOCK_WARN_LA ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LOCK_WARN_LA));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ECN_STATUS_ALLOWED") && !DNUFields.Contains("ECN_STATUS_ALLOWED")) {
                  od = _TableObjectSchema.Fields["ECN_STATUS_ALLOWED"];
-                 commandText.AppendFormat("{1} ECN_STATUS_ALLOWED = {0}ECN_STATUS_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} ECN_STATUS_ALLOWED = {0}ECN_STATUS_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _ECN_STATUS_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PR_STATUS_ALLOWED") && !DNUFields.Contains("PR_STATUS_ALLOWED")) {
                  od = _TableObjectSchema.Fields["PR_STATUS_ALLOWED"];
-                 commandText.AppendFormat("{1} PR_STATUS_ALLOWED = {0}PR_STATUS_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} PR_STATUS_ALLOWED = {0}PR_STATUS_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _PR_STATUS_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PASS_LAST_CHANGED") && !DNUFields.Contains("PASS_LAST_CHANGED")) {
                  od = _TableObjectSchema.Fields["PASS_LAST_CHANGED"];
-                 commandText.AppendFormat("{1} PASS_LAST_CHANGED = {0}PASS_LAST_CHANGED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} PASS_LAST_CHANGED = {0}PASS_LAST_CHANGED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _PASS_LAST_CHANGED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("EDIT_BRWSE_ALLOWED") && !DNUFields.Contains("EDIT_BRWSE_ALLOWED")) {
                  od = _TableObjectSchema.Fields["EDIT_BRWSE_ALLOWED"];
-                 commandText.AppendFormat("{1} EDIT_BRWSE_ALLOWED = {0}EDIT_BRWSE_ALLOWED ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} EDIT_BRWSE_ALLOWED = {0}EDIT_BRWSE_ALLOWED ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _EDIT_BRWSE_ALLOWED));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_PWD") && !DNUFields.Contains("USER_PWD")) {
                  od = _TableObjectSchema.Fields["USER_PWD"];
-                 commandText.AppendFormat("{1} USER_PWD = {0}USER_PWD ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} USER_PWD = {0}USER_PWD ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _USER_PWD));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LAST_FAILED_DATE") && !DNUFields.Contains("LAST_FAILED_DATE")) {
                  od = _TableObjectSchema.Fields["LAST_FAILED_DATE"];
-                 commandText.AppendFormat("{1} LAST_FAILED_DATE = {0}LAST_FAILED_DATE ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} LAST_FAILED_DATE = {0}LAST_FAILED_DATE ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _LAST_FAILED_DATE));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("FAILED_COUNT") && !DNUFields.Contains("FAILED_COUNT")) {
                  od = _TableObjectSchema.Fields["FAILED_COUNT"];
-                 commandText.AppendFormat("{1} FAILED_COUNT = {0}FAILED_COUNT ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} FAILED_COUNT = {0}FAILED_COUNT ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _FAILED_COUNT));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("IS_PROFILE") && !DNUFields.Contains("IS_PROFILE")) {
                  od = _TableObjectSchema.Fields["IS_PROFILE"];
-                 commandText.AppendFormat("{1} IS_PROFILE = {0}IS_PROFILE ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} IS_PROFILE = {0}IS_PROFILE ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _IS_PROFILE));
-                 first = true;
+                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("IS_ADMIN") && !DNUFields.Contains("IS_ADMIN")) {
                  od = _TableObjectSchema.Fields["IS_ADMIN"];
-                 commandText.AppendFormat("{1} IS_ADMIN = {0}IS_ADMIN ", ParameterPrefix, first ? ",": "SET");
+                 commandText.AppendFormat("{1} IS_ADMIN = {0}IS_ADMIN ", ParameterPrefix, columnWritten ? ",": "SET");
                  cmd.Parameters.Add(GetParameter(od, _IS_ADMIN));
-                 first = true;
+                 columnWritten = true;
             }
 			// The same null-key rule as in delete applies here. The WHERE clause is appended after
 			// all SET items, and its parameter is added last.

@@ -840,22 +840,22 @@ namespace BelnoLin.VE
 		sqlBuilder.Append("UPDATE APS_TABLE ");
 
 		FieldObjectDefinition fieldDef;
-		bool cont;
-		cont = cont = false;
+		bool columnWritten;
+		columnWritten = columnWritten = false;
 		if(_TableObjectSchema.Fields.ContainsKey("JOIN") && !DNUFields.Contains("JOIN"))
 		{
 			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["JOIN"];
-			// cont picks SET for the first assignment and a comma for each one after it.
-			sqlBuilder.AppendFormat(@"{1} JOIN = {0}JOIN ", ParameterPrefix, cont ? "," : "SET" );
+			// columnWritten picks SET for the first assignment and a comma for each one after it.
+			sqlBuilder.AppendFormat(@"{1} JOIN = {0}JOIN ", ParameterPrefix, columnWritten ? "," : "SET" );
 			cmd.Parameters.Add(GetParameter(fieldDef, _JOIN));
-			cont = true;
+			columnWritten = true;
 		}
 		if(_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY") && !DNUFields.Contains("PRIMARY_KEY"))
 		{
 			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PRIMARY_KEY"];
-			sqlBuilder.AppendFormat(@"{1} PRIMARY_KEY = {0}PRIMARY_KEY ", ParameterPrefix, cont ? "," : "SET" );
+			sqlBuilder.AppendFormat(@"{1} PRIMARY_KEY = {0}PRIMARY_KEY ", ParameterPrefix, columnWritten ? "," : "SET" );
 			cmd.Parameters.Add(GetParameter(fieldDef, _PRIMARY_KEY));
-			cont = true;
+			columnWritten = true;
 		}
 		//Primary Key Field.
 		if(_LAYOUT_KEY == null)

@@ -589,17 +589,17 @@ namespace BelnoLin.VE
             StringBuilder sb = new StringBuilder();
             sb.Append("UPDATE BUDGET_CODE ");
 			FieldObjectDefinition field;
-            bool isFirstDataElement;
+            bool columnWritten;
 			//Append the data elements
-            isFirstDataElement = isFirstDataElement = false;
+            columnWritten = columnWritten = false;
 
             // DESCRIPTION is written only if the schema has it and it is not listed in DNUFields.
             // The flag decides whether it is preceded by SET or by a comma.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) { 
 				field = _TableObjectSchema.Fields["DESCRIPTION"];
-   				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (isFirstDataElement ? "," : "SET"));
+   				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 dbcmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-				isFirstDataElement = true;
+				columnWritten = true;
 			}
 
             

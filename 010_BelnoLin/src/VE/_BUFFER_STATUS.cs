@@ -810,8 +810,8 @@ namespace BelnoLin.VE
 			BelnoLin.Schema.FieldObjectDefinition tableField;
 			// Stays false until the first column is written. That column gets SET, and every later
 			// column gets a comma. The repeated assignment below has no effect.
-			bool FieldStatus = false;
-			FieldStatus = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			
 			// Columns listed in DNUFields are left out of the update, and their stored values stay
 			// as they are.
@@ -819,9 +819,9 @@ namespace BelnoLin.VE
 			{
 				tableField = _TableObjectSchema.Fields["BUFFER_ID"];
 				
-				SQL.AppendFormat("{1} BUFFER_ID = {0}BUFFER_ID ", ParameterPrefix, (FieldStatus ? "," : "SET"));
+				SQL.AppendFormat("{1} BUFFER_ID = {0}BUFFER_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(tableField, _BUFFER_ID));
-				FieldStatus = true;
+				columnWritten = true;
 			}
 			
 			
@@ -829,9 +829,9 @@ namespace BelnoLin.VE
 			{
 				tableField = _TableObjectSchema.Fields["STATUS_DATE"];
 								
-				SQL.AppendFormat("{1} STATUS_DATE = {0}STATUS_DATE ", ParameterPrefix, (FieldStatus ? "," : "SET"));
+				SQL.AppendFormat("{1} STATUS_DATE = {0}STATUS_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(tableField, _STATUS_DATE));
-				FieldStatus = true;
+				columnWritten = true;
 			}
 			
 			
@@ -839,9 +839,9 @@ namespace BelnoLin.VE
 			{
 				tableField = _TableObjectSchema.Fields["BUFFER_STATUS"];
 								
-				SQL.AppendFormat("{1} BUFFER_STATUS = {0}BUFFER_STATUS ", ParameterPrefix, (FieldStatus ? "," : "SET"));
+				SQL.AppendFormat("{1} BUFFER_STATUS = {0}BUFFER_STATUS ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(tableField, __BUFFER_STATUS));
-				FieldStatus = true;
+				columnWritten = true;
 			}
 			
 			
@@ -849,9 +849,9 @@ namespace BelnoLin.VE
 			{
 				tableField = _TableObjectSchema.Fields["PROBLEM_CLASS"];
 								
-				SQL.AppendFormat("{1} PROBLEM_CLASS = {0}PROBLEM_CLASS ", ParameterPrefix, (FieldStatus ? "," : "SET"));
+				SQL.AppendFormat("{1} PROBLEM_CLASS = {0}PROBLEM_CLASS ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(tableField, _PROBLEM_CLASS));
-				FieldStatus = true;
+				columnWritten = true;
 			}
 			
 			
@@ -859,9 +859,9 @@ namespace BelnoLin.VE
 			{
 				tableField = _TableObjectSchema.Fields["PROBLEM_DESCR"];
 								
-				SQL.AppendFormat("{1} PROBLEM_DESCR = {0}PROBLEM_DESCR ", ParameterPrefix, (FieldStatus ? "," : "SET"));
+				SQL.AppendFormat("{1} PROBLEM_DESCR = {0}PROBLEM_DESCR ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(tableField, _PROBLEM_DESCR));
-				FieldStatus = true;
+				columnWritten = true;
 			}
 			
 			
@@ -869,9 +869,9 @@ namespace BelnoLin.VE
 			{
 				tableField = _TableObjectSchema.Fields["EMERGENCY_ZONE"];
 								
-				SQL.AppendFormat("{1} EMERGENCY_ZONE = {0}EMERGENCY_ZONE ", ParameterPrefix, (FieldStatus ? "," : "SET"));
+				SQL.AppendFormat("{1} EMERGENCY_ZONE = {0}EMERGENCY_ZONE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(tableField, _EMERGENCY_ZONE));
-				FieldStatus = true;
+				columnWritten = true;
 			}
 			
 			
@@ -879,9 +879,9 @@ namespace BelnoLin.VE
 			{
 				tableField = _TableObjectSchema.Fields["YELLOW_ZONE"];
 								
-				SQL.AppendFormat("{1} YELLOW_ZONE = {0}YELLOW_ZONE ", ParameterPrefix, (FieldStatus ? "," : "SET"));
+				SQL.AppendFormat("{1} YELLOW_ZONE = {0}YELLOW_ZONE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(tableField, _YELLOW_ZONE));
-				FieldStatus = true;
+				columnWritten = true;
 			}
 			
 			

@@ -1128,19 +1128,19 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE BUFFER_STAT_WO_LOC ");
 			FieldObjectDefinition fieldSchema;
-			bool firstColumn = false;
-			firstColumn = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("RESOURCE_ID") && !DNUFields.Contains("RESOURCE_ID")) {
 				fieldSchema = _TableObjectSchema.Fields["RESOURCE_ID"];
-				sql.AppendFormat("{1} RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix, firstColumn ? "," : "SET");
+				sql.AppendFormat("{1} RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add( GetParameter(fieldSchema, _RESOURCE_ID) );
-				firstColumn = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RES_PROCESSING_OP") && !DNUFields.Contains("RES_PROCESSING_OP")) {
 				fieldSchema = _TableObjectSchema.Fields["RES_PROCESSING_OP"];
-				sql.AppendFormat("{1} RES_PROCESSING_OP = {0}RES_PROCESSING_OP ", ParameterPrefix, firstColumn ? "," : "SET");
+				sql.AppendFormat("{1} RES_PROCESSING_OP = {0}RES_PROCESSING_OP ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add( GetParameter(fieldSchema, _RES_PROCESSING_OP) );
-				firstColumn = true;
+				columnWritten = true;
 			}
 
 			if (_BUFFER_STATUS_ID == null) {

@@ -668,32 +668,32 @@ namespace BelnoLin.VE
             StringBuilder sbSQL = new StringBuilder();
             sbSQL.Append("UPDATE BURDEN_BATCH_RATES ");
             BelnoLin.Schema.FieldObjectDefinition FieldDefinition;
-            bool flag;
-            flag = false;
+            bool columnWritten;
+            columnWritten = false;
             // BATCH_ID is never in the SET list because it is the match key. Columns listed in
             // DNUFields are left out and keep their stored values.
             if (_TableObjectSchema.Fields.ContainsKey("BURDEN_RATE_ID") && !DNUFields.Contains("BURDEN_RATE_ID"))
             {
                 FieldDefinition = _TableObjectSchema.Fields["BURDEN_RATE_ID"];
-                // flag turns the first assignment into SET and every later one into a comma, for
+                // columnWritten turns the first assignment into SET and every later one into a comma, for
                 // example "SET BURDEN_RATE_ID = ... , POSTING_STATUS = ...".
-                sbSQL.AppendFormat("{1} BURDEN_RATE_ID = {0}BURDEN_RATE_ID ", ParameterPrefix, (flag == true) ? "," : "SET" );
+                sbSQL.AppendFormat("{1} BURDEN_RATE_ID = {0}BURDEN_RATE_ID ", ParameterPrefix, (columnWritten == true) ? "," : "SET" );
                 cmd.Parameters.Add(GetParameter(FieldDefinition, _BURDEN_RATE_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("BURDEN_PERIOD_ID") && !DNUFields.Contains("BURDEN_PERIOD_ID"))
             {
                 FieldDefinition = _TableObjectSchema.Fields["BURDEN_PERIOD_ID"];
-                sbSQL.AppendFormat("{1} BURDEN_PERIOD_ID = {0}BURDEN_PERIOD_ID ", ParameterPrefix, (flag == true) ? "," : "SET" );
+                sbSQL.AppendFormat("{1} BURDEN_PERIOD_ID = {0}BURDEN_PERIOD_ID ", ParameterPrefix, (columnWritten == true) ? "," : "SET" );
                 cmd.Parameters.Add(GetParameter(FieldDefinition, _BURDEN_PERIOD_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && !DNUFields.Contains("POSTING_STATUS"))
             {
                 FieldDefinition = _TableObjectSchema.Fields["POSTING_STATUS"];
-                sbSQL.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, (flag == true) ? "," : "SET" );
+                sbSQL.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, (columnWritten == true) ? "," : "SET" );
                 cmd.Parameters.Add(GetParameter(FieldDefinition, _POSTING_STATUS));
-                flag = true;
+                columnWritten = true;
             }
             // As with delete, a null key updates every row whose BATCH_ID IS NULL.
             if (_BATCH_ID == null)

@@ -1719,9 +1719,9 @@ namespace BelnoLin.VE
 			StringBuilder cmdTxt = new StringBuilder();
 			cmdTxt.Append("UPDATE BURDEN_DIST ");
 			FieldObjectDefinition fd;
-			bool andNeeded;
-			andNeeded = false;
-			andNeeded = false;
+			bool columnWritten;
+			columnWritten = false;
+			columnWritten = false;
 			// A column named in DNUFields is left out of the SET list, so the database keeps its
 			// stored value whatever the field holds.
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !this.DNUFields.Contains("ENTITY_ID"))
@@ -1731,118 +1731,118 @@ namespace BelnoLin.VE
 				// and "," for every later one. For example, the output is "SET ENTITY_ID = ...,
 				// AMOUNT = ...".
 				cmdTxt.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _ENTITY_ID));
 				// After the first column is written, every later column is joined with a comma.
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !this.DNUFields.Contains("AMOUNT"))
 			{
 				fd= _TableObjectSchema.Fields["AMOUNT"];
 				cmdTxt.AppendFormat("{1} AMOUNT = {0}AMOUNT ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _AMOUNT));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE") && !this.DNUFields.Contains("AMOUNT_TYPE"))
 			{
 				fd= _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				cmdTxt.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _AMOUNT_TYPE));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !this.DNUFields.Contains("GL_ACCOUNT_ID"))
 			{
 				fd= _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				cmdTxt.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _GL_ACCOUNT_ID));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && !this.DNUFields.Contains("POSTING_STATUS"))
 			{
 				fd= _TableObjectSchema.Fields["POSTING_STATUS"];
 				cmdTxt.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _POSTING_STATUS));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !this.DNUFields.Contains("POSTING_DATE"))
 			{
 				fd= _TableObjectSchema.Fields["POSTING_DATE"];
 				cmdTxt.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _POSTING_DATE));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !this.DNUFields.Contains("BATCH_ID"))
 			{
 				fd= _TableObjectSchema.Fields["BATCH_ID"];
 				cmdTxt.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _BATCH_ID));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !this.DNUFields.Contains("USER_ID"))
 			{
 				fd= _TableObjectSchema.Fields["USER_ID"];
 				cmdTxt.AppendFormat("{1} USER_ID = {0}USER_ID ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _USER_ID));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("NATIVE") && !this.DNUFields.Contains("NATIVE"))
 			{
 				fd= _TableObjectSchema.Fields["NATIVE"];
 				cmdTxt.AppendFormat("{1} NATIVE = {0}NATIVE ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _NATIVE));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE") && !this.DNUFields.Contains("SOURCE_TYPE"))
 			{
 				fd= _TableObjectSchema.Fields["SOURCE_TYPE"];
 				cmdTxt.AppendFormat("{1} SOURCE_TYPE = {0}SOURCE_TYPE ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _SOURCE_TYPE));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("IS_RETRO") && !this.DNUFields.Contains("IS_RETRO"))
 			{
 				fd= _TableObjectSchema.Fields["IS_RETRO"];
 				cmdTxt.AppendFormat("{1} IS_RETRO = {0}IS_RETRO ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _IS_RETRO));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("IS_PROJECT") && !this.DNUFields.Contains("IS_PROJECT"))
 			{
 				fd= _TableObjectSchema.Fields["IS_PROJECT"];
 				cmdTxt.AppendFormat("{1} IS_PROJECT = {0}IS_PROJECT ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _IS_PROJECT));
-				andNeeded =true;
+				columnWritten =true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !this.DNUFields.Contains("CREATE_DATE"))
 			{
 				fd= _TableObjectSchema.Fields["CREATE_DATE"];
 				cmdTxt.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",	
-					ParameterPrefix, (andNeeded? "," :"SET"));
+					ParameterPrefix, (columnWritten? "," :"SET"));
 				cmdUpdate.Parameters.Add(this.GetParameter(fd, _CREATE_DATE));
-				andNeeded =true;
+				columnWritten =true;
 			}
 			// SET parameters are added before WHERE parameters, in the same order as their
 			// placeholders in the text. This ordering matters to a provider that binds parameters

@@ -593,16 +593,16 @@ namespace BelnoLin.VE
 
             sb.Append("UPDATE BURDEN_GROUP ");
             FieldObjectDefinition field;
-            bool comma;
-            comma = comma = false ;
+            bool columnWritten;
+            columnWritten = columnWritten = false ;
             
             #region DESCRIPTION
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 field = _TableObjectSchema.Fields["DESCRIPTION"];
-                sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, comma ? "," : "SET");
+                sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 update_cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-                comma = true;
+                columnWritten = true;
             }
             #endregion
                         

@@ -2372,10 +2372,10 @@ namespace BelnoLin.VE
 
             FieldObjectDefinition fieldDef;
 
-            // hasChanged only tracks whether SET has been written yet. The first assignment gets
+            // columnWritten only tracks whether SET has been written yet. The first assignment gets
             // "SET" and each later one gets ",". It does not reflect whether a value actually
             // differs.
-            bool hasChanged = false;
+            bool columnWritten = false;
             // Every schema column not listed in DNUFields is written back, changed or not. Columns
             // in DNUFields keep their database value.
             if (_TableObjectSchema.Fields.ContainsKey("CCR_ID") && !DNUFields.Contains("CCR_ID"))
@@ -2383,131 +2383,131 @@ namespace BelnoLin.VE
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
                 // Argument {1} is the SET-or-comma keyword and {0} is the parameter prefix. Their
                 // order in the call is the reverse of their order in the text.
-                query.AppendFormat("{1} CCR_ID = {0}CCR_ID ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} CCR_ID = {0}CCR_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 // The current backing field is written even when it is null, which clears the
                 // column.
                 c.Parameters.Add(GetParameter(fieldDef, _CCR_ID));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
-                query.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _TYPE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
-                query.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _STATUS));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_FACTOR") && !DNUFields.Contains("BUFFER_FACTOR"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_FACTOR"];
-                query.AppendFormat("{1} BUFFER_FACTOR = {0}BUFFER_FACTOR ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} BUFFER_FACTOR = {0}BUFFER_FACTOR ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_FACTOR));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_SIZE") && !DNUFields.Contains("BUFFER_SIZE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_SIZE"];
-                query.AppendFormat("{1} BUFFER_SIZE = {0}BUFFER_SIZE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} BUFFER_SIZE = {0}BUFFER_SIZE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_SIZE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SERVICE_TIME") && !DNUFields.Contains("SERVICE_TIME"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_TIME"];
-                query.AppendFormat("{1} SERVICE_TIME = {0}SERVICE_TIME ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} SERVICE_TIME = {0}SERVICE_TIME ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _SERVICE_TIME));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_SETUP") && !DNUFields.Contains("COVERED_SETUP"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_SETUP"];
-                query.AppendFormat("{1} COVERED_SETUP = {0}COVERED_SETUP ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} COVERED_SETUP = {0}COVERED_SETUP ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _COVERED_SETUP));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_RUN") && !DNUFields.Contains("COVERED_RUN"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_RUN"];
-                query.AppendFormat("{1} COVERED_RUN = {0}COVERED_RUN ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} COVERED_RUN = {0}COVERED_RUN ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _COVERED_RUN));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") && !DNUFields.Contains("WORKORDER_TYPE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
-                query.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_TYPE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID") && !DNUFields.Contains("WORKORDER_BASE_ID"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
-                query.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_BASE_ID));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID") && !DNUFields.Contains("WORKORDER_LOT_ID"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
-                query.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_LOT_ID));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID") && !DNUFields.Contains("WORKORDER_SPLIT_ID"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
-                query.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SPLIT_ID));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !DNUFields.Contains("WORKORDER_SUB_ID"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
-                query.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SUB_ID));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO") && !DNUFields.Contains("OPERATION_SEQ_NO"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
-                query.AppendFormat("{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _OPERATION_SEQ_NO));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO") && !DNUFields.Contains("PIECE_NO"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
-                query.AppendFormat("{1} PIECE_NO = {0}PIECE_NO ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} PIECE_NO = {0}PIECE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PIECE_NO));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PART_ID") && !DNUFields.Contains("PART_ID"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
-                query.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PART_ID));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             // CREATE_DATE is rewritten on every update unless DNUFields excludes it, so it is set
@@ -2515,73 +2515,73 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
-                query.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("MODIFIED_DATE") && !DNUFields.Contains("MODIFIED_DATE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODIFIED_DATE"];
-                query.AppendFormat("{1} MODIFIED_DATE = {0}MODIFIED_DATE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} MODIFIED_DATE = {0}MODIFIED_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _MODIFIED_DATE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS") && !DNUFields.Contains("BUFFER_STATUS"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS"];
-                query.AppendFormat("{1} BUFFER_STATUS = {0}BUFFER_STATUS ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} BUFFER_STATUS = {0}BUFFER_STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_STATUS));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS_DATE") && !DNUFields.Contains("BUFFER_STATUS_DATE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
-                query.AppendFormat("{1} BUFFER_STATUS_DATE = {0}BUFFER_STATUS_DATE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} BUFFER_STATUS_DATE = {0}BUFFER_STATUS_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_STATUS_DATE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CLASS") && !DNUFields.Contains("PROBLEM_CLASS"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_CLASS"];
-                query.AppendFormat("{1} PROBLEM_CLASS = {0}PROBLEM_CLASS ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} PROBLEM_CLASS = {0}PROBLEM_CLASS ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PROBLEM_CLASS));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_DESCR") && !DNUFields.Contains("PROBLEM_DESCR"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_DESCR"];
-                query.AppendFormat("{1} PROBLEM_DESCR = {0}PROBLEM_DESCR ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} PROBLEM_DESCR = {0}PROBLEM_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PROBLEM_DESCR));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CLOSE_DATE") && !DNUFields.Contains("CLOSE_DATE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CLOSE_DATE"];
-                query.AppendFormat("{1} CLOSE_DATE = {0}CLOSE_DATE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} CLOSE_DATE = {0}CLOSE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _CLOSE_DATE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("EMERGENCY_ZONE") && !DNUFields.Contains("EMERGENCY_ZONE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMERGENCY_ZONE"];
-                query.AppendFormat("{1} EMERGENCY_ZONE = {0}EMERGENCY_ZONE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} EMERGENCY_ZONE = {0}EMERGENCY_ZONE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _EMERGENCY_ZONE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("YELLOW_ZONE") && !DNUFields.Contains("YELLOW_ZONE"))
             {
                 fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["YELLOW_ZONE"];
-                query.AppendFormat("{1} YELLOW_ZONE = {0}YELLOW_ZONE ", ParameterPrefix, hasChanged ? "," : "SET");
+                query.AppendFormat("{1} YELLOW_ZONE = {0}YELLOW_ZONE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _YELLOW_ZONE));
-                hasChanged = true;
+                columnWritten = true;
             }
 
             // ID is never in the SET list. It is used only to pick the row, and a missing ID

@@ -1205,60 +1205,60 @@ namespace BelnoLin.VE
 			sql.Append("UPDATE CALENDAR_WEEK ");
 			// The flag means "a column has already been written". The first column gets SET and
 			// every later one a comma, for example "SET SHIFT_1 = :SHIFT_1 , SHIFT_2 = :SHIFT_2".
-			bool first = false;
-			first = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			// A column is written only if it is in the schema and not listed in DNUFields. Columns
 			// in DNUFields keep their stored value, whatever the object holds.
 			if (_TableObjectSchema.Fields.ContainsKey("START_OF_DAY") && !DNUFields.Contains("START_OF_DAY"))
 			{
 				field = _TableObjectSchema.Fields["START_OF_DAY"];
-				sql.AppendFormat("{1} START_OF_DAY = {0}START_OF_DAY ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} START_OF_DAY = {0}START_OF_DAY ", ParameterPrefix, columnWritten ? "," : "SET");
 				// The current value is sent even when it is null, so a null property clears the
 				// column.
 				cmd.Parameters.Add(GetParameter(field, _START_OF_DAY));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_1") && !DNUFields.Contains("SHIFT_1"))
 			{
 				field = _TableObjectSchema.Fields["SHIFT_1"];
-				sql.AppendFormat("{1} SHIFT_1 = {0}SHIFT_1 ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} SHIFT_1 = {0}SHIFT_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIFT_1));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_2") && !DNUFields.Contains("SHIFT_2"))
 			{
 				field = _TableObjectSchema.Fields["SHIFT_2"];
-				sql.AppendFormat("{1} SHIFT_2 = {0}SHIFT_2 ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} SHIFT_2 = {0}SHIFT_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIFT_2));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_3") && !DNUFields.Contains("SHIFT_3"))
 			{
 				field = _TableObjectSchema.Fields["SHIFT_3"];
-				sql.AppendFormat("{1} SHIFT_3 = {0}SHIFT_3 ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} SHIFT_3 = {0}SHIFT_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIFT_3));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_1_CAPACITY") && !DNUFields.Contains("SHIFT_1_CAPACITY"))
 			{
 				field = _TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
-				sql.AppendFormat("{1} SHIFT_1_CAPACITY = {0}SHIFT_1_CAPACITY ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} SHIFT_1_CAPACITY = {0}SHIFT_1_CAPACITY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIFT_1_CAPACITY));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_2_CAPACITY") && !DNUFields.Contains("SHIFT_2_CAPACITY"))
 			{
 				field = _TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
-				sql.AppendFormat("{1} SHIFT_2_CAPACITY = {0}SHIFT_2_CAPACITY ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} SHIFT_2_CAPACITY = {0}SHIFT_2_CAPACITY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIFT_2_CAPACITY));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_3_CAPACITY") && !DNUFields.Contains("SHIFT_3_CAPACITY"))
 			{
 				field = _TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
-				sql.AppendFormat("{1} SHIFT_3_CAPACITY = {0}SHIFT_3_CAPACITY ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} SHIFT_3_CAPACITY = {0}SHIFT_3_CAPACITY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIFT_3_CAPACITY));
-				first = true;
+				columnWritten = true;
 			}
 			// Key columns are never in the SET list. The row is found by the object's current key
 			// values, so a key changed in memory points the update at a different row.

@@ -587,26 +587,26 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE CARTON_LINE ");
 			FieldObjectDefinition field;
-			bool SetCalled1 = false; SetCalled1 = false;
+			bool columnWritten = false; columnWritten = false;
 
 			// Columns listed in DNUFields, or absent from the schema, are left out of the SET
 			// list.
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID") && !(DNUFields.Contains("PART_ID")))
 			{
 				field = _TableObjectSchema.Fields["PART_ID"];
-				// The first column assigned writes SET, and later ones write a comma. SetCalled1
+				// The first column assigned writes SET, and later ones write a comma. columnWritten
 				// tracks which case applies.
-				sql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, SetCalled1 ? "," : "SET");
+				sql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(field, _PART_ID));
-				SetCalled1 = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY") && !(DNUFields.Contains("QTY")))
 			{
 				field = _TableObjectSchema.Fields["QTY"];
-				sql.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, SetCalled1 ? "," : "SET");
+				sql.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(field, _QTY));
-				SetCalled1 = true;
+				columnWritten = true;
 			}
 
 			// Key matching follows the same null rules as _SQLDeleteRow.

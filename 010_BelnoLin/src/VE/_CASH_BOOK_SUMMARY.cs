@@ -810,34 +810,34 @@ namespace BelnoLin.VE
 
 			// The flag becomes true once the first column has been written. That first column
 			// takes SET and every later column takes a comma.
-			bool bIsFirstUpdate = false;
+			bool columnWritten = false;
 
-			bIsFirstUpdate = false;
+			columnWritten = false;
 			// Columns listed in DNUFields, or missing from the schema, are left out of the SET
 			// list, so their database values stay as they are. The key columns are never updated
 			// here; they only select the row.
 			if (_TableObjectSchema.Fields.ContainsKey("CLEARED_BALANCE") && !DNUFields.Contains("CLEARED_BALANCE"))
 			{
 				fDef = _TableObjectSchema.Fields["CLEARED_BALANCE"];
-				sbSql.AppendFormat("{1} CLEARED_BALANCE = {0}CLEARED_BALANCE ", ParameterPrefix, (bIsFirstUpdate ? "," : "SET"));
+				sbSql.AppendFormat("{1} CLEARED_BALANCE = {0}CLEARED_BALANCE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fDef, _CLEARED_BALANCE));
-				bIsFirstUpdate = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACCT_BALANCE") && !DNUFields.Contains("ACCT_BALANCE"))
 			{
 				fDef = _TableObjectSchema.Fields["ACCT_BALANCE"];
-				sbSql.AppendFormat("{1} ACCT_BALANCE = {0}ACCT_BALANCE ", ParameterPrefix, (bIsFirstUpdate ? "," : "SET"));
+				sbSql.AppendFormat("{1} ACCT_BALANCE = {0}ACCT_BALANCE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fDef, _ACCT_BALANCE));
-				bIsFirstUpdate = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
 			{
 				fDef = _TableObjectSchema.Fields["CURRENCY_ID"];
-				sbSql.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, (bIsFirstUpdate ? "," : "SET"));
+				sbSql.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fDef, _CURRENCY_ID));
-				bIsFirstUpdate = true;
+				columnWritten = true;
 			}
 
 			// The WHERE clause uses the same key matching as the delete, with IS NULL for a null

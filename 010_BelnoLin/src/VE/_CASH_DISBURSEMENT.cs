@@ -2649,10 +2649,10 @@ namespace BelnoLin.VE
 			IDbCommand cmd = CreateNewCommand;
 			StringBuilder sqlStmt = new StringBuilder();
 			sqlStmt.Append("UPDATE CASH_DISBURSEMENT ");
-			// isDirty only decides between "SET" for the first assignment and "," for the rest. It
+			// columnWritten only decides between "SET" for the first assignment and "," for the rest. It
 			// is not a change flag: every eligible column is written whether it changed or not.
-			bool isDirty;
-			isDirty = false;
+			bool columnWritten;
+			columnWritten = false;
 			FieldObjectDefinition field;
 			// Parameters are added in the order the placeholders appear. Some providers bind by
 			// position, so the SET parameters must stay ahead of the WHERE key parameters that are
@@ -2660,233 +2660,233 @@ namespace BelnoLin.VE
 			if(this._TableObjectSchema.Fields.ContainsKey("VENDOR_ID") && !base.DNUFields.Contains("VENDOR_ID") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VENDOR_ID"];
-				sqlStmt.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VENDOR_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CHECK_NO") && !base.DNUFields.Contains("CHECK_NO") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_NO"];
-				sqlStmt.AppendFormat("{1} CHECK_NO = {0}CHECK_NO ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} CHECK_NO = {0}CHECK_NO ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CHECK_NO));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("AMOUNT") && !base.DNUFields.Contains("AMOUNT") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["AMOUNT"];
-				sqlStmt.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _AMOUNT));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !base.DNUFields.Contains("CREATE_DATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
-				sqlStmt.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("USER_ID") && !base.DNUFields.Contains("USER_ID") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_ID"];
-				sqlStmt.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CHECK_DATE") && !base.DNUFields.Contains("CHECK_DATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_DATE"];
-				sqlStmt.AppendFormat("{1} CHECK_DATE = {0}CHECK_DATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} CHECK_DATE = {0}CHECK_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CHECK_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("MEMO") && !base.DNUFields.Contains("MEMO") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MEMO"];
-				sqlStmt.AppendFormat("{1} MEMO = {0}MEMO ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} MEMO = {0}MEMO ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _MEMO));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("STATUS") && !base.DNUFields.Contains("STATUS") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATUS"];
-				sqlStmt.AppendFormat("{1} STATUS = {0}STATUS ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} STATUS = {0}STATUS ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _STATUS));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !base.DNUFields.Contains("SELL_RATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SELL_RATE"];
-				sqlStmt.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _SELL_RATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !base.DNUFields.Contains("BUY_RATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BUY_RATE"];
-				sqlStmt.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _BUY_RATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !base.DNUFields.Contains("POSTING_DATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["POSTING_DATE"];
-				sqlStmt.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _POSTING_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !base.DNUFields.Contains("ENTITY_ID") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ENTITY_ID"];
-				sqlStmt.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ENTITY_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CLEARED") && !base.DNUFields.Contains("CLEARED") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED"];
-				sqlStmt.AppendFormat("{1} CLEARED = {0}CLEARED ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} CLEARED = {0}CLEARED ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CLEARED));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE") && !base.DNUFields.Contains("MARKED_FOR_PURGE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
-				sqlStmt.AppendFormat("{1} MARKED_FOR_PURGE = {0}MARKED_FOR_PURGE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} MARKED_FOR_PURGE = {0}MARKED_FOR_PURGE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _MARKED_FOR_PURGE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("VEND_BANK_ACCT_ID") && !base.DNUFields.Contains("VEND_BANK_ACCT_ID") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} VEND_BANK_ACCT_ID = {0}VEND_BANK_ACCT_ID ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} VEND_BANK_ACCT_ID = {0}VEND_BANK_ACCT_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VEND_BANK_ACCT_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYEE_REF_CODE") && !base.DNUFields.Contains("PAYEE_REF_CODE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
-				sqlStmt.AppendFormat("{1} PAYEE_REF_CODE = {0}PAYEE_REF_CODE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} PAYEE_REF_CODE = {0}PAYEE_REF_CODE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYEE_REF_CODE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYMENT_METHOD") && !base.DNUFields.Contains("PAYMENT_METHOD") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_METHOD"];
-				sqlStmt.AppendFormat("{1} PAYMENT_METHOD = {0}PAYMENT_METHOD ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} PAYMENT_METHOD = {0}PAYMENT_METHOD ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_METHOD));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYMENT_BATCH_NO") && !base.DNUFields.Contains("PAYMENT_BATCH_NO") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
-				sqlStmt.AppendFormat("{1} PAYMENT_BATCH_NO = {0}PAYMENT_BATCH_NO ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} PAYMENT_BATCH_NO = {0}PAYMENT_BATCH_NO ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_BATCH_NO));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYMENT_FILENAME") && !base.DNUFields.Contains("PAYMENT_FILENAME") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
-				sqlStmt.AppendFormat("{1} PAYMENT_FILENAME = {0}PAYMENT_FILENAME ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} PAYMENT_FILENAME = {0}PAYMENT_FILENAME ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_FILENAME));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("NAME") && !base.DNUFields.Contains("NAME") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
-				sqlStmt.AppendFormat("{1} NAME = {0}NAME ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} NAME = {0}NAME ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _NAME));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ADDR_1") && !base.DNUFields.Contains("ADDR_1") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_1"];
-				sqlStmt.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ADDR_1));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ADDR_2") && !base.DNUFields.Contains("ADDR_2") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_2"];
-				sqlStmt.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ADDR_2));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ADDR_3") && !base.DNUFields.Contains("ADDR_3") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_3"];
-				sqlStmt.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ADDR_3));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CITY") && !base.DNUFields.Contains("CITY") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CITY"];
-				sqlStmt.AppendFormat("{1} CITY = {0}CITY ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} CITY = {0}CITY ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CITY));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("STATE") && !base.DNUFields.Contains("STATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATE"];
-				sqlStmt.AppendFormat("{1} STATE = {0}STATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} STATE = {0}STATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _STATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ZIPCODE") && !base.DNUFields.Contains("ZIPCODE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ZIPCODE"];
-				sqlStmt.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ZIPCODE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("COUNTRY") && !base.DNUFields.Contains("COUNTRY") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COUNTRY"];
-				sqlStmt.AppendFormat("{1} COUNTRY = {0}COUNTRY ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} COUNTRY = {0}COUNTRY ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, this._COUNTRY));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CLEARED_DATE") && !base.DNUFields.Contains("CLEARED_DATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED_DATE"];
-				sqlStmt.AppendFormat("{1} CLEARED_DATE = {0}CLEARED_DATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} CLEARED_DATE = {0}CLEARED_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CLEARED_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !base.DNUFields.Contains("CURRENCY_ID") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CURRENCY_ID"];
-				sqlStmt.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CURRENCY_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("USER_EXCH_RATE") && !base.DNUFields.Contains("USER_EXCH_RATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_EXCH_RATE"];
-				sqlStmt.AppendFormat("{1} USER_EXCH_RATE = {0}USER_EXCH_RATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} USER_EXCH_RATE = {0}USER_EXCH_RATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _USER_EXCH_RATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !base.DNUFields.Contains("SITE_ID") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
-				sqlStmt.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _SITE_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("VOID_DATE") && !base.DNUFields.Contains("VOID_DATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
-				sqlStmt.AppendFormat("{1} VOID_DATE = {0}VOID_DATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} VOID_DATE = {0}VOID_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VOID_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("VOID_CLEARED_DATE") && !base.DNUFields.Contains("VOID_CLEARED_DATE") )
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
-				sqlStmt.AppendFormat("{1} VOID_CLEARED_DATE = {0}VOID_CLEARED_DATE ", this.ParameterPrefix, isDirty?",":"SET");
+				sqlStmt.AppendFormat("{1} VOID_CLEARED_DATE = {0}VOID_CLEARED_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VOID_CLEARED_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 
 			// The row is located by the current key field values. If a key was changed after

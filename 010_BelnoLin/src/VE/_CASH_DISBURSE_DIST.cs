@@ -1488,10 +1488,10 @@ namespace BelnoLin.VE
 			sqlStatement.Append("UPDATE CASH_DISBURSE_DIST ");
 
 			FieldObjectDefinition field;
-			System.Boolean firstSet;
-			// firstSet decides between SET and a comma. If every non-key column is excluded, no
+			System.Boolean columnWritten;
+			// columnWritten decides between SET and a comma. If every non-key column is excluded, no
 			// SET clause is built.
-			firstSet = false;
+			columnWritten = false;
 			// DNUFields names the columns this update leaves alone. Those keep their database
 			// values even if the property was changed.
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
@@ -1499,65 +1499,65 @@ namespace BelnoLin.VE
 				field = _TableObjectSchema.Fields["AMOUNT"];
 				// Format argument {0} is the prefix and {1} is the connector, the reverse of the
 				// SelectCount and Load builders.
-				sqlStatement.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _AMOUNT));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE") && !DNUFields.Contains("AMOUNT_TYPE"))
 			{
 				field = _TableObjectSchema.Fields["AMOUNT_TYPE"];
-				sqlStatement.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _AMOUNT_TYPE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
 			{
 				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-				sqlStatement.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _GL_ACCOUNT_ID));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !DNUFields.Contains("POSTING_DATE"))
 			{
 				field = _TableObjectSchema.Fields["POSTING_DATE"];
-				sqlStatement.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _POSTING_DATE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && !DNUFields.Contains("POSTING_STATUS"))
 			{
 				field = _TableObjectSchema.Fields["POSTING_STATUS"];
-				sqlStatement.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _POSTING_STATUS));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !DNUFields.Contains("BATCH_ID"))
 			{
 				field = _TableObjectSchema.Fields["BATCH_ID"];
-				sqlStatement.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _BATCH_ID));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				field = _TableObjectSchema.Fields["CREATE_DATE"];
-				sqlStatement.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
 			{
 				field = _TableObjectSchema.Fields["ENTITY_ID"];
-				sqlStatement.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _ENTITY_ID));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("NATIVE") && !DNUFields.Contains("NATIVE"))
 			{
 				field = _TableObjectSchema.Fields["NATIVE"];
-				sqlStatement.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, firstSet?",":"SET");
+				sqlStatement.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(field, _NATIVE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			// The WHERE clause uses the same five-key rule as _SQLDeleteRow, including IS NULL for
 			// null keys.

@@ -2463,244 +2463,244 @@ public abstract class _CASH_PLAN : BaseDomainObject
         FieldObjectDefinition fo;
         StringBuilder sbSQL = new StringBuilder();
         sbSQL.Append("UPDATE CASH_PLAN ");
-        Boolean isDirty = false;
+        Boolean columnWritten = false;
 		
         // Every column in the schema that is not listed in DNUFields is written, whether or not
-        // its property was changed, so null fields overwrite stored values. isDirty only tracks
+        // its property was changed, so null fields overwrite stored values. columnWritten only tracks
         // whether SET has been emitted yet, so the first column gets "SET" and each later one gets
         // ",". For example, with DESCRIPTION in DNUFields the text starts "UPDATE CASH_PLAN SET
         // ENTITY_ID = ...".
         if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
         {
             fo = _TableObjectSchema.Fields["DESCRIPTION"];
-            sbSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _DESCRIPTION));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
         {
             fo = _TableObjectSchema.Fields["ENTITY_ID"];
-            sbSQL.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _ENTITY_ID));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
         {
             fo = _TableObjectSchema.Fields["CURRENCY_ID"];
-            sbSQL.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _CURRENCY_ID));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("BEGINNING_BALANCE") && !DNUFields.Contains("BEGINNING_BALANCE"))
         {
             fo = _TableObjectSchema.Fields["BEGINNING_BALANCE"];
-            sbSQL.AppendFormat("{1} BEGINNING_BALANCE = {0}BEGINNING_BALANCE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} BEGINNING_BALANCE = {0}BEGINNING_BALANCE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _BEGINNING_BALANCE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
         {
             fo = _TableObjectSchema.Fields["STATUS"];
-            sbSQL.AppendFormat("{1} STATUS = {0}STATUS ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} STATUS = {0}STATUS ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _STATUS));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("ACT_UPDATED") && !DNUFields.Contains("ACT_UPDATED"))
         {
             fo = _TableObjectSchema.Fields["ACT_UPDATED"];
-            sbSQL.AppendFormat("{1} ACT_UPDATED = {0}ACT_UPDATED ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} ACT_UPDATED = {0}ACT_UPDATED ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _ACT_UPDATED));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("ACT_FIRST_DATE") && !DNUFields.Contains("ACT_FIRST_DATE"))
         {
             fo = _TableObjectSchema.Fields["ACT_FIRST_DATE"];
-            sbSQL.AppendFormat("{1} ACT_FIRST_DATE = {0}ACT_FIRST_DATE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} ACT_FIRST_DATE = {0}ACT_FIRST_DATE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _ACT_FIRST_DATE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("ACT_LAST_DATE") && !DNUFields.Contains("ACT_LAST_DATE"))
         {
             fo = _TableObjectSchema.Fields["ACT_LAST_DATE"];
-            sbSQL.AppendFormat("{1} ACT_LAST_DATE = {0}ACT_LAST_DATE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} ACT_LAST_DATE = {0}ACT_LAST_DATE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _ACT_LAST_DATE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("PRJ_UPDATED") && !DNUFields.Contains("PRJ_UPDATED"))
         {
             fo = _TableObjectSchema.Fields["PRJ_UPDATED"];
-            sbSQL.AppendFormat("{1} PRJ_UPDATED = {0}PRJ_UPDATED ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PRJ_UPDATED = {0}PRJ_UPDATED ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PRJ_UPDATED));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("PRJ_FIRST_DATE") && !DNUFields.Contains("PRJ_FIRST_DATE"))
         {
             fo = _TableObjectSchema.Fields["PRJ_FIRST_DATE"];
-            sbSQL.AppendFormat("{1} PRJ_FIRST_DATE = {0}PRJ_FIRST_DATE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PRJ_FIRST_DATE = {0}PRJ_FIRST_DATE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PRJ_FIRST_DATE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("PRJ_LAST_DATE") && !DNUFields.Contains("PRJ_LAST_DATE"))
         {
             fo = _TableObjectSchema.Fields["PRJ_LAST_DATE"];
-            sbSQL.AppendFormat("{1} PRJ_LAST_DATE = {0}PRJ_LAST_DATE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PRJ_LAST_DATE = {0}PRJ_LAST_DATE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PRJ_LAST_DATE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
         {
             fo = _TableObjectSchema.Fields["CREATE_DATE"];
-            sbSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _CREATE_DATE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AR_INCLUDED") && !DNUFields.Contains("AR_INCLUDED"))
         {
             fo = _TableObjectSchema.Fields["AR_INCLUDED"];
-            sbSQL.AppendFormat("{1} AR_INCLUDED = {0}AR_INCLUDED ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AR_INCLUDED = {0}AR_INCLUDED ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AR_INCLUDED));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AR_TYPE") && !DNUFields.Contains("AR_TYPE"))
         {
             fo = _TableObjectSchema.Fields["AR_TYPE"];
-            sbSQL.AppendFormat("{1} AR_TYPE = {0}AR_TYPE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AR_TYPE = {0}AR_TYPE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AR_TYPE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AR_SAMPLES") && !DNUFields.Contains("AR_SAMPLES"))
         {
             fo = _TableObjectSchema.Fields["AR_SAMPLES"];
-            sbSQL.AppendFormat("{1} AR_SAMPLES = {0}AR_SAMPLES ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AR_SAMPLES = {0}AR_SAMPLES ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AR_SAMPLES));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AR_TERMS_PLUS") && !DNUFields.Contains("AR_TERMS_PLUS"))
         {
             fo = _TableObjectSchema.Fields["AR_TERMS_PLUS"];
-            sbSQL.AppendFormat("{1} AR_TERMS_PLUS = {0}AR_TERMS_PLUS ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AR_TERMS_PLUS = {0}AR_TERMS_PLUS ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AR_TERMS_PLUS));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AR_DAYS") && !DNUFields.Contains("AR_DAYS"))
         {
             fo = _TableObjectSchema.Fields["AR_DAYS"];
-            sbSQL.AppendFormat("{1} AR_DAYS = {0}AR_DAYS ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AR_DAYS = {0}AR_DAYS ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AR_DAYS));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AR_CLIP_BEFORE") && !DNUFields.Contains("AR_CLIP_BEFORE"))
         {
             fo = _TableObjectSchema.Fields["AR_CLIP_BEFORE"];
-            sbSQL.AppendFormat("{1} AR_CLIP_BEFORE = {0}AR_CLIP_BEFORE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AR_CLIP_BEFORE = {0}AR_CLIP_BEFORE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AR_CLIP_BEFORE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AR_CLIP_AFTER") && !DNUFields.Contains("AR_CLIP_AFTER"))
         {
             fo = _TableObjectSchema.Fields["AR_CLIP_AFTER"];
-            sbSQL.AppendFormat("{1} AR_CLIP_AFTER = {0}AR_CLIP_AFTER ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AR_CLIP_AFTER = {0}AR_CLIP_AFTER ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AR_CLIP_AFTER));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("CO_INCLUDED") && !DNUFields.Contains("CO_INCLUDED"))
         {
             fo = _TableObjectSchema.Fields["CO_INCLUDED"];
-            sbSQL.AppendFormat("{1} CO_INCLUDED = {0}CO_INCLUDED ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} CO_INCLUDED = {0}CO_INCLUDED ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _CO_INCLUDED));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("CO_TYPE") && !DNUFields.Contains("CO_TYPE"))
         {
             fo = _TableObjectSchema.Fields["CO_TYPE"];
-            sbSQL.AppendFormat("{1} CO_TYPE = {0}CO_TYPE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} CO_TYPE = {0}CO_TYPE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _CO_TYPE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("CO_SAMPLES") && !DNUFields.Contains("CO_SAMPLES"))
         {
             fo = _TableObjectSchema.Fields["CO_SAMPLES"];
-            sbSQL.AppendFormat("{1} CO_SAMPLES = {0}CO_SAMPLES ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} CO_SAMPLES = {0}CO_SAMPLES ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _CO_SAMPLES));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("CO_CLIP_BEFORE") && !DNUFields.Contains("CO_CLIP_BEFORE"))
         {
             fo = _TableObjectSchema.Fields["CO_CLIP_BEFORE"];
-            sbSQL.AppendFormat("{1} CO_CLIP_BEFORE = {0}CO_CLIP_BEFORE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} CO_CLIP_BEFORE = {0}CO_CLIP_BEFORE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _CO_CLIP_BEFORE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("CO_CLIP_AFTER") && !DNUFields.Contains("CO_CLIP_AFTER"))
         {
             fo = _TableObjectSchema.Fields["CO_CLIP_AFTER"];
-            sbSQL.AppendFormat("{1} CO_CLIP_AFTER = {0}CO_CLIP_AFTER ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} CO_CLIP_AFTER = {0}CO_CLIP_AFTER ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _CO_CLIP_AFTER));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AP_INCLUDED") && !DNUFields.Contains("AP_INCLUDED"))
         {
             fo = _TableObjectSchema.Fields["AP_INCLUDED"];
-            sbSQL.AppendFormat("{1} AP_INCLUDED = {0}AP_INCLUDED ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AP_INCLUDED = {0}AP_INCLUDED ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AP_INCLUDED));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AP_TYPE") && !DNUFields.Contains("AP_TYPE"))
         {
             fo = _TableObjectSchema.Fields["AP_TYPE"];
-            sbSQL.AppendFormat("{1} AP_TYPE = {0}AP_TYPE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AP_TYPE = {0}AP_TYPE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AP_TYPE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AP_TERMS_PLUS") && !DNUFields.Contains("AP_TERMS_PLUS"))
         {
             fo = _TableObjectSchema.Fields["AP_TERMS_PLUS"];
-            sbSQL.AppendFormat("{1} AP_TERMS_PLUS = {0}AP_TERMS_PLUS ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AP_TERMS_PLUS = {0}AP_TERMS_PLUS ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AP_TERMS_PLUS));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("AP_DAYS") && !DNUFields.Contains("AP_DAYS"))
         {
             fo = _TableObjectSchema.Fields["AP_DAYS"];
-            sbSQL.AppendFormat("{1} AP_DAYS = {0}AP_DAYS ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} AP_DAYS = {0}AP_DAYS ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _AP_DAYS));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("PO_INCLUDED") && !DNUFields.Contains("PO_INCLUDED"))
         {
             fo = _TableObjectSchema.Fields["PO_INCLUDED"];
-            sbSQL.AppendFormat("{1} PO_INCLUDED = {0}PO_INCLUDED ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PO_INCLUDED = {0}PO_INCLUDED ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PO_INCLUDED));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("PO_TYPE") && !DNUFields.Contains("PO_TYPE"))
         {
             fo = _TableObjectSchema.Fields["PO_TYPE"];
-            sbSQL.AppendFormat("{1} PO_TYPE = {0}PO_TYPE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PO_TYPE = {0}PO_TYPE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PO_TYPE));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("PO_SAMPLES") && !DNUFields.Contains("PO_SAMPLES"))
         {
             fo = _TableObjectSchema.Fields["PO_SAMPLES"];
-            sbSQL.AppendFormat("{1} PO_SAMPLES = {0}PO_SAMPLES ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PO_SAMPLES = {0}PO_SAMPLES ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PO_SAMPLES));
-            isDirty = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("PO_INVOICE_DELAY") && !DNUFields.Contains("PO_INVOICE_DELAY"))
         {
             fo = _TableObjectSchema.Fields["PO_INVOICE_DELAY"];
-            sbSQL.AppendFormat("{1} PO_INVOICE_DELAY = {0}PO_INVOICE_DELAY ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PO_INVOICE_DELAY = {0}PO_INVOICE_DELAY ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PO_INVOICE_DELAY));
-            isDirty = true;
+            columnWritten = true;
         }
         // Last column handled; the WHERE clause follows directly after the SET list.
         if (_TableObjectSchema.Fields.ContainsKey("PO_CLIP_BEFORE") && !DNUFields.Contains("PO_CLIP_BEFORE"))
         {
             fo = _TableObjectSchema.Fields["PO_CLIP_BEFORE"];
-            sbSQL.AppendFormat("{1} PO_CLIP_BEFORE = {0}PO_CLIP_BEFORE ",ParameterPrefix, isDirty ? "," : "SET");
+            sbSQL.AppendFormat("{1} PO_CLIP_BEFORE = {0}PO_CLIP_BEFORE ",ParameterPrefix, columnWritten ? "," : "SET");
             command.Parameters.Add(GetParameter(fo, _PO_CLIP_BEFORE));
-            isDirty = true;
+            columnWritten = true;
         }
 		
         // The row is found only by _ID, so ID is never in the SET list and cannot be changed by an

@@ -1509,71 +1509,71 @@ namespace BelnoLin.VE
             FieldObjectDefinition fDef;
             // The first column written opens the SET clause and every later one is preceded by a
             // comma, whichever columns the schema or DNUFields leave out.
-            bool setSeperatorBool; setSeperatorBool = false;
+            bool columnWritten; columnWritten = false;
             if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
             {
                 fDef = _TableObjectSchema.Fields["AMOUNT"];
-                sql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
                 // Every included column is written, null values as well, so a null field clears
                 // the stored value. Only DNUFields keeps a column from being written.
                 cmd.Parameters.Add(GetParameter(fDef, _AMOUNT));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE") && !DNUFields.Contains("AMOUNT_TYPE"))
             {
                 fDef = _TableObjectSchema.Fields["AMOUNT_TYPE"];
-                sql.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _AMOUNT_TYPE));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
             {
                 fDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-                sql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _GL_ACCOUNT_ID));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && !DNUFields.Contains("POSTING_STATUS"))
             {
                 fDef = _TableObjectSchema.Fields["POSTING_STATUS"];
-                sql.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _POSTING_STATUS));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !DNUFields.Contains("POSTING_DATE"))
             {
                 fDef = _TableObjectSchema.Fields["POSTING_DATE"];
-                sql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _POSTING_DATE));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !DNUFields.Contains("BATCH_ID"))
             {
                 fDef = _TableObjectSchema.Fields["BATCH_ID"];
-                sql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _BATCH_ID));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 fDef = _TableObjectSchema.Fields["CREATE_DATE"];
-                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _CREATE_DATE));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
             {
                 fDef = _TableObjectSchema.Fields["ENTITY_ID"];
-                sql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _ENTITY_ID));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE") && !DNUFields.Contains("NATIVE"))
             {
                 fDef = _TableObjectSchema.Fields["NATIVE"];
-                sql.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, setSeperatorBool ? "," : "SET");
+                sql.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fDef, _NATIVE));
-                setSeperatorBool = true;
+                columnWritten = true;
             }
             // The WHERE clause uses the same key rules as the delete: all five key fields, with
             // null becoming IS NULL. The parameters follow the SET parameters in the same order as

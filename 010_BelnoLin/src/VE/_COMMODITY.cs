@@ -660,7 +660,7 @@ namespace BelnoLin.VE
             StringBuilder sqlStmt = new StringBuilder();
             sqlStmt.Append("UPDATE COMMODITY ");
 			FieldObjectDefinition field;
-			Boolean appendString; appendString = false;
+			Boolean columnWritten; columnWritten = false;
 
 			// Columns listed in DNUFields are left out of the SET list, so their stored values are
 			// kept. CODE is never set here because it is the key used in the WHERE clause.
@@ -670,18 +670,18 @@ namespace BelnoLin.VE
                 // The first column written gets "SET" and each later one a comma. For example,
                 // with both columns present this yields "SET UNIV_PLAN_MATERIAL = ... ,
                 // DESCRIPTION = ...".
-                sqlStmt.AppendFormat("{1} UNIV_PLAN_MATERIAL = {0}UNIV_PLAN_MATERIAL ", ParameterPrefix, appendString ? "," : "SET");
+                sqlStmt.AppendFormat("{1} UNIV_PLAN_MATERIAL = {0}UNIV_PLAN_MATERIAL ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(field, _UNIV_PLAN_MATERIAL));
 
-				appendString = true;
+				columnWritten = true;
             }
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
             	field = _TableObjectSchema.Fields["DESCRIPTION"];
-                sqlStmt.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, appendString ? "," : "SET");
+                sqlStmt.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(field, _DESCRIPTION));
 
-				appendString = true;
+				columnWritten = true;
             }
 
 			// The WHERE clause picks the row by the current in-memory CODE, so changing CODE

@@ -635,7 +635,7 @@ namespace BelnoLin.VE
 
 			StringBuilder oSb = new StringBuilder();
 			oSb.Append("UPDATE CONSOLIDATION ");
-				bool bUpdPrefixChar = false;
+				bool columnWritten = false;
 
 				// Non-Primary Key, Updatable Fields Only
 				if(this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION")) {
@@ -644,10 +644,10 @@ namespace BelnoLin.VE
 				//
 				oField = this._TableObjectSchema.Fields["DESCRIPTION"];
 				// The first written column opens with SET and later ones with a comma, and
-				// bUpdPrefixChar records which case applies.
-				oSb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (bUpdPrefixChar ? "," : "SET"));
+				// columnWritten records which case applies.
+				oSb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				oDbCmd.Parameters.Add(this.GetParameter(oField, this._DESCRIPTION));
-				bUpdPrefixChar = true;
+				columnWritten = true;
 				
 				}
 				if(this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !this.DNUFields.Contains("CREATE_DATE")) {
@@ -655,9 +655,9 @@ namespace BelnoLin.VE
 				//	Column: .CREATE_DATE [DateTime?]
 				//
 				oField = this._TableObjectSchema.Fields["CREATE_DATE"];
-				oSb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (bUpdPrefixChar ? "," : "SET"));
+				oSb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				oDbCmd.Parameters.Add(this.GetParameter(oField, this._CREATE_DATE));
-				bUpdPrefixChar = true;
+				columnWritten = true;
 				
 				}
 

@@ -750,47 +750,47 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE CONSOLIDATION_MAP ");
 			FieldObjectDefinition field;
-			bool havePassed;
-			// havePassed tracks whether a SET item has been written. The first column gets SET and
+			bool columnWritten;
+			// columnWritten tracks whether a SET item has been written. The first column gets SET and
 			// each later one gets a comma. For example, with all four columns present, the
 			// statement reads "SET LOCAL_ACCT_ID = ..., PARENT_ACCT_ID = ..., PERCENT = ...,
 			// DERIVED = ...".
-			havePassed = havePassed=false;
+			columnWritten = columnWritten=false;
 			// *** LOCAL_ACCT_ID ***;
 			if (_TableObjectSchema.Fields.ContainsKey("LOCAL_ACCT_ID") && !DNUFields.Contains("LOCAL_ACCT_ID"))
 			{
 				field = _TableObjectSchema.Fields["LOCAL_ACCT_ID"];
 				sql.AppendFormat("{1} LOCAL_ACCT_ID = {0}LOCAL_ACCT_ID ",
-					ParameterPrefix, havePassed? "," : "SET");
+					ParameterPrefix, columnWritten? "," : "SET");
 				updateCMD.Parameters.Add(this.GetParameter(field, _LOCAL_ACCT_ID));
-				havePassed = true;
+				columnWritten = true;
 			}
 			// *** PARENT_ACCT_ID ***;
 			if (_TableObjectSchema.Fields.ContainsKey("PARENT_ACCT_ID") && !DNUFields.Contains("PARENT_ACCT_ID"))
 			{
 				field = _TableObjectSchema.Fields["PARENT_ACCT_ID"];
 				sql.AppendFormat("{1} PARENT_ACCT_ID = {0}PARENT_ACCT_ID ",
-					ParameterPrefix, havePassed? "," : "SET");
+					ParameterPrefix, columnWritten? "," : "SET");
 				updateCMD.Parameters.Add(this.GetParameter(field, _PARENT_ACCT_ID));
-				havePassed = true;
+				columnWritten = true;
 			}
 			// *** PERCENT ***;
 			if (_TableObjectSchema.Fields.ContainsKey("PERCENT") && !DNUFields.Contains("PERCENT"))
 			{
 				field = _TableObjectSchema.Fields["PERCENT"];
 				sql.AppendFormat("{1} PERCENT = {0}PERCENT ",
-					ParameterPrefix, havePassed? "," : "SET");
+					ParameterPrefix, columnWritten? "," : "SET");
 				updateCMD.Parameters.Add(this.GetParameter(field, _PERCENT));
-				havePassed = true;
+				columnWritten = true;
 			}
 			// *** DERIVED ***;
 			if (_TableObjectSchema.Fields.ContainsKey("DERIVED") && !DNUFields.Contains("DERIVED"))
 			{
 				field = _TableObjectSchema.Fields["DERIVED"];
 				sql.AppendFormat("{1} DERIVED = {0}DERIVED ",
-					ParameterPrefix, havePassed? "," : "SET");
+					ParameterPrefix, columnWritten? "," : "SET");
 				updateCMD.Parameters.Add(this.GetParameter(field, _DERIVED));
-				havePassed = true;
+				columnWritten = true;
 			}
 			// *** CONSOLIDATION_ID ***;
 			FieldObjectDefinition field_CONSOLIDATION_ID;

@@ -932,8 +932,8 @@ namespace BelnoLin.VE
 
 			sqlString.Append("UPDATE CONTRACT_TYPE ");
 			FieldObjectDefinition fieldDef;
-			bool firstPass=false;
-			firstPass=false;
+			bool columnWritten=false;
+			columnWritten=false;
 			// Fields listed in DNUFields are left out of the SET list. Those columns keep whatever
 			// value the database already holds.
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
@@ -942,51 +942,51 @@ namespace BelnoLin.VE
 				// The first column written uses SET, and every later one uses a comma. For
 				// example, if DESCRIPTION is in DNUFields, the text starts "SET CONTRACT_CATEGORY
 				// = ..." and continues ", REVENUE_BASIS = ...".
-				sqlString.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (firstPass==true ?  ",":"SET"));
+				sqlString.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten==true ?  ",":"SET"));
 				// Null field values are passed as parameters, so an update writes them into the
 				// row rather than skipping the column.
 				dbCommand.Parameters.Add(GetParameter(fieldDef, _DESCRIPTION));
-				firstPass=true;
+				columnWritten=true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("CONTRACT_CATEGORY") && !this.DNUFields.Contains("CONTRACT_CATEGORY"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CONTRACT_CATEGORY"];
-				sqlString.AppendFormat("{1} CONTRACT_CATEGORY = {0}CONTRACT_CATEGORY ", ParameterPrefix, (firstPass==true ?  ",":"SET"));
+				sqlString.AppendFormat("{1} CONTRACT_CATEGORY = {0}CONTRACT_CATEGORY ", ParameterPrefix, (columnWritten==true ?  ",":"SET"));
 				dbCommand.Parameters.Add(GetParameter(fieldDef, _CONTRACT_CATEGORY));
-				firstPass=true;
+				columnWritten=true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("REVENUE_BASIS") && !this.DNUFields.Contains("REVENUE_BASIS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["REVENUE_BASIS"];
-				sqlString.AppendFormat("{1} REVENUE_BASIS = {0}REVENUE_BASIS ", ParameterPrefix, (firstPass==true ?  ",":"SET"));
+				sqlString.AppendFormat("{1} REVENUE_BASIS = {0}REVENUE_BASIS ", ParameterPrefix, (columnWritten==true ?  ",":"SET"));
 				dbCommand.Parameters.Add(GetParameter(fieldDef, _REVENUE_BASIS));
-				firstPass=true;
+				columnWritten=true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("BILLING_BASIS") && !this.DNUFields.Contains("BILLING_BASIS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["BILLING_BASIS"];
-				sqlString.AppendFormat("{1} BILLING_BASIS = {0}BILLING_BASIS ", ParameterPrefix, (firstPass==true ?  ",":"SET"));
+				sqlString.AppendFormat("{1} BILLING_BASIS = {0}BILLING_BASIS ", ParameterPrefix, (columnWritten==true ?  ",":"SET"));
 				dbCommand.Parameters.Add(GetParameter(fieldDef, _BILLING_BASIS));
-				firstPass=true;
+				columnWritten=true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("FEE_BASIS") && !this.DNUFields.Contains("FEE_BASIS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["FEE_BASIS"];
-				sqlString.AppendFormat("{1} FEE_BASIS = {0}FEE_BASIS ", ParameterPrefix, (firstPass==true ?  ",":"SET"));
+				sqlString.AppendFormat("{1} FEE_BASIS = {0}FEE_BASIS ", ParameterPrefix, (columnWritten==true ?  ",":"SET"));
 				dbCommand.Parameters.Add(GetParameter(fieldDef, _FEE_BASIS));
-				firstPass=true;
+				columnWritten=true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("INVOICING_METHOD") && !this.DNUFields.Contains("INVOICING_METHOD"))
 			{
 				fieldDef = _TableObjectSchema.Fields["INVOICING_METHOD"];
-				sqlString.AppendFormat("{1} INVOICING_METHOD = {0}INVOICING_METHOD ", ParameterPrefix, (firstPass==true ?  ",":"SET"));
+				sqlString.AppendFormat("{1} INVOICING_METHOD = {0}INVOICING_METHOD ", ParameterPrefix, (columnWritten==true ?  ",":"SET"));
 				dbCommand.Parameters.Add(GetParameter(fieldDef, _INVOICING_METHOD));
-				firstPass=true;
+				columnWritten=true;
 			}
 
 			// A null key matches CODE IS NULL, for the same reason as in the SELECT queries.

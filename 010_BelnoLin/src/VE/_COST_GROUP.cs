@@ -494,27 +494,27 @@ namespace BelnoLin.VE
 			StringBuilder sSQL = new StringBuilder();
 			sSQL.Append("UPDATE COST_GROUP ");
 			FieldObjectDefinition fod;
-			// dirty 
-			bool dirty ; 
-			dirty = false;
+			// columnWritten 
+			bool columnWritten ; 
+			columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list. ID is never set here
 			// because it is only used to find the row.
 			if ( _TableObjectSchema.Fields.ContainsKey("DESCRIPTION")  &&  !DNUFields.Contains("DESCRIPTION")) 
 			{
 				fod = _TableObjectSchema.Fields["DESCRIPTION"];
-				// dirty records whether a SET item has already been written. The first column gets
+				// columnWritten records whether a SET item has already been written. The first column gets
 				// "SET" and each later one gets ",". For example, with both columns present the
 				// text is "SET DESCRIPTION = … , TYPE = …".
-				sSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, dirty==true?",":"SET");
+				sSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten==true?",":"SET");
 				updCommand.Parameters.Add(GetParameter(fod, _DESCRIPTION));
-				dirty = true;
+				columnWritten = true;
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("TYPE")  &&  !DNUFields.Contains("TYPE")) 
 			{
 				fod = _TableObjectSchema.Fields["TYPE"];
-				sSQL.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, dirty==true?",":"SET");
+				sSQL.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten==true?",":"SET");
 				updCommand.Parameters.Add(GetParameter(fod, _TYPE));
-				dirty = true;
+				columnWritten = true;
 			}
 			// Key: ID
 			if (_ID == null) 

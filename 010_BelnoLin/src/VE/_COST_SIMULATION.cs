@@ -2437,253 +2437,253 @@ namespace BelnoLin.VE
             // The first column that qualifies is written with SET, and every later one is prefixed
             // with a comma. Columns listed in DNUFields, or absent from the schema, are left out
             // of the update, so their stored values stay as they are.
-            bool firstSet = false;
+            bool columnWritten = false;
             // Parameters are added in the same order as their placeholders appear in the text.
             // This matters for providers that bind by position.
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") && !DNUFields.Contains("WORKORDER_TYPE"))
             {
                 fd = _TableObjectSchema.Fields["WORKORDER_TYPE"];
-                sql.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _WORKORDER_TYPE));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID") && !DNUFields.Contains("WORKORDER_BASE_ID"))
             {
                 fd = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
-                sql.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _WORKORDER_BASE_ID));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID") && !DNUFields.Contains("WORKORDER_LOT_ID"))
             {
                 fd = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
-                sql.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _WORKORDER_LOT_ID));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID") && !DNUFields.Contains("WORKORDER_SPLIT_ID"))
             {
                 fd = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
-                sql.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _WORKORDER_SPLIT_ID));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !DNUFields.Contains("WORKORDER_SUB_ID"))
             {
                 fd = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
-                sql.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _WORKORDER_SUB_ID));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_MATERIAL_COST") && !DNUFields.Contains("PRV_MATERIAL_COST"))
             {
                 fd = _TableObjectSchema.Fields["PRV_MATERIAL_COST"];
-                sql.AppendFormat("{1} PRV_MATERIAL_COST = {0}PRV_MATERIAL_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_MATERIAL_COST = {0}PRV_MATERIAL_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_MATERIAL_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_LABOR_COST") && !DNUFields.Contains("PRV_LABOR_COST"))
             {
                 fd = _TableObjectSchema.Fields["PRV_LABOR_COST"];
-                sql.AppendFormat("{1} PRV_LABOR_COST = {0}PRV_LABOR_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_LABOR_COST = {0}PRV_LABOR_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_LABOR_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_BURDEN_COST") && !DNUFields.Contains("PRV_BURDEN_COST"))
             {
                 fd = _TableObjectSchema.Fields["PRV_BURDEN_COST"];
-                sql.AppendFormat("{1} PRV_BURDEN_COST = {0}PRV_BURDEN_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_BURDEN_COST = {0}PRV_BURDEN_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_BURDEN_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_SERVICE_COST") && !DNUFields.Contains("PRV_SERVICE_COST"))
             {
                 fd = _TableObjectSchema.Fields["PRV_SERVICE_COST"];
-                sql.AppendFormat("{1} PRV_SERVICE_COST = {0}PRV_SERVICE_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_SERVICE_COST = {0}PRV_SERVICE_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_SERVICE_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_FIXED_COST") && !DNUFields.Contains("PRV_FIXED_COST"))
             {
                 fd = _TableObjectSchema.Fields["PRV_FIXED_COST"];
-                sql.AppendFormat("{1} PRV_FIXED_COST = {0}PRV_FIXED_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_FIXED_COST = {0}PRV_FIXED_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_FIXED_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_UNIT_PRICE") && !DNUFields.Contains("PRV_UNIT_PRICE"))
             {
                 fd = _TableObjectSchema.Fields["PRV_UNIT_PRICE"];
-                sql.AppendFormat("{1} PRV_UNIT_PRICE = {0}PRV_UNIT_PRICE ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_UNIT_PRICE = {0}PRV_UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_UNIT_PRICE));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TOT_PRV_COST") && !DNUFields.Contains("TOT_PRV_COST"))
             {
                 fd = _TableObjectSchema.Fields["TOT_PRV_COST"];
-                sql.AppendFormat("{1} TOT_PRV_COST = {0}TOT_PRV_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} TOT_PRV_COST = {0}TOT_PRV_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _TOT_PRV_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_MATERIAL_COST") && !DNUFields.Contains("SIM_MATERIAL_COST"))
             {
                 fd = _TableObjectSchema.Fields["SIM_MATERIAL_COST"];
-                sql.AppendFormat("{1} SIM_MATERIAL_COST = {0}SIM_MATERIAL_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_MATERIAL_COST = {0}SIM_MATERIAL_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_MATERIAL_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_LABOR_COST") && !DNUFields.Contains("SIM_LABOR_COST"))
             {
                 fd = _TableObjectSchema.Fields["SIM_LABOR_COST"];
-                sql.AppendFormat("{1} SIM_LABOR_COST = {0}SIM_LABOR_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_LABOR_COST = {0}SIM_LABOR_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_LABOR_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_BURDEN_COST") && !DNUFields.Contains("SIM_BURDEN_COST"))
             {
                 fd = _TableObjectSchema.Fields["SIM_BURDEN_COST"];
-                sql.AppendFormat("{1} SIM_BURDEN_COST = {0}SIM_BURDEN_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_BURDEN_COST = {0}SIM_BURDEN_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_BURDEN_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_SERVICE_COST") && !DNUFields.Contains("SIM_SERVICE_COST"))
             {
                 fd = _TableObjectSchema.Fields["SIM_SERVICE_COST"];
-                sql.AppendFormat("{1} SIM_SERVICE_COST = {0}SIM_SERVICE_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_SERVICE_COST = {0}SIM_SERVICE_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_SERVICE_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_FIXED_COST") && !DNUFields.Contains("SIM_FIXED_COST"))
             {
                 fd = _TableObjectSchema.Fields["SIM_FIXED_COST"];
-                sql.AppendFormat("{1} SIM_FIXED_COST = {0}SIM_FIXED_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_FIXED_COST = {0}SIM_FIXED_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_FIXED_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TOT_SIM_COST") && !DNUFields.Contains("TOT_SIM_COST"))
             {
                 fd = _TableObjectSchema.Fields["TOT_SIM_COST"];
-                sql.AppendFormat("{1} TOT_SIM_COST = {0}TOT_SIM_COST ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} TOT_SIM_COST = {0}TOT_SIM_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _TOT_SIM_COST));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_UNIT_PRICE") && !DNUFields.Contains("SIM_UNIT_PRICE"))
             {
                 fd = _TableObjectSchema.Fields["SIM_UNIT_PRICE"];
-                sql.AppendFormat("{1} SIM_UNIT_PRICE = {0}SIM_UNIT_PRICE ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_UNIT_PRICE = {0}SIM_UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_UNIT_PRICE));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_UNIT_MKUP_AMT") && !DNUFields.Contains("SIM_UNIT_MKUP_AMT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_UNIT_MKUP_AMT"];
-                sql.AppendFormat("{1} SIM_UNIT_MKUP_AMT = {0}SIM_UNIT_MKUP_AMT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_UNIT_MKUP_AMT = {0}SIM_UNIT_MKUP_AMT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_UNIT_MKUP_AMT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_MATERIAL_PCT") && !DNUFields.Contains("SIM_MATERIAL_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_MATERIAL_PCT"];
-                sql.AppendFormat("{1} SIM_MATERIAL_PCT = {0}SIM_MATERIAL_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_MATERIAL_PCT = {0}SIM_MATERIAL_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_MATERIAL_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_LABOR_PCT") && !DNUFields.Contains("SIM_LABOR_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_LABOR_PCT"];
-                sql.AppendFormat("{1} SIM_LABOR_PCT = {0}SIM_LABOR_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_LABOR_PCT = {0}SIM_LABOR_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_LABOR_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_BURDEN_PCT") && !DNUFields.Contains("SIM_BURDEN_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_BURDEN_PCT"];
-                sql.AppendFormat("{1} SIM_BURDEN_PCT = {0}SIM_BURDEN_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_BURDEN_PCT = {0}SIM_BURDEN_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_BURDEN_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_SERVICE_PCT") && !DNUFields.Contains("SIM_SERVICE_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_SERVICE_PCT"];
-                sql.AppendFormat("{1} SIM_SERVICE_PCT = {0}SIM_SERVICE_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_SERVICE_PCT = {0}SIM_SERVICE_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_SERVICE_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_FIXED_PCT") && !DNUFields.Contains("SIM_FIXED_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_FIXED_PCT"];
-                sql.AppendFormat("{1} SIM_FIXED_PCT = {0}SIM_FIXED_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_FIXED_PCT = {0}SIM_FIXED_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_FIXED_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_UNIT_PCT") && !DNUFields.Contains("SIM_UNIT_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_UNIT_PCT"];
-                sql.AppendFormat("{1} SIM_UNIT_PCT = {0}SIM_UNIT_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_UNIT_PCT = {0}SIM_UNIT_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_UNIT_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MARKUP_TYPE") && !DNUFields.Contains("MARKUP_TYPE"))
             {
                 fd = _TableObjectSchema.Fields["MARKUP_TYPE"];
-                sql.AppendFormat("{1} MARKUP_TYPE = {0}MARKUP_TYPE ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} MARKUP_TYPE = {0}MARKUP_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _MARKUP_TYPE));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_CREATE_DATE") && !DNUFields.Contains("PRV_CREATE_DATE"))
             {
                 fd = _TableObjectSchema.Fields["PRV_CREATE_DATE"];
-                sql.AppendFormat("{1} PRV_CREATE_DATE = {0}PRV_CREATE_DATE ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_CREATE_DATE = {0}PRV_CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_CREATE_DATE));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_CREATE_DATE") && !DNUFields.Contains("SIM_CREATE_DATE"))
             {
                 fd = _TableObjectSchema.Fields["SIM_CREATE_DATE"];
-                sql.AppendFormat("{1} SIM_CREATE_DATE = {0}SIM_CREATE_DATE ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_CREATE_DATE = {0}SIM_CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_CREATE_DATE));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_UNIT_MKUP_PCT") && !DNUFields.Contains("SIM_UNIT_MKUP_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_UNIT_MKUP_PCT"];
-                sql.AppendFormat("{1} SIM_UNIT_MKUP_PCT = {0}SIM_UNIT_MKUP_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_UNIT_MKUP_PCT = {0}SIM_UNIT_MKUP_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_UNIT_MKUP_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_PUR_BUR_PCT") && !DNUFields.Contains("PRV_PUR_BUR_PCT"))
             {
                 fd = _TableObjectSchema.Fields["PRV_PUR_BUR_PCT"];
-                sql.AppendFormat("{1} PRV_PUR_BUR_PCT = {0}PRV_PUR_BUR_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_PUR_BUR_PCT = {0}PRV_PUR_BUR_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_PUR_BUR_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_PUR_BUR_UNIT") && !DNUFields.Contains("PRV_PUR_BUR_UNIT"))
             {
                 fd = _TableObjectSchema.Fields["PRV_PUR_BUR_UNIT"];
-                sql.AppendFormat("{1} PRV_PUR_BUR_UNIT = {0}PRV_PUR_BUR_UNIT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} PRV_PUR_BUR_UNIT = {0}PRV_PUR_BUR_UNIT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _PRV_PUR_BUR_UNIT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_PUR_BUR_PCT") && !DNUFields.Contains("SIM_PUR_BUR_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_PUR_BUR_PCT"];
-                sql.AppendFormat("{1} SIM_PUR_BUR_PCT = {0}SIM_PUR_BUR_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_PUR_BUR_PCT = {0}SIM_PUR_BUR_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_PUR_BUR_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_PUR_BUR_UNIT") && !DNUFields.Contains("SIM_PUR_BUR_UNIT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_PUR_BUR_UNIT"];
-                sql.AppendFormat("{1} SIM_PUR_BUR_UNIT = {0}SIM_PUR_BUR_UNIT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_PUR_BUR_UNIT = {0}SIM_PUR_BUR_UNIT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_PUR_BUR_UNIT));
-                firstSet = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_PUR_BUR_UN_PCT") && !DNUFields.Contains("SIM_PUR_BUR_UN_PCT"))
             {
                 fd = _TableObjectSchema.Fields["SIM_PUR_BUR_UN_PCT"];
-                sql.AppendFormat("{1} SIM_PUR_BUR_UN_PCT = {0}SIM_PUR_BUR_UN_PCT ", ParameterPrefix, firstSet ? "," : "SET");
+                sql.AppendFormat("{1} SIM_PUR_BUR_UN_PCT = {0}SIM_PUR_BUR_UN_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fd, _SIM_PUR_BUR_UN_PCT));
-                firstSet = true;
+                columnWritten = true;
             }
             // The key columns are never in the SET list. They only form the WHERE clause, with IS
             // NULL used for a null key in the same way as the delete.

@@ -594,40 +594,40 @@ namespace BelnoLin.VE
 
 			StringBuilder sql = new StringBuilder();
 			sql.Append( "UPDATE COUNTRY " );
-			bool doUpdateSet = false;
+			bool columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET clause and keep their stored
 			// values. A column is written only when it is in the schema and not excluded.
 			if( this._TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) && ! this.DNUFields.Contains( "DESCRIPTION" ) ) {
 				FieldObjectDefinition fodef = this._TableObjectSchema.Fields["DESCRIPTION"];
-				// The first column written opens with SET and later ones with a comma; doUpdateSet
+				// The first column written opens with SET and later ones with a comma; columnWritten
 				// records whether SET has already been written.
-				sql.AppendFormat( "{1} DESCRIPTION = {0}DESCRIPTION ",  this.ParameterPrefix, doUpdateSet ? "," : "SET" );
+				sql.AppendFormat( "{1} DESCRIPTION = {0}DESCRIPTION ",  this.ParameterPrefix, columnWritten ? "," : "SET" );
 				cmd.Parameters.Add( this.GetParameter( fodef, this._DESCRIPTION ) );
-				doUpdateSet = true;
+				columnWritten = true;
 			}
 			if( this._TableObjectSchema.Fields.ContainsKey( "INTRASTAT_REQD" ) && ! this.DNUFields.Contains( "INTRASTAT_REQD" ) ) {
 				FieldObjectDefinition fodef = this._TableObjectSchema.Fields["INTRASTAT_REQD"];
-				sql.AppendFormat( "{1} INTRASTAT_REQD = {0}INTRASTAT_REQD ",  this.ParameterPrefix, doUpdateSet ? "," : "SET" );
+				sql.AppendFormat( "{1} INTRASTAT_REQD = {0}INTRASTAT_REQD ",  this.ParameterPrefix, columnWritten ? "," : "SET" );
 				cmd.Parameters.Add( this.GetParameter( fodef, this._INTRASTAT_REQD ) );
-				doUpdateSet = true;
+				columnWritten = true;
 			}
 			if( this._TableObjectSchema.Fields.ContainsKey( "INTRA_COUNTRY_ID" ) && ! this.DNUFields.Contains( "INTRA_COUNTRY_ID" ) ) {
 				FieldObjectDefinition fodef = this._TableObjectSchema.Fields["INTRA_COUNTRY_ID"];
-				sql.AppendFormat( "{1} INTRA_COUNTRY_ID = {0}INTRA_COUNTRY_ID ",  this.ParameterPrefix, doUpdateSet ? "," : "SET" );
+				sql.AppendFormat( "{1} INTRA_COUNTRY_ID = {0}INTRA_COUNTRY_ID ",  this.ParameterPrefix, columnWritten ? "," : "SET" );
 				cmd.Parameters.Add( this.GetParameter( fodef, this._INTRA_COUNTRY_ID ) );
-				doUpdateSet = true;
+				columnWritten = true;
 			}
 			if( this._TableObjectSchema.Fields.ContainsKey( "ESL_COUNTRY_ID" ) && ! this.DNUFields.Contains( "ESL_COUNTRY_ID" ) ) {
 				FieldObjectDefinition fodef = this._TableObjectSchema.Fields["ESL_COUNTRY_ID"];
-				sql.AppendFormat( "{1} ESL_COUNTRY_ID = {0}ESL_COUNTRY_ID ",  this.ParameterPrefix, doUpdateSet ? "," : "SET" );
+				sql.AppendFormat( "{1} ESL_COUNTRY_ID = {0}ESL_COUNTRY_ID ",  this.ParameterPrefix, columnWritten ? "," : "SET" );
 				cmd.Parameters.Add( this.GetParameter( fodef, this._ESL_COUNTRY_ID ) );
-				doUpdateSet = true;
+				columnWritten = true;
 			}
 			if( this._TableObjectSchema.Fields.ContainsKey( "ESL_COUNTRY" ) && ! this.DNUFields.Contains( "ESL_COUNTRY" ) ) {
 				FieldObjectDefinition fodef = this._TableObjectSchema.Fields["ESL_COUNTRY"];
-				sql.AppendFormat( "{1} ESL_COUNTRY = {0}ESL_COUNTRY ",  this.ParameterPrefix, doUpdateSet ? "," : "SET" );
+				sql.AppendFormat( "{1} ESL_COUNTRY = {0}ESL_COUNTRY ",  this.ParameterPrefix, columnWritten ? "," : "SET" );
 				cmd.Parameters.Add( this.GetParameter( fodef, this._ESL_COUNTRY ) );
-				doUpdateSet = true;
+				columnWritten = true;
 			}
 				// The row is matched on the current _ID; ID itself is never part of the SET list.
 				// A null ID matches rows whose ID IS NULL instead of binding a null parameter,

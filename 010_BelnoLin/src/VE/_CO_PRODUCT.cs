@@ -2034,125 +2034,125 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE CO_PRODUCT ");
 			FieldObjectDefinition field;
-			// delim records whether a SET item has been written. The first included column gets
+			// columnWritten records whether a SET item has been written. The first included column gets
 			// SET and later ones get a comma, whichever columns are skipped.
-			bool delim = false;
-			delim = false;
+			bool columnWritten = false;
+			columnWritten = false;
 
 			// DNUFields lets the base exclude columns from updates. An excluded column keeps its
 			// stored value even if the object holds a different one.
 			if (_TableObjectSchema.Fields.ContainsKey("MAT_COST_PERCENT") && this.DNUFields.Contains("MAT_COST_PERCENT") == false)
 			{
 				field = this._TableObjectSchema.Fields["MAT_COST_PERCENT"];
-				sql.AppendFormat("{1} MAT_COST_PERCENT = {0}MAT_COST_PERCENT ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} MAT_COST_PERCENT = {0}MAT_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
 				// The current field value is written even if it was never changed. An update
 				// overwrites every included column with what the object holds, including nulls.
 				c.Parameters.Add(GetParameter(field, this._MAT_COST_PERCENT));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DESIRED_QTY") && this.DNUFields.Contains("DESIRED_QTY") == false)
 			{
 				field = this._TableObjectSchema.Fields["DESIRED_QTY"];
-				sql.AppendFormat("{1} DESIRED_QTY = {0}DESIRED_QTY ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} DESIRED_QTY = {0}DESIRED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._DESIRED_QTY));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && this.DNUFields.Contains("RECEIVED_QTY") == false)
 			{
 				field = this._TableObjectSchema.Fields["RECEIVED_QTY"];
-				sql.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._RECEIVED_QTY));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("LINE_STATUS") && this.DNUFields.Contains("LINE_STATUS") == false)
 			{
 				field = this._TableObjectSchema.Fields["LINE_STATUS"];
-				sql.AppendFormat("{1} LINE_STATUS = {0}LINE_STATUS ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} LINE_STATUS = {0}LINE_STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._LINE_STATUS));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("LAB_COST_PERCENT") && this.DNUFields.Contains("LAB_COST_PERCENT") == false)
 			{
 				field = this._TableObjectSchema.Fields["LAB_COST_PERCENT"];
-				sql.AppendFormat("{1} LAB_COST_PERCENT = {0}LAB_COST_PERCENT ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} LAB_COST_PERCENT = {0}LAB_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._LAB_COST_PERCENT));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_COST_PERCENT") && this.DNUFields.Contains("BUR_COST_PERCENT") == false)
 			{
 				field = this._TableObjectSchema.Fields["BUR_COST_PERCENT"];
-				sql.AppendFormat("{1} BUR_COST_PERCENT = {0}BUR_COST_PERCENT ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} BUR_COST_PERCENT = {0}BUR_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._BUR_COST_PERCENT));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SER_COST_PERCENT") && this.DNUFields.Contains("SER_COST_PERCENT") == false)
 			{
 				field = this._TableObjectSchema.Fields["SER_COST_PERCENT"];
-				sql.AppendFormat("{1} SER_COST_PERCENT = {0}SER_COST_PERCENT ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} SER_COST_PERCENT = {0}SER_COST_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._SER_COST_PERCENT));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID") && this.DNUFields.Contains("WAREHOUSE_ID") == false)
 			{
 				field = this._TableObjectSchema.Fields["WAREHOUSE_ID"];
-				sql.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._WAREHOUSE_ID));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WIP_VAS_REQUIRED") && this.DNUFields.Contains("WIP_VAS_REQUIRED") == false)
 			{
 				field = this._TableObjectSchema.Fields["WIP_VAS_REQUIRED"];
-				sql.AppendFormat("{1} WIP_VAS_REQUIRED = {0}WIP_VAS_REQUIRED ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} WIP_VAS_REQUIRED = {0}WIP_VAS_REQUIRED ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._WIP_VAS_REQUIRED));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ALLOCATED_QTY") && this.DNUFields.Contains("ALLOCATED_QTY") == false)
 			{
 				field = this._TableObjectSchema.Fields["ALLOCATED_QTY"];
-				sql.AppendFormat("{1} ALLOCATED_QTY = {0}ALLOCATED_QTY ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} ALLOCATED_QTY = {0}ALLOCATED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._ALLOCATED_QTY));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("FULFILLED_QTY") && this.DNUFields.Contains("FULFILLED_QTY") == false)
 			{
 				field = this._TableObjectSchema.Fields["FULFILLED_QTY"];
-				sql.AppendFormat("{1} FULFILLED_QTY = {0}FULFILLED_QTY ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} FULFILLED_QTY = {0}FULFILLED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._FULFILLED_QTY));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_IS_RATIO") && this.DNUFields.Contains("QTY_IS_RATIO") == false)
 			{
 				field = this._TableObjectSchema.Fields["QTY_IS_RATIO"];
-				sql.AppendFormat("{1} QTY_IS_RATIO = {0}QTY_IS_RATIO ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} QTY_IS_RATIO = {0}QTY_IS_RATIO ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._QTY_IS_RATIO));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_PER") && this.DNUFields.Contains("QTY_PER") == false)
 			{
 				field = this._TableObjectSchema.Fields["QTY_PER"];
-				sql.AppendFormat("{1} QTY_PER = {0}QTY_PER ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} QTY_PER = {0}QTY_PER ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._QTY_PER));
-				delim = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && this.DNUFields.Contains("STATUS_EFF_DATE") == false)
 			{
 				field = this._TableObjectSchema.Fields["STATUS_EFF_DATE"];
-				sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, delim ? "," : "SET");
+				sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				c.Parameters.Add(GetParameter(field, this._STATUS_EFF_DATE));
-				delim = true;
+				columnWritten = true;
 			}
 
 			// The WHERE clause matches the key the same way delete does, with IS NULL for null

@@ -1486,9 +1486,9 @@ namespace BelnoLin.VE
             StringBuilder sql_ = new StringBuilder();
             sql_.Append("UPDATE CURRENCY ");
             FieldObjectDefinition _p;
-            // spacer_ turns the first assigned column into "SET" and every later one into ",". It
+            // columnWritten turns the first assigned column into "SET" and every later one into ",". It
             // does this whichever columns are skipped by the schema or by DNUFields.
-            bool spacer_ = false;
+            bool columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list, so their stored values
             // stay as they are on update, even if the property was changed in memory.
             if (_TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME"))
@@ -1496,104 +1496,104 @@ namespace BelnoLin.VE
                 _p = _TableObjectSchema.Fields["NAME"];
                 // Every included column is written whether or not it changed. A null field writes
                 // NULL over the stored value.
-                sql_.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _NAME));
-                spacer_ = true;
+                sql_.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _NAME));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SHORT_NAME") && !DNUFields.Contains("SHORT_NAME"))
             {
                 _p = _TableObjectSchema.Fields["SHORT_NAME"];
-                sql_.AppendFormat("{1} SHORT_NAME = {0}SHORT_NAME ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _SHORT_NAME));
-                spacer_ = true;
+                sql_.AppendFormat("{1} SHORT_NAME = {0}SHORT_NAME ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _SHORT_NAME));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY_PROFILE") && !DNUFields.Contains("COUNTRY_PROFILE"))
             {
                 _p = _TableObjectSchema.Fields["COUNTRY_PROFILE"];
-                sql_.AppendFormat("{1} COUNTRY_PROFILE = {0}COUNTRY_PROFILE ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _COUNTRY_PROFILE));
-                spacer_ = true;
+                sql_.AppendFormat("{1} COUNTRY_PROFILE = {0}COUNTRY_PROFILE ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _COUNTRY_PROFILE));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("I_CURRENCY") && !DNUFields.Contains("I_CURRENCY"))
             {
                 _p = _TableObjectSchema.Fields["I_CURRENCY"];
-                sql_.AppendFormat("{1} I_CURRENCY = {0}I_CURRENCY ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _I_CURRENCY));
-                spacer_ = true;
+                sql_.AppendFormat("{1} I_CURRENCY = {0}I_CURRENCY ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _I_CURRENCY));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("I_CURR_DIGITS") && !DNUFields.Contains("I_CURR_DIGITS"))
             {
                 _p = _TableObjectSchema.Fields["I_CURR_DIGITS"];
-                sql_.AppendFormat("{1} I_CURR_DIGITS = {0}I_CURR_DIGITS ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _I_CURR_DIGITS));
-                spacer_ = true;
+                sql_.AppendFormat("{1} I_CURR_DIGITS = {0}I_CURR_DIGITS ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _I_CURR_DIGITS));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("I_NEG_CURR") && !DNUFields.Contains("I_NEG_CURR"))
             {
                 _p = _TableObjectSchema.Fields["I_NEG_CURR"];
-                sql_.AppendFormat("{1} I_NEG_CURR = {0}I_NEG_CURR ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _I_NEG_CURR));
-                spacer_ = true;
+                sql_.AppendFormat("{1} I_NEG_CURR = {0}I_NEG_CURR ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _I_NEG_CURR));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("S_CURRENCY") && !DNUFields.Contains("S_CURRENCY"))
             {
                 _p = _TableObjectSchema.Fields["S_CURRENCY"];
-                sql_.AppendFormat("{1} S_CURRENCY = {0}S_CURRENCY ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _S_CURRENCY));
-                spacer_ = true;
+                sql_.AppendFormat("{1} S_CURRENCY = {0}S_CURRENCY ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _S_CURRENCY));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("S_THOUSAND") && !DNUFields.Contains("S_THOUSAND"))
             {
                 _p = _TableObjectSchema.Fields["S_THOUSAND"];
-                sql_.AppendFormat("{1} S_THOUSAND = {0}S_THOUSAND ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _S_THOUSAND));
-                spacer_ = true;
+                sql_.AppendFormat("{1} S_THOUSAND = {0}S_THOUSAND ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _S_THOUSAND));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("EURO_PARTICIPANT") && !DNUFields.Contains("EURO_PARTICIPANT"))
             {
                 _p = _TableObjectSchema.Fields["EURO_PARTICIPANT"];
-                sql_.AppendFormat("{1} EURO_PARTICIPANT = {0}EURO_PARTICIPANT ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _EURO_PARTICIPANT));
-                spacer_ = true;
+                sql_.AppendFormat("{1} EURO_PARTICIPANT = {0}EURO_PARTICIPANT ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _EURO_PARTICIPANT));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("XCHG_RATE") && !DNUFields.Contains("XCHG_RATE"))
             {
                 _p = _TableObjectSchema.Fields["XCHG_RATE"];
-                sql_.AppendFormat("{1} XCHG_RATE = {0}XCHG_RATE ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _XCHG_RATE));
-                spacer_ = true;
+                sql_.AppendFormat("{1} XCHG_RATE = {0}XCHG_RATE ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _XCHG_RATE));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRACKING_CURRENCY") && !DNUFields.Contains("TRACKING_CURRENCY"))
             {
                 _p = _TableObjectSchema.Fields["TRACKING_CURRENCY"];
-                sql_.AppendFormat("{1} TRACKING_CURRENCY = {0}TRACKING_CURRENCY ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _TRACKING_CURRENCY));
-                spacer_ = true;
+                sql_.AppendFormat("{1} TRACKING_CURRENCY = {0}TRACKING_CURRENCY ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _TRACKING_CURRENCY));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("RND_ACCT_ID") && !DNUFields.Contains("RND_ACCT_ID"))
             {
                 _p = _TableObjectSchema.Fields["RND_ACCT_ID"];
-                sql_.AppendFormat("{1} RND_ACCT_ID = {0}RND_ACCT_ID ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _RND_ACCT_ID));
-                spacer_ = true;
+                sql_.AppendFormat("{1} RND_ACCT_ID = {0}RND_ACCT_ID ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _RND_ACCT_ID));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REAL_GN_ACCT_ID") && !DNUFields.Contains("REAL_GN_ACCT_ID"))
             {
                 _p = _TableObjectSchema.Fields["REAL_GN_ACCT_ID"];
-                sql_.AppendFormat("{1} REAL_GN_ACCT_ID = {0}REAL_GN_ACCT_ID ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _REAL_GN_ACCT_ID));
-                spacer_ = true;
+                sql_.AppendFormat("{1} REAL_GN_ACCT_ID = {0}REAL_GN_ACCT_ID ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _REAL_GN_ACCT_ID));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REAL_LS_ACCT_ID") && !DNUFields.Contains("REAL_LS_ACCT_ID"))
             {
                 _p = _TableObjectSchema.Fields["REAL_LS_ACCT_ID"];
-                sql_.AppendFormat("{1} REAL_LS_ACCT_ID = {0}REAL_LS_ACCT_ID ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _REAL_LS_ACCT_ID));
-                spacer_ = true;
+                sql_.AppendFormat("{1} REAL_LS_ACCT_ID = {0}REAL_LS_ACCT_ID ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _REAL_LS_ACCT_ID));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNREAL_GN_ACCT_ID") && !DNUFields.Contains("UNREAL_GN_ACCT_ID"))
             {
                 _p = _TableObjectSchema.Fields["UNREAL_GN_ACCT_ID"];
-                sql_.AppendFormat("{1} UNREAL_GN_ACCT_ID = {0}UNREAL_GN_ACCT_ID ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _UNREAL_GN_ACCT_ID));
-                spacer_ = true;
+                sql_.AppendFormat("{1} UNREAL_GN_ACCT_ID = {0}UNREAL_GN_ACCT_ID ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _UNREAL_GN_ACCT_ID));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNREAL_LS_ACCT_ID") && !DNUFields.Contains("UNREAL_LS_ACCT_ID"))
             {
                 _p = _TableObjectSchema.Fields["UNREAL_LS_ACCT_ID"];
-                sql_.AppendFormat("{1} UNREAL_LS_ACCT_ID = {0}UNREAL_LS_ACCT_ID ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _UNREAL_LS_ACCT_ID));
-                spacer_ = true;
+                sql_.AppendFormat("{1} UNREAL_LS_ACCT_ID = {0}UNREAL_LS_ACCT_ID ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _UNREAL_LS_ACCT_ID));
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ISO_CODE") && !DNUFields.Contains("ISO_CODE"))
             {
                 _p = _TableObjectSchema.Fields["ISO_CODE"];
-                sql_.AppendFormat("{1} ISO_CODE = {0}ISO_CODE ", ParameterPrefix, ( spacer_ ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _ISO_CODE));
-                spacer_ = true;
+                sql_.AppendFormat("{1} ISO_CODE = {0}ISO_CODE ", ParameterPrefix, ( columnWritten ? ",":"SET")); _pCmd.Parameters.Add(GetParameter(_p, _ISO_CODE));
+                columnWritten = true;
             }
             // ID appears only in the WHERE clause. The key of an existing row is never changed by
             // an update, so a changed ID targets another row or no row.

@@ -750,23 +750,23 @@ namespace BelnoLin.VE
 			//We use a bool to determine if we have we added the SET clause
 			//this allow us to check for additional fields to update later
 			//in the pattern
-			bool isFirstUpdate = false;
-			isFirstUpdate = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			if(_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["BITS"];
-				queryString.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix, isFirstUpdate?",":"SET");
+				queryString.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix, columnWritten?",":"SET");
 				// Null values are passed to GetParameter as they are, so whether an update writes
 				// NULL depends on how GetParameter handles null.
 				cmd.Parameters.Add(GetParameter(fieldSchema, _BITS));
-				isFirstUpdate = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["BITS_LENGTH"];
-				queryString.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix, isFirstUpdate?",":"SET");
+				queryString.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldSchema, _BITS_LENGTH));
-				isFirstUpdate = true;
+				columnWritten = true;
 			}
 			if (_CUSTOMER_ID == null)
 			{

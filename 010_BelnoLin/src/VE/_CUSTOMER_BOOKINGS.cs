@@ -1339,8 +1339,8 @@ namespace BelnoLin.VE
             FieldObjectDefinition field;
             // The flag is true once any column has been written. The first column gets SET and
             // each later column gets a comma.
-            bool first;
-            first = false;
+            bool columnWritten;
+            columnWritten = false;
             // Columns named in DNUFields are left out of the SET list, so their stored values are
             // not changed.
             if(this._TableObjectSchema.Fields.ContainsKey("ORDER_DATE")
@@ -1349,97 +1349,97 @@ namespace BelnoLin.VE
                 field = this._TableObjectSchema.Fields["ORDER_DATE"];
                 // In this format string, {1} is the separator and {0} is the parameter prefix,
                 // which is the reverse of the order used in the select methods.
-                sql.AppendFormat("{1} ORDER_DATE = {0}ORDER_DATE ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} ORDER_DATE = {0}ORDER_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._ORDER_DATE));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("DESIRED_SHIP_DATE")
               && !this.DNUFields.Contains("DESIRED_SHIP_DATE"))
             {
                 field = this._TableObjectSchema.Fields["DESIRED_SHIP_DATE"];
-                sql.AppendFormat("{1} DESIRED_SHIP_DATE = {0}DESIRED_SHIP_DATE ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} DESIRED_SHIP_DATE = {0}DESIRED_SHIP_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._DESIRED_SHIP_DATE));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("EDI_RELEASE_NO")
               && !this.DNUFields.Contains("EDI_RELEASE_NO"))
             {
                 field = this._TableObjectSchema.Fields["EDI_RELEASE_NO"];
-                sql.AppendFormat("{1} EDI_RELEASE_NO = {0}EDI_RELEASE_NO ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} EDI_RELEASE_NO = {0}EDI_RELEASE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._EDI_RELEASE_NO));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("EDI_ACCUM_SHIP_QTY")
               && !this.DNUFields.Contains("EDI_ACCUM_SHIP_QTY"))
             {
                 field = this._TableObjectSchema.Fields["EDI_ACCUM_SHIP_QTY"];
-                sql.AppendFormat("{1} EDI_ACCUM_SHIP_QTY = {0}EDI_ACCUM_SHIP_QTY ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} EDI_ACCUM_SHIP_QTY = {0}EDI_ACCUM_SHIP_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._EDI_ACCUM_SHIP_QTY));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("EDI_ACCUM_AUTH_QTY")
               && !this.DNUFields.Contains("EDI_ACCUM_AUTH_QTY"))
             {
                 field = this._TableObjectSchema.Fields["EDI_ACCUM_AUTH_QTY"];
-                sql.AppendFormat("{1} EDI_ACCUM_AUTH_QTY = {0}EDI_ACCUM_AUTH_QTY ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} EDI_ACCUM_AUTH_QTY = {0}EDI_ACCUM_AUTH_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._EDI_ACCUM_AUTH_QTY));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("EDI_ACCUM_BUY_QTY")
               && !this.DNUFields.Contains("EDI_ACCUM_BUY_QTY"))
             {
                 field = this._TableObjectSchema.Fields["EDI_ACCUM_BUY_QTY"];
-                sql.AppendFormat("{1} EDI_ACCUM_BUY_QTY = {0}EDI_ACCUM_BUY_QTY ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} EDI_ACCUM_BUY_QTY = {0}EDI_ACCUM_BUY_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._EDI_ACCUM_BUY_QTY));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("EDI_ACCUM_SHIP_ADJ")
               && !this.DNUFields.Contains("EDI_ACCUM_SHIP_ADJ"))
             {
                 field = this._TableObjectSchema.Fields["EDI_ACCUM_SHIP_ADJ"];
-                sql.AppendFormat("{1} EDI_ACCUM_SHIP_ADJ = {0}EDI_ACCUM_SHIP_ADJ ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} EDI_ACCUM_SHIP_ADJ = {0}EDI_ACCUM_SHIP_ADJ ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._EDI_ACCUM_SHIP_ADJ));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("EDI_ACCUM_ORD_ADJ")
               && !this.DNUFields.Contains("EDI_ACCUM_ORD_ADJ"))
             {
                 field = this._TableObjectSchema.Fields["EDI_ACCUM_ORD_ADJ"];
-                sql.AppendFormat("{1} EDI_ACCUM_ORD_ADJ = {0}EDI_ACCUM_ORD_ADJ ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} EDI_ACCUM_ORD_ADJ = {0}EDI_ACCUM_ORD_ADJ ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._EDI_ACCUM_ORD_ADJ));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("EDI_LAST_SHIPDATE")
               && !this.DNUFields.Contains("EDI_LAST_SHIPDATE"))
             {
                 field = this._TableObjectSchema.Fields["EDI_LAST_SHIPDATE"];
-                sql.AppendFormat("{1} EDI_LAST_SHIPDATE = {0}EDI_LAST_SHIPDATE ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} EDI_LAST_SHIPDATE = {0}EDI_LAST_SHIPDATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._EDI_LAST_SHIPDATE));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE")
               && !this.DNUFields.Contains("CREATE_DATE"))
             {
                 field = this._TableObjectSchema.Fields["CREATE_DATE"];
-                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._CREATE_DATE));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("USER_ID")
               && !this.DNUFields.Contains("USER_ID"))
             {
                 field = this._TableObjectSchema.Fields["USER_ID"];
-                sql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._USER_ID));
-                first = true;
+                columnWritten = true;
             }
             if(this._TableObjectSchema.Fields.ContainsKey("REVISION_ID")
               && !this.DNUFields.Contains("REVISION_ID"))
             {
                 field = this._TableObjectSchema.Fields["REVISION_ID"];
-                sql.AppendFormat("{1} REVISION_ID = {0}REVISION_ID ", ParameterPrefix, first ? "," : "SET");
+                sql.AppendFormat("{1} REVISION_ID = {0}REVISION_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dCmd.Parameters.Add(this.GetParameter(field, this._REVISION_ID));
-                first = true;
+                columnWritten = true;
             }
             // If every non-key column is excluded, no SET is written at all and the statement
             // reads "UPDATE CUSTOMER_BOOKINGS WHERE ...".

@@ -608,24 +608,24 @@ using BelnoLin.AllObjects;
                 
             strSQL.Append("UPDATE CUSTOMER_DISCOUNT ");
             FieldObjectDefinition fieldDefinition;
-            bool changedFields=false;
+            bool columnWritten=false;
 
             if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 fieldDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
-                // The first assignment gets SET and each later one a comma. changedFields tracks
+                // The first assignment gets SET and each later one a comma. columnWritten tracks
                 // which of the two applies.
-                strSQL.AppendFormat("{0} DESCRIPTION = {1}DESCRIPTION ",(changedFields ? "," : "SET"),this.ParameterPrefix);
+                strSQL.AppendFormat("{0} DESCRIPTION = {1}DESCRIPTION ",(columnWritten ? "," : "SET"),this.ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(fieldDefinition,_DESCRIPTION));
-                changedFields=true;
+                columnWritten=true;
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DISCOUNT_PERCENT") && !DNUFields.Contains("DISCOUNT_PERCENT"))
             {
                 fieldDefinition = _TableObjectSchema.Fields["DISCOUNT_PERCENT"];
-                strSQL.AppendFormat("{0} DISCOUNT_PERCENT = {1}DISCOUNT_PERCENT ",(changedFields ? "," : "SET"),this.ParameterPrefix);
+                strSQL.AppendFormat("{0} DISCOUNT_PERCENT = {1}DISCOUNT_PERCENT ",(columnWritten ? "," : "SET"),this.ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(fieldDefinition,_DISCOUNT_PERCENT));
-                changedFields=true;
+                columnWritten=true;
             }
 
             // A null key matches rows with a NULL key via IS NULL, since "= NULL" would match

@@ -770,44 +770,44 @@ namespace BelnoLin.VE
 			// The flag picks "SET" for the first assigned column and "," for each later one. With
 			// TYPE and EXCEPTION both included, this gives "SET TYPE = @TYPE , EXCEPTION =
 			// @EXCEPTION".
-			bool bFirstWhere = false;
+			bool columnWritten = false;
 
 			// Columns listed in DNUFields are left out of the SET list. EVENT_ID never appears
 			// there, because it is only used to pick the row.
 			if(this._TableObjectSchema.Fields.ContainsKey("TYPE") && !this.DNUFields.Contains("TYPE"))
 			{
 				field = this._TableObjectSchema.Fields["TYPE"];
-				builder.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, bFirstWhere ? "," : "SET");
+				builder.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcommand.Parameters.Add(GetParameter(field, _TYPE));
-				bFirstWhere = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !this.DNUFields.Contains("CREATE_DATE"))
 			{
 				field = this._TableObjectSchema.Fields["CREATE_DATE"];
-				builder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, bFirstWhere ? "," : "SET");
+				builder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcommand.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				bFirstWhere = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CUSTOMER_ID") && !this.DNUFields.Contains("CUSTOMER_ID"))
 			{
 				field = this._TableObjectSchema.Fields["CUSTOMER_ID"];
-				builder.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", ParameterPrefix, bFirstWhere ? "," : "SET");
+				builder.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcommand.Parameters.Add(GetParameter(field, _CUSTOMER_ID));
-				bFirstWhere = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("EXCEPTION") && !this.DNUFields.Contains("EXCEPTION"))
 			{
 				field = this._TableObjectSchema.Fields["EXCEPTION"];
-				builder.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, bFirstWhere ? "," : "SET");
+				builder.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcommand.Parameters.Add(GetParameter(field, _EXCEPTION));
-				bFirstWhere = true;
+				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS") && !this.DNUFields.Contains("SUBSCRIPTIONS"))
 			{
 				field = this._TableObjectSchema.Fields["SUBSCRIPTIONS"];
-				builder.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, bFirstWhere ? "," : "SET");
+				builder.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcommand.Parameters.Add(GetParameter(field, _SUBSCRIPTIONS));
-				bFirstWhere = true;
+				columnWritten = true;
 			}
 			// A null key updates every row whose EVENT_ID IS NULL.
 			if(!_EVENT_ID.HasValue) 

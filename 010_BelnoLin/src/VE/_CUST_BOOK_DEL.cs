@@ -2123,173 +2123,173 @@ namespace BelnoLin.VE
       BelnoLin.Schema.FieldObjectDefinition fod;
 
       
-      // cc is false until the first column is written. It makes the first assignment start with
+      // columnWritten is false until the first column is written. It makes the first assignment start with
       // SET and each later one with a comma. For example, "SET DESIRED_SHIP_DATE = … ,
       // ACTUAL_SHIP_DATE = …".
-      var cc = false;
+      var columnWritten = false;
 
       // Columns named in DNUFields are left out of the SET list, so their stored values stay
       // unchanged. Key columns never appear here, so the key of a row is never changed by an
       // update.
       if (_TableObjectSchema.Fields.ContainsKey("DESIRED_SHIP_DATE") && !DNUFields.Contains("DESIRED_SHIP_DATE")) {
         fod = _TableObjectSchema.Fields["DESIRED_SHIP_DATE"];
-        SQL_UPDATE.AppendFormat("{1} DESIRED_SHIP_DATE = {0}DESIRED_SHIP_DATE ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} DESIRED_SHIP_DATE = {0}DESIRED_SHIP_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _DESIRED_SHIP_DATE));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("ACTUAL_SHIP_DATE") && !DNUFields.Contains("ACTUAL_SHIP_DATE")) {
         fod = _TableObjectSchema.Fields["ACTUAL_SHIP_DATE"];
-        SQL_UPDATE.AppendFormat("{1} ACTUAL_SHIP_DATE = {0}ACTUAL_SHIP_DATE ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} ACTUAL_SHIP_DATE = {0}ACTUAL_SHIP_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _ACTUAL_SHIP_DATE));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_ORDER_QTY") && !DNUFields.Contains("USER_ORDER_QTY")) {
         fod = _TableObjectSchema.Fields["USER_ORDER_QTY"];
-        SQL_UPDATE.AppendFormat("{1} USER_ORDER_QTY = {0}USER_ORDER_QTY ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_ORDER_QTY = {0}USER_ORDER_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_ORDER_QTY));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY") && !DNUFields.Contains("ORDER_QTY")) {
         fod = _TableObjectSchema.Fields["ORDER_QTY"];
-        SQL_UPDATE.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _ORDER_QTY));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_SHIPPED_QTY") && !DNUFields.Contains("USER_SHIPPED_QTY")) {
         fod = _TableObjectSchema.Fields["USER_SHIPPED_QTY"];
-        SQL_UPDATE.AppendFormat("{1} USER_SHIPPED_QTY = {0}USER_SHIPPED_QTY ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_SHIPPED_QTY = {0}USER_SHIPPED_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_SHIPPED_QTY));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("SHIPPED_QTY") && !DNUFields.Contains("SHIPPED_QTY")) {
         fod = _TableObjectSchema.Fields["SHIPPED_QTY"];
-        SQL_UPDATE.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _SHIPPED_QTY));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID") && !DNUFields.Contains("SHIPTO_ID")) {
         fod = _TableObjectSchema.Fields["SHIPTO_ID"];
-        SQL_UPDATE.AppendFormat("{1} SHIPTO_ID = {0}SHIPTO_ID ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} SHIPTO_ID = {0}SHIPTO_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _SHIPTO_ID));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("RELEASE_NUMBER") && !DNUFields.Contains("RELEASE_NUMBER")) {
         fod = _TableObjectSchema.Fields["RELEASE_NUMBER"];
-        SQL_UPDATE.AppendFormat("{1} RELEASE_NUMBER = {0}RELEASE_NUMBER ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} RELEASE_NUMBER = {0}RELEASE_NUMBER ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _RELEASE_NUMBER));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID") && !DNUFields.Contains("WAREHOUSE_ID")) {
         fod = _TableObjectSchema.Fields["WAREHOUSE_ID"];
-        SQL_UPDATE.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _WAREHOUSE_ID));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("ALLOCATED_QTY") && !DNUFields.Contains("ALLOCATED_QTY")) {
         fod = _TableObjectSchema.Fields["ALLOCATED_QTY"];
-        SQL_UPDATE.AppendFormat("{1} ALLOCATED_QTY = {0}ALLOCATED_QTY ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} ALLOCATED_QTY = {0}ALLOCATED_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _ALLOCATED_QTY));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("FULFILLED_QTY") && !DNUFields.Contains("FULFILLED_QTY")) {
         fod = _TableObjectSchema.Fields["FULFILLED_QTY"];
-        SQL_UPDATE.AppendFormat("{1} FULFILLED_QTY = {0}FULFILLED_QTY ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} FULFILLED_QTY = {0}FULFILLED_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _FULFILLED_QTY));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_1") && !DNUFields.Contains("USER_1")) {
         fod = _TableObjectSchema.Fields["USER_1"];
-        SQL_UPDATE.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_1));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_2") && !DNUFields.Contains("USER_2")) {
         fod = _TableObjectSchema.Fields["USER_2"];
-        SQL_UPDATE.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_2));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_3") && !DNUFields.Contains("USER_3")) {
         fod = _TableObjectSchema.Fields["USER_3"];
-        SQL_UPDATE.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_3));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_4") && !DNUFields.Contains("USER_4")) {
         fod = _TableObjectSchema.Fields["USER_4"];
-        SQL_UPDATE.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_4));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_5") && !DNUFields.Contains("USER_5")) {
         fod = _TableObjectSchema.Fields["USER_5"];
-        SQL_UPDATE.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_5));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_6") && !DNUFields.Contains("USER_6")) {
         fod = _TableObjectSchema.Fields["USER_6"];
-        SQL_UPDATE.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_6));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_7") && !DNUFields.Contains("USER_7")) {
         fod = _TableObjectSchema.Fields["USER_7"];
-        SQL_UPDATE.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_7));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_8") && !DNUFields.Contains("USER_8")) {
         fod = _TableObjectSchema.Fields["USER_8"];
-        SQL_UPDATE.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_8));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_9") && !DNUFields.Contains("USER_9")) {
         fod = _TableObjectSchema.Fields["USER_9"];
-        SQL_UPDATE.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_9));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("USER_10") && !DNUFields.Contains("USER_10")) {
         fod = _TableObjectSchema.Fields["USER_10"];
-        SQL_UPDATE.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _USER_10));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains("UDF_LAYOUT_ID")) {
         fod = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
-        SQL_UPDATE.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _UDF_LAYOUT_ID));
-        cc = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("REVISION_ID") && !DNUFields.Contains("REVISION_ID")) {
         fod = _TableObjectSchema.Fields["REVISION_ID"];
-        SQL_UPDATE.AppendFormat("{1} REVISION_ID = {0}REVISION_ID ", ParameterPrefix, (cc ? "," : "SET"));
+        SQL_UPDATE.AppendFormat("{1} REVISION_ID = {0}REVISION_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
         command.Parameters.Add(this.GetParameter(fod, _REVISION_ID));
-        cc = true;
+        columnWritten = true;
       }
 
 

@@ -690,16 +690,16 @@ Database.Transaction = tx;
   sb.Append("UPDATE CUST_ORDER_SYNC ");
    FieldObjectDefinition fd;
    // This flag makes the first updated column get SET and every later one get a comma.
-   bool isFirstFieldWon = false;
+   bool columnWritten = false;
    	 if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 	 {
     // Columns listed in DNUFields are left out of the SET list and keep their stored values.
     if(!DNUFields.Contains("TYPE"))
     {
      fd = _TableObjectSchema.Fields["TYPE"];
-	sb.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix ,isFirstFieldWon ? "," : "SET" );
+	sb.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix ,columnWritten ? "," : "SET" );
 	cmd.Parameters.Add(GetParameter(fd, _TYPE));
-    isFirstFieldWon = true;
+    columnWritten = true;
      }
      }
    	 if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
@@ -707,9 +707,9 @@ Database.Transaction = tx;
     if(!DNUFields.Contains("CREATE_DATE"))
     {
      fd = _TableObjectSchema.Fields["CREATE_DATE"];
-	sb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix ,isFirstFieldWon ? "," : "SET" );
+	sb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix ,columnWritten ? "," : "SET" );
 	cmd.Parameters.Add(GetParameter(fd, _CREATE_DATE));
-    isFirstFieldWon = true;
+    columnWritten = true;
      }
      }
    	 if (_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID"))
@@ -717,9 +717,9 @@ Database.Transaction = tx;
     if(!DNUFields.Contains("CUST_ORDER_ID"))
     {
      fd = _TableObjectSchema.Fields["CUST_ORDER_ID"];
-	sb.AppendFormat("{1} CUST_ORDER_ID = {0}CUST_ORDER_ID ", ParameterPrefix ,isFirstFieldWon ? "," : "SET" );
+	sb.AppendFormat("{1} CUST_ORDER_ID = {0}CUST_ORDER_ID ", ParameterPrefix ,columnWritten ? "," : "SET" );
 	cmd.Parameters.Add(GetParameter(fd, _CUST_ORDER_ID));
-    isFirstFieldWon = true;
+    columnWritten = true;
      }
      }
    	 if (_TableObjectSchema.Fields.ContainsKey("EXCEPTION"))
@@ -727,9 +727,9 @@ Database.Transaction = tx;
     if(!DNUFields.Contains("EXCEPTION"))
     {
      fd = _TableObjectSchema.Fields["EXCEPTION"];
-	sb.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix ,isFirstFieldWon ? "," : "SET" );
+	sb.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix ,columnWritten ? "," : "SET" );
 	cmd.Parameters.Add(GetParameter(fd, _EXCEPTION));
-    isFirstFieldWon = true;
+    columnWritten = true;
      }
      }
    	 if (_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS"))
@@ -737,9 +737,9 @@ Database.Transaction = tx;
     if(!DNUFields.Contains("SUBSCRIPTIONS"))
     {
      fd = _TableObjectSchema.Fields["SUBSCRIPTIONS"];
-	sb.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix ,isFirstFieldWon ? "," : "SET" );
+	sb.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix ,columnWritten ? "," : "SET" );
 	cmd.Parameters.Add(GetParameter(fd, _SUBSCRIPTIONS));
-    isFirstFieldWon = true;
+    columnWritten = true;
      }
      }
   // EVENT_ID is never in the SET list. It only picks the row, with a null key matching rows whose

@@ -818,24 +818,24 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 
 			sql.Append("UPDATE CUST_ORDL_WIP_VAS ");
-			bool comma;
-			comma = comma = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 			// A column listed in DNUFields is left out of the SET list. The first column written
 			// emits SET and later ones emit a comma.
 			if(this._TableObjectSchema.Fields.ContainsKey("WIP_VAS_UNIT_PRICE") && !DNUFields.Contains("WIP_VAS_UNIT_PRICE"))
 			{
 				field = _TableObjectSchema.Fields["WIP_VAS_UNIT_PRICE"];
-				sql.AppendFormat("{1} WIP_VAS_UNIT_PRICE = {0}WIP_VAS_UNIT_PRICE ", ParameterPrefix, comma ? "," : "SET");
+				sql.AppendFormat("{1} WIP_VAS_UNIT_PRICE = {0}WIP_VAS_UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(this.GetParameter(field, _WIP_VAS_UNIT_PRICE));
-				comma = true;
+				columnWritten = true;
 			}
 	
 			if(this._TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION") && !DNUFields.Contains("LONG_DESCRIPTION"))
 			{
 				field = _TableObjectSchema.Fields["LONG_DESCRIPTION"];
-				sql.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", ParameterPrefix, comma ? "," : "SET");
+				sql.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(this.GetParameter(field, _LONG_DESCRIPTION));
-				comma = true;
+				columnWritten = true;
 			}
 	
 			// The keys are matched the same way as in _SQLDeleteRow, with IS NULL used for a null

@@ -674,27 +674,27 @@ namespace BelnoLin.VE
 
 			sql.Append("UPDATE CUST_PRIORITY ");
 			FieldObjectDefinition fodDef;
-			bool tCheck;
-			// While tCheck is false the next column is written with SET. After that, each column
+			bool columnWritten;
+			// While columnWritten is false the next column is written with SET. After that, each column
 			// is written with a leading comma.
-			tCheck = tCheck = false;
+			columnWritten = columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list. The key is never updated,
 			// only used to find the row.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fodDef = _TableObjectSchema.Fields["DESCRIPTION"];
 				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",
-					ParameterPrefix, (tCheck ? "," : "SET"));
+					ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(fodDef,_DESCRIPTION));
-				tCheck = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("FILL_RATE") && !DNUFields.Contains("FILL_RATE"))
 			{
 				fodDef = _TableObjectSchema.Fields["FILL_RATE"];
 				sql.AppendFormat("{1} FILL_RATE = {0}FILL_RATE ",
-					ParameterPrefix, (tCheck ? "," : "SET"));
+					ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(fodDef,_FILL_RATE));
-				tCheck = true;
+				columnWritten = true;
 			}
 			// The row is found by the current _PRIORITY_CODE, so changing the key before an update
 			// targets the row with the new code.

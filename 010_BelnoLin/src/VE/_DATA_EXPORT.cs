@@ -1563,7 +1563,7 @@ namespace BelnoLin.VE
             StringBuilder updateSql = new StringBuilder();
             updateSql.Append("UPDATE DATA_EXPORT ");
             FieldObjectDefinition fieldObj;
-            bool comma = false;
+            bool columnWritten = false;
             // Only non-key columns are written. ID, TYPE, CONTEXT and START_AT are used only to
             // find the row, so changing a key value in memory and saving updates the row that has
             // the new key, not the row that was loaded. Columns listed in DNUFields are left out
@@ -1572,100 +1572,100 @@ namespace BelnoLin.VE
             {
             fieldObj = _TableObjectSchema.Fields["ABUT_PREVIOUS"];
                 // The first column written gets SET and every later one gets a comma. After the
-                // first assignment the comma flag stays true for the rest of the method. For
+                // first assignment the columnWritten flag stays true for the rest of the method. For
                 // example, with ABUT_PREVIOUS and TAG writable the text is "SET ABUT_PREVIOUS =
                 // ... , TAG = ...".
-                updateSql.AppendFormat("{1} ABUT_PREVIOUS = {0}ABUT_PREVIOUS ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} ABUT_PREVIOUS = {0}ABUT_PREVIOUS ",ParameterPrefix, columnWritten ? "," :"SET");
                 // Each parameter is added in the same step that writes its placeholder. The
                 // parameters therefore follow the order of the SQL text, with the SET values first
                 // and the key values after them. Providers that bind by position depend on this
                 // order.
                 cmd.Parameters.Add(GetParameter(fieldObj,_ABUT_PREVIOUS));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DATA_EXPRESSION") && !DNUFields.Contains("DATA_EXPRESSION"))
             {
             fieldObj = _TableObjectSchema.Fields["DATA_EXPRESSION"];
-                updateSql.AppendFormat("{1} DATA_EXPRESSION = {0}DATA_EXPRESSION ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} DATA_EXPRESSION = {0}DATA_EXPRESSION ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_DATA_EXPRESSION));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DATA_LENGTH") && !DNUFields.Contains("DATA_LENGTH"))
             {
             fieldObj = _TableObjectSchema.Fields["DATA_LENGTH"];
-                updateSql.AppendFormat("{1} DATA_LENGTH = {0}DATA_LENGTH ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} DATA_LENGTH = {0}DATA_LENGTH ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_DATA_LENGTH));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DATA_SCALE") && !DNUFields.Contains("DATA_SCALE"))
             {
             fieldObj = _TableObjectSchema.Fields["DATA_SCALE"];
-                updateSql.AppendFormat("{1} DATA_SCALE = {0}DATA_SCALE ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} DATA_SCALE = {0}DATA_SCALE ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_DATA_SCALE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DATA_TYPE") && !DNUFields.Contains("DATA_TYPE"))
             {
             fieldObj = _TableObjectSchema.Fields["DATA_TYPE"];
-                updateSql.AppendFormat("{1} DATA_TYPE = {0}DATA_TYPE ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} DATA_TYPE = {0}DATA_TYPE ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_DATA_TYPE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QUOTE_DATA") && !DNUFields.Contains("QUOTE_DATA"))
             {
             fieldObj = _TableObjectSchema.Fields["QUOTE_DATA"];
-                updateSql.AppendFormat("{1} QUOTE_DATA = {0}QUOTE_DATA ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} QUOTE_DATA = {0}QUOTE_DATA ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_QUOTE_DATA));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("COMMA_SEPARATE") && !DNUFields.Contains("COMMA_SEPARATE"))
             {
             fieldObj = _TableObjectSchema.Fields["COMMA_SEPARATE"];
-                updateSql.AppendFormat("{1} COMMA_SEPARATE = {0}COMMA_SEPARATE ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} COMMA_SEPARATE = {0}COMMA_SEPARATE ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_COMMA_SEPARATE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TERMINATE_RECORD") && !DNUFields.Contains("TERMINATE_RECORD"))
             {
             fieldObj = _TableObjectSchema.Fields["TERMINATE_RECORD"];
-                updateSql.AppendFormat("{1} TERMINATE_RECORD = {0}TERMINATE_RECORD ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} TERMINATE_RECORD = {0}TERMINATE_RECORD ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_TERMINATE_RECORD));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("FIELD_DELIMITER") && !DNUFields.Contains("FIELD_DELIMITER"))
             {
             fieldObj = _TableObjectSchema.Fields["FIELD_DELIMITER"];
-                updateSql.AppendFormat("{1} FIELD_DELIMITER = {0}FIELD_DELIMITER ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} FIELD_DELIMITER = {0}FIELD_DELIMITER ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_FIELD_DELIMITER));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TEXT_QUALIFIER") && !DNUFields.Contains("TEXT_QUALIFIER"))
             {
             fieldObj = _TableObjectSchema.Fields["TEXT_QUALIFIER"];
-                updateSql.AppendFormat("{1} TEXT_QUALIFIER = {0}TEXT_QUALIFIER ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} TEXT_QUALIFIER = {0}TEXT_QUALIFIER ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_TEXT_QUALIFIER));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("INDENT_LVL") && !DNUFields.Contains("INDENT_LVL"))
             {
             fieldObj = _TableObjectSchema.Fields["INDENT_LVL"];
-                updateSql.AppendFormat("{1} INDENT_LVL = {0}INDENT_LVL ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} INDENT_LVL = {0}INDENT_LVL ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_INDENT_LVL));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TAG") && !DNUFields.Contains("TAG"))
             {
             fieldObj = _TableObjectSchema.Fields["TAG"];
-                updateSql.AppendFormat("{1} TAG = {0}TAG ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} TAG = {0}TAG ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_TAG));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("IS_ATTRIBUTE") && !DNUFields.Contains("IS_ATTRIBUTE"))
             {
             fieldObj = _TableObjectSchema.Fields["IS_ATTRIBUTE"];
-                updateSql.AppendFormat("{1} IS_ATTRIBUTE = {0}IS_ATTRIBUTE ",ParameterPrefix, comma ? "," :"SET");
+                updateSql.AppendFormat("{1} IS_ATTRIBUTE = {0}IS_ATTRIBUTE ",ParameterPrefix, columnWritten ? "," :"SET");
                 cmd.Parameters.Add(GetParameter(fieldObj,_IS_ATTRIBUTE));
-                comma = true;
+                columnWritten = true;
             }
             // Update and delete always open their WHERE clause with ID and chain the other key
             // parts with AND. These four columns are not checked against the schema the way the

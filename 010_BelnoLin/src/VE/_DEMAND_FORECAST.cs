@@ -935,7 +935,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition	field;		
 			StringBuilder			sql		= new StringBuilder();
 	
-			bool needUpdate = false;
+			bool columnWritten = false;
 			
 			sql.Append("UPDATE DEMAND_FORECAST ");
 
@@ -948,9 +948,9 @@ namespace BelnoLin.VE
 					field   = _TableObjectSchema.Fields["REQUIRED_QTY"];
 					
 					// The first assignment is opened with SET and any later one with a comma.
-					sql.AppendFormat("{1} REQUIRED_QTY = {0}REQUIRED_QTY ", this.ParameterPrefix, needUpdate ? "," : "SET");
+					sql.AppendFormat("{1} REQUIRED_QTY = {0}REQUIRED_QTY ", this.ParameterPrefix, columnWritten ? "," : "SET");
 					updCmd.Parameters.Add(GetParameter(field, _REQUIRED_QTY));
-					needUpdate = true;
+					columnWritten = true;
 				}
 			}
 			// The WHERE clause uses the key values held now. A key changed since loading therefore

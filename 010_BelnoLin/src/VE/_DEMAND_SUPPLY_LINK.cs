@@ -2243,195 +2243,195 @@ namespace BelnoLin.VE
             StringBuilder sSQL = new StringBuilder();
             sSQL.Append("UPDATE DEMAND_SUPPLY_LINK ");
             FieldObjectDefinition fld;
-            // flag records whether a SET item has been written, so the first item opens with SET
+            // columnWritten records whether a SET item has been written, so the first item opens with SET
             // and later ones with a comma.
-            bool flag = flag = false;
+            bool columnWritten = columnWritten = false;
 
             // Columns listed in DNUFields are left out of the update and keep their stored values.
             // ID is never in the SET list because it is the key.
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_TYPE") && (!DNUFields.Contains("DEMAND_TYPE")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_TYPE"];
-                sSQL.AppendFormat("{1} DEMAND_TYPE = {0}DEMAND_TYPE ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_TYPE = {0}DEMAND_TYPE ", ParameterPrefix, columnWritten?",":"SET");
                 // Every included column is written from the current field value, including nulls.
                 // A field left null clears that column rather than keeping its stored value.
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_TYPE));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_BASE_ID") && (!DNUFields.Contains("DEMAND_BASE_ID")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_BASE_ID"];
-                sSQL.AppendFormat("{1} DEMAND_BASE_ID = {0}DEMAND_BASE_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_BASE_ID = {0}DEMAND_BASE_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_BASE_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_LOT_ID") && (!DNUFields.Contains("DEMAND_LOT_ID")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_LOT_ID"];
-                sSQL.AppendFormat("{1} DEMAND_LOT_ID = {0}DEMAND_LOT_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_LOT_ID = {0}DEMAND_LOT_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_LOT_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_SPLIT_ID") && (!DNUFields.Contains("DEMAND_SPLIT_ID")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_SPLIT_ID"];
-                sSQL.AppendFormat("{1} DEMAND_SPLIT_ID = {0}DEMAND_SPLIT_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_SPLIT_ID = {0}DEMAND_SPLIT_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_SPLIT_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_SUB_ID") && (!DNUFields.Contains("DEMAND_SUB_ID")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_SUB_ID"];
-                sSQL.AppendFormat("{1} DEMAND_SUB_ID = {0}DEMAND_SUB_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_SUB_ID = {0}DEMAND_SUB_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_SUB_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_SEQ_NO") && (!DNUFields.Contains("DEMAND_SEQ_NO")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_SEQ_NO"];
-                sSQL.AppendFormat("{1} DEMAND_SEQ_NO = {0}DEMAND_SEQ_NO ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_SEQ_NO = {0}DEMAND_SEQ_NO ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_SEQ_NO));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_NO") && (!DNUFields.Contains("DEMAND_NO")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_NO"];
-                sSQL.AppendFormat("{1} DEMAND_NO = {0}DEMAND_NO ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_NO = {0}DEMAND_NO ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_NO));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_TYPE") && (!DNUFields.Contains("SUPPLY_TYPE")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_TYPE"];
-                sSQL.AppendFormat("{1} SUPPLY_TYPE = {0}SUPPLY_TYPE ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_TYPE = {0}SUPPLY_TYPE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_TYPE));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_BASE_ID") && (!DNUFields.Contains("SUPPLY_BASE_ID")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_BASE_ID"];
-                sSQL.AppendFormat("{1} SUPPLY_BASE_ID = {0}SUPPLY_BASE_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_BASE_ID = {0}SUPPLY_BASE_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_BASE_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_LOT_ID") && (!DNUFields.Contains("SUPPLY_LOT_ID")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_LOT_ID"];
-                sSQL.AppendFormat("{1} SUPPLY_LOT_ID = {0}SUPPLY_LOT_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_LOT_ID = {0}SUPPLY_LOT_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_LOT_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SPLIT_ID") && (!DNUFields.Contains("SUPPLY_SPLIT_ID")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_SPLIT_ID"];
-                sSQL.AppendFormat("{1} SUPPLY_SPLIT_ID = {0}SUPPLY_SPLIT_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_SPLIT_ID = {0}SUPPLY_SPLIT_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_SPLIT_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SUB_ID") && (!DNUFields.Contains("SUPPLY_SUB_ID")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_SUB_ID"];
-                sSQL.AppendFormat("{1} SUPPLY_SUB_ID = {0}SUPPLY_SUB_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_SUB_ID = {0}SUPPLY_SUB_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_SUB_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SEQ_NO") && (!DNUFields.Contains("SUPPLY_SEQ_NO")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_SEQ_NO"];
-                sSQL.AppendFormat("{1} SUPPLY_SEQ_NO = {0}SUPPLY_SEQ_NO ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_SEQ_NO = {0}SUPPLY_SEQ_NO ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_SEQ_NO));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_NO") && (!DNUFields.Contains("SUPPLY_NO")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_NO"];
-                sSQL.AppendFormat("{1} SUPPLY_NO = {0}SUPPLY_NO ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_NO = {0}SUPPLY_NO ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_NO));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID") && (!DNUFields.Contains("WAREHOUSE_ID")))
             {
                 fld = _TableObjectSchema.Fields["WAREHOUSE_ID"];
-                sSQL.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _WAREHOUSE_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEMAND_PART_ID") && (!DNUFields.Contains("DEMAND_PART_ID")))
             {
                 fld = _TableObjectSchema.Fields["DEMAND_PART_ID"];
-                sSQL.AppendFormat("{1} DEMAND_PART_ID = {0}DEMAND_PART_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} DEMAND_PART_ID = {0}DEMAND_PART_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _DEMAND_PART_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_PART_ID") && (!DNUFields.Contains("SUPPLY_PART_ID")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_PART_ID"];
-                sSQL.AppendFormat("{1} SUPPLY_PART_ID = {0}SUPPLY_PART_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_PART_ID = {0}SUPPLY_PART_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_PART_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ALLOCATED_QTY") && (!DNUFields.Contains("ALLOCATED_QTY")))
             {
                 fld = _TableObjectSchema.Fields["ALLOCATED_QTY"];
-                sSQL.AppendFormat("{1} ALLOCATED_QTY = {0}ALLOCATED_QTY ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} ALLOCATED_QTY = {0}ALLOCATED_QTY ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _ALLOCATED_QTY));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && (!DNUFields.Contains("RECEIVED_QTY")))
             {
                 fld = _TableObjectSchema.Fields["RECEIVED_QTY"];
-                sSQL.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _RECEIVED_QTY));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ISSUED_QTY") && (!DNUFields.Contains("ISSUED_QTY")))
             {
                 fld = _TableObjectSchema.Fields["ISSUED_QTY"];
-                sSQL.AppendFormat("{1} ISSUED_QTY = {0}ISSUED_QTY ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} ISSUED_QTY = {0}ISSUED_QTY ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _ISSUED_QTY));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_MODE") && (!DNUFields.Contains("SUPPLY_MODE")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_MODE"];
-                sSQL.AppendFormat("{1} SUPPLY_MODE = {0}SUPPLY_MODE ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_MODE = {0}SUPPLY_MODE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_MODE));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && (!DNUFields.Contains("CREATE_DATE")))
             {
                 fld = _TableObjectSchema.Fields["CREATE_DATE"];
-                sSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _CREATE_DATE));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && (!DNUFields.Contains("USER_ID")))
             {
                 fld = _TableObjectSchema.Fields["USER_ID"];
-                sSQL.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _USER_ID));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TYPE") && (!DNUFields.Contains("TYPE")))
             {
                 fld = _TableObjectSchema.Fields["TYPE"];
-                sSQL.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _TYPE));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REALLOCATE") && (!DNUFields.Contains("REALLOCATE")))
             {
                 fld = _TableObjectSchema.Fields["REALLOCATE"];
-                sSQL.AppendFormat("{1} REALLOCATE = {0}REALLOCATE ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} REALLOCATE = {0}REALLOCATE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _REALLOCATE));
-                flag = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUPPLY_SITE_ID") && (!DNUFields.Contains("SUPPLY_SITE_ID")))
             {
                 fld = _TableObjectSchema.Fields["SUPPLY_SITE_ID"];
-                sSQL.AppendFormat("{1} SUPPLY_SITE_ID = {0}SUPPLY_SITE_ID ", ParameterPrefix, flag?",":"SET");
+                sSQL.AppendFormat("{1} SUPPLY_SITE_ID = {0}SUPPLY_SITE_ID ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fld, _SUPPLY_SITE_ID));
-                flag = true;
+                columnWritten = true;
             }
             // With a null ID, the update applies to every row whose ID is null.
             if (!_ID.HasValue)

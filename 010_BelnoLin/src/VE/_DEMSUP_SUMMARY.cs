@@ -662,17 +662,17 @@ public abstract class _DEMSUP_SUMMARY : BelnoLin.AllObjects.BaseDomainObject
 		FieldObjectDefinition fd = null;                
 		sb.Append("UPDATE DEMSUP_SUMMARY ");
 		
-		bool UpdValue;
-		UpdValue = false;
+		bool columnWritten;
+		columnWritten = false;
 		// UPD: RECEIVED_QTY
 		if ( _TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && !DNUFields.Contains("RECEIVED_QTY") ) 
 		{
 			fd =_TableObjectSchema.Fields["RECEIVED_QTY"];
 			// The second format argument picks SET for the first updated column and a comma for
-			// any later one, using UpdValue to track whether a column has already been written.
-			sb.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ",ParameterPrefix,UpdValue ? "," :"SET" );
+			// any later one, using columnWritten to track whether a column has already been written.
+			sb.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ",ParameterPrefix,columnWritten ? "," :"SET" );
 			cm.Parameters.Add(GetParameter(fd,this._RECEIVED_QTY));
-			UpdValue = true;
+			columnWritten = true;
 			
 		} 
 		

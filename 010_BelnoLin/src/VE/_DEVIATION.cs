@@ -448,20 +448,20 @@ namespace BelnoLin.VE
 			sets.Append("UPDATE ");
 			sets.Append("" + @"DEVIATION ");
 			FieldObjectDefinition fieldobj;
-			bool isUpdateStatment;
+			bool columnWritten;
 			// The flag records whether SET has already been written, so the first column opens
 			// with SET and any later ones are joined with commas.
-			isUpdateStatment = isUpdateStatment = false;
+			columnWritten = columnWritten = false;
 			// DESCRIPTION is written only when it is in the schema and not listed in DNUFields. If
 			// it is left out, the statement has no SET clause at all.
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fieldobj = _TableObjectSchema.Fields["DESCRIPTION"];
 				sets.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION "
-					,ParameterPrefix, isUpdateStatment ? "," : "SET");
+					,ParameterPrefix, columnWritten ? "," : "SET");
 				
 				obj.Parameters.Add(GetParameter(fieldobj, this._DESCRIPTION));
-				isUpdateStatment = true;
+				columnWritten = true;
 			}
 			// The WHERE clause matches on ID only, so exactly the rows sharing this key are
 			// affected. A null key is matched with IS NULL.

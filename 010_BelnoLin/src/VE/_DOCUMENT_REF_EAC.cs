@@ -742,19 +742,19 @@ namespace BelnoLin.VE
 			StringBuilder SQL = new StringBuilder();
 			SQL.Append("UPDATE DOCUMENT_REF_EAC ");
 			FieldObjectDefinition field;
-			bool hasValue;
-			hasValue = false;
+			bool columnWritten;
+			columnWritten = false;
 			// CREATE_DATE is the only non-key column, so it is the only one that can be SET. It is
 			// skipped when it is absent from the schema or listed in DNUFields.
 			if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") &&
 				!this.DNUFields.Contains("CREATE_DATE"))
 			{
 				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
-				// hasValue picks between SET and a comma, so further SET columns could be chained
+				// columnWritten picks between SET and a comma, so further SET columns could be chained
 				// in the same way.
-				SQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, hasValue ? "," : "SET");
+				SQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._CREATE_DATE));
-				hasValue = true;
+				columnWritten = true;
 			}
 			// The key columns are never updated. They only identify the row, in the same
 			// null-aware way as the delete.

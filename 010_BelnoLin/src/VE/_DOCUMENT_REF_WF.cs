@@ -1072,27 +1072,27 @@ public abstract class _DOCUMENT_REF_WF : BaseDomainObject {
 		sql.Append("UPDATE DOCUMENT_REF_WF ");
 
 		FieldObjectDefinition field;
-		// firstTime becomes true once a SET has been written, so later columns are added with a
+		// columnWritten becomes true once a SET has been written, so later columns are added with a
 		// comma. For example, "SET DOCUMENT_ID = ..., SOURCE_TYPE = ...".
-		bool firstTime = false;
+		bool columnWritten = false;
 
 		// Columns named in DNUFields are left out of the SET list. The rule for a column is: it is
 		// written only if it is in the schema and not in DNUFields.
 		if (this._TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID") && !DNUFields.Contains("DOCUMENT_ID")) { 
 			field = this._TableObjectSchema.Fields["DOCUMENT_ID"];	
-			sql.AppendFormat("{1} DOCUMENT_ID = {0}DOCUMENT_ID ", ParameterPrefix, firstTime ? "," : "SET");
+			sql.AppendFormat("{1} DOCUMENT_ID = {0}DOCUMENT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 			cmd.Parameters.Add(GetParameter(field,_DOCUMENT_ID));
-		 firstTime = true; }
+		 columnWritten = true; }
 		if (this._TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE") && !DNUFields.Contains("SOURCE_TYPE")) { 
 			field = this._TableObjectSchema.Fields["SOURCE_TYPE"];	
-			sql.AppendFormat("{1} SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix, firstTime ? "," : "SET");
+			sql.AppendFormat("{1} SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 			cmd.Parameters.Add(GetParameter(field,_SOURCE_TYPE));
-		 firstTime = true; }
+		 columnWritten = true; }
 		if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) { 
 			field = this._TableObjectSchema.Fields["CREATE_DATE"];	
-			sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstTime ? "," : "SET");
+			sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 			cmd.Parameters.Add(GetParameter(field,_CREATE_DATE));
-		 firstTime = true; }
+		 columnWritten = true; }
 
 
 		// The key filter matches the one in _SQLDeleteRow, so the update and delete for an object

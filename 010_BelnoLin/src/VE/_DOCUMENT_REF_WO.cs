@@ -1164,19 +1164,19 @@ namespace BelnoLin.VE
          StringBuilder cmdText = new StringBuilder();
          cmdText.Append("UPDATE DOCUMENT_REF_WO ");
          FieldObjectDefinition fDef;
-         bool isFirstUpdateColumn;
-         isFirstUpdateColumn = false;
+         bool columnWritten;
+         columnWritten = false;
          // CREATE_DATE is the only column outside the key, so it is the only one this statement
          // can set. Columns named in DNUFields are left out of the SET list.
          if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
          {
             fDef = _TableObjectSchema.Fields["CREATE_DATE"];
             // Argument {1} is SET for the first column and a comma for any later one; argument {0}
-            // is the parameter prefix. isFirstUpdateColumn becomes true once one column has been
-            // written, so despite its name it means "a column is already present".
-            cmdText.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, isFirstUpdateColumn?",":"SET");
+            // is the parameter prefix. columnWritten becomes true once one column has been
+            // written, so it means "a column is already present".
+            cmdText.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten?",":"SET");
             dbCommand.Parameters.Add(GetParameter(fDef, _CREATE_DATE));
-            isFirstUpdateColumn = true;
+            columnWritten = true;
          }
          // The WHERE clause always starts with WORKORDER_TYPE, so every later key condition begins
          // with AND. A null key value becomes IS NULL, because "= NULL" never matches in SQL.

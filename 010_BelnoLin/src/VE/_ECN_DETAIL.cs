@@ -1025,8 +1025,8 @@ namespace BelnoLin.VE {
             StringBuilder   cmdBuilder = new StringBuilder();
             cmdBuilder.Append("UPDATE ECN_DETAIL ");
             FieldObjectDefinition fieldDef;
-            Boolean commaSpace = false;
-            commaSpace = commaSpace = false;
+            Boolean columnWritten = false;
+            columnWritten = columnWritten = false;
 
             // Key columns are never in the SET list; they appear only in the WHERE clause, so an
             // update cannot change a row's keys. Columns in DNUFields or missing from the schema
@@ -1034,70 +1034,70 @@ namespace BelnoLin.VE {
             if (this._TableObjectSchema.Fields.ContainsKey("DETAIL_TYPE") && !DNUFields.Contains("DETAIL_TYPE")) {
                 fieldDef = this._TableObjectSchema.Fields["DETAIL_TYPE"];
                 // The first assigned column gets SET and each later one gets a comma. The
-                // commaSpace flag records whether SET has been written.
-                cmdBuilder.AppendFormat("{1} DETAIL_TYPE = {0}DETAIL_TYPE ", ParameterPrefix, commaSpace ? "," : "SET");
+                // columnWritten flag records whether SET has been written.
+                cmdBuilder.AppendFormat("{1} DETAIL_TYPE = {0}DETAIL_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_DETAIL_TYPE)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !DNUFields.Contains("WORKORDER_SUB_ID")) {
                 fieldDef = this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
-                cmdBuilder.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_WORKORDER_SUB_ID)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO") && !DNUFields.Contains("OPERATION_SEQ_NO")) {
                 fieldDef = this._TableObjectSchema.Fields["OPERATION_SEQ_NO"];
-                cmdBuilder.AppendFormat("{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_OPERATION_SEQ_NO)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("REQ_PIECE_NO") && !DNUFields.Contains("REQ_PIECE_NO")) {
                 fieldDef = this._TableObjectSchema.Fields["REQ_PIECE_NO"];
-                cmdBuilder.AppendFormat("{1} REQ_PIECE_NO = {0}REQ_PIECE_NO ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} REQ_PIECE_NO = {0}REQ_PIECE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_REQ_PIECE_NO)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("CHILD_NOTIFY") && !DNUFields.Contains("CHILD_NOTIFY")) {
                 fieldDef = this._TableObjectSchema.Fields["CHILD_NOTIFY"];
-                cmdBuilder.AppendFormat("{1} CHILD_NOTIFY = {0}CHILD_NOTIFY ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} CHILD_NOTIFY = {0}CHILD_NOTIFY ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_CHILD_NOTIFY)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("LOCK_NOTIFY") && !DNUFields.Contains("LOCK_NOTIFY")) {
                 fieldDef = this._TableObjectSchema.Fields["LOCK_NOTIFY"];
-                cmdBuilder.AppendFormat("{1} LOCK_NOTIFY = {0}LOCK_NOTIFY ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} LOCK_NOTIFY = {0}LOCK_NOTIFY ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_LOCK_NOTIFY)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("ECN_ACTION") && !DNUFields.Contains("ECN_ACTION")) {
                 fieldDef = this._TableObjectSchema.Fields["ECN_ACTION"];
-                cmdBuilder.AppendFormat("{1} ECN_ACTION = {0}ECN_ACTION ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} ECN_ACTION = {0}ECN_ACTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_ECN_ACTION)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("RESTORED") && !DNUFields.Contains("RESTORED")) {
                 fieldDef = this._TableObjectSchema.Fields["RESTORED"];
-                cmdBuilder.AppendFormat("{1} RESTORED = {0}RESTORED ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} RESTORED = {0}RESTORED ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_RESTORED)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) {
                 fieldDef = this._TableObjectSchema.Fields["CREATE_DATE"];
-                cmdBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_CREATE_DATE)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID")) {
                 fieldDef = this._TableObjectSchema.Fields["USER_ID"];
-                cmdBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_USER_ID)));
-                commaSpace = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("COMMENTS") && !DNUFields.Contains("COMMENTS")) {
                 fieldDef = this._TableObjectSchema.Fields["COMMENTS"];
-                cmdBuilder.AppendFormat("{1} COMMENTS = {0}COMMENTS ", ParameterPrefix, commaSpace ? "," : "SET");
+                cmdBuilder.AppendFormat("{1} COMMENTS = {0}COMMENTS ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, (_COMMENTS)));
-                commaSpace = true;
+                columnWritten = true;
             }
             // The WHERE clause always starts with ECN_ID, so the AND clauses for the other keys
             // that follow are always valid.

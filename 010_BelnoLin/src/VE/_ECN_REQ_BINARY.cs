@@ -1246,25 +1246,25 @@ namespace BelnoLin.VE
 
 			sql.Append("UPDATE ECN_REQ_BINARY ");
 			Schema.FieldObjectDefinition doField;
-			bool append = false;
-			// append tracks whether SET has been written. The first assignment gets SET and every
+			bool columnWritten = false;
+			// columnWritten tracks whether SET has been written. The first assignment gets SET and every
 			// later one gets a comma.
-			append = false;
+			columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET clause, so their stored values
 			// stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
 				doField = _TableObjectSchema.Fields["BITS"];
-				sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, append ? "," : "SET");
+				sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(doField,_BITS));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
 				doField = _TableObjectSchema.Fields["BITS_LENGTH"];
-				sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, append ? "," : "SET");
+				sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(doField,_BITS_LENGTH));
-				append = true;
+				columnWritten = true;
 			}
 			// The key predicates follow the same null-to-IS NULL rule as the delete. Their
 			// parameters are added after the SET parameters, matching the order of the text.

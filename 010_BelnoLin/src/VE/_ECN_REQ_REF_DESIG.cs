@@ -1375,13 +1375,13 @@ namespace BelnoLin.VE
 			StringBuilder updateSqlStatement = new StringBuilder();
 			updateSqlStatement.Append("UPDATE ECN_REQ_REF_DESIG ");
 			FieldObjectDefinition fieldDef;
-			// The variable first is true once a SET item has been written. The next item is then
+			// The variable columnWritten is true once a SET item has been written. The next item is then
 			// prefixed with a comma instead of SET. With all three columns included, the clause
 			// reads SET X_COORDINATE = @X_COORDINATE , Y_COORDINATE = @Y_COORDINATE , DESCRIPTION
 			// = @DESCRIPTION.
-			Boolean first;
+			Boolean columnWritten;
 
-			first = false;
+			columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("X_COORDINATE") && !DNUFields.Contains("X_COORDINATE"))
 			{
 				// SET parameters are added before the key parameters, in the same order their
@@ -1389,22 +1389,22 @@ namespace BelnoLin.VE
 				// parameters by position.
 				dbCommand.Parameters.Add(GetParameter(fieldDef = _TableObjectSchema.Fields["X_COORDINATE"], _X_COORDINATE));
 				
-				updateSqlStatement.AppendFormat("{1} X_COORDINATE = {0}X_COORDINATE ", ParameterPrefix,(first? ",":"SET"));
-				first = true;
+				updateSqlStatement.AppendFormat("{1} X_COORDINATE = {0}X_COORDINATE ", ParameterPrefix,(columnWritten? ",":"SET"));
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("Y_COORDINATE") && !DNUFields.Contains("Y_COORDINATE"))
 			{
 				dbCommand.Parameters.Add(GetParameter(fieldDef = _TableObjectSchema.Fields["Y_COORDINATE"], _Y_COORDINATE));
 				
-				updateSqlStatement.AppendFormat("{1} Y_COORDINATE = {0}Y_COORDINATE ", ParameterPrefix,(first? ",":"SET"));
-				first = true;
+				updateSqlStatement.AppendFormat("{1} Y_COORDINATE = {0}Y_COORDINATE ", ParameterPrefix,(columnWritten? ",":"SET"));
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				dbCommand.Parameters.Add(GetParameter(fieldDef = _TableObjectSchema.Fields["DESCRIPTION"], _DESCRIPTION));
 				
-				updateSqlStatement.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix,(first? ",":"SET"));
-				first = true;
+				updateSqlStatement.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix,(columnWritten? ",":"SET"));
+				columnWritten = true;
 			}
 
 			// Key matching here follows the same null-to-IS NULL rule and schema lookup

@@ -1093,10 +1093,10 @@ namespace BelnoLin.VE
 
             sqlcmd.Append("UPDATE ECN_WO_BINARY ");
             FieldObjectDefinition _f;
-            bool _comma;
-            // _comma starts false, so the first updated column is prefixed with SET and later ones
+            bool columnWritten;
+            // columnWritten starts false, so the first updated column is prefixed with SET and later ones
             // with a comma.
-            _comma = _comma = false;
+            columnWritten = columnWritten = false;
             // Only BITS and BITS_LENGTH are ever written. Key columns are never in the SET list,
             // so changing a key in memory makes the update target the row with the new key.
             // Columns named in DNUFields are skipped.
@@ -1105,17 +1105,17 @@ namespace BelnoLin.VE
             _f = _TableObjectSchema.Fields["BITS"];
             // Argument {1} is the SET-or-comma prefix and {0} is the parameter prefix. The
             // placeholder order is intentional.
-            sqlcmd.AppendFormat("{1} BITS = {0}BITS ",this.ParameterPrefix,_comma ? "," : "SET");
+            sqlcmd.AppendFormat("{1} BITS = {0}BITS ",this.ParameterPrefix,columnWritten ? "," : "SET");
             dbcmd.Parameters.Add(this.GetParameter(_f,this._BITS));
-            _comma = true;
+            columnWritten = true;
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") == true && DNUFields.Contains("BITS_LENGTH") == false)
             {
             _f = _TableObjectSchema.Fields["BITS_LENGTH"];
-            sqlcmd.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",this.ParameterPrefix,_comma ? "," : "SET");
+            sqlcmd.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",this.ParameterPrefix,columnWritten ? "," : "SET");
             dbcmd.Parameters.Add(this.GetParameter(_f,this._BITS_LENGTH));
-            _comma = true;
+            columnWritten = true;
             }
 
 

@@ -782,9 +782,9 @@ namespace BelnoLin.VE
         sqlStatement.Append("UPDATE EC_HISTORY ");
         
         FieldObjectDefinition field;
-        bool Modified;
+        bool columnWritten;
 			
-        Modified = false;
+        columnWritten = false;
         // Columns listed in DNUFields are left out of the SET clause, so their stored values stay
         // as they are.
         if ((this._TableObjectSchema.Fields.ContainsKey("BITS")) && 
@@ -793,10 +793,10 @@ namespace BelnoLin.VE
             field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
             
             // The first column written opens the SET clause and every later one is prefixed with a
-            // comma, so the two blocks must keep Modified in step with what they append.
-            sqlStatement.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, Modified ? "," : "SET");
+            // comma, so the two blocks must keep columnWritten in step with what they append.
+            sqlStatement.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET");
             cmd.Parameters.Add(GetParameter(field, this._BITS));
-            Modified = true;
+            columnWritten = true;
         }
 	
         if ((this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) && 
@@ -804,9 +804,9 @@ namespace BelnoLin.VE
         {
             field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
             
-            sqlStatement.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, Modified ? "," : "SET");
+            sqlStatement.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
             cmd.Parameters.Add(GetParameter(field, this._BITS_LENGTH));
-            Modified = true;
+            columnWritten = true;
         }
 	
             // The key columns are only matched, never set, so this update cannot move a record to

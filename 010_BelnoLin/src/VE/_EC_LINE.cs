@@ -2049,225 +2049,225 @@ namespace BelnoLin.VE
 			// False until the first column is written. The first column gets SET and each later
 			// one a comma. Example: with TYPE and STATUS present, the clause is "SET TYPE = …TYPE
 			// , STATUS = …STATUS".
-			bool firstOccurance = false;
+			bool columnWritten = false;
 			// DNUFields lists columns that must be left out of the UPDATE even when the schema has
 			// them.
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
 				f = _TableObjectSchema.Fields["TYPE"];
-				sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _TYPE));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
 			{
 				f = _TableObjectSchema.Fields["STATUS"];
-				sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _STATUS));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WO_TYPE") && !DNUFields.Contains("WO_TYPE"))
 			{
 				f = _TableObjectSchema.Fields["WO_TYPE"];
-				sql.AppendFormat("{1} WO_TYPE = {0}WO_TYPE ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} WO_TYPE = {0}WO_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _WO_TYPE));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WO_BASE_ID") && !DNUFields.Contains("WO_BASE_ID"))
 			{
 				f = _TableObjectSchema.Fields["WO_BASE_ID"];
-				sql.AppendFormat("{1} WO_BASE_ID = {0}WO_BASE_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} WO_BASE_ID = {0}WO_BASE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _WO_BASE_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WO_LOT_ID") && !DNUFields.Contains("WO_LOT_ID"))
 			{
 				f = _TableObjectSchema.Fields["WO_LOT_ID"];
-				sql.AppendFormat("{1} WO_LOT_ID = {0}WO_LOT_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} WO_LOT_ID = {0}WO_LOT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _WO_LOT_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WO_SPLIT_ID") && !DNUFields.Contains("WO_SPLIT_ID"))
 			{
 				f = _TableObjectSchema.Fields["WO_SPLIT_ID"];
-				sql.AppendFormat("{1} WO_SPLIT_ID = {0}WO_SPLIT_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} WO_SPLIT_ID = {0}WO_SPLIT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _WO_SPLIT_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID") && !DNUFields.Contains("PART_ID"))
 			{
 				f = _TableObjectSchema.Fields["PART_ID"];
-				sql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _PART_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENG_ID") && !DNUFields.Contains("ENG_ID"))
 			{
 				f = _TableObjectSchema.Fields["ENG_ID"];
-				sql.AppendFormat("{1} ENG_ID = {0}ENG_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} ENG_ID = {0}ENG_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _ENG_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DISPOSITION_CODE") && !DNUFields.Contains("DISPOSITION_CODE"))
 			{
 				f = _TableObjectSchema.Fields["DISPOSITION_CODE"];
-				sql.AppendFormat("{1} DISPOSITION_CODE = {0}DISPOSITION_CODE ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} DISPOSITION_CODE = {0}DISPOSITION_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _DISPOSITION_CODE));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DOC_ID") && !DNUFields.Contains("DOC_ID"))
 			{
 				f = _TableObjectSchema.Fields["DOC_ID"];
-				sql.AppendFormat("{1} DOC_ID = {0}DOC_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} DOC_ID = {0}DOC_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _DOC_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("FILE_LOCATION") && !DNUFields.Contains("FILE_LOCATION"))
 			{
 				f = _TableObjectSchema.Fields["FILE_LOCATION"];
-				sql.AppendFormat("{1} FILE_LOCATION = {0}FILE_LOCATION ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} FILE_LOCATION = {0}FILE_LOCATION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _FILE_LOCATION));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LINKED_EC_ID") && !DNUFields.Contains("LINKED_EC_ID"))
 			{
 				f = _TableObjectSchema.Fields["LINKED_EC_ID"];
-				sql.AppendFormat("{1} LINKED_EC_ID = {0}LINKED_EC_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} LINKED_EC_ID = {0}LINKED_EC_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _LINKED_EC_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				f = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _CREATE_DATE));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_1") && !DNUFields.Contains("USER_1"))
 			{
 				f = _TableObjectSchema.Fields["USER_1"];
-				sql.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_1));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_2") && !DNUFields.Contains("USER_2"))
 			{
 				f = _TableObjectSchema.Fields["USER_2"];
-				sql.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_2));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_3") && !DNUFields.Contains("USER_3"))
 			{
 				f = _TableObjectSchema.Fields["USER_3"];
-				sql.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_3));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_4") && !DNUFields.Contains("USER_4"))
 			{
 				f = _TableObjectSchema.Fields["USER_4"];
-				sql.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_4));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_5") && !DNUFields.Contains("USER_5"))
 			{
 				f = _TableObjectSchema.Fields["USER_5"];
-				sql.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_5));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_6") && !DNUFields.Contains("USER_6"))
 			{
 				f = _TableObjectSchema.Fields["USER_6"];
-				sql.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_6));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_7") && !DNUFields.Contains("USER_7"))
 			{
 				f = _TableObjectSchema.Fields["USER_7"];
-				sql.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_7));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8") && !DNUFields.Contains("USER_8"))
 			{
 				f = _TableObjectSchema.Fields["USER_8"];
-				sql.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_8));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9") && !DNUFields.Contains("USER_9"))
 			{
 				f = _TableObjectSchema.Fields["USER_9"];
-				sql.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_9));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10") && !DNUFields.Contains("USER_10"))
 			{
 				f = _TableObjectSchema.Fields["USER_10"];
-				sql.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _USER_10));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains("UDF_LAYOUT_ID"))
 			{
 				f = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
-				sql.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _UDF_LAYOUT_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LOCKED") && !DNUFields.Contains("LOCKED"))
 			{
 				f = _TableObjectSchema.Fields["LOCKED"];
-				sql.AppendFormat("{1} LOCKED = {0}LOCKED ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} LOCKED = {0}LOCKED ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _LOCKED));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UPDATE_REV") && !DNUFields.Contains("UPDATE_REV"))
 			{
 				f = _TableObjectSchema.Fields["UPDATE_REV"];
-				sql.AppendFormat("{1} UPDATE_REV = {0}UPDATE_REV ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} UPDATE_REV = {0}UPDATE_REV ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _UPDATE_REV));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("NEW_STAGE_ID") && !DNUFields.Contains("NEW_STAGE_ID"))
 			{
 				f = _TableObjectSchema.Fields["NEW_STAGE_ID"];
-				sql.AppendFormat("{1} NEW_STAGE_ID = {0}NEW_STAGE_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} NEW_STAGE_ID = {0}NEW_STAGE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _NEW_STAGE_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OLD_REVISION_ID") && !DNUFields.Contains("OLD_REVISION_ID"))
 			{
 				f = _TableObjectSchema.Fields["OLD_REVISION_ID"];
-				sql.AppendFormat("{1} OLD_REVISION_ID = {0}OLD_REVISION_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} OLD_REVISION_ID = {0}OLD_REVISION_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _OLD_REVISION_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("NEW_REVISION_ID") && !DNUFields.Contains("NEW_REVISION_ID"))
 			{
 				f = _TableObjectSchema.Fields["NEW_REVISION_ID"];
-				sql.AppendFormat("{1} NEW_REVISION_ID = {0}NEW_REVISION_ID ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} NEW_REVISION_ID = {0}NEW_REVISION_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _NEW_REVISION_ID));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REV_INCORPORATED") && !DNUFields.Contains("REV_INCORPORATED"))
 			{
 				f = _TableObjectSchema.Fields["REV_INCORPORATED"];
-				sql.AppendFormat("{1} REV_INCORPORATED = {0}REV_INCORPORATED ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} REV_INCORPORATED = {0}REV_INCORPORATED ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _REV_INCORPORATED));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE"))
 			{
 				f = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
-				sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, firstOccurance ? "," : "SET");
+				sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(f, _STATUS_EFF_DATE));
-				firstOccurance = true;
+				columnWritten = true;
 			}
 			// Parameters are added in the same order as their placeholders appear: SET values
 			// first, then EC_ID, then LINE_NO.

@@ -641,25 +641,25 @@ namespace BelnoLin.VE
             SQLQuery.Append("UPDATE EC_LINE_BINARY ");
             FieldObjectDefinition fieldObjectDefinition;
 
-            bool _comma;
-            _comma = false;
+            bool columnWritten;
+            columnWritten = false;
 
             if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
             {
                 fieldObjectDefinition = _TableObjectSchema.Fields["BITS"];
                 // The first column written opens with SET and later ones with a comma. For
                 // example, if BITS is excluded, the text becomes "SET BITS_LENGTH = ...".
-                SQLQuery.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, _comma ? "," : "SET");
+                SQLQuery.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fieldObjectDefinition, _BITS));
-                _comma = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
             {
                 fieldObjectDefinition = _TableObjectSchema.Fields["BITS_LENGTH"];
-                SQLQuery.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, _comma ? "," : "SET");
+                SQLQuery.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fieldObjectDefinition, _BITS_LENGTH));
-                _comma = true;
+                columnWritten = true;
             }
 
             // The WHERE part follows the same null-to-IS-NULL rule as delete, so a null key

@@ -477,22 +477,22 @@ else dataObj._CREATE_DATE = (DateTime?)ConvertType(cr["CREATE_DATE"], cr["CREATE
             sql.Append("UPDATE EC_REASONS ");
             FieldObjectDefinition f;
             // The first assignment is opened with SET and each later one with a comma.
-            bool COMMA = false;
+            bool columnWritten = false;
             // Columns named in DNUFields are kept out of the SET list, so their stored values stay
             // unchanged.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
             {
                 f = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{0} DESCRIPTION = {1}DESCRIPTION ", (COMMA ? "," : "SET"), ParameterPrefix);
+                sql.AppendFormat("{0} DESCRIPTION = {1}DESCRIPTION ", (columnWritten ? "," : "SET"), ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(f, _DESCRIPTION));
-                COMMA = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !this.DNUFields.Contains("CREATE_DATE"))
             {
                 f = _TableObjectSchema.Fields["CREATE_DATE"];
-                sql.AppendFormat("{0} CREATE_DATE = {1}CREATE_DATE ", (COMMA ? "," : "SET"), ParameterPrefix);
+                sql.AppendFormat("{0} CREATE_DATE = {1}CREATE_DATE ", (columnWritten ? "," : "SET"), ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(f, _CREATE_DATE));
-                COMMA = true;
+                columnWritten = true;
             }
             // A null _CODE updates rows whose CODE is NULL.
             if (_CODE == null)

@@ -570,25 +570,25 @@ namespace BelnoLin.VE
 			StringBuilder commandText = new StringBuilder();
 			commandText.Append("UPDATE EC_REQUEST ");
 			FieldObjectDefinition field;
-			Boolean firstColumn;
-			firstColumn = false;
+			Boolean columnWritten;
+			columnWritten = false;
 			// Only the non-key columns go in the SET list. Columns named in DNUFields are left
-			// out. firstColumn becomes true once "SET" has been written, so every later column is
+			// out. columnWritten becomes true once "SET" has been written, so every later column is
 			// joined with a comma instead.
 			if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
 				field = _TableObjectSchema.Fields["BITS"];
-				commandText.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, firstColumn ? "," : "SET");
+				commandText.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _BITS));
-				firstColumn = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
 				field = _TableObjectSchema.Fields["BITS_LENGTH"];
-				commandText.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, firstColumn ? "," : "SET");
+				commandText.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _BITS_LENGTH));
-				firstColumn = true;
+				columnWritten = true;
 			}
 
 			// The keys come from the fields as they are now. Changing EC_ID or TYPE on a loaded

@@ -1038,134 +1038,134 @@ namespace BelnoLin.VE {
     StringBuilder sqlCommandText = new StringBuilder();
     sqlCommandText.Append("UPDATE " + "EMPLOYEE" + " ");
 		FieldObjectDefinition schemaField;
-		bool addLastComma = false;
-		addLastComma = addLastComma = false;
+		bool columnWritten = false;
+		columnWritten = columnWritten = false;
 		// Columns in DNUFields are left out of the SET list, and the database keeps their stored
 		// values.
 		if (_TableObjectSchema.Fields.ContainsKey("LAST_NAME") && !DNUFields.Contains("LAST_NAME")) {
 		schemaField = _TableObjectSchema.Fields["LAST_NAME"];
 		// The format arguments are reversed here: {0} is the parameter prefix, and {1} is "SET"
-		// for the first column or "," for each one after it. addLastComma records whether a column
+		// for the first column or "," for each one after it. columnWritten records whether a column
 		// has already been written.
-		sqlCommandText.AppendFormat("{1} LAST_NAME = {0}LAST_NAME ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} LAST_NAME = {0}LAST_NAME ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _LAST_NAME));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("FIRST_NAME") && !DNUFields.Contains("FIRST_NAME")) {
 		schemaField = _TableObjectSchema.Fields["FIRST_NAME"];
-		sqlCommandText.AppendFormat("{1} FIRST_NAME = {0}FIRST_NAME ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} FIRST_NAME = {0}FIRST_NAME ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _FIRST_NAME));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("MIDDLE_INITIAL") && !DNUFields.Contains("MIDDLE_INITIAL")) {
 		schemaField = _TableObjectSchema.Fields["MIDDLE_INITIAL"];
-		sqlCommandText.AppendFormat("{1} MIDDLE_INITIAL = {0}MIDDLE_INITIAL ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} MIDDLE_INITIAL = {0}MIDDLE_INITIAL ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _MIDDLE_INITIAL));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("ADDR_1") && !DNUFields.Contains("ADDR_1")) {
 		schemaField = _TableObjectSchema.Fields["ADDR_1"];
-		sqlCommandText.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _ADDR_1));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("ADDR_2") && !DNUFields.Contains("ADDR_2")) {
 		schemaField = _TableObjectSchema.Fields["ADDR_2"];
-		sqlCommandText.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _ADDR_2));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("ADDR_3") && !DNUFields.Contains("ADDR_3")) {
 		schemaField = _TableObjectSchema.Fields["ADDR_3"];
-		sqlCommandText.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _ADDR_3));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("CITY") && !DNUFields.Contains("CITY")) {
 		schemaField = _TableObjectSchema.Fields["CITY"];
-		sqlCommandText.AppendFormat("{1} CITY = {0}CITY ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} CITY = {0}CITY ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _CITY));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("STATE") && !DNUFields.Contains("STATE")) {
 		schemaField = _TableObjectSchema.Fields["STATE"];
-		sqlCommandText.AppendFormat("{1} STATE = {0}STATE ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} STATE = {0}STATE ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _STATE));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("ZIPCODE") && !DNUFields.Contains("ZIPCODE")) {
 		schemaField = _TableObjectSchema.Fields["ZIPCODE"];
-		sqlCommandText.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _ZIPCODE));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("COUNTRY") && !DNUFields.Contains("COUNTRY")) {
 		schemaField = _TableObjectSchema.Fields["COUNTRY"];
-		sqlCommandText.AppendFormat("{1} COUNTRY = {0}COUNTRY ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} COUNTRY = {0}COUNTRY ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _COUNTRY));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("PHONE") && !DNUFields.Contains("PHONE")) {
 		schemaField = _TableObjectSchema.Fields["PHONE"];
-		sqlCommandText.AppendFormat("{1} PHONE = {0}PHONE ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} PHONE = {0}PHONE ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _PHONE));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("BASE_PAY_RATE") && !DNUFields.Contains("BASE_PAY_RATE")) {
 		schemaField = _TableObjectSchema.Fields["BASE_PAY_RATE"];
-		sqlCommandText.AppendFormat("{1} BASE_PAY_RATE = {0}BASE_PAY_RATE ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} BASE_PAY_RATE = {0}BASE_PAY_RATE ", ParameterPrefix, columnWritten ? ",": "SET");
 		// A null _BASE_PAY_RATE is passed to GetParameter as a null decimal?, so it is not stored
 		// as 0.
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _BASE_PAY_RATE));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE")) {
 		schemaField = _TableObjectSchema.Fields["TYPE"];
-		sqlCommandText.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _TYPE));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("DEPARTMENT_ID") && !DNUFields.Contains("DEPARTMENT_ID")) {
 		schemaField = _TableObjectSchema.Fields["DEPARTMENT_ID"];
-		sqlCommandText.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _DEPARTMENT_ID));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("ACTIVE") && !DNUFields.Contains("ACTIVE")) {
 		schemaField = _TableObjectSchema.Fields["ACTIVE"];
-		sqlCommandText.AppendFormat("{1} ACTIVE = {0}ACTIVE ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} ACTIVE = {0}ACTIVE ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _ACTIVE));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("SHIFT_ID") && !DNUFields.Contains("SHIFT_ID")) {
 		schemaField = _TableObjectSchema.Fields["SHIFT_ID"];
-		sqlCommandText.AppendFormat("{1} SHIFT_ID = {0}SHIFT_ID ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} SHIFT_ID = {0}SHIFT_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _SHIFT_ID));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("EARNING_CODE_ID") && !DNUFields.Contains("EARNING_CODE_ID")) {
 		schemaField = _TableObjectSchema.Fields["EARNING_CODE_ID"];
-		sqlCommandText.AppendFormat("{1} EARNING_CODE_ID = {0}EARNING_CODE_ID ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} EARNING_CODE_ID = {0}EARNING_CODE_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _EARNING_CODE_ID));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("COST_CATEGORY_ID") && !DNUFields.Contains("COST_CATEGORY_ID")) {
 		schemaField = _TableObjectSchema.Fields["COST_CATEGORY_ID"];
-		sqlCommandText.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _COST_CATEGORY_ID));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID")) {
 		schemaField = _TableObjectSchema.Fields["USER_ID"];
-		sqlCommandText.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _USER_ID));
-		addLastComma = true;
+		columnWritten = true;
 		}
 		if (_TableObjectSchema.Fields.ContainsKey("EMAIL_ADDR") && !DNUFields.Contains("EMAIL_ADDR")) {
 		schemaField = _TableObjectSchema.Fields["EMAIL_ADDR"];
-		sqlCommandText.AppendFormat("{1} EMAIL_ADDR = {0}EMAIL_ADDR ", ParameterPrefix, addLastComma ? ",": "SET");
+		sqlCommandText.AppendFormat("{1} EMAIL_ADDR = {0}EMAIL_ADDR ", ParameterPrefix, columnWritten ? ",": "SET");
 		ObjIDbCommand.Parameters.Add(GetParameter(schemaField, _EMAIL_ADDR));
-		addLastComma = true;
+		columnWritten = true;
 		}
       // The WHERE clause matches on the current _ID. Changing ID before saving therefore targets a
       // different row, or none, instead of renaming the record.

@@ -715,37 +715,37 @@ namespace BelnoLin.VE {
 			System.Text.StringBuilder sql = new System.Text.StringBuilder();
 			sql.Append("UPDATE EMPLOYEE_SYNC ");
 			BelnoLin.Schema.FieldObjectDefinition fld;
-			bool boolComma;
-			boolComma = false;
+			bool columnWritten;
+			columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE")) {
 				fld = _TableObjectSchema.Fields["TYPE"];
-				sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (boolComma ? "," : "SET"));
+				sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(fld, _TYPE));
-				boolComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) {
 				fld = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (boolComma ? "," : "SET"));
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(fld, _CREATE_DATE));
-				boolComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EMPLOYEE_ID") && !DNUFields.Contains("EMPLOYEE_ID")) {
 				fld = _TableObjectSchema.Fields["EMPLOYEE_ID"];
-				sql.AppendFormat("{1} EMPLOYEE_ID = {0}EMPLOYEE_ID ", ParameterPrefix, (boolComma ? "," : "SET"));
+				sql.AppendFormat("{1} EMPLOYEE_ID = {0}EMPLOYEE_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(fld, _EMPLOYEE_ID));
-				boolComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EXCEPTION") && !DNUFields.Contains("EXCEPTION")) {
 				fld = _TableObjectSchema.Fields["EXCEPTION"];
-				sql.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, (boolComma ? "," : "SET"));
+				sql.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(fld, this._EXCEPTION));
-				boolComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS") && !DNUFields.Contains("SUBSCRIPTIONS")) {
 				fld = _TableObjectSchema.Fields["SUBSCRIPTIONS"];
-				sql.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, (boolComma ? "," : "SET"));
+				sql.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(fld, _SUBSCRIPTIONS));
-				boolComma = true;
+				columnWritten = true;
 			}
 			if ((_EVENT_ID == null)) {
 				sql.Append("WHERE EVENT_ID IS NULL ");

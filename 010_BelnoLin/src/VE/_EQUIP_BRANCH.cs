@@ -546,8 +546,8 @@ namespace BelnoLin.VE
             StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE EQUIP_BRANCH ");
             FieldObjectDefinition fieldObject;
-            bool updateColumns = false;
-            updateColumns = false;
+            bool columnWritten = false;
+            columnWritten = false;
 
             // DESCRIPTION is written only if the schema has it and it is not listed in DNUFields.
             // The keys are never in the SET list, so an update cannot change a row's ID or
@@ -555,11 +555,11 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 fieldObject = _TableObjectSchema.Fields["DESCRIPTION"];
-                // The first assigned column gets SET and any later ones get a comma. updateColumns
+                // The first assigned column gets SET and any later ones get a comma. columnWritten
                 // records whether a column has been written yet.
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, (updateColumns ? "," : "SET"));
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(fieldObject, _DESCRIPTION));
-                updateColumns = true;
+                columnWritten = true;
             }
 
             if (_ID == null)

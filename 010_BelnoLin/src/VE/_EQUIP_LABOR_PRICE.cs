@@ -859,11 +859,11 @@ namespace BelnoLin.VE
             sql.Append("UPDATE EQUIP_LABOR_PRICE ");
 
             FieldObjectDefinition fieldObj;
-            bool firstRun;
-            // firstRun tracks whether a SET has already been written. The first updated column
+            bool columnWritten;
+            // columnWritten tracks whether a SET has already been written. The first updated column
             // gets SET and each later one gets a comma.
-            firstRun = false;
-            firstRun = false;
+            columnWritten = false;
+            columnWritten = false;
 
             // Columns listed in DNUFields are left out of the SET list, so their stored values
             // stay as they are. The key columns are never updated here. Changing ID or RESOURCE_ID
@@ -871,25 +871,25 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("NORMAL") && !DNUFields.Contains("NORMAL"))
             {
                 fieldObj = _TableObjectSchema.Fields["NORMAL"];
-                sql.AppendFormat("{1} NORMAL = {0}NORMAL ", ParameterPrefix, firstRun == false ? "SET" : ",");
+                sql.AppendFormat("{1} NORMAL = {0}NORMAL ", ParameterPrefix, columnWritten == false ? "SET" : ",");
                 comm.Parameters.Add(GetParameter(fieldObj, _NORMAL));
-                firstRun = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("OVERTIME_1") && !DNUFields.Contains("OVERTIME_1"))
             {
                 fieldObj = _TableObjectSchema.Fields["OVERTIME_1"];
-                sql.AppendFormat("{1} OVERTIME_1 = {0}OVERTIME_1 ", ParameterPrefix, firstRun == false ? "SET" : ",");
+                sql.AppendFormat("{1} OVERTIME_1 = {0}OVERTIME_1 ", ParameterPrefix, columnWritten == false ? "SET" : ",");
                 comm.Parameters.Add(GetParameter(fieldObj, _OVERTIME_1));
-                firstRun = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("OVERTIME_2") && !DNUFields.Contains("OVERTIME_2"))
             {
                 fieldObj = _TableObjectSchema.Fields["OVERTIME_2"];
-                sql.AppendFormat("{1} OVERTIME_2 = {0}OVERTIME_2 ", ParameterPrefix, firstRun == false ? "SET" : ",");
+                sql.AppendFormat("{1} OVERTIME_2 = {0}OVERTIME_2 ", ParameterPrefix, columnWritten == false ? "SET" : ",");
                 comm.Parameters.Add(GetParameter(fieldObj, _OVERTIME_2));
-                firstRun = true;
+                columnWritten = true;
             }
             // The target row is found by the object's current key values, with null keys matched
             // by IS NULL, just as in the delete.

@@ -755,25 +755,25 @@ namespace BelnoLin.VE
       sql.Append("UPDATE EQUIP_MAINT_DISC ");
 
       FieldObjectDefinition field;
-      // firstSET is true once a SET clause has been written, so later columns get a comma instead.
-      Boolean firstSET = false;
+      // columnWritten is true once a SET clause has been written, so later columns get a comma instead.
+      Boolean columnWritten = false;
       // DISCOUNT_PERCENT 
       if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_PERCENT")
         && !DNUFields.Contains("DISCOUNT_PERCENT"))
       {
         field = _TableObjectSchema.Fields["DISCOUNT_PERCENT"];
-        sql.AppendFormat("{1} DISCOUNT_PERCENT = {0}DISCOUNT_PERCENT ", ParameterPrefix, firstSET ? "," : "SET");
+        sql.AppendFormat("{1} DISCOUNT_PERCENT = {0}DISCOUNT_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(field, _DISCOUNT_PERCENT));
-        firstSET = true;
+        columnWritten = true;
       }
       // DISCOUNT_VALUE 
       if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_VALUE")
         && !DNUFields.Contains("DISCOUNT_VALUE"))
       {
         field = _TableObjectSchema.Fields["DISCOUNT_VALUE"];
-        sql.AppendFormat("{1} DISCOUNT_VALUE = {0}DISCOUNT_VALUE ", ParameterPrefix, firstSET ? "," : "SET");
+        sql.AppendFormat("{1} DISCOUNT_VALUE = {0}DISCOUNT_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(field, _DISCOUNT_VALUE));
-        firstSET = true;
+        columnWritten = true;
       }
 
       // MAINT_ID 

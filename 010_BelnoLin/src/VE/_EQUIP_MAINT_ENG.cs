@@ -549,17 +549,17 @@ namespace BelnoLin.VE
 			sb.Append("UPDATE EQUIP_MAINT_ENG ");
 
 			FieldObjectDefinition foDef;
-			bool isAppend;
-			isAppend = isAppend = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 
 			// DESCRIPTION is the only column that can be set, so when it is missing from the
 			// schema or listed in DNUFields, no SET clause is written before the WHERE.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				foDef = _TableObjectSchema.Fields["DESCRIPTION"];
-				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, isAppend ? "," : "SET");
+				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(foDef, _DESCRIPTION));
-				isAppend = true;
+				columnWritten = true;
 			}
 
 			// The key is never part of the SET list, so an ID change cannot be written by an

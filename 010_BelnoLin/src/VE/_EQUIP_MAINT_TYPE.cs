@@ -478,24 +478,24 @@ public decimal? MAINT_PRICE
 	        sql.Append("UPDATE EQUIP_MAINT_TYPE ");
 
             FieldObjectDefinition field;
-            bool dataFieldChanged;
-            dataFieldChanged = dataFieldChanged = false;
+            bool columnWritten;
+            columnWritten = columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list. The first column written
             // gets "SET" and later ones get a comma, for example "SET DESCRIPTION = ...,
             // MAINT_PRICE = ...".
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !(this.DNUFields.Contains(@"DESCRIPTION"))) {
                 field = _TableObjectSchema.Fields["DESCRIPTION"];
                 sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix,
-                    (dataFieldChanged ? "," : "SET"));
+                    (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-                dataFieldChanged = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MAINT_PRICE") && !(this.DNUFields.Contains(@"MAINT_PRICE"))) {
                 field = _TableObjectSchema.Fields["MAINT_PRICE"];
                 sql.AppendFormat("{1} MAINT_PRICE = {0}MAINT_PRICE ", ParameterPrefix,
-                    (dataFieldChanged ? "," : "SET"));
+                    (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _MAINT_PRICE));
-                dataFieldChanged = true;
+                columnWritten = true;
             }
 
 	        // ID is never written by the update. It only selects the row, and a null ID matches

@@ -536,18 +536,18 @@ namespace BelnoLin.VE
 		    strSQL.Append(@"UPDATE EQUIP_MODEL ");
 
 		    FieldObjectDefinition f;
-		    bool FirstField;
-		    FirstField = false;
+		    bool columnWritten;
+		    columnWritten = false;
             // DESCRIPTION is the only column that is not a key; leaving it out of the schema or
             // listing it in DNUFields produces an UPDATE with no SET clause.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
             {
                 f = _TableObjectSchema.Fields["DESCRIPTION"];
 		        // Argument {1} places SET before the first assignment and a comma before later
-		        // ones; FirstField records that an assignment has already been written.
-		        strSQL.AppendFormat(@"{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, FirstField ? "," : "SET");
+		        // ones; columnWritten records that an assignment has already been written.
+		        strSQL.AppendFormat(@"{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(this.GetParameter(f, _DESCRIPTION));
-                FirstField = true;
+                columnWritten = true;
             }
 			if (_ID == null)
 			{

@@ -732,7 +732,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fod;
 
             // Leave the keys out of the Update List
-			bool bFirstPass = false;
+			bool columnWritten = false;
 
             if (_TableObjectSchema.Fields.ContainsKey("PRICE") && !DNUFields.Contains("PRICE"))
             {
@@ -740,17 +740,17 @@ namespace BelnoLin.VE
                 // The first column written gets "SET" and each later one gets ",". If both PRICE
                 // and DISCOUNT are left out of the schema or listed in DNUFields, no SET clause is
                 // written at all.
-                sqlComText.AppendFormat("{1} PRICE = {0}PRICE ", ParameterPrefix, bFirstPass?",":"SET");
+                sqlComText.AppendFormat("{1} PRICE = {0}PRICE ", ParameterPrefix, columnWritten?",":"SET");
                 sqlComm.Parameters.Add(GetParameter(fod, _PRICE));
-                bFirstPass = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT") && !DNUFields.Contains("DISCOUNT"))
             {
                 fod = _TableObjectSchema.Fields["DISCOUNT"];
-                sqlComText.AppendFormat("{1} DISCOUNT = {0}DISCOUNT ", ParameterPrefix, bFirstPass?",":"SET");
+                sqlComText.AppendFormat("{1} DISCOUNT = {0}DISCOUNT ", ParameterPrefix, columnWritten?",":"SET");
                 sqlComm.Parameters.Add(GetParameter(fod, _DISCOUNT));
-                bFirstPass = true;
+                columnWritten = true;
             }
 
 

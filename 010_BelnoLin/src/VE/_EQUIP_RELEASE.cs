@@ -642,7 +642,7 @@ namespace BelnoLin.VE
 
 
       FieldObjectDefinition tableField;
-      bool firstProp = false;
+      bool columnWritten = false;
 
 
       // A column listed in DNUFields is left out of the SET list; if RELEASE_DATE is left out or
@@ -650,11 +650,11 @@ namespace BelnoLin.VE
       if (_TableObjectSchema.Fields.ContainsKey("RELEASE_DATE") && !DNUFields.Contains("RELEASE_DATE"))
       {
         tableField = _TableObjectSchema.Fields["RELEASE_DATE"];
-        // firstProp picks SET for the first assignment and a comma for later ones; with one column
+        // columnWritten picks SET for the first assignment and a comma for later ones; with one column
         // only SET is ever used.
-        sqlBuilder.AppendFormat("{1} RELEASE_DATE = {0}RELEASE_DATE ", ParameterPrefix, firstProp ? "," : "SET");
+        sqlBuilder.AppendFormat("{1} RELEASE_DATE = {0}RELEASE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
         dbCommand.Parameters.Add(GetParameter(tableField, _RELEASE_DATE));
-        firstProp = true;
+        columnWritten = true;
       }
       
       if (_EQUIP_ID == null)

@@ -583,33 +583,33 @@ namespace BelnoLin.VE
 			StringBuilder _sb = new StringBuilder();
 			_sb.Append("UPDATE EVENT_BINARY ");
 			FieldObjectDefinition _tmpField;
-			bool setFlag = false;
-			setFlag = false;
-			// setFlag switches the first assignment to "SET" and the ones after it to ",". If both
+			bool columnWritten = false;
+			columnWritten = false;
+			// columnWritten switches the first assignment to "SET" and the ones after it to ",". If both
 			// columns are excluded, no SET clause is produced and the statement is invalid SQL.
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !this.DNUFields.Contains("BITS_LENGTH"))
 			{
 				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
-				if(setFlag == false) 
+				if(columnWritten == false) 
 				{	
 					_sb.AppendFormat("SET BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix);
-					setFlag = true;
+					columnWritten = true;
 				}
 				else _sb.AppendFormat(",BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix);
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._BITS_LENGTH));
-				setFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BITS") && !this.DNUFields.Contains("BITS"))
 			{
 				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
-				if(setFlag == false) 
+				if(columnWritten == false) 
 				{	
 					_sb.AppendFormat("SET BITS = {0}BITS ", this.ParameterPrefix);
-					setFlag = true;
+					columnWritten = true;
 				}
 				else _sb.AppendFormat(",BITS = {0}BITS ", this.ParameterPrefix);
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._BITS));
-				setFlag = true;
+				columnWritten = true;
 			}
 
 			// This WHERE clause targets the row by its current key. Changing EVENT_ID or TYPE

@@ -811,14 +811,14 @@ namespace BelnoLin.VE
 			StringBuilder sbSQL = new StringBuilder();
 			sbSQL.Append("UPDATE EXCEPTION ");
 			FieldObjectDefinition fod;
-			bool setFlag;
-			setFlag = false;
+			bool columnWritten;
+			columnWritten = false;
 			if(_TableObjectSchema.Fields.ContainsKey("NOTE") && !DNUFields.Contains("NOTE"))
 			{
 				fod = _TableObjectSchema.Fields["NOTE"];
-				// setFlag picks "SET" for the first assignment and "," for any later ones.
-				sbSQL.AppendFormat("{1} NOTE = {0}NOTE ", ParameterPrefix, setFlag ? "," : "SET");
-				setFlag = true;
+				// columnWritten picks "SET" for the first assignment and "," for any later ones.
+				sbSQL.AppendFormat("{1} NOTE = {0}NOTE ", ParameterPrefix, columnWritten ? "," : "SET");
+				columnWritten = true;
 				// NOTE's parameter is added before the key parameters, which is the same order as
 				// the placeholders in the text.
 				dbcmd.Parameters.Add(GetParameter(fod,_NOTE));

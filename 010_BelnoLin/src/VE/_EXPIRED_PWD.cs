@@ -747,8 +747,8 @@ namespace BelnoLin.VE
 
             FieldObjectDefinition _currentField;
 
-            bool _firstField;
-            _firstField = _firstField = false;
+            bool columnWritten;
+            columnWritten = columnWritten = false;
             // USER_PWD is the only column this method writes. The key columns appear only in the
             // WHERE clause, so changing USER_ID or CYCLE_NO on the object points the update at a
             // different row. Fields listed in DNUFields are left out of the SET.
@@ -757,9 +757,9 @@ namespace BelnoLin.VE
                 _currentField = _TableObjectSchema.Fields["USER_PWD"];
                 // The second format argument is "SET" for the first assigned column and a comma
                 // for each one after it.
-                _query.AppendFormat("{1} USER_PWD = {0}USER_PWD ", ParameterPrefix, _firstField ? "," : "SET");
+                _query.AppendFormat("{1} USER_PWD = {0}USER_PWD ", ParameterPrefix, columnWritten ? "," : "SET");
                 _cmd.Parameters.Add(GetParameter(_currentField, _USER_PWD));
-                _firstField = true;
+                columnWritten = true;
             }
 
 

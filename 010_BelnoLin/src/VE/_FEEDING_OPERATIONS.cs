@@ -1120,7 +1120,7 @@ namespace BelnoLin.VE
 
             SQL.Append("UPDATE FEEDING_OPERATIONS ");
             FieldObjectDefinition fld;
-            Boolean FirstUpdateField = false;
+            Boolean columnWritten = false;
             
             // A column listed in DNUFields is left out of the SET clause. FED_TYPE is the only
             // updatable column.
@@ -1130,9 +1130,9 @@ namespace BelnoLin.VE
                 // The first assignment is prefixed with SET and any later ones with a comma.
                 // Parameter prefix comes before the column name, so argument 0 is the prefix and
                 // argument 1 the separator.
-                SQL.AppendFormat("{1} FED_TYPE = {0}FED_TYPE ", ParameterPrefix, (FirstUpdateField == true) ? "," : "SET"); 
+                SQL.AppendFormat("{1} FED_TYPE = {0}FED_TYPE ", ParameterPrefix, (columnWritten == true) ? "," : "SET"); 
                 myCommand.Parameters.Add(GetParameter(fld, _FED_TYPE));
-                FirstUpdateField = true;
+                columnWritten = true;
             }
                 
             if (_BUFFER_ID == null)

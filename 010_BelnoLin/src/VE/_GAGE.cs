@@ -575,30 +575,30 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fod;
 			// Tracks whether SET has been written. The first column gets "SET" and each later
 			// column gets ",".
-			bool firstClause = false;
+			bool columnWritten = false;
 			
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
 			{
 				fod = _TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, firstClause ? "," : "SET");
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fod, _DESCRIPTION));
-				firstClause = true;
+				columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !this.DNUFields.Contains("TYPE"))
 			{
 				fod = _TableObjectSchema.Fields["TYPE"];
-				sql.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, firstClause ? "," : "SET");
+				sql.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fod, _TYPE));
-				firstClause = true;
+				columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("SERIALNUM_REQD") && !this.DNUFields.Contains("SERIALNUM_REQD"))
 			{
 				fod = _TableObjectSchema.Fields["SERIALNUM_REQD"];
-				sql.AppendFormat("{1} SERIALNUM_REQD = {0}SERIALNUM_REQD ", this.ParameterPrefix, firstClause ? "," : "SET");
+				sql.AppendFormat("{1} SERIALNUM_REQD = {0}SERIALNUM_REQD ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fod, _SERIALNUM_REQD));
-				firstClause = true;
+				columnWritten = true;
 			}
 
 			// The key filter follows the same null rule as in the delete.

@@ -730,11 +730,11 @@ using BelnoLin.Schema;
             StringBuilder sql_ = new StringBuilder();
             sql_.Append("UPDATE GJ_CURR ");
             FieldObjectDefinition fieldDef_;
-            bool firstBit_;
+            bool columnWritten;
 
-            // firstBit_ is true once a SET item has been written; the first column gets "SET",
+            // columnWritten is true once a SET item has been written; the first column gets "SET",
             // later ones a comma.
-            firstBit_ = false;
+            columnWritten = false;
                         
             // Columns listed in DNUFields are left out of the SET list and keep their stored
             // value. Key columns are never updated here.
@@ -743,25 +743,25 @@ using BelnoLin.Schema;
                 fieldDef_ = _TableObjectSchema.Fields["AMOUNT"];
                 // Here the parameter prefix is argument 0 and the keyword is argument 1, the
                 // reverse of the load methods.
-                sql_.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (firstBit_ ? "," : "SET"));
+                sql_.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd_.Parameters.Add(GetParameter(fieldDef_, _AMOUNT));
-                firstBit_ = true;
+                columnWritten = true;
             }
                         
             if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !this.DNUFields.Contains("SELL_RATE"))
             {
                 fieldDef_ = _TableObjectSchema.Fields["SELL_RATE"];
-                sql_.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, (firstBit_ ? "," : "SET"));
+                sql_.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd_.Parameters.Add(GetParameter(fieldDef_, _SELL_RATE));
-                firstBit_ = true;
+                columnWritten = true;
             }
                         
             if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !this.DNUFields.Contains("BUY_RATE"))
             {
                 fieldDef_ = _TableObjectSchema.Fields["BUY_RATE"];
-                sql_.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, (firstBit_ ? "," : "SET"));
+                sql_.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd_.Parameters.Add(GetParameter(fieldDef_, _BUY_RATE));
-                firstBit_ = true;
+                columnWritten = true;
             }
             // If all three value columns are excluded, no SET is written and the statement is
             // "UPDATE GJ_CURR WHERE ...", which the database rejects.

@@ -760,31 +760,31 @@ namespace BelnoLin.VE
 			StringBuilder sqlStatement = new StringBuilder();
 			sqlStatement.Append("UPDATE GL_BURDEN_MAP ");
 			FieldObjectDefinition fo;
-			bool changesExist = false;
+			bool columnWritten = false;
 			{
-				changesExist = false;
+				columnWritten = false;
 				if (_TableObjectSchema.Fields.ContainsKey("DEBIT_GL_ACCOUNT") && !DNUFields.Contains("DEBIT_GL_ACCOUNT"))
 				{
 					fo = _TableObjectSchema.Fields["DEBIT_GL_ACCOUNT"];
-					// changesExist puts SET before the first assignment and a comma before each
+					// columnWritten puts SET before the first assignment and a comma before each
 					// one after it.
-					sqlStatement.AppendFormat("{1} DEBIT_GL_ACCOUNT = {0}DEBIT_GL_ACCOUNT ", ParameterPrefix, (changesExist ? "," : "SET"));
+					sqlStatement.AppendFormat("{1} DEBIT_GL_ACCOUNT = {0}DEBIT_GL_ACCOUNT ", ParameterPrefix, (columnWritten ? "," : "SET"));
 					cmd.Parameters.Add(this.GetParameter(fo, this._DEBIT_GL_ACCOUNT));
-					changesExist = true;
+					columnWritten = true;
 				}
 				if (_TableObjectSchema.Fields.ContainsKey("CREDIT_GL_ACCOUNT") && !DNUFields.Contains("CREDIT_GL_ACCOUNT"))
 				{
 					fo = _TableObjectSchema.Fields["CREDIT_GL_ACCOUNT"];
-					sqlStatement.AppendFormat("{1} CREDIT_GL_ACCOUNT = {0}CREDIT_GL_ACCOUNT ", ParameterPrefix, (changesExist ? "," : "SET"));
+					sqlStatement.AppendFormat("{1} CREDIT_GL_ACCOUNT = {0}CREDIT_GL_ACCOUNT ", ParameterPrefix, (columnWritten ? "," : "SET"));
 					cmd.Parameters.Add(this.GetParameter(fo, this._CREDIT_GL_ACCOUNT));
-					changesExist = true;
+					columnWritten = true;
 				}
 				if (_TableObjectSchema.Fields.ContainsKey("BURDEN_GROUP_ID") && !DNUFields.Contains("BURDEN_GROUP_ID"))
 				{
 					fo = _TableObjectSchema.Fields["BURDEN_GROUP_ID"];
-					sqlStatement.AppendFormat("{1} BURDEN_GROUP_ID = {0}BURDEN_GROUP_ID ", ParameterPrefix, (changesExist ? "," : "SET"));
+					sqlStatement.AppendFormat("{1} BURDEN_GROUP_ID = {0}BURDEN_GROUP_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 					cmd.Parameters.Add(this.GetParameter(fo, this._BURDEN_GROUP_ID));
-					changesExist = true;
+					columnWritten = true;
 				}
 			}
 

@@ -454,18 +454,18 @@ namespace BelnoLin.VE
 			
 			sql.Append("UPDATE GL_INTERFACE ");
 			FieldObjectDefinition field;
-			bool firstParam;
-			// firstParam chooses between SET for the first assignment and a comma for later ones.
-			firstParam = firstParam = false;
+			bool columnWritten;
+			// columnWritten chooses between SET for the first assignment and a comma for later ones.
+			columnWritten = columnWritten = false;
 			
 			// Columns listed in DNUFields are left out of the UPDATE. ID is never assigned here
 			// because it is the key in the WHERE clause.
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				field = _TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat( "{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix, firstParam?",":"SET");
+				sql.AppendFormat( "{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-				firstParam = true;
+				columnWritten = true;
 			}
 
 			// The key is the current _ID. If ID is changed in memory, the update targets the row

@@ -586,8 +586,8 @@ namespace BelnoLin.VE
 			StringBuilder sbSql = new StringBuilder();
 			sbSql.Append("UPDATE GPSCMF ");
 			FieldObjectDefinition field;
-			bool theFirstColumn, computedUpdate;
-			theFirstColumn = computedUpdate = false;
+			bool columnWritten, computedUpdate;
+			columnWritten = computedUpdate = false;
           	// The description is the only column ever written by an update; the three key columns
           	// are never changed here. A column listed in DNUFields is left out of the SET clause.
           	if(_TableObjectSchema.Fields.ContainsKey("GCBODS") && !DNUFields.Contains("GCBODS")) {
@@ -595,9 +595,9 @@ namespace BelnoLin.VE
 				// The flag decides whether this column opens the SET clause or follows a comma.
 				// With only one settable column it is always SET here. If GCBODS is skipped, the
 				// statement has no SET clause at all.
-				sbSql.AppendFormat("{1} GCBODS = {0}GCBODS ", ParameterPrefix, theFirstColumn ? "," : "SET");
+				sbSql.AppendFormat("{1} GCBODS = {0}GCBODS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _GCBODS));
-			theFirstColumn = true;
+			columnWritten = true;
 			}
 			// The WHERE clause always begins with GCBOID and then appends AND for the other two
 			// keys. Unlike the select methods, it does not check the schema for the key columns,

@@ -611,29 +611,29 @@ namespace BelnoLin.VE
 
 		sb.Append("UPDATE HARMONIZED_TARIFF ");
          FieldObjectDefinition fieldObject;
-         bool firstFieldRun;
+         bool columnWritten;
 
-		firstFieldRun = false;
+		columnWritten = false;
         if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
             !DNUFields.Contains("DESCRIPTION"))
         {
            fieldObject = _TableObjectSchema.Fields["DESCRIPTION"];
 
           // The first field written opens with SET, and each later one is prefixed with a comma.
-          sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, firstFieldRun ? "," : "SET");
+          sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? "," : "SET");
            cmd.Parameters.Add(GetParameter(fieldObject, _DESCRIPTION));
 
-            firstFieldRun = true;
+            columnWritten = true;
         }
         if (this._TableObjectSchema.Fields.ContainsKey("DUTY_PERCENT") &&
             !DNUFields.Contains("DUTY_PERCENT"))
         {
            fieldObject = _TableObjectSchema.Fields["DUTY_PERCENT"];
 
-          sb.AppendFormat("{1} DUTY_PERCENT = {0}DUTY_PERCENT ", this.ParameterPrefix, firstFieldRun ? "," : "SET");
+          sb.AppendFormat("{1} DUTY_PERCENT = {0}DUTY_PERCENT ", this.ParameterPrefix, columnWritten ? "," : "SET");
            cmd.Parameters.Add(GetParameter(fieldObject, _DUTY_PERCENT));
 
-            firstFieldRun = true;
+            columnWritten = true;
         }
 
 

@@ -669,34 +669,34 @@ namespace BelnoLin.VE
             // The first assignment written is preceded by SET and each later one by a comma.
             // Columns that are missing from the schema or listed in DNUFields are left out of the
             // SET list.
-            bool joining = false;
+            bool columnWritten = false;
             if(_TableObjectSchema.Fields.ContainsKey("COL_TYPE") && !DNUFields.Contains("COL_TYPE"))
             {
                 param = _TableObjectSchema.Fields["COL_TYPE"];
-                sql.AppendFormat("{1} COL_TYPE = {0}COL_TYPE ", ParameterPrefix, joining ? "," : "SET");
+                sql.AppendFormat("{1} COL_TYPE = {0}COL_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(param, _COL_TYPE));
-                joining = true;
+                columnWritten = true;
             }
             if(_TableObjectSchema.Fields.ContainsKey("FOR_INSERT") && !DNUFields.Contains("FOR_INSERT"))
             {
                 param = _TableObjectSchema.Fields["FOR_INSERT"];
-                sql.AppendFormat("{1} FOR_INSERT = {0}FOR_INSERT ", ParameterPrefix, joining ? "," : "SET");
+                sql.AppendFormat("{1} FOR_INSERT = {0}FOR_INSERT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(param, _FOR_INSERT));
-                joining = true;
+                columnWritten = true;
             }
             if(_TableObjectSchema.Fields.ContainsKey("FOR_UPDATE") && !DNUFields.Contains("FOR_UPDATE"))
             {
                 param = _TableObjectSchema.Fields["FOR_UPDATE"];
-                sql.AppendFormat("{1} FOR_UPDATE = {0}FOR_UPDATE ", ParameterPrefix, joining ? "," : "SET");
+                sql.AppendFormat("{1} FOR_UPDATE = {0}FOR_UPDATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(param, _FOR_UPDATE));
-                joining = true;
+                columnWritten = true;
             }
             if(_TableObjectSchema.Fields.ContainsKey("FOR_DELETE") && !DNUFields.Contains("FOR_DELETE"))
             {
                 param = _TableObjectSchema.Fields["FOR_DELETE"];
-                sql.AppendFormat("{1} FOR_DELETE = {0}FOR_DELETE ", ParameterPrefix, joining ? "," : "SET");
+                sql.AppendFormat("{1} FOR_DELETE = {0}FOR_DELETE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(param, _FOR_DELETE));
-                joining = true;
+                columnWritten = true;
             }
             // The key parameters are added after the SET parameters, in the same order as their
             // placeholders appear in the text.

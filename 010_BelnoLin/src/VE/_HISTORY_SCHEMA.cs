@@ -680,28 +680,28 @@ namespace BelnoLin.VE {
             StringBuilder updateBuilder = new StringBuilder();
             updateBuilder.Append("UPDATE HISTORY_SCHEMA ");
     
-            bool set = false;
+            bool columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list. The flag puts SET before
             // the first column written and a comma before each later one.
             if (_TableObjectSchema.Fields.ContainsKey("COL_TYPE") && !DNUFields.Contains("COL_TYPE")) {
                 fieldDef = _TableObjectSchema.Fields["COL_TYPE"];
                 // The format arguments are swapped on purpose: {1} is the SET keyword or comma,
                 // and {0} is the parameter prefix.
-                updateBuilder.AppendFormat("{1} COL_TYPE = {0}COL_TYPE ", ParameterPrefix, (set ? "," : "SET"));
+                updateBuilder.AppendFormat("{1} COL_TYPE = {0}COL_TYPE ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 myDbCommand.Parameters.Add(GetParameter(fieldDef, _COL_TYPE));
-                set = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("IS_PRIMARY") && !DNUFields.Contains("IS_PRIMARY")) {
                 fieldDef = _TableObjectSchema.Fields["IS_PRIMARY"];
-                updateBuilder.AppendFormat("{1} IS_PRIMARY = {0}IS_PRIMARY ", ParameterPrefix, (set ? "," : "SET"));
+                updateBuilder.AppendFormat("{1} IS_PRIMARY = {0}IS_PRIMARY ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 myDbCommand.Parameters.Add(GetParameter(fieldDef, _IS_PRIMARY));
-                set = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PK_ORDER") && !DNUFields.Contains("PK_ORDER")) {
                 fieldDef = _TableObjectSchema.Fields["PK_ORDER"];
-                updateBuilder.AppendFormat("{1} PK_ORDER = {0}PK_ORDER ", ParameterPrefix, (set ? "," : "SET"));
+                updateBuilder.AppendFormat("{1} PK_ORDER = {0}PK_ORDER ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 myDbCommand.Parameters.Add(GetParameter(fieldDef, _PK_ORDER));
-                set = true;
+                columnWritten = true;
             }
     
             // The WHERE clause follows the SET list so that the key parameters are added after the

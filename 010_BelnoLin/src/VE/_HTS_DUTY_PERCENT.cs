@@ -529,18 +529,18 @@ public abstract class _HTS_DUTY_PERCENT : BaseDomainObject
 		SQL.Append("UPDATE HTS_DUTY_PERCENT ");
 		
 		FieldObjectDefinition fo;
-		bool isFirst, isLast;
-		isFirst = isLast = false;
+		bool columnWritten, isLast;
+		columnWritten = isLast = false;
 		// Only DUTY_PERCENT is ever SET, and it is skipped when it is listed in DNUFields or
 		// absent from the schema. The key columns are used only to find the row, so keys can never
 		// be changed through an update.
 		if (this._TableObjectSchema.Fields.ContainsKey("DUTY_PERCENT") && !DNUFields.Contains("DUTY_PERCENT")) {
 			fo = this._TableObjectSchema.Fields["DUTY_PERCENT"];
-			SQL.AppendFormat("{1} DUTY_PERCENT = {0}DUTY_PERCENT ",ParameterPrefix, isFirst?",":"SET");
+			SQL.AppendFormat("{1} DUTY_PERCENT = {0}DUTY_PERCENT ",ParameterPrefix, columnWritten?",":"SET");
 			cmd.Parameters.Add(this.GetParameter(fo, this._DUTY_PERCENT));
 			// The SET/comma switch only matters if more non-key columns are added after this one.
 			// With only one column, the first assignment always uses SET.
-			isFirst = true;
+			columnWritten = true;
 		}
 		if (this._HTS_CODE == null) {
 			SQL.Append("WHERE HTS_CODE IS NULL ");

@@ -2486,11 +2486,11 @@ public abstract class _IBT_LINE : BaseDomainObject
 			
 			StringBuilder whereSql = new StringBuilder();
             whereSql.Append("UPDATE IBT_LINE ");
-            // isFirstSet decides between "SET" and ","; the first column written gets SET and
+            // columnWritten decides between "SET" and ","; the first column written gets SET and
             // every later one gets a comma.
-            FieldObjectDefinition fieldObjectDefinition; Boolean isFirstSet = false; 
+            FieldObjectDefinition fieldObjectDefinition; Boolean columnWritten = false; 
 			
-			isFirstSet = isFirstSet = false;
+			columnWritten = columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list, so their database values
 			// stay as they are.
 			if (this._TableObjectSchema.Fields.ContainsKey("PART_ID") && !this.DNUFields.Contains("PART_ID"))
@@ -2498,292 +2498,292 @@ public abstract class _IBT_LINE : BaseDomainObject
 				fieldObjectDefinition = this._TableObjectSchema.Fields["PART_ID"];
 				// The format arguments are reversed compared with the WHERE builders: {1} is SET
 				// or a comma, and {0} is the parameter prefix.
-				whereSql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._PART_ID));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_ORDER_QTY") && !this.DNUFields.Contains("USER_ORDER_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_ORDER_QTY"];
 				// Example: if only PART_ID and ORDER_QTY qualify, the text reads "UPDATE IBT_LINE
 				// SET PART_ID = <prefix>PART_ID , ORDER_QTY = <prefix>ORDER_QTY WHERE ...".
-				whereSql.AppendFormat("{1} USER_ORDER_QTY = {0}USER_ORDER_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_ORDER_QTY = {0}USER_ORDER_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_ORDER_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ORDER_QTY") && !this.DNUFields.Contains("ORDER_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["ORDER_QTY"];
-				whereSql.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._ORDER_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_SHIPPED_QTY") && !this.DNUFields.Contains("USER_SHIPPED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_SHIPPED_QTY"];
-				whereSql.AppendFormat("{1} USER_SHIPPED_QTY = {0}USER_SHIPPED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_SHIPPED_QTY = {0}USER_SHIPPED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_SHIPPED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SHIPPED_QTY") && !this.DNUFields.Contains("SHIPPED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["SHIPPED_QTY"];
-				whereSql.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._SHIPPED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_RECV_QTY") && !this.DNUFields.Contains("USER_RECV_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_RECV_QTY"];
-				whereSql.AppendFormat("{1} USER_RECV_QTY = {0}USER_RECV_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_RECV_QTY = {0}USER_RECV_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_RECV_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && !this.DNUFields.Contains("RECEIVED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["RECEIVED_QTY"];
-				whereSql.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._RECEIVED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("IBT_UM") && !this.DNUFields.Contains("IBT_UM"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["IBT_UM"];
-				whereSql.AppendFormat("{1} IBT_UM = {0}IBT_UM ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} IBT_UM = {0}IBT_UM ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._IBT_UM));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("RETURNED_QTY") && !this.DNUFields.Contains("RETURNED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["RETURNED_QTY"];
-				whereSql.AppendFormat("{1} RETURNED_QTY = {0}RETURNED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} RETURNED_QTY = {0}RETURNED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._RETURNED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_RETURNED_QTY") && !this.DNUFields.Contains("USER_RETURNED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_RETURNED_QTY"];
-				whereSql.AppendFormat("{1} USER_RETURNED_QTY = {0}USER_RETURNED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_RETURNED_QTY = {0}USER_RETURNED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_RETURNED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !this.DNUFields.Contains("UNIT_PRICE"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["UNIT_PRICE"];
-				whereSql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._UNIT_PRICE));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SHIPPING_WEIGHT") && !this.DNUFields.Contains("SHIPPING_WEIGHT"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["SHIPPING_WEIGHT"];
-				whereSql.AppendFormat("{1} SHIPPING_WEIGHT = {0}SHIPPING_WEIGHT ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} SHIPPING_WEIGHT = {0}SHIPPING_WEIGHT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._SHIPPING_WEIGHT));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("WEIGHT_UM") && !this.DNUFields.Contains("WEIGHT_UM"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["WEIGHT_UM"];
-				whereSql.AppendFormat("{1} WEIGHT_UM = {0}WEIGHT_UM ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} WEIGHT_UM = {0}WEIGHT_UM ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._WEIGHT_UM));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CARTON_COUNT") && !this.DNUFields.Contains("CARTON_COUNT"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["CARTON_COUNT"];
-				whereSql.AppendFormat("{1} CARTON_COUNT = {0}CARTON_COUNT ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} CARTON_COUNT = {0}CARTON_COUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._CARTON_COUNT));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PACKAGE_TYPE") && !this.DNUFields.Contains("PACKAGE_TYPE"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["PACKAGE_TYPE"];
-				whereSql.AppendFormat("{1} PACKAGE_TYPE = {0}PACKAGE_TYPE ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} PACKAGE_TYPE = {0}PACKAGE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._PACKAGE_TYPE));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("LINE_STATUS") && !this.DNUFields.Contains("LINE_STATUS"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["LINE_STATUS"];
-				whereSql.AppendFormat("{1} LINE_STATUS = {0}LINE_STATUS ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} LINE_STATUS = {0}LINE_STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._LINE_STATUS));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEM_ALLOCATED_QTY") && !this.DNUFields.Contains("DEM_ALLOCATED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["DEM_ALLOCATED_QTY"];
-				whereSql.AppendFormat("{1} DEM_ALLOCATED_QTY = {0}DEM_ALLOCATED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} DEM_ALLOCATED_QTY = {0}DEM_ALLOCATED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._DEM_ALLOCATED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEM_FULFILLED_QTY") && !this.DNUFields.Contains("DEM_FULFILLED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["DEM_FULFILLED_QTY"];
-				whereSql.AppendFormat("{1} DEM_FULFILLED_QTY = {0}DEM_FULFILLED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} DEM_FULFILLED_QTY = {0}DEM_FULFILLED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._DEM_FULFILLED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SUP_ALLOCATED_QTY") && !this.DNUFields.Contains("SUP_ALLOCATED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["SUP_ALLOCATED_QTY"];
-				whereSql.AppendFormat("{1} SUP_ALLOCATED_QTY = {0}SUP_ALLOCATED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} SUP_ALLOCATED_QTY = {0}SUP_ALLOCATED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._SUP_ALLOCATED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SUP_FULFILLED_QTY") && !this.DNUFields.Contains("SUP_FULFILLED_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["SUP_FULFILLED_QTY"];
-				whereSql.AppendFormat("{1} SUP_FULFILLED_QTY = {0}SUP_FULFILLED_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} SUP_FULFILLED_QTY = {0}SUP_FULFILLED_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._SUP_FULFILLED_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TRANSIT_LOC_ID") && !this.DNUFields.Contains("TRANSIT_LOC_ID"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["TRANSIT_LOC_ID"];
-				whereSql.AppendFormat("{1} TRANSIT_LOC_ID = {0}TRANSIT_LOC_ID ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} TRANSIT_LOC_ID = {0}TRANSIT_LOC_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._TRANSIT_LOC_ID));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !this.DNUFields.Contains("UDF_LAYOUT_ID"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["UDF_LAYOUT_ID"];
-				whereSql.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._UDF_LAYOUT_ID));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_1") && !this.DNUFields.Contains("USER_1"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_1"];
-				whereSql.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_1));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_2") && !this.DNUFields.Contains("USER_2"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_2"];
-				whereSql.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_2));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_3") && !this.DNUFields.Contains("USER_3"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_3"];
-				whereSql.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_3));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_4") && !this.DNUFields.Contains("USER_4"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_4"];
-				whereSql.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_4));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_5") && !this.DNUFields.Contains("USER_5"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_5"];
-				whereSql.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_5));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_6") && !this.DNUFields.Contains("USER_6"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_6"];
-				whereSql.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_6));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_7") && !this.DNUFields.Contains("USER_7"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_7"];
-				whereSql.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_7));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_8") && !this.DNUFields.Contains("USER_8"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_8"];
-				whereSql.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_8));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_9") && !this.DNUFields.Contains("USER_9"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_9"];
-				whereSql.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_9));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_10") && !this.DNUFields.Contains("USER_10"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["USER_10"];
-				whereSql.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._USER_10));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("OWNER_ID") && !this.DNUFields.Contains("OWNER_ID"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["OWNER_ID"];
-				whereSql.AppendFormat("{1} OWNER_ID = {0}OWNER_ID ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} OWNER_ID = {0}OWNER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._OWNER_ID));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TRACE_QTY") && !this.DNUFields.Contains("TRACE_QTY"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["TRACE_QTY"];
-				whereSql.AppendFormat("{1} TRACE_QTY = {0}TRACE_QTY ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} TRACE_QTY = {0}TRACE_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._TRACE_QTY));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DISPATCHED") && !this.DNUFields.Contains("DISPATCHED"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["DISPATCHED"];
-				whereSql.AppendFormat("{1} DISPATCHED = {0}DISPATCHED ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} DISPATCHED = {0}DISPATCHED ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._DISPATCHED));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !this.DNUFields.Contains("STATUS_EFF_DATE"))
 			{
 				fieldObjectDefinition = this._TableObjectSchema.Fields["STATUS_EFF_DATE"];
-				whereSql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, isFirstSet ? "," : "SET");
+				whereSql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(
 					GetParameter(fieldObjectDefinition, this._STATUS_EFF_DATE));
-				isFirstSet = true;
+				columnWritten = true;
 			}
 		
 			// The key columns are never in the SET list, so an update cannot move a row to a

@@ -855,25 +855,25 @@ namespace BelnoLin.VE
 			// BITS (Byte[] MinLen: 0 MaxLen: 0) [ BLOB ]
 			// BITS_LENGTH (decimal MinLen: 0 MaxLen: 22) [ NUMBER ]
 			sql.Append("UPDATE IBT_LINE_BINARY ");
-			// FirstPass decides the separator. The first column assigned is preceded by SET and
+			// columnWritten decides the separator. The first column assigned is preceded by SET and
 			// each later one by a comma.
-			bool FirstPass = false;
+			bool columnWritten = false;
 			// A column is skipped when it is missing from the schema or is listed in DNUFields.
 			if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["BITS"];
 				// Placeholder {0} is the parameter prefix and {1} is the separator, so the
 				// argument order differs from the select and delete code.
-				sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, FirstPass ? "," : "SET");
+				sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _BITS));
-				FirstPass = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
 				fieldDef = _TableObjectSchema.Fields["BITS_LENGTH"];
-				sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, FirstPass ? "," : "SET");
+				sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _BITS_LENGTH));
-				FirstPass = true;
+				columnWritten = true;
 			}
 			// The key conditions follow the SET list and use the same IS NULL rule as delete.
 			if (_IBT_ID == null)

@@ -1507,9 +1507,9 @@ namespace BelnoLin.VE
          StringBuilder sb = new StringBuilder();
          sb.Append("UPDATE IBT_LINE_TRC_CTL ");
          FieldObjectDefinition field;
-         // Despite its name, this flag becomes true once a field has been written. It picks "SET"
+         // This flag becomes true once a field has been written. It picks "SET"
          // for the first assignment and "," for each one after.
-         bool firstField = false;
+         bool columnWritten = false;
 
          // Columns in DNUFields are left out of both SET and the parameter list, so their stored
          // values stay as they are whatever the object holds.
@@ -1518,123 +1518,123 @@ namespace BelnoLin.VE
             field = _TableObjectSchema.Fields["SERIAL_ID_CTL"];
             // In this format string {0} is the parameter prefix and {1} is the connector, the
             // reverse of the order used elsewhere in this file.
-            sb.AppendFormat("{1} SERIAL_ID_CTL = {0}SERIAL_ID_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} SERIAL_ID_CTL = {0}SERIAL_ID_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             // All included columns are written, not just changed ones. A null field is sent as a
             // null parameter, which clears the stored value.
             cmd.Parameters.Add(this.GetParameter(field, _SERIAL_ID_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("LOT_ID_CTL") && !this.DNUFields.Contains("LOT_ID_CTL")) 
          {
             field = _TableObjectSchema.Fields["LOT_ID_CTL"];
-            sb.AppendFormat("{1} LOT_ID_CTL = {0}LOT_ID_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} LOT_ID_CTL = {0}LOT_ID_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _LOT_ID_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("APROPERTY_1_CTL") && !this.DNUFields.Contains("APROPERTY_1_CTL")) 
          {
             field = _TableObjectSchema.Fields["APROPERTY_1_CTL"];
-            sb.AppendFormat("{1} APROPERTY_1_CTL = {0}APROPERTY_1_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} APROPERTY_1_CTL = {0}APROPERTY_1_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _APROPERTY_1_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("APROPERTY_2_CTL") && !this.DNUFields.Contains("APROPERTY_2_CTL")) 
          {
             field = _TableObjectSchema.Fields["APROPERTY_2_CTL"];
-            sb.AppendFormat("{1} APROPERTY_2_CTL = {0}APROPERTY_2_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} APROPERTY_2_CTL = {0}APROPERTY_2_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _APROPERTY_2_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("APROPERTY_3_CTL") && !this.DNUFields.Contains("APROPERTY_3_CTL")) 
          {
             field = _TableObjectSchema.Fields["APROPERTY_3_CTL"];
-            sb.AppendFormat("{1} APROPERTY_3_CTL = {0}APROPERTY_3_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} APROPERTY_3_CTL = {0}APROPERTY_3_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _APROPERTY_3_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("APROPERTY_4_CTL") && !this.DNUFields.Contains("APROPERTY_4_CTL")) 
          {
             field = _TableObjectSchema.Fields["APROPERTY_4_CTL"];
-            sb.AppendFormat("{1} APROPERTY_4_CTL = {0}APROPERTY_4_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} APROPERTY_4_CTL = {0}APROPERTY_4_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _APROPERTY_4_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("APROPERTY_5_CTL") && !this.DNUFields.Contains("APROPERTY_5_CTL")) 
          {
             field = _TableObjectSchema.Fields["APROPERTY_5_CTL"];
-            sb.AppendFormat("{1} APROPERTY_5_CTL = {0}APROPERTY_5_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} APROPERTY_5_CTL = {0}APROPERTY_5_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _APROPERTY_5_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("NPROPERTY_1_CTL") && !this.DNUFields.Contains("NPROPERTY_1_CTL")) 
          {
             field = _TableObjectSchema.Fields["NPROPERTY_1_CTL"];
-            sb.AppendFormat("{1} NPROPERTY_1_CTL = {0}NPROPERTY_1_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} NPROPERTY_1_CTL = {0}NPROPERTY_1_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _NPROPERTY_1_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("NPROPERTY_2_CTL") && !this.DNUFields.Contains("NPROPERTY_2_CTL")) 
          {
             field = _TableObjectSchema.Fields["NPROPERTY_2_CTL"];
-            sb.AppendFormat("{1} NPROPERTY_2_CTL = {0}NPROPERTY_2_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} NPROPERTY_2_CTL = {0}NPROPERTY_2_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _NPROPERTY_2_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("NPROPERTY_3_CTL") && !this.DNUFields.Contains("NPROPERTY_3_CTL")) 
          {
             field = _TableObjectSchema.Fields["NPROPERTY_3_CTL"];
-            sb.AppendFormat("{1} NPROPERTY_3_CTL = {0}NPROPERTY_3_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} NPROPERTY_3_CTL = {0}NPROPERTY_3_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _NPROPERTY_3_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("NPROPERTY_4_CTL") && !this.DNUFields.Contains("NPROPERTY_4_CTL")) 
          {
             field = _TableObjectSchema.Fields["NPROPERTY_4_CTL"];
-            sb.AppendFormat("{1} NPROPERTY_4_CTL = {0}NPROPERTY_4_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} NPROPERTY_4_CTL = {0}NPROPERTY_4_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _NPROPERTY_4_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("NPROPERTY_5_CTL") && !this.DNUFields.Contains("NPROPERTY_5_CTL")) 
          {
             field = _TableObjectSchema.Fields["NPROPERTY_5_CTL"];
-            sb.AppendFormat("{1} NPROPERTY_5_CTL = {0}NPROPERTY_5_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} NPROPERTY_5_CTL = {0}NPROPERTY_5_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _NPROPERTY_5_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("EXPIRE_DATE_CTL") && !this.DNUFields.Contains("EXPIRE_DATE_CTL")) 
          {
             field = _TableObjectSchema.Fields["EXPIRE_DATE_CTL"];
-            sb.AppendFormat("{1} EXPIRE_DATE_CTL = {0}EXPIRE_DATE_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} EXPIRE_DATE_CTL = {0}EXPIRE_DATE_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _EXPIRE_DATE_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("PROD_DATE_CTL") && !this.DNUFields.Contains("PROD_DATE_CTL")) 
          {
             field = _TableObjectSchema.Fields["PROD_DATE_CTL"];
-            sb.AppendFormat("{1} PROD_DATE_CTL = {0}PROD_DATE_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} PROD_DATE_CTL = {0}PROD_DATE_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _PROD_DATE_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("REC_BY_DATE_CTL") && !this.DNUFields.Contains("REC_BY_DATE_CTL")) 
          {
             field = _TableObjectSchema.Fields["REC_BY_DATE_CTL"];
-            sb.AppendFormat("{1} REC_BY_DATE_CTL = {0}REC_BY_DATE_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} REC_BY_DATE_CTL = {0}REC_BY_DATE_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _REC_BY_DATE_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("AVAILABLE_DATE_CTL") && !this.DNUFields.Contains("AVAILABLE_DATE_CTL")) 
          {
             field = _TableObjectSchema.Fields["AVAILABLE_DATE_CTL"];
-            sb.AppendFormat("{1} AVAILABLE_DATE_CTL = {0}AVAILABLE_DATE_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} AVAILABLE_DATE_CTL = {0}AVAILABLE_DATE_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _AVAILABLE_DATE_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          if(_TableObjectSchema.Fields.ContainsKey("SHIP_BY_DATE_CTL") && !this.DNUFields.Contains("SHIP_BY_DATE_CTL")) 
          {
             field = _TableObjectSchema.Fields["SHIP_BY_DATE_CTL"];
-            sb.AppendFormat("{1} SHIP_BY_DATE_CTL = {0}SHIP_BY_DATE_CTL ", this.ParameterPrefix, ((firstField) ? "," : "SET"));
+            sb.AppendFormat("{1} SHIP_BY_DATE_CTL = {0}SHIP_BY_DATE_CTL ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
             cmd.Parameters.Add(this.GetParameter(field, _SHIP_BY_DATE_CTL));
-            firstField = true;
+            columnWritten = true;
          }
          // The WHERE clause is built by the same key rules as in _SQLDeleteRow. The key parameters
          // are added after all SET parameters, which keeps them in text order.

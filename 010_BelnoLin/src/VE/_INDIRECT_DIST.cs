@@ -991,80 +991,80 @@ namespace BelnoLin.VE {
 			sql.Append("UPDATE INDIRECT_DIST ");
 
 			FieldObjectDefinition field;
-			bool exists = false;
+			bool columnWritten = false;
 
 			// A column goes into the SET list only when the schema has it and it is not in
 			// DNUFields. The first column added writes SET and every later one writes a comma,
-			// tracked by "exists". If every non-key column is excluded, no SET clause is written
+			// tracked by "columnWritten". If every non-key column is excluded, no SET clause is written
 			// at all.
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && (!DNUFields.Contains("AMOUNT"))) {
 				field = _TableObjectSchema.Fields["AMOUNT"];
-				sql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _AMOUNT));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE") && (!DNUFields.Contains("AMOUNT_TYPE"))) {
 				field = _TableObjectSchema.Fields["AMOUNT_TYPE"];
-				sql.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _AMOUNT_TYPE));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && (!DNUFields.Contains("GL_ACCOUNT_ID"))) {
 				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-				sql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _GL_ACCOUNT_ID));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && (!DNUFields.Contains("ENTITY_ID"))) {
 				field = _TableObjectSchema.Fields["ENTITY_ID"];
-				sql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _ENTITY_ID));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && (!DNUFields.Contains("POSTING_STATUS"))) {
 				field = _TableObjectSchema.Fields["POSTING_STATUS"];
-				sql.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _POSTING_STATUS));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && (!DNUFields.Contains("POSTING_DATE"))) {
 				field = _TableObjectSchema.Fields["POSTING_DATE"];
-				sql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _POSTING_DATE));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && (!DNUFields.Contains("BATCH_ID"))) {
 				field = _TableObjectSchema.Fields["BATCH_ID"];
-				sql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _BATCH_ID));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && (!DNUFields.Contains("CREATE_DATE"))) {
 				field = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && (!DNUFields.Contains("USER_ID"))) {
 				field = _TableObjectSchema.Fields["USER_ID"];
-				sql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
-				exists = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("NATIVE") && (!DNUFields.Contains("NATIVE"))) {
 				field = _TableObjectSchema.Fields["NATIVE"];
-				sql.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, (exists?",":"SET"));
+				sql.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, (columnWritten?",":"SET"));
 				cmd.Parameters.Add(GetParameter(field, _NATIVE));
-				exists = true;
+				columnWritten = true;
 			}
 			// The key columns are always written into the WHERE clause, so no branch is needed to
 			// pick WHERE or AND. TRANSACTION_ID opens the clause with WHERE and the later keys

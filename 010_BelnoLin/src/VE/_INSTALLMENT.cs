@@ -828,7 +828,7 @@ namespace BelnoLin.VE
 			sql.Append("UPDATE INSTALLMENT ");
 			
 			FieldObjectDefinition tableField;
-			Boolean andRequired = false;
+			Boolean columnWritten = false;
 	        	
 								
 			// Only the non-key columns are written; ID and INST_TYPE appear only in the WHERE
@@ -839,27 +839,27 @@ namespace BelnoLin.VE
 				// The first column written gets SET and each later one gets a comma. If every
 				// column is missing from the schema or listed in DNUFields, no SET is written and
 				// the statement is left without an assignment list.
-				sql.AppendFormat("{1} END_OF_MONTH = {0}END_OF_MONTH ", this.ParameterPrefix, andRequired ? ",": "SET");
+				sql.AppendFormat("{1} END_OF_MONTH = {0}END_OF_MONTH ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				// Null property values are still bound, so an update writes NULL into those
 				// columns rather than skipping them.
 				cmd.Parameters.Add(this.GetParameter(tableField,this._END_OF_MONTH));
-				andRequired = true;
+				columnWritten = true;
 			}
 										
 			if (this._TableObjectSchema.Fields.ContainsKey("VAT_ON_FIRST_INST") && !this.DNUFields.Contains("VAT_ON_FIRST_INST"))
 			{
 				tableField = this._TableObjectSchema.Fields["VAT_ON_FIRST_INST"];
-				sql.AppendFormat("{1} VAT_ON_FIRST_INST = {0}VAT_ON_FIRST_INST ", this.ParameterPrefix, andRequired ? ",": "SET");
+				sql.AppendFormat("{1} VAT_ON_FIRST_INST = {0}VAT_ON_FIRST_INST ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(tableField,this._VAT_ON_FIRST_INST));
-				andRequired = true;
+				columnWritten = true;
 			}
 										
 			if (this._TableObjectSchema.Fields.ContainsKey("PERIOD_TYPE") && !this.DNUFields.Contains("PERIOD_TYPE"))
 			{
 				tableField = this._TableObjectSchema.Fields["PERIOD_TYPE"];
-				sql.AppendFormat("{1} PERIOD_TYPE = {0}PERIOD_TYPE ", this.ParameterPrefix, andRequired ? ",": "SET");
+				sql.AppendFormat("{1} PERIOD_TYPE = {0}PERIOD_TYPE ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(tableField,this._PERIOD_TYPE));
-				andRequired = true;
+				columnWritten = true;
 			}
 										
 			//ID can be blank

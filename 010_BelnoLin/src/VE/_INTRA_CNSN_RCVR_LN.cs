@@ -1020,93 +1020,93 @@ namespace BelnoLin.VE
 			FieldObjectDefinition Field;
 			// This flag is true once a first assignment has been written. That assignment gets
 			// SET, and each one after it gets a comma.
-			bool bFirst;
-			bFirst = false;
+			bool columnWritten;
+			columnWritten = false;
 			// A column is skipped either when it is absent from the schema or when it is listed in
 			// DNUFields.
 			if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE") && !DNUFields.Contains("ARRIVAL_CODE"))
 			{
 				Field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
-				sbSqlCmdText.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _ARRIVAL_CODE));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE") && !DNUFields.Contains("TRANS_CODE"))
 			{
 				Field = _TableObjectSchema.Fields["TRANS_CODE"];
-				sbSqlCmdText.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _TRANS_CODE));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID") && !DNUFields.Contains("TO_COUNTRY_ID"))
 			{
 				Field = _TableObjectSchema.Fields["TO_COUNTRY_ID"];
-				sbSqlCmdText.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _TO_COUNTRY_ID));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID") && !DNUFields.Contains("FROM_COUNTRY_ID"))
 			{
 				Field = _TableObjectSchema.Fields["FROM_COUNTRY_ID"];
-				sbSqlCmdText.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _FROM_COUNTRY_ID));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID") && !DNUFields.Contains("ORIG_COUNTRY_ID"))
 			{
 				Field = _TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
-				sbSqlCmdText.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _ORIG_COUNTRY_ID));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REGION_ID") && !DNUFields.Contains("REGION_ID"))
 			{
 				Field = _TableObjectSchema.Fields["REGION_ID"];
-				sbSqlCmdText.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _REGION_ID));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS") && !DNUFields.Contains("NATURE_OF_TRANS"))
 			{
 				Field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
-				sbSqlCmdText.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, this._NATURE_OF_TRANS));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT") && !DNUFields.Contains("MODE_OF_TRANSPORT"))
 			{
 				Field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
-				sbSqlCmdText.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, this._MODE_OF_TRANSPORT));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE") && !DNUFields.Contains("EXCISE_PRICE"))
 			{
 				Field = _TableObjectSchema.Fields["EXCISE_PRICE"];
-				sbSqlCmdText.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _EXCISE_PRICE));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TARIFF_CODE") && !DNUFields.Contains("TARIFF_CODE"))
 			{
 				Field = _TableObjectSchema.Fields["TARIFF_CODE"];
-				sbSqlCmdText.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _TARIFF_CODE));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO") && !DNUFields.Contains("INTRA_REPORT_NO"))
 			{
 				Field = _TableObjectSchema.Fields["INTRA_REPORT_NO"];
-				sbSqlCmdText.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _INTRA_REPORT_NO));
-				bFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME") && !DNUFields.Contains("INTRA_FILENAME"))
 			{
 				Field = _TableObjectSchema.Fields["INTRA_FILENAME"];
-				sbSqlCmdText.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, (bFirst ? "," : "SET"));
+				sbSqlCmdText.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dcmd.Parameters.Add(GetParameter(Field, _INTRA_FILENAME));
-				bFirst = true;
+				columnWritten = true;
 			}
 			// The WHERE clause uses the current key fields, with null keys matched by IS NULL.
 			// Changing a key in memory therefore redirects the update to a different row instead

@@ -1247,7 +1247,7 @@ namespace BelnoLin.VE
 
             BelnoLin.Schema.FieldObjectDefinition fieldSchema;
 
-            bool isDirty =false;
+            bool columnWritten =false;
             
             // DNUFields columns are left out of both the SET list and the parameters, so the
             // database keeps their stored values.
@@ -1255,87 +1255,87 @@ namespace BelnoLin.VE
             {
                 fieldSchema = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 // The {1} slot gives SET for the first assignment and a comma for the rest.
-                // isDirty only records that an assignment has been written.
-                sql.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, isDirty ? "," : "SET");
+                // columnWritten only records that an assignment has been written.
+                sql.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _ARRIVAL_CODE));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("TRANS_CODE") && !DNUFields.Contains("TRANS_CODE"))
             {
                 fieldSchema = _TableObjectSchema.Fields["TRANS_CODE"];
-                sql.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _TRANS_CODE));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID") && !DNUFields.Contains("TO_COUNTRY_ID"))
             {
                 fieldSchema = _TableObjectSchema.Fields["TO_COUNTRY_ID"];
-                sql.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _TO_COUNTRY_ID));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID") && !DNUFields.Contains("FROM_COUNTRY_ID"))
             {
                 fieldSchema = _TableObjectSchema.Fields["FROM_COUNTRY_ID"];
-                sql.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _FROM_COUNTRY_ID));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID") && !DNUFields.Contains("ORIG_COUNTRY_ID"))
             {
                 fieldSchema = _TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
-                sql.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _ORIG_COUNTRY_ID));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("REGION_ID") && !DNUFields.Contains("REGION_ID"))
             {
                 fieldSchema = _TableObjectSchema.Fields["REGION_ID"];
-                sql.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _REGION_ID));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS") && !DNUFields.Contains("NATURE_OF_TRANS"))
             {
                 fieldSchema = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
-                sql.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _NATURE_OF_TRANS));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT") && !DNUFields.Contains("MODE_OF_TRANSPORT"))
             {
                 fieldSchema = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
-                sql.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _MODE_OF_TRANSPORT));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE") && !DNUFields.Contains("EXCISE_PRICE"))
             {
                 fieldSchema = _TableObjectSchema.Fields["EXCISE_PRICE"];
-                sql.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _EXCISE_PRICE));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("TARIFF_CODE") && !DNUFields.Contains("TARIFF_CODE"))
             {
                 fieldSchema = _TableObjectSchema.Fields["TARIFF_CODE"];
-                sql.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _TARIFF_CODE));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO") && !DNUFields.Contains("INTRA_REPORT_NO"))
             {
                 fieldSchema = _TableObjectSchema.Fields["INTRA_REPORT_NO"];
-                sql.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _INTRA_REPORT_NO));
-                isDirty = true;  
+                columnWritten = true;  
             }
             if(_TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME") && !DNUFields.Contains("INTRA_FILENAME"))
             {
                 fieldSchema = _TableObjectSchema.Fields["INTRA_FILENAME"];
-                sql.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, isDirty ? "," : "SET");
+                sql.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldSchema, _INTRA_FILENAME));
-                isDirty = true;  
+                columnWritten = true;  
             }
 
             // The row is found by the key fields as they are now. If a key was changed after

@@ -1208,8 +1208,8 @@ namespace BelnoLin.VE
 
             FieldObjectDefinition field;
 
-            bool setSqlPrefix = false;
-            setSqlPrefix = false;
+            bool columnWritten = false;
+            columnWritten = false;
             // A column goes into the SET list only if it is in the schema and not listed in
             // DNUFields. The key columns are never in the SET list, so an update cannot change the
             // key. The first column added gets the SET keyword and every later one gets a comma,
@@ -1217,86 +1217,86 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE") == true && DNUFields.Contains("ARRIVAL_CODE") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
-                sbSQLUpdate.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix,setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix,columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._ARRIVAL_CODE));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE") == true && DNUFields.Contains("TRANS_CODE") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
-                sbSQLUpdate.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._TRANS_CODE));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID") == true && DNUFields.Contains("TO_COUNTRY_ID") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["TO_COUNTRY_ID"];
-                sbSQLUpdate.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._TO_COUNTRY_ID));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID") == true && DNUFields.Contains("FROM_COUNTRY_ID") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["FROM_COUNTRY_ID"];
-                sbSQLUpdate.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._FROM_COUNTRY_ID));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID") == true && DNUFields.Contains("ORIG_COUNTRY_ID") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
-                sbSQLUpdate.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._ORIG_COUNTRY_ID));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REGION_ID") == true && DNUFields.Contains("REGION_ID") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["REGION_ID"];
-                sbSQLUpdate.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._REGION_ID));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS") == true && DNUFields.Contains("NATURE_OF_TRANS") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
-                sbSQLUpdate.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._NATURE_OF_TRANS));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT") == true && DNUFields.Contains("MODE_OF_TRANSPORT") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
-                sbSQLUpdate.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._MODE_OF_TRANSPORT));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE") == true && DNUFields.Contains("EXCISE_PRICE") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["EXCISE_PRICE"];
-                sbSQLUpdate.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._EXCISE_PRICE));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TARIFF_CODE") == true && DNUFields.Contains("TARIFF_CODE") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["TARIFF_CODE"];
-                sbSQLUpdate.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._TARIFF_CODE));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO") == true && DNUFields.Contains("INTRA_REPORT_NO") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_REPORT_NO"];
-                sbSQLUpdate.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._INTRA_REPORT_NO));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME") == true && DNUFields.Contains("INTRA_FILENAME") == false)
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_FILENAME"];
-                sbSQLUpdate.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, setSqlPrefix ? "," : "SET");
+                sbSQLUpdate.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._INTRA_FILENAME));
-                setSqlPrefix = true;
+                columnWritten = true;
             }
 
             // The WHERE clause uses the in-memory key fields. If PACKLIST_ID or PACKLIST_LINE_NO

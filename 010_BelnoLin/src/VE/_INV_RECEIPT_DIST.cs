@@ -619,18 +619,18 @@ namespace BelnoLin.VE
 			sqlBld.Append("UPDATE INV_RECEIPT_DIST ");
 
 			FieldObjectDefinition fObj;
-			bool skippedKeyField;
-			skippedKeyField = false;
+			bool columnWritten;
+			columnWritten = false;
 
 			// Only QTY is written. The key columns serve only to find the row and are never
 			// changed by an update. QTY is skipped when it is listed in DNUFields.
 			if(_TableObjectSchema.Fields.ContainsKey("QTY") && !DNUFields.Contains("QTY")) {
 				fObj = _TableObjectSchema.Fields["QTY"];
-				// skippedKeyField records whether a column was already set, so that the first one
+				// columnWritten records whether a column was already set, so that the first one
 				// is opened with SET and any later one with a comma.
-				sqlBld.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, skippedKeyField ? "," : "SET");
+				sqlBld.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				aCommand.Parameters.Add(GetParameter(fObj,_QTY));
-				skippedKeyField = true;
+				columnWritten = true;
 			}
 
 			// The update finds its row with the same key rule as the delete, matching a null key

@@ -739,48 +739,48 @@ namespace BelnoLin.VE
 			StringBuilder SQL = new StringBuilder();
 	
 			SQL.Append("UPDATE LABEL_FORMAT ");
-			// firstPass is false until one column has been written. The first column gets SET and
+			// columnWritten is false until one column has been written. The first column gets SET and
 			// each later one gets a comma.
-			bool firstPass = false;
+			bool columnWritten = false;
 	
-			firstPass = false;
+			columnWritten = false;
 			// Columns named in DNUFields are left out of the SET list, so their stored values are
 			// kept as they are.
 			if(_TableObjectSchema.Fields.ContainsKey("LABEL_TYPE_ID") && !DNUFields.Contains("LABEL_TYPE_ID")) { 
 				fieldDefinition = _TableObjectSchema.Fields["LABEL_TYPE_ID"];
-				SQL.AppendFormat("{1} LABEL_TYPE_ID = {0}LABEL_TYPE_ID ", ParameterPrefix, firstPass ? "," : "SET");
+				SQL.AppendFormat("{1} LABEL_TYPE_ID = {0}LABEL_TYPE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add( GetParameter(fieldDefinition, _LABEL_TYPE_ID) );
-				firstPass = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) { 
 				fieldDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
-				SQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, firstPass ? "," : "SET");
+				SQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add( GetParameter(fieldDefinition, _DESCRIPTION) );
-				firstPass = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("FORMAT_FILE_NAME") && !DNUFields.Contains("FORMAT_FILE_NAME")) { 
 				fieldDefinition = _TableObjectSchema.Fields["FORMAT_FILE_NAME"];
-				SQL.AppendFormat("{1} FORMAT_FILE_NAME = {0}FORMAT_FILE_NAME ", ParameterPrefix, firstPass ? "," : "SET");
+				SQL.AppendFormat("{1} FORMAT_FILE_NAME = {0}FORMAT_FILE_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add( GetParameter(fieldDefinition, _FORMAT_FILE_NAME) );
-				firstPass = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("LABEL_PRINTER_ID") && !DNUFields.Contains("LABEL_PRINTER_ID")) { 
 				fieldDefinition = _TableObjectSchema.Fields["LABEL_PRINTER_ID"];
-				SQL.AppendFormat("{1} LABEL_PRINTER_ID = {0}LABEL_PRINTER_ID ", ParameterPrefix, firstPass ? "," : "SET");
+				SQL.AppendFormat("{1} LABEL_PRINTER_ID = {0}LABEL_PRINTER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add( GetParameter(fieldDefinition, _LABEL_PRINTER_ID) );
-				firstPass = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("QTY_TO_PRINT") && !DNUFields.Contains("QTY_TO_PRINT")) { 
 				fieldDefinition = _TableObjectSchema.Fields["QTY_TO_PRINT"];
-				SQL.AppendFormat("{1} QTY_TO_PRINT = {0}QTY_TO_PRINT ", ParameterPrefix, firstPass ? "," : "SET");
+				SQL.AppendFormat("{1} QTY_TO_PRINT = {0}QTY_TO_PRINT ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add( GetParameter(fieldDefinition, _QTY_TO_PRINT) );
-				firstPass = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("LABEL_MULT_FLAG") && !DNUFields.Contains("LABEL_MULT_FLAG")) { 
 				fieldDefinition = _TableObjectSchema.Fields["LABEL_MULT_FLAG"];
-				SQL.AppendFormat("{1} LABEL_MULT_FLAG = {0}LABEL_MULT_FLAG ", ParameterPrefix, firstPass ? "," : "SET");
+				SQL.AppendFormat("{1} LABEL_MULT_FLAG = {0}LABEL_MULT_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");
 				updateCommand.Parameters.Add( GetParameter(fieldDefinition, _LABEL_MULT_FLAG) );
-				firstPass = true;
+				columnWritten = true;
 			}
 			// A null _ID updates the rows whose ID IS NULL. Every matching row gets the same
 			// values.

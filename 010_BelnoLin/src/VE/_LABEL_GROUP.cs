@@ -471,24 +471,24 @@ namespace BelnoLin.VE {
             sqlStatement.Append("UPDATE LABEL_GROUP ");
 
             FieldObjectDefinition field;
-            bool append = true;
-            append = false;
+            bool columnWritten = true;
+            columnWritten = false;
             // Fields named in DNUFields, and fields missing from the schema, are left out of the
             // SET list. Their stored values stay as they are.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) {
                 field = _TableObjectSchema.Fields["DESCRIPTION"];
                 // The first column written opens with SET and later ones open with a comma. The
-                // append flag tracks which of the two comes next.
-                sqlStatement.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, append ? "," : "SET");
+                // columnWritten flag tracks which of the two comes next.
+                sqlStatement.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 oCmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-                append = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LABEL_TYPE_ID") && !DNUFields.Contains("LABEL_TYPE_ID")) {
                 field = _TableObjectSchema.Fields["LABEL_TYPE_ID"];
-                sqlStatement.AppendFormat("{1} LABEL_TYPE_ID = {0}LABEL_TYPE_ID ", ParameterPrefix, append ? "," : "SET");
+                sqlStatement.AppendFormat("{1} LABEL_TYPE_ID = {0}LABEL_TYPE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 oCmd.Parameters.Add(GetParameter(field, _LABEL_TYPE_ID));
-                append = true;
+                columnWritten = true;
             }
 
             // The update is keyed on ID alone, and ID itself is never placed in the SET list.

@@ -698,12 +698,12 @@ namespace BelnoLin.VE
 			
 			sqlQuery.Append(@"UPDATE LABEL_TYPE_VAR ");
 			FieldObjectDefinition tableField;
-			bool firstArg = false;
+			bool columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("TABLE_LINKS") && !DNUFields.Contains("TABLE_LINKS"))
 			{
 				tableField = _TableObjectSchema.Fields["TABLE_LINKS"];
-				// firstArg picks SET for the first assignment and a comma for any later ones.
-				sqlQuery.AppendFormat("{1} TABLE_LINKS = {0}TABLE_LINKS ", ParameterPrefix, firstArg ? "," : "SET"); firstArg = true;
+				// columnWritten picks SET for the first assignment and a comma for any later ones.
+				sqlQuery.AppendFormat("{1} TABLE_LINKS = {0}TABLE_LINKS ", ParameterPrefix, columnWritten ? "," : "SET"); columnWritten = true;
 				cmd.Parameters.Add( GetParameter(tableField, _TABLE_LINKS) );
 			}
 			// Key conditions are added after the SET parameter, so the parameter order is

@@ -610,16 +610,16 @@ namespace BelnoLin.VE
 			sbSql.Append("UPDATE LABOR_TICKET_BREAK ");
 
 			FieldObjectDefinition fDef;
-			bool comma = false;
+			bool columnWritten = false;
 	
 	        	if (_TableObjectSchema.Fields.ContainsKey("CLOCK_OUT") && !DNUFields.Contains("CLOCK_OUT"))
 			{
 				fDef = _TableObjectSchema.Fields["CLOCK_OUT"];
-				// The first assignment is prefixed with SET and any later one with a comma; comma
+				// The first assignment is prefixed with SET and any later one with a comma; columnWritten
 				// records which one comes next.
-				sbSql.AppendFormat("{1} CLOCK_OUT = {0}CLOCK_OUT ", ParameterPrefix, comma? ",": "SET");
+				sbSql.AppendFormat("{1} CLOCK_OUT = {0}CLOCK_OUT ", ParameterPrefix, columnWritten? ",": "SET");
 				cmd.Parameters.Add(GetParameter(fDef, _CLOCK_OUT));
-				comma = true;
+				columnWritten = true;
 			}
 
 			if (_TRANSACTION_ID == null)

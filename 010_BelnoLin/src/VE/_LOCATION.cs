@@ -783,36 +783,36 @@ public _LOCATION (DatabaseConnection db, string id_, string warehouseId_)
 			StringBuilder sqlCommand = new StringBuilder();
 			sqlCommand.Append("UPDATE LOCATION ");
 			FieldObjectDefinition field;
-			// firstField_ switches the separator from SET to a comma once the first column has
+			// columnWritten switches the separator from SET to a comma once the first column has
 			// been written. For example, updating DESCRIPTION and TYPE gives "SET DESCRIPTION =
 			// :DESCRIPTION , TYPE = :TYPE".
-			bool firstField_ = false;
-			firstField_ = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			// Key columns are never in the SET list. Columns listed in DNUFields are left out as
 			// well, so their stored values stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")){
 				field = _TableObjectSchema.Fields["DESCRIPTION"];
-				sqlCommand.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, ((firstField_ == true) ? "," : "SET"));
+				sqlCommand.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, ((columnWritten == true) ? "," : "SET"));
 				_UpdateCommand.Parameters.Add(this.GetParameter(field, _DESCRIPTION));
-				firstField_ = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE")){
 				field = _TableObjectSchema.Fields["TYPE"];
-				sqlCommand.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, ((firstField_ == true) ? "," : "SET"));
+				sqlCommand.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, ((columnWritten == true) ? "," : "SET"));
 				_UpdateCommand.Parameters.Add(this.GetParameter(field, _TYPE));
-				firstField_ = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_ID") && !DNUFields.Contains("CUSTOMER_ID")){
 				field = _TableObjectSchema.Fields["CUSTOMER_ID"];
-				sqlCommand.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", ParameterPrefix, ((firstField_ == true) ? "," : "SET"));
+				sqlCommand.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", ParameterPrefix, ((columnWritten == true) ? "," : "SET"));
 				_UpdateCommand.Parameters.Add(this.GetParameter(field, _CUSTOMER_ID));
-				firstField_ = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("VENDOR_ID") && !DNUFields.Contains("VENDOR_ID")){
 				field = _TableObjectSchema.Fields["VENDOR_ID"];
-				sqlCommand.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, ((firstField_ == true) ? "," : "SET"));
+				sqlCommand.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, ((columnWritten == true) ? "," : "SET"));
 				_UpdateCommand.Parameters.Add(this.GetParameter(field, _VENDOR_ID));
-				firstField_ = true;
+				columnWritten = true;
 			}
 			// The key parameters are added after the SET parameters, so the order of Parameters
 			// follows their order in the SQL text. This matters for providers that bind by

@@ -1516,169 +1516,169 @@ namespace BelnoLin.VE
 			IDbCommand command = this.CreateNewCommand;
 			StringBuilder updateCommand = new StringBuilder();
 			updateCommand.Append("UPDATE MARKET_PRICE ");
-			bool firstSetItem=(false);
+			bool columnWritten=(false);
 			FieldObjectDefinition fieldObjectDefinition;
 				// Key columns are never in the SET list; they only select the row. A non-key
 				// column is written when the schema has it and DNUFields does not list it. A
 				// column that is written is sent with its current value, changed or not, and a
 				// null value is sent as well.
-				firstSetItem = false;
+				columnWritten = false;
 				if( _TableObjectSchema.Fields.ContainsKey("SELLING_UM") && !DNUFields.Contains("SELLING_UM"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["SELLING_UM"];
 					// The first column written opens with SET and each later one with a comma. For
 					// example, with SELLING_UM listed in DNUFields the text starts "SET
 					// DEFAULT_UNIT_PRICE = … , QTY_BREAK_1 = …".
-					updateCommand.AppendFormat("{1} SELLING_UM = {0}SELLING_UM ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} SELLING_UM = {0}SELLING_UM ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _SELLING_UM));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("DEFAULT_UNIT_PRICE") && !DNUFields.Contains("DEFAULT_UNIT_PRICE"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["DEFAULT_UNIT_PRICE"];
-					updateCommand.AppendFormat("{1} DEFAULT_UNIT_PRICE = {0}DEFAULT_UNIT_PRICE ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} DEFAULT_UNIT_PRICE = {0}DEFAULT_UNIT_PRICE ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _DEFAULT_UNIT_PRICE));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_1") && !DNUFields.Contains("QTY_BREAK_1"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_1"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_1 = {0}QTY_BREAK_1 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_1 = {0}QTY_BREAK_1 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_1));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_2") && !DNUFields.Contains("QTY_BREAK_2"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_2"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_2 = {0}QTY_BREAK_2 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_2 = {0}QTY_BREAK_2 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_2));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_3") && !DNUFields.Contains("QTY_BREAK_3"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_3"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_3 = {0}QTY_BREAK_3 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_3 = {0}QTY_BREAK_3 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_3));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_4") && !DNUFields.Contains("QTY_BREAK_4"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_4"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_4 = {0}QTY_BREAK_4 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_4 = {0}QTY_BREAK_4 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_4));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_5") && !DNUFields.Contains("QTY_BREAK_5"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_5"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_5 = {0}QTY_BREAK_5 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_5 = {0}QTY_BREAK_5 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_5));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_6") && !DNUFields.Contains("QTY_BREAK_6"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_6"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_6 = {0}QTY_BREAK_6 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_6 = {0}QTY_BREAK_6 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_6));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_7") && !DNUFields.Contains("QTY_BREAK_7"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_7"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_7 = {0}QTY_BREAK_7 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_7 = {0}QTY_BREAK_7 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_7));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_8") && !DNUFields.Contains("QTY_BREAK_8"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_8"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_8 = {0}QTY_BREAK_8 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_8 = {0}QTY_BREAK_8 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_8));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_9") && !DNUFields.Contains("QTY_BREAK_9"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_9"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_9 = {0}QTY_BREAK_9 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_9 = {0}QTY_BREAK_9 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_9));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("QTY_BREAK_10") && !DNUFields.Contains("QTY_BREAK_10"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["QTY_BREAK_10"];
-					updateCommand.AppendFormat("{1} QTY_BREAK_10 = {0}QTY_BREAK_10 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} QTY_BREAK_10 = {0}QTY_BREAK_10 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _QTY_BREAK_10));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_1") && !DNUFields.Contains("UNIT_PRICE_1"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_1"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_1 = {0}UNIT_PRICE_1 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_1 = {0}UNIT_PRICE_1 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_1));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_2") && !DNUFields.Contains("UNIT_PRICE_2"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_2"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_2 = {0}UNIT_PRICE_2 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_2 = {0}UNIT_PRICE_2 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_2));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_3") && !DNUFields.Contains("UNIT_PRICE_3"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_3"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_3 = {0}UNIT_PRICE_3 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_3 = {0}UNIT_PRICE_3 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_3));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_4") && !DNUFields.Contains("UNIT_PRICE_4"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_4"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_4 = {0}UNIT_PRICE_4 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_4 = {0}UNIT_PRICE_4 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_4));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_5") && !DNUFields.Contains("UNIT_PRICE_5"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_5"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_5 = {0}UNIT_PRICE_5 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_5 = {0}UNIT_PRICE_5 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_5));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_6") && !DNUFields.Contains("UNIT_PRICE_6"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_6"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_6 = {0}UNIT_PRICE_6 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_6 = {0}UNIT_PRICE_6 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_6));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_7") && !DNUFields.Contains("UNIT_PRICE_7"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_7"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_7 = {0}UNIT_PRICE_7 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_7 = {0}UNIT_PRICE_7 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_7));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_8") && !DNUFields.Contains("UNIT_PRICE_8"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_8"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_8 = {0}UNIT_PRICE_8 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_8 = {0}UNIT_PRICE_8 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_8));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_9") && !DNUFields.Contains("UNIT_PRICE_9"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_9"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_9 = {0}UNIT_PRICE_9 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_9 = {0}UNIT_PRICE_9 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_9));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				if( _TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_10") && !DNUFields.Contains("UNIT_PRICE_10"))
 				{
 					fieldObjectDefinition = _TableObjectSchema.Fields["UNIT_PRICE_10"];
-					updateCommand.AppendFormat("{1} UNIT_PRICE_10 = {0}UNIT_PRICE_10 ", ParameterPrefix, (firstSetItem == true ? ",": "SET") );
+					updateCommand.AppendFormat("{1} UNIT_PRICE_10 = {0}UNIT_PRICE_10 ", ParameterPrefix, (columnWritten == true ? ",": "SET") );
 					command.Parameters.Add(GetParameter(fieldObjectDefinition, _UNIT_PRICE_10));
-					firstSetItem = true;
+					columnWritten = true;
 				}
 				// The key conditions follow the SET parameters, so parameters keep the same order
 				// as their placeholders. A null key is matched with IS NULL. Key columns are read

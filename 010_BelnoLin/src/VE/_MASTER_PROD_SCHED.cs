@@ -517,21 +517,21 @@ namespace BelnoLin.VE
             sSQL.Append("UPDATE MASTER_PROD_SCHED ");
             // Format SET Clause
             FieldObjectDefinition oField;
-            bool sqlAnd; sqlAnd = false;
+            bool columnWritten; columnWritten = false;
 
             // Columns listed in DNUFields are left out of the SET clause. The first included
             // column writes "SET" and later ones write ",".
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) {
                 oField = _TableObjectSchema.Fields["DESCRIPTION"];
-                sSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, sqlAnd? ",": "SET");
+                sSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten? ",": "SET");
                 cmd.Parameters.Add(GetParameter(oField, _DESCRIPTION));
-                sqlAnd=true;
+                columnWritten=true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("RANK") && !DNUFields.Contains("RANK")) {
                 oField = _TableObjectSchema.Fields["RANK"];
-                sSQL.AppendFormat("{1} RANK = {0}RANK ", ParameterPrefix, sqlAnd? ",": "SET");
+                sSQL.AppendFormat("{1} RANK = {0}RANK ", ParameterPrefix, columnWritten? ",": "SET");
                 cmd.Parameters.Add(GetParameter(oField, _RANK));
-                sqlAnd=true;
+                columnWritten=true;
             }
 
 

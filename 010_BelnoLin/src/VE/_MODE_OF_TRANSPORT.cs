@@ -466,16 +466,16 @@ namespace BelnoLin.VE
             SQLCommand.Append("UPDATE MODE_OF_TRANSPORT ");
 
             FieldObjectDefinition field = null;
-            bool first = false;
+            bool columnWritten = false;
             // Fields listed in DNUFields are left out of the SET clause.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")  && !DNUFields.Contains("DESCRIPTION"))
             {
                 field = _TableObjectSchema.Fields["DESCRIPTION"];
-                // The first flag picks SET for the first assignment and a comma for any later one.
+                // The columnWritten flag picks SET for the first assignment and a comma for any later one.
                 // With DESCRIPTION skipped, no SET clause is produced at all.
-                SQLCommand.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, first ? "," : "SET");
+                SQLCommand.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-                first = true;
+                columnWritten = true;
             }
 
             // A null key matches rows with CODE IS NULL, mirroring the delete.

@@ -717,54 +717,54 @@ namespace BelnoLin.VE
 
             sql.Append("UPDATE NMFC_CODE ");
             FieldObjectDefinition field;
-            // firstPass records whether a column has been written yet. The first column gets "SET"
+            // columnWritten records whether a column has been written yet. The first column gets "SET"
             // and later ones a comma. Example: ARTICLE and SUB give "SET ARTICLE = ..., SUB =
             // ...".
-            bool firstPass = false;firstPass=false;
+            bool columnWritten = false;columnWritten=false;
             // Columns listed in DNUFields are left out of the update and keep their stored values.
             if (_TableObjectSchema.Fields.ContainsKey("ARTICLE") && !DNUFields.Contains("ARTICLE"))
             {
                 field = _TableObjectSchema.Fields["ARTICLE"];
-                sql.AppendFormat("{1} ARTICLE = {0}ARTICLE ", ParameterPrefix, firstPass?",":"SET");
+                sql.AppendFormat("{1} ARTICLE = {0}ARTICLE ", ParameterPrefix, columnWritten?",":"SET");
                 // Every included column is written with its current value, changed or not, and a
                 // null value is passed to GetParameter as it stands.
                 dbCommand.Parameters.Add(GetParameter(field, _ARTICLE));
-                firstPass = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUB") && !DNUFields.Contains("SUB"))
             {
                 field = _TableObjectSchema.Fields["SUB"];
-                sql.AppendFormat("{1} SUB = {0}SUB ", ParameterPrefix, firstPass?",":"SET");
+                sql.AppendFormat("{1} SUB = {0}SUB ", ParameterPrefix, columnWritten?",":"SET");
                 dbCommand.Parameters.Add(GetParameter(field, _SUB));
-                firstPass = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LTL_CLASS") && !DNUFields.Contains("LTL_CLASS"))
             {
                 field = _TableObjectSchema.Fields["LTL_CLASS"];
-                sql.AppendFormat("{1} LTL_CLASS = {0}LTL_CLASS ", ParameterPrefix, firstPass?",":"SET");
+                sql.AppendFormat("{1} LTL_CLASS = {0}LTL_CLASS ", ParameterPrefix, columnWritten?",":"SET");
                 dbCommand.Parameters.Add(GetParameter(field, _LTL_CLASS));
-                firstPass = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TL_CLASS") && !DNUFields.Contains("TL_CLASS"))
             {
                 field = _TableObjectSchema.Fields["TL_CLASS"];
-                sql.AppendFormat("{1} TL_CLASS = {0}TL_CLASS ", ParameterPrefix, firstPass?",":"SET");
+                sql.AppendFormat("{1} TL_CLASS = {0}TL_CLASS ", ParameterPrefix, columnWritten?",":"SET");
                 dbCommand.Parameters.Add(GetParameter(field, _TL_CLASS));
-                firstPass = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 field = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, firstPass?",":"SET");
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten?",":"SET");
                 dbCommand.Parameters.Add(GetParameter(field, _DESCRIPTION));
-                firstPass = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("HAZARDOUS") && !DNUFields.Contains("HAZARDOUS"))
             {
                 field = _TableObjectSchema.Fields["HAZARDOUS"];
-                sql.AppendFormat("{1} HAZARDOUS = {0}HAZARDOUS ", ParameterPrefix, firstPass?",":"SET");
+                sql.AppendFormat("{1} HAZARDOUS = {0}HAZARDOUS ", ParameterPrefix, columnWritten?",":"SET");
                 dbCommand.Parameters.Add(GetParameter(field, _HAZARDOUS));
-                firstPass = true;
+                columnWritten = true;
             }
             // The WHERE clause uses the same null handling as delete and load, so a row with a
             // null ID can be updated.

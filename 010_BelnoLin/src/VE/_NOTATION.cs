@@ -718,16 +718,16 @@ public abstract class _NOTATION : BaseDomainObject
 			IDbCommand cmd = CreateNewCommand; 
 			System.Text.StringBuilder SqlUpdate = new System.Text.StringBuilder();
 			SqlUpdate.Append("UPDATE NOTATION ");
-			bool firstColumn;  FieldObjectDefinition def;
-			firstColumn = false;
+			bool columnWritten;  FieldObjectDefinition def;
+			columnWritten = false;
 			// NOTE is the only column this update can write, and only when it is not listed in
 			// DNUFields. The key columns are never set here.
 			if (_TableObjectSchema.Fields.ContainsKey("NOTE") && !DNUFields.Contains("NOTE"))
 			{
 				def = _TableObjectSchema.Fields["NOTE"];
-                    SqlUpdate.AppendFormat("{1} NOTE = {0}NOTE ", ParameterPrefix, firstColumn ? "," : "SET");
+                    SqlUpdate.AppendFormat("{1} NOTE = {0}NOTE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(def, _NOTE));
-				firstColumn = true;
+				columnWritten = true;
 			}
 			// The WHERE clause uses the key values currently held in the fields. Changing TYPE,
 			// OWNER_ID or CREATE_DATE before an update therefore targets a different row; it does

@@ -1466,10 +1466,10 @@ namespace BelnoLin.VE
           sqlBuilder.Append(@"UPDATE OPERATION_BINARY ");
           FieldObjectDefinition fieldDefinition;
 
-          // isFirst is true once a SET clause has been written. Each later column is then joined
+          // columnWritten is true once a SET clause has been written. Each later column is then joined
           // with a comma instead of SET.
-          bool isFirst;
-          isFirst =false;
+          bool columnWritten;
+          columnWritten =false;
           if (this._TableObjectSchema.Fields.ContainsKey("BITS"))
           {
             // Columns named in DNUFields are left out of the SET list, so their stored values are
@@ -1479,9 +1479,9 @@ namespace BelnoLin.VE
                 fieldDefinition = this._TableObjectSchema.Fields["BITS"];
                 // Argument {0} is the parameter prefix and {1} is the joiner. Example: "SET BITS =
                 // :BITS , BITS_LENGTH = :BITS_LENGTH".
-                sqlBuilder.AppendFormat("{1} BITS = {0}BITS ",this.ParameterPrefix,isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} BITS = {0}BITS ",this.ParameterPrefix,columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fieldDefinition, _BITS));
-                isFirst = true;
+                columnWritten = true;
             }
           }
           if (this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
@@ -1489,9 +1489,9 @@ namespace BelnoLin.VE
             if (!DNUFields.Contains("BITS_LENGTH"))
             {
                 fieldDefinition = this._TableObjectSchema.Fields["BITS_LENGTH"];
-                sqlBuilder.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",this.ParameterPrefix,isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",this.ParameterPrefix,columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fieldDefinition, _BITS_LENGTH));
-                isFirst = true;
+                columnWritten = true;
             }
           }
 

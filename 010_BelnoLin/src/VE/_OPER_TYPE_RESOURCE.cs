@@ -704,33 +704,33 @@ namespace BelnoLin.VE
 			sqlCommand.Append("UPDATE OPER_TYPE_RESOURCE ");
 
 			BelnoLin.Schema.FieldObjectDefinition def;
-			// called turns the first assignment's prefix into SET and each later one into a comma.
+			// columnWritten turns the first assignment's prefix into SET and each later one into a comma.
 			// For example, with TYPE skipped by DNUFields, the text reads "SET PERCENT_DURATION =
 			// ... , JUSTIFICATION = ...".
-			bool called = false;
+			bool columnWritten = false;
 
 			// Columns listed in DNUFields are left out of the SET list, so their stored values
 			// stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
 				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
-				sqlCommand.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (called == false) ? "SET" : ",");
+				sqlCommand.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				tmpCommand.Parameters.Add(GetParameter(def, _TYPE));
-				called = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PERCENT_DURATION") && !DNUFields.Contains("PERCENT_DURATION"))
 			{
 				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PERCENT_DURATION"];
-				sqlCommand.AppendFormat("{1} PERCENT_DURATION = {0}PERCENT_DURATION ", ParameterPrefix, (called == false) ? "SET" : ",");
+				sqlCommand.AppendFormat("{1} PERCENT_DURATION = {0}PERCENT_DURATION ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				tmpCommand.Parameters.Add(GetParameter(def, _PERCENT_DURATION));
-				called = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("JUSTIFICATION") && !DNUFields.Contains("JUSTIFICATION"))
 			{
 				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["JUSTIFICATION"];
-				sqlCommand.AppendFormat("{1} JUSTIFICATION = {0}JUSTIFICATION ", ParameterPrefix, (called == false) ? "SET" : ",");
+				sqlCommand.AppendFormat("{1} JUSTIFICATION = {0}JUSTIFICATION ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				tmpCommand.Parameters.Add(GetParameter(def, _JUSTIFICATION));
-				called = true;
+				columnWritten = true;
 			}
 
 			// Primary Key Columns

@@ -841,56 +841,56 @@ namespace BelnoLin.VE
 			// The transaction is set before the command is created, for the same reason as in the
 			// delete.
 			Database.Transaction=tx;
-			bool bExecuteSQL_;
+			bool columnWritten;
 			IDbCommand dbCommand_=CreateNewCommand ;
 			
 			StringBuilder sbSQLUpdateClause_=new StringBuilder() ;
 			sbSQLUpdateClause_.Append("UPDATE OPER_TYPE_SYNC " );
 			FieldObjectDefinition field_;
-			bExecuteSQL_=false;
+			columnWritten=false;
 			// Columns listed in DNUFields are left out of the SET list, so their stored values
 			// stay unchanged. EVENT_ID is never in the SET list; it is used only to find the row.
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE") && (!this.DNUFields.Contains("TYPE")))
 			{ 
 				field_=_TableObjectSchema.Fields["TYPE"];
-				// bExecuteSQL_ becomes true once SET has been written, so the first column opens
+				// columnWritten becomes true once SET has been written, so the first column opens
 				// with SET and each later column with a comma.
-				sbSQLUpdateClause_.AppendFormat("{1} TYPE = {0}TYPE ",this.ParameterPrefix,bExecuteSQL_ ? ",":"SET");
+				sbSQLUpdateClause_.AppendFormat("{1} TYPE = {0}TYPE ",this.ParameterPrefix,columnWritten ? ",":"SET");
 				dbCommand_.Parameters.Add(this.GetParameter(field_,this._TYPE));
 				
-				bExecuteSQL_=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && (!this.DNUFields.Contains("CREATE_DATE")))
 			{ 
 				field_=_TableObjectSchema.Fields["CREATE_DATE"];
-				sbSQLUpdateClause_.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",this.ParameterPrefix,bExecuteSQL_ ? ",":"SET");
+				sbSQLUpdateClause_.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",this.ParameterPrefix,columnWritten ? ",":"SET");
 				dbCommand_.Parameters.Add(this.GetParameter(field_,this._CREATE_DATE));
 				
-				bExecuteSQL_=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("OPER_TYPE_ID") && (!this.DNUFields.Contains("OPER_TYPE_ID")))
 			{ 
 				field_=_TableObjectSchema.Fields["OPER_TYPE_ID"];
-				sbSQLUpdateClause_.AppendFormat("{1} OPER_TYPE_ID = {0}OPER_TYPE_ID ",this.ParameterPrefix,bExecuteSQL_ ? ",":"SET");
+				sbSQLUpdateClause_.AppendFormat("{1} OPER_TYPE_ID = {0}OPER_TYPE_ID ",this.ParameterPrefix,columnWritten ? ",":"SET");
 				dbCommand_.Parameters.Add(this.GetParameter(field_,this._OPER_TYPE_ID));
 				
-				bExecuteSQL_=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("EXCEPTION") && (!this.DNUFields.Contains("EXCEPTION")))
 			{ 
 				field_=_TableObjectSchema.Fields["EXCEPTION"];
-				sbSQLUpdateClause_.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ",this.ParameterPrefix,bExecuteSQL_ ? ",":"SET");
+				sbSQLUpdateClause_.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ",this.ParameterPrefix,columnWritten ? ",":"SET");
 				dbCommand_.Parameters.Add(this.GetParameter(field_,this._EXCEPTION));
 				
-				bExecuteSQL_=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS") && (!this.DNUFields.Contains("SUBSCRIPTIONS")))
 			{ 
 				field_=_TableObjectSchema.Fields["SUBSCRIPTIONS"];
-				sbSQLUpdateClause_.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ",this.ParameterPrefix,bExecuteSQL_ ? ",":"SET");
+				sbSQLUpdateClause_.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ",this.ParameterPrefix,columnWritten ? ",":"SET");
 				dbCommand_.Parameters.Add(this.GetParameter(field_,this._SUBSCRIPTIONS));
 				
-				bExecuteSQL_=true;
+				columnWritten=true;
 			}
 
 			// If every column was skipped, no SET is ever written and the statement ends up as

@@ -537,35 +537,35 @@ namespace BelnoLin.VE {
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("UPDATE PACKAGE_TYPE ");
             FieldObjectDefinition field;
-            bool saveComma = false;
-            if (saveComma = false) sbSql.Append("SET ");
+            bool columnWritten = false;
+            if (columnWritten = false) sbSql.Append("SET ");
             // Columns listed in DNUFields are left out of SET and keep their stored values.
             if (_TableObjectSchema.Fields.ContainsKey("LENGTH") && !(DNUFields.Contains("LENGTH"))) {
                 field = _TableObjectSchema.Fields["LENGTH"];
                 // The first column written is preceded by SET and later ones by a comma. For
                 // example, if only WIDTH and HEIGHT are written, the result is "SET WIDTH = ...,
                 // HEIGHT = ...". If every column is skipped, no SET clause is produced.
-                sbSql.AppendFormat("{1} LENGTH = {0}LENGTH ", ParameterPrefix, saveComma ? "," : "SET"); 
+                sbSql.AppendFormat("{1} LENGTH = {0}LENGTH ", ParameterPrefix, columnWritten ? "," : "SET"); 
                 cmd.Parameters.Add(GetParameter(field, _LENGTH));
-                saveComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WIDTH") && !(DNUFields.Contains("WIDTH"))) {
                 field = _TableObjectSchema.Fields["WIDTH"];
-                sbSql.AppendFormat("{1} WIDTH = {0}WIDTH ", ParameterPrefix, saveComma ? "," : "SET"); 
+                sbSql.AppendFormat("{1} WIDTH = {0}WIDTH ", ParameterPrefix, columnWritten ? "," : "SET"); 
                 cmd.Parameters.Add(GetParameter(field, _WIDTH));
-                saveComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("HEIGHT") && !(DNUFields.Contains("HEIGHT"))) {
                 field = _TableObjectSchema.Fields["HEIGHT"];
-                sbSql.AppendFormat("{1} HEIGHT = {0}HEIGHT ", ParameterPrefix, saveComma ? "," : "SET"); 
+                sbSql.AppendFormat("{1} HEIGHT = {0}HEIGHT ", ParameterPrefix, columnWritten ? "," : "SET"); 
                 cmd.Parameters.Add(GetParameter(field, _HEIGHT));
-                saveComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_OF_MEASURE") && !(DNUFields.Contains("UNIT_OF_MEASURE"))) {
                 field = _TableObjectSchema.Fields["UNIT_OF_MEASURE"];
-                sbSql.AppendFormat("{1} UNIT_OF_MEASURE = {0}UNIT_OF_MEASURE ", ParameterPrefix, saveComma ? "," : "SET"); 
+                sbSql.AppendFormat("{1} UNIT_OF_MEASURE = {0}UNIT_OF_MEASURE ", ParameterPrefix, columnWritten ? "," : "SET"); 
                 cmd.Parameters.Add(GetParameter(field, _UNIT_OF_MEASURE));
-                saveComma = true;
+                columnWritten = true;
             }
             // A null key is matched with IS NULL, as in the delete.
             if (_CODE == null) {

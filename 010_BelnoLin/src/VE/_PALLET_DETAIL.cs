@@ -978,85 +978,85 @@ namespace BelnoLin.VE
 			StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE PALLET_DETAIL ");
 			FieldObjectDefinition fieldDef;
-			// Despite its name, this flag becomes true once the first SET column is written: false
+			// This flag becomes true once the first SET column is written: false
 			// emits "SET" before a column and true emits a comma. The flag must be set after each
 			// column, or the next column would repeat SET.
-			bool isFirstColumn=false;
+			bool columnWritten=false;
 			// A column is written only if the schema has it and it is not in DNUFields; listing a
 			// column in DNUFields leaves its database value untouched. Key columns never appear in
 			// SET, so this update cannot change a row's key.
 			if(_TableObjectSchema.Fields.ContainsKey("CARTON_COUNT") && !DNUFields.Contains("CARTON_COUNT"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CARTON_COUNT"];
-				sb.AppendFormat("{1} CARTON_COUNT = {0}CARTON_COUNT ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} CARTON_COUNT = {0}CARTON_COUNT ",ParameterPrefix, columnWritten ? "," : "SET");
 				// Parameters are added in the same order as their placeholders appear in the text,
 				// SET columns first and then the key predicates; keep both in step when adding a
 				// column.
 				cmd.Parameters.Add(GetParameter(fieldDef, _CARTON_COUNT));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SHIPPING_WEIGHT") && !DNUFields.Contains("SHIPPING_WEIGHT"))
 			{
 				fieldDef = _TableObjectSchema.Fields["SHIPPING_WEIGHT"];
-				sb.AppendFormat("{1} SHIPPING_WEIGHT = {0}SHIPPING_WEIGHT ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} SHIPPING_WEIGHT = {0}SHIPPING_WEIGHT ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SHIPPING_WEIGHT));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("PACKAGE_TYPE") && !DNUFields.Contains("PACKAGE_TYPE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["PACKAGE_TYPE"];
-				sb.AppendFormat("{1} PACKAGE_TYPE = {0}PACKAGE_TYPE ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} PACKAGE_TYPE = {0}PACKAGE_TYPE ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _PACKAGE_TYPE));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("QTY_PER_PKG") && !DNUFields.Contains("QTY_PER_PKG"))
 			{
 				fieldDef = _TableObjectSchema.Fields["QTY_PER_PKG"];
-				sb.AppendFormat("{1} QTY_PER_PKG = {0}QTY_PER_PKG ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} QTY_PER_PKG = {0}QTY_PER_PKG ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _QTY_PER_PKG));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DEL_LINE_NO") && !DNUFields.Contains("DEL_LINE_NO"))
 			{
 				fieldDef = _TableObjectSchema.Fields["DEL_LINE_NO"];
-				sb.AppendFormat("{1} DEL_LINE_NO = {0}DEL_LINE_NO ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} DEL_LINE_NO = {0}DEL_LINE_NO ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DEL_LINE_NO));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SKID_PART_ID") && !DNUFields.Contains("SKID_PART_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["SKID_PART_ID"];
-				sb.AppendFormat("{1} SKID_PART_ID = {0}SKID_PART_ID ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} SKID_PART_ID = {0}SKID_PART_ID ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SKID_PART_ID));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SKID_WEIGHT") && !DNUFields.Contains("SKID_WEIGHT"))
 			{
 				fieldDef = _TableObjectSchema.Fields["SKID_WEIGHT"];
-				sb.AppendFormat("{1} SKID_WEIGHT = {0}SKID_WEIGHT ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} SKID_WEIGHT = {0}SKID_WEIGHT ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SKID_WEIGHT));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CONTAINER_PART_ID") && !DNUFields.Contains("CONTAINER_PART_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CONTAINER_PART_ID"];
-				sb.AppendFormat("{1} CONTAINER_PART_ID = {0}CONTAINER_PART_ID ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} CONTAINER_PART_ID = {0}CONTAINER_PART_ID ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _CONTAINER_PART_ID));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CONTAINER_WEIGHT") && !DNUFields.Contains("CONTAINER_WEIGHT"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CONTAINER_WEIGHT"];
-				sb.AppendFormat("{1} CONTAINER_WEIGHT = {0}CONTAINER_WEIGHT ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} CONTAINER_WEIGHT = {0}CONTAINER_WEIGHT ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _CONTAINER_WEIGHT));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CREATE_INV_TRANS") && !DNUFields.Contains("CREATE_INV_TRANS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CREATE_INV_TRANS"];
-				sb.AppendFormat("{1} CREATE_INV_TRANS = {0}CREATE_INV_TRANS ",ParameterPrefix, isFirstColumn ? "," : "SET");
+				sb.AppendFormat("{1} CREATE_INV_TRANS = {0}CREATE_INV_TRANS ",ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _CREATE_INV_TRANS));
-				isFirstColumn=true;
+				columnWritten=true;
 			}
 			// The row is located by the three key values held in the object, with IS NULL for a
 			// null key, as in _SQLDeleteRow.

@@ -548,18 +548,18 @@ namespace BelnoLin.VE
 
             sbSQL.Append("UPDATE PART_ALTERNATE ");
             Schema.FieldObjectDefinition fldDef__;
-            bool isFirst__;
-            isFirst__ = false;
+            bool columnWritten;
+            columnWritten = false;
             // RANK is skipped when it is in DNUFields or missing from the schema. In that case no
             // SET clause is written.
             if (_TableObjectSchema.Fields.ContainsKey("RANK") && !DNUFields.Contains("RANK"))
             {
                 fldDef__ = _TableObjectSchema.Fields["RANK"];
-                // isFirst__ is true once a column has been written, so it picks "," for later
+                // columnWritten is true once a column has been written, so it picks "," for later
                 // columns and "SET" for the first one.
-                sbSQL.AppendFormat("{1} RANK = {0}RANK ", ParameterPrefix, (isFirst__ ? "," : "SET"));
+                sbSQL.AppendFormat("{1} RANK = {0}RANK ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 objCmd.Parameters.Add(GetParameter(fldDef__, _RANK));
-                isFirst__ = true;
+                columnWritten = true;
             }
 
             // The key conditions follow the SET list. A null key is matched with IS NULL and gets

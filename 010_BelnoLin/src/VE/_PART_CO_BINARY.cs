@@ -638,28 +638,28 @@ namespace BelnoLin.VE
 			SQLTxt.Append("UPDATE PART_CO_BINARY ");
 
 			int setCount;
-			bool setYN;
-			setCount = 0; setYN = false;
+			bool columnWritten;
+			setCount = 0; columnWritten = false;
 	
 			// Only the non-key columns are written; PART_ID and TYPE identify the row and are
 			// never changed by an update. Columns missing from the schema or listed in DNUFields
 			// are left out.
 			if (_TableObjectSchema.Fields.ContainsKey("BITS")&&!DNUFields.Contains("BITS")){
 				gFieldObject = _TableObjectSchema.Fields["BITS"];
-				// setYN chooses SET for the first assignment and a comma for each later one; for
+				// columnWritten chooses SET for the first assignment and a comma for each later one; for
 				// example, with both columns present the text reads SET BITS = ..., BITS_LENGTH =
 				// ....
-				SQLTxt.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,setYN ? "," : "SET");
+				SQLTxt.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,columnWritten ? "," : "SET");
 				mycmd.Parameters.Add(GetParameter(gFieldObject,_BITS));
-				setYN=true;
+				columnWritten=true;
 				setCount +=1;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")&&!DNUFields.Contains("BITS_LENGTH")){
 				gFieldObject = _TableObjectSchema.Fields["BITS_LENGTH"];
-				SQLTxt.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,setYN ? "," : "SET");
+				SQLTxt.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,columnWritten ? "," : "SET");
 				mycmd.Parameters.Add(GetParameter(gFieldObject,_BITS_LENGTH));
-				setYN=true;
+				columnWritten=true;
 				setCount +=1;
 			}
 

@@ -374,9 +374,9 @@ namespace BelnoLin.VE
 
       FieldObjectDefinition objdef;
 
-      Boolean isSqlAppend = false;
+      Boolean columnWritten = false;
       
-      isSqlAppend = isSqlAppend = false;
+      columnWritten = columnWritten = false;
 
       // RANK is the only column in the SET clause, and it is left out when it is listed in
       // DNUFields. Key columns are never updated here, so changing a key in memory makes this
@@ -388,10 +388,10 @@ namespace BelnoLin.VE
 
         // The {1} argument puts SET before the first assignment and a comma before later ones, so
         // more columns can follow in the same pattern.
-        sql.AppendFormat("{1} RANK = {0}RANK ",  this.ParameterPrefix, isSqlAppend ? "," : "SET");
+        sql.AppendFormat("{1} RANK = {0}RANK ",  this.ParameterPrefix, columnWritten ? "," : "SET");
 
         cmd.Parameters.Add(this.GetParameter(objdef, this._RANK));
-        isSqlAppend = true;
+        columnWritten = true;
       }
 
       // Key values select the row to update. They are null-matched the same way as in the delete.

@@ -597,19 +597,19 @@ namespace BelnoLin.VE
 			StringBuilder sqlStr = new StringBuilder();
 			sqlStr.Append( "UPDATE PART_UNITS_CONV " );
 			FieldObjectDefinition column;
-			// firstRecord chooses SET for the first assignment and a comma for any after it.
-			bool firstRecord = false;
+			// columnWritten chooses SET for the first assignment and a comma for any after it.
+			bool columnWritten = false;
 			
-			firstRecord = false;
+			columnWritten = false;
 			
 			// Only CONVERSION_FACTOR is written. Key columns are never changed by an update.
 			// Fields listed in DNUFields are skipped.
 			if (_TableObjectSchema.Fields.ContainsKey("CONVERSION_FACTOR") &&
 			   !DNUFields.Contains("CONVERSION_FACTOR" )) {
 				column = _TableObjectSchema.Fields["CONVERSION_FACTOR"];
-				sqlStr.AppendFormat( "{1} CONVERSION_FACTOR = {0}CONVERSION_FACTOR ", ParameterPrefix, (firstRecord ? "," : "SET"));
+				sqlStr.AppendFormat( "{1} CONVERSION_FACTOR = {0}CONVERSION_FACTOR ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				sqlCommand.Parameters.Add( GetParameter( column, _CONVERSION_FACTOR ));
-				firstRecord = true;
+				columnWritten = true;
 			}
 			
 			// The WHERE clause uses the object's current key fields. Changing a key before saving

@@ -998,8 +998,8 @@ namespace BelnoLin.VE
 
             sb.Append("UPDATE PART_WHS_REPLENISH ");
             FieldObjectDefinition fod;
-            Boolean firstParam;
-            firstParam = firstParam = false;
+            Boolean columnWritten;
+            columnWritten = columnWritten = false;
             // Only the two non-key columns are ever updated; key values are used solely to find
             // the row. Fields listed in DNUFields are left out of the SET list.
             if (this._TableObjectSchema.Fields.ContainsKey("REPLENISH_LEVEL") && !this.DNUFields.Contains("REPLENISH_LEVEL"))
@@ -1008,16 +1008,16 @@ namespace BelnoLin.VE
                 // The first column written takes "SET" and later ones take ",". Example: both
                 // columns included gives "SET REPLENISH_LEVEL = …REPLENISH_LEVEL , IS_RECURRING =
                 // …IS_RECURRING".
-                sb.AppendFormat("{1} REPLENISH_LEVEL = {0}REPLENISH_LEVEL ", this.ParameterPrefix, firstParam ? "," : "SET");
+                sb.AppendFormat("{1} REPLENISH_LEVEL = {0}REPLENISH_LEVEL ", this.ParameterPrefix, columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fod, _REPLENISH_LEVEL));
-                firstParam = true;
+                columnWritten = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("IS_RECURRING") && !this.DNUFields.Contains("IS_RECURRING"))
             {
                 fod = this._TableObjectSchema.Fields["IS_RECURRING"];
-                sb.AppendFormat("{1} IS_RECURRING = {0}IS_RECURRING ", this.ParameterPrefix, firstParam ? "," : "SET");
+                sb.AppendFormat("{1} IS_RECURRING = {0}IS_RECURRING ", this.ParameterPrefix, columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fod, _IS_RECURRING));
-                firstParam = true;
+                columnWritten = true;
             }
             // The WHERE for the update matches the delete's: all four keys, with null written as
             // IS NULL and an unguarded schema lookup for each key.

@@ -769,8 +769,8 @@ namespace BelnoLin.VE
             sb.Append( "UPDATE PAYABLE_CURR " );
             
             FieldObjectDefinition def;
-            bool first;
-            first = false;
+            bool columnWritten;
+            columnWritten = false;
 
 
 
@@ -779,9 +779,9 @@ namespace BelnoLin.VE
 			{
                 def = _TableObjectSchema.Fields["AMOUNT"];
 
-				sb.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (first ? ",": "SET"));
+				sb.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (columnWritten ? ",": "SET"));
 				command.Parameters.Add( GetParameter(def, _AMOUNT) );
-                first = true;
+                columnWritten = true;
 			}
 		
 			//setting SET Parameters for column SELL_RATE
@@ -789,9 +789,9 @@ namespace BelnoLin.VE
 			{
                 def = _TableObjectSchema.Fields["SELL_RATE"];
 
-				sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, (first ? ",": "SET"));
+				sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, (columnWritten ? ",": "SET"));
 				command.Parameters.Add( GetParameter(def, _SELL_RATE) );
-                first = true;
+                columnWritten = true;
 			}
 		
 			//setting SET Parameters for column BUY_RATE
@@ -799,9 +799,9 @@ namespace BelnoLin.VE
 			{
                 def = _TableObjectSchema.Fields["BUY_RATE"];
 
-				sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, (first ? ",": "SET"));
+				sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, (columnWritten ? ",": "SET"));
 				command.Parameters.Add( GetParameter(def, _BUY_RATE) );
-                first = true;
+                columnWritten = true;
 			}
 		
 

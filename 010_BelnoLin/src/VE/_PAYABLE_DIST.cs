@@ -1400,100 +1400,100 @@ namespace BelnoLin.VE
             strSQL.Append("UPDATE PAYABLE_DIST ");
 
             FieldObjectDefinition foDef;
-            bool bAppend;
-            // bAppend starts false so the first column written gets SET and every later one gets a
+            bool columnWritten;
+            // columnWritten starts false so the first column written gets SET and every later one gets a
             // comma.
-            bAppend = bAppend = false;
+            columnWritten = columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list and keep their database
             // value. Columns absent from the schema are left out too.
             if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
             {
                 foDef = _TableObjectSchema.Fields["AMOUNT"];
-                strSQL.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
                 // Null property values are bound as parameters, so an update writes them over the
                 // stored value; it does not skip them.
                 cmd.Parameters.Add(GetParameter(foDef, _AMOUNT));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE") && !DNUFields.Contains("AMOUNT_TYPE"))
             {
                 foDef = _TableObjectSchema.Fields["AMOUNT_TYPE"];
-                strSQL.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _AMOUNT_TYPE));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
             {
                 foDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-                strSQL.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _GL_ACCOUNT_ID));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE_AMOUNT") && !DNUFields.Contains("NATIVE_AMOUNT"))
             {
                 foDef = _TableObjectSchema.Fields["NATIVE_AMOUNT"];
-                strSQL.AppendFormat("{1} NATIVE_AMOUNT = {0}NATIVE_AMOUNT ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} NATIVE_AMOUNT = {0}NATIVE_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _NATIVE_AMOUNT));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !DNUFields.Contains("POSTING_DATE"))
             {
                 foDef = _TableObjectSchema.Fields["POSTING_DATE"];
-                strSQL.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _POSTING_DATE));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && !DNUFields.Contains("POSTING_STATUS"))
             {
                 foDef = _TableObjectSchema.Fields["POSTING_STATUS"];
-                strSQL.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _POSTING_STATUS));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !DNUFields.Contains("BATCH_ID"))
             {
                 foDef = _TableObjectSchema.Fields["BATCH_ID"];
-                strSQL.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _BATCH_ID));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 foDef = _TableObjectSchema.Fields["CREATE_DATE"];
-                strSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _CREATE_DATE));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
             {
                 foDef = _TableObjectSchema.Fields["ENTITY_ID"];
-                strSQL.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _ENTITY_ID));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("NATIVE") && !DNUFields.Contains("NATIVE"))
             {
                 foDef = _TableObjectSchema.Fields["NATIVE"];
-                strSQL.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _NATIVE));
-                bAppend = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
             {
                 foDef = _TableObjectSchema.Fields["SITE_ID"];
-                strSQL.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, bAppend ? "," : "SET");
+                strSQL.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(foDef, _SITE_ID));
-                bAppend = true;
+                columnWritten = true;
             }
 
             // The key conditions come after all SET parameters. Parameters are added in the same

@@ -1040,7 +1040,7 @@ if (this._TableObjectSchema.Fields.ContainsKey("ID"))
 			sql.Append("UPDATE PHYSICAL_COUNT ");
 
 			FieldObjectDefinition field;
-			bool isDirty; isDirty = false;
+			bool columnWritten; columnWritten = false;
 
 // ID is never in the SET list, since it is the key used in the WHERE clause. Columns missing from
 // the schema or named in DNUFields are left out too.
@@ -1048,15 +1048,15 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 		!this.DNUFields.Contains("DESCRIPTION"))
 	{
 		field = this._TableObjectSchema.Fields["DESCRIPTION"];
-		// isDirty switches the separator from SET to a comma after the first column is written.
+		// columnWritten switches the separator from SET to a comma after the first column is written.
 		// For example, DESCRIPTION then STATUS gives "SET DESCRIPTION = ... , STATUS = ...".
 		sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		// Every column in the list is written with its current value, whether or not it changed,
 		// so null backing fields set the column to NULL.
 		cmd.Parameters.Add(this.GetParameter(field, this._DESCRIPTION));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("START_DATE") &&
@@ -1064,10 +1064,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["START_DATE"];
 		sql.AppendFormat("{1} START_DATE = {0}START_DATE ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._START_DATE));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("STARTING_TAG_NO") &&
@@ -1075,10 +1075,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["STARTING_TAG_NO"];
 		sql.AppendFormat("{1} STARTING_TAG_NO = {0}STARTING_TAG_NO ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._STARTING_TAG_NO));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("EXTRA_TAGS_BLANK") &&
@@ -1086,10 +1086,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["EXTRA_TAGS_BLANK"];
 		sql.AppendFormat("{1} EXTRA_TAGS_BLANK = {0}EXTRA_TAGS_BLANK ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._EXTRA_TAGS_BLANK));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("TAGS_PER_GROUP") &&
@@ -1097,10 +1097,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["TAGS_PER_GROUP"];
 		sql.AppendFormat("{1} TAGS_PER_GROUP = {0}TAGS_PER_GROUP ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._TAGS_PER_GROUP));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("STATUS") &&
@@ -1108,10 +1108,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["STATUS"];
 		sql.AppendFormat("{1} STATUS = {0}STATUS ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._STATUS));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("LOCK_INVENTORY") &&
@@ -1119,10 +1119,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["LOCK_INVENTORY"];
 		sql.AppendFormat("{1} LOCK_INVENTORY = {0}LOCK_INVENTORY ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._LOCK_INVENTORY));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("ADJ_GL_ACCT_ID") &&
@@ -1130,10 +1130,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["ADJ_GL_ACCT_ID"];
 		sql.AppendFormat("{1} ADJ_GL_ACCT_ID = {0}ADJ_GL_ACCT_ID ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._ADJ_GL_ACCT_ID));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 	if (this._TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") &&
@@ -1141,10 +1141,10 @@ if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
 	{
 		field = this._TableObjectSchema.Fields["STATUS_EFF_DATE"];
 		sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", this.ParameterPrefix,
-				isDirty ? "," : "SET");
+				columnWritten ? "," : "SET");
 		
 		cmd.Parameters.Add(this.GetParameter(field, this._STATUS_EFF_DATE));
-		isDirty = true;
+		columnWritten = true;
 	}
 
 

@@ -1500,132 +1500,132 @@ namespace BelnoLin.VE {
 			StringBuilder strSQLBuilder = new StringBuilder();
 			strSQLBuilder.Append("UPDATE PHYS_COUNT_TAG ");
 
-			// blnHasVal makes the first assignment start with SET and each later one with a comma.
+			// columnWritten makes the first assignment start with SET and each later one with a comma.
 			// For example, with only GROUP_NO and STATUS eligible, the output is "SET GROUP_NO =
 			// ... , STATUS = ...".
-			bool blnHasVal = false;
+			bool columnWritten = false;
 
 			// Key columns are never in the SET list. Changing PHYS_COUNT_ID or TAG_NO in memory
 			// therefore makes the WHERE clause target the row with the new key, not the old one.
 			if (_TableObjectSchema.Fields.ContainsKey("GROUP_NO") && !DNUFields.Contains("GROUP_NO")){
 				fld = _TableObjectSchema.Fields["GROUP_NO"];
-				strSQLBuilder.AppendFormat("{1} GROUP_NO = {0}GROUP_NO ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} GROUP_NO = {0}GROUP_NO ", ParameterPrefix, columnWritten?",":"SET");
 				// Null field values are bound as parameters, so a null in memory writes NULL over
 				// the stored value.
 				cmd.Parameters.Add(GetParameter(fld, _GROUP_NO));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID") && !DNUFields.Contains("PART_ID")){
 				fld = _TableObjectSchema.Fields["PART_ID"];
-				strSQLBuilder.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _PART_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("LOCATION_ID") && !DNUFields.Contains("LOCATION_ID")){
 				fld = _TableObjectSchema.Fields["LOCATION_ID"];
-				strSQLBuilder.AppendFormat("{1} LOCATION_ID = {0}LOCATION_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} LOCATION_ID = {0}LOCATION_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _LOCATION_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("COUNT_QTY") && !DNUFields.Contains("COUNT_QTY")){
 				fld = _TableObjectSchema.Fields["COUNT_QTY"];
-				strSQLBuilder.AppendFormat("{1} COUNT_QTY = {0}COUNT_QTY ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} COUNT_QTY = {0}COUNT_QTY ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _COUNT_QTY));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("COUNT_USER_ID") && !DNUFields.Contains("COUNT_USER_ID")){
 				fld = _TableObjectSchema.Fields["COUNT_USER_ID"];
-				strSQLBuilder.AppendFormat("{1} COUNT_USER_ID = {0}COUNT_USER_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} COUNT_USER_ID = {0}COUNT_USER_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _COUNT_USER_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("RECOUNT_QTY") && !DNUFields.Contains("RECOUNT_QTY")){
 				fld = _TableObjectSchema.Fields["RECOUNT_QTY"];
-				strSQLBuilder.AppendFormat("{1} RECOUNT_QTY = {0}RECOUNT_QTY ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} RECOUNT_QTY = {0}RECOUNT_QTY ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _RECOUNT_QTY));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("RECOUNT_USER_ID") && !DNUFields.Contains("RECOUNT_USER_ID")){
 				fld = _TableObjectSchema.Fields["RECOUNT_USER_ID"];
-				strSQLBuilder.AppendFormat("{1} RECOUNT_USER_ID = {0}RECOUNT_USER_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} RECOUNT_USER_ID = {0}RECOUNT_USER_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _RECOUNT_USER_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("COUNT_DATE") && !DNUFields.Contains("COUNT_DATE")){
 				fld = _TableObjectSchema.Fields["COUNT_DATE"];
-				strSQLBuilder.AppendFormat("{1} COUNT_DATE = {0}COUNT_DATE ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} COUNT_DATE = {0}COUNT_DATE ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _COUNT_DATE));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS")){
 				fld = _TableObjectSchema.Fields["STATUS"];
-				strSQLBuilder.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _STATUS));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID") && !DNUFields.Contains("TRACE_ID")){
 				fld = _TableObjectSchema.Fields["TRACE_ID"];
-				strSQLBuilder.AppendFormat("{1} TRACE_ID = {0}TRACE_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} TRACE_ID = {0}TRACE_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _TRACE_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID") && !DNUFields.Contains("WAREHOUSE_ID")){
 				fld = _TableObjectSchema.Fields["WAREHOUSE_ID"];
-				strSQLBuilder.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _WAREHOUSE_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE") && !DNUFields.Contains("WBS_CODE")){
 				fld = _TableObjectSchema.Fields["WBS_CODE"];
-				strSQLBuilder.AppendFormat("{1} WBS_CODE = {0}WBS_CODE ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} WBS_CODE = {0}WBS_CODE ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _WBS_CODE));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("PROJ_REF_SEQ_NO") && !DNUFields.Contains("PROJ_REF_SEQ_NO")){
 				fld = _TableObjectSchema.Fields["PROJ_REF_SEQ_NO"];
-				strSQLBuilder.AppendFormat("{1} PROJ_REF_SEQ_NO = {0}PROJ_REF_SEQ_NO ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} PROJ_REF_SEQ_NO = {0}PROJ_REF_SEQ_NO ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _PROJ_REF_SEQ_NO));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("PROJ_REF_SUB_ID") && !DNUFields.Contains("PROJ_REF_SUB_ID")){
 				fld = _TableObjectSchema.Fields["PROJ_REF_SUB_ID"];
-				strSQLBuilder.AppendFormat("{1} PROJ_REF_SUB_ID = {0}PROJ_REF_SUB_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} PROJ_REF_SUB_ID = {0}PROJ_REF_SUB_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _PROJ_REF_SUB_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DEPARTMENT_ID") && !DNUFields.Contains("DEPARTMENT_ID")){
 				fld = _TableObjectSchema.Fields["DEPARTMENT_ID"];
-				strSQLBuilder.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _DEPARTMENT_ID));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE")){
 				fld = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
-				strSQLBuilder.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _STATUS_EFF_DATE));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ADJUST_QTY") && !DNUFields.Contains("ADJUST_QTY")){
 				fld = _TableObjectSchema.Fields["ADJUST_QTY"];
-				strSQLBuilder.AppendFormat("{1} ADJUST_QTY = {0}ADJUST_QTY ", ParameterPrefix, blnHasVal?",":"SET");
+				strSQLBuilder.AppendFormat("{1} ADJUST_QTY = {0}ADJUST_QTY ", ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fld, _ADJUST_QTY));
-				blnHasVal = true;
+				columnWritten = true;
 			}
 
 

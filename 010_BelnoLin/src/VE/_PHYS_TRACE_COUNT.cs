@@ -1249,58 +1249,58 @@ namespace BelnoLin.VE
             FieldObjectDefinition fieldDef;
             // This flag is true once any column has been added to the SET list. It starts false so
             // that the first updatable column writes SET instead of a comma.
-            bool firstEntry = false;
-            firstEntry = false;
+            bool columnWritten = false;
+            columnWritten = false;
             // Only columns in the loaded schema that are not listed in DNUFields are written. The
             // key columns never appear in this SET list, so an update never changes a row's key.
             if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID") && !DNUFields.Contains("TRACE_ID"))
             {
                 fieldDef = _TableObjectSchema.Fields["TRACE_ID"];
-                query.AppendFormat("{1} TRACE_ID = {0}TRACE_ID ", ParameterPrefix, firstEntry ? "," : "SET");
+                query.AppendFormat("{1} TRACE_ID = {0}TRACE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _TRACE_ID));
-                firstEntry = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUB_TAG_TOTAL_NO") && !DNUFields.Contains("SUB_TAG_TOTAL_NO"))
             {
                 fieldDef = _TableObjectSchema.Fields["SUB_TAG_TOTAL_NO"];
-                query.AppendFormat("{1} SUB_TAG_TOTAL_NO = {0}SUB_TAG_TOTAL_NO ", ParameterPrefix, firstEntry ? "," : "SET");
+                query.AppendFormat("{1} SUB_TAG_TOTAL_NO = {0}SUB_TAG_TOTAL_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _SUB_TAG_TOTAL_NO));
-                firstEntry = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUB_COUNT_QTY") && !DNUFields.Contains("SUB_COUNT_QTY"))
             {
                 fieldDef = _TableObjectSchema.Fields["SUB_COUNT_QTY"];
-                query.AppendFormat("{1} SUB_COUNT_QTY = {0}SUB_COUNT_QTY ", ParameterPrefix, firstEntry ? "," : "SET");
+                query.AppendFormat("{1} SUB_COUNT_QTY = {0}SUB_COUNT_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _SUB_COUNT_QTY));
-                firstEntry = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUB_COUNT_USER") && !DNUFields.Contains("SUB_COUNT_USER"))
             {
                 fieldDef = _TableObjectSchema.Fields["SUB_COUNT_USER"];
-                query.AppendFormat("{1} SUB_COUNT_USER = {0}SUB_COUNT_USER ", ParameterPrefix, firstEntry ? "," : "SET");
+                query.AppendFormat("{1} SUB_COUNT_USER = {0}SUB_COUNT_USER ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _SUB_COUNT_USER));
-                firstEntry = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUB_RECOUNT_QTY") && !DNUFields.Contains("SUB_RECOUNT_QTY"))
             {
                 fieldDef = _TableObjectSchema.Fields["SUB_RECOUNT_QTY"];
-                query.AppendFormat("{1} SUB_RECOUNT_QTY = {0}SUB_RECOUNT_QTY ", ParameterPrefix, firstEntry ? "," : "SET");
+                query.AppendFormat("{1} SUB_RECOUNT_QTY = {0}SUB_RECOUNT_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _SUB_RECOUNT_QTY));
-                firstEntry = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUB_RECOUNT_USER") && !DNUFields.Contains("SUB_RECOUNT_USER"))
             {
                 fieldDef = _TableObjectSchema.Fields["SUB_RECOUNT_USER"];
-                query.AppendFormat("{1} SUB_RECOUNT_USER = {0}SUB_RECOUNT_USER ", ParameterPrefix, firstEntry ? "," : "SET");
+                query.AppendFormat("{1} SUB_RECOUNT_USER = {0}SUB_RECOUNT_USER ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _SUB_RECOUNT_USER));
-                firstEntry = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUB_COUNT_DATE") && !DNUFields.Contains("SUB_COUNT_DATE"))
             {
                 fieldDef = _TableObjectSchema.Fields["SUB_COUNT_DATE"];
-                query.AppendFormat("{1} SUB_COUNT_DATE = {0}SUB_COUNT_DATE ", ParameterPrefix, firstEntry ? "," : "SET");
+                query.AppendFormat("{1} SUB_COUNT_DATE = {0}SUB_COUNT_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _SUB_COUNT_DATE));
-                firstEntry = true;
+                columnWritten = true;
             }
            // The update is matched on the three key columns. A null key value is matched with IS
            // NULL rather than a parameter, so a row whose key part is null can still be targeted.

@@ -881,31 +881,31 @@ namespace BelnoLin.VE
 			StringBuilder sbSql = new StringBuilder();
 			sbSql.Append("UPDATE PLANNED_MATL_REQ ");
 			FieldObjectDefinition fld;
-			// Despite its name, the flag becomes true after the first column is written. From then
+			// The flag becomes true after the first column is written. From then
 			// on the separator is a comma instead of SET. If no column qualifies, the statement
 			// has no SET clause.
-			bool isFirstCol=false;
-			isFirstCol=false;
+			bool columnWritten=false;
+			columnWritten=false;
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIRED_PART_ID") && !DNUFields.Contains("REQUIRED_PART_ID")) 
 			{
 				fld = _TableObjectSchema.Fields["REQUIRED_PART_ID"];
-				sbSql.AppendFormat("{1} REQUIRED_PART_ID = {0}REQUIRED_PART_ID ", ParameterPrefix , isFirstCol ? "," : "SET");
+				sbSql.AppendFormat("{1} REQUIRED_PART_ID = {0}REQUIRED_PART_ID ", ParameterPrefix , columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, _REQUIRED_PART_ID));
-				isFirstCol=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIRED_DATE") && !DNUFields.Contains("REQUIRED_DATE")) 
 			{
 				fld = _TableObjectSchema.Fields["REQUIRED_DATE"];
-				sbSql.AppendFormat("{1} REQUIRED_DATE = {0}REQUIRED_DATE ", ParameterPrefix , isFirstCol ? "," : "SET");
+				sbSql.AppendFormat("{1} REQUIRED_DATE = {0}REQUIRED_DATE ", ParameterPrefix , columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, _REQUIRED_DATE));
-				isFirstCol=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIRED_QTY") && !DNUFields.Contains("REQUIRED_QTY")) 
 			{
 				fld = _TableObjectSchema.Fields["REQUIRED_QTY"];
-				sbSql.AppendFormat("{1} REQUIRED_QTY = {0}REQUIRED_QTY ", ParameterPrefix , isFirstCol ? "," : "SET");
+				sbSql.AppendFormat("{1} REQUIRED_QTY = {0}REQUIRED_QTY ", ParameterPrefix , columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, _REQUIRED_QTY));
-				isFirstCol=true;
+				columnWritten=true;
 			}
 			// Key matching here follows the same IS NULL rule as the delete, so the key values
 			// must still be the ones the row was loaded with.

@@ -599,25 +599,25 @@ namespace BelnoLin.VE {
             StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE PLANNING_FORECAST ");
 			FieldObjectDefinition fi;
-			bool first;
-			first=first=false;
+			bool columnWritten;
+			columnWritten=columnWritten=false;
 			// Columns listed in DNUFields are excluded from the SET list.
 			if (this._TableObjectSchema.Fields.ContainsKey("REQUIRED_QTY") && !this.DNUFields.Contains("REQUIRED_QTY")) {
 				fi = this._TableObjectSchema.Fields["REQUIRED_QTY"];
 				#region UPDATE REQUIRED_QTY
-				// first is false until a column has been written. This picks SET for the first
+				// columnWritten is false until a column has been written. This picks SET for the first
 				// assignment and a comma for the rest.
-				sb.Append((first ? "," : "SET") + " REQUIRED_QTY = " + this.ParameterPrefix + "REQUIRED_QTY ");
+				sb.Append((columnWritten ? "," : "SET") + " REQUIRED_QTY = " + this.ParameterPrefix + "REQUIRED_QTY ");
 				cm.Parameters.Add(this.GetParameter(fi, this._REQUIRED_QTY));
-				first=true;
+				columnWritten=true;
 				#endregion UPDATE REQUIRED_QTY
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACTIVE") && !this.DNUFields.Contains("ACTIVE")) {
 				fi = this._TableObjectSchema.Fields["ACTIVE"];
 				#region UPDATE ACTIVE
-				sb.Append((first ? "," : "SET") + " ACTIVE = " + this.ParameterPrefix + "ACTIVE ");
+				sb.Append((columnWritten ? "," : "SET") + " ACTIVE = " + this.ParameterPrefix + "ACTIVE ");
 				cm.Parameters.Add(this.GetParameter(fi, this._ACTIVE));
-				first=true;
+				columnWritten=true;
 				#endregion UPDATE ACTIVE
 			}
 			// The key conditions follow the SET list. If both value columns are skipped, the

@@ -776,8 +776,8 @@ namespace BelnoLin.VE
            sqlCText.Append("UPDATE PLANNING_MPS ");
 
            BelnoLin.Schema.FieldObjectDefinition tempField;
-           bool tempBool;
-               tempBool = false;
+           bool columnWritten;
+               columnWritten = false;
 
                // ORDER_QTY is the only column that is not a key, and it is written unless the
                // DNUFields list names it; if it is skipped, nothing writes SET and the statement
@@ -787,9 +787,9 @@ namespace BelnoLin.VE
                 tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["ORDER_QTY"])); 
                 // The format places the parameter prefix at {0} and the keyword at {1}: SET comes
                 // before the first column and a comma before each one after it.
-                sqlCText.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ",ParameterPrefix,(tempBool)? ",": "SET");
+                sqlCText.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ",ParameterPrefix,(columnWritten)? ",": "SET");
                 sqlComm.Parameters.Add(GetParameter(tempField,_ORDER_QTY));
-                tempBool = true;
+                columnWritten = true;
                }
 
                // The keys appear only in the WHERE clause and are never set, so the update can

@@ -493,16 +493,16 @@ namespace BelnoLin.VE
 			System.Text.StringBuilder sql = new System.Text.StringBuilder();
 			sql.Append("UPDATE PLANNING_PART ");
 			FieldObjectDefinition fieldObjectDef;
-			Boolean flag1; flag1 = false;
+			Boolean columnWritten; columnWritten = false;
 			// DESCRIPTION is written only when the schema has it and it is not listed in
-			// DNUFields. flag1 records whether SET has already been written, so that later columns
+			// DNUFields. columnWritten records whether SET has already been written, so that later columns
 			// are joined with commas.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, flag1 == true ? "," : "SET"); 
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten == true ? "," : "SET"); 
 				Command.Parameters.Add(GetParameter(fieldObjectDef, _DESCRIPTION));
-				flag1 = true;
+				columnWritten = true;
 			}
 
 			// The WHERE clause uses the in-memory _ID, so the row updated is the one whose key

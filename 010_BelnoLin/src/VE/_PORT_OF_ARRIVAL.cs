@@ -482,18 +482,17 @@ namespace BelnoLin.VE
       
             FieldObjectDefinition fdef;
       
-   			// isFirstFieldInSet is set after the first SET item so later items get a comma; the
-   			// name reads opposite to its meaning.
-   			bool isFirstFieldInSet = false;
-     		isFirstFieldInSet = false;
+   			// columnWritten is set after the first SET item so later items get a comma.
+   			bool columnWritten = false;
+     		columnWritten = false;
 			// CODE is the key and is never updated; DESCRIPTION is left out when listed in
 			// DNUFields.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fdef = _TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix , (isFirstFieldInSet ? "," : "SET" ));
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix , (columnWritten ? "," : "SET" ));
 				cmd.Parameters.Add(GetParameter(fdef, _DESCRIPTION));
-				isFirstFieldInSet = true;
+				columnWritten = true;
 			} 
 				   
 			// If DESCRIPTION is skipped, no SET clause is produced and the statement is

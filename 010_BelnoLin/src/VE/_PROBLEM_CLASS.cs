@@ -694,8 +694,8 @@ namespace BelnoLin.VE
 			strBuf.Append("UPDATE PROBLEM_CLASS ");
 
             FieldObjectDefinition objField = null;
-			bool strFlag = false;
-            strFlag = false;
+			bool columnWritten = false;
+            columnWritten = false;
 		
 			// Columns listed in DNUFields are left out of the SET clause and keep their stored
 			// values. The key column ID is never updated here, only used in the WHERE clause.
@@ -705,17 +705,17 @@ namespace BelnoLin.VE
 				// The first column that is written opens the SET clause and each later column is
 				// preceded by a comma, for example "SET TYPE = @TYPE , DESCRIPTION =
 				// @DESCRIPTION".
-				strBuf.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, strFlag?",":"SET" );
+				strBuf.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten?",":"SET" );
 				cmd.Parameters.Add(GetParameter(objField,this._TYPE));
-				strFlag = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				objField = _TableObjectSchema.Fields[ "DESCRIPTION" ];
-				strBuf.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, strFlag?",":"SET" );
+				strBuf.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten?",":"SET" );
 				cmd.Parameters.Add(GetParameter(objField,this._DESCRIPTION));
-				strFlag = true;
+				columnWritten = true;
 			}
  
             if (this._ID == null)

@@ -746,8 +746,8 @@ namespace BelnoLin.VE
 			sql.Append("UPDATE PROJECT_BATCH_LINK ");
 
 			FieldObjectDefinition field;
-			bool appendYes = false;
-			appendYes = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list and keep their stored
 			// values. SOURCE_BATCH_ID is never set here, because it is the key used in the WHERE
 			// clause below.
@@ -757,33 +757,33 @@ namespace BelnoLin.VE
 				// The first column written opens with SET and each later one with a comma. For
 				// example, with only USER_ID and COMM_BURD_BATCH_ID included, the text reads "SET
 				// USER_ID = ... , COMM_BURD_BATCH_ID = ...".
-				sql.AppendFormat("{1} PROJECT_BATCH_ID = {0}PROJECT_BATCH_ID ", this.ParameterPrefix, appendYes ? "," : "SET");
+				sql.AppendFormat("{1} PROJECT_BATCH_ID = {0}PROJECT_BATCH_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, _PROJECT_BATCH_ID));
-				appendYes = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
 			{
 				field = _TableObjectSchema.Fields["USER_ID"];
-				sql.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, appendYes ? "," : "SET");
+				sql.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, _USER_ID));
-				appendYes = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("PROJ_BURD_BATCH_ID") && !DNUFields.Contains("PROJ_BURD_BATCH_ID"))
 			{
 				field = _TableObjectSchema.Fields["PROJ_BURD_BATCH_ID"];
-				sql.AppendFormat("{1} PROJ_BURD_BATCH_ID = {0}PROJ_BURD_BATCH_ID ", this.ParameterPrefix, appendYes ? "," : "SET");
+				sql.AppendFormat("{1} PROJ_BURD_BATCH_ID = {0}PROJ_BURD_BATCH_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, _PROJ_BURD_BATCH_ID));
-				appendYes = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("COMM_BURD_BATCH_ID") && !DNUFields.Contains("COMM_BURD_BATCH_ID"))
 			{
 				field = _TableObjectSchema.Fields["COMM_BURD_BATCH_ID"];
-				sql.AppendFormat("{1} COMM_BURD_BATCH_ID = {0}COMM_BURD_BATCH_ID ", this.ParameterPrefix, appendYes ? "," : "SET");
+				sql.AppendFormat("{1} COMM_BURD_BATCH_ID = {0}COMM_BURD_BATCH_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, _COMM_BURD_BATCH_ID));
-				appendYes = true;
+				columnWritten = true;
 			}
 			
 			// The row to update is found by SOURCE_BATCH_ID alone. Every row sharing that value,

@@ -853,7 +853,7 @@ namespace BelnoLin.VE
 			sql.Append( "UPDATE PROJECT_ETC " );
 
 		    FieldObjectDefinition field;
-		    bool isModified = false;
+		    bool columnWritten = false;
 		    
 		    if (_TableObjectSchema.Fields.ContainsKey("VERSION_DATE"))
 		    {
@@ -861,9 +861,9 @@ namespace BelnoLin.VE
 				if(!DNUFields.Contains("VERSION_DATE"))
 				{
 					field = _TableObjectSchema.Fields["VERSION_DATE"];
-					sql.AppendFormat("{1} VERSION_DATE = {0}VERSION_DATE ", ParameterPrefix, isModified ? "," : "SET");				
+					sql.AppendFormat("{1} VERSION_DATE = {0}VERSION_DATE ", ParameterPrefix, columnWritten ? "," : "SET");				
 					cmd.Parameters.Add(GetParameter(field, this._VERSION_DATE));
-					isModified = true;
+					columnWritten = true;
 				}
 			}
 		    
@@ -873,9 +873,9 @@ namespace BelnoLin.VE
 				if(!DNUFields.Contains("CURRENT_FLAG"))
 				{
 					field = _TableObjectSchema.Fields["CURRENT_FLAG"];
-					sql.AppendFormat("{1} CURRENT_FLAG = {0}CURRENT_FLAG ", ParameterPrefix, isModified ? "," : "SET");				
+					sql.AppendFormat("{1} CURRENT_FLAG = {0}CURRENT_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");				
 					cmd.Parameters.Add(GetParameter(field, this._CURRENT_FLAG));
-					isModified = true;
+					columnWritten = true;
 				}
 			}
 		    
@@ -885,9 +885,9 @@ namespace BelnoLin.VE
 				if(!DNUFields.Contains("LOCKED_FLAG"))
 				{
 					field = _TableObjectSchema.Fields["LOCKED_FLAG"];
-					sql.AppendFormat("{1} LOCKED_FLAG = {0}LOCKED_FLAG ", ParameterPrefix, isModified ? "," : "SET");				
+					sql.AppendFormat("{1} LOCKED_FLAG = {0}LOCKED_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");				
 					cmd.Parameters.Add(GetParameter(field, this._LOCKED_FLAG));
-					isModified = true;
+					columnWritten = true;
 				}
 			}
 		    
@@ -897,9 +897,9 @@ namespace BelnoLin.VE
 				if(!DNUFields.Contains("ACCOUNT_YEAR"))
 				{
 					field = _TableObjectSchema.Fields["ACCOUNT_YEAR"];
-					sql.AppendFormat("{1} ACCOUNT_YEAR = {0}ACCOUNT_YEAR ", ParameterPrefix, isModified ? "," : "SET");				
+					sql.AppendFormat("{1} ACCOUNT_YEAR = {0}ACCOUNT_YEAR ", ParameterPrefix, columnWritten ? "," : "SET");				
 					cmd.Parameters.Add(GetParameter(field, this._ACCOUNT_YEAR));
-					isModified = true;
+					columnWritten = true;
 				}
 			}
 		    
@@ -909,9 +909,9 @@ namespace BelnoLin.VE
 				if(!DNUFields.Contains("ACCOUNT_PERIOD"))
 				{
 					field = _TableObjectSchema.Fields["ACCOUNT_PERIOD"];
-					sql.AppendFormat("{1} ACCOUNT_PERIOD = {0}ACCOUNT_PERIOD ", ParameterPrefix, isModified ? "," : "SET");				
+					sql.AppendFormat("{1} ACCOUNT_PERIOD = {0}ACCOUNT_PERIOD ", ParameterPrefix, columnWritten ? "," : "SET");				
 					cmd.Parameters.Add(GetParameter(field, this._ACCOUNT_PERIOD));
-					isModified = true;
+					columnWritten = true;
 				}
 			}
 		    

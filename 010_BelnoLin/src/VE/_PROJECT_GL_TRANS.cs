@@ -2052,20 +2052,20 @@ namespace BelnoLin.VE
 			// This flag is false until the first column is written. It chooses between "SET" for
 			// the first assignment and "," for each later one. For example, two updatable columns
 			// give "SET A = :A , B = :B".
-			bool firstUpdateAttr = false;
+			bool columnWritten = false;
 			
-			firstUpdateAttr = false;
+			columnWritten = false;
 			
 			// A column is written only if it is in the loaded schema and not listed in DNUFields.
 			// Listing a column in DNUFields keeps its stored value whatever the property holds.
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fld = _TableObjectSchema.Fields["CREATE_DATE"];
-				updateSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				// The field is bound even when it is null. An update therefore writes NULL for any
 				// property left unset, unlike LoadBy, which skips nulls.
 				cmd.Parameters.Add(GetParameter(fld, this._CREATE_DATE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			// The key columns USER_ID and ID never appear in the SET list. They are used only in
@@ -2074,217 +2074,217 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
 			{
 				fld = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-				updateSql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._GL_ACCOUNT_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_DESCRIPTION") && !DNUFields.Contains("GL_DESCRIPTION"))
 			{
 				fld = _TableObjectSchema.Fields["GL_DESCRIPTION"];
-				updateSql.AppendFormat("{1} GL_DESCRIPTION = {0}GL_DESCRIPTION ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} GL_DESCRIPTION = {0}GL_DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._GL_DESCRIPTION));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TRANS_ID") && !DNUFields.Contains("SOURCE_TRANS_ID"))
 			{
 				fld = _TableObjectSchema.Fields["SOURCE_TRANS_ID"];
-				updateSql.AppendFormat("{1} SOURCE_TRANS_ID = {0}SOURCE_TRANS_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} SOURCE_TRANS_ID = {0}SOURCE_TRANS_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._SOURCE_TRANS_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE") && !DNUFields.Contains("SOURCE_TYPE"))
 			{
 				fld = _TableObjectSchema.Fields["SOURCE_TYPE"];
-				updateSql.AppendFormat("{1} SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._SOURCE_TYPE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("PROJECT_ID") && !DNUFields.Contains("PROJECT_ID"))
 			{
 				fld = _TableObjectSchema.Fields["PROJECT_ID"];
-				updateSql.AppendFormat("{1} PROJECT_ID = {0}PROJECT_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} PROJECT_ID = {0}PROJECT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._PROJECT_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE") && !DNUFields.Contains("WBS_CODE"))
 			{
 				fld = _TableObjectSchema.Fields["WBS_CODE"];
-				updateSql.AppendFormat("{1} WBS_CODE = {0}WBS_CODE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} WBS_CODE = {0}WBS_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._WBS_CODE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DEPARTMENT_ID") && !DNUFields.Contains("DEPARTMENT_ID"))
 			{
 				fld = _TableObjectSchema.Fields["DEPARTMENT_ID"];
-				updateSql.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._DEPARTMENT_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("COST_CATEGORY_ID") && !DNUFields.Contains("COST_CATEGORY_ID"))
 			{
 				fld = _TableObjectSchema.Fields["COST_CATEGORY_ID"];
-				updateSql.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._COST_CATEGORY_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BURDEN_CATEGORY_ID") && !DNUFields.Contains("BURDEN_CATEGORY_ID"))
 			{
 				fld = _TableObjectSchema.Fields["BURDEN_CATEGORY_ID"];
-				updateSql.AppendFormat("{1} BURDEN_CATEGORY_ID = {0}BURDEN_CATEGORY_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} BURDEN_CATEGORY_ID = {0}BURDEN_CATEGORY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._BURDEN_CATEGORY_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BURDEN_ID") && !DNUFields.Contains("BURDEN_ID"))
 			{
 				fld = _TableObjectSchema.Fields["BURDEN_ID"];
-				updateSql.AppendFormat("{1} BURDEN_ID = {0}BURDEN_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} BURDEN_ID = {0}BURDEN_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._BURDEN_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ORIG_SOURCE_TYPE") && !DNUFields.Contains("ORIG_SOURCE_TYPE"))
 			{
 				fld = _TableObjectSchema.Fields["ORIG_SOURCE_TYPE"];
-				updateSql.AppendFormat("{1} ORIG_SOURCE_TYPE = {0}ORIG_SOURCE_TYPE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} ORIG_SOURCE_TYPE = {0}ORIG_SOURCE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._ORIG_SOURCE_TYPE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !DNUFields.Contains("BATCH_ID"))
 			{
 				fld = _TableObjectSchema.Fields["BATCH_ID"];
-				updateSql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._BATCH_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DEBIT_AMOUNT") && !DNUFields.Contains("DEBIT_AMOUNT"))
 			{
 				fld = _TableObjectSchema.Fields["DEBIT_AMOUNT"];
-				updateSql.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._DEBIT_AMOUNT));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREDIT_AMOUNT") && !DNUFields.Contains("CREDIT_AMOUNT"))
 			{
 				fld = _TableObjectSchema.Fields["CREDIT_AMOUNT"];
-				updateSql.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._CREDIT_AMOUNT));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_DESCRIPTION") && !DNUFields.Contains("BATCH_DESCRIPTION"))
 			{
 				fld = _TableObjectSchema.Fields["BATCH_DESCRIPTION"];
-				updateSql.AppendFormat("{1} BATCH_DESCRIPTION = {0}BATCH_DESCRIPTION ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} BATCH_DESCRIPTION = {0}BATCH_DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._BATCH_DESCRIPTION));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_DATE") && !DNUFields.Contains("BATCH_DATE"))
 			{
 				fld = _TableObjectSchema.Fields["BATCH_DATE"];
-				updateSql.AppendFormat("{1} BATCH_DATE = {0}BATCH_DATE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} BATCH_DATE = {0}BATCH_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._BATCH_DATE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_TYPE") && !DNUFields.Contains("BATCH_TYPE"))
 			{
 				fld = _TableObjectSchema.Fields["BATCH_TYPE"];
-				updateSql.AppendFormat("{1} BATCH_TYPE = {0}BATCH_TYPE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} BATCH_TYPE = {0}BATCH_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._BATCH_TYPE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
 			{
 				fld = _TableObjectSchema.Fields["ENTITY_ID"];
-				updateSql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._ENTITY_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRANS_ENTITY_ID") && !DNUFields.Contains("TRANS_ENTITY_ID"))
 			{
 				fld = _TableObjectSchema.Fields["TRANS_ENTITY_ID"];
-				updateSql.AppendFormat("{1} TRANS_ENTITY_ID = {0}TRANS_ENTITY_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} TRANS_ENTITY_ID = {0}TRANS_ENTITY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._TRANS_ENTITY_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !DNUFields.Contains("POSTING_DATE"))
 			{
 				fld = _TableObjectSchema.Fields["POSTING_DATE"];
-				updateSql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._POSTING_DATE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE") && !DNUFields.Contains("SOURCE"))
 			{
 				fld = _TableObjectSchema.Fields["SOURCE"];
-				updateSql.AppendFormat("{1} SOURCE = {0}SOURCE ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} SOURCE = {0}SOURCE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._SOURCE));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_ID") && !DNUFields.Contains("SOURCE_ID"))
 			{
 				fld = _TableObjectSchema.Fields["SOURCE_ID"];
-				updateSql.AppendFormat("{1} SOURCE_ID = {0}SOURCE_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} SOURCE_ID = {0}SOURCE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._SOURCE_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_LINE_NO") && !DNUFields.Contains("SOURCE_LINE_NO"))
 			{
 				fld = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
-				updateSql.AppendFormat("{1} SOURCE_LINE_NO = {0}SOURCE_LINE_NO ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} SOURCE_LINE_NO = {0}SOURCE_LINE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._SOURCE_LINE_NO));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("PROJECT_SUMMARY_ID") && !DNUFields.Contains("PROJECT_SUMMARY_ID"))
 			{
 				fld = _TableObjectSchema.Fields["PROJECT_SUMMARY_ID"];
-				updateSql.AppendFormat("{1} PROJECT_SUMMARY_ID = {0}PROJECT_SUMMARY_ID ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} PROJECT_SUMMARY_ID = {0}PROJECT_SUMMARY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._PROJECT_SUMMARY_ID));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("COMPANY_NAME") && !DNUFields.Contains("COMPANY_NAME"))
 			{
 				fld = _TableObjectSchema.Fields["COMPANY_NAME"];
-				updateSql.AppendFormat("{1} COMPANY_NAME = {0}COMPANY_NAME ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} COMPANY_NAME = {0}COMPANY_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._COMPANY_NAME));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("RUN_COMMENTS") && !DNUFields.Contains("RUN_COMMENTS"))
 			{
 				fld = _TableObjectSchema.Fields["RUN_COMMENTS"];
-				updateSql.AppendFormat("{1} RUN_COMMENTS = {0}RUN_COMMENTS ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} RUN_COMMENTS = {0}RUN_COMMENTS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._RUN_COMMENTS));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("RUN_COMMENTS2") && !DNUFields.Contains("RUN_COMMENTS2"))
 			{
 				fld = _TableObjectSchema.Fields["RUN_COMMENTS2"];
-				updateSql.AppendFormat("{1} RUN_COMMENTS2 = {0}RUN_COMMENTS2 ", ParameterPrefix, firstUpdateAttr ? "," : "SET");
+				updateSql.AppendFormat("{1} RUN_COMMENTS2 = {0}RUN_COMMENTS2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fld, this._RUN_COMMENTS2));
-				firstUpdateAttr = true;
+				columnWritten = true;
 			}
 			// The WHERE is appended after all the SET parameters. Its parameters are added last,
 			// so the order of the parameter collection follows the order of the placeholders in

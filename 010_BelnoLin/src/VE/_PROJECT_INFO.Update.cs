@@ -41,10 +41,10 @@ namespace BelnoLin.VE
             sqlBuilder.Append("UPDATE PROJECT_INFO ");
 
             FieldObjectDefinition fldDef;
-            // Despite its name, this flag turns true once any column has been written. While it is
+            // This flag turns true once any column has been written. While it is
             // false, the next column opens with "SET"; after that, each column is joined with ",".
             // If DESCRIPTION is skipped, DIVISION_ID becomes the one that opens with SET.
-            bool isFirst = false;
+            bool columnWritten = false;
             // Each block below follows the same shape: a schema check, a DNUFields check, one SQL
             // fragment, one parameter, then the flag is set. Checking the schema first lets the
             // class run against tables that lack some columns. Checking DNUFields lets callers
@@ -59,14 +59,14 @@ namespace BelnoLin.VE
                 // gives "SET DESCRIPTION = :DESCRIPTION " when it opens the list, or ",
                 // DESCRIPTION = :DESCRIPTION " when it does not. Each fragment ends in a space so
                 // the next one can be appended directly.
-                sqlBuilder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 // The parameter is added right after its placeholder is written. This keeps the
                 // parameter order the same as the placeholder order, so binding holds whether the
                 // provider matches parameters by name or by position.
                 cmd.Parameters.Add(GetParameter(fldDef, _DESCRIPTION));
                 // This line must run in every block that writes a column. If one block left it
                 // out, the next column would start with a second "SET".
-                isFirst = true;
+                columnWritten = true;
             }
 
             // The column name is written three times in each block: the schema key, the DNUFields
@@ -75,57 +75,57 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("DIVISION_ID") && !DNUFields.Contains("DIVISION_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["DIVISION_ID"];
-                sqlBuilder.AppendFormat("{1} DIVISION_ID = {0}DIVISION_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} DIVISION_ID = {0}DIVISION_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _DIVISION_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SEGMENT_ID") && !DNUFields.Contains("SEGMENT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["SEGMENT_ID"];
-                sqlBuilder.AppendFormat("{1} SEGMENT_ID = {0}SEGMENT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} SEGMENT_ID = {0}SEGMENT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _SEGMENT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PROJECT_TYPE") && !DNUFields.Contains("PROJECT_TYPE"))
             {
                 fldDef = _TableObjectSchema.Fields["PROJECT_TYPE"];
-                sqlBuilder.AppendFormat("{1} PROJECT_TYPE = {0}PROJECT_TYPE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PROJECT_TYPE = {0}PROJECT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PROJECT_TYPE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("GOVT_RELATED_FLAG") && !DNUFields.Contains("GOVT_RELATED_FLAG"))
             {
                 fldDef = _TableObjectSchema.Fields["GOVT_RELATED_FLAG"];
-                sqlBuilder.AppendFormat("{1} GOVT_RELATED_FLAG = {0}GOVT_RELATED_FLAG ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} GOVT_RELATED_FLAG = {0}GOVT_RELATED_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _GOVT_RELATED_FLAG));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("RFP_ID") && !DNUFields.Contains("RFP_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["RFP_ID"];
-                sqlBuilder.AppendFormat("{1} RFP_ID = {0}RFP_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} RFP_ID = {0}RFP_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _RFP_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("RFP_DUE_DATE") && !DNUFields.Contains("RFP_DUE_DATE"))
             {
                 fldDef = _TableObjectSchema.Fields["RFP_DUE_DATE"];
-                sqlBuilder.AppendFormat("{1} RFP_DUE_DATE = {0}RFP_DUE_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} RFP_DUE_DATE = {0}RFP_DUE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _RFP_DUE_DATE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_ID") && !DNUFields.Contains("CUSTOMER_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CUSTOMER_ID"];
-                sqlBuilder.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CUSTOMER_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // This starts the contract identification columns. They use the same skip rules, so
@@ -133,17 +133,17 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_TYPE") && !DNUFields.Contains("CONTRACT_TYPE"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_TYPE"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_TYPE = {0}CONTRACT_TYPE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_TYPE = {0}CONTRACT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_TYPE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SIC_CODE") && !DNUFields.Contains("SIC_CODE"))
             {
                 fldDef = _TableObjectSchema.Fields["SIC_CODE"];
-                sqlBuilder.AppendFormat("{1} SIC_CODE = {0}SIC_CODE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} SIC_CODE = {0}SIC_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _SIC_CODE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // CONTRACT_ID and PRIME_CONTRACT_ID are separate columns, each with its own block.
@@ -151,65 +151,65 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_ID") && !DNUFields.Contains("CONTRACT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_ID"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_ID = {0}CONTRACT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_ID = {0}CONTRACT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_DESC") && !DNUFields.Contains("CONTRACT_DESC"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_DESC"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_DESC = {0}CONTRACT_DESC ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_DESC = {0}CONTRACT_DESC ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_DESC));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PRIME_CONTRACT") && !DNUFields.Contains("PRIME_CONTRACT"))
             {
                 fldDef = _TableObjectSchema.Fields["PRIME_CONTRACT"];
-                sqlBuilder.AppendFormat("{1} PRIME_CONTRACT = {0}PRIME_CONTRACT ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PRIME_CONTRACT = {0}PRIME_CONTRACT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PRIME_CONTRACT));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_ADMIN") && !DNUFields.Contains("CONTRACT_ADMIN"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_ADMIN"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_ADMIN = {0}CONTRACT_ADMIN ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_ADMIN = {0}CONTRACT_ADMIN ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_ADMIN));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PRIME_CUSTOMER") && !DNUFields.Contains("PRIME_CUSTOMER"))
             {
                 fldDef = _TableObjectSchema.Fields["PRIME_CUSTOMER"];
-                sqlBuilder.AppendFormat("{1} PRIME_CUSTOMER = {0}PRIME_CUSTOMER ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PRIME_CUSTOMER = {0}PRIME_CUSTOMER ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PRIME_CUSTOMER));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SECURITY_CLASS") && !DNUFields.Contains("SECURITY_CLASS"))
             {
                 fldDef = _TableObjectSchema.Fields["SECURITY_CLASS"];
-                sqlBuilder.AppendFormat("{1} SECURITY_CLASS = {0}SECURITY_CLASS ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} SECURITY_CLASS = {0}SECURITY_CLASS ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _SECURITY_CLASS));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PRIORITY") && !DNUFields.Contains("PRIORITY"))
             {
                 fldDef = _TableObjectSchema.Fields["PRIORITY"];
-                sqlBuilder.AppendFormat("{1} PRIORITY = {0}PRIORITY ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PRIORITY = {0}PRIORITY ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PRIORITY));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DCMAO_FLAG") && !DNUFields.Contains("DCMAO_FLAG"))
             {
                 fldDef = _TableObjectSchema.Fields["DCMAO_FLAG"];
-                sqlBuilder.AppendFormat("{1} DCMAO_FLAG = {0}DCMAO_FLAG ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} DCMAO_FLAG = {0}DCMAO_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _DCMAO_FLAG));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // This date column is bound through GetParameter like the others. Any date conversion
@@ -218,41 +218,41 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("PLAN_DATE") && !DNUFields.Contains("PLAN_DATE"))
             {
                 fldDef = _TableObjectSchema.Fields["PLAN_DATE"];
-                sqlBuilder.AppendFormat("{1} PLAN_DATE = {0}PLAN_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PLAN_DATE = {0}PLAN_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PLAN_DATE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SUMMARY_CODE") && !DNUFields.Contains("SUMMARY_CODE"))
             {
                 fldDef = _TableObjectSchema.Fields["SUMMARY_CODE"];
-                sqlBuilder.AppendFormat("{1} SUMMARY_CODE = {0}SUMMARY_CODE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} SUMMARY_CODE = {0}SUMMARY_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _SUMMARY_CODE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["ENTITY_ID"];
-                sqlBuilder.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _ENTITY_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CURRENCY_ID"];
-                sqlBuilder.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CURRENCY_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("FIXED_RATE_CO_ID") && !DNUFields.Contains("FIXED_RATE_CO_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["FIXED_RATE_CO_ID"];
-                sqlBuilder.AppendFormat("{1} FIXED_RATE_CO_ID = {0}FIXED_RATE_CO_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} FIXED_RATE_CO_ID = {0}FIXED_RATE_CO_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _FIXED_RATE_CO_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // USER_1 through USER_10 are ten separate columns with separate blocks. Excluding one
@@ -260,145 +260,145 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("USER_1") && !DNUFields.Contains("USER_1"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_1"];
-                sqlBuilder.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_1));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_2") && !DNUFields.Contains("USER_2"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_2"];
-                sqlBuilder.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_2));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_3") && !DNUFields.Contains("USER_3"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_3"];
-                sqlBuilder.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_3));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_4") && !DNUFields.Contains("USER_4"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_4"];
-                sqlBuilder.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_4));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_5") && !DNUFields.Contains("USER_5"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_5"];
-                sqlBuilder.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_5));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_6") && !DNUFields.Contains("USER_6"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_6"];
-                sqlBuilder.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_6));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_7") && !DNUFields.Contains("USER_7"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_7"];
-                sqlBuilder.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_7));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_8") && !DNUFields.Contains("USER_8"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_8"];
-                sqlBuilder.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_8));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_9") && !DNUFields.Contains("USER_9"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_9"];
-                sqlBuilder.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_9));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_10") && !DNUFields.Contains("USER_10"))
             {
                 fldDef = _TableObjectSchema.Fields["USER_10"];
-                sqlBuilder.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _USER_10));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains("UDF_LAYOUT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
-                sqlBuilder.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _UDF_LAYOUT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_FILE") && !DNUFields.Contains("CONTRACT_FILE"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_FILE"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_FILE = {0}CONTRACT_FILE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_FILE = {0}CONTRACT_FILE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_FILE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PROJ_SUSPENSE") && !DNUFields.Contains("PROJ_SUSPENSE"))
             {
                 fldDef = _TableObjectSchema.Fields["PROJ_SUSPENSE"];
-                sqlBuilder.AppendFormat("{1} PROJ_SUSPENSE = {0}PROJ_SUSPENSE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PROJ_SUSPENSE = {0}PROJ_SUSPENSE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PROJ_SUSPENSE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_WBS_CODE") && !DNUFields.Contains("DEFAULT_WBS_CODE"))
             {
                 fldDef = _TableObjectSchema.Fields["DEFAULT_WBS_CODE"];
-                sqlBuilder.AppendFormat("{1} DEFAULT_WBS_CODE = {0}DEFAULT_WBS_CODE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} DEFAULT_WBS_CODE = {0}DEFAULT_WBS_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _DEFAULT_WBS_CODE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DEF_REF_SUB_ID") && !DNUFields.Contains("DEF_REF_SUB_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["DEF_REF_SUB_ID"];
-                sqlBuilder.AppendFormat("{1} DEF_REF_SUB_ID = {0}DEF_REF_SUB_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} DEF_REF_SUB_ID = {0}DEF_REF_SUB_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _DEF_REF_SUB_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DEF_REF_SEQ_NO") && !DNUFields.Contains("DEF_REF_SEQ_NO"))
             {
                 fldDef = _TableObjectSchema.Fields["DEF_REF_SEQ_NO"];
-                sqlBuilder.AppendFormat("{1} DEF_REF_SEQ_NO = {0}DEF_REF_SEQ_NO ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} DEF_REF_SEQ_NO = {0}DEF_REF_SEQ_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _DEF_REF_SEQ_NO));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_MOD_ID") && !DNUFields.Contains("CONTRACT_MOD_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_MOD_ID"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_MOD_ID = {0}CONTRACT_MOD_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_MOD_ID = {0}CONTRACT_MOD_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_MOD_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_MOD_DESC") && !DNUFields.Contains("CONTRACT_MOD_DESC"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_MOD_DESC"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_MOD_DESC = {0}CONTRACT_MOD_DESC ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_MOD_DESC = {0}CONTRACT_MOD_DESC ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_MOD_DESC));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // This starts the award, value and customer reference columns. The order of blocks
@@ -406,81 +406,81 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("AWARD_DATE") && !DNUFields.Contains("AWARD_DATE"))
             {
                 fldDef = _TableObjectSchema.Fields["AWARD_DATE"];
-                sqlBuilder.AppendFormat("{1} AWARD_DATE = {0}AWARD_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} AWARD_DATE = {0}AWARD_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _AWARD_DATE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_VALUE") && !DNUFields.Contains("CONTRACT_VALUE"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_VALUE"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_VALUE = {0}CONTRACT_VALUE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_VALUE = {0}CONTRACT_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_VALUE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PRIME_CONTRACT_ID") && !DNUFields.Contains("PRIME_CONTRACT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["PRIME_CONTRACT_ID"];
-                sqlBuilder.AppendFormat("{1} PRIME_CONTRACT_ID = {0}PRIME_CONTRACT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PRIME_CONTRACT_ID = {0}PRIME_CONTRACT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PRIME_CONTRACT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PRIME_CUSTOMER_ID") && !DNUFields.Contains("PRIME_CUSTOMER_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["PRIME_CUSTOMER_ID"];
-                sqlBuilder.AppendFormat("{1} PRIME_CUSTOMER_ID = {0}PRIME_CUSTOMER_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PRIME_CUSTOMER_ID = {0}PRIME_CUSTOMER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PRIME_CUSTOMER_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SUBCONTRACT_ID") && !DNUFields.Contains("SUBCONTRACT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["SUBCONTRACT_ID"];
-                sqlBuilder.AppendFormat("{1} SUBCONTRACT_ID = {0}SUBCONTRACT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} SUBCONTRACT_ID = {0}SUBCONTRACT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _SUBCONTRACT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PO_REF") && !DNUFields.Contains("CUSTOMER_PO_REF"))
             {
                 fldDef = _TableObjectSchema.Fields["CUSTOMER_PO_REF"];
-                sqlBuilder.AppendFormat("{1} CUSTOMER_PO_REF = {0}CUSTOMER_PO_REF ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CUSTOMER_PO_REF = {0}CUSTOMER_PO_REF ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CUSTOMER_PO_REF));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PROGRAM_MANAGER") && !DNUFields.Contains("PROGRAM_MANAGER"))
             {
                 fldDef = _TableObjectSchema.Fields["PROGRAM_MANAGER"];
-                sqlBuilder.AppendFormat("{1} PROGRAM_MANAGER = {0}PROGRAM_MANAGER ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PROGRAM_MANAGER = {0}PROGRAM_MANAGER ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PROGRAM_MANAGER));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("FINANCIAL_ANALYST") && !DNUFields.Contains("FINANCIAL_ANALYST"))
             {
                 fldDef = _TableObjectSchema.Fields["FINANCIAL_ANALYST"];
-                sqlBuilder.AppendFormat("{1} FINANCIAL_ANALYST = {0}FINANCIAL_ANALYST ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} FINANCIAL_ANALYST = {0}FINANCIAL_ANALYST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _FINANCIAL_ANALYST));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("FROM_PERFORM_DATE") && !DNUFields.Contains("FROM_PERFORM_DATE"))
             {
                 fldDef = _TableObjectSchema.Fields["FROM_PERFORM_DATE"];
-                sqlBuilder.AppendFormat("{1} FROM_PERFORM_DATE = {0}FROM_PERFORM_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} FROM_PERFORM_DATE = {0}FROM_PERFORM_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _FROM_PERFORM_DATE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("TO_PERFORM_DATE") && !DNUFields.Contains("TO_PERFORM_DATE"))
             {
                 fldDef = _TableObjectSchema.Fields["TO_PERFORM_DATE"];
-                sqlBuilder.AppendFormat("{1} TO_PERFORM_DATE = {0}TO_PERFORM_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} TO_PERFORM_DATE = {0}TO_PERFORM_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _TO_PERFORM_DATE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // This starts the fee and funding amounts. Each is written as given; no block here
@@ -488,161 +488,161 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("FUNDED_VALUE") && !DNUFields.Contains("FUNDED_VALUE"))
             {
                 fldDef = _TableObjectSchema.Fields["FUNDED_VALUE"];
-                sqlBuilder.AppendFormat("{1} FUNDED_VALUE = {0}FUNDED_VALUE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} FUNDED_VALUE = {0}FUNDED_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _FUNDED_VALUE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("FIRM_FIXED_PRICE") && !DNUFields.Contains("FIRM_FIXED_PRICE"))
             {
                 fldDef = _TableObjectSchema.Fields["FIRM_FIXED_PRICE"];
-                sqlBuilder.AppendFormat("{1} FIRM_FIXED_PRICE = {0}FIRM_FIXED_PRICE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} FIRM_FIXED_PRICE = {0}FIRM_FIXED_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _FIRM_FIXED_PRICE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("TARGET_COST") && !DNUFields.Contains("TARGET_COST"))
             {
                 fldDef = _TableObjectSchema.Fields["TARGET_COST"];
-                sqlBuilder.AppendFormat("{1} TARGET_COST = {0}TARGET_COST ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} TARGET_COST = {0}TARGET_COST ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _TARGET_COST));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("TARGET_FEE") && !DNUFields.Contains("TARGET_FEE"))
             {
                 fldDef = _TableObjectSchema.Fields["TARGET_FEE"];
-                sqlBuilder.AppendFormat("{1} TARGET_FEE = {0}TARGET_FEE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} TARGET_FEE = {0}TARGET_FEE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _TARGET_FEE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PROFIT_FEE_PERCENT") && !DNUFields.Contains("PROFIT_FEE_PERCENT"))
             {
                 fldDef = _TableObjectSchema.Fields["PROFIT_FEE_PERCENT"];
-                sqlBuilder.AppendFormat("{1} PROFIT_FEE_PERCENT = {0}PROFIT_FEE_PERCENT ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PROFIT_FEE_PERCENT = {0}PROFIT_FEE_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PROFIT_FEE_PERCENT));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("FIXED_FEE") && !DNUFields.Contains("FIXED_FEE"))
             {
                 fldDef = _TableObjectSchema.Fields["FIXED_FEE"];
-                sqlBuilder.AppendFormat("{1} FIXED_FEE = {0}FIXED_FEE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} FIXED_FEE = {0}FIXED_FEE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _FIXED_FEE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("MINIMUM_FEE") && !DNUFields.Contains("MINIMUM_FEE"))
             {
                 fldDef = _TableObjectSchema.Fields["MINIMUM_FEE"];
-                sqlBuilder.AppendFormat("{1} MINIMUM_FEE = {0}MINIMUM_FEE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} MINIMUM_FEE = {0}MINIMUM_FEE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _MINIMUM_FEE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("MAXIMUM_FEE") && !DNUFields.Contains("MAXIMUM_FEE"))
             {
                 fldDef = _TableObjectSchema.Fields["MAXIMUM_FEE"];
-                sqlBuilder.AppendFormat("{1} MAXIMUM_FEE = {0}MAXIMUM_FEE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} MAXIMUM_FEE = {0}MAXIMUM_FEE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _MAXIMUM_FEE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_CEILING") && !DNUFields.Contains("CONTRACT_CEILING"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_CEILING"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_CEILING = {0}CONTRACT_CEILING ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_CEILING = {0}CONTRACT_CEILING ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_CEILING));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_OVERRUN") && !DNUFields.Contains("CUSTOMER_OVERRUN"))
             {
                 fldDef = _TableObjectSchema.Fields["CUSTOMER_OVERRUN"];
-                sqlBuilder.AppendFormat("{1} CUSTOMER_OVERRUN = {0}CUSTOMER_OVERRUN ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CUSTOMER_OVERRUN = {0}CUSTOMER_OVERRUN ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CUSTOMER_OVERRUN));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_OVERRUN") && !DNUFields.Contains("CONTRACT_OVERRUN"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_OVERRUN"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_OVERRUN = {0}CONTRACT_OVERRUN ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_OVERRUN = {0}CONTRACT_OVERRUN ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_OVERRUN));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_UNDERRUN") && !DNUFields.Contains("CUSTOMER_UNDERRUN"))
             {
                 fldDef = _TableObjectSchema.Fields["CUSTOMER_UNDERRUN"];
-                sqlBuilder.AppendFormat("{1} CUSTOMER_UNDERRUN = {0}CUSTOMER_UNDERRUN ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CUSTOMER_UNDERRUN = {0}CUSTOMER_UNDERRUN ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CUSTOMER_UNDERRUN));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_UNDERRUN") && !DNUFields.Contains("CONTRACT_UNDERRUN"))
             {
                 fldDef = _TableObjectSchema.Fields["CONTRACT_UNDERRUN"];
-                sqlBuilder.AppendFormat("{1} CONTRACT_UNDERRUN = {0}CONTRACT_UNDERRUN ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CONTRACT_UNDERRUN = {0}CONTRACT_UNDERRUN ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CONTRACT_UNDERRUN));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PERFORMANCE_FEE") && !DNUFields.Contains("PERFORMANCE_FEE"))
             {
                 fldDef = _TableObjectSchema.Fields["PERFORMANCE_FEE"];
-                sqlBuilder.AppendFormat("{1} PERFORMANCE_FEE = {0}PERFORMANCE_FEE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PERFORMANCE_FEE = {0}PERFORMANCE_FEE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PERFORMANCE_FEE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PERFORMANCE_DESC") && !DNUFields.Contains("PERFORMANCE_DESC"))
             {
                 fldDef = _TableObjectSchema.Fields["PERFORMANCE_DESC"];
-                sqlBuilder.AppendFormat("{1} PERFORMANCE_DESC = {0}PERFORMANCE_DESC ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PERFORMANCE_DESC = {0}PERFORMANCE_DESC ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PERFORMANCE_DESC));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("AWARD_FEE") && !DNUFields.Contains("AWARD_FEE"))
             {
                 fldDef = _TableObjectSchema.Fields["AWARD_FEE"];
-                sqlBuilder.AppendFormat("{1} AWARD_FEE = {0}AWARD_FEE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} AWARD_FEE = {0}AWARD_FEE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _AWARD_FEE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("AWARD_DESC") && !DNUFields.Contains("AWARD_DESC"))
             {
                 fldDef = _TableObjectSchema.Fields["AWARD_DESC"];
-                sqlBuilder.AppendFormat("{1} AWARD_DESC = {0}AWARD_DESC ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} AWARD_DESC = {0}AWARD_DESC ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _AWARD_DESC));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("RATE_ID") && !DNUFields.Contains("RATE_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["RATE_ID"];
-                sqlBuilder.AppendFormat("{1} RATE_ID = {0}RATE_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} RATE_ID = {0}RATE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _RATE_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("AUDIT_AGENCY") && !DNUFields.Contains("AUDIT_AGENCY"))
             {
                 fldDef = _TableObjectSchema.Fields["AUDIT_AGENCY"];
-                sqlBuilder.AppendFormat("{1} AUDIT_AGENCY = {0}AUDIT_AGENCY ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} AUDIT_AGENCY = {0}AUDIT_AGENCY ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _AUDIT_AGENCY));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PAYING_OFFICE") && !DNUFields.Contains("PAYING_OFFICE"))
             {
                 fldDef = _TableObjectSchema.Fields["PAYING_OFFICE"];
-                sqlBuilder.AppendFormat("{1} PAYING_OFFICE = {0}PAYING_OFFICE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PAYING_OFFICE = {0}PAYING_OFFICE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PAYING_OFFICE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // The rate and percent columns are passed through unchanged. Any scaling, such as
@@ -650,41 +650,41 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("PROGRESS_PAY_RATE") && !DNUFields.Contains("PROGRESS_PAY_RATE"))
             {
                 fldDef = _TableObjectSchema.Fields["PROGRESS_PAY_RATE"];
-                sqlBuilder.AppendFormat("{1} PROGRESS_PAY_RATE = {0}PROGRESS_PAY_RATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PROGRESS_PAY_RATE = {0}PROGRESS_PAY_RATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PROGRESS_PAY_RATE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LIQUIDATION_RATE") && !DNUFields.Contains("LIQUIDATION_RATE"))
             {
                 fldDef = _TableObjectSchema.Fields["LIQUIDATION_RATE"];
-                sqlBuilder.AppendFormat("{1} LIQUIDATION_RATE = {0}LIQUIDATION_RATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} LIQUIDATION_RATE = {0}LIQUIDATION_RATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _LIQUIDATION_RATE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LOSS_RATIO_FACTOR") && !DNUFields.Contains("LOSS_RATIO_FACTOR"))
             {
                 fldDef = _TableObjectSchema.Fields["LOSS_RATIO_FACTOR"];
-                sqlBuilder.AppendFormat("{1} LOSS_RATIO_FACTOR = {0}LOSS_RATIO_FACTOR ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} LOSS_RATIO_FACTOR = {0}LOSS_RATIO_FACTOR ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _LOSS_RATIO_FACTOR));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("RETAINAGE_PERCENT") && !DNUFields.Contains("RETAINAGE_PERCENT"))
             {
                 fldDef = _TableObjectSchema.Fields["RETAINAGE_PERCENT"];
-                sqlBuilder.AppendFormat("{1} RETAINAGE_PERCENT = {0}RETAINAGE_PERCENT ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} RETAINAGE_PERCENT = {0}RETAINAGE_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _RETAINAGE_PERCENT));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("HOURS_EXPEND_FEE") && !DNUFields.Contains("HOURS_EXPEND_FEE"))
             {
                 fldDef = _TableObjectSchema.Fields["HOURS_EXPEND_FEE"];
-                sqlBuilder.AppendFormat("{1} HOURS_EXPEND_FEE = {0}HOURS_EXPEND_FEE ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} HOURS_EXPEND_FEE = {0}HOURS_EXPEND_FEE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _HOURS_EXPEND_FEE));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // This starts the ledger account ID columns. Each account ID has its own block, so
@@ -692,105 +692,105 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("REV_GL_ACCT_ID") && !DNUFields.Contains("REV_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["REV_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} REV_GL_ACCT_ID = {0}REV_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} REV_GL_ACCT_ID = {0}REV_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _REV_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("AR_GL_ACCT_ID") && !DNUFields.Contains("AR_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["AR_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} AR_GL_ACCT_ID = {0}AR_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} AR_GL_ACCT_ID = {0}AR_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _AR_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DEF_GL_ACCT_ID") && !DNUFields.Contains("DEF_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["DEF_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} DEF_GL_ACCT_ID = {0}DEF_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} DEF_GL_ACCT_ID = {0}DEF_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _DEF_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LIQ_GL_ACCT_ID") && !DNUFields.Contains("LIQ_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["LIQ_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} LIQ_GL_ACCT_ID = {0}LIQ_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} LIQ_GL_ACCT_ID = {0}LIQ_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _LIQ_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("PBC_GL_ACCT_ID") && !DNUFields.Contains("PBC_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["PBC_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} PBC_GL_ACCT_ID = {0}PBC_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PBC_GL_ACCT_ID = {0}PBC_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PBC_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CGS_MAT_GL_ACCT_ID") && !DNUFields.Contains("CGS_MAT_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CGS_MAT_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} CGS_MAT_GL_ACCT_ID = {0}CGS_MAT_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CGS_MAT_GL_ACCT_ID = {0}CGS_MAT_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CGS_MAT_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CGS_LAB_GL_ACCT_ID") && !DNUFields.Contains("CGS_LAB_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CGS_LAB_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} CGS_LAB_GL_ACCT_ID = {0}CGS_LAB_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CGS_LAB_GL_ACCT_ID = {0}CGS_LAB_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CGS_LAB_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CGS_BUR_GL_ACCT_ID") && !DNUFields.Contains("CGS_BUR_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CGS_BUR_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} CGS_BUR_GL_ACCT_ID = {0}CGS_BUR_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CGS_BUR_GL_ACCT_ID = {0}CGS_BUR_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CGS_BUR_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CGS_SER_GL_ACCT_ID") && !DNUFields.Contains("CGS_SER_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["CGS_SER_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} CGS_SER_GL_ACCT_ID = {0}CGS_SER_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} CGS_SER_GL_ACCT_ID = {0}CGS_SER_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _CGS_SER_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WIP_MAT_GL_ACCT_ID") && !DNUFields.Contains("WIP_MAT_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["WIP_MAT_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} WIP_MAT_GL_ACCT_ID = {0}WIP_MAT_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} WIP_MAT_GL_ACCT_ID = {0}WIP_MAT_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _WIP_MAT_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WIP_LAB_GL_ACCT_ID") && !DNUFields.Contains("WIP_LAB_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["WIP_LAB_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} WIP_LAB_GL_ACCT_ID = {0}WIP_LAB_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} WIP_LAB_GL_ACCT_ID = {0}WIP_LAB_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _WIP_LAB_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WIP_BUR_GL_ACCT_ID") && !DNUFields.Contains("WIP_BUR_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["WIP_BUR_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} WIP_BUR_GL_ACCT_ID = {0}WIP_BUR_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} WIP_BUR_GL_ACCT_ID = {0}WIP_BUR_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _WIP_BUR_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WIP_SER_GL_ACCT_ID") && !DNUFields.Contains("WIP_SER_GL_ACCT_ID"))
             {
                 fldDef = _TableObjectSchema.Fields["WIP_SER_GL_ACCT_ID"];
-                sqlBuilder.AppendFormat("{1} WIP_SER_GL_ACCT_ID = {0}WIP_SER_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} WIP_SER_GL_ACCT_ID = {0}WIP_SER_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _WIP_SER_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // PROJECT_STATUS is the last column written. Any block added after it must still go
@@ -798,9 +798,9 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("PROJECT_STATUS") && !DNUFields.Contains("PROJECT_STATUS"))
             {
                 fldDef = _TableObjectSchema.Fields["PROJECT_STATUS"];
-                sqlBuilder.AppendFormat("{1} PROJECT_STATUS = {0}PROJECT_STATUS ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} PROJECT_STATUS = {0}PROJECT_STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldDef, _PROJECT_STATUS));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // The WHERE clause depends on whether _ID is null. A null key cannot be matched with

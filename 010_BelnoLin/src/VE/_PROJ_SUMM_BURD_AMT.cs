@@ -711,7 +711,7 @@ namespace BelnoLin.VE
             SQLCmd.Append("UPDATE PROJ_SUMM_BURD_AMT ");
 
 			FieldObjectDefinition field;
-			bool comma = false;
+			bool columnWritten = false;
 			
             // AMOUNT is the only column written. It is left out when the schema lacks it or when
             // it is listed in DNUFields. The key columns are never changed by an update; they only
@@ -721,9 +721,9 @@ namespace BelnoLin.VE
                  field = _TableObjectSchema.Fields["AMOUNT"];
 				// Format argument 0 is the parameter prefix and argument 1 is SET or a comma; this
 				// order is the reverse of the WHERE clauses.
-				SQLCmd.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, comma ? "," : "SET");
+				SQLCmd.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				 cmd.Parameters.Add(GetParameter(field, _AMOUNT));
-				comma = true;
+				columnWritten = true;
             }
 
 

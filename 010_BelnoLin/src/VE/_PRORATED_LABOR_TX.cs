@@ -699,20 +699,20 @@ if (_TableObjectSchema.Fields.ContainsKey("PRORATE_TYPE"))
             builder.Append("UPDATE PRORATED_LABOR_TX ");
             BelnoLin.Schema.FieldObjectDefinition fielddef;
 
-            bool anyChange = false;
+            bool columnWritten = false;
 
 		// Columns listed in DNUFields are left out of the SET list.
 		if (_TableObjectSchema.Fields.ContainsKey("PRORATE_TYPE")&& !this.DNUFields.Contains("PRORATE_TYPE"))
 		{
                     fielddef = _TableObjectSchema.Fields["PRORATE_TYPE"];
                     // The first assignment gets SET and any later one a comma, as tracked by
-                    // anyChange.
-                    builder.AppendFormat("{1} PRORATE_TYPE = {0}PRORATE_TYPE ", ParameterPrefix, ((anyChange) ? "," : "SET"));
+                    // columnWritten.
+                    builder.AppendFormat("{1} PRORATE_TYPE = {0}PRORATE_TYPE ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                     dbcommand.Parameters.Add(this.GetParameter(fielddef, this._PRORATE_TYPE));   
-                    anyChange = true;
+                    columnWritten = true;
                 }
 
-            if (!anyChange)
+            if (!columnWritten)
             {
                 dbcommand.Dispose();
                 return;

@@ -419,15 +419,15 @@ namespace BelnoLin.VE
 
 			SQL.Append("UPDATE PURC_CATEGORY_TYPE ");
 
-			bool x_ = false;
-			x_ = false;
-			// x_ tracks whether SET was already written, so the first updated column gets SET and
+			bool columnWritten = false;
+			columnWritten = false;
+			// columnWritten tracks whether SET was already written, so the first updated column gets SET and
 			// any later one a comma. Columns listed in DNUFields are left out of the update.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")){
 				field_ = _TableObjectSchema.Fields["DESCRIPTION"];
-				SQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, x_ ? "," : "SET");
+				SQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand_.Parameters.Add(GetParameter(field_,_DESCRIPTION));
-				x_ = true;
+				columnWritten = true;
 			}
 			// CODE is the key for update and delete; a null CODE targets rows whose CODE IS NULL.
 			if (_CODE == null) {

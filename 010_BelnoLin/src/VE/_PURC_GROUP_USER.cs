@@ -920,33 +920,33 @@ namespace BelnoLin.VE
 			
 			sql.Append("UPDATE PURC_GROUP_USER ");
 			FieldObjectDefinition fieldSchema;
-			// IsUpdated picks the joiner. The first assigned column gets SET and the rest get a
+			// columnWritten picks the joiner. The first assigned column gets SET and the rest get a
 			// comma. For example, with IS_LEADER excluded, the text is SET USER_SIGNOFF =
 			// :USER_SIGNOFF , CREATE_DATE = :CREATE_DATE.
-			bool IsUpdated = false;
+			bool columnWritten = false;
 			
 			if(_TableObjectSchema.Fields.ContainsKey("IS_LEADER") && !DNUFields.Contains("IS_LEADER"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["IS_LEADER"];
-				sql.AppendFormat("{1} IS_LEADER = {0}IS_LEADER ", ParameterPrefix, IsUpdated ? "," : "SET");
+				sql.AppendFormat("{1} IS_LEADER = {0}IS_LEADER ", ParameterPrefix, columnWritten ? "," : "SET");
 			    // Null field values are passed on to GetParameter as they are, so how a null is
 			    // stored depends on that helper.
 			    cmd.Parameters.Add(GetParameter(fieldSchema, _IS_LEADER)); 
-				IsUpdated = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("USER_SIGNOFF") && !DNUFields.Contains("USER_SIGNOFF"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["USER_SIGNOFF"];
-				sql.AppendFormat("{1} USER_SIGNOFF = {0}USER_SIGNOFF ", ParameterPrefix, IsUpdated ? "," : "SET");
+				sql.AppendFormat("{1} USER_SIGNOFF = {0}USER_SIGNOFF ", ParameterPrefix, columnWritten ? "," : "SET");
 			    cmd.Parameters.Add(GetParameter(fieldSchema, _USER_SIGNOFF)); 
-				IsUpdated = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, IsUpdated ? "," : "SET");
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 			    cmd.Parameters.Add(GetParameter(fieldSchema, _CREATE_DATE)); 
-				IsUpdated = true;
+				columnWritten = true;
 			}
 			// The key filter matches the one in _SQLDeleteRow, including IS NULL for null keys, so
 			// an update and a delete of the same object target the same row.

@@ -530,21 +530,21 @@ namespace BelnoLin.VE
 
       sql.Append("UPDATE PURC_ORDER_BINARY ");
       FieldObjectDefinition field;
-      bool firstSet = false;
+      bool columnWritten = false;
       // A field listed in DNUFields is left out of the SET clause, so its stored value stays as it
       // is while the other columns are written.
       if (this._TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS")) {
         field = this._TableObjectSchema.Fields["BITS"];
-        sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, (firstSet ? "," : "SET"));
+        sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, (columnWritten ? "," : "SET"));
         dbCommand.Parameters.Add(GetParameter(field, _BITS));
-        firstSet = true;
+        columnWritten = true;
       }
 
       if (this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH")) {
         field = this._TableObjectSchema.Fields["BITS_LENGTH"];
-        sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, (firstSet ? "," : "SET"));
+        sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, (columnWritten ? "," : "SET"));
         dbCommand.Parameters.Add(GetParameter(field, _BITS_LENGTH));
-        firstSet = true;
+        columnWritten = true;
       }
 
       // The key columns go in the WHERE clause and are never in the SET list, so an update cannot

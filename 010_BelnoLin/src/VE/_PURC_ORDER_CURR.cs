@@ -588,29 +588,29 @@ namespace BelnoLin.VE
 			strSQLCommand.Append("UPDATE PURC_ORDER_CURR ");
 			
 			FieldObjectDefinition f;
-			bool paramConj;
-			paramConj = paramConj = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 			// Key columns are never in the SET list, and columns listed in DNUFields are skipped
 			// as well. The first column written gets "SET" and the rest get a comma.
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT")) {
 				f = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
-				strSQLCommand.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, paramConj ? "," : "SET");
+				strSQLCommand.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				// Parameters are added in the same order as their placeholders appear in the
 				// statement: SET values first, then the keys.
 				dbCommand.Parameters.Add(GetParameter(f, this._AMOUNT));
-				paramConj = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !DNUFields.Contains("SELL_RATE")) {
 				f = (FieldObjectDefinition)_TableObjectSchema.Fields["SELL_RATE"];
-				strSQLCommand.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", this.ParameterPrefix, paramConj ? "," : "SET");
+				strSQLCommand.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(f, this._SELL_RATE));
-				paramConj = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !DNUFields.Contains("BUY_RATE")) {
 				f = (FieldObjectDefinition)_TableObjectSchema.Fields["BUY_RATE"];
-				strSQLCommand.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", this.ParameterPrefix, paramConj ? "," : "SET");
+				strSQLCommand.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(f, this._BUY_RATE));
-				paramConj = true;
+				columnWritten = true;
 			}
 
 			// The row is located by the key values the object holds now. Changing PURC_ORDER_ID or

@@ -803,45 +803,45 @@ namespace BelnoLin.VE
             StringBuilder sqlClause = new StringBuilder();
             sqlClause.Append("UPDATE PURC_ORDER_SYNC ");
             FieldObjectDefinition field;
-            bool hasData; hasData = false;
+            bool columnWritten; columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list and keep their current
             // database value.
             if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
             {
                 field = _TableObjectSchema.Fields["TYPE"];
-                // hasData switches the separator from "SET" to "," after the first column, giving
+                // columnWritten switches the separator from "SET" to "," after the first column, giving
                 // for example SET TYPE = {prefix}TYPE , CREATE_DATE = {prefix}CREATE_DATE.
-                sqlClause.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, hasData ? ",": "SET");
+                sqlClause.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? ",": "SET");
                 dbCommand.Parameters.Add(GetParameter(field, _TYPE));
-                hasData = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 field = _TableObjectSchema.Fields["CREATE_DATE"];
-                sqlClause.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, hasData ? ",": "SET");
+                sqlClause.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? ",": "SET");
                 dbCommand.Parameters.Add(GetParameter(field, _CREATE_DATE));
-                hasData = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID") && !DNUFields.Contains("PURC_ORDER_ID"))
             {
                 field = _TableObjectSchema.Fields["PURC_ORDER_ID"];
-                sqlClause.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ", ParameterPrefix, hasData ? ",": "SET");
+                sqlClause.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ", ParameterPrefix, columnWritten ? ",": "SET");
                 dbCommand.Parameters.Add(GetParameter(field, _PURC_ORDER_ID));
-                hasData = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("EXCEPTION") && !DNUFields.Contains("EXCEPTION"))
             {
                 field = _TableObjectSchema.Fields["EXCEPTION"];
-                sqlClause.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, hasData ? ",": "SET");
+                sqlClause.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, columnWritten ? ",": "SET");
                 dbCommand.Parameters.Add(GetParameter(field, _EXCEPTION));
-                hasData = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS") && !DNUFields.Contains("SUBSCRIPTIONS"))
             {
                 field = _TableObjectSchema.Fields["SUBSCRIPTIONS"];
-                sqlClause.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, hasData ? ",": "SET");
+                sqlClause.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, columnWritten ? ",": "SET");
                 dbCommand.Parameters.Add(GetParameter(field, _SUBSCRIPTIONS));
-                hasData = true;
+                columnWritten = true;
             }
             // A null key matches rows WHERE EVENT_ID IS NULL, the same rule as the delete.
             if (!_EVENT_ID.HasValue)

@@ -587,22 +587,22 @@ namespace BelnoLin.VE
     		sqlStatement.Append("UPDATE PURC_REQ_BINARY ");
     
     		FieldObjectDefinition field;
-            bool firstParameter;
-            firstParameter = false;
+            bool columnWritten;
+            columnWritten = false;
             if (_TableObjectSchema.Fields.ContainsKey("BITS") && !this.DNUFields.Contains("BITS")) 
             {
             field = _TableObjectSchema.Fields["BITS"];
-                sqlStatement.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,firstParameter ? "," : "SET");
+                sqlStatement.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(this.GetParameter(field,_BITS));
-                firstParameter = true;
+                columnWritten = true;
             }
      
             if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !this.DNUFields.Contains("BITS_LENGTH")) 
             {
             field = _TableObjectSchema.Fields["BITS_LENGTH"];
-                sqlStatement.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,firstParameter ? "," : "SET");
+                sqlStatement.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,columnWritten ? "," : "SET");
                 dbCommand.Parameters.Add(this.GetParameter(field,_BITS_LENGTH));
-                firstParameter = true;
+                columnWritten = true;
             }
      
     

@@ -1860,198 +1860,198 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fieldDef;
             // Set false until the first column is written, so the first column gets SET and every
             // later one gets a comma.
-            Boolean loopbreaker = false;
+            Boolean columnWritten = false;
 			// DNUFields lists columns that the update must leave untouched.
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
-				sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				// Null values are passed as parameters like any other value, so a null field
 				// overwrites the stored value.
 				cmd.Parameters.Add(GetParameter(fieldDef, _TYPE));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RQD_OPT") && !DNUFields.Contains("RQD_OPT"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RQD_OPT"];
-				sql.AppendFormat("{1} RQD_OPT = {0}RQD_OPT ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} RQD_OPT = {0}RQD_OPT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _RQD_OPT));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_OPT") && !DNUFields.Contains("STD_OPT"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STD_OPT"];
-				sql.AppendFormat("{1} STD_OPT = {0}STD_OPT ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} STD_OPT = {0}STD_OPT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _STD_OPT));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_ID") && !DNUFields.Contains("SERIES_ID"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_ID"];
-				sql.AppendFormat("{1} SERIES_ID = {0}SERIES_ID ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} SERIES_ID = {0}SERIES_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SERIES_ID));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_DESCR") && !DNUFields.Contains("SERIES_DESCR"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_DESCR"];
-				sql.AppendFormat("{1} SERIES_DESCR = {0}SERIES_DESCR ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} SERIES_DESCR = {0}SERIES_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SERIES_DESCR));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_ID") && !DNUFields.Contains("MODEL_ID"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_ID"];
-				sql.AppendFormat("{1} MODEL_ID = {0}MODEL_ID ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} MODEL_ID = {0}MODEL_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _MODEL_ID));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_DESCR") && !DNUFields.Contains("MODEL_DESCR"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_DESCR"];
-				sql.AppendFormat("{1} MODEL_DESCR = {0}MODEL_DESCR ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} MODEL_DESCR = {0}MODEL_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _MODEL_DESCR));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE") && !DNUFields.Contains("SALES_CODE"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE"];
-				sql.AppendFormat("{1} SALES_CODE = {0}SALES_CODE ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} SALES_CODE = {0}SALES_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SALES_CODE));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE_DESCR") && !DNUFields.Contains("SALES_CODE_DESCR"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE_DESCR"];
-				sql.AppendFormat("{1} SALES_CODE_DESCR = {0}SALES_CODE_DESCR ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} SALES_CODE_DESCR = {0}SALES_CODE_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SALES_CODE_DESCR));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_ID") && !DNUFields.Contains("CATEGORY_ID"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_ID"];
-				sql.AppendFormat("{1} CATEGORY_ID = {0}CATEGORY_ID ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} CATEGORY_ID = {0}CATEGORY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _CATEGORY_ID));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_DESCR") && !DNUFields.Contains("CATEGORY_DESCR"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_DESCR"];
-				sql.AppendFormat("{1} CATEGORY_DESCR = {0}CATEGORY_DESCR ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} CATEGORY_DESCR = {0}CATEGORY_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _CATEGORY_DESCR));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_TEXT") && !DNUFields.Contains("USER_TEXT"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_TEXT"];
-				sql.AppendFormat("{1} USER_TEXT = {0}USER_TEXT ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} USER_TEXT = {0}USER_TEXT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _USER_TEXT));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_0") && !DNUFields.Contains("DIM_UM_0"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_0"];
-				sql.AppendFormat("{1} DIM_UM_0 = {0}DIM_UM_0 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_UM_0 = {0}DIM_UM_0 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_0));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_0") && !DNUFields.Contains("DIM_VALUE_0"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_0"];
-				sql.AppendFormat("{1} DIM_VALUE_0 = {0}DIM_VALUE_0 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_VALUE_0 = {0}DIM_VALUE_0 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_0));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_1") && !DNUFields.Contains("DIM_UM_1"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_1"];
-				sql.AppendFormat("{1} DIM_UM_1 = {0}DIM_UM_1 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_UM_1 = {0}DIM_UM_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_1));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_1") && !DNUFields.Contains("DIM_VALUE_1"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_1"];
-				sql.AppendFormat("{1} DIM_VALUE_1 = {0}DIM_VALUE_1 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_VALUE_1 = {0}DIM_VALUE_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_1));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_2") && !DNUFields.Contains("DIM_UM_2"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_2"];
-				sql.AppendFormat("{1} DIM_UM_2 = {0}DIM_UM_2 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_UM_2 = {0}DIM_UM_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_2));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_2") && !DNUFields.Contains("DIM_VALUE_2"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_2"];
-				sql.AppendFormat("{1} DIM_VALUE_2 = {0}DIM_VALUE_2 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_VALUE_2 = {0}DIM_VALUE_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_2));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_3") && !DNUFields.Contains("DIM_UM_3"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_3"];
-				sql.AppendFormat("{1} DIM_UM_3 = {0}DIM_UM_3 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_UM_3 = {0}DIM_UM_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_3));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_3") && !DNUFields.Contains("DIM_VALUE_3"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_3"];
-				sql.AppendFormat("{1} DIM_VALUE_3 = {0}DIM_VALUE_3 ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DIM_VALUE_3 = {0}DIM_VALUE_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_3));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY") && !DNUFields.Contains("QTY"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
-				sql.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _QTY));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISCOUNT") && !DNUFields.Contains("TRADE_DISCOUNT"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISCOUNT"];
-				sql.AppendFormat("{1} TRADE_DISCOUNT = {0}TRADE_DISCOUNT ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} TRADE_DISCOUNT = {0}TRADE_DISCOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _TRADE_DISCOUNT));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_TYPE") && !DNUFields.Contains("DISCOUNT_TYPE"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISCOUNT_TYPE"];
-				sql.AppendFormat("{1} DISCOUNT_TYPE = {0}DISCOUNT_TYPE ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} DISCOUNT_TYPE = {0}DISCOUNT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DISCOUNT_TYPE));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID") && !DNUFields.Contains("PART_ID"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
-				sql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _PART_ID));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENG_ID") && !DNUFields.Contains("ENG_ID"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENG_ID"];
-				sql.AppendFormat("{1} ENG_ID = {0}ENG_ID ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} ENG_ID = {0}ENG_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _ENG_ID));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("COPY_SEQ_NO") && !DNUFields.Contains("COPY_SEQ_NO"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COPY_SEQ_NO"];
-				sql.AppendFormat("{1} COPY_SEQ_NO = {0}COPY_SEQ_NO ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} COPY_SEQ_NO = {0}COPY_SEQ_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _COPY_SEQ_NO));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !DNUFields.Contains("UNIT_PRICE"))
 			{
 				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
-				sql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, loopbreaker ? "," : "SET");
+				sql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _UNIT_PRICE));
-				loopbreaker = true;
+				columnWritten = true;
 			}
 			// The key conditions follow the SET list, and their parameters are added after the SET
 			// parameters in the same order as the text.

@@ -633,27 +633,27 @@ namespace BelnoLin.VE
             sqlUPD1.Append("UPDATE QUOTE_BINARY ");
 
             FieldObjectDefinition f;
-            bool comma;
+            bool columnWritten;
 
-            comma = false;
+            columnWritten = false;
             // Only BITS and BITS_LENGTH are ever written. The key columns are never updated,
             // because they identify the row in the WHERE clause. Fields listed in DNUFields are
             // left out of the SET list.
             if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
             {
                 f = _TableObjectSchema.Fields["BITS"];
-                // The first column written uses SET and every later one uses a comma. The comma
+                // The first column written uses SET and every later one uses a comma. The columnWritten
                 // flag tracks which of these applies.
-                sqlUPD1.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,(comma) ? "," : "SET");
+                sqlUPD1.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,(columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(f,_BITS));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
             {
                 f = _TableObjectSchema.Fields["BITS_LENGTH"];
-                sqlUPD1.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,(comma) ? "," : "SET");
+                sqlUPD1.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,(columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(f,_BITS_LENGTH));
-                comma = true;
+                columnWritten = true;
             }
             
             if (_QUOTE_ID == null)

@@ -1234,83 +1234,83 @@ namespace BelnoLin.VE
             sql.Append("UPDATE QUOTE_LINE_BILLING ");
 
             FieldObjectDefinition fieldDef;
-            // Despite its name, isFirst becomes true once a SET item has been written. Every later
+            // columnWritten becomes true once a SET item has been written. Every later
             // item then uses a comma instead of SET.
-            bool isFirst; isFirst = false;
+            bool columnWritten; columnWritten = false;
             // Key columns are never in the SET list, so an update cannot change a row's key; the
             // key fields only select the row. Columns named in DNUFields are left out and keep
             // their database value.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 fieldDef = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 // All included columns are written, not only the changed ones. A null field sets
                 // the column to null.
                 cmd.Parameters.Add(GetParameter(fieldDef, _DESCRIPTION));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("BILL_AMOUNT") && !DNUFields.Contains("BILL_AMOUNT"))
             {
                 fieldDef = _TableObjectSchema.Fields["BILL_AMOUNT"];
-                sql.AppendFormat("{1} BILL_AMOUNT = {0}BILL_AMOUNT ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} BILL_AMOUNT = {0}BILL_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _BILL_AMOUNT));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("BILL_PERCENT") && !DNUFields.Contains("BILL_PERCENT"))
             {
                 fieldDef = _TableObjectSchema.Fields["BILL_PERCENT"];
-                sql.AppendFormat("{1} BILL_PERCENT = {0}BILL_PERCENT ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} BILL_PERCENT = {0}BILL_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _BILL_PERCENT));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REV_AMOUNT") && !DNUFields.Contains("REV_AMOUNT"))
             {
                 fieldDef = _TableObjectSchema.Fields["REV_AMOUNT"];
-                sql.AppendFormat("{1} REV_AMOUNT = {0}REV_AMOUNT ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} REV_AMOUNT = {0}REV_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _REV_AMOUNT));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REV_PERCENT") && !DNUFields.Contains("REV_PERCENT"))
             {
                 fieldDef = _TableObjectSchema.Fields["REV_PERCENT"];
-                sql.AppendFormat("{1} REV_PERCENT = {0}REV_PERCENT ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} REV_PERCENT = {0}REV_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _REV_PERCENT));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID") && !DNUFields.Contains("MILESTONE_ID"))
             {
                 fieldDef = _TableObjectSchema.Fields["MILESTONE_ID"];
-                sql.AppendFormat("{1} MILESTONE_ID = {0}MILESTONE_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} MILESTONE_ID = {0}MILESTONE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _MILESTONE_ID));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("EVENT_DATE") && !DNUFields.Contains("EVENT_DATE"))
             {
                 fieldDef = _TableObjectSchema.Fields["EVENT_DATE"];
-                sql.AppendFormat("{1} EVENT_DATE = {0}EVENT_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} EVENT_DATE = {0}EVENT_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _EVENT_DATE));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
-                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
             {
                 fieldDef = _TableObjectSchema.Fields["USER_ID"];
-                sql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _USER_ID));
-                isFirst = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REV_GL_ACCT_ID") && !DNUFields.Contains("REV_GL_ACCT_ID"))
             {
                 fieldDef = _TableObjectSchema.Fields["REV_GL_ACCT_ID"];
-                sql.AppendFormat("{1} REV_GL_ACCT_ID = {0}REV_GL_ACCT_ID ", ParameterPrefix, isFirst ? "," : "SET");
+                sql.AppendFormat("{1} REV_GL_ACCT_ID = {0}REV_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _REV_GL_ACCT_ID));
-                isFirst = true;
+                columnWritten = true;
             }
             // The WHERE clause comes after every SET parameter, so parameters are added in the
             // same order they appear in the text.

@@ -678,14 +678,14 @@ namespace BelnoLin.VE {
       updateSql.Append("UPDATE RATE_DETAIL ");
 
       FieldObjectDefinition fieldDef;
-      bool set = set = false;
+      bool columnWritten = columnWritten = false;
       // Fields listed in DNUFields are left out of the SET list.
       if (_TableObjectSchema.Fields.ContainsKey("RATE") && (!DNUFields.Contains("RATE"))) {
         fieldDef = _TableObjectSchema.Fields["RATE"];
         // The flag picks "SET" for the first assigned column and "," for later ones.
-        updateSql.AppendFormat("{1} RATE = {0}RATE ", ParameterPrefix, (set) ? "," : "SET");
+        updateSql.AppendFormat("{1} RATE = {0}RATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldDef, this._RATE));
-        set = true;
+        columnWritten = true;
       }
 
       if (_RATE_ID == null) {

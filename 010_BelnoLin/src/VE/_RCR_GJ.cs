@@ -1462,146 +1462,146 @@ namespace BelnoLin.VE
 			StringBuilder sqlBuilder = new StringBuilder();
 			sqlBuilder.Append("UPDATE RCR_GJ ");
 			FieldObjectDefinition fod;
-			// Despite its name, first is true once at least one assignment has been written. The
+			// columnWritten is true once at least one assignment has been written. The
 			// first column gets "SET" and every later one gets ",".
-			bool first;
-			first = false;
+			bool columnWritten;
+			columnWritten = false;
 			// ID is never in the SET list because it is the key used in the WHERE clause. Columns
 			// listed in DNUFields are left out, so their stored values are kept unchanged.
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fod = _TableObjectSchema.Fields["DESCRIPTION"];
-				sqlBuilder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				// The value comes from the backing field, so a null here writes NULL to the column
 				// rather than skipping it.
 				dbCommand.Parameters.Add(GetParameter(fod, _DESCRIPTION));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_DR_AMOUNT") && !DNUFields.Contains("TOTAL_DR_AMOUNT"))
 			{
 				fod = _TableObjectSchema.Fields["TOTAL_DR_AMOUNT"];
-				sqlBuilder.AppendFormat("{1} TOTAL_DR_AMOUNT = {0}TOTAL_DR_AMOUNT ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} TOTAL_DR_AMOUNT = {0}TOTAL_DR_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _TOTAL_DR_AMOUNT));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_CR_AMOUNT") && !DNUFields.Contains("TOTAL_CR_AMOUNT"))
 			{
 				fod = _TableObjectSchema.Fields["TOTAL_CR_AMOUNT"];
-				sqlBuilder.AppendFormat("{1} TOTAL_CR_AMOUNT = {0}TOTAL_CR_AMOUNT ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} TOTAL_CR_AMOUNT = {0}TOTAL_CR_AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _TOTAL_CR_AMOUNT));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
 			{
 				fod = _TableObjectSchema.Fields["ENTITY_ID"];
-				sqlBuilder.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _ENTITY_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fod = _TableObjectSchema.Fields["CREATE_DATE"];
-				sqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _CREATE_DATE));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
 			{
 				fod = _TableObjectSchema.Fields["USER_ID"];
-				sqlBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _USER_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
 			{
 				fod = _TableObjectSchema.Fields["CURRENCY_ID"];
-				sqlBuilder.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _CURRENCY_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("POST_ALL_TRACKING") && !DNUFields.Contains("POST_ALL_TRACKING"))
 			{
 				fod = _TableObjectSchema.Fields["POST_ALL_TRACKING"];
-				sqlBuilder.AppendFormat("{1} POST_ALL_TRACKING = {0}POST_ALL_TRACKING ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} POST_ALL_TRACKING = {0}POST_ALL_TRACKING ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _POST_ALL_TRACKING));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("POST_AS_NATIVE") && !DNUFields.Contains("POST_AS_NATIVE"))
 			{
 				fod = _TableObjectSchema.Fields["POST_AS_NATIVE"];
-				sqlBuilder.AppendFormat("{1} POST_AS_NATIVE = {0}POST_AS_NATIVE ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} POST_AS_NATIVE = {0}POST_AS_NATIVE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _POST_AS_NATIVE));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("USER_EXCH_RATE") && !DNUFields.Contains("USER_EXCH_RATE"))
 			{
 				fod = _TableObjectSchema.Fields["USER_EXCH_RATE"];
-				sqlBuilder.AppendFormat("{1} USER_EXCH_RATE = {0}USER_EXCH_RATE ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} USER_EXCH_RATE = {0}USER_EXCH_RATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _USER_EXCH_RATE));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("REVERSING") && !DNUFields.Contains("REVERSING"))
 			{
 				fod = _TableObjectSchema.Fields["REVERSING"];
-				sqlBuilder.AppendFormat("{1} REVERSING = {0}REVERSING ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} REVERSING = {0}REVERSING ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _REVERSING));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AUTO_PROCESS") && !DNUFields.Contains("AUTO_PROCESS"))
 			{
 				fod = _TableObjectSchema.Fields["AUTO_PROCESS"];
-				sqlBuilder.AppendFormat("{1} AUTO_PROCESS = {0}AUTO_PROCESS ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} AUTO_PROCESS = {0}AUTO_PROCESS ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _AUTO_PROCESS));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TRIGGER_FREQ") && !DNUFields.Contains("TRIGGER_FREQ"))
 			{
 				fod = _TableObjectSchema.Fields["TRIGGER_FREQ"];
-				sqlBuilder.AppendFormat("{1} TRIGGER_FREQ = {0}TRIGGER_FREQ ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} TRIGGER_FREQ = {0}TRIGGER_FREQ ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _TRIGGER_FREQ));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TRIGGER_DAY") && !DNUFields.Contains("TRIGGER_DAY"))
 			{
 				fod = _TableObjectSchema.Fields["TRIGGER_DAY"];
-				sqlBuilder.AppendFormat("{1} TRIGGER_DAY = {0}TRIGGER_DAY ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} TRIGGER_DAY = {0}TRIGGER_DAY ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _TRIGGER_DAY));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TRIGGER_MAX") && !DNUFields.Contains("TRIGGER_MAX"))
 			{
 				fod = _TableObjectSchema.Fields["TRIGGER_MAX"];
-				sqlBuilder.AppendFormat("{1} TRIGGER_MAX = {0}TRIGGER_MAX ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} TRIGGER_MAX = {0}TRIGGER_MAX ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _TRIGGER_MAX));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TRIGGER_COUNT") && !DNUFields.Contains("TRIGGER_COUNT"))
 			{
 				fod = _TableObjectSchema.Fields["TRIGGER_COUNT"];
-				sqlBuilder.AppendFormat("{1} TRIGGER_COUNT = {0}TRIGGER_COUNT ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} TRIGGER_COUNT = {0}TRIGGER_COUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _TRIGGER_COUNT));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TRIGGER_LAST_DATE") && !DNUFields.Contains("TRIGGER_LAST_DATE"))
 			{
 				fod = _TableObjectSchema.Fields["TRIGGER_LAST_DATE"];
-				sqlBuilder.AppendFormat("{1} TRIGGER_LAST_DATE = {0}TRIGGER_LAST_DATE ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} TRIGGER_LAST_DATE = {0}TRIGGER_LAST_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _TRIGGER_LAST_DATE));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("GROUP_ID") && !DNUFields.Contains("GROUP_ID"))
 			{
 				fod = _TableObjectSchema.Fields["GROUP_ID"];
-				sqlBuilder.AppendFormat("{1} GROUP_ID = {0}GROUP_ID ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} GROUP_ID = {0}GROUP_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _GROUP_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("LAST_EXECUTED_DATE") && !DNUFields.Contains("LAST_EXECUTED_DATE"))
 			{
 				fod = _TableObjectSchema.Fields["LAST_EXECUTED_DATE"];
-				sqlBuilder.AppendFormat("{1} LAST_EXECUTED_DATE = {0}LAST_EXECUTED_DATE ", ParameterPrefix, first ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} LAST_EXECUTED_DATE = {0}LAST_EXECUTED_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fod, _LAST_EXECUTED_DATE));
-				first = true;
+				columnWritten = true;
 			}
 			// The WHERE clause matches on _ID the same way the delete does. A null _ID updates
 			// every row whose ID IS NULL.

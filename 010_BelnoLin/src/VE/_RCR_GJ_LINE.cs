@@ -1548,98 +1548,98 @@ namespace BelnoLin.VE
             StringBuilder cmdSql = new StringBuilder();
             cmdSql.Append("UPDATE RCR_GJ_LINE ");
 			FieldObjectDefinition field;
-		    bool doAppend = false;
+		    bool columnWritten = false;
 
             // The first column written opens with SET, and later columns are prefixed with a
             // comma.
-            doAppend = false;
+            columnWritten = false;
 			// Columns named in DNUFields are left out of the SET list and keep their stored
 			// values.
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
 			{
 		        field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-	    	    cmdSql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            // Null fields are passed to GetParameter as null. How they are bound is decided
 	            // there.
 	            cmd.Parameters.Add(GetParameter(field,_GL_ACCOUNT_ID));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("DEBIT_AMOUNT") && !DNUFields.Contains("DEBIT_AMOUNT"))
 			{
 		        field = _TableObjectSchema.Fields["DEBIT_AMOUNT"];
-	    	    cmdSql.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} DEBIT_AMOUNT = {0}DEBIT_AMOUNT ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_DEBIT_AMOUNT));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("CREDIT_AMOUNT") && !DNUFields.Contains("CREDIT_AMOUNT"))
 			{
 		        field = _TableObjectSchema.Fields["CREDIT_AMOUNT"];
-	    	    cmdSql.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} CREDIT_AMOUNT = {0}CREDIT_AMOUNT ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_CREDIT_AMOUNT));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("REFERENCE") && !DNUFields.Contains("REFERENCE"))
 			{
 		        field = _TableObjectSchema.Fields["REFERENCE"];
-	    	    cmdSql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_REFERENCE));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("COST_CATEGORY_ID") && !DNUFields.Contains("COST_CATEGORY_ID"))
 			{
 		        field = _TableObjectSchema.Fields["COST_CATEGORY_ID"];
-	    	    cmdSql.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_COST_CATEGORY_ID));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("DEPARTMENT_ID") && !DNUFields.Contains("DEPARTMENT_ID"))
 			{
 		        field = _TableObjectSchema.Fields["DEPARTMENT_ID"];
-	    	    cmdSql.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_DEPARTMENT_ID));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("PROJECT_ID") && !DNUFields.Contains("PROJECT_ID"))
 			{
 		        field = _TableObjectSchema.Fields["PROJECT_ID"];
-	    	    cmdSql.AppendFormat("{1} PROJECT_ID = {0}PROJECT_ID ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} PROJECT_ID = {0}PROJECT_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_PROJECT_ID));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE") && !DNUFields.Contains("WBS_CODE"))
 			{
 		        field = _TableObjectSchema.Fields["WBS_CODE"];
-	    	    cmdSql.AppendFormat("{1} WBS_CODE = {0}WBS_CODE ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} WBS_CODE = {0}WBS_CODE ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_WBS_CODE));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("PROJ_REF_SEQ_NO") && !DNUFields.Contains("PROJ_REF_SEQ_NO"))
 			{
 		        field = _TableObjectSchema.Fields["PROJ_REF_SEQ_NO"];
-	    	    cmdSql.AppendFormat("{1} PROJ_REF_SEQ_NO = {0}PROJ_REF_SEQ_NO ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} PROJ_REF_SEQ_NO = {0}PROJ_REF_SEQ_NO ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_PROJ_REF_SEQ_NO));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("PROJ_REF_SUB_ID") && !DNUFields.Contains("PROJ_REF_SUB_ID"))
 			{
 		        field = _TableObjectSchema.Fields["PROJ_REF_SUB_ID"];
-	    	    cmdSql.AppendFormat("{1} PROJ_REF_SUB_ID = {0}PROJ_REF_SUB_ID ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} PROJ_REF_SUB_ID = {0}PROJ_REF_SUB_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_PROJ_REF_SUB_ID));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("ACCOUNT_YEAR") && !DNUFields.Contains("ACCOUNT_YEAR"))
 			{
 		        field = _TableObjectSchema.Fields["ACCOUNT_YEAR"];
-	    	    cmdSql.AppendFormat("{1} ACCOUNT_YEAR = {0}ACCOUNT_YEAR ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} ACCOUNT_YEAR = {0}ACCOUNT_YEAR ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_ACCOUNT_YEAR));
-                doAppend = true;
+                columnWritten = true;
 	        }
             if (_TableObjectSchema.Fields.ContainsKey("HOURS") && !DNUFields.Contains("HOURS"))
 			{
 		        field = _TableObjectSchema.Fields["HOURS"];
-	    	    cmdSql.AppendFormat("{1} HOURS = {0}HOURS ", ParameterPrefix, (doAppend ? ",": "SET"));
+	    	    cmdSql.AppendFormat("{1} HOURS = {0}HOURS ", ParameterPrefix, (columnWritten ? ",": "SET"));
 	            cmd.Parameters.Add(GetParameter(field,_HOURS));
-                doAppend = true;
+                columnWritten = true;
 	        }
             // The WHERE clause follows the SET list. It uses the current in-memory key values, and
             // a null key matches IS NULL.

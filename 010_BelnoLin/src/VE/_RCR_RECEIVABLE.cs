@@ -1839,189 +1839,189 @@ namespace BelnoLin.VE
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("UPDATE RCR_RECEIVABLE ");
 			FieldObjectDefinition attr;
-			// append starts false. The first column written gets "SET" and every later one gets a
+			// columnWritten starts false. The first column written gets "SET" and every later one gets a
 			// comma. Example: "UPDATE RCR_RECEIVABLE SET CUSTOMER_ID = :CUSTOMER_ID , TYPE = :TYPE
 			// ...".
-			bool append = append = false;
+			bool columnWritten = columnWritten = false;
 			// Every column in the schema is written, not only the changed ones, except those
 			// listed in DNUFields. ID is never in the SET list, so the key cannot be changed
 			// through this method.
 			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_ID") && !DNUFields.Contains("CUSTOMER_ID"))
 			{
 				attr = _TableObjectSchema.Fields["CUSTOMER_ID"];
-				strSql.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				// The parameter is added right after its text, so the parameters stay in the same
 				// order as their placeholders in the SQL.
 				cmd.Parameters.Add(this.GetParameter(attr, this._CUSTOMER_ID));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
 				attr = _TableObjectSchema.Fields["TYPE"];
-				strSql.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TYPE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				attr = _TableObjectSchema.Fields["CREATE_DATE"];
-				strSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._CREATE_DATE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
 			{
 				attr = _TableObjectSchema.Fields["USER_ID"];
-				strSql.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._USER_ID));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TOTAL_AMOUNT") && !DNUFields.Contains("TOTAL_AMOUNT"))
 			{
 				attr = _TableObjectSchema.Fields["TOTAL_AMOUNT"];
-				strSql.AppendFormat("{1} TOTAL_AMOUNT = {0}TOTAL_AMOUNT ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TOTAL_AMOUNT = {0}TOTAL_AMOUNT ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TOTAL_AMOUNT));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_NET_TYPE") && !DNUFields.Contains("TERMS_NET_TYPE"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_NET_TYPE"];
-				strSql.AppendFormat("{1} TERMS_NET_TYPE = {0}TERMS_NET_TYPE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_NET_TYPE = {0}TERMS_NET_TYPE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_NET_TYPE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_NET_DAYS") && !DNUFields.Contains("TERMS_NET_DAYS"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_NET_DAYS"];
-				strSql.AppendFormat("{1} TERMS_NET_DAYS = {0}TERMS_NET_DAYS ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_NET_DAYS = {0}TERMS_NET_DAYS ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_NET_DAYS));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_NET_DATE") && !DNUFields.Contains("TERMS_NET_DATE"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_NET_DATE"];
-				strSql.AppendFormat("{1} TERMS_NET_DATE = {0}TERMS_NET_DATE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_NET_DATE = {0}TERMS_NET_DATE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_NET_DATE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_TYPE") && !DNUFields.Contains("TERMS_DISC_TYPE"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_DISC_TYPE"];
-				strSql.AppendFormat("{1} TERMS_DISC_TYPE = {0}TERMS_DISC_TYPE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_DISC_TYPE = {0}TERMS_DISC_TYPE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_DISC_TYPE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_DAYS") && !DNUFields.Contains("TERMS_DISC_DAYS"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_DISC_DAYS"];
-				strSql.AppendFormat("{1} TERMS_DISC_DAYS = {0}TERMS_DISC_DAYS ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_DISC_DAYS = {0}TERMS_DISC_DAYS ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_DISC_DAYS));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_DATE") && !DNUFields.Contains("TERMS_DISC_DATE"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_DISC_DATE"];
-				strSql.AppendFormat("{1} TERMS_DISC_DATE = {0}TERMS_DISC_DATE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_DISC_DATE = {0}TERMS_DISC_DATE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_DISC_DATE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_PERCENT") && !DNUFields.Contains("TERMS_DISC_PERCENT"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_DISC_PERCENT"];
-				strSql.AppendFormat("{1} TERMS_DISC_PERCENT = {0}TERMS_DISC_PERCENT ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_DISC_PERCENT = {0}TERMS_DISC_PERCENT ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_DISC_PERCENT));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_DESCRIPTION") && !DNUFields.Contains("TERMS_DESCRIPTION"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_DESCRIPTION"];
-				strSql.AppendFormat("{1} TERMS_DESCRIPTION = {0}TERMS_DESCRIPTION ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_DESCRIPTION = {0}TERMS_DESCRIPTION ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_DESCRIPTION));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
 			{
 				attr = _TableObjectSchema.Fields["ENTITY_ID"];
-				strSql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._ENTITY_ID));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RECV_GL_ACCT_ID") && !DNUFields.Contains("RECV_GL_ACCT_ID"))
 			{
 				attr = _TableObjectSchema.Fields["RECV_GL_ACCT_ID"];
-				strSql.AppendFormat("{1} RECV_GL_ACCT_ID = {0}RECV_GL_ACCT_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} RECV_GL_ACCT_ID = {0}RECV_GL_ACCT_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._RECV_GL_ACCT_ID));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRIGGER_FREQ") && !DNUFields.Contains("TRIGGER_FREQ"))
 			{
 				attr = _TableObjectSchema.Fields["TRIGGER_FREQ"];
-				strSql.AppendFormat("{1} TRIGGER_FREQ = {0}TRIGGER_FREQ ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TRIGGER_FREQ = {0}TRIGGER_FREQ ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TRIGGER_FREQ));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRIGGER_DAY") && !DNUFields.Contains("TRIGGER_DAY"))
 			{
 				attr = _TableObjectSchema.Fields["TRIGGER_DAY"];
-				strSql.AppendFormat("{1} TRIGGER_DAY = {0}TRIGGER_DAY ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TRIGGER_DAY = {0}TRIGGER_DAY ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TRIGGER_DAY));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRIGGER_COUNT") && !DNUFields.Contains("TRIGGER_COUNT"))
 			{
 				attr = _TableObjectSchema.Fields["TRIGGER_COUNT"];
-				strSql.AppendFormat("{1} TRIGGER_COUNT = {0}TRIGGER_COUNT ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TRIGGER_COUNT = {0}TRIGGER_COUNT ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TRIGGER_COUNT));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRIGGER_MAX") && !DNUFields.Contains("TRIGGER_MAX"))
 			{
 				attr = _TableObjectSchema.Fields["TRIGGER_MAX"];
-				strSql.AppendFormat("{1} TRIGGER_MAX = {0}TRIGGER_MAX ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TRIGGER_MAX = {0}TRIGGER_MAX ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TRIGGER_MAX));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRIGGER_LAST_DATE") && !DNUFields.Contains("TRIGGER_LAST_DATE"))
 			{
 				attr = _TableObjectSchema.Fields["TRIGGER_LAST_DATE"];
-				strSql.AppendFormat("{1} TRIGGER_LAST_DATE = {0}TRIGGER_LAST_DATE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TRIGGER_LAST_DATE = {0}TRIGGER_LAST_DATE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TRIGGER_LAST_DATE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GROUP_ID") && !DNUFields.Contains("GROUP_ID"))
 			{
 				attr = _TableObjectSchema.Fields["GROUP_ID"];
-				strSql.AppendFormat("{1} GROUP_ID = {0}GROUP_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} GROUP_ID = {0}GROUP_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._GROUP_ID));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("VAT_BOOK_CODE") && !DNUFields.Contains("VAT_BOOK_CODE"))
 			{
 				attr = _TableObjectSchema.Fields["VAT_BOOK_CODE"];
-				strSql.AppendFormat("{1} VAT_BOOK_CODE = {0}VAT_BOOK_CODE ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} VAT_BOOK_CODE = {0}VAT_BOOK_CODE ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._VAT_BOOK_CODE));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
 			{
 				attr = _TableObjectSchema.Fields["CURRENCY_ID"];
-				strSql.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._CURRENCY_ID));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALESREP_ID") && !DNUFields.Contains("SALESREP_ID"))
 			{
 				attr = _TableObjectSchema.Fields["SALESREP_ID"];
-				strSql.AppendFormat("{1} SALESREP_ID = {0}SALESREP_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} SALESREP_ID = {0}SALESREP_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._SALESREP_ID));
-				append = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERMS_ID") && !DNUFields.Contains("TERMS_ID"))
 			{
 				attr = _TableObjectSchema.Fields["TERMS_ID"];
-				strSql.AppendFormat("{1} TERMS_ID = {0}TERMS_ID ", this.ParameterPrefix, (append ? "," : "SET"));
+				strSql.AppendFormat("{1} TERMS_ID = {0}TERMS_ID ", this.ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(this.GetParameter(attr, this._TERMS_ID));
-				append = true;
+				columnWritten = true;
 			}
 			// The WHERE clause and its parameter come last, after all SET parameters. The row is
 			// found by the current _ID value, so changing ID in memory redirects the update to a

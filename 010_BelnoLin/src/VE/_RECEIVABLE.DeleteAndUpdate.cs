@@ -70,13 +70,13 @@ namespace BelnoLin.VE
             sb.Append("UPDATE RECEIVABLE ");
             FieldObjectDefinition fOD;
 
-            // wC records whether a column has already been written into the statement. The first
+            // columnWritten records whether a column has already been written into the statement. The first
             // column that goes in is preceded by SET, and each one after it by a comma. For
             // example, if CUSTOMER_ID is skipped, the text becomes "UPDATE RECEIVABLE SET TYPE =
             // {prefix}TYPE , INVOICE_DATE = {prefix}INVOICE_DATE ...". Any new column block has to
-            // keep setting wC to true, or the next column would get a second SET.
-            bool wC;
-            wC = false;
+            // keep setting columnWritten to true, or the next column would get a second SET.
+            bool columnWritten;
+            columnWritten = false;
 
 	    // Every column block follows the same two rules. A column missing from the schema is
 	    // skipped, which also keeps the Fields indexer from being reached for an unknown key. A
@@ -90,10 +90,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["CUSTOMER_ID"];
                 sb.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _CUSTOMER_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TYPE") &&
@@ -102,10 +102,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TYPE"];
                 sb.AppendFormat("{1} TYPE = {0}TYPE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TYPE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("INVOICE_DATE") &&
@@ -114,10 +114,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["INVOICE_DATE"];
                 sb.AppendFormat("{1} INVOICE_DATE = {0}INVOICE_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _INVOICE_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TOTAL_AMOUNT") &&
@@ -126,10 +126,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TOTAL_AMOUNT"];
                 sb.AppendFormat("{1} TOTAL_AMOUNT = {0}TOTAL_AMOUNT ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TOTAL_AMOUNT));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("PAID_AMOUNT") &&
@@ -138,10 +138,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["PAID_AMOUNT"];
                 sb.AppendFormat("{1} PAID_AMOUNT = {0}PAID_AMOUNT ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _PAID_AMOUNT));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_GIVEN") &&
@@ -150,10 +150,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["DISCOUNT_GIVEN"];
                 sb.AppendFormat("{1} DISCOUNT_GIVEN = {0}DISCOUNT_GIVEN ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _DISCOUNT_GIVEN));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("LAST_PAID_DATE") &&
@@ -162,10 +162,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["LAST_PAID_DATE"];
                 sb.AppendFormat("{1} LAST_PAID_DATE = {0}LAST_PAID_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _LAST_PAID_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    // ZERO_DATE is handled like every other column here. It is written from _ZERO_DATE unless
@@ -176,10 +176,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["ZERO_DATE"];
                 sb.AppendFormat("{1} ZERO_DATE = {0}ZERO_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _ZERO_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_NET_TYPE") &&
@@ -188,10 +188,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_NET_TYPE"];
                 sb.AppendFormat("{1} TERMS_NET_TYPE = {0}TERMS_NET_TYPE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_NET_TYPE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_NET_DAYS") &&
@@ -200,10 +200,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_NET_DAYS"];
                 sb.AppendFormat("{1} TERMS_NET_DAYS = {0}TERMS_NET_DAYS ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_NET_DAYS));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_NET_DATE") &&
@@ -212,10 +212,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_NET_DATE"];
                 sb.AppendFormat("{1} TERMS_NET_DATE = {0}TERMS_NET_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_NET_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_TYPE") &&
@@ -224,10 +224,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_DISC_TYPE"];
                 sb.AppendFormat("{1} TERMS_DISC_TYPE = {0}TERMS_DISC_TYPE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_DISC_TYPE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_DAYS") &&
@@ -236,10 +236,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_DISC_DAYS"];
                 sb.AppendFormat("{1} TERMS_DISC_DAYS = {0}TERMS_DISC_DAYS ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_DISC_DAYS));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_DATE") &&
@@ -248,10 +248,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_DISC_DATE"];
                 sb.AppendFormat("{1} TERMS_DISC_DATE = {0}TERMS_DISC_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_DISC_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_PERCENT") &&
@@ -260,10 +260,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_DISC_PERCENT"];
                 sb.AppendFormat("{1} TERMS_DISC_PERCENT = {0}TERMS_DISC_PERCENT ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_DISC_PERCENT));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_DESCRIPTION") &&
@@ -272,10 +272,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_DESCRIPTION"];
                 sb.AppendFormat("{1} TERMS_DESCRIPTION = {0}TERMS_DESCRIPTION ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_DESCRIPTION));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("FREIGHT_TERMS") &&
@@ -284,10 +284,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["FREIGHT_TERMS"];
                 sb.AppendFormat("{1} FREIGHT_TERMS = {0}FREIGHT_TERMS ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _FREIGHT_TERMS));
-                wC = true;
+                columnWritten = true;
             }
 
 	    // CREATE_DATE and USER_ID are written again on every update unless DNUFields names them.
@@ -298,10 +298,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["CREATE_DATE"];
                 sb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _CREATE_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("USER_ID") &&
@@ -310,10 +310,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["USER_ID"];
                 sb.AppendFormat("{1} USER_ID = {0}USER_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _USER_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("STATUS") &&
@@ -322,10 +322,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["STATUS"];
                 sb.AppendFormat("{1} STATUS = {0}STATUS ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _STATUS));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("PREPAY_ORDER_ID") &&
@@ -334,10 +334,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["PREPAY_ORDER_ID"];
                 sb.AppendFormat("{1} PREPAY_ORDER_ID = {0}PREPAY_ORDER_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _PREPAY_ORDER_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("PREPAY_INVOICE_ID") &&
@@ -346,10 +346,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["PREPAY_INVOICE_ID"];
                 sb.AppendFormat("{1} PREPAY_INVOICE_ID = {0}PREPAY_INVOICE_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _PREPAY_INVOICE_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    // SELL_RATE, BUY_RATE, NEW_SELL_RATE, NEW_BUY_RATE and USER_EXCH_RATE are each written
@@ -360,10 +360,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["SELL_RATE"];
                 sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _SELL_RATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE") &&
@@ -372,10 +372,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["BUY_RATE"];
                 sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _BUY_RATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") &&
@@ -384,10 +384,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["POSTING_DATE"];
                 sb.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _POSTING_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") &&
@@ -396,10 +396,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["ENTITY_ID"];
                 sb.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _ENTITY_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("RECV_GL_ACCT_ID") &&
@@ -408,10 +408,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["RECV_GL_ACCT_ID"];
                 sb.AppendFormat("{1} RECV_GL_ACCT_ID = {0}RECV_GL_ACCT_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _RECV_GL_ACCT_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE") &&
@@ -420,10 +420,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["MARKED_FOR_PURGE"];
                 sb.AppendFormat("{1} MARKED_FOR_PURGE = {0}MARKED_FOR_PURGE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _MARKED_FOR_PURGE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("NEW_SELL_RATE") &&
@@ -432,10 +432,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["NEW_SELL_RATE"];
                 sb.AppendFormat("{1} NEW_SELL_RATE = {0}NEW_SELL_RATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _NEW_SELL_RATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("NEW_BUY_RATE") &&
@@ -444,10 +444,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["NEW_BUY_RATE"];
                 sb.AppendFormat("{1} NEW_BUY_RATE = {0}NEW_BUY_RATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _NEW_BUY_RATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE") &&
@@ -456,10 +456,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["PRINTED_DATE"];
                 sb.AppendFormat("{1} PRINTED_DATE = {0}PRINTED_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _PRINTED_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("VAT_BOOK_CODE") &&
@@ -468,10 +468,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["VAT_BOOK_CODE"];
                 sb.AppendFormat("{1} VAT_BOOK_CODE = {0}VAT_BOOK_CODE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _VAT_BOOK_CODE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("VAT_REPORT_NO") &&
@@ -480,10 +480,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["VAT_REPORT_NO"];
                 sb.AppendFormat("{1} VAT_REPORT_NO = {0}VAT_REPORT_NO ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _VAT_REPORT_NO));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("VAT_FILENAME") &&
@@ -492,10 +492,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["VAT_FILENAME"];
                 sb.AppendFormat("{1} VAT_FILENAME = {0}VAT_FILENAME ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _VAT_FILENAME));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("RCR_INVOICE_ID") &&
@@ -504,10 +504,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["RCR_INVOICE_ID"];
                 sb.AppendFormat("{1} RCR_INVOICE_ID = {0}RCR_INVOICE_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _RCR_INVOICE_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") &&
@@ -516,10 +516,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["CURRENCY_ID"];
                 sb.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _CURRENCY_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("USER_EXCH_RATE") &&
@@ -528,10 +528,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["USER_EXCH_RATE"];
                 sb.AppendFormat("{1} USER_EXCH_RATE = {0}USER_EXCH_RATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _USER_EXCH_RATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("SALESREP_ID") &&
@@ -540,10 +540,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["SALESREP_ID"];
                 sb.AppendFormat("{1} SALESREP_ID = {0}SALESREP_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _SALESREP_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("COMM_PAID_AMOUNT") &&
@@ -552,10 +552,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["COMM_PAID_AMOUNT"];
                 sb.AppendFormat("{1} COMM_PAID_AMOUNT = {0}COMM_PAID_AMOUNT ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _COMM_PAID_AMOUNT));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("VOID_DATE") &&
@@ -564,10 +564,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["VOID_DATE"];
                 sb.AppendFormat("{1} VOID_DATE = {0}VOID_DATE ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _VOID_DATE));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("PREPAY_APPLIED_AMT") &&
@@ -576,10 +576,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["PREPAY_APPLIED_AMT"];
                 sb.AppendFormat("{1} PREPAY_APPLIED_AMT = {0}PREPAY_APPLIED_AMT ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _PREPAY_APPLIED_AMT));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("LAST_PREPAY_INVOICE_ID") &&
@@ -588,10 +588,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["LAST_PREPAY_INVOICE_ID"];
                 sb.AppendFormat("{1} LAST_PREPAY_INVOICE_ID = {0}LAST_PREPAY_INVOICE_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _LAST_PREPAY_INVOICE_ID));
-                wC = true;
+                columnWritten = true;
             }
 
 	    if (_TableObjectSchema.Fields.ContainsKey("TERMS_ID") &&
@@ -600,10 +600,10 @@ namespace BelnoLin.VE
                 fOD = _TableObjectSchema.Fields["TERMS_ID"];
                 sb.AppendFormat("{1} TERMS_ID = {0}TERMS_ID ",
                    ParameterPrefix,
-                   (wC ? "," : "SET"));
+                   (columnWritten ? "," : "SET"));
 
                 cmd.Parameters.Add(GetParameter(fOD, _TERMS_ID));
-                wC = true;
+                columnWritten = true;
             }
 
             // The WHERE clause is appended after all SET items, and INVOICE_ID never appears in

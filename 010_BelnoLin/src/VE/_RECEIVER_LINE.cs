@@ -2377,10 +2377,10 @@ namespace BelnoLin.VE
 			sb.Append("UPDATE RECEIVER_LINE ");
 			// Build SET Clause
 			FieldObjectDefinition field;
-			// startSet picks SET for the first assignment and a comma for each later one. If every
+			// columnWritten picks SET for the first assignment and a comma for each later one. If every
 			// column is excluded, no SET clause is written.
-			bool startSet;
-			startSet = false;
+			bool columnWritten;
+			columnWritten = false;
 			// Columns listed in DNUFields are left out of the UPDATE, so their database values are
 			// kept whatever the object holds.
 			if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID") && !DNUFields.Contains("PURC_ORDER_ID"))
@@ -2388,191 +2388,191 @@ namespace BelnoLin.VE
 				field = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				// Here {0} is the parameter prefix and {1} is the separator, which is the reverse
 				// of the argument order used in the WHERE builders.
-				sb.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _PURC_ORDER_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_LINE_NO") && !DNUFields.Contains("PURC_ORDER_LINE_NO"))
 			{
 				field = _TableObjectSchema.Fields["PURC_ORDER_LINE_NO"];
-				sb.AppendFormat("{1} PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _PURC_ORDER_LINE_NO));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_RECEIVED_QTY") && !DNUFields.Contains("USER_RECEIVED_QTY"))
 			{
 				field = _TableObjectSchema.Fields["USER_RECEIVED_QTY"];
-				sb.AppendFormat("{1} USER_RECEIVED_QTY = {0}USER_RECEIVED_QTY ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} USER_RECEIVED_QTY = {0}USER_RECEIVED_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _USER_RECEIVED_QTY));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && !DNUFields.Contains("RECEIVED_QTY"))
 			{
 				field = _TableObjectSchema.Fields["RECEIVED_QTY"];
-				sb.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _RECEIVED_QTY));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INSPECT_QTY") && !DNUFields.Contains("INSPECT_QTY"))
 			{
 				field = _TableObjectSchema.Fields["INSPECT_QTY"];
-				sb.AppendFormat("{1} INSPECT_QTY = {0}INSPECT_QTY ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} INSPECT_QTY = {0}INSPECT_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _INSPECT_QTY));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_FREIGHT") && !DNUFields.Contains("ACT_FREIGHT"))
 			{
 				field = _TableObjectSchema.Fields["ACT_FREIGHT"];
-				sb.AppendFormat("{1} ACT_FREIGHT = {0}ACT_FREIGHT ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} ACT_FREIGHT = {0}ACT_FREIGHT ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _ACT_FREIGHT));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID") && !DNUFields.Contains("INVOICE_ID"))
 			{
 				field = _TableObjectSchema.Fields["INVOICE_ID"];
-				sb.AppendFormat("{1} INVOICE_ID = {0}INVOICE_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} INVOICE_ID = {0}INVOICE_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _INVOICE_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICED_DATE") && !DNUFields.Contains("INVOICED_DATE"))
 			{
 				field = _TableObjectSchema.Fields["INVOICED_DATE"];
-				sb.AppendFormat("{1} INVOICED_DATE = {0}INVOICED_DATE ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} INVOICED_DATE = {0}INVOICED_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _INVOICED_DATE));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID") && !DNUFields.Contains("WAREHOUSE_ID"))
 			{
 				field = _TableObjectSchema.Fields["WAREHOUSE_ID"];
-				sb.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _WAREHOUSE_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LOCATION_ID") && !DNUFields.Contains("LOCATION_ID"))
 			{
 				field = _TableObjectSchema.Fields["LOCATION_ID"];
-				sb.AppendFormat("{1} LOCATION_ID = {0}LOCATION_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} LOCATION_ID = {0}LOCATION_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _LOCATION_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRANSACTION_ID") && !DNUFields.Contains("TRANSACTION_ID"))
 			{
 				field = _TableObjectSchema.Fields["TRANSACTION_ID"];
-				sb.AppendFormat("{1} TRANSACTION_ID = {0}TRANSACTION_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} TRANSACTION_ID = {0}TRANSACTION_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _TRANSACTION_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERV_TRANS_ID") && !DNUFields.Contains("SERV_TRANS_ID"))
 			{
 				field = _TableObjectSchema.Fields["SERV_TRANS_ID"];
-				sb.AppendFormat("{1} SERV_TRANS_ID = {0}SERV_TRANS_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} SERV_TRANS_ID = {0}SERV_TRANS_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _SERV_TRANS_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PIECE_COUNT") && !DNUFields.Contains("PIECE_COUNT"))
 			{
 				field = _TableObjectSchema.Fields["PIECE_COUNT"];
-				sb.AppendFormat("{1} PIECE_COUNT = {0}PIECE_COUNT ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} PIECE_COUNT = {0}PIECE_COUNT ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _PIECE_COUNT));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LENGTH") && !DNUFields.Contains("LENGTH"))
 			{
 				field = _TableObjectSchema.Fields["LENGTH"];
-				sb.AppendFormat("{1} LENGTH = {0}LENGTH ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} LENGTH = {0}LENGTH ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _LENGTH));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WIDTH") && !DNUFields.Contains("WIDTH"))
 			{
 				field = _TableObjectSchema.Fields["WIDTH"];
-				sb.AppendFormat("{1} WIDTH = {0}WIDTH ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} WIDTH = {0}WIDTH ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _WIDTH));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HEIGHT") && !DNUFields.Contains("HEIGHT"))
 			{
 				field = _TableObjectSchema.Fields["HEIGHT"];
-				sb.AppendFormat("{1} HEIGHT = {0}HEIGHT ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} HEIGHT = {0}HEIGHT ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _HEIGHT));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIMENSIONS_UM") && !DNUFields.Contains("DIMENSIONS_UM"))
 			{
 				field = _TableObjectSchema.Fields["DIMENSIONS_UM"];
-				sb.AppendFormat("{1} DIMENSIONS_UM = {0}DIMENSIONS_UM ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} DIMENSIONS_UM = {0}DIMENSIONS_UM ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _DIMENSIONS_UM));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REJECTED_QTY") && !DNUFields.Contains("REJECTED_QTY"))
 			{
 				field = _TableObjectSchema.Fields["REJECTED_QTY"];
-				sb.AppendFormat("{1} REJECTED_QTY = {0}REJECTED_QTY ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} REJECTED_QTY = {0}REJECTED_QTY ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _REJECTED_QTY));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HTS_CODE") && !DNUFields.Contains("HTS_CODE"))
 			{
 				field = _TableObjectSchema.Fields["HTS_CODE"];
-				sb.AppendFormat("{1} HTS_CODE = {0}HTS_CODE ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} HTS_CODE = {0}HTS_CODE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _HTS_CODE));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID") && !DNUFields.Contains("ORIG_COUNTRY_ID"))
 			{
 				field = _TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
-				sb.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _ORIG_COUNTRY_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !DNUFields.Contains("UNIT_PRICE"))
 			{
 				field = _TableObjectSchema.Fields["UNIT_PRICE"];
-				sb.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _UNIT_PRICE));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LANDED_UNIT_PRICE") && !DNUFields.Contains("LANDED_UNIT_PRICE"))
 			{
 				field = _TableObjectSchema.Fields["LANDED_UNIT_PRICE"];
-				sb.AppendFormat("{1} LANDED_UNIT_PRICE = {0}LANDED_UNIT_PRICE ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} LANDED_UNIT_PRICE = {0}LANDED_UNIT_PRICE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _LANDED_UNIT_PRICE));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("FIXED_CHARGE") && !DNUFields.Contains("FIXED_CHARGE"))
 			{
 				field = _TableObjectSchema.Fields["FIXED_CHARGE"];
-				sb.AppendFormat("{1} FIXED_CHARGE = {0}FIXED_CHARGE ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} FIXED_CHARGE = {0}FIXED_CHARGE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _FIXED_CHARGE));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DATA_COLL_COMP") && !DNUFields.Contains("DATA_COLL_COMP"))
 			{
 				field = _TableObjectSchema.Fields["DATA_COLL_COMP"];
-				sb.AppendFormat("{1} DATA_COLL_COMP = {0}DATA_COLL_COMP ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} DATA_COLL_COMP = {0}DATA_COLL_COMP ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _DATA_COLL_COMP));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GROSS_WEIGHT") && !DNUFields.Contains("GROSS_WEIGHT"))
 			{
 				field = _TableObjectSchema.Fields["GROSS_WEIGHT"];
-				sb.AppendFormat("{1} GROSS_WEIGHT = {0}GROSS_WEIGHT ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} GROSS_WEIGHT = {0}GROSS_WEIGHT ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _GROSS_WEIGHT));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CNSN_OUT_TRANS_ID") && !DNUFields.Contains("CNSN_OUT_TRANS_ID"))
 			{
 				field = _TableObjectSchema.Fields["CNSN_OUT_TRANS_ID"];
-				sb.AppendFormat("{1} CNSN_OUT_TRANS_ID = {0}CNSN_OUT_TRANS_ID ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} CNSN_OUT_TRANS_ID = {0}CNSN_OUT_TRANS_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _CNSN_OUT_TRANS_ID));
-				startSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INSP_REASON_CD") && !DNUFields.Contains("INSP_REASON_CD"))
 			{
 				field = _TableObjectSchema.Fields["INSP_REASON_CD"];
-				sb.AppendFormat("{1} INSP_REASON_CD = {0}INSP_REASON_CD ", ParameterPrefix, (startSet ? "," : "SET"));
+				sb.AppendFormat("{1} INSP_REASON_CD = {0}INSP_REASON_CD ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(field, _INSP_REASON_CD));
-				startSet = true;
+				columnWritten = true;
 			}
 			// Build WHERE Clause
 			if (_RECEIVER_ID == null)

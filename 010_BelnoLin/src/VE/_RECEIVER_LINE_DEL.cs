@@ -1115,59 +1115,59 @@ decimal ?   lineNo_)
 
             FieldObjectDefinition _fieldDef;
 			// Used to put SET before the first assignment and a comma before each later one.
-			bool comma = false;
+			bool columnWritten = false;
             
-            comma = false;
+            columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list and keep their stored
             // value; a column absent from the schema is also skipped.
             if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID") && !DNUFields.Contains("PURC_ORDER_ID")) 
             {
                 _fieldDef = _TableObjectSchema.Fields["PURC_ORDER_ID"];
-                sqlBuf.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ",ParameterPrefix,(comma?",":"SET"));
+                sqlBuf.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ",ParameterPrefix,(columnWritten?",":"SET"));
                 // All values are written, including nulls, so a null field clears the column
                 // rather than leaving it alone.
                 cmd.Parameters.Add(GetParameter(_fieldDef, _PURC_ORDER_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			
             if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_LINE_NO") && !DNUFields.Contains("PURC_ORDER_LINE_NO")) 
             {
                 _fieldDef = _TableObjectSchema.Fields["PURC_ORDER_LINE_NO"];
-                sqlBuf.AppendFormat("{1} PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ",ParameterPrefix,(comma?",":"SET"));
+                sqlBuf.AppendFormat("{1} PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ",ParameterPrefix,(columnWritten?",":"SET"));
                 cmd.Parameters.Add(GetParameter(_fieldDef, _PURC_ORDER_LINE_NO));
-				comma = true;
+				columnWritten = true;
 			}
 			
             if (_TableObjectSchema.Fields.ContainsKey("PURC_DEL_LINE_NO") && !DNUFields.Contains("PURC_DEL_LINE_NO")) 
             {
                 _fieldDef = _TableObjectSchema.Fields["PURC_DEL_LINE_NO"];
-                sqlBuf.AppendFormat("{1} PURC_DEL_LINE_NO = {0}PURC_DEL_LINE_NO ",ParameterPrefix,(comma?",":"SET"));
+                sqlBuf.AppendFormat("{1} PURC_DEL_LINE_NO = {0}PURC_DEL_LINE_NO ",ParameterPrefix,(columnWritten?",":"SET"));
                 cmd.Parameters.Add(GetParameter(_fieldDef, _PURC_DEL_LINE_NO));
-				comma = true;
+				columnWritten = true;
 			}
 			
             if (_TableObjectSchema.Fields.ContainsKey("USER_RECEIVED_QTY") && !DNUFields.Contains("USER_RECEIVED_QTY")) 
             {
                 _fieldDef = _TableObjectSchema.Fields["USER_RECEIVED_QTY"];
-                sqlBuf.AppendFormat("{1} USER_RECEIVED_QTY = {0}USER_RECEIVED_QTY ",ParameterPrefix,(comma?",":"SET"));
+                sqlBuf.AppendFormat("{1} USER_RECEIVED_QTY = {0}USER_RECEIVED_QTY ",ParameterPrefix,(columnWritten?",":"SET"));
                 cmd.Parameters.Add(GetParameter(_fieldDef, _USER_RECEIVED_QTY));
-				comma = true;
+				columnWritten = true;
 			}
 			
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && !DNUFields.Contains("RECEIVED_QTY")) 
             {
                 _fieldDef = _TableObjectSchema.Fields["RECEIVED_QTY"];
-                sqlBuf.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ",ParameterPrefix,(comma?",":"SET"));
+                sqlBuf.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ",ParameterPrefix,(columnWritten?",":"SET"));
                 cmd.Parameters.Add(GetParameter(_fieldDef, _RECEIVED_QTY));
-				comma = true;
+				columnWritten = true;
 			}
 			
             if (_TableObjectSchema.Fields.ContainsKey("PIECE_COUNT") && !DNUFields.Contains("PIECE_COUNT")) 
             {
                 _fieldDef = _TableObjectSchema.Fields["PIECE_COUNT"];
-                sqlBuf.AppendFormat("{1} PIECE_COUNT = {0}PIECE_COUNT ",ParameterPrefix,(comma?",":"SET"));
+                sqlBuf.AppendFormat("{1} PIECE_COUNT = {0}PIECE_COUNT ",ParameterPrefix,(columnWritten?",":"SET"));
                 cmd.Parameters.Add(GetParameter(_fieldDef, _PIECE_COUNT));
-				comma = true;
+				columnWritten = true;
 			}
 			
 

@@ -748,22 +748,22 @@ namespace BelnoLin.VE
 			StringBuilder SqlString = new StringBuilder();
 			SqlString.Append("UPDATE RECV_LINE_BINARY ");
 			
-			bool Commas = false;
+			bool columnWritten = false;
 			// Columns listed in DNUFields are kept out of the SET list. The first column written
 			// starts with SET and each later one with a comma.
 			if(_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
 				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
-				SqlString.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix, Commas?",":"SET");
+				SqlString.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_BITS));
-				Commas = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
 				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
-				SqlString.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix, Commas?",":"SET");
+				SqlString.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_BITS_LENGTH));
-				Commas = true;
+				columnWritten = true;
 			}
 			
 			// The WHERE clause is built from the current field values. Changing a key property

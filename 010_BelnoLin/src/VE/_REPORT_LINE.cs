@@ -1563,134 +1563,134 @@ namespace BelnoLin.VE
       FieldObjectDefinition fi;
 
       // state of the comma
-      bool firstCol=false;
+      bool columnWritten=false;
           if (_TableObjectSchema.Fields.ContainsKey("TYPE") && 
               !DNUFields.Contains("TYPE"))
           { 
             fi = _TableObjectSchema.Fields["TYPE"];
-            SQL.AppendFormat("{1} TYPE = {0}TYPE ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} TYPE = {0}TYPE ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_TYPE));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("ACCOUNT_ID_RANGE") && 
               !DNUFields.Contains("ACCOUNT_ID_RANGE"))
           { 
             fi = _TableObjectSchema.Fields["ACCOUNT_ID_RANGE"];
-            SQL.AppendFormat("{1} ACCOUNT_ID_RANGE = {0}ACCOUNT_ID_RANGE ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} ACCOUNT_ID_RANGE = {0}ACCOUNT_ID_RANGE ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_ACCOUNT_ID_RANGE));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("ALTERNATE_DESCR") && 
               !DNUFields.Contains("ALTERNATE_DESCR"))
           { 
             fi = _TableObjectSchema.Fields["ALTERNATE_DESCR"];
-            SQL.AppendFormat("{1} ALTERNATE_DESCR = {0}ALTERNATE_DESCR ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} ALTERNATE_DESCR = {0}ALTERNATE_DESCR ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_ALTERNATE_DESCR));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("EXPLODE_TO_LEVEL") && 
               !DNUFields.Contains("EXPLODE_TO_LEVEL"))
           { 
             fi = _TableObjectSchema.Fields["EXPLODE_TO_LEVEL"];
-            SQL.AppendFormat("{1} EXPLODE_TO_LEVEL = {0}EXPLODE_TO_LEVEL ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} EXPLODE_TO_LEVEL = {0}EXPLODE_TO_LEVEL ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_EXPLODE_TO_LEVEL));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID_RANGE") && 
               !DNUFields.Contains("ENTITY_ID_RANGE"))
           { 
             fi = _TableObjectSchema.Fields["ENTITY_ID_RANGE"];
-            SQL.AppendFormat("{1} ENTITY_ID_RANGE = {0}ENTITY_ID_RANGE ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} ENTITY_ID_RANGE = {0}ENTITY_ID_RANGE ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_ENTITY_ID_RANGE));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("SECTION_BREAK") && 
               !DNUFields.Contains("SECTION_BREAK"))
           { 
             fi = _TableObjectSchema.Fields["SECTION_BREAK"];
-            SQL.AppendFormat("{1} SECTION_BREAK = {0}SECTION_BREAK ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} SECTION_BREAK = {0}SECTION_BREAK ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_SECTION_BREAK));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("SECTION_TITLE") && 
               !DNUFields.Contains("SECTION_TITLE"))
           { 
             fi = _TableObjectSchema.Fields["SECTION_TITLE"];
-            SQL.AppendFormat("{1} SECTION_TITLE = {0}SECTION_TITLE ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} SECTION_TITLE = {0}SECTION_TITLE ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_SECTION_TITLE));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("PRINT_CODE") && 
               !DNUFields.Contains("PRINT_CODE"))
           { 
             fi = _TableObjectSchema.Fields["PRINT_CODE"];
-            SQL.AppendFormat("{1} PRINT_CODE = {0}PRINT_CODE ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} PRINT_CODE = {0}PRINT_CODE ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_PRINT_CODE));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("SEND_DATA") && 
               !DNUFields.Contains("SEND_DATA"))
           { 
             fi = _TableObjectSchema.Fields["SEND_DATA"];
-            SQL.AppendFormat("{1} SEND_DATA = {0}SEND_DATA ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} SEND_DATA = {0}SEND_DATA ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_SEND_DATA));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("BEGIN_PERIOD_ARRAY") && 
               !DNUFields.Contains("BEGIN_PERIOD_ARRAY"))
           { 
             fi = _TableObjectSchema.Fields["BEGIN_PERIOD_ARRAY"];
-            SQL.AppendFormat("{1} BEGIN_PERIOD_ARRAY = {0}BEGIN_PERIOD_ARRAY ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} BEGIN_PERIOD_ARRAY = {0}BEGIN_PERIOD_ARRAY ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_BEGIN_PERIOD_ARRAY));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("BEGIN_YEAR_ARRAY") && 
               !DNUFields.Contains("BEGIN_YEAR_ARRAY"))
           { 
             fi = _TableObjectSchema.Fields["BEGIN_YEAR_ARRAY"];
-            SQL.AppendFormat("{1} BEGIN_YEAR_ARRAY = {0}BEGIN_YEAR_ARRAY ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} BEGIN_YEAR_ARRAY = {0}BEGIN_YEAR_ARRAY ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_BEGIN_YEAR_ARRAY));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("END_PERIOD_ARRAY") && 
               !DNUFields.Contains("END_PERIOD_ARRAY"))
           { 
             fi = _TableObjectSchema.Fields["END_PERIOD_ARRAY"];
-            SQL.AppendFormat("{1} END_PERIOD_ARRAY = {0}END_PERIOD_ARRAY ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} END_PERIOD_ARRAY = {0}END_PERIOD_ARRAY ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_END_PERIOD_ARRAY));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("END_YEAR_ARRAY") && 
               !DNUFields.Contains("END_YEAR_ARRAY"))
           { 
             fi = _TableObjectSchema.Fields["END_YEAR_ARRAY"];
-            SQL.AppendFormat("{1} END_YEAR_ARRAY = {0}END_YEAR_ARRAY ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} END_YEAR_ARRAY = {0}END_YEAR_ARRAY ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_END_YEAR_ARRAY));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("PERSISTENT_ARRAY") && 
               !DNUFields.Contains("PERSISTENT_ARRAY"))
           { 
             fi = _TableObjectSchema.Fields["PERSISTENT_ARRAY"];
-            SQL.AppendFormat("{1} PERSISTENT_ARRAY = {0}PERSISTENT_ARRAY ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} PERSISTENT_ARRAY = {0}PERSISTENT_ARRAY ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_PERSISTENT_ARRAY));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("SHOW_TRANSACTIONS") && 
               !DNUFields.Contains("SHOW_TRANSACTIONS"))
           { 
             fi = _TableObjectSchema.Fields["SHOW_TRANSACTIONS"];
-            SQL.AppendFormat("{1} SHOW_TRANSACTIONS = {0}SHOW_TRANSACTIONS ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} SHOW_TRANSACTIONS = {0}SHOW_TRANSACTIONS ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_SHOW_TRANSACTIONS));
-            firstCol = true;
+            columnWritten = true;
           }
           if (_TableObjectSchema.Fields.ContainsKey("ADD_LINE_ABOVE_TTL") && 
               !DNUFields.Contains("ADD_LINE_ABOVE_TTL"))
           { 
             fi = _TableObjectSchema.Fields["ADD_LINE_ABOVE_TTL"];
-            SQL.AppendFormat("{1} ADD_LINE_ABOVE_TTL = {0}ADD_LINE_ABOVE_TTL ",ParameterPrefix,(firstCol ? "," : "SET"));
+            SQL.AppendFormat("{1} ADD_LINE_ABOVE_TTL = {0}ADD_LINE_ABOVE_TTL ",ParameterPrefix,(columnWritten ? "," : "SET"));
             cmd.Parameters.Add(GetParameter(fi,_ADD_LINE_ABOVE_TTL));
-            firstCol = true;
+            columnWritten = true;
           }
       // _REPORT_ID is PK, so only updated for field != default.
       if (_REPORT_ID == null) 

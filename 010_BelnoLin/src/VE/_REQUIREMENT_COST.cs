@@ -1016,16 +1016,16 @@ namespace BelnoLin.VE
             FieldObjectDefinition fieldDefinition;
             // Tracks whether SET has been written yet. The first assignment gets "SET" and each
             // later one gets ",".
-            bool sqlSetWhere = default(bool);
+            bool columnWritten = default(bool);
 
-            sqlSetWhere = false;
+            columnWritten = false;
             // Only the three cost columns are ever updated. The key columns are never changed, and
             // any column listed in DNUFields is left out. For example, with FIXED_COST in
             // DNUFields the text becomes "SET UNIT_COST = {prefix}UNIT_COST , MINIMUM_COST =
             // {prefix}MINIMUM_COST".
-            if (_TableObjectSchema.Fields.ContainsKey("UNIT_COST") && !DNUFields.Contains("UNIT_COST")) { fieldDefinition = _TableObjectSchema.Fields["UNIT_COST"]; sb.AppendFormat("{1} UNIT_COST = {0}UNIT_COST ", ParameterPrefix, sqlSetWhere ? "," : "SET");  aCommand.Parameters.Add(GetParameter(fieldDefinition, _UNIT_COST)); sqlSetWhere = true; }
-            if (_TableObjectSchema.Fields.ContainsKey("FIXED_COST") && !DNUFields.Contains("FIXED_COST")) { fieldDefinition = _TableObjectSchema.Fields["FIXED_COST"]; sb.AppendFormat("{1} FIXED_COST = {0}FIXED_COST ", ParameterPrefix, sqlSetWhere ? "," : "SET");  aCommand.Parameters.Add(GetParameter(fieldDefinition, _FIXED_COST)); sqlSetWhere = true; }
-            if (_TableObjectSchema.Fields.ContainsKey("MINIMUM_COST") && !DNUFields.Contains("MINIMUM_COST")) { fieldDefinition = _TableObjectSchema.Fields["MINIMUM_COST"]; sb.AppendFormat("{1} MINIMUM_COST = {0}MINIMUM_COST ", ParameterPrefix, sqlSetWhere ? "," : "SET");  aCommand.Parameters.Add(GetParameter(fieldDefinition, _MINIMUM_COST)); sqlSetWhere = true; }
+            if (_TableObjectSchema.Fields.ContainsKey("UNIT_COST") && !DNUFields.Contains("UNIT_COST")) { fieldDefinition = _TableObjectSchema.Fields["UNIT_COST"]; sb.AppendFormat("{1} UNIT_COST = {0}UNIT_COST ", ParameterPrefix, columnWritten ? "," : "SET");  aCommand.Parameters.Add(GetParameter(fieldDefinition, _UNIT_COST)); columnWritten = true; }
+            if (_TableObjectSchema.Fields.ContainsKey("FIXED_COST") && !DNUFields.Contains("FIXED_COST")) { fieldDefinition = _TableObjectSchema.Fields["FIXED_COST"]; sb.AppendFormat("{1} FIXED_COST = {0}FIXED_COST ", ParameterPrefix, columnWritten ? "," : "SET");  aCommand.Parameters.Add(GetParameter(fieldDefinition, _FIXED_COST)); columnWritten = true; }
+            if (_TableObjectSchema.Fields.ContainsKey("MINIMUM_COST") && !DNUFields.Contains("MINIMUM_COST")) { fieldDefinition = _TableObjectSchema.Fields["MINIMUM_COST"]; sb.AppendFormat("{1} MINIMUM_COST = {0}MINIMUM_COST ", ParameterPrefix, columnWritten ? "," : "SET");  aCommand.Parameters.Add(GetParameter(fieldDefinition, _MINIMUM_COST)); columnWritten = true; }
 
             // The WHERE uses the current field values of all eight keys. If a key property was
             // changed after loading, the update targets the row with the new values, not the row

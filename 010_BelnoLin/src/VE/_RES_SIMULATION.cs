@@ -1743,162 +1743,162 @@ namespace BelnoLin.VE
             StringBuilder cmdText = new StringBuilder();
 			cmdText.Append("UPDATE RES_SIMULATION ");
             FieldObjectDefinition fieldObject;
-            bool bFirstItem;
-            // bFirstItem stays false until the first column is written, so that column gets "SET"
+            bool columnWritten;
+            // columnWritten stays false until the first column is written, so that column gets "SET"
             // and every later column gets a leading comma. If every column is left out by the
             // schema or by DNUFields, no SET clause is produced at all.
-            bFirstItem = bFirstItem = false;
+            columnWritten = columnWritten = false;
             // Columns named in DNUFields are left out of the update, so their stored values stay
             // as they are.
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") && !this.DNUFields.Contains("WORKORDER_TYPE")) {
 				fieldObject = _TableObjectSchema.Fields["WORKORDER_TYPE"];
-				cmdText.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._WORKORDER_TYPE));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID") && !this.DNUFields.Contains("WORKORDER_BASE_ID")) {
 				fieldObject = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
-				cmdText.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._WORKORDER_BASE_ID));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID") && !this.DNUFields.Contains("WORKORDER_LOT_ID")) {
 				fieldObject = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
-				cmdText.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._WORKORDER_LOT_ID));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID") && !this.DNUFields.Contains("WORKORDER_SPLIT_ID")) {
 				fieldObject = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
-				cmdText.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._WORKORDER_SPLIT_ID));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !this.DNUFields.Contains("WORKORDER_SUB_ID")) {
 				fieldObject = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
-				cmdText.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._WORKORDER_SUB_ID));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_SET_CST_PER_HR") && !this.DNUFields.Contains("PRV_SET_CST_PER_HR")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_SET_CST_PER_HR"];
-				cmdText.AppendFormat("{1} PRV_SET_CST_PER_HR = {0}PRV_SET_CST_PER_HR ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_SET_CST_PER_HR = {0}PRV_SET_CST_PER_HR ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_SET_CST_PER_HR));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_RUN_CST_PER_HR") && !this.DNUFields.Contains("PRV_RUN_CST_PER_HR")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_RUN_CST_PER_HR"];
-				cmdText.AppendFormat("{1} PRV_RUN_CST_PER_HR = {0}PRV_RUN_CST_PER_HR ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_RUN_CST_PER_HR = {0}PRV_RUN_CST_PER_HR ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_RUN_CST_PER_HR));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_RUN_CST_PER_UN") && !this.DNUFields.Contains("PRV_RUN_CST_PER_UN")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_RUN_CST_PER_UN"];
-				cmdText.AppendFormat("{1} PRV_RUN_CST_PER_UN = {0}PRV_RUN_CST_PER_UN ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_RUN_CST_PER_UN = {0}PRV_RUN_CST_PER_UN ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_RUN_CST_PER_UN));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_BUR_PER_HR_SET") && !this.DNUFields.Contains("PRV_BUR_PER_HR_SET")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_BUR_PER_HR_SET"];
-				cmdText.AppendFormat("{1} PRV_BUR_PER_HR_SET = {0}PRV_BUR_PER_HR_SET ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_BUR_PER_HR_SET = {0}PRV_BUR_PER_HR_SET ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_BUR_PER_HR_SET));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_BUR_PER_HR_RUN") && !this.DNUFields.Contains("PRV_BUR_PER_HR_RUN")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_BUR_PER_HR_RUN"];
-				cmdText.AppendFormat("{1} PRV_BUR_PER_HR_RUN = {0}PRV_BUR_PER_HR_RUN ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_BUR_PER_HR_RUN = {0}PRV_BUR_PER_HR_RUN ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_BUR_PER_HR_RUN));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_BUR_PER_UN_RUN") && !this.DNUFields.Contains("PRV_BUR_PER_UN_RUN")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_BUR_PER_UN_RUN"];
-				cmdText.AppendFormat("{1} PRV_BUR_PER_UN_RUN = {0}PRV_BUR_PER_UN_RUN ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_BUR_PER_UN_RUN = {0}PRV_BUR_PER_UN_RUN ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_BUR_PER_UN_RUN));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_BUR_PER_OPER") && !this.DNUFields.Contains("PRV_BUR_PER_OPER")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_BUR_PER_OPER"];
-				cmdText.AppendFormat("{1} PRV_BUR_PER_OPER = {0}PRV_BUR_PER_OPER ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_BUR_PER_OPER = {0}PRV_BUR_PER_OPER ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_BUR_PER_OPER));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TOT_PRV_LAB_COST") && !this.DNUFields.Contains("TOT_PRV_LAB_COST")) {
 				fieldObject = _TableObjectSchema.Fields["TOT_PRV_LAB_COST"];
-				cmdText.AppendFormat("{1} TOT_PRV_LAB_COST = {0}TOT_PRV_LAB_COST ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} TOT_PRV_LAB_COST = {0}TOT_PRV_LAB_COST ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._TOT_PRV_LAB_COST));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TOT_PRV_BUR_COST") && !this.DNUFields.Contains("TOT_PRV_BUR_COST")) {
 				fieldObject = _TableObjectSchema.Fields["TOT_PRV_BUR_COST"];
-				cmdText.AppendFormat("{1} TOT_PRV_BUR_COST = {0}TOT_PRV_BUR_COST ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} TOT_PRV_BUR_COST = {0}TOT_PRV_BUR_COST ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._TOT_PRV_BUR_COST));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_SET_CST_PER_HR") && !this.DNUFields.Contains("SIM_SET_CST_PER_HR")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_SET_CST_PER_HR"];
-				cmdText.AppendFormat("{1} SIM_SET_CST_PER_HR = {0}SIM_SET_CST_PER_HR ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_SET_CST_PER_HR = {0}SIM_SET_CST_PER_HR ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_SET_CST_PER_HR));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_RUN_CST_PER_HR") && !this.DNUFields.Contains("SIM_RUN_CST_PER_HR")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_RUN_CST_PER_HR"];
-				cmdText.AppendFormat("{1} SIM_RUN_CST_PER_HR = {0}SIM_RUN_CST_PER_HR ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_RUN_CST_PER_HR = {0}SIM_RUN_CST_PER_HR ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_RUN_CST_PER_HR));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_RUN_CST_PER_UN") && !this.DNUFields.Contains("SIM_RUN_CST_PER_UN")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_RUN_CST_PER_UN"];
-				cmdText.AppendFormat("{1} SIM_RUN_CST_PER_UN = {0}SIM_RUN_CST_PER_UN ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_RUN_CST_PER_UN = {0}SIM_RUN_CST_PER_UN ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_RUN_CST_PER_UN));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_BUR_PER_HR_SET") && !this.DNUFields.Contains("SIM_BUR_PER_HR_SET")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_BUR_PER_HR_SET"];
-				cmdText.AppendFormat("{1} SIM_BUR_PER_HR_SET = {0}SIM_BUR_PER_HR_SET ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_BUR_PER_HR_SET = {0}SIM_BUR_PER_HR_SET ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_BUR_PER_HR_SET));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_BUR_PER_HR_RUN") && !this.DNUFields.Contains("SIM_BUR_PER_HR_RUN")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_BUR_PER_HR_RUN"];
-				cmdText.AppendFormat("{1} SIM_BUR_PER_HR_RUN = {0}SIM_BUR_PER_HR_RUN ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_BUR_PER_HR_RUN = {0}SIM_BUR_PER_HR_RUN ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_BUR_PER_HR_RUN));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_BUR_PER_UN_RUN") && !this.DNUFields.Contains("SIM_BUR_PER_UN_RUN")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_BUR_PER_UN_RUN"];
-				cmdText.AppendFormat("{1} SIM_BUR_PER_UN_RUN = {0}SIM_BUR_PER_UN_RUN ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_BUR_PER_UN_RUN = {0}SIM_BUR_PER_UN_RUN ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_BUR_PER_UN_RUN));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_BUR_PER_OPER") && !this.DNUFields.Contains("SIM_BUR_PER_OPER")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_BUR_PER_OPER"];
-				cmdText.AppendFormat("{1} SIM_BUR_PER_OPER = {0}SIM_BUR_PER_OPER ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_BUR_PER_OPER = {0}SIM_BUR_PER_OPER ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_BUR_PER_OPER));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TOT_SIM_LAB_COST") && !this.DNUFields.Contains("TOT_SIM_LAB_COST")) {
 				fieldObject = _TableObjectSchema.Fields["TOT_SIM_LAB_COST"];
-				cmdText.AppendFormat("{1} TOT_SIM_LAB_COST = {0}TOT_SIM_LAB_COST ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} TOT_SIM_LAB_COST = {0}TOT_SIM_LAB_COST ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._TOT_SIM_LAB_COST));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TOT_SIM_BUR_COST") && !this.DNUFields.Contains("TOT_SIM_BUR_COST")) {
 				fieldObject = _TableObjectSchema.Fields["TOT_SIM_BUR_COST"];
-				cmdText.AppendFormat("{1} TOT_SIM_BUR_COST = {0}TOT_SIM_BUR_COST ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} TOT_SIM_BUR_COST = {0}TOT_SIM_BUR_COST ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._TOT_SIM_BUR_COST));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRV_CREATE_DATE") && !this.DNUFields.Contains("PRV_CREATE_DATE")) {
 				fieldObject = _TableObjectSchema.Fields["PRV_CREATE_DATE"];
-				cmdText.AppendFormat("{1} PRV_CREATE_DATE = {0}PRV_CREATE_DATE ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} PRV_CREATE_DATE = {0}PRV_CREATE_DATE ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._PRV_CREATE_DATE));
-                bFirstItem = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIM_CREATE_DATE") && !this.DNUFields.Contains("SIM_CREATE_DATE")) {
 				fieldObject = _TableObjectSchema.Fields["SIM_CREATE_DATE"];
-				cmdText.AppendFormat("{1} SIM_CREATE_DATE = {0}SIM_CREATE_DATE ", this.ParameterPrefix, (bFirstItem == true ? "," : "SET"));
+				cmdText.AppendFormat("{1} SIM_CREATE_DATE = {0}SIM_CREATE_DATE ", this.ParameterPrefix, (columnWritten == true ? "," : "SET"));
 				dbcmd.Parameters.Add(GetParameter(fieldObject, this._SIM_CREATE_DATE));
-                bFirstItem = true;
+                columnWritten = true;
             }
             // The WHERE clause matches only on the two key columns, and a null key becomes "IS
             // NULL" rather than a parameter. The key columns are never in the SET list, so an

@@ -616,25 +616,25 @@ namespace BelnoLin.VE
             StringBuilder SQL = new StringBuilder();
             SQL.Append("UPDATE REVALUE_LINE ");
             BelnoLin.Schema.FieldObjectDefinition fieldDef;
-            bool comma;
-            // comma is false until the first column is written. That first column gets SET, and
+            bool columnWritten;
+            // columnWritten is false until the first column is written. That first column gets SET, and
             // each later one gets a comma, giving for example "SET GL_ACCOUNT_ID = @GL_ACCOUNT_ID
             // , GROUP_ID = @GROUP_ID".
-            comma = comma = false;
+            columnWritten = columnWritten = false;
             
             // Columns listed in DNUFields are left out of SET, so their stored values stay as they
             // are. If both columns are excluded, no SET clause is written at all.
             if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID")) {
               fieldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-              SQL.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", this.ParameterPrefix, comma ? "," : "SET");
+              SQL.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
               UpdateCmd.Parameters.Add(GetParameter(fieldDef, _GL_ACCOUNT_ID));
-              comma = true;
+              columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("GROUP_ID") && !DNUFields.Contains("GROUP_ID")) {
               fieldDef = _TableObjectSchema.Fields["GROUP_ID"];
-              SQL.AppendFormat("{1} GROUP_ID = {0}GROUP_ID ", this.ParameterPrefix, comma ? "," : "SET");
+              SQL.AppendFormat("{1} GROUP_ID = {0}GROUP_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
               UpdateCmd.Parameters.Add(GetParameter(fieldDef, _GROUP_ID));
-              comma = true;
+              columnWritten = true;
             }
             
             if (_REVALUE_ID == null)

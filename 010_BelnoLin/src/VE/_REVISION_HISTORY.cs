@@ -710,38 +710,38 @@ namespace BelnoLin.VE
             System.Text.StringBuilder sqlCmd = new System.Text.StringBuilder();                       
             sqlCmd.Append("UPDATE REVISION_HISTORY ");
             FieldObjectDefinition fDef;
-            bool firstSet;      
-            firstSet = false;  
+            bool columnWritten;      
+            columnWritten = false;  
              // Only the non-key columns are updated; the three key columns identify the row in the
              // WHERE clause. Columns listed in DNUFields are left out of the SET list.
              if( _TableObjectSchema.Fields.ContainsKey( "STAGE_ID" ) && !DNUFields.Contains("STAGE_ID") ) { 
                 fDef = _TableObjectSchema.Fields[ "STAGE_ID" ];
                 // "SET" goes before the first column written and "," before each later one, so the
                 // list stays valid whichever columns are skipped.
-                sqlCmd.AppendFormat("{1} STAGE_ID = {0}STAGE_ID ", ParameterPrefix, firstSet == false ? "SET" : ","); 
+                sqlCmd.AppendFormat("{1} STAGE_ID = {0}STAGE_ID ", ParameterPrefix, columnWritten == false ? "SET" : ","); 
                 cm.Parameters.Add( GetParameter( fDef, _STAGE_ID ) );
-                firstSet = true;
+                columnWritten = true;
              }
              
              if( _TableObjectSchema.Fields.ContainsKey( "COMMENTS" ) && !DNUFields.Contains("COMMENTS") ) { 
                 fDef = _TableObjectSchema.Fields[ "COMMENTS" ];
-                sqlCmd.AppendFormat("{1} COMMENTS = {0}COMMENTS ", ParameterPrefix, firstSet == false ? "SET" : ","); 
+                sqlCmd.AppendFormat("{1} COMMENTS = {0}COMMENTS ", ParameterPrefix, columnWritten == false ? "SET" : ","); 
                 cm.Parameters.Add( GetParameter( fDef, _COMMENTS ) );
-                firstSet = true;
+                columnWritten = true;
              }
              
              if( _TableObjectSchema.Fields.ContainsKey( "USER_ID" ) && !DNUFields.Contains("USER_ID") ) { 
                 fDef = _TableObjectSchema.Fields[ "USER_ID" ];
-                sqlCmd.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, firstSet == false ? "SET" : ","); 
+                sqlCmd.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten == false ? "SET" : ","); 
                 cm.Parameters.Add( GetParameter( fDef, _USER_ID ) );
-                firstSet = true;
+                columnWritten = true;
              }
              
              if( _TableObjectSchema.Fields.ContainsKey( "CREATE_DATE" ) && !DNUFields.Contains("CREATE_DATE") ) { 
                 fDef = _TableObjectSchema.Fields[ "CREATE_DATE" ];
-                sqlCmd.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstSet == false ? "SET" : ","); 
+                sqlCmd.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten == false ? "SET" : ","); 
                 cm.Parameters.Add( GetParameter( fDef, _CREATE_DATE ) );
-                firstSet = true;
+                columnWritten = true;
              }
              
                 // The update matches the row by all three key values, using IS NULL for any key

@@ -1333,8 +1333,8 @@ namespace BelnoLin.VE
             // ID is never in the SET list because it is the row selector in the WHERE clause
             // below. Changing the key here would break that match.
             Schema.FieldObjectDefinition field;
-			bool comma;
-            comma = false;
+			bool columnWritten;
+            columnWritten = false;
 			// A column is written only when the loaded schema has it and DNUFields does not list
 			// it. Columns left out keep their stored value rather than being overwritten with this
 			// object's field.
@@ -1344,102 +1344,102 @@ namespace BelnoLin.VE
 				// The first column written opens the clause with SET and every later one is
 				// preceded by a comma. For example, with ORG_CUST_ORDER_ID and TYPE both writable
 				// this builds "SET ORG_CUST_ORDER_ID = ... , TYPE = ...".
-				sb.AppendFormat("{1} ORG_CUST_ORDER_ID = {0}ORG_CUST_ORDER_ID ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} ORG_CUST_ORDER_ID = {0}ORG_CUST_ORDER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _ORG_CUST_ORDER_ID));
-				// Once set, comma stays true so every later column in this method is joined with a
+				// Once set, columnWritten stays true so every later column in this method is joined with a
 				// comma and not a second SET.
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("NEW_CUST_ORDER_ID") && !DNUFields.Contains("NEW_CUST_ORDER_ID"))
 			{
 				field = _TableObjectSchema.Fields["NEW_CUST_ORDER_ID"];
-				sb.AppendFormat("{1} NEW_CUST_ORDER_ID = {0}NEW_CUST_ORDER_ID ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} NEW_CUST_ORDER_ID = {0}NEW_CUST_ORDER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _NEW_CUST_ORDER_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID") && !DNUFields.Contains("PACKLIST_ID"))
 			{
 				field = _TableObjectSchema.Fields["PACKLIST_ID"];
-				sb.AppendFormat("{1} PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _PACKLIST_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				field = _TableObjectSchema.Fields["CREATE_DATE"];
-				sb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_RECEIVED_DATE") && !DNUFields.Contains("LAST_RECEIVED_DATE"))
 			{
 				field = _TableObjectSchema.Fields["LAST_RECEIVED_DATE"];
-				sb.AppendFormat("{1} LAST_RECEIVED_DATE = {0}LAST_RECEIVED_DATE ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} LAST_RECEIVED_DATE = {0}LAST_RECEIVED_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _LAST_RECEIVED_DATE));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_SHIPPED_DATE") && !DNUFields.Contains("LAST_SHIPPED_DATE"))
 			{
 				field = _TableObjectSchema.Fields["LAST_SHIPPED_DATE"];
-				sb.AppendFormat("{1} LAST_SHIPPED_DATE = {0}LAST_SHIPPED_DATE ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} LAST_SHIPPED_DATE = {0}LAST_SHIPPED_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _LAST_SHIPPED_DATE));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
 				field = _TableObjectSchema.Fields["TYPE"];
-				sb.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _TYPE));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
 			{
 				field = _TableObjectSchema.Fields["STATUS"];
-				sb.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _STATUS));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_WARRANTY") && !DNUFields.Contains("IS_WARRANTY"))
 			{
 				field = _TableObjectSchema.Fields["IS_WARRANTY"];
-				sb.AppendFormat("{1} IS_WARRANTY = {0}IS_WARRANTY ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} IS_WARRANTY = {0}IS_WARRANTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _IS_WARRANTY));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIP_IMMEDIATE") && !DNUFields.Contains("SHIP_IMMEDIATE"))
 			{
 				field = _TableObjectSchema.Fields["SHIP_IMMEDIATE"];
-				sb.AppendFormat("{1} SHIP_IMMEDIATE = {0}SHIP_IMMEDIATE ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} SHIP_IMMEDIATE = {0}SHIP_IMMEDIATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIP_IMMEDIATE));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RETURN_TO_ORIG") && !DNUFields.Contains("RETURN_TO_ORIG"))
 			{
 				field = _TableObjectSchema.Fields["RETURN_TO_ORIG"];
-				sb.AppendFormat("{1} RETURN_TO_ORIG = {0}RETURN_TO_ORIG ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} RETURN_TO_ORIG = {0}RETURN_TO_ORIG ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _RETURN_TO_ORIG));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIP_FROM_ORIG") && !DNUFields.Contains("SHIP_FROM_ORIG"))
 			{
 				field = _TableObjectSchema.Fields["SHIP_FROM_ORIG"];
-				sb.AppendFormat("{1} SHIP_FROM_ORIG = {0}SHIP_FROM_ORIG ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} SHIP_FROM_ORIG = {0}SHIP_FROM_ORIG ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SHIP_FROM_ORIG));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RETURN_REASON_CODE") && !DNUFields.Contains("RETURN_REASON_CODE"))
 			{
 				field = _TableObjectSchema.Fields["RETURN_REASON_CODE"];
-				sb.AppendFormat("{1} RETURN_REASON_CODE = {0}RETURN_REASON_CODE ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} RETURN_REASON_CODE = {0}RETURN_REASON_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _RETURN_REASON_CODE));
-				comma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE"))
 			{
 				field = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
-				sb.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, comma ? "," : "SET");
+				sb.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _STATUS_EFF_DATE));
-				comma = true;
+				columnWritten = true;
 			}
 
             // The key is chosen by _ID alone, so a null _ID updates every row whose ID is null

@@ -828,9 +828,9 @@ namespace BelnoLin.VE
       sb.Append("UPDATE RMA_LINE ");
 
       FieldObjectDefinition objField;
-      // isFirst is false until a column is written. The first column gets SET and every later one
-      // gets a comma. Despite its name, a true value means a column has already been written.
-      bool isFirst = false;
+      // columnWritten is false until a column is written. The first column gets SET and every later one
+      // gets a comma. A true value means a column has already been written.
+      bool columnWritten = false;
       // Columns named in DNUFields are left out of the SET list, so their stored values are kept
       // as they are. The key columns RMA_ID and LINE_NO are never updated here; they only select
       // the row.
@@ -838,41 +838,41 @@ namespace BelnoLin.VE
           !DNUFields.Contains("ORG_ORDER_LINE_NO"))
       {
         objField = _TableObjectSchema.Fields["ORG_ORDER_LINE_NO"];
-        sb.AppendFormat("{1} ORG_ORDER_LINE_NO = {0}ORG_ORDER_LINE_NO ", ParameterPrefix, (isFirst) ? "," : "SET");
+        sb.AppendFormat("{1} ORG_ORDER_LINE_NO = {0}ORG_ORDER_LINE_NO ", ParameterPrefix, (columnWritten) ? "," : "SET");
         cn.Parameters.Add(GetParameter(objField, this._ORG_ORDER_LINE_NO));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("NEW_ORDER_LINE_NO") && 
           !DNUFields.Contains("NEW_ORDER_LINE_NO"))
       {
         objField = _TableObjectSchema.Fields["NEW_ORDER_LINE_NO"];
-        sb.AppendFormat("{1} NEW_ORDER_LINE_NO = {0}NEW_ORDER_LINE_NO ", ParameterPrefix, (isFirst) ? "," : "SET");
+        sb.AppendFormat("{1} NEW_ORDER_LINE_NO = {0}NEW_ORDER_LINE_NO ", ParameterPrefix, (columnWritten) ? "," : "SET");
         cn.Parameters.Add(GetParameter(objField, this._NEW_ORDER_LINE_NO));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("QTY") && 
           !DNUFields.Contains("QTY"))
       {
         objField = _TableObjectSchema.Fields["QTY"];
-        sb.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, (isFirst) ? "," : "SET");
+        sb.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, (columnWritten) ? "," : "SET");
         cn.Parameters.Add(GetParameter(objField, this._QTY));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && 
           !DNUFields.Contains("RECEIVED_QTY"))
       {
         objField = _TableObjectSchema.Fields["RECEIVED_QTY"];
-        sb.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, (isFirst) ? "," : "SET");
+        sb.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, (columnWritten) ? "," : "SET");
         cn.Parameters.Add(GetParameter(objField, this._RECEIVED_QTY));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("SHIPPED_QTY") && 
           !DNUFields.Contains("SHIPPED_QTY"))
       {
         objField = _TableObjectSchema.Fields["SHIPPED_QTY"];
-        sb.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, (isFirst) ? "," : "SET");
+        sb.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, (columnWritten) ? "," : "SET");
         cn.Parameters.Add(GetParameter(objField, this._SHIPPED_QTY));
-        isFirst = true;
+        columnWritten = true;
       }
 
       // The row is found by its current RMA_ID and LINE_NO. Changing either key in memory before

@@ -853,8 +853,8 @@ namespace BelnoLin.VE
 
 			FieldObjectDefinition fld;
 
-			bool firstPass;
-			firstPass = false;
+			bool columnWritten;
+			columnWritten = false;
 			
 			
 			// Columns listed in DNUFields are left out of the SET list, so their stored values
@@ -862,20 +862,20 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
 				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
-				// firstPass is set to true only after a column has been written, so the first
+				// columnWritten is set to true only after a column has been written, so the first
 				// assigned column opens with SET and every later one with a comma. If both BITS
 				// and BITS_LENGTH are missing from the schema or listed in DNUFields, no SET
 				// clause is written and the statement goes from the table name straight to WHERE.
-				sqlStmt.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, firstPass ? "," : "SET");
+				sqlStmt.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fld, _BITS));
-				firstPass = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
 				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
-				sqlStmt.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, firstPass ? "," : "SET");
+				sqlStmt.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fld, _BITS_LENGTH));
-				firstPass = true;
+				columnWritten = true;
 			}
 			
 			// The key columns are never in the SET list, so an update can change only BITS and

@@ -872,59 +872,59 @@ namespace BelnoLin.VE
 			StringBuilder sqlCmd = new StringBuilder ();
 			sqlCmd.Append ( "UPDATE SALES_REP " );
 			FieldObjectDefinition fieldObj;
-			bool isFirstSetClause;
+			bool columnWritten;
 			
-			// Despite its name, isFirstSetClause becomes true after the first SET item has been
+			// columnWritten becomes true after the first SET item has been
 			// written, which switches later items to a comma separator.
-			isFirstSetClause = isFirstSetClause = false;
+			columnWritten = columnWritten = false;
 			if ( _TableObjectSchema.Fields.ContainsKey ( "NAME" ) &&
 				 !DNUFields.Contains ( "NAME" ) ) {
 				fieldObj = _TableObjectSchema.Fields [ "NAME" ];
-				sqlCmd.AppendFormat ( "{1} NAME = {0}NAME ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				sqlCmd.AppendFormat ( "{1} NAME = {0}NAME ", ParameterPrefix, columnWritten ? "," : "SET" );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _NAME ) );
-				isFirstSetClause = true;
+				columnWritten = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "NAME" ) ...
 			if ( _TableObjectSchema.Fields.ContainsKey ( "VENDOR_ID" ) &&
 				 !DNUFields.Contains ( "VENDOR_ID" ) ) {
 				fieldObj = _TableObjectSchema.Fields [ "VENDOR_ID" ];
-				sqlCmd.AppendFormat ( "{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				sqlCmd.AppendFormat ( "{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, columnWritten ? "," : "SET" );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _VENDOR_ID ) );
-				isFirstSetClause = true;
+				columnWritten = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "VENDOR_ID" ) ...
 			if ( _TableObjectSchema.Fields.ContainsKey ( "EMPLOYEE_ID" ) &&
 				 !DNUFields.Contains ( "EMPLOYEE_ID" ) ) {
 				fieldObj = _TableObjectSchema.Fields [ "EMPLOYEE_ID" ];
-				sqlCmd.AppendFormat ( "{1} EMPLOYEE_ID = {0}EMPLOYEE_ID ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				sqlCmd.AppendFormat ( "{1} EMPLOYEE_ID = {0}EMPLOYEE_ID ", ParameterPrefix, columnWritten ? "," : "SET" );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _EMPLOYEE_ID ) );
-				isFirstSetClause = true;
+				columnWritten = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "EMPLOYEE_ID" ) ...
 			if ( _TableObjectSchema.Fields.ContainsKey ( "PAY_METHOD" ) &&
 				 !DNUFields.Contains ( "PAY_METHOD" ) ) {
 				fieldObj = _TableObjectSchema.Fields [ "PAY_METHOD" ];
-				sqlCmd.AppendFormat ( "{1} PAY_METHOD = {0}PAY_METHOD ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				sqlCmd.AppendFormat ( "{1} PAY_METHOD = {0}PAY_METHOD ", ParameterPrefix, columnWritten ? "," : "SET" );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _PAY_METHOD ) );
-				isFirstSetClause = true;
+				columnWritten = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "PAY_METHOD" ) ...
 			if ( _TableObjectSchema.Fields.ContainsKey ( "DEF_COMMISSION_PCT" ) &&
 				 !DNUFields.Contains ( "DEF_COMMISSION_PCT" ) ) {
 				fieldObj = _TableObjectSchema.Fields [ "DEF_COMMISSION_PCT" ];
-				sqlCmd.AppendFormat ( "{1} DEF_COMMISSION_PCT = {0}DEF_COMMISSION_PCT ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				sqlCmd.AppendFormat ( "{1} DEF_COMMISSION_PCT = {0}DEF_COMMISSION_PCT ", ParameterPrefix, columnWritten ? "," : "SET" );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _DEF_COMMISSION_PCT ) );
-				isFirstSetClause = true;
+				columnWritten = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "DEF_COMMISSION_PCT" ) ...
 			if ( _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" ) &&
 				 !DNUFields.Contains ( "EARNING_CODE_ID" ) ) {
 				fieldObj = _TableObjectSchema.Fields [ "EARNING_CODE_ID" ];
-				sqlCmd.AppendFormat ( "{1} EARNING_CODE_ID = {0}EARNING_CODE_ID ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				sqlCmd.AppendFormat ( "{1} EARNING_CODE_ID = {0}EARNING_CODE_ID ", ParameterPrefix, columnWritten ? "," : "SET" );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _EARNING_CODE_ID ) );
-				isFirstSetClause = true;
+				columnWritten = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "EARNING_CODE_ID" ) ...
 			if ( _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) &&
 				 !DNUFields.Contains ( "ACTIVE" ) ) {
 				fieldObj = _TableObjectSchema.Fields [ "ACTIVE" ];
-				sqlCmd.AppendFormat ( "{1} ACTIVE = {0}ACTIVE ", ParameterPrefix, isFirstSetClause ? "," : "SET" );
+				sqlCmd.AppendFormat ( "{1} ACTIVE = {0}ACTIVE ", ParameterPrefix, columnWritten ? "," : "SET" );
 				myCmd.Parameters.Add ( GetParameter ( fieldObj, _ACTIVE ) );
-				isFirstSetClause = true;
+				columnWritten = true;
 			} // if _TableObjectSchema.Fields.ContainsKey ( "ACTIVE" ) ...
 			// If no column qualifies for the SET list, the statement has no SET clause and the
 			// database rejects it.

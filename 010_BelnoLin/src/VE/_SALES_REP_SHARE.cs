@@ -526,8 +526,8 @@ namespace BelnoLin.VE
 			StringBuilder sb = new StringBuilder();
 			sb.Append( "UPDATE SALES_REP_SHARE " );
 			FieldObjectDefinition fodef;
-			bool firstField;
-			firstField = false;
+			bool columnWritten;
+			columnWritten = false;
 			// Only SHARE_PERCENT is ever written by an update. The two key columns appear only in
 			// the WHERE clause, so changing a key on a loaded object makes the update look for a
 			// row with the new keys rather than move the old one. Columns listed in DNUFields are
@@ -537,9 +537,9 @@ namespace BelnoLin.VE
 				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_PERCENT" ];
 				// The first column written gets SET and any later one gets a comma. With only one
 				// updatable column, this line always writes SET.
-				sb.AppendFormat( "{1} SHARE_PERCENT = {0}SHARE_PERCENT ", ParameterPrefix, firstField ? "," : "SET" );
+				sb.AppendFormat( "{1} SHARE_PERCENT = {0}SHARE_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET" );
 				cmd.Parameters.Add( GetParameter(fodef, _SHARE_PERCENT) );
-				firstField = true;
+				columnWritten = true;
 			}
 			
 			// Append WHERE Clause with Primary Keys

@@ -535,17 +535,17 @@ namespace BelnoLin.VE
             sqlBuf.Append("UPDATE SALES_TAX_GROUP ");
             FieldObjectDefinition fld;
 
-            bool isFirstValue = false;
-            isFirstValue = false;
+            bool columnWritten = false;
+            columnWritten = false;
 
             // Only DESCRIPTION is ever written, and only when the schema has it and it is not
             // listed in DNUFields. ID is the row key and is used only in the WHERE clause.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 fld = _TableObjectSchema.Fields["DESCRIPTION"];
-                sqlBuf.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, isFirstValue ? "," : "SET");
+                sqlBuf.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbCmd.Parameters.Add(GetParameter(fld, _DESCRIPTION));
-                isFirstValue = true;
+                columnWritten = true;
             }
             
             // A null _ID targets rows whose ID IS NULL, the same rule Delete uses.

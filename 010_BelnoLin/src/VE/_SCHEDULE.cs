@@ -1982,164 +1982,164 @@ namespace BelnoLin.VE
 			sbSQL.Append("UPDATE SCHEDULE ");
 
 			BelnoLin.Schema.FieldObjectDefinition field;
-			// isFirst becomes true after the first assignment is written. After that each column
+			// columnWritten becomes true after the first assignment is written. After that each column
 			// starts with a comma instead of SET.
-			bool isFirst=false;
-			isFirst=isFirst=false;
+			bool columnWritten=false;
+			columnWritten=columnWritten=false;
 
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
-				sbSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
-				sbSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_START_DATE") && !DNUFields.Contains("GLOBAL_START_DATE"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_START_DATE"];
-				sbSQL.AppendFormat("{1} GLOBAL_START_DATE = {0}GLOBAL_START_DATE ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} GLOBAL_START_DATE = {0}GLOBAL_START_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_START_DATE));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_END_DATE") && !DNUFields.Contains("GLOBAL_END_DATE"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_END_DATE"];
-				sbSQL.AppendFormat("{1} GLOBAL_END_DATE = {0}GLOBAL_END_DATE ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} GLOBAL_END_DATE = {0}GLOBAL_END_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_END_DATE));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_COUNT") && !DNUFields.Contains("GLOBAL_COUNT"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_COUNT"];
-				sbSQL.AppendFormat("{1} GLOBAL_COUNT = {0}GLOBAL_COUNT ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} GLOBAL_COUNT = {0}GLOBAL_COUNT ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_COUNT));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_START_DATE") && !DNUFields.Contains("SORT_START_DATE"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_START_DATE"];
-				sbSQL.AppendFormat("{1} SORT_START_DATE = {0}SORT_START_DATE ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} SORT_START_DATE = {0}SORT_START_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_START_DATE));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_END_DATE") && !DNUFields.Contains("SORT_END_DATE"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_END_DATE"];
-				sbSQL.AppendFormat("{1} SORT_END_DATE = {0}SORT_END_DATE ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} SORT_END_DATE = {0}SORT_END_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_END_DATE));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_COUNT") && !DNUFields.Contains("SORT_COUNT"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_COUNT"];
-				sbSQL.AppendFormat("{1} SORT_COUNT = {0}SORT_COUNT ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} SORT_COUNT = {0}SORT_COUNT ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_COUNT));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATIONS") && !DNUFields.Contains("OPERATIONS"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATIONS"];
-				sbSQL.AppendFormat("{1} OPERATIONS = {0}OPERATIONS ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} OPERATIONS = {0}OPERATIONS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _OPERATIONS));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIREMENTS") && !DNUFields.Contains("REQUIREMENTS"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["REQUIREMENTS"];
-				sbSQL.AppendFormat("{1} REQUIREMENTS = {0}REQUIREMENTS ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} REQUIREMENTS = {0}REQUIREMENTS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _REQUIREMENTS));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORK_ORDERS") && !DNUFields.Contains("WORK_ORDERS"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WORK_ORDERS"];
-				sbSQL.AppendFormat("{1} WORK_ORDERS = {0}WORK_ORDERS ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} WORK_ORDERS = {0}WORK_ORDERS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _WORK_ORDERS));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_ID") && !DNUFields.Contains("BOTTLENECK_ID"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_ID"];
-				sbSQL.AppendFormat("{1} BOTTLENECK_ID = {0}BOTTLENECK_ID ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} BOTTLENECK_ID = {0}BOTTLENECK_ID ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _BOTTLENECK_ID));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_DELAY") && !DNUFields.Contains("BOTTLENECK_DELAY"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_DELAY"];
-				sbSQL.AppendFormat("{1} BOTTLENECK_DELAY = {0}BOTTLENECK_DELAY ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} BOTTLENECK_DELAY = {0}BOTTLENECK_DELAY ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _BOTTLENECK_DELAY));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DELAYED_OPERATIONS") && !DNUFields.Contains("DELAYED_OPERATIONS"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DELAYED_OPERATIONS"];
-				sbSQL.AppendFormat("{1} DELAYED_OPERATIONS = {0}DELAYED_OPERATIONS ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} DELAYED_OPERATIONS = {0}DELAYED_OPERATIONS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _DELAYED_OPERATIONS));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INFINITE_CAPACITY") && !DNUFields.Contains("INFINITE_CAPACITY"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INFINITE_CAPACITY"];
-				sbSQL.AppendFormat("{1} INFINITE_CAPACITY = {0}INFINITE_CAPACITY ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} INFINITE_CAPACITY = {0}INFINITE_CAPACITY ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _INFINITE_CAPACITY));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MATERIALS_CHECKED") && !DNUFields.Contains("MATERIALS_CHECKED"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MATERIALS_CHECKED"];
-				sbSQL.AppendFormat("{1} MATERIALS_CHECKED = {0}MATERIALS_CHECKED ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} MATERIALS_CHECKED = {0}MATERIALS_CHECKED ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _MATERIALS_CHECKED));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE") && !DNUFields.Contains("ACTIVE"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ACTIVE"];
-				sbSQL.AppendFormat("{1} ACTIVE = {0}ACTIVE ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} ACTIVE = {0}ACTIVE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _ACTIVE));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AS_OF_DATETIME") && !DNUFields.Contains("AS_OF_DATETIME"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["AS_OF_DATETIME"];
-				sbSQL.AppendFormat("{1} AS_OF_DATETIME = {0}AS_OF_DATETIME ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} AS_OF_DATETIME = {0}AS_OF_DATETIME ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _AS_OF_DATETIME));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICES_CHECKED") && !DNUFields.Contains("SERVICES_CHECKED"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SERVICES_CHECKED"];
-				sbSQL.AppendFormat("{1} SERVICES_CHECKED = {0}SERVICES_CHECKED ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} SERVICES_CHECKED = {0}SERVICES_CHECKED ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SERVICES_CHECKED));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MASTER_SCHEDULE_ID") && !DNUFields.Contains("MASTER_SCHEDULE_ID"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
-				sbSQL.AppendFormat("{1} MASTER_SCHEDULE_ID = {0}MASTER_SCHEDULE_ID ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} MASTER_SCHEDULE_ID = {0}MASTER_SCHEDULE_ID ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _MASTER_SCHEDULE_ID));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HARD_RELEASE_DATE") && !DNUFields.Contains("HARD_RELEASE_DATE"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["HARD_RELEASE_DATE"];
-				sbSQL.AppendFormat("{1} HARD_RELEASE_DATE = {0}HARD_RELEASE_DATE ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} HARD_RELEASE_DATE = {0}HARD_RELEASE_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _HARD_RELEASE_DATE));
-				isFirst=true;
+				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CCR_ID") && !DNUFields.Contains("CCR_ID"))
 			{
 				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
-				sbSQL.AppendFormat("{1} CCR_ID = {0}CCR_ID ",ParameterPrefix, isFirst?",":"SET");
+				sbSQL.AppendFormat("{1} CCR_ID = {0}CCR_ID ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _CCR_ID));
-				isFirst=true;
+				columnWritten=true;
 			}
 
 

@@ -1397,8 +1397,8 @@ namespace BelnoLin.VE
 			StringBuilder sqlStmt = new StringBuilder();
 			sqlStmt.Append("UPDATE SEGMENT ");
 			FieldObjectDefinition fod;
-			bool updAnd;
-			updAnd = updAnd = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fod = _TableObjectSchema.Fields["DESCRIPTION"];
@@ -1406,100 +1406,100 @@ namespace BelnoLin.VE
 				// of these blocks decides which column opens the clause. Example: if DESCRIPTION
 				// is listed in DNUFields and REV_GL_ACCT_ID is not, the text becomes "SET
 				// REV_GL_ACCT_ID = ..." and the next column adds ", AR_GL_ACCT_ID = ...".
-				sqlStmt.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_DESCRIPTION));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REV_GL_ACCT_ID") && !DNUFields.Contains("REV_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["REV_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} REV_GL_ACCT_ID = {0}REV_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} REV_GL_ACCT_ID = {0}REV_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_REV_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AR_GL_ACCT_ID") && !DNUFields.Contains("AR_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["AR_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} AR_GL_ACCT_ID = {0}AR_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} AR_GL_ACCT_ID = {0}AR_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_AR_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_GL_ACCT_ID") && !DNUFields.Contains("DEF_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["DEF_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} DEF_GL_ACCT_ID = {0}DEF_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} DEF_GL_ACCT_ID = {0}DEF_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_DEF_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LIQ_GL_ACCT_ID") && !DNUFields.Contains("LIQ_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["LIQ_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} LIQ_GL_ACCT_ID = {0}LIQ_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} LIQ_GL_ACCT_ID = {0}LIQ_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_LIQ_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PBC_GL_ACCT_ID") && !DNUFields.Contains("PBC_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["PBC_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} PBC_GL_ACCT_ID = {0}PBC_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} PBC_GL_ACCT_ID = {0}PBC_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_PBC_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CGS_MAT_GL_ACCT_ID") && !DNUFields.Contains("CGS_MAT_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["CGS_MAT_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} CGS_MAT_GL_ACCT_ID = {0}CGS_MAT_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} CGS_MAT_GL_ACCT_ID = {0}CGS_MAT_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_CGS_MAT_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CGS_LAB_GL_ACCT_ID") && !DNUFields.Contains("CGS_LAB_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["CGS_LAB_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} CGS_LAB_GL_ACCT_ID = {0}CGS_LAB_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} CGS_LAB_GL_ACCT_ID = {0}CGS_LAB_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_CGS_LAB_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CGS_BUR_GL_ACCT_ID") && !DNUFields.Contains("CGS_BUR_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["CGS_BUR_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} CGS_BUR_GL_ACCT_ID = {0}CGS_BUR_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} CGS_BUR_GL_ACCT_ID = {0}CGS_BUR_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_CGS_BUR_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CGS_SER_GL_ACCT_ID") && !DNUFields.Contains("CGS_SER_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["CGS_SER_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} CGS_SER_GL_ACCT_ID = {0}CGS_SER_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} CGS_SER_GL_ACCT_ID = {0}CGS_SER_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_CGS_SER_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WIP_MAT_GL_ACCT_ID") && !DNUFields.Contains("WIP_MAT_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["WIP_MAT_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} WIP_MAT_GL_ACCT_ID = {0}WIP_MAT_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} WIP_MAT_GL_ACCT_ID = {0}WIP_MAT_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_WIP_MAT_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WIP_LAB_GL_ACCT_ID") && !DNUFields.Contains("WIP_LAB_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["WIP_LAB_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} WIP_LAB_GL_ACCT_ID = {0}WIP_LAB_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} WIP_LAB_GL_ACCT_ID = {0}WIP_LAB_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_WIP_LAB_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WIP_BUR_GL_ACCT_ID") && !DNUFields.Contains("WIP_BUR_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["WIP_BUR_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} WIP_BUR_GL_ACCT_ID = {0}WIP_BUR_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} WIP_BUR_GL_ACCT_ID = {0}WIP_BUR_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_WIP_BUR_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WIP_SER_GL_ACCT_ID") && !DNUFields.Contains("WIP_SER_GL_ACCT_ID"))
 			{
 				fod = _TableObjectSchema.Fields["WIP_SER_GL_ACCT_ID"];
-				sqlStmt.AppendFormat("{1} WIP_SER_GL_ACCT_ID = {0}WIP_SER_GL_ACCT_ID ", ParameterPrefix, updAnd?",":"SET");
+				sqlStmt.AppendFormat("{1} WIP_SER_GL_ACCT_ID = {0}WIP_SER_GL_ACCT_ID ", ParameterPrefix, columnWritten?",":"SET");
 				dbCommand.Parameters.Add(GetParameter(fod,_WIP_SER_GL_ACCT_ID));
-				updAnd = true;
+				columnWritten = true;
 			}
 			// The key clause is added after all SET parameters, so the CODE parameter is the last
 			// one in the collection. A null key matches rows with a null CODE through IS NULL,

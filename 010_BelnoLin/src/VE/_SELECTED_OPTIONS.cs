@@ -1869,173 +1869,173 @@ namespace BelnoLin.VE {
 			FieldObjectDefinition field;
 			// Starts false so the first column written emits SET and every later one emits a
 			// comma.
-			bool pendingRecord = false;
-			pendingRecord = pendingRecord = false;
+			bool columnWritten = false;
+			columnWritten = columnWritten = false;
 			// DNUFields holds columns to leave out of the update; a column skipped here keeps its
 			// current database value.
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE")) {
 				field = _TableObjectSchema.Fields["TYPE"];
 				// Placeholder {1} is the SET-or-comma prefix and {0} the parameter prefix, the
 				// reverse of the order used in the WHERE clauses.
-				SQL.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _TYPE));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RQD_OPT") && !DNUFields.Contains("RQD_OPT")) {
 				field = _TableObjectSchema.Fields["RQD_OPT"];
-				SQL.AppendFormat("{1} RQD_OPT = {0}RQD_OPT ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} RQD_OPT = {0}RQD_OPT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _RQD_OPT));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STD_OPT") && !DNUFields.Contains("STD_OPT")) {
 				field = _TableObjectSchema.Fields["STD_OPT"];
-				SQL.AppendFormat("{1} STD_OPT = {0}STD_OPT ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} STD_OPT = {0}STD_OPT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _STD_OPT));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERIES_ID") && !DNUFields.Contains("SERIES_ID")) {
 				field = _TableObjectSchema.Fields["SERIES_ID"];
-				SQL.AppendFormat("{1} SERIES_ID = {0}SERIES_ID ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} SERIES_ID = {0}SERIES_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SERIES_ID));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERIES_DESCR") && !DNUFields.Contains("SERIES_DESCR")) {
 				field = _TableObjectSchema.Fields["SERIES_DESCR"];
-				SQL.AppendFormat("{1} SERIES_DESCR = {0}SERIES_DESCR ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} SERIES_DESCR = {0}SERIES_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SERIES_DESCR));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("MODEL_ID") && !DNUFields.Contains("MODEL_ID")) {
 				field = _TableObjectSchema.Fields["MODEL_ID"];
-				SQL.AppendFormat("{1} MODEL_ID = {0}MODEL_ID ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} MODEL_ID = {0}MODEL_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _MODEL_ID));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("MODEL_DESCR") && !DNUFields.Contains("MODEL_DESCR")) {
 				field = _TableObjectSchema.Fields["MODEL_DESCR"];
-				SQL.AppendFormat("{1} MODEL_DESCR = {0}MODEL_DESCR ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} MODEL_DESCR = {0}MODEL_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _MODEL_DESCR));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SALES_CODE") && !DNUFields.Contains("SALES_CODE")) {
 				field = _TableObjectSchema.Fields["SALES_CODE"];
-				SQL.AppendFormat("{1} SALES_CODE = {0}SALES_CODE ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} SALES_CODE = {0}SALES_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SALES_CODE));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SALES_CODE_DESCR") && !DNUFields.Contains("SALES_CODE_DESCR")) {
 				field = _TableObjectSchema.Fields["SALES_CODE_DESCR"];
-				SQL.AppendFormat("{1} SALES_CODE_DESCR = {0}SALES_CODE_DESCR ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} SALES_CODE_DESCR = {0}SALES_CODE_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SALES_CODE_DESCR));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("CATEGORY_ID") && !DNUFields.Contains("CATEGORY_ID")) {
 				field = _TableObjectSchema.Fields["CATEGORY_ID"];
-				SQL.AppendFormat("{1} CATEGORY_ID = {0}CATEGORY_ID ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} CATEGORY_ID = {0}CATEGORY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _CATEGORY_ID));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("CATEGORY_DESCR") && !DNUFields.Contains("CATEGORY_DESCR")) {
 				field = _TableObjectSchema.Fields["CATEGORY_DESCR"];
-				SQL.AppendFormat("{1} CATEGORY_DESCR = {0}CATEGORY_DESCR ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} CATEGORY_DESCR = {0}CATEGORY_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _CATEGORY_DESCR));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("USER_TEXT") && !DNUFields.Contains("USER_TEXT")) {
 				field = _TableObjectSchema.Fields["USER_TEXT"];
-				SQL.AppendFormat("{1} USER_TEXT = {0}USER_TEXT ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} USER_TEXT = {0}USER_TEXT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _USER_TEXT));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_UM_0") && !DNUFields.Contains("DIM_UM_0")) {
 				field = _TableObjectSchema.Fields["DIM_UM_0"];
-				SQL.AppendFormat("{1} DIM_UM_0 = {0}DIM_UM_0 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_UM_0 = {0}DIM_UM_0 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_UM_0));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_0") && !DNUFields.Contains("DIM_VALUE_0")) {
 				field = _TableObjectSchema.Fields["DIM_VALUE_0"];
-				SQL.AppendFormat("{1} DIM_VALUE_0 = {0}DIM_VALUE_0 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_VALUE_0 = {0}DIM_VALUE_0 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_VALUE_0));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_UM_1") && !DNUFields.Contains("DIM_UM_1")) {
 				field = _TableObjectSchema.Fields["DIM_UM_1"];
-				SQL.AppendFormat("{1} DIM_UM_1 = {0}DIM_UM_1 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_UM_1 = {0}DIM_UM_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_UM_1));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_1") && !DNUFields.Contains("DIM_VALUE_1")) {
 				field = _TableObjectSchema.Fields["DIM_VALUE_1"];
-				SQL.AppendFormat("{1} DIM_VALUE_1 = {0}DIM_VALUE_1 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_VALUE_1 = {0}DIM_VALUE_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_VALUE_1));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_UM_2") && !DNUFields.Contains("DIM_UM_2")) {
 				field = _TableObjectSchema.Fields["DIM_UM_2"];
-				SQL.AppendFormat("{1} DIM_UM_2 = {0}DIM_UM_2 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_UM_2 = {0}DIM_UM_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_UM_2));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_2") && !DNUFields.Contains("DIM_VALUE_2")) {
 				field = _TableObjectSchema.Fields["DIM_VALUE_2"];
-				SQL.AppendFormat("{1} DIM_VALUE_2 = {0}DIM_VALUE_2 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_VALUE_2 = {0}DIM_VALUE_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_VALUE_2));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_UM_3") && !DNUFields.Contains("DIM_UM_3")) {
 				field = _TableObjectSchema.Fields["DIM_UM_3"];
-				SQL.AppendFormat("{1} DIM_UM_3 = {0}DIM_UM_3 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_UM_3 = {0}DIM_UM_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_UM_3));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_3") && !DNUFields.Contains("DIM_VALUE_3")) {
 				field = _TableObjectSchema.Fields["DIM_VALUE_3"];
-				SQL.AppendFormat("{1} DIM_VALUE_3 = {0}DIM_VALUE_3 ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DIM_VALUE_3 = {0}DIM_VALUE_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DIM_VALUE_3));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("QTY") && !DNUFields.Contains("QTY")) {
 				field = _TableObjectSchema.Fields["QTY"];
-				SQL.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _QTY));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("TRADE_DISCOUNT") && !DNUFields.Contains("TRADE_DISCOUNT")) {
 				field = _TableObjectSchema.Fields["TRADE_DISCOUNT"];
-				SQL.AppendFormat("{1} TRADE_DISCOUNT = {0}TRADE_DISCOUNT ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} TRADE_DISCOUNT = {0}TRADE_DISCOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _TRADE_DISCOUNT));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("DISCOUNT_TYPE") && !DNUFields.Contains("DISCOUNT_TYPE")) {
 				field = _TableObjectSchema.Fields["DISCOUNT_TYPE"];
-				SQL.AppendFormat("{1} DISCOUNT_TYPE = {0}DISCOUNT_TYPE ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} DISCOUNT_TYPE = {0}DISCOUNT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DISCOUNT_TYPE));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("PART_ID") && !DNUFields.Contains("PART_ID")) {
 				field = _TableObjectSchema.Fields["PART_ID"];
-				SQL.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _PART_ID));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("ENG_ID") && !DNUFields.Contains("ENG_ID")) {
 				field = _TableObjectSchema.Fields["ENG_ID"];
-				SQL.AppendFormat("{1} ENG_ID = {0}ENG_ID ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} ENG_ID = {0}ENG_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _ENG_ID));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("COPY_SEQ_NO") && !DNUFields.Contains("COPY_SEQ_NO")) {
 				field = _TableObjectSchema.Fields["COPY_SEQ_NO"];
-				SQL.AppendFormat("{1} COPY_SEQ_NO = {0}COPY_SEQ_NO ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} COPY_SEQ_NO = {0}COPY_SEQ_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _COPY_SEQ_NO));
-				pendingRecord = true;
+				columnWritten = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !DNUFields.Contains("UNIT_PRICE")) {
 				field = _TableObjectSchema.Fields["UNIT_PRICE"];
-				SQL.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, pendingRecord ? "," : "SET");
+				SQL.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _UNIT_PRICE));
-				pendingRecord = true;
+				columnWritten = true;
 				}
             // The row is chosen by the object's current key values, so changing a key property
             // before saving makes this update target the row with the new key.

@@ -930,23 +930,23 @@ namespace BelnoLin.VE
 			
 			// The first column written gets SET and each later one gets a comma. If only BITS is
 			// written, it still starts with SET.
-			bool isDirty = false; // Used to have all the fields within the set and not leaving a reminant "," from an optional field.
+			bool columnWritten = false; // Used to have all the fields within the set and not leaving a reminant "," from an optional field.
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH")) {
 				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS_LENGTH"];
 
-				SQL.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,isDirty?",":"SET");
+				SQL.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(this.GetParameter(field,_BITS_LENGTH));
 
-				isDirty=true;
+				columnWritten=true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS")) {
 				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS"];
 
-				SQL.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,isDirty?",":"SET");
+				SQL.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(this.GetParameter(field,_BITS));
 
-				isDirty=true;
+				columnWritten=true;
 			}
 			
 

@@ -423,22 +423,22 @@ namespace BelnoLin.VE {
 
 			SQLStatement.Append("UPDATE SEMAPHORE ");
 			BelnoLin.Schema.FieldObjectDefinition field; 
-			bool cr = false;
+			bool columnWritten = false;
 
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION")) { 
 				field = _TableObjectSchema.Fields["DESCRIPTION"]; 
 				// The first assigned column opens with SET, and each later one is preceded by a
 				// comma. For example, with both columns present the statement reads "SET
 				// DESCRIPTION = … , EVENT_NO = …".
-				SQLStatement.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, cr ? "," : "SET");
+				SQLStatement.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DESCRIPTION)); 
-				cr = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EVENT_NO") && !this.DNUFields.Contains("EVENT_NO")) { 
 				field = _TableObjectSchema.Fields["EVENT_NO"]; 
-				SQLStatement.AppendFormat("{1} EVENT_NO = {0}EVENT_NO ", ParameterPrefix, cr ? "," : "SET");
+				SQLStatement.AppendFormat("{1} EVENT_NO = {0}EVENT_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _EVENT_NO)); 
-				cr = true;
+				columnWritten = true;
 			}
 
 			if (_ID == null) {

@@ -794,17 +794,17 @@ namespace BelnoLin.VE
 			StringBuilder sbSQL = new StringBuilder();
 			sbSQL.Append("UPDATE SERVICE_BINARY ");
 			FieldObjectDefinition tableObjField;
-			bool FirstSet;
-			FirstSet = FirstSet = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("BITS") && !this.DNUFields.Contains("BITS"))
 			{
 				tableObjField = this._TableObjectSchema.Fields["BITS"];
 				
 				sbSQL.AppendFormat("{1} BITS = {0}BITS ", this.ParameterPrefix, 
-                    FirstSet ? "," : "SET");
+                    columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(tableObjField, this._BITS));
-				FirstSet = true;
+				columnWritten = true;
 			}
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !this.DNUFields.Contains("BITS_LENGTH"))
@@ -812,9 +812,9 @@ namespace BelnoLin.VE
 				tableObjField = this._TableObjectSchema.Fields["BITS_LENGTH"];
 				
 				sbSQL.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix, 
-                    FirstSet ? "," : "SET");
+                    columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(tableObjField, this._BITS_LENGTH));
-				FirstSet = true;
+				columnWritten = true;
 			}
 			
 			if (this._SERVICE_ID == null)

@@ -1349,23 +1349,23 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE SERVICE_CHARGE ");
             FieldObjectDefinition field;
-            bool tempAppendFlag;
+            bool columnWritten;
 
 			#region SET DESCRIPTION [System.String]
 
-            // tempAppendFlag decides the separator: the first column written gets SET, and each
+            // columnWritten decides the separator: the first column written gets SET, and each
             // later one gets a comma.
-            tempAppendFlag = tempAppendFlag = false;
+            columnWritten = columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list, so their stored values
 			// stay as they are.
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION")) 
 			{
 				field = this._TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				// A null field value is still bound, so it overwrites the stored column rather
 				// than being skipped.
 				cmd.Parameters.Add(this.GetParameter(field, this._DESCRIPTION));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1374,9 +1374,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("TRADE_DISC_PERCENT") && !this.DNUFields.Contains("TRADE_DISC_PERCENT")) 
 			{
 				field = this._TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
-				sql.AppendFormat("{1} TRADE_DISC_PERCENT = {0}TRADE_DISC_PERCENT ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} TRADE_DISC_PERCENT = {0}TRADE_DISC_PERCENT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._TRADE_DISC_PERCENT));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1385,9 +1385,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("COMMISSION_PCT") && !this.DNUFields.Contains("COMMISSION_PCT")) 
 			{
 				field = this._TableObjectSchema.Fields["COMMISSION_PCT"];
-				sql.AppendFormat("{1} COMMISSION_PCT = {0}COMMISSION_PCT ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} COMMISSION_PCT = {0}COMMISSION_PCT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._COMMISSION_PCT));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1396,9 +1396,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("SALES_TAX_GROUP_ID") && !this.DNUFields.Contains("SALES_TAX_GROUP_ID")) 
 			{
 				field = this._TableObjectSchema.Fields["SALES_TAX_GROUP_ID"];
-				sql.AppendFormat("{1} SALES_TAX_GROUP_ID = {0}SALES_TAX_GROUP_ID ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} SALES_TAX_GROUP_ID = {0}SALES_TAX_GROUP_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._SALES_TAX_GROUP_ID));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1407,9 +1407,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("PRODUCT_CODE") && !this.DNUFields.Contains("PRODUCT_CODE")) 
 			{
 				field = this._TableObjectSchema.Fields["PRODUCT_CODE"];
-				sql.AppendFormat("{1} PRODUCT_CODE = {0}PRODUCT_CODE ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} PRODUCT_CODE = {0}PRODUCT_CODE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._PRODUCT_CODE));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1418,9 +1418,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("COMMODITY_CODE") && !this.DNUFields.Contains("COMMODITY_CODE")) 
 			{
 				field = this._TableObjectSchema.Fields["COMMODITY_CODE"];
-				sql.AppendFormat("{1} COMMODITY_CODE = {0}COMMODITY_CODE ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} COMMODITY_CODE = {0}COMMODITY_CODE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._COMMODITY_CODE));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1429,9 +1429,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("VAT_CODE") && !this.DNUFields.Contains("VAT_CODE")) 
 			{
 				field = this._TableObjectSchema.Fields["VAT_CODE"];
-				sql.AppendFormat("{1} VAT_CODE = {0}VAT_CODE ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} VAT_CODE = {0}VAT_CODE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._VAT_CODE));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1440,9 +1440,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !this.DNUFields.Contains("UNIT_PRICE")) 
 			{
 				field = this._TableObjectSchema.Fields["UNIT_PRICE"];
-				sql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._UNIT_PRICE));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1451,9 +1451,9 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("GL_REVENUE_ACCT_ID") && !this.DNUFields.Contains("GL_REVENUE_ACCT_ID")) 
 			{
 				field = this._TableObjectSchema.Fields["GL_REVENUE_ACCT_ID"];
-				sql.AppendFormat("{1} GL_REVENUE_ACCT_ID = {0}GL_REVENUE_ACCT_ID ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} GL_REVENUE_ACCT_ID = {0}GL_REVENUE_ACCT_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._GL_REVENUE_ACCT_ID));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion
@@ -1462,17 +1462,17 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE") && !this.DNUFields.Contains("INTRASTAT_INCLUDE")) 
 			{
 				field = this._TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
-				sql.AppendFormat("{1} INTRASTAT_INCLUDE = {0}INTRASTAT_INCLUDE ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} INTRASTAT_INCLUDE = {0}INTRASTAT_INCLUDE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._INTRASTAT_INCLUDE));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !this.DNUFields.Contains("SITE_ID")) 
 			{
 				field = this._TableObjectSchema.Fields["SITE_ID"];
-				sql.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, tempAppendFlag ? "," : "SET");
+				sql.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._SITE_ID));
-				tempAppendFlag = true;
+				columnWritten = true;
 			}
 
 			#endregion

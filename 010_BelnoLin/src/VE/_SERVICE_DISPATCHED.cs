@@ -1333,107 +1333,107 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE SERVICE_DISPATCHED ");
 			FieldObjectDefinition field;
-			bool comma;
+			bool columnWritten;
 			// The flag makes the first column written open with SET and every later column open
 			// with a comma.
-			comma = false;
+			columnWritten = false;
 			if (this._TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") && !this.DNUFields.Contains("WORKORDER_TYPE"))
 			{
 				field =this._TableObjectSchema.Fields["WORKORDER_TYPE"];
-				sql.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_TYPE));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID") && !this.DNUFields.Contains("WORKORDER_BASE_ID"))
 			{
 				field =this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
-				sql.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_BASE_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID") && !this.DNUFields.Contains("WORKORDER_LOT_ID"))
 			{
 				field =this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
-				sql.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_LOT_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID") && !this.DNUFields.Contains("WORKORDER_SPLIT_ID"))
 			{
 				field =this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
-				sql.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_SPLIT_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !this.DNUFields.Contains("WORKORDER_SUB_ID"))
 			{
 				field =this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
-				sql.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_SUB_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO") && !this.DNUFields.Contains("OPERATION_SEQ_NO"))
 			{
 				field =this._TableObjectSchema.Fields["OPERATION_SEQ_NO"];
-				sql.AppendFormat("{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._OPERATION_SEQ_NO));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SERVICE_ID") && !this.DNUFields.Contains("SERVICE_ID"))
 			{
 				field =this._TableObjectSchema.Fields["SERVICE_ID"];
-				sql.AppendFormat("{1} SERVICE_ID = {0}SERVICE_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} SERVICE_ID = {0}SERVICE_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._SERVICE_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID") && !this.DNUFields.Contains("PURC_ORDER_ID"))
 			{
 				field =this._TableObjectSchema.Fields["PURC_ORDER_ID"];
-				sql.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} PURC_ORDER_ID = {0}PURC_ORDER_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._PURC_ORDER_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PURC_ORDER_LINE_NO") && !this.DNUFields.Contains("PURC_ORDER_LINE_NO"))
 			{
 				field =this._TableObjectSchema.Fields["PURC_ORDER_LINE_NO"];
-				sql.AppendFormat("{1} PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._PURC_ORDER_LINE_NO));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_ID") && !this.DNUFields.Contains("DISPATCH_ID"))
 			{
 				field =this._TableObjectSchema.Fields["DISPATCH_ID"];
-				sql.AppendFormat("{1} DISPATCH_ID = {0}DISPATCH_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} DISPATCH_ID = {0}DISPATCH_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._DISPATCH_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_LINE_NO") && !this.DNUFields.Contains("DISPATCH_LINE_NO"))
 			{
 				field =this._TableObjectSchema.Fields["DISPATCH_LINE_NO"];
-				sql.AppendFormat("{1} DISPATCH_LINE_NO = {0}DISPATCH_LINE_NO ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} DISPATCH_LINE_NO = {0}DISPATCH_LINE_NO ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._DISPATCH_LINE_NO));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DISPATCHED_QTY") && !this.DNUFields.Contains("DISPATCHED_QTY"))
 			{
 				field =this._TableObjectSchema.Fields["DISPATCHED_QTY"];
-				sql.AppendFormat("{1} DISPATCHED_QTY = {0}DISPATCHED_QTY ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} DISPATCHED_QTY = {0}DISPATCHED_QTY ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._DISPATCHED_QTY));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_ID") && !this.DNUFields.Contains("USER_ID"))
 			{
 				field =this._TableObjectSchema.Fields["USER_ID"];
-				sql.AppendFormat("{1} USER_ID = {0}USER_ID ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} USER_ID = {0}USER_ID ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._USER_ID));
-				comma = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !this.DNUFields.Contains("CREATE_DATE"))
 			{
 				field =this._TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",this.ParameterPrefix, (comma == true ? "," :"SET"));
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",this.ParameterPrefix, (columnWritten == true ? "," :"SET"));
 				cmd.Parameters.Add(this.GetParameter(field, this._CREATE_DATE));
-				comma = true;
+				columnWritten = true;
 			}
 			// Null keys are matched with IS NULL, the same way as in delete and count.
 			if(this._TRANSACTION_ID == null)

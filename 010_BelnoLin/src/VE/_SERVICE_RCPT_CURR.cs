@@ -1166,8 +1166,8 @@ namespace BelnoLin.VE
 
       sb.Append("UPDATE SERVICE_RCPT_CURR ");
       FieldObjectDefinition fld;
-      bool first = false;
-      first = first = false;
+      bool columnWritten = false;
+      columnWritten = columnWritten = false;
 
       // A column is written only if it is in the schema and not listed in DNUFields. A DNUFields
       // entry keeps the stored value even if the property was changed.
@@ -1176,49 +1176,49 @@ namespace BelnoLin.VE
         fld = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
         // The first column written gets "SET" and later ones get ",". Parameters are added in the
         // same order as their placeholders, which matters for providers that bind by position.
-        sb.AppendFormat("{1} ACT_MATERIAL_COST = {0}ACT_MATERIAL_COST ", ParameterPrefix, first == true ? "," : "SET");
+        sb.AppendFormat("{1} ACT_MATERIAL_COST = {0}ACT_MATERIAL_COST ", ParameterPrefix, columnWritten == true ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(fld, _ACT_MATERIAL_COST));
-        first = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST") && !DNUFields.Contains("ACT_LABOR_COST"))
       {
         fld = _TableObjectSchema.Fields["ACT_LABOR_COST"];
-        sb.AppendFormat("{1} ACT_LABOR_COST = {0}ACT_LABOR_COST ", ParameterPrefix, first == true ? "," : "SET");
+        sb.AppendFormat("{1} ACT_LABOR_COST = {0}ACT_LABOR_COST ", ParameterPrefix, columnWritten == true ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(fld, _ACT_LABOR_COST));
-        first = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST") && !DNUFields.Contains("ACT_BURDEN_COST"))
       {
         fld = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
-        sb.AppendFormat("{1} ACT_BURDEN_COST = {0}ACT_BURDEN_COST ", ParameterPrefix, first == true ? "," : "SET");
+        sb.AppendFormat("{1} ACT_BURDEN_COST = {0}ACT_BURDEN_COST ", ParameterPrefix, columnWritten == true ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(fld, _ACT_BURDEN_COST));
-        first = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST") && !DNUFields.Contains("ACT_SERVICE_COST"))
       {
         fld = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
-        sb.AppendFormat("{1} ACT_SERVICE_COST = {0}ACT_SERVICE_COST ", ParameterPrefix, first == true ? "," : "SET");
+        sb.AppendFormat("{1} ACT_SERVICE_COST = {0}ACT_SERVICE_COST ", ParameterPrefix, columnWritten == true ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(fld, _ACT_SERVICE_COST));
-        first = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !DNUFields.Contains("SELL_RATE"))
       {
         fld = _TableObjectSchema.Fields["SELL_RATE"];
-        sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, first == true ? "," : "SET");
+        sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, columnWritten == true ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(fld, _SELL_RATE));
-        first = true;
+        columnWritten = true;
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !DNUFields.Contains("BUY_RATE"))
       {
         fld = _TableObjectSchema.Fields["BUY_RATE"];
-        sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, first == true ? "," : "SET");
+        sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, columnWritten == true ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(fld, _BUY_RATE));
-        first = true;
+        columnWritten = true;
       }
 
 

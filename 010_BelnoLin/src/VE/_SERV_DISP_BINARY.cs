@@ -758,10 +758,10 @@ namespace BelnoLin.VE
             StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE SERV_DISP_BINARY ");
             FieldObjectDefinition field;
-            // hit records whether SET has been written yet. The first updated column gets "SET",
+            // columnWritten records whether SET has been written yet. The first updated column gets "SET",
             // and each column after it gets ",".
-            Boolean hit = false;
-            hit = false;
+            Boolean columnWritten = false;
+            columnWritten = false;
 
 
 			// Columns listed in DNUFields are left out of the SET and keep their stored values.
@@ -771,16 +771,16 @@ namespace BelnoLin.VE
 					// The format arguments are swapped here: {1} is SET or comma, and {0} is the
 					// parameter prefix. The parameter is added in the same order as its
 					// placeholder.
-					sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, hit == true ? "," : "SET");
+					sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten == true ? "," : "SET");
                     cmd.Parameters.Add(GetParameter(field, this._BITS));
-                hit = true;
+                columnWritten = true;
             }
 
 			if (this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH")) {
                     field = this._TableObjectSchema.Fields["BITS_LENGTH"];
-					sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, hit == true ? "," : "SET");
+					sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten == true ? "," : "SET");
                     cmd.Parameters.Add(GetParameter(field, this._BITS_LENGTH));
-                hit = true;
+                columnWritten = true;
             }
 
             // The row is found by the current key values, with IS NULL used for a null key, the

@@ -1542,73 +1542,73 @@ namespace BelnoLin.VE {
 FieldObjectDefinition fieldDef;
             // This flag starts false and becomes true once the first assignment is written. It
             // decides whether the next assignment begins with SET or with a comma.
-            Boolean isFirstClause = false;
+            Boolean columnWritten = false;
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") && !DNUFields.Contains("WORKORDER_TYPE")) {
 			// Placeholders and parameters are added in the same order. Keep them paired so the
 			// statement still works if the provider binds parameters by position.
-			fieldDef = _TableObjectSchema.Fields["WORKORDER_TYPE"];			sql.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["WORKORDER_TYPE"];			sql.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _WORKORDER_TYPE));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID") && !DNUFields.Contains("WORKORDER_BASE_ID")) {
-			fieldDef = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];			sql.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];			sql.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _WORKORDER_BASE_ID));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID") && !DNUFields.Contains("WORKORDER_LOT_ID")) {
-			fieldDef = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];			sql.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];			sql.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _WORKORDER_LOT_ID));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID") && !DNUFields.Contains("WORKORDER_SPLIT_ID")) {
-			fieldDef = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];			sql.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];			sql.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SPLIT_ID));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !DNUFields.Contains("WORKORDER_SUB_ID")) {
-			fieldDef = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];			sql.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];			sql.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SUB_ID));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("PRV_CST_PER_UNIT") && !DNUFields.Contains("PRV_CST_PER_UNIT")) {
-			fieldDef = _TableObjectSchema.Fields["PRV_CST_PER_UNIT"];			sql.AppendFormat("{1} PRV_CST_PER_UNIT = {0}PRV_CST_PER_UNIT ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["PRV_CST_PER_UNIT"];			sql.AppendFormat("{1} PRV_CST_PER_UNIT = {0}PRV_CST_PER_UNIT ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _PRV_CST_PER_UNIT));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("PRV_BASE_CHG_SER") && !DNUFields.Contains("PRV_BASE_CHG_SER")) {
-			fieldDef = _TableObjectSchema.Fields["PRV_BASE_CHG_SER"];			sql.AppendFormat("{1} PRV_BASE_CHG_SER = {0}PRV_BASE_CHG_SER ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["PRV_BASE_CHG_SER"];			sql.AppendFormat("{1} PRV_BASE_CHG_SER = {0}PRV_BASE_CHG_SER ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _PRV_BASE_CHG_SER));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("PRV_MIN_CHG") && !DNUFields.Contains("PRV_MIN_CHG")) {
-			fieldDef = _TableObjectSchema.Fields["PRV_MIN_CHG"];			sql.AppendFormat("{1} PRV_MIN_CHG = {0}PRV_MIN_CHG ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["PRV_MIN_CHG"];			sql.AppendFormat("{1} PRV_MIN_CHG = {0}PRV_MIN_CHG ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _PRV_MIN_CHG));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("SIM_CST_PER_UNIT") && !DNUFields.Contains("SIM_CST_PER_UNIT")) {
-			fieldDef = _TableObjectSchema.Fields["SIM_CST_PER_UNIT"];			sql.AppendFormat("{1} SIM_CST_PER_UNIT = {0}SIM_CST_PER_UNIT ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["SIM_CST_PER_UNIT"];			sql.AppendFormat("{1} SIM_CST_PER_UNIT = {0}SIM_CST_PER_UNIT ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _SIM_CST_PER_UNIT));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("SIM_BASE_CHG_SER") && !DNUFields.Contains("SIM_BASE_CHG_SER")) {
-			fieldDef = _TableObjectSchema.Fields["SIM_BASE_CHG_SER"];			sql.AppendFormat("{1} SIM_BASE_CHG_SER = {0}SIM_BASE_CHG_SER ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["SIM_BASE_CHG_SER"];			sql.AppendFormat("{1} SIM_BASE_CHG_SER = {0}SIM_BASE_CHG_SER ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _SIM_BASE_CHG_SER));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("SIM_MIN_CHG") && !DNUFields.Contains("SIM_MIN_CHG")) {
-			fieldDef = _TableObjectSchema.Fields["SIM_MIN_CHG"];			sql.AppendFormat("{1} SIM_MIN_CHG = {0}SIM_MIN_CHG ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["SIM_MIN_CHG"];			sql.AppendFormat("{1} SIM_MIN_CHG = {0}SIM_MIN_CHG ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _SIM_MIN_CHG));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("PRV_CREATE_DATE") && !DNUFields.Contains("PRV_CREATE_DATE")) {
-			fieldDef = _TableObjectSchema.Fields["PRV_CREATE_DATE"];			sql.AppendFormat("{1} PRV_CREATE_DATE = {0}PRV_CREATE_DATE ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["PRV_CREATE_DATE"];			sql.AppendFormat("{1} PRV_CREATE_DATE = {0}PRV_CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _PRV_CREATE_DATE));
-            isFirstClause = true;
+            columnWritten = true;
 			}
             if (_TableObjectSchema.Fields.ContainsKey("SIM_CREATE_DATE") && !DNUFields.Contains("SIM_CREATE_DATE")) {
-			fieldDef = _TableObjectSchema.Fields["SIM_CREATE_DATE"];			sql.AppendFormat("{1} SIM_CREATE_DATE = {0}SIM_CREATE_DATE ", ParameterPrefix, isFirstClause ? "," : "SET");
+			fieldDef = _TableObjectSchema.Fields["SIM_CREATE_DATE"];			sql.AppendFormat("{1} SIM_CREATE_DATE = {0}SIM_CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 			dbcmd.Parameters.Add(GetParameter(fieldDef, _SIM_CREATE_DATE));
-            isFirstClause = true;
+            columnWritten = true;
 			}
 
 			// The WHERE parameters are added after all SET parameters, which matches where their

@@ -740,32 +740,32 @@ namespace BelnoLin.VE
 			sqlStatement.Append("UPDATE SETUP_TYPE_ATTRIB ");
 			FieldObjectDefinition tFOD;
 			
-			// hasFollowingFields makes the first assignment open with SET and every later one with
+			// columnWritten makes the first assignment open with SET and every later one with
 			// a comma.
-			bool hasFollowingFields = false;
+			bool columnWritten = false;
 			// Look for our Updatable Fields    
 			if (this._TableObjectSchema.Fields.ContainsKey("RANK") && !this.DNUFields.Contains("RANK"))
 			{
 				tFOD = this._TableObjectSchema.Fields["RANK"];
-				sqlStatement.Append(string.Format("{1} RANK = {0}RANK ", base.ParameterPrefix, (hasFollowingFields ? "," : "SET")) );
+				sqlStatement.Append(string.Format("{1} RANK = {0}RANK ", base.ParameterPrefix, (columnWritten ? "," : "SET")) );
 				// The field is written from its backing field, so a null value sets the column to
 				// NULL.
 				cmd.Parameters.Add(this.GetParameter(tFOD, this._RANK));
-				hasFollowingFields = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SORT_KEY") && !this.DNUFields.Contains("SORT_KEY"))
 			{
 				tFOD = this._TableObjectSchema.Fields["SORT_KEY"];
-				sqlStatement.Append(string.Format("{1} SORT_KEY = {0}SORT_KEY ", base.ParameterPrefix, (hasFollowingFields ? "," : "SET")) );
+				sqlStatement.Append(string.Format("{1} SORT_KEY = {0}SORT_KEY ", base.ParameterPrefix, (columnWritten ? "," : "SET")) );
 				cmd.Parameters.Add(this.GetParameter(tFOD, this._SORT_KEY));
-				hasFollowingFields = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SORT_SEQUENCE") && !this.DNUFields.Contains("SORT_SEQUENCE"))
 			{
 				tFOD = this._TableObjectSchema.Fields["SORT_SEQUENCE"];
-				sqlStatement.Append(string.Format("{1} SORT_SEQUENCE = {0}SORT_SEQUENCE ", base.ParameterPrefix, (hasFollowingFields ? "," : "SET")) );
+				sqlStatement.Append(string.Format("{1} SORT_SEQUENCE = {0}SORT_SEQUENCE ", base.ParameterPrefix, (columnWritten ? "," : "SET")) );
 				cmd.Parameters.Add(this.GetParameter(tFOD, this._SORT_SEQUENCE));
-				hasFollowingFields = true;
+				columnWritten = true;
 			}
 			// The row is found by the key pair, with a null key matched by IS NULL, as in the
 			// delete.

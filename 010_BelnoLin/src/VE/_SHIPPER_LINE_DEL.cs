@@ -1762,126 +1762,126 @@ namespace BelnoLin.VE
 			StringBuilder sqlStatement = new StringBuilder();
 			sqlStatement.Append("UPDATE SHIPPER_LINE_DEL ");
 			FieldObjectDefinition field;			
-			// Here firstTime is a bool: false until the first column is written. The first column
+			// Here columnWritten is a bool: false until the first column is written. The first column
 			// gets SET and each later one gets a comma.
-			bool firstTime = false;
-			firstTime=false;
+			bool columnWritten = false;
+			columnWritten=false;
                // Key columns are never in the SET list. Columns in DNUFields, or not in the
                // schema, are also left out. If every non-key column is left out, no SET is written
                // and the statement is invalid SQL.
                if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID") && !this.DNUFields.Contains("CUST_ORDER_ID"))
                {
 				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
-               	sqlStatement.AppendFormat("{1} CUST_ORDER_ID = {0}CUST_ORDER_ID ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} CUST_ORDER_ID = {0}CUST_ORDER_ID ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				// Null field values are passed as parameters, so an update writes NULL over the
 				// stored value rather than leaving it alone.
 				cmd.Parameters.Add(GetParameter(field, _CUST_ORDER_ID));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO") && !this.DNUFields.Contains("CUST_ORDER_LINE_NO"))
                {
 				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
-               	sqlStatement.AppendFormat("{1} CUST_ORDER_LINE_NO = {0}CUST_ORDER_LINE_NO ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} CUST_ORDER_LINE_NO = {0}CUST_ORDER_LINE_NO ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _CUST_ORDER_LINE_NO));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("CUST_DEL_LINE_NO") && !this.DNUFields.Contains("CUST_DEL_LINE_NO"))
                {
 				field = _TableObjectSchema.Fields["CUST_DEL_LINE_NO"];
-               	sqlStatement.AppendFormat("{1} CUST_DEL_LINE_NO = {0}CUST_DEL_LINE_NO ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} CUST_DEL_LINE_NO = {0}CUST_DEL_LINE_NO ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _CUST_DEL_LINE_NO));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_SHIPPED_QTY") && !this.DNUFields.Contains("USER_SHIPPED_QTY"))
                {
 				field = _TableObjectSchema.Fields["USER_SHIPPED_QTY"];
-               	sqlStatement.AppendFormat("{1} USER_SHIPPED_QTY = {0}USER_SHIPPED_QTY ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_SHIPPED_QTY = {0}USER_SHIPPED_QTY ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_SHIPPED_QTY));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("SHIPPED_QTY") && !this.DNUFields.Contains("SHIPPED_QTY"))
                {
 				field = _TableObjectSchema.Fields["SHIPPED_QTY"];
-               	sqlStatement.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} SHIPPED_QTY = {0}SHIPPED_QTY ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _SHIPPED_QTY));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_1") && !this.DNUFields.Contains("USER_1"))
                {
 				field = _TableObjectSchema.Fields["USER_1"];
-               	sqlStatement.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_1));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_2") && !this.DNUFields.Contains("USER_2"))
                {
 				field = _TableObjectSchema.Fields["USER_2"];
-               	sqlStatement.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_2));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_3") && !this.DNUFields.Contains("USER_3"))
                {
 				field = _TableObjectSchema.Fields["USER_3"];
-               	sqlStatement.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_3));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_4") && !this.DNUFields.Contains("USER_4"))
                {
 				field = _TableObjectSchema.Fields["USER_4"];
-               	sqlStatement.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_4));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_5") && !this.DNUFields.Contains("USER_5"))
                {
 				field = _TableObjectSchema.Fields["USER_5"];
-               	sqlStatement.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_5));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_6") && !this.DNUFields.Contains("USER_6"))
                {
 				field = _TableObjectSchema.Fields["USER_6"];
-               	sqlStatement.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_6));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_7") && !this.DNUFields.Contains("USER_7"))
                {
 				field = _TableObjectSchema.Fields["USER_7"];
-               	sqlStatement.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_7));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_8") && !this.DNUFields.Contains("USER_8"))
                {
 				field = _TableObjectSchema.Fields["USER_8"];
-               	sqlStatement.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_8));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_9") && !this.DNUFields.Contains("USER_9"))
                {
 				field = _TableObjectSchema.Fields["USER_9"];
-               	sqlStatement.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_9));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("USER_10") && !this.DNUFields.Contains("USER_10"))
                {
 				field = _TableObjectSchema.Fields["USER_10"];
-               	sqlStatement.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _USER_10));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !this.DNUFields.Contains("UDF_LAYOUT_ID"))
                {
 				field = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
-               	sqlStatement.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, (firstTime)?",":"SET");                    
+               	sqlStatement.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, (columnWritten)?",":"SET");                    
 				cmd.Parameters.Add(GetParameter(field, _UDF_LAYOUT_ID));
-               	firstTime = true;
+               	columnWritten = true;
 			}
                // As with delete, the row is located by the current key values. A key changed in
                // memory updates a different row, or none; the count of affected rows is not

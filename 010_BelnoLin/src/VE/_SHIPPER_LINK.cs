@@ -1633,9 +1633,9 @@ namespace BelnoLin.VE
             StringBuilder builder = new StringBuilder();
             builder.Append("UPDATE SHIPPER_LINK ");
             FieldObjectDefinition fieldDefinition;
-            bool fieldChanged;
+            bool columnWritten;
 
-            fieldChanged = false;
+            columnWritten = false;
 			// Fields listed in DNUFields are left out of SET. Key columns are never in SET, so an
 			// update cannot change a row's key.
 			if (this._TableObjectSchema.Fields.ContainsKey("BOL_ID") && !this.DNUFields.Contains("BOL_ID"))
@@ -1644,51 +1644,51 @@ namespace BelnoLin.VE
 				// The first included field writes SET and each later one writes a comma. For
 				// example, with only TARE_ID excluded the result is "SET BOL_ID = ... , PALLET_ID
 				// = ...".
-				builder.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, fieldChanged ? "," : "SET");
+				builder.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._BOL_ID));
-				fieldChanged = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TARE_ID") && !this.DNUFields.Contains("TARE_ID"))
 			{
 				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["TARE_ID"];
-				builder.AppendFormat("{1} TARE_ID = {0}TARE_ID ", ParameterPrefix, fieldChanged ? "," : "SET");
+				builder.AppendFormat("{1} TARE_ID = {0}TARE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._TARE_ID));
-				fieldChanged = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PALLET_ID") && !this.DNUFields.Contains("PALLET_ID"))
 			{
 				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PALLET_ID"];
-				builder.AppendFormat("{1} PALLET_ID = {0}PALLET_ID ", ParameterPrefix, fieldChanged ? "," : "SET");
+				builder.AppendFormat("{1} PALLET_ID = {0}PALLET_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._PALLET_ID));
-				fieldChanged = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID") && !this.DNUFields.Contains("CUST_ORDER_ID"))
 			{
 				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_ID"];
-				builder.AppendFormat("{1} CUST_ORDER_ID = {0}CUST_ORDER_ID ", ParameterPrefix, fieldChanged ? "," : "SET");
+				builder.AppendFormat("{1} CUST_ORDER_ID = {0}CUST_ORDER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_ID));
-				fieldChanged = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO") && !this.DNUFields.Contains("CUST_ORDER_LINE_NO"))
 			{
 				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
-				builder.AppendFormat("{1} CUST_ORDER_LINE_NO = {0}CUST_ORDER_LINE_NO ", ParameterPrefix, fieldChanged ? "," : "SET");
+				builder.AppendFormat("{1} CUST_ORDER_LINE_NO = {0}CUST_ORDER_LINE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_LINE_NO));
-				fieldChanged = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_DEL_NO") && !this.DNUFields.Contains("CUST_ORDER_DEL_NO"))
 			{
 				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
-				builder.AppendFormat("{1} CUST_ORDER_DEL_NO = {0}CUST_ORDER_DEL_NO ", ParameterPrefix, fieldChanged ? "," : "SET");
+				builder.AppendFormat("{1} CUST_ORDER_DEL_NO = {0}CUST_ORDER_DEL_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_DEL_NO));
-				fieldChanged = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("QTY") && !this.DNUFields.Contains("QTY"))
 			{
 				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["QTY"];
-				builder.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, fieldChanged ? "," : "SET");
+				builder.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._QTY));
-				fieldChanged = true;
+				columnWritten = true;
 			}
 
             FieldObjectDefinition fieldObjDef;

@@ -1225,133 +1225,133 @@ namespace BelnoLin.VE
             sb.Append("UPDATE SHIPTO_ADDRESS ");
 
             FieldObjectDefinition field;
-            bool coma;
-            // coma starts false, so the first column written gets "SET" and every later one gets
+            bool columnWritten;
+            // columnWritten starts false, so the first column written gets "SET" and every later one gets
             // ",". For example, with NAME and CITY eligible the result is "UPDATE SHIPTO_ADDRESS
             // SET NAME = :NAME , CITY = :CITY WHERE ...". If no column passes the checks, no SET
             // clause is written at all.
-            coma = coma = false;
+            columnWritten = columnWritten = false;
             // A column is written only when the schema knows it and it is not listed in DNUFields.
             // Parameters are added in the same order as their placeholders appear in the text.
             // This order must be kept if the provider binds parameters by position.
             if (_TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
-                sb.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _NAME));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_1") && !DNUFields.Contains("ADDR_1"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_1"];
-                sb.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ADDR_1));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_2") && !DNUFields.Contains("ADDR_2"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_2"];
-                sb.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ADDR_2));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_3") && !DNUFields.Contains("ADDR_3"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_3"];
-                sb.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ADDR_3));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CITY") && !DNUFields.Contains("CITY"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["CITY"];
-                sb.AppendFormat("{1} CITY = {0}CITY ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} CITY = {0}CITY ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _CITY));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATE") && !DNUFields.Contains("STATE"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATE"];
-                sb.AppendFormat("{1} STATE = {0}STATE ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} STATE = {0}STATE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _STATE));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ZIPCODE") && !DNUFields.Contains("ZIPCODE"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["ZIPCODE"];
-                sb.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ZIPCODE));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY") && !DNUFields.Contains("COUNTRY"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY"];
-                sb.AppendFormat("{1} COUNTRY = {0}COUNTRY ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} COUNTRY = {0}COUNTRY ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _COUNTRY));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE") && !DNUFields.Contains("ARRIVAL_CODE"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
-                sb.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ARRIVAL_CODE));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE") && !DNUFields.Contains("TRANS_CODE"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
-                sb.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _TRANS_CODE));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY_ID") && !DNUFields.Contains("COUNTRY_ID"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY_ID"];
-                sb.AppendFormat("{1} COUNTRY_ID = {0}COUNTRY_ID ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} COUNTRY_ID = {0}COUNTRY_ID ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _COUNTRY_ID));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS") && !DNUFields.Contains("NATURE_OF_TRANS"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
-                sb.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _NATURE_OF_TRANS));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT") && !DNUFields.Contains("MODE_OF_TRANSPORT"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
-                sb.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _MODE_OF_TRANSPORT));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIRET_NUMBER") && !DNUFields.Contains("SIRET_NUMBER"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["SIRET_NUMBER"];
-                sb.AppendFormat("{1} SIRET_NUMBER = {0}SIRET_NUMBER ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} SIRET_NUMBER = {0}SIRET_NUMBER ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _SIRET_NUMBER));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID") && !DNUFields.Contains("SHIPTO_ID"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIPTO_ID"];
-                sb.AppendFormat("{1} SHIPTO_ID = {0}SHIPTO_ID ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} SHIPTO_ID = {0}SHIPTO_ID ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _SHIPTO_ID));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_CODE") && !DNUFields.Contains("VAT_CODE"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_CODE"];
-                sb.AppendFormat("{1} VAT_CODE = {0}VAT_CODE ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} VAT_CODE = {0}VAT_CODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _VAT_CODE));
-                coma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_OVERRIDE_SEQ") && !DNUFields.Contains("VAT_OVERRIDE_SEQ"))
             {
                 field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
-                sb.AppendFormat("{1} VAT_OVERRIDE_SEQ = {0}VAT_OVERRIDE_SEQ ", ParameterPrefix, coma == true ? "," : "SET");
+                sb.AppendFormat("{1} VAT_OVERRIDE_SEQ = {0}VAT_OVERRIDE_SEQ ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _VAT_OVERRIDE_SEQ));
-                coma = true;
+                columnWritten = true;
             }
             // ADDR_NO is left out of the SET list and is used only here, as the row locator. This
             // means an update can never change the key of an existing row. A null key targets rows

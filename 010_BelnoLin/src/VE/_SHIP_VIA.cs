@@ -531,18 +531,18 @@ if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) {
             // Build Sql
             sql.Append("UPDATE SHIP_VIA ");
             BelnoLin.Schema.FieldObjectDefinition _f;
-            // Despite its name, _firstTime becomes true after the first SET item is written; it
+            // columnWritten becomes true after the first SET item is written; it
             // chooses between "SET" and the comma that separates later items.
-            Boolean _firstTime; _firstTime = false;
+            Boolean columnWritten; columnWritten = false;
             #region SET Attributes
             // DESCRIPTION is written only if the schema lists it and it is not in DNUFields. CODE
             // is never in the SET list because it is the key used in the WHERE clause.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 	        {
 		        _f = _TableObjectSchema.Fields["DESCRIPTION"];
-		        sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (_firstTime ? "," : "SET"));
+		        sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
 		        cmd.Parameters.Add(GetParameter(_f, _DESCRIPTION));
-                _firstTime = true;
+                columnWritten = true;
 	        }
             #endregion
             #region WHERE

@@ -773,54 +773,54 @@ public abstract class _SIC_SYNC:BaseDomainObject {
 
 			FieldObjectDefinition fld;
 			
-			// Despite its name, isFirst becomes true once a SET item has been written, so every
+			// columnWritten becomes true once a SET item has been written, so every
 			// later item is prefixed with a comma instead of SET. For example, TYPE and
 			// SUBSCRIPTIONS give "SET TYPE = … , SUBSCRIPTIONS = …".
-			bool isFirst = false ;
-			isFirst=false ;
+			bool columnWritten = false ;
+			columnWritten=false ;
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !base.DNUFields.Contains("TYPE"))
 			{
 				fld = _TableObjectSchema.Fields["TYPE"];
-					strSql.AppendFormat("{0} TYPE = {1}TYPE ",isFirst?",":"SET",ParameterPrefix);
+					strSql.AppendFormat("{0} TYPE = {1}TYPE ",columnWritten?",":"SET",ParameterPrefix);
 	
 				cmd.Parameters.Add(this.GetParameter(fld, _TYPE));
-				isFirst=true ;
+				columnWritten=true ;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !base.DNUFields.Contains("CREATE_DATE"))
 			{
 				fld = _TableObjectSchema.Fields["CREATE_DATE"];
-					strSql.AppendFormat("{0} CREATE_DATE = {1}CREATE_DATE ",isFirst?",":"SET",ParameterPrefix);
+					strSql.AppendFormat("{0} CREATE_DATE = {1}CREATE_DATE ",columnWritten?",":"SET",ParameterPrefix);
 	
 				cmd.Parameters.Add(this.GetParameter(fld, _CREATE_DATE));
-				isFirst=true ;
+				columnWritten=true ;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SIC_CODE") && !base.DNUFields.Contains("SIC_CODE"))
 			{
 				fld = _TableObjectSchema.Fields["SIC_CODE"];
-					strSql.AppendFormat("{0} SIC_CODE = {1}SIC_CODE ",isFirst?",":"SET",ParameterPrefix);
+					strSql.AppendFormat("{0} SIC_CODE = {1}SIC_CODE ",columnWritten?",":"SET",ParameterPrefix);
 	
 				cmd.Parameters.Add(this.GetParameter(fld, _SIC_CODE));
-				isFirst=true ;
+				columnWritten=true ;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("EXCEPTION") && !base.DNUFields.Contains("EXCEPTION"))
 			{
 				fld = _TableObjectSchema.Fields["EXCEPTION"];
-					strSql.AppendFormat("{0} EXCEPTION = {1}EXCEPTION ",isFirst?",":"SET",ParameterPrefix);
+					strSql.AppendFormat("{0} EXCEPTION = {1}EXCEPTION ",columnWritten?",":"SET",ParameterPrefix);
 	
 				cmd.Parameters.Add(this.GetParameter(fld, this._EXCEPTION));
-				isFirst=true ;
+				columnWritten=true ;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS") && !base.DNUFields.Contains("SUBSCRIPTIONS"))
 			{
 				fld = _TableObjectSchema.Fields["SUBSCRIPTIONS"];
-					strSql.AppendFormat("{0} SUBSCRIPTIONS = {1}SUBSCRIPTIONS ",isFirst?",":"SET",ParameterPrefix);
+					strSql.AppendFormat("{0} SUBSCRIPTIONS = {1}SUBSCRIPTIONS ",columnWritten?",":"SET",ParameterPrefix);
 	
 				cmd.Parameters.Add(this.GetParameter(fld, _SUBSCRIPTIONS));
-				isFirst=true ;
+				columnWritten=true ;
 			}
 
 

@@ -635,46 +635,46 @@ public System.Collections.ArrayList LoadLikeA(object dataObj, string SQLAppend =
 			// This flag makes the first assignment use SET and every later one use a comma. For
 			// example, with DESCRIPTION and NOTES present the statement reads "SET DESCRIPTION =
 			// ... , NOTES = ...".
-			bool handled_last_field = false;
+			bool columnWritten = false;
 
 			sb.Append("UPDATE SIMULATION ");
-			handled_last_field = false;
+			columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list, so their stored values are
 			// kept as they are. ID is never assigned here, because it is only the row selector.
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				f = this._TableObjectSchema.Fields["DESCRIPTION"];
-				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, handled_last_field ? "," : "SET");
+				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(f, this._DESCRIPTION));
-				handled_last_field = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
 			{
 				f = this._TableObjectSchema.Fields["STATUS"];
-				sb.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, handled_last_field ? "," : "SET");
+				sb.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(f, this._STATUS));
-				handled_last_field = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("APPLIED_DATE") && !DNUFields.Contains("APPLIED_DATE"))
 			{
 				f = this._TableObjectSchema.Fields["APPLIED_DATE"];
-				sb.AppendFormat("{1} APPLIED_DATE = {0}APPLIED_DATE ", ParameterPrefix, handled_last_field ? "," : "SET");
+				sb.AppendFormat("{1} APPLIED_DATE = {0}APPLIED_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(f, this._APPLIED_DATE));
-				handled_last_field = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NOTES") && !DNUFields.Contains("NOTES"))
 			{
 				f = this._TableObjectSchema.Fields["NOTES"];
-				sb.AppendFormat("{1} NOTES = {0}NOTES ", ParameterPrefix, handled_last_field ? "," : "SET");
+				sb.AppendFormat("{1} NOTES = {0}NOTES ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(f, this._NOTES));
-				handled_last_field = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !DNUFields.Contains("BATCH_ID"))
 			{
 				f = this._TableObjectSchema.Fields["BATCH_ID"];
-				sb.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, handled_last_field ? "," : "SET");
+				sb.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(f, this._BATCH_ID));
-				handled_last_field = true;
+				columnWritten = true;
 			}
 			// The WHERE clause uses the current _ID. Changing ID after loading therefore updates
 			// the row with the new key, not the row the object was read from.

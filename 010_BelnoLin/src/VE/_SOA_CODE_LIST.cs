@@ -992,55 +992,55 @@ namespace BelnoLin.VE
       StringBuilder mySQL = new StringBuilder();
       mySQL.Append("UPDATE SOA_CODE_LIST ");
       FieldObjectDefinition fDef;
-      bool first = first = false;
+      bool columnWritten = columnWritten = false;
       if (_TableObjectSchema.Fields.ContainsKey("CODE_NAME") && !DNUFields.Contains("CODE_NAME"))
       {
         fDef = _TableObjectSchema.Fields["CODE_NAME"];
-        mySQL.AppendFormat("{1} CODE_NAME = {0}CODE_NAME ", ParameterPrefix, (first ? "," : "SET"));
+        mySQL.AppendFormat("{1} CODE_NAME = {0}CODE_NAME ", ParameterPrefix, (columnWritten ? "," : "SET"));
         Command.Parameters.Add(GetParameter(fDef, _CODE_NAME));
-        first = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("CODE_DESC") && !DNUFields.Contains("CODE_DESC"))
       {
         fDef = _TableObjectSchema.Fields["CODE_DESC"];
-        mySQL.AppendFormat("{1} CODE_DESC = {0}CODE_DESC ", ParameterPrefix, (first ? "," : "SET"));
+        mySQL.AppendFormat("{1} CODE_DESC = {0}CODE_DESC ", ParameterPrefix, (columnWritten ? "," : "SET"));
         Command.Parameters.Add(GetParameter(fDef, _CODE_DESC));
-        first = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
       {
         fDef = _TableObjectSchema.Fields["STATUS"];
-        mySQL.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, (first ? "," : "SET"));
+        mySQL.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, (columnWritten ? "," : "SET"));
         Command.Parameters.Add(GetParameter(fDef, _STATUS));
-        first = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("EFFECTIVE_DATE") && !DNUFields.Contains("EFFECTIVE_DATE"))
       {
         fDef = _TableObjectSchema.Fields["EFFECTIVE_DATE"];
-        mySQL.AppendFormat("{1} EFFECTIVE_DATE = {0}EFFECTIVE_DATE ", ParameterPrefix, (first ? "," : "SET"));
+        mySQL.AppendFormat("{1} EFFECTIVE_DATE = {0}EFFECTIVE_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
         Command.Parameters.Add(GetParameter(fDef, _EFFECTIVE_DATE));
-        first = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE") && !DNUFields.Contains("EXPIRATION_DATE"))
       {
         fDef = _TableObjectSchema.Fields["EXPIRATION_DATE"];
-        mySQL.AppendFormat("{1} EXPIRATION_DATE = {0}EXPIRATION_DATE ", ParameterPrefix, (first ? "," : "SET"));
+        mySQL.AppendFormat("{1} EXPIRATION_DATE = {0}EXPIRATION_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
         Command.Parameters.Add(GetParameter(fDef, _EXPIRATION_DATE));
-        first = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("READ_ONLY") && !DNUFields.Contains("READ_ONLY"))
       {
         fDef = _TableObjectSchema.Fields["READ_ONLY"];
-        mySQL.AppendFormat("{1} READ_ONLY = {0}READ_ONLY ", ParameterPrefix, (first ? "," : "SET"));
+        mySQL.AppendFormat("{1} READ_ONLY = {0}READ_ONLY ", ParameterPrefix, (columnWritten ? "," : "SET"));
         Command.Parameters.Add(GetParameter(fDef, _READ_ONLY));
-        first = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
       {
         fDef = _TableObjectSchema.Fields["CREATE_DATE"];
-        mySQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (first ? "," : "SET"));
+        mySQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
         Command.Parameters.Add(GetParameter(fDef, _CREATE_DATE));
-        first = true;
+        columnWritten = true;
       }
       if (_LIST_ID == null)
       {

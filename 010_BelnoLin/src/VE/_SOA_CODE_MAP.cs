@@ -1262,19 +1262,19 @@ if (veCode_ != null) { _VE_CODE = veCode_; }
             sqlStmt.Append("UPDATE SOA_CODE_MAP ");
 
             FieldObjectDefinition field;
-            bool ANDWER = false;
+            bool columnWritten = false;
 
             // Not a Primary Key Field: 'VE_CODE_DESC'
             if (_TableObjectSchema.Fields.ContainsKey("VE_CODE_DESC") && !DNUFields.Contains("VE_CODE_DESC"))
             {
                 field = _TableObjectSchema.Fields["VE_CODE_DESC"];
 
-                // The boolean ANDWER chooses between SET for the first assignment and a comma for
+                // The boolean columnWritten chooses between SET for the first assignment and a comma for
                 // any later ones.
-                sqlStmt.AppendFormat("{0} VE_CODE_DESC = " + ParameterPrefix + "VE_CODE_DESC ", ANDWER ? "," : "SET");
+                sqlStmt.AppendFormat("{0} VE_CODE_DESC = " + ParameterPrefix + "VE_CODE_DESC ", columnWritten ? "," : "SET");
                 _cmd.Parameters.Add(GetParameter(field, _VE_CODE_DESC));
 
-                ANDWER = true;
+                columnWritten = true;
 
             } // END IF NOT Primary Key 'VE_CODE_DESC'
 

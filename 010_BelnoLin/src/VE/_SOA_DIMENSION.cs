@@ -930,75 +930,75 @@ namespace BelnoLin.VE
 			System.Text.StringBuilder sql = new System.Text.StringBuilder();
 			BelnoLin.Schema.FieldObjectDefinition field;
 			sql.Append("UPDATE SOA_DIMENSION ");
-			bool FirstParam;
-			// FirstParam tracks whether SET has already been written. The first column gets "SET"
+			bool columnWritten;
+			// columnWritten tracks whether SET has already been written. The first column gets "SET"
 			// and each later column gets a comma. For example, with TYPE and NAME the text is "SET
 			// TYPE = @TYPE , NAME = @NAME". If every column is excluded, no SET is written and the
 			// statement is not valid.
-			FirstParam = FirstParam = false;
+			columnWritten = columnWritten = false;
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE")  && !this.DNUFields.Contains("TYPE"))
 			{
 				field = _TableObjectSchema.Fields["TYPE"];
-				sql.AppendFormat("{1} TYPE = {0}TYPE ",ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} TYPE = {0}TYPE ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_TYPE) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("NAME")  && !this.DNUFields.Contains("NAME"))
 			{
 				field = _TableObjectSchema.Fields["NAME"];
-				sql.AppendFormat("{1} NAME = {0}NAME ",ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} NAME = {0}NAME ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_NAME) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")  && !this.DNUFields.Contains("DESCRIPTION"))
 			{
 				field = _TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_DESCRIPTION) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS")  && !this.DNUFields.Contains("STATUS"))
 			{
 				field = _TableObjectSchema.Fields["STATUS"];
-				sql.AppendFormat("{1} STATUS = {0}STATUS ",ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} STATUS = {0}STATUS ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_STATUS) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("EFFECTIVE_DATE")  && !this.DNUFields.Contains("EFFECTIVE_DATE"))
 			{
 				field = _TableObjectSchema.Fields["EFFECTIVE_DATE"];
-				sql.AppendFormat("{1} EFFECTIVE_DATE = {0}EFFECTIVE_DATE ",ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} EFFECTIVE_DATE = {0}EFFECTIVE_DATE ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_EFFECTIVE_DATE) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE")  && !this.DNUFields.Contains("EXPIRATION_DATE"))
 			{
 				field = _TableObjectSchema.Fields["EXPIRATION_DATE"];
 				sql.AppendFormat("{1} EXPIRATION_DATE = {0}EXPIRATION_DATE "  
-					,ParameterPrefix,FirstParam?",":"SET");
+					,ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_EXPIRATION_DATE) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("READ_ONLY")  && !this.DNUFields.Contains("READ_ONLY"))
 			{
 				field = _TableObjectSchema.Fields["READ_ONLY"];
-				sql.AppendFormat("{1} READ_ONLY = {0}READ_ONLY ",ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} READ_ONLY = {0}READ_ONLY ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_READ_ONLY) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SEQUENCE_NO")  && !this.DNUFields.Contains("SEQUENCE_NO"))
 			{
 				field = _TableObjectSchema.Fields["SEQUENCE_NO"];
-				sql.AppendFormat("{1} SEQUENCE_NO = {0}SEQUENCE_NO "  ,ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} SEQUENCE_NO = {0}SEQUENCE_NO "  ,ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_SEQUENCE_NO) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")  && !this.DNUFields.Contains("CREATE_DATE"))
 			{
 				field = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE "  ,ParameterPrefix,FirstParam?",":"SET");
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE "  ,ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field,_CREATE_DATE) );
-				FirstParam = true;
+				columnWritten = true;
 			}
 			// The key filter is added after the SET list, so the parameters are added in the same
 			// order as their placeholders appear in the text. Providers that bind parameters by

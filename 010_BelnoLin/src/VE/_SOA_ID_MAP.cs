@@ -1731,7 +1731,7 @@ namespace BelnoLin.VE
 			sqlBuilder.Append("UPDATE SOA_ID_MAP ");
 			BelnoLin.Schema.FieldObjectDefinition fieldSchema;
 			
-			bool firstProp = false;
+			bool columnWritten = false;
 			
 			#region SET Handling
 
@@ -1739,127 +1739,127 @@ namespace BelnoLin.VE
 			{
 				fieldSchema = _TableObjectSchema.Fields["SYS_SCHEME_NAME"];
 				
-				sqlBuilder.AppendFormat("{1} SYS_SCHEME_NAME = {0}SYS_SCHEME_NAME ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SYS_SCHEME_NAME = {0}SYS_SCHEME_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SYS_SCHEME_NAME));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SYS_AGENCY_NAME") && !DNUFields.Contains("SYS_AGENCY_NAME"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SYS_AGENCY_NAME"];
 				
-				sqlBuilder.AppendFormat("{1} SYS_AGENCY_NAME = {0}SYS_AGENCY_NAME ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SYS_AGENCY_NAME = {0}SYS_AGENCY_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SYS_AGENCY_NAME));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SYS_LOC_ID") && !DNUFields.Contains("SYS_LOC_ID"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SYS_LOC_ID"];
 				
-				sqlBuilder.AppendFormat("{1} SYS_LOC_ID = {0}SYS_LOC_ID ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SYS_LOC_ID = {0}SYS_LOC_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SYS_LOC_ID));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SYS_VARIATION") && !DNUFields.Contains("SYS_VARIATION"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SYS_VARIATION"];
 				
-				sqlBuilder.AppendFormat("{1} SYS_VARIATION = {0}SYS_VARIATION ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SYS_VARIATION = {0}SYS_VARIATION ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SYS_VARIATION));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOR_KEY_ID") && !DNUFields.Contains("SOR_KEY_ID"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SOR_KEY_ID"];
 				
-				sqlBuilder.AppendFormat("{1} SOR_KEY_ID = {0}SOR_KEY_ID ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SOR_KEY_ID = {0}SOR_KEY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SOR_KEY_ID));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOR_ENTITY_ID") && !DNUFields.Contains("SOR_ENTITY_ID"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SOR_ENTITY_ID"];
 				
-				sqlBuilder.AppendFormat("{1} SOR_ENTITY_ID = {0}SOR_ENTITY_ID ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SOR_ENTITY_ID = {0}SOR_ENTITY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SOR_ENTITY_ID));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOR_LID") && !DNUFields.Contains("SOR_LID"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SOR_LID"];
 				
-				sqlBuilder.AppendFormat("{1} SOR_LID = {0}SOR_LID ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SOR_LID = {0}SOR_LID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SOR_LID));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOR_SCHEME_NAME") && !DNUFields.Contains("SOR_SCHEME_NAME"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SOR_SCHEME_NAME"];
 				
-				sqlBuilder.AppendFormat("{1} SOR_SCHEME_NAME = {0}SOR_SCHEME_NAME ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SOR_SCHEME_NAME = {0}SOR_SCHEME_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SOR_SCHEME_NAME));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOR_AGENCY_NAME") && !DNUFields.Contains("SOR_AGENCY_NAME"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SOR_AGENCY_NAME"];
 				
-				sqlBuilder.AppendFormat("{1} SOR_AGENCY_NAME = {0}SOR_AGENCY_NAME ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SOR_AGENCY_NAME = {0}SOR_AGENCY_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SOR_AGENCY_NAME));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOR_LOC_ID") && !DNUFields.Contains("SOR_LOC_ID"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SOR_LOC_ID"];
 				
-				sqlBuilder.AppendFormat("{1} SOR_LOC_ID = {0}SOR_LOC_ID ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SOR_LOC_ID = {0}SOR_LOC_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SOR_LOC_ID));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOR_VARIATION") && !DNUFields.Contains("SOR_VARIATION"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SOR_VARIATION"];
 				
-				sqlBuilder.AppendFormat("{1} SOR_VARIATION = {0}SOR_VARIATION ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SOR_VARIATION = {0}SOR_VARIATION ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SOR_VARIATION));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DID") && !DNUFields.Contains("DID"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["DID"];
 				
-				sqlBuilder.AppendFormat("{1} DID = {0}DID ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} DID = {0}DID ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _DID));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SITE") && !DNUFields.Contains("SITE"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["SITE"];
 				
-				sqlBuilder.AppendFormat("{1} SITE = {0}SITE ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} SITE = {0}SITE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _SITE));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["CREATE_DATE"];
 				
-				sqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstProp ? "," : "SET");
+				sqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(fieldSchema, _CREATE_DATE));
 				
-				firstProp = true;
+				columnWritten = true;
 			}
 
 			#endregion SET Handling

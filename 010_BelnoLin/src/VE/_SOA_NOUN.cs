@@ -1142,81 +1142,81 @@ namespace BelnoLin.VE
 			StringBuilder setStatement = new StringBuilder();
 			setStatement.Append("UPDATE SOA_NOUN ");
 			FieldObjectDefinition td;
-			bool nxtStatement;
-			// nxtStatement is false until the first column is written. That column gets SET and
+			bool columnWritten;
+			// columnWritten is false until the first column is written. That column gets SET and
 			// each later one a comma.
-			nxtStatement = nxtStatement = false;
+			columnWritten = columnWritten = false;
             // Columns named in DNUFields are left out of the SET list and keep their stored
             // values.
             if (_TableObjectSchema.Fields.ContainsKey("SOR") && !DNUFields.Contains("SOR"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["SOR"];
-                setStatement.AppendFormat("{1} SOR = {0}SOR ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} SOR = {0}SOR ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._SOR));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SYNC_IO") && !DNUFields.Contains("SYNC_IO"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["SYNC_IO"];
-                setStatement.AppendFormat("{1} SYNC_IO = {0}SYNC_IO ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} SYNC_IO = {0}SYNC_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._SYNC_IO));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROCESS_IO") && !DNUFields.Contains("PROCESS_IO"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_IO"];
-                setStatement.AppendFormat("{1} PROCESS_IO = {0}PROCESS_IO ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} PROCESS_IO = {0}PROCESS_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._PROCESS_IO));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("GET_IO") && !DNUFields.Contains("GET_IO"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["GET_IO"];
-                setStatement.AppendFormat("{1} GET_IO = {0}GET_IO ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} GET_IO = {0}GET_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._GET_IO));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOAD_IO") && !DNUFields.Contains("LOAD_IO"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["LOAD_IO"];
-                setStatement.AppendFormat("{1} LOAD_IO = {0}LOAD_IO ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} LOAD_IO = {0}LOAD_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._LOAD_IO));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NOUN_TYPE") && !DNUFields.Contains("NOUN_TYPE"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["NOUN_TYPE"];
-                setStatement.AppendFormat("{1} NOUN_TYPE = {0}NOUN_TYPE ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} NOUN_TYPE = {0}NOUN_TYPE ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._NOUN_TYPE));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ID_GRANULARITY") && !DNUFields.Contains("ID_GRANULARITY"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID_GRANULARITY"];
-                setStatement.AppendFormat("{1} ID_GRANULARITY = {0}ID_GRANULARITY ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} ID_GRANULARITY = {0}ID_GRANULARITY ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._ID_GRANULARITY));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("USE_GEN_SERVICE") && !DNUFields.Contains("USE_GEN_SERVICE"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["USE_GEN_SERVICE"];
-                setStatement.AppendFormat("{1} USE_GEN_SERVICE = {0}USE_GEN_SERVICE ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} USE_GEN_SERVICE = {0}USE_GEN_SERVICE ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._USE_GEN_SERVICE));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPTIONS") && !DNUFields.Contains("OPTIONS"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["OPTIONS"];
-                setStatement.AppendFormat("{1} OPTIONS = {0}OPTIONS ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} OPTIONS = {0}OPTIONS ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._OPTIONS));
-                nxtStatement = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SETTINGS") && !DNUFields.Contains("SETTINGS"))
             {
                 td = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTINGS"];
-                setStatement.AppendFormat("{1} SETTINGS = {0}SETTINGS ", ParameterPrefix, ((nxtStatement) ? "," : "SET"));
+                setStatement.AppendFormat("{1} SETTINGS = {0}SETTINGS ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._SETTINGS));
-                nxtStatement = true;
+                columnWritten = true;
             }
 			// The key parameters are added after all SET parameters, matching their order in the
 			// final text.

@@ -1000,75 +1000,75 @@ namespace BelnoLin.VE
 
       sb.Append("UPDATE STAGE ");
       FieldObjectDefinition def;
-      bool setClause;
-      // setClause picks between the SET word and a comma. The first column written gets SET and
+      bool columnWritten;
+      // columnWritten picks between the SET word and a comma. The first column written gets SET and
       // every later one gets a comma.
-      setClause = setClause = false;
+      columnWritten = columnWritten = false;
 
       // DNUFields lists columns this update must leave alone. A column in that list keeps its
       // value in the database whatever the object holds.
       if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
       {
         def = _TableObjectSchema.Fields["DESCRIPTION"];
-        sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _DESCRIPTION));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("PROFILE") && !DNUFields.Contains("PROFILE"))
       {
         def = _TableObjectSchema.Fields["PROFILE"];
-        sb.AppendFormat("{1} PROFILE = {0}PROFILE ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} PROFILE = {0}PROFILE ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _PROFILE));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("ALPHA_PREFIX") && !DNUFields.Contains("ALPHA_PREFIX"))
       {
         def = _TableObjectSchema.Fields["ALPHA_PREFIX"];
-        sb.AppendFormat("{1} ALPHA_PREFIX = {0}ALPHA_PREFIX ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} ALPHA_PREFIX = {0}ALPHA_PREFIX ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _ALPHA_PREFIX));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("STARTING_NUMBER") && !DNUFields.Contains("STARTING_NUMBER"))
       {
         def = _TableObjectSchema.Fields["STARTING_NUMBER"];
-        sb.AppendFormat("{1} STARTING_NUMBER = {0}STARTING_NUMBER ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} STARTING_NUMBER = {0}STARTING_NUMBER ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _STARTING_NUMBER));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("ENDING_NUMBER") && !DNUFields.Contains("ENDING_NUMBER"))
       {
         def = _TableObjectSchema.Fields["ENDING_NUMBER"];
-        sb.AppendFormat("{1} ENDING_NUMBER = {0}ENDING_NUMBER ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} ENDING_NUMBER = {0}ENDING_NUMBER ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _ENDING_NUMBER));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("ALPHA_SUFFIX") && !DNUFields.Contains("ALPHA_SUFFIX"))
       {
         def = _TableObjectSchema.Fields["ALPHA_SUFFIX"];
-        sb.AppendFormat("{1} ALPHA_SUFFIX = {0}ALPHA_SUFFIX ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} ALPHA_SUFFIX = {0}ALPHA_SUFFIX ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _ALPHA_SUFFIX));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("LEADING_ZEROS") && !DNUFields.Contains("LEADING_ZEROS"))
       {
         def = _TableObjectSchema.Fields["LEADING_ZEROS"];
-        sb.AppendFormat("{1} LEADING_ZEROS = {0}LEADING_ZEROS ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} LEADING_ZEROS = {0}LEADING_ZEROS ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _LEADING_ZEROS));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("DECIMAL_PLACES") && !DNUFields.Contains("DECIMAL_PLACES"))
       {
         def = _TableObjectSchema.Fields["DECIMAL_PLACES"];
-        sb.AppendFormat("{1} DECIMAL_PLACES = {0}DECIMAL_PLACES ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} DECIMAL_PLACES = {0}DECIMAL_PLACES ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _DECIMAL_PLACES));
-        setClause = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("OMIT_LETTERS") && !DNUFields.Contains("OMIT_LETTERS"))
       {
         def = _TableObjectSchema.Fields["OMIT_LETTERS"];
-        sb.AppendFormat("{1} OMIT_LETTERS = {0}OMIT_LETTERS ", this.ParameterPrefix, setClause ? "," : "SET");
+        sb.AppendFormat("{1} OMIT_LETTERS = {0}OMIT_LETTERS ", this.ParameterPrefix, columnWritten ? "," : "SET");
         _curCmd.Parameters.Add(GetParameter(def, _OMIT_LETTERS));
-        setClause = true;
+        columnWritten = true;
       }
       // The WHERE clause is added after all SET clauses, so the ID parameter is added last. If the
       // provider binds parameters by position, that order must match the order of the

@@ -622,19 +622,19 @@ namespace BelnoLin.VE
 
             FieldObjectDefinition field;
             
-            bool Clause;
-            Clause = false;
+            bool columnWritten;
+            columnWritten = false;
             
             // NAME is written only when the schema has it and it is not listed in DNUFields. The
             // key CODE is never placed in SET, so the key cannot be changed by an update.
             if (_TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME"))
             {
                 field = _TableObjectSchema.Fields["NAME"];
-                // Clause switches the prefix from SET to a comma after the first column, so that
+                // columnWritten switches the prefix from SET to a comma after the first column, so that
                 // more columns can be chained.
-                sql.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, Clause ? "," : "SET");
+                sql.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(field, _NAME));
-                Clause = true;
+                columnWritten = true;
             }
             
             // The row is matched by the key value currently held. Changing CODE before saving

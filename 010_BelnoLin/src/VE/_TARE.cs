@@ -393,17 +393,17 @@ Save(); // call normal save
         StringBuilder sqlCmd = new StringBuilder();
         sqlCmd.Append("UPDATE TARE ");
         FieldObjectDefinition field;
-        bool sqlWhere1 = false;
-        sqlWhere1 = false;
+        bool columnWritten = false;
+        columnWritten = false;
         // BOL_ID is the only column that can be updated. If it is missing from the schema or
         // listed in DNUFields, no SET clause is produced and the statement is not valid SQL.
         if (_TableObjectSchema.Fields.ContainsKey("BOL_ID") && (!DNUFields.Contains("BOL_ID"))) {
             field = _TableObjectSchema.Fields["BOL_ID"];
             // The {1} slot gives "SET" for the first assignment and "," for any after it.
-            // sqlWhere1 tracks that here and has nothing to do with WHERE.
-            sqlCmd.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, sqlWhere1 ? "," : "SET");
+            // columnWritten tracks that here.
+            sqlCmd.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, columnWritten ? "," : "SET");
             c.Parameters.Add(GetParameter(field, _BOL_ID)); 
-            sqlWhere1 = true;
+            columnWritten = true;
         }
         // ID is never assigned, only used to pick the row, so changing _ID after load makes the
         // update target whichever row has the new ID.

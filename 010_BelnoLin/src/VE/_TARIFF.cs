@@ -553,10 +553,10 @@ namespace BelnoLin.VE
 			sbSql.Append("UPDATE TARIFF ");
 			
 			FieldObjectDefinition f;
-			bool append;
-			// append starts false, so the first column assigned gets "SET" and any later ones get
+			bool columnWritten;
+			// columnWritten starts false, so the first column assigned gets "SET" and any later ones get
 			// ",".
-			append = append = false;
+			columnWritten = columnWritten = false;
 				
 			// Fields listed in DNUFields are left out of the UPDATE. If DESCRIPTION is excluded,
 			// no SET clause is written and the statement is invalid SQL.
@@ -565,9 +565,9 @@ namespace BelnoLin.VE
 				f = _TableObjectSchema.Fields["DESCRIPTION"];
 				// Format slot {1} is the SET or comma keyword and {0} is the parameter prefix. The
 				// slots are given in reverse order on purpose.
-				sbSql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, append ? ",":"SET");
+				sbSql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? ",":"SET");
 				dbCommand.Parameters.Add( GetParameter(f, _DESCRIPTION) );
-				append = true;
+				columnWritten = true;
 			}			
 
 			// CODE is only used to find the row and is never updated, so changing the key in

@@ -950,8 +950,8 @@ namespace BelnoLin.VE
 			StringBuilder sb5 = new StringBuilder();
 			sb5.Append("UPDATE TASK_BINARY ");
 			FieldObjectDefinition field;
-			bool update = false;
-			update = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			// Only the non-key columns are written; fields listed in DNUFields are left untouched
 			// in the table. The first column written starts the SET clause and each later one is
 			// prefixed with a comma.
@@ -960,25 +960,25 @@ namespace BelnoLin.VE
 				field = this._TableObjectSchema.Fields["TYPE"];
 				// The parameter prefix is argument 0 and the SET or comma keyword is argument 1,
 				// the reverse of the other format strings in this file.
-				sb5.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, (update ? ",":"SET"));
+				sb5.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, (columnWritten ? ",":"SET"));
 				cmd5.Parameters.Add(GetParameter(field, _TYPE));
-				update = true;
+				columnWritten = true;
 			}
 
 			if(this._TableObjectSchema.Fields.ContainsKey("BITS") && !(this.DNUFields.Contains("BITS")))
 			{
 				field = this._TableObjectSchema.Fields["BITS"];
-				sb5.AppendFormat("{1} BITS = {0}BITS ", this.ParameterPrefix, (update ? ",":"SET"));
+				sb5.AppendFormat("{1} BITS = {0}BITS ", this.ParameterPrefix, (columnWritten ? ",":"SET"));
 				cmd5.Parameters.Add(GetParameter(field, _BITS));
-				update = true;
+				columnWritten = true;
 			}
 
 			if(this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !(this.DNUFields.Contains("BITS_LENGTH")))
 			{
 				field = this._TableObjectSchema.Fields["BITS_LENGTH"];
-				sb5.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix, (update ? ",":"SET"));
+				sb5.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix, (columnWritten ? ",":"SET"));
 				cmd5.Parameters.Add(GetParameter(field, _BITS_LENGTH));
-				update = true;
+				columnWritten = true;
 			}
 
 			// The key columns are never updated, only used to locate the row, so changing

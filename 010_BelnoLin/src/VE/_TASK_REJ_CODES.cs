@@ -468,8 +468,8 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			bool commandHasParameters = false;
 			// Table Columns
-			bool tempSemiColon;
-			tempSemiColon = commandHasParameters = false;
+			bool columnWritten;
+			columnWritten = commandHasParameters = false;
 			// Columns listed in DNUFields are left out of the UPDATE, so their stored values stay
 			// unchanged. CODE is never set here because it is the key in the WHERE clause.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
@@ -478,16 +478,16 @@ namespace BelnoLin.VE
 				// The first column written gets "SET" and each later one gets ",". If both columns
 				// are in DNUFields or missing from the schema, no SET clause is written and the
 				// statement is invalid.
-				sqlText.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, tempSemiColon ? "," : "SET");
+				sqlText.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-				tempSemiColon = commandHasParameters = true;
+				columnWritten = commandHasParameters = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				field = _TableObjectSchema.Fields["CREATE_DATE"];
-				sqlText.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, tempSemiColon ? "," : "SET");
+				sqlText.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				tempSemiColon = commandHasParameters = true;
+				columnWritten = commandHasParameters = true;
 			}
 			// Key Field
 			if (_CODE == null)

@@ -1246,96 +1246,96 @@ namespace BelnoLin.VE {
             sql.Append("UPDATE TERMS ");
 
             FieldObjectDefinition fDef;
-            // The comma flag is false until the first column is written. That first column is
+            // The columnWritten flag is false until the first column is written. That first column is
             // preceded by SET, and every later column by a comma.
-            bool comma = comma = false;
+            bool columnWritten = columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list and keep their stored
             // values.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && (!DNUFields.Contains("DESCRIPTION"))) {
                 fDef = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten?",":"SET");
                 // Every included column is written from its current field value, null included,
                 // whether or not it changed. A null field clears the column.
                 cmd.Parameters.Add(GetParameter(fDef, _DESCRIPTION));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NET_TYPE") && (!DNUFields.Contains("NET_TYPE"))) {
                 fDef = _TableObjectSchema.Fields["NET_TYPE"];
-                sql.AppendFormat("{1} NET_TYPE = {0}NET_TYPE ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} NET_TYPE = {0}NET_TYPE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _NET_TYPE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NET_DAYS") && (!DNUFields.Contains("NET_DAYS"))) {
                 fDef = _TableObjectSchema.Fields["NET_DAYS"];
-                sql.AppendFormat("{1} NET_DAYS = {0}NET_DAYS ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} NET_DAYS = {0}NET_DAYS ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _NET_DAYS));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NET_DATE") && (!DNUFields.Contains("NET_DATE"))) {
                 fDef = _TableObjectSchema.Fields["NET_DATE"];
-                sql.AppendFormat("{1} NET_DATE = {0}NET_DATE ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} NET_DATE = {0}NET_DATE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _NET_DATE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DISC_TYPE") && (!DNUFields.Contains("DISC_TYPE"))) {
                 fDef = _TableObjectSchema.Fields["DISC_TYPE"];
-                sql.AppendFormat("{1} DISC_TYPE = {0}DISC_TYPE ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DISC_TYPE = {0}DISC_TYPE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _DISC_TYPE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DISC_DAYS") && (!DNUFields.Contains("DISC_DAYS"))) {
                 fDef = _TableObjectSchema.Fields["DISC_DAYS"];
-                sql.AppendFormat("{1} DISC_DAYS = {0}DISC_DAYS ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DISC_DAYS = {0}DISC_DAYS ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _DISC_DAYS));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DISC_DATE") && (!DNUFields.Contains("DISC_DATE"))) {
                 fDef = _TableObjectSchema.Fields["DISC_DATE"];
-                sql.AppendFormat("{1} DISC_DATE = {0}DISC_DATE ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DISC_DATE = {0}DISC_DATE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _DISC_DATE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DISC_PERCENT") && (!DNUFields.Contains("DISC_PERCENT"))) {
                 fDef = _TableObjectSchema.Fields["DISC_PERCENT"];
-                sql.AppendFormat("{1} DISC_PERCENT = {0}DISC_PERCENT ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DISC_PERCENT = {0}DISC_PERCENT ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _DISC_PERCENT));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("FREIGHT_TERMS") && (!DNUFields.Contains("FREIGHT_TERMS"))) {
                 fDef = _TableObjectSchema.Fields["FREIGHT_TERMS"];
-                sql.AppendFormat("{1} FREIGHT_TERMS = {0}FREIGHT_TERMS ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} FREIGHT_TERMS = {0}FREIGHT_TERMS ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _FREIGHT_TERMS));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("END_OF_MONTH") && (!DNUFields.Contains("END_OF_MONTH"))) {
                 fDef = _TableObjectSchema.Fields["END_OF_MONTH"];
-                sql.AppendFormat("{1} END_OF_MONTH = {0}END_OF_MONTH ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} END_OF_MONTH = {0}END_OF_MONTH ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _END_OF_MONTH));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_ON_FIRST_INST") && (!DNUFields.Contains("VAT_ON_FIRST_INST"))) {
                 fDef = _TableObjectSchema.Fields["VAT_ON_FIRST_INST"];
-                sql.AppendFormat("{1} VAT_ON_FIRST_INST = {0}VAT_ON_FIRST_INST ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} VAT_ON_FIRST_INST = {0}VAT_ON_FIRST_INST ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _VAT_ON_FIRST_INST));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PERIOD_TYPE") && (!DNUFields.Contains("PERIOD_TYPE"))) {
                 fDef = _TableObjectSchema.Fields["PERIOD_TYPE"];
-                sql.AppendFormat("{1} PERIOD_TYPE = {0}PERIOD_TYPE ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} PERIOD_TYPE = {0}PERIOD_TYPE ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _PERIOD_TYPE));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DISC_BASIS") && (!DNUFields.Contains("DISC_BASIS"))) {
                 fDef = _TableObjectSchema.Fields["DISC_BASIS"];
-                sql.AppendFormat("{1} DISC_BASIS = {0}DISC_BASIS ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DISC_BASIS = {0}DISC_BASIS ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _DISC_BASIS));
-                comma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG") && (!DNUFields.Contains("ACTIVE_FLAG"))) {
                 fDef = _TableObjectSchema.Fields["ACTIVE_FLAG"];
-                sql.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fDef, _ACTIVE_FLAG));
-                comma = true;
+                columnWritten = true;
             }
 
             // ID is never part of the SET list. It only selects the row, so a changed ID here

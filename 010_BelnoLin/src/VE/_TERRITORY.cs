@@ -409,7 +409,7 @@ namespace BelnoLin.VE {
 
             		sql.Append("UPDATE TERRITORY ");
 	        	BelnoLin.Schema.FieldObjectDefinition field;
-	        	bool commaValue; commaValue = false;
+	        	bool columnWritten; columnWritten = false;
 
 			// Columns named in DNUFields are left out of the update, so their database values stay
 			// as they are.
@@ -418,9 +418,9 @@ namespace BelnoLin.VE {
 				// The first assigned column gets SET and later ones a comma. With DESCRIPTION left
 				// out by DNUFields, no SET is written and the statement reads "UPDATE TERRITORY
 				// WHERE ...".
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, commaValue ? "," : "SET");
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(this.GetParameter(field,_DESCRIPTION));
-				commaValue = true;
+				columnWritten = true;
 			}
 
 			// The row is matched by CODE alone, so CODE is the key and is never written by the

@@ -764,45 +764,45 @@ namespace BelnoLin.VE
 			StringBuilder sqlCmd = new StringBuilder();
 			sqlCmd.Append("UPDATE TERRITORY_SYNC ");
 			FieldObjectDefinition fieldDef;
-			// firstSet selects "SET" for the first assignment and "," for the rest. It must be set
+			// columnWritten selects "SET" for the first assignment and "," for the rest. It must be set
 			// to true after each appended column.
-			bool firstSet = false;
+			bool columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				// The prefix is passed twice, but only placeholders {0} and {1} are used. The
 				// second copy has no effect on the text.
-				sqlCmd.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, firstSet ? "," : "SET", ParameterPrefix);
+				sqlCmd.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _TYPE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
-				sqlCmd.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstSet ? "," : "SET", ParameterPrefix);
+				sqlCmd.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TERRITORY_CODE") && !DNUFields.Contains("TERRITORY_CODE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["TERRITORY_CODE"];
-				sqlCmd.AppendFormat("{1} TERRITORY_CODE = {0}TERRITORY_CODE ", ParameterPrefix, firstSet ? "," : "SET", ParameterPrefix);
+				sqlCmd.AppendFormat("{1} TERRITORY_CODE = {0}TERRITORY_CODE ", ParameterPrefix, columnWritten ? "," : "SET", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _TERRITORY_CODE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EXCEPTION") && !DNUFields.Contains("EXCEPTION"))
 			{
 				fieldDef = _TableObjectSchema.Fields["EXCEPTION"];
-				sqlCmd.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, firstSet ? "," : "SET", ParameterPrefix);
+				sqlCmd.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, columnWritten ? "," : "SET", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, this._EXCEPTION));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS") && !DNUFields.Contains("SUBSCRIPTIONS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["SUBSCRIPTIONS"];
-				sqlCmd.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, firstSet ? "," : "SET", ParameterPrefix);
+				sqlCmd.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, columnWritten ? "," : "SET", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _SUBSCRIPTIONS));
-				firstSet = true;
+				columnWritten = true;
 			}
 			// The key is matched exactly as in the delete. A null key updates all rows with a null
 			// EVENT_ID.

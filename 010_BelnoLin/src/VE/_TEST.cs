@@ -736,42 +736,42 @@ namespace BelnoLin.VE {
 			FieldObjectDefinition foDefinition;
 			// Chooses SET for the first column written and a comma for the rest, so any subset of
 			// columns left out by DNUFields still gives valid syntax.
-			bool FieldUpdatedByPreviousField = false;
+			bool columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) {
 				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat ("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (FieldUpdatedByPreviousField ? "," : "SET"));
+				sql.AppendFormat ("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _DESCRIPTION));
-				FieldUpdatedByPreviousField = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS")) {
 				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
-				sql.AppendFormat ("{1} STATUS = {0}STATUS ", ParameterPrefix, (FieldUpdatedByPreviousField ? "," : "SET"));
+				sql.AppendFormat ("{1} STATUS = {0}STATUS ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _STATUS));
-				FieldUpdatedByPreviousField = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) {
 				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat ("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (FieldUpdatedByPreviousField ? "," : "SET"));
+				sql.AppendFormat ("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _CREATE_DATE));
-				FieldUpdatedByPreviousField = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_UPDATE") && !DNUFields.Contains("LAST_UPDATE")) {
 				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["LAST_UPDATE"];
-				sql.AppendFormat ("{1} LAST_UPDATE = {0}LAST_UPDATE ", ParameterPrefix, (FieldUpdatedByPreviousField ? "," : "SET"));
+				sql.AppendFormat ("{1} LAST_UPDATE = {0}LAST_UPDATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _LAST_UPDATE));
-				FieldUpdatedByPreviousField = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_REPORTED") && !DNUFields.Contains("QTY_REPORTED")) {
 				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["QTY_REPORTED"];
-				sql.AppendFormat ("{1} QTY_REPORTED = {0}QTY_REPORTED ", ParameterPrefix, (FieldUpdatedByPreviousField ? "," : "SET"));
+				sql.AppendFormat ("{1} QTY_REPORTED = {0}QTY_REPORTED ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _QTY_REPORTED));
-				FieldUpdatedByPreviousField = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HOURS_REPORTED") && !DNUFields.Contains("HOURS_REPORTED")) {
 				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["HOURS_REPORTED"];
-				sql.AppendFormat ("{1} HOURS_REPORTED = {0}HOURS_REPORTED ", ParameterPrefix, (FieldUpdatedByPreviousField ? "," : "SET"));
+				sql.AppendFormat ("{1} HOURS_REPORTED = {0}HOURS_REPORTED ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _HOURS_REPORTED));
-				FieldUpdatedByPreviousField = true;
+				columnWritten = true;
 			}
 			// ID is only ever used as the key and never in SET, so this method cannot change a
 			// row's ID. If _ID is null, every row whose ID is NULL is updated.

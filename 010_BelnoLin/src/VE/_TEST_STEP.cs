@@ -1674,10 +1674,10 @@ namespace BelnoLin.VE {
             System.Data.IDbCommand cmd = CreateNewCommand;
             StringBuilder sql = new StringBuilder();
 
-            // pendingColumn decides whether the next column starts with "SET" or ",". The first
+            // columnWritten decides whether the next column starts with "SET" or ",". The first
             // column written gets "SET" and every one after it gets ",".
-            bool pendingColumn;
-            pendingColumn = false;
+            bool columnWritten;
+            columnWritten = false;
 
             sql.Append("UPDATE TEST_STEP ");
 
@@ -1691,154 +1691,154 @@ namespace BelnoLin.VE {
                 // The format arguments are in reverse order: {0} is the prefix and {1} is the SET
                 // or comma keyword. For example, the first column gives "SET SEQ_NO = :SEQ_NO" and
                 // a later one gives ", TYPE = :TYPE", shown with the provider's own prefix.
-                sql.AppendFormat("{1} SEQ_NO = {0}SEQ_NO ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} SEQ_NO = {0}SEQ_NO ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 // A null field is passed as a parameter value, not left out, so a field that is
                 // null in memory overwrites the stored value. How null is turned into DBNull
                 // depends on GetParameter.
                 cmd.Parameters.Add(GetParameter(fldObj, _SEQ_NO));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE")) {
                 fldObj = _TableObjectSchema.Fields["TYPE"];
-                sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _TYPE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) {
                 fldObj = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _DESCRIPTION));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DECISION_ID") && !DNUFields.Contains("DECISION_ID")) {
                 fldObj = _TableObjectSchema.Fields["DECISION_ID"];
-                sql.AppendFormat("{1} DECISION_ID = {0}DECISION_ID ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} DECISION_ID = {0}DECISION_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _DECISION_ID));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS")) {
                 fldObj = _TableObjectSchema.Fields["STATUS"];
-                sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _STATUS));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SAMPLE_SIZE") && !DNUFields.Contains("SAMPLE_SIZE")) {
                 fldObj = _TableObjectSchema.Fields["SAMPLE_SIZE"];
-                sql.AppendFormat("{1} SAMPLE_SIZE = {0}SAMPLE_SIZE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} SAMPLE_SIZE = {0}SAMPLE_SIZE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _SAMPLE_SIZE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SUBGROUP_SIZE") && !DNUFields.Contains("SUBGROUP_SIZE")) {
                 fldObj = _TableObjectSchema.Fields["SUBGROUP_SIZE"];
-                sql.AppendFormat("{1} SUBGROUP_SIZE = {0}SUBGROUP_SIZE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} SUBGROUP_SIZE = {0}SUBGROUP_SIZE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _SUBGROUP_SIZE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("NEXT_SUBGROUP_NO") && !DNUFields.Contains("NEXT_SUBGROUP_NO")) {
                 fldObj = _TableObjectSchema.Fields["NEXT_SUBGROUP_NO"];
-                sql.AppendFormat("{1} NEXT_SUBGROUP_NO = {0}NEXT_SUBGROUP_NO ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} NEXT_SUBGROUP_NO = {0}NEXT_SUBGROUP_NO ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _NEXT_SUBGROUP_NO));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_TYPE") && !DNUFields.Contains("DIMENSION_TYPE")) {
                 fldObj = _TableObjectSchema.Fields["DIMENSION_TYPE"];
-                sql.AppendFormat("{1} DIMENSION_TYPE = {0}DIMENSION_TYPE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} DIMENSION_TYPE = {0}DIMENSION_TYPE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _DIMENSION_TYPE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_DESC") && !DNUFields.Contains("DIMENSION_DESC")) {
                 fldObj = _TableObjectSchema.Fields["DIMENSION_DESC"];
-                sql.AppendFormat("{1} DIMENSION_DESC = {0}DIMENSION_DESC ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} DIMENSION_DESC = {0}DIMENSION_DESC ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _DIMENSION_DESC));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CURR_LIMIT_ID") && !DNUFields.Contains("CURR_LIMIT_ID")) {
                 fldObj = _TableObjectSchema.Fields["CURR_LIMIT_ID"];
-                sql.AppendFormat("{1} CURR_LIMIT_ID = {0}CURR_LIMIT_ID ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} CURR_LIMIT_ID = {0}CURR_LIMIT_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _CURR_LIMIT_ID));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("GAGE_ID") && !DNUFields.Contains("GAGE_ID")) {
                 fldObj = _TableObjectSchema.Fields["GAGE_ID"];
-                sql.AppendFormat("{1} GAGE_ID = {0}GAGE_ID ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} GAGE_ID = {0}GAGE_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _GAGE_ID));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("FREQUENCY_CODE") && !DNUFields.Contains("FREQUENCY_CODE")) {
                 fldObj = _TableObjectSchema.Fields["FREQUENCY_CODE"];
-                sql.AppendFormat("{1} FREQUENCY_CODE = {0}FREQUENCY_CODE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} FREQUENCY_CODE = {0}FREQUENCY_CODE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _FREQUENCY_CODE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DEFECT_CLASS_CODE") && !DNUFields.Contains("DEFECT_CLASS_CODE")) {
                 fldObj = _TableObjectSchema.Fields["DEFECT_CLASS_CODE"];
-                sql.AppendFormat("{1} DEFECT_CLASS_CODE = {0}DEFECT_CLASS_CODE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} DEFECT_CLASS_CODE = {0}DEFECT_CLASS_CODE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _DEFECT_CLASS_CODE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SPEC_AIM") && !DNUFields.Contains("SPEC_AIM")) {
                 fldObj = _TableObjectSchema.Fields["SPEC_AIM"];
-                sql.AppendFormat("{1} SPEC_AIM = {0}SPEC_AIM ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} SPEC_AIM = {0}SPEC_AIM ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _SPEC_AIM));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SPEC_LOWER_LIMIT") && !DNUFields.Contains("SPEC_LOWER_LIMIT")) {
                 fldObj = _TableObjectSchema.Fields["SPEC_LOWER_LIMIT"];
-                sql.AppendFormat("{1} SPEC_LOWER_LIMIT = {0}SPEC_LOWER_LIMIT ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} SPEC_LOWER_LIMIT = {0}SPEC_LOWER_LIMIT ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _SPEC_LOWER_LIMIT));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SPEC_UPPER_LIMIT") && !DNUFields.Contains("SPEC_UPPER_LIMIT")) {
                 fldObj = _TableObjectSchema.Fields["SPEC_UPPER_LIMIT"];
-                sql.AppendFormat("{1} SPEC_UPPER_LIMIT = {0}SPEC_UPPER_LIMIT ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} SPEC_UPPER_LIMIT = {0}SPEC_UPPER_LIMIT ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _SPEC_UPPER_LIMIT));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTROL_DIMENSION") && !DNUFields.Contains("CONTROL_DIMENSION")) {
                 fldObj = _TableObjectSchema.Fields["CONTROL_DIMENSION"];
-                sql.AppendFormat("{1} CONTROL_DIMENSION = {0}CONTROL_DIMENSION ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} CONTROL_DIMENSION = {0}CONTROL_DIMENSION ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _CONTROL_DIMENSION));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SOLO_DIMENSION") && !DNUFields.Contains("SOLO_DIMENSION")) {
                 fldObj = _TableObjectSchema.Fields["SOLO_DIMENSION"];
-                sql.AppendFormat("{1} SOLO_DIMENSION = {0}SOLO_DIMENSION ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} SOLO_DIMENSION = {0}SOLO_DIMENSION ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _SOLO_DIMENSION));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             // CREATE_DATE is included like any other column unless DNUFields excludes it, so the
             // value held in memory replaces the stored date.
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) {
                 fldObj = _TableObjectSchema.Fields["CREATE_DATE"];
-                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _CREATE_DATE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LAST_UPDATE") && !DNUFields.Contains("LAST_UPDATE")) {
                 fldObj = _TableObjectSchema.Fields["LAST_UPDATE"];
-                sql.AppendFormat("{1} LAST_UPDATE = {0}LAST_UPDATE ", ParameterPrefix, (pendingColumn) ? "," : "SET");
+                sql.AppendFormat("{1} LAST_UPDATE = {0}LAST_UPDATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fldObj, _LAST_UPDATE));
-                pendingColumn = true;
+                columnWritten = true;
             }
 
 

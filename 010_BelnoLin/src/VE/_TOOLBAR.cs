@@ -959,52 +959,52 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE TOOLBAR ");
 			FieldObjectDefinition field;
-			// "first" becomes true once any column has been written. After that, each column is
+			// "columnWritten" becomes true once any column has been written. After that, each column is
 			// prefixed with a comma instead of SET.
-			bool first = false;
+			bool columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list. Key columns never appear
 			// in it, so they only identify the row.
 			if (_TableObjectSchema.Fields.ContainsKey("BITMAP") && !DNUFields.Contains("BITMAP")) 
 			{ 
 				field = _TableObjectSchema.Fields["BITMAP"];
-				sql.AppendFormat("{1} BITMAP = {0}BITMAP ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} BITMAP = {0}BITMAP ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _BITMAP)); 
-				first = true; 
+				columnWritten = true; 
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("POSITION") && !DNUFields.Contains("POSITION")) 
 			{ 
 				field = _TableObjectSchema.Fields["POSITION"];
-				sql.AppendFormat("{1} POSITION = {0}POSITION ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} POSITION = {0}POSITION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _POSITION)); 
-				first = true; 
+				columnWritten = true; 
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TOOLTIP") && !DNUFields.Contains("TOOLTIP")) 
 			{ 
 				field = _TableObjectSchema.Fields["TOOLTIP"];
-				sql.AppendFormat("{1} TOOLTIP = {0}TOOLTIP ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} TOOLTIP = {0}TOOLTIP ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _TOOLTIP)); 
-				first = true; 
+				columnWritten = true; 
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EXECUTE_COMMAND") && !DNUFields.Contains("EXECUTE_COMMAND")) 
 			{ 
 				field = _TableObjectSchema.Fields["EXECUTE_COMMAND"];
-				sql.AppendFormat("{1} EXECUTE_COMMAND = {0}EXECUTE_COMMAND ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} EXECUTE_COMMAND = {0}EXECUTE_COMMAND ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _EXECUTE_COMMAND)); 
-				first = true; 
+				columnWritten = true; 
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USE_KEY_IN_CMD_LINE") && !DNUFields.Contains("USE_KEY_IN_CMD_LINE")) 
 			{ 
 				field = _TableObjectSchema.Fields["USE_KEY_IN_CMD_LINE"];
-				sql.AppendFormat("{1} USE_KEY_IN_CMD_LINE = {0}USE_KEY_IN_CMD_LINE ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} USE_KEY_IN_CMD_LINE = {0}USE_KEY_IN_CMD_LINE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _USE_KEY_IN_CMD_LINE)); 
-				first = true; 
+				columnWritten = true; 
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ADD_ENTRY_TO_TOOLBAR") && !DNUFields.Contains("ADD_ENTRY_TO_TOOLBAR")) 
 			{ 
 				field = _TableObjectSchema.Fields["ADD_ENTRY_TO_TOOLBAR"];
-				sql.AppendFormat("{1} ADD_ENTRY_TO_TOOLBAR = {0}ADD_ENTRY_TO_TOOLBAR ", ParameterPrefix, first ? "," : "SET");
+				sql.AppendFormat("{1} ADD_ENTRY_TO_TOOLBAR = {0}ADD_ENTRY_TO_TOOLBAR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _ADD_ENTRY_TO_TOOLBAR)); 
-				first = true; 
+				columnWritten = true; 
 			}
 			// The row is found by the current in-memory key. A key edited since loading targets
 			// the row with the new key, which is what Save(true) checks for beforehand.

@@ -735,9 +735,9 @@ namespace BelnoLin.VE
 
 			sql.Append("UPDATE TRACE_NUMBERING ");
 			BelnoLin.Schema.FieldObjectDefinition field;
-			// second records whether SET has already been written, so later columns get a comma
+			// columnWritten records whether SET has already been written, so later columns get a comma
 			// instead.
-			bool second = false; second = false;
+			bool columnWritten = false; columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET clause and keep their stored
 			// values.
 			if (_TableObjectSchema.Fields.ContainsKey("NEXT_NUMBER") && !DNUFields.Contains("NEXT_NUMBER"))
@@ -745,37 +745,37 @@ namespace BelnoLin.VE
 				field = _TableObjectSchema.Fields["NEXT_NUMBER"];
 				// The format arguments are swapped: {1} is the SET keyword or the comma, and {0}
 				// is the parameter prefix.
-				sql.AppendFormat("{1} NEXT_NUMBER = {0}NEXT_NUMBER ", ParameterPrefix, second ? "," : "SET");
+				sql.AppendFormat("{1} NEXT_NUMBER = {0}NEXT_NUMBER ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, this._NEXT_NUMBER));
-				second = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ALPHA_PREFIX") && !DNUFields.Contains("ALPHA_PREFIX"))
 			{
 				field = _TableObjectSchema.Fields["ALPHA_PREFIX"];
-				sql.AppendFormat("{1} ALPHA_PREFIX = {0}ALPHA_PREFIX ", ParameterPrefix, second ? "," : "SET");
+				sql.AppendFormat("{1} ALPHA_PREFIX = {0}ALPHA_PREFIX ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, this._ALPHA_PREFIX));
-				second = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ALPHA_SUFFIX") && !DNUFields.Contains("ALPHA_SUFFIX"))
 			{
 				field = _TableObjectSchema.Fields["ALPHA_SUFFIX"];
-				sql.AppendFormat("{1} ALPHA_SUFFIX = {0}ALPHA_SUFFIX ", ParameterPrefix, second ? "," : "SET");
+				sql.AppendFormat("{1} ALPHA_SUFFIX = {0}ALPHA_SUFFIX ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, this._ALPHA_SUFFIX));
-				second = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DECIMAL_PLACES") && !DNUFields.Contains("DECIMAL_PLACES"))
 			{
 				field = _TableObjectSchema.Fields["DECIMAL_PLACES"];
-				sql.AppendFormat("{1} DECIMAL_PLACES = {0}DECIMAL_PLACES ", ParameterPrefix, second ? "," : "SET");
+				sql.AppendFormat("{1} DECIMAL_PLACES = {0}DECIMAL_PLACES ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, this._DECIMAL_PLACES));
-				second = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LEADING_ZEROS") && !DNUFields.Contains("LEADING_ZEROS"))
 			{
 				field = _TableObjectSchema.Fields["LEADING_ZEROS"];
-				sql.AppendFormat("{1} LEADING_ZEROS = {0}LEADING_ZEROS ", ParameterPrefix, second ? "," : "SET");
+				sql.AppendFormat("{1} LEADING_ZEROS = {0}LEADING_ZEROS ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbcmd.Parameters.Add(GetParameter(field, this._LEADING_ZEROS));
-				second = true;
+				columnWritten = true;
 			}
 			//
 			// Deal with Primary Keys

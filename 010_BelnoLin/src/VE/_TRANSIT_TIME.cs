@@ -598,8 +598,8 @@ namespace BelnoLin.VE
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("UPDATE TRANSIT_TIME ");
             FieldObjectDefinition field;
-            bool nextPropertyExists;
-            nextPropertyExists = false;
+            bool columnWritten;
+            columnWritten = false;
             
             // DAYS is the only column that is not part of the key, and it is written only when the
             // schema has it and it is not listed in DNUFields. The key columns are never in SET;
@@ -610,9 +610,9 @@ namespace BelnoLin.VE
                 field = this._TableObjectSchema.Fields["DAYS"];
                 // {0} is the parameter prefix, and {1} is SET for the first assignment or a comma
                 // for any later one.
-                sbSql.AppendFormat("{1} DAYS = {0}DAYS ", ParameterPrefix, (nextPropertyExists)?",":"SET");
+                sbSql.AppendFormat("{1} DAYS = {0}DAYS ", ParameterPrefix, (columnWritten)?",":"SET");
                 Command.Parameters.Add(this.GetParameter(field, this._DAYS));
-                nextPropertyExists = true;
+                columnWritten = true;
            }
             // The key conditions follow the same null handling as the delete, with IS NULL for a
             // null key.

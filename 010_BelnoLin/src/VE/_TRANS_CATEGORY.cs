@@ -379,9 +379,9 @@ namespace BelnoLin.VE
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("UPDATE TRANS_CATEGORY ");
             FieldObjectDefinition fieldDef;
-            bool firstItem;
+            bool columnWritten;
             // The flag starts false so the first assignment below is written with SET.
-            firstItem = firstItem = false;
+            columnWritten = columnWritten = false;
                 // Columns listed in DNUFields are left out of the SET clause, so their stored
                 // values stay as they are.
                 if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
@@ -390,9 +390,9 @@ namespace BelnoLin.VE
                     // The first column written gets "SET" and any later ones get a comma. With
                     // DESCRIPTION as the only non-key column, this always yields "SET DESCRIPTION
                     // = ...".
-                    sbSql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (firstItem) ? "," : "SET");
+                    sbSql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten) ? "," : "SET");
                     cmd.Parameters.Add(GetParameter(fieldDef, _DESCRIPTION));
-                    firstItem = true;
+                    columnWritten = true;
                 }
                     //primary keys(all)
                     if(_ID == null) {

@@ -620,22 +620,22 @@ FieldObjectDefinition fod;
 			SQL.Append("UPDATE T_SEC_APPROX_K1 ");
 		// This starts as false so the first column written gets SET and later ones get a comma.
 		// The key is never in the SET list, so an update cannot change it.
-		bool comma = false;
+		bool columnWritten = false;
 		// Columns listed in DNUFields are left out of the UPDATE, so their stored values stay as
 		// they are.
 		if(_TableObjectSchema.Fields.ContainsKey("OUTSIDE_LIM1") && !DNUFields.Contains("OUTSIDE_LIM1"))
 		{
 				fod = _TableObjectSchema.Fields["OUTSIDE_LIM1"];
-				SQL.AppendFormat("{1} OUTSIDE_LIM1 = {0}OUTSIDE_LIM1 ", ParameterPrefix, (comma ? "," : "SET"));
+				SQL.AppendFormat("{1} OUTSIDE_LIM1 = {0}OUTSIDE_LIM1 ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				objCmd.Parameters.Add(GetParameter(fod, _OUTSIDE_LIM1));
-				comma = true;
+				columnWritten = true;
 		}
 		if(_TableObjectSchema.Fields.ContainsKey("OUTSIDE_LIM2") && !DNUFields.Contains("OUTSIDE_LIM2"))
 		{
 				fod = _TableObjectSchema.Fields["OUTSIDE_LIM2"];
-				SQL.AppendFormat("{1} OUTSIDE_LIM2 = {0}OUTSIDE_LIM2 ", ParameterPrefix, (comma ? "," : "SET"));
+				SQL.AppendFormat("{1} OUTSIDE_LIM2 = {0}OUTSIDE_LIM2 ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				objCmd.Parameters.Add(GetParameter(fod, _OUTSIDE_LIM2));
-				comma = true;
+				columnWritten = true;
 		}
 			// The WHERE uses the current _T. If the key was changed after loading, the update goes
 			// to the row with the new key, not the original one.

@@ -550,14 +550,14 @@ namespace BelnoLin.VE
 			SQLBuilder.Append("UPDATE UDF_LAYOUT ");
 
 			FieldObjectDefinition curTable;
-			bool firstVal = false;
+			bool columnWritten = false;
 				// Only UDF_LABELS is written, and it is left out when it appears in DNUFields. ID
 				// is used only in the WHERE clause and is never changed by an update.
 				if(_TableObjectSchema.Fields.ContainsKey("UDF_LABELS") && !this.DNUFields.Contains("UDF_LABELS")) {
 					curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["UDF_LABELS"];
-					SQLBuilder.AppendFormat("{1} UDF_LABELS = {0}UDF_LABELS ", ParameterPrefix, firstVal ? "," : "SET");
+					SQLBuilder.AppendFormat("{1} UDF_LABELS = {0}UDF_LABELS ", ParameterPrefix, columnWritten ? "," : "SET");
 					updateCommand.Parameters.Add(GetParameter(curTable, _UDF_LABELS));
-					firstVal = true;
+					columnWritten = true;
 				}
 			// A null ID matches rows whose ID IS NULL, which mirrors the way SelectCount and Load
 			// look up a null key.

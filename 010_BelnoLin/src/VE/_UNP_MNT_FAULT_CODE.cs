@@ -541,8 +541,8 @@ namespace BelnoLin.VE
             StringBuilder updateSQL = new StringBuilder();
             updateSQL.Append("UPDATE UNP_MNT_FAULT_CODE ");
             FieldObjectDefinition field;
-            bool bFirstOne;
-            bFirstOne = false;
+            bool columnWritten;
+            columnWritten = false;
             // DESCRIPTION is the only column that is not a key, so it is the only one that can be
             // SET. Skipping it, because it is absent from the schema or listed in DNUFields,
             // leaves the statement without a SET clause.
@@ -551,9 +551,9 @@ namespace BelnoLin.VE
                 field = _TableObjectSchema.Fields["DESCRIPTION"];
                 // The first column written uses SET and any later ones use a comma. The flag
                 // tracks which of the two to emit.
-                updateSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, bFirstOne ? "," : "SET");
+                updateSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-                bFirstOne = true;
+                columnWritten = true;
             }
             // The keys come from the fields as they are now, so changing ID or TYPE_ID before
             // saving makes the update target the row with the new keys, not the one that was

@@ -543,16 +543,16 @@ namespace BelnoLin.VE
 			query.Append("UPDATE UNP_MNT_FAULT_TYPE ");
 			
 			FieldObjectDefinition fieldObject;
-			bool fieldDelimiter = false;
+			bool columnWritten = false;
 			
             // Fields listed in DNUFields are left out of the SET list; if DESCRIPTION is skipped,
             // no SET clause is emitted at all.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fieldObject = _TableObjectSchema.Fields["DESCRIPTION"];
-				query.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, fieldDelimiter == false ? "SET" : ",");
+				query.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten == false ? "SET" : ",");
 				cmd.Parameters.Add(GetParameter(fieldObject, _DESCRIPTION));
-				fieldDelimiter = true;
+				columnWritten = true;
 			}
 
 			// The row is located by its current _ID, so changing ID before an update targets the

@@ -505,19 +505,19 @@ namespace BelnoLin.VE
 			sbSql.Append("UPDATE USAGE_ANALYSIS ");
 
 			FieldObjectDefinition _fieldDef;
-			bool drivtvl;
-			// drivtvl records whether a SET column has been written yet, so the first column gets
+			bool columnWritten;
+			// columnWritten records whether a SET column has been written yet, so the first column gets
 			// "SET" and any later ones get a comma.
-			drivtvl = drivtvl = false;
+			columnWritten = columnWritten = false;
 			// Columns listed in DNUFields are left out of the UPDATE. If CALC_VALUE is the only
 			// column and it is excluded, no SET clause is written and the statement is sent
 			// without one.
 			if (_TableObjectSchema.Fields.ContainsKey("CALC_VALUE") && !DNUFields.Contains("CALC_VALUE"))
 			{
 				_fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["CALC_VALUE"];
-				sbSql.AppendFormat("{1} CALC_VALUE = {0}CALC_VALUE ", ParameterPrefix, drivtvl ? "," : "SET"); 
+				sbSql.AppendFormat("{1} CALC_VALUE = {0}CALC_VALUE ", ParameterPrefix, columnWritten ? "," : "SET"); 
 				cmd.Parameters.Add(GetParameter(_fieldDef, this._CALC_VALUE));
-				drivtvl = true;
+				columnWritten = true;
 			}
 			// A null key matches with IS NULL, because "= parameter" never matches NULL in SQL.
 			// The key is only used in the WHERE clause and is never updated, so changing PART_ID

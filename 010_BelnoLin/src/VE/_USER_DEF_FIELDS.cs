@@ -1615,18 +1615,18 @@ namespace BelnoLin.VE
 			
 			FieldObjectDefinition fieldSchema;
 
-			bool setFlag;
-			setFlag = false;
-			// setFlag picks the SET keyword for the first assignment and a comma for each one
+			bool columnWritten;
+			columnWritten = false;
+			// columnWritten picks the SET keyword for the first assignment and a comma for each one
 			// after it. Keep this order if a column is added or moved.
 			if(_TableObjectSchema.Fields.ContainsKey("LABEL") && !DNUFields.Contains("LABEL"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["LABEL"];
 				{
 					sql.AppendFormat("{1} LABEL = {0}LABEL "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _LABEL));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DATA_TYPE") && !DNUFields.Contains("DATA_TYPE"))
@@ -1634,9 +1634,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["DATA_TYPE"];
 				{
 					sql.AppendFormat("{1} DATA_TYPE = {0}DATA_TYPE "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _DATA_TYPE));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DISPLAY_FORMAT") && !DNUFields.Contains("DISPLAY_FORMAT"))
@@ -1644,9 +1644,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["DISPLAY_FORMAT"];
 				{
 					sql.AppendFormat("{1} DISPLAY_FORMAT = {0}DISPLAY_FORMAT "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _DISPLAY_FORMAT));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TAB_OR_TABLE") && !DNUFields.Contains("TAB_OR_TABLE"))
@@ -1654,9 +1654,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["TAB_OR_TABLE"];
 				{
 					sql.AppendFormat("{1} TAB_OR_TABLE = {0}TAB_OR_TABLE "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _TAB_OR_TABLE));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TAB_ID") && !DNUFields.Contains("TAB_ID"))
@@ -1664,9 +1664,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["TAB_ID"];
 				{
 					sql.AppendFormat("{1} TAB_ID = {0}TAB_ID "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _TAB_ID));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TABLE_ID") && !DNUFields.Contains("TABLE_ID"))
@@ -1674,9 +1674,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["TABLE_ID"];
 				{
 					sql.AppendFormat("{1} TABLE_ID = {0}TABLE_ID "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _TABLE_ID));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SEQUENCE_NO") && !DNUFields.Contains("SEQUENCE_NO"))
@@ -1684,9 +1684,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["SEQUENCE_NO"];
 				{
 					sql.AppendFormat("{1} SEQUENCE_NO = {0}SEQUENCE_NO "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _SEQUENCE_NO));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_REQUIRED") && !DNUFields.Contains("UDF_REQUIRED"))
@@ -1694,9 +1694,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["UDF_REQUIRED"];
 				{
 					sql.AppendFormat("{1} UDF_REQUIRED = {0}UDF_REQUIRED "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _UDF_REQUIRED));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("STRING_VAL") && !DNUFields.Contains("STRING_VAL"))
@@ -1704,9 +1704,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["STRING_VAL"];
 				{
 					sql.AppendFormat("{1} STRING_VAL = {0}STRING_VAL "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _STRING_VAL));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("NUMBER_VAL") && !DNUFields.Contains("NUMBER_VAL"))
@@ -1714,9 +1714,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["NUMBER_VAL"];
 				{
 					sql.AppendFormat("{1} NUMBER_VAL = {0}NUMBER_VAL "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _NUMBER_VAL));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BOOL_VAL") && !DNUFields.Contains("BOOL_VAL"))
@@ -1724,9 +1724,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["BOOL_VAL"];
 				{
 					sql.AppendFormat("{1} BOOL_VAL = {0}BOOL_VAL "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _BOOL_VAL));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DATE_VAL") && !DNUFields.Contains("DATE_VAL"))
@@ -1734,9 +1734,9 @@ namespace BelnoLin.VE
 				fieldSchema = _TableObjectSchema.Fields["DATE_VAL"];
 				{
 					sql.AppendFormat("{1} DATE_VAL = {0}DATE_VAL "
-						, ParameterPrefix, setFlag ? "," : "SET");
+						, ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fieldSchema, _DATE_VAL));
-					setFlag = true;
+					columnWritten = true;
 				}
 			}
 

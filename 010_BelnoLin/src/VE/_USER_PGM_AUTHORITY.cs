@@ -761,8 +761,8 @@ namespace BelnoLin.VE
             StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE USER_PGM_AUTHORITY ");
             BelnoLin.Schema.FieldObjectDefinition field;
-            bool append;
-            append = false;
+            bool columnWritten;
+            columnWritten = false;
             // Only the two non-key columns can be updated; the three key columns form the WHERE
             // clause and are never rewritten, so a change to a key through its setter is not saved
             // by an update.
@@ -772,16 +772,16 @@ namespace BelnoLin.VE
                 // The first column written gets "SET" and each later one gets a comma, so the
                 // clause stays valid whichever of PERMISSION and PROFILE_STRING is present in the
                 // schema or left out through DNUFields.
-                sql.AppendFormat("{1} PERMISSION = {0}PERMISSION ", ParameterPrefix, append ? "," : "SET");
+                sql.AppendFormat("{1} PERMISSION = {0}PERMISSION ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(this.GetParameter(field, _PERMISSION));
-                append = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROFILE_STRING") && !DNUFields.Contains("PROFILE_STRING"))
             {
                 field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROFILE_STRING"];
-                sql.AppendFormat("{1} PROFILE_STRING = {0}PROFILE_STRING ", ParameterPrefix, append ? "," : "SET");
+                sql.AppendFormat("{1} PROFILE_STRING = {0}PROFILE_STRING ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(this.GetParameter(field, _PROFILE_STRING));
-                append = true;
+                columnWritten = true;
             }
             // The WHERE clause always begins with USER_ID and then chains AND for the other keys,
             // so all three key columns are matched whether or not the schema lists them.

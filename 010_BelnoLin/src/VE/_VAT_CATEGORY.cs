@@ -504,8 +504,8 @@ namespace BelnoLin.VE
             sql.Append("UPDATE VAT_CATEGORY ");
 
             Schema.FieldObjectDefinition fo_;
-            bool spacerclause;
-            spacerclause = false;
+            bool columnWritten;
+            columnWritten = false;
             
             // Columns that are missing from the schema or listed in DNUFields are left out of the
             // SET list. The key column is never written, because it is only used to find the row.
@@ -514,16 +514,16 @@ namespace BelnoLin.VE
                 fo_ = _TableObjectSchema.Fields["CATEGORY_TYPE"];
                 // The first column assigned gets SET and every later column gets a comma. With no
                 // updatable columns the statement has no SET clause at all.
-                sql.AppendFormat("{1} CATEGORY_TYPE = {0}CATEGORY_TYPE ", ParameterPrefix, spacerclause ? "," : "SET");
+                sql.AppendFormat("{1} CATEGORY_TYPE = {0}CATEGORY_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(fo_, _CATEGORY_TYPE));
-                spacerclause = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 fo_ = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, spacerclause ? "," : "SET");
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(fo_, _DESCRIPTION));
-                spacerclause = true;
+                columnWritten = true;
             }
             
 

@@ -848,9 +848,9 @@ namespace BelnoLin.VE
             StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE VENDOR_BINARY ");
             FieldObjectDefinition field;
-            bool _isUpdated;
+            bool columnWritten;
 
-            _isUpdated = false;
+            columnWritten = false;
             // Only non-key columns appear in SET, so the keys themselves are never changed by an
             // update. A column named in DNUFields is left out of SET and keeps its stored value.
             if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
@@ -858,19 +858,19 @@ namespace BelnoLin.VE
                 field = _TableObjectSchema.Fields["BITS"];
                 // Format argument {1} supplies SET for the first assignment and a comma for later
                 // ones. {0} is the parameter prefix.
-                sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, (_isUpdated ? "," : "SET"));
+                sql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(field, _BITS));
-                _isUpdated = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
             {
                 field = _TableObjectSchema.Fields["BITS_LENGTH"];
-                sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, (_isUpdated ? "," : "SET"));
+                sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 // A null BITS_LENGTH is still sent as a parameter, so the column is written as
                 // NULL rather than skipped.
                 cmd.Parameters.Add(GetParameter(field, (object)_BITS_LENGTH));
-                _isUpdated = true;
+                columnWritten = true;
             }
 
             // The WHERE clause uses the same key rules as delete. An object whose keys match no

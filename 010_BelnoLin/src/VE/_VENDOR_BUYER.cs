@@ -557,16 +557,16 @@ namespace BelnoLin.VE
             StringBuilder SqlStmnt = new StringBuilder();
 			SqlStmnt.Append("UPDATE VENDOR_BUYER ");
 			FieldObjectDefinition _FieldObject;
-            bool firstAttr;
-            firstAttr = false;
+            bool columnWritten;
+            columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("EFFECTIVE_DATE")) {
 				// A field listed in DNUFields is left out of the SET clause. If that leaves
 				// nothing to set, the statement has no SET clause at all.
 				if (!DNUFields.Contains("EFFECTIVE_DATE")) {
 					_FieldObject = _TableObjectSchema.Fields["EFFECTIVE_DATE"];
-					SqlStmnt.AppendFormat(firstAttr ? ",EFFECTIVE_DATE = {0}EFFECTIVE_DATE " : "SET EFFECTIVE_DATE = {0}EFFECTIVE_DATE ", ParameterPrefix );
+					SqlStmnt.AppendFormat(columnWritten ? ",EFFECTIVE_DATE = {0}EFFECTIVE_DATE " : "SET EFFECTIVE_DATE = {0}EFFECTIVE_DATE ", ParameterPrefix );
             		sc.Parameters.Add(GetParameter(_FieldObject , _EFFECTIVE_DATE ));
-					firstAttr = true;
+					columnWritten = true;
 				}
 			}
 			if (_VENDOR_ID == null) {

@@ -633,21 +633,21 @@ namespace BelnoLin.VE
 			StringBuilder _sql = new StringBuilder();
 			FieldObjectDefinition fldSchema;
 			_sql.Append("UPDATE VENDOR_CALENDAR ");
-			// affectedColumn picks SET for the first assignment and a comma for the rest. Columns
+			// columnWritten picks SET for the first assignment and a comma for the rest. Columns
 			// named in DNUFields are left out of the SET list.
-			Boolean affectedColumn = false;			if(_TableObjectSchema.Fields.ContainsKey("END_DATE") && ! DNUFields.Contains("END_DATE")) {
+			Boolean columnWritten = false;			if(_TableObjectSchema.Fields.ContainsKey("END_DATE") && ! DNUFields.Contains("END_DATE")) {
 				fldSchema = _TableObjectSchema.Fields["END_DATE"];
 				// The format arguments are in reverse order: {1} is the SET-or-comma word and {0}
 				// is the parameter prefix.
-				_sql.AppendFormat("{1} END_DATE = {0}END_DATE ", ParameterPrefix, affectedColumn == false ? "SET" : ",");
+				_sql.AppendFormat("{1} END_DATE = {0}END_DATE ", ParameterPrefix, columnWritten == false ? "SET" : ",");
                 cmd.Parameters.Add(GetParameter(fldSchema, _END_DATE));
-				affectedColumn = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("DAY_PERCENT") && ! DNUFields.Contains("DAY_PERCENT")) {
 				fldSchema = _TableObjectSchema.Fields["DAY_PERCENT"];
-				_sql.AppendFormat("{1} DAY_PERCENT = {0}DAY_PERCENT ", ParameterPrefix, affectedColumn == false ? "SET" : ",");
+				_sql.AppendFormat("{1} DAY_PERCENT = {0}DAY_PERCENT ", ParameterPrefix, columnWritten == false ? "SET" : ",");
                 cmd.Parameters.Add(GetParameter(fldSchema, _DAY_PERCENT));
-				affectedColumn = true;
+				columnWritten = true;
 			}
 			if(_VENDOR_ID == null){
 				_sql.Append("WHERE VENDOR_ID IS NULL ");

@@ -697,32 +697,32 @@ namespace BelnoLin.VE
 			StringBuilder sqlStmt = new StringBuilder();
 			sqlStmt.Append("UPDATE VENDOR_PART ");
 			FieldObjectDefinition obj;
-			// lastFieldUpdated picks "SET" for the first assignment and "," for later ones. If
+			// columnWritten picks "SET" for the first assignment and "," for later ones. If
 			// every column is skipped, no SET is emitted and the statement is invalid SQL.
-			Boolean lastFieldUpdated=false;
+			Boolean columnWritten=false;
 
 			if(this._TableObjectSchema.Fields.ContainsKey("VENDOR_PART_ID") && !this.DNUFields.Contains("VENDOR_PART_ID"))
 			{
 				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_PART_ID"];
-				sqlStmt.AppendFormat("{1} VENDOR_PART_ID = {0}VENDOR_PART_ID ", this.ParameterPrefix,lastFieldUpdated ? "," :  "SET");
+				sqlStmt.AppendFormat("{1} VENDOR_PART_ID = {0}VENDOR_PART_ID ", this.ParameterPrefix,columnWritten ? "," :  "SET");
 				cmd.Parameters.Add(GetParameter(obj,_VENDOR_PART_ID));
-				lastFieldUpdated = true;
+				columnWritten = true;
 			}
 
 			if(this._TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION") && !this.DNUFields.Contains("LONG_DESCRIPTION"))
 			{
 				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["LONG_DESCRIPTION"];
-				sqlStmt.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", this.ParameterPrefix,lastFieldUpdated ? "," :  "SET");
+				sqlStmt.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", this.ParameterPrefix,columnWritten ? "," :  "SET");
 				cmd.Parameters.Add(GetParameter(obj,_LONG_DESCRIPTION));
-				lastFieldUpdated = true;
+				columnWritten = true;
 			}
 
 			if(this._TableObjectSchema.Fields.ContainsKey("LEADTIME_BUFFER") && !this.DNUFields.Contains("LEADTIME_BUFFER"))
 			{
 				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["LEADTIME_BUFFER"];
-				sqlStmt.AppendFormat("{1} LEADTIME_BUFFER = {0}LEADTIME_BUFFER ", this.ParameterPrefix,lastFieldUpdated ? "," :  "SET");
+				sqlStmt.AppendFormat("{1} LEADTIME_BUFFER = {0}LEADTIME_BUFFER ", this.ParameterPrefix,columnWritten ? "," :  "SET");
 				cmd.Parameters.Add(GetParameter(obj,_LEADTIME_BUFFER));
-				lastFieldUpdated = true;
+				columnWritten = true;
 			}
 			// The WHERE uses the current key field values. If a key property changed after load,
 			// the row matched is the one with the new key, not the original.

@@ -88,11 +88,11 @@ namespace BelnoLin.VE
             StringBuilder sbSQL = new StringBuilder();
             sbSQL.Append("UPDATE VENDOR_QUOTE ");
             FieldObjectDefinition fld;
-            // bComma records whether any SET item has been written yet. The first column that
+            // columnWritten records whether any SET item has been written yet. The first column that
             // passes its checks opens the clause with "SET", and every later one is prefixed with
             // ",". A skipped column never changes the flag, so the clause stays well formed
             // whichever columns drop out.
-            bool  bComma = bComma = false;
+            bool  columnWritten = columnWritten = false;
 
             // The "SET" section of the UPDATE
             if (_TableObjectSchema.Fields.ContainsKey("MFG_NAME") && !DNUFields.Contains("MFG_NAME"))
@@ -101,99 +101,99 @@ namespace BelnoLin.VE
                 // Example: if MFG_NAME is in DNUFields and MFG_PART_ID passes its checks, the text
                 // becomes "UPDATE VENDOR_QUOTE SET MFG_PART_ID = pMFG_PART_ID , CURRENCY_ID =
                 // pCURRENCY_ID ...", where p is ParameterPrefix.
-                sbSQL.AppendFormat("{1} MFG_NAME = {0}MFG_NAME ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} MFG_NAME = {0}MFG_NAME ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 // Each parameter is added in the same block that appends its placeholder. This
                 // keeps the text and the parameter collection in step, column for column.
                 dbcmd.Parameters.Add(GetParameter(fld, _MFG_NAME));
                 // This is set only after the fragment is written, so the next column sees the
                 // correct separator.
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MFG_PART_ID") && !DNUFields.Contains("MFG_PART_ID"))
             { 
                 fld = _TableObjectSchema.Fields["MFG_PART_ID"];
-                sbSQL.AppendFormat("{1} MFG_PART_ID = {0}MFG_PART_ID ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} MFG_PART_ID = {0}MFG_PART_ID ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _MFG_PART_ID));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
             { 
                 fld = _TableObjectSchema.Fields["CURRENCY_ID"];
-                sbSQL.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _CURRENCY_ID));
-                bComma = true;
+                columnWritten = true;
             }
             // QTY_BREAK_1 to QTY_BREAK_10 follow the same pattern as the blocks above. Each column
             // is decided on its own, so any subset of them may appear.
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_1") && !DNUFields.Contains("QTY_BREAK_1"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_1"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_1 = {0}QTY_BREAK_1 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_1 = {0}QTY_BREAK_1 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_1));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_2") && !DNUFields.Contains("QTY_BREAK_2"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_2"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_2 = {0}QTY_BREAK_2 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_2 = {0}QTY_BREAK_2 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_2));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_3") && !DNUFields.Contains("QTY_BREAK_3"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_3"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_3 = {0}QTY_BREAK_3 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_3 = {0}QTY_BREAK_3 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_3));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_4") && !DNUFields.Contains("QTY_BREAK_4"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_4"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_4 = {0}QTY_BREAK_4 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_4 = {0}QTY_BREAK_4 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_4));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_5") && !DNUFields.Contains("QTY_BREAK_5"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_5"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_5 = {0}QTY_BREAK_5 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_5 = {0}QTY_BREAK_5 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_5));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_6") && !DNUFields.Contains("QTY_BREAK_6"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_6"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_6 = {0}QTY_BREAK_6 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_6 = {0}QTY_BREAK_6 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_6));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_7") && !DNUFields.Contains("QTY_BREAK_7"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_7"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_7 = {0}QTY_BREAK_7 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_7 = {0}QTY_BREAK_7 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_7));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_8") && !DNUFields.Contains("QTY_BREAK_8"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_8"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_8 = {0}QTY_BREAK_8 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_8 = {0}QTY_BREAK_8 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_8));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_9") && !DNUFields.Contains("QTY_BREAK_9"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_9"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_9 = {0}QTY_BREAK_9 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_9 = {0}QTY_BREAK_9 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_9));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_10") && !DNUFields.Contains("QTY_BREAK_10"))
             { 
                 fld = _TableObjectSchema.Fields["QTY_BREAK_10"];
-                sbSQL.AppendFormat("{1} QTY_BREAK_10 = {0}QTY_BREAK_10 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QTY_BREAK_10 = {0}QTY_BREAK_10 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QTY_BREAK_10));
-                bComma = true;
+                columnWritten = true;
             }
             // UNIT_PRICE_1 to UNIT_PRICE_10 use the same numbering as the quantity breaks. Each is
             // still checked separately, so a price can be written while the quantity with the same
@@ -201,218 +201,218 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_1") && !DNUFields.Contains("UNIT_PRICE_1"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_1"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_1 = {0}UNIT_PRICE_1 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_1 = {0}UNIT_PRICE_1 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_1));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_2") && !DNUFields.Contains("UNIT_PRICE_2"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_2"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_2 = {0}UNIT_PRICE_2 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_2 = {0}UNIT_PRICE_2 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_2));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_3") && !DNUFields.Contains("UNIT_PRICE_3"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_3"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_3 = {0}UNIT_PRICE_3 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_3 = {0}UNIT_PRICE_3 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_3));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_4") && !DNUFields.Contains("UNIT_PRICE_4"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_4"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_4 = {0}UNIT_PRICE_4 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_4 = {0}UNIT_PRICE_4 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_4));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_5") && !DNUFields.Contains("UNIT_PRICE_5"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_5"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_5 = {0}UNIT_PRICE_5 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_5 = {0}UNIT_PRICE_5 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_5));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_6") && !DNUFields.Contains("UNIT_PRICE_6"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_6"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_6 = {0}UNIT_PRICE_6 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_6 = {0}UNIT_PRICE_6 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_6));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_7") && !DNUFields.Contains("UNIT_PRICE_7"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_7"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_7 = {0}UNIT_PRICE_7 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_7 = {0}UNIT_PRICE_7 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_7));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_8") && !DNUFields.Contains("UNIT_PRICE_8"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_8"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_8 = {0}UNIT_PRICE_8 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_8 = {0}UNIT_PRICE_8 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_8));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_9") && !DNUFields.Contains("UNIT_PRICE_9"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_9"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_9 = {0}UNIT_PRICE_9 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_9 = {0}UNIT_PRICE_9 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_9));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_10") && !DNUFields.Contains("UNIT_PRICE_10"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_10"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_10 = {0}UNIT_PRICE_10 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_10 = {0}UNIT_PRICE_10 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_10));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_UNIT_PRICE") && !DNUFields.Contains("DEFAULT_UNIT_PRICE"))
             { 
                 fld = _TableObjectSchema.Fields["DEFAULT_UNIT_PRICE"];
-                sbSQL.AppendFormat("{1} DEFAULT_UNIT_PRICE = {0}DEFAULT_UNIT_PRICE ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} DEFAULT_UNIT_PRICE = {0}DEFAULT_UNIT_PRICE ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _DEFAULT_UNIT_PRICE));
-                bComma = true;
+                columnWritten = true;
             }
             // UNIT_PRICE_CURR_1 to UNIT_PRICE_CURR_10 and DEF_UNIT_PRICE_CURR are also gated one
             // column at a time by the schema and DNUFields.
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_1") && !DNUFields.Contains("UNIT_PRICE_CURR_1"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_1"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_1 = {0}UNIT_PRICE_CURR_1 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_1 = {0}UNIT_PRICE_CURR_1 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_1));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_2") && !DNUFields.Contains("UNIT_PRICE_CURR_2"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_2"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_2 = {0}UNIT_PRICE_CURR_2 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_2 = {0}UNIT_PRICE_CURR_2 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_2));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_3") && !DNUFields.Contains("UNIT_PRICE_CURR_3"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_3"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_3 = {0}UNIT_PRICE_CURR_3 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_3 = {0}UNIT_PRICE_CURR_3 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_3));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_4") && !DNUFields.Contains("UNIT_PRICE_CURR_4"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_4"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_4 = {0}UNIT_PRICE_CURR_4 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_4 = {0}UNIT_PRICE_CURR_4 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_4));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_5") && !DNUFields.Contains("UNIT_PRICE_CURR_5"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_5"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_5 = {0}UNIT_PRICE_CURR_5 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_5 = {0}UNIT_PRICE_CURR_5 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_5));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_6") && !DNUFields.Contains("UNIT_PRICE_CURR_6"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_6"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_6 = {0}UNIT_PRICE_CURR_6 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_6 = {0}UNIT_PRICE_CURR_6 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_6));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_7") && !DNUFields.Contains("UNIT_PRICE_CURR_7"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_7"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_7 = {0}UNIT_PRICE_CURR_7 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_7 = {0}UNIT_PRICE_CURR_7 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_7));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_8") && !DNUFields.Contains("UNIT_PRICE_CURR_8"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_8"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_8 = {0}UNIT_PRICE_CURR_8 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_8 = {0}UNIT_PRICE_CURR_8 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_8));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_9") && !DNUFields.Contains("UNIT_PRICE_CURR_9"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_9"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_9 = {0}UNIT_PRICE_CURR_9 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_9 = {0}UNIT_PRICE_CURR_9 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_9));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_10") && !DNUFields.Contains("UNIT_PRICE_CURR_10"))
             { 
                 fld = _TableObjectSchema.Fields["UNIT_PRICE_CURR_10"];
-                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_10 = {0}UNIT_PRICE_CURR_10 ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} UNIT_PRICE_CURR_10 = {0}UNIT_PRICE_CURR_10 ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _UNIT_PRICE_CURR_10));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEF_UNIT_PRICE_CURR") && !DNUFields.Contains("DEF_UNIT_PRICE_CURR"))
             { 
                 fld = _TableObjectSchema.Fields["DEF_UNIT_PRICE_CURR"];
-                sbSQL.AppendFormat("{1} DEF_UNIT_PRICE_CURR = {0}DEF_UNIT_PRICE_CURR ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} DEF_UNIT_PRICE_CURR = {0}DEF_UNIT_PRICE_CURR ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _DEF_UNIT_PRICE_CURR));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PURCHASE_UM") && !DNUFields.Contains("PURCHASE_UM"))
             { 
                 fld = _TableObjectSchema.Fields["PURCHASE_UM"];
-                sbSQL.AppendFormat("{1} PURCHASE_UM = {0}PURCHASE_UM ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} PURCHASE_UM = {0}PURCHASE_UM ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _PURCHASE_UM));
-                bComma = true;
+                columnWritten = true;
             }
             // Date columns go through the same GetParameter call as the other columns. Any type
             // conversion comes from the field definition, not from this code.
             if (_TableObjectSchema.Fields.ContainsKey("QUOTE_DATE") && !DNUFields.Contains("QUOTE_DATE"))
             { 
                 fld = _TableObjectSchema.Fields["QUOTE_DATE"];
-                sbSQL.AppendFormat("{1} QUOTE_DATE = {0}QUOTE_DATE ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} QUOTE_DATE = {0}QUOTE_DATE ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _QUOTE_DATE));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION") && !DNUFields.Contains("LONG_DESCRIPTION"))
             { 
                 fld = _TableObjectSchema.Fields["LONG_DESCRIPTION"];
-                sbSQL.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _LONG_DESCRIPTION));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_ID") && !DNUFields.Contains("CONTRACT_ID"))
             { 
                 fld = _TableObjectSchema.Fields["CONTRACT_ID"];
-                sbSQL.AppendFormat("{1} CONTRACT_ID = {0}CONTRACT_ID ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} CONTRACT_ID = {0}CONTRACT_ID ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _CONTRACT_ID));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_LINE_NO") && !DNUFields.Contains("CONTRACT_LINE_NO"))
             { 
                 fld = _TableObjectSchema.Fields["CONTRACT_LINE_NO"];
-                sbSQL.AppendFormat("{1} CONTRACT_LINE_NO = {0}CONTRACT_LINE_NO ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} CONTRACT_LINE_NO = {0}CONTRACT_LINE_NO ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _CONTRACT_LINE_NO));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("VENDOR_CLIN") && !DNUFields.Contains("VENDOR_CLIN"))
             { 
                 fld = _TableObjectSchema.Fields["VENDOR_CLIN"];
-                sbSQL.AppendFormat("{1} VENDOR_CLIN = {0}VENDOR_CLIN ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} VENDOR_CLIN = {0}VENDOR_CLIN ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _VENDOR_CLIN));
-                bComma = true;
+                columnWritten = true;
             }
             // EFFECTIVE_DATE and EXPIRATION_DATE are written independently of each other. Nothing
             // here compares them to each other.
             if (_TableObjectSchema.Fields.ContainsKey("EFFECTIVE_DATE") && !DNUFields.Contains("EFFECTIVE_DATE"))
             { 
                 fld = _TableObjectSchema.Fields["EFFECTIVE_DATE"];
-                sbSQL.AppendFormat("{1} EFFECTIVE_DATE = {0}EFFECTIVE_DATE ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} EFFECTIVE_DATE = {0}EFFECTIVE_DATE ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _EFFECTIVE_DATE));
-                bComma = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE") && !DNUFields.Contains("EXPIRATION_DATE"))
             { 
                 fld = _TableObjectSchema.Fields["EXPIRATION_DATE"];
-                sbSQL.AppendFormat("{1} EXPIRATION_DATE = {0}EXPIRATION_DATE ", ParameterPrefix, ((bComma) ? "," : "SET") );
+                sbSQL.AppendFormat("{1} EXPIRATION_DATE = {0}EXPIRATION_DATE ", ParameterPrefix, ((columnWritten) ? "," : "SET") );
                 dbcmd.Parameters.Add(GetParameter(fld, _EXPIRATION_DATE));
-                bComma = true;
+                columnWritten = true;
             }
 
 

@@ -531,42 +531,42 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fd;
 			// The first column written gets SET and each later one a comma, so the clause stays
 			// valid whichever columns are skipped.
-			Boolean blnComma = false;
+			Boolean columnWritten = false;
 
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
 				fd = _TableObjectSchema.Fields["TYPE"];
-				strSql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (blnComma) ? "," : "SET");
+				strSql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fd, _TYPE));
-				blnComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fd = _TableObjectSchema.Fields["CREATE_DATE"];
-				strSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (blnComma) ? "," : "SET");
+				strSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fd, _CREATE_DATE));
-				blnComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("VENDOR_ID") && !DNUFields.Contains("VENDOR_ID"))
 			{
 				fd = _TableObjectSchema.Fields["VENDOR_ID"];
-				strSql.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, (blnComma) ? "," : "SET");
+				strSql.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fd, _VENDOR_ID));
-				blnComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EXCEPTION") && !DNUFields.Contains("EXCEPTION"))
 			{
 				fd = _TableObjectSchema.Fields["EXCEPTION"];
-				strSql.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, (blnComma) ? "," : "SET");
+				strSql.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fd, this._EXCEPTION));
-				blnComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS") && !DNUFields.Contains("SUBSCRIPTIONS"))
 			{
 				fd = _TableObjectSchema.Fields["SUBSCRIPTIONS"];
-				strSql.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, (blnComma) ? "," : "SET");
+				strSql.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fd, _SUBSCRIPTIONS));
-				blnComma = true;
+				columnWritten = true;
 			}
 
 			// The key parameter is added last, after all SET parameters, so parameters stay in the

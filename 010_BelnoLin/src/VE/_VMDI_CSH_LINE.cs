@@ -1655,9 +1655,9 @@ namespace BelnoLin.VE
 			System.Text.StringBuilder commandString = new System.Text.StringBuilder();
 			commandString.Append("UPDATE VMDI_CSH_LINE ");
 			FieldObjectDefinition fieldDef;
-			// isDirty tracks whether a SET clause has started. The first column gets SET and each
+			// columnWritten tracks whether a SET clause has started. The first column gets SET and each
 			// later one gets a comma.
-			bool isDirty = false;
+			bool columnWritten = false;
 			// Key columns are never written in the SET list. Columns named in DNUFields, or
 			// missing from the schema, are also left out.
 			if (_TableObjectSchema.Fields.ContainsKey("PENDING_ID") && !DNUFields.Contains("PENDING_ID"))
@@ -1665,93 +1665,93 @@ namespace BelnoLin.VE
 				fieldDef = _TableObjectSchema.Fields["PENDING_ID"];
 				// In this format string, {0} is the parameter prefix and {1} is SET or a comma.
 				// The order of arguments differs from the WHERE builders.
-				commandString.AppendFormat("{1} PENDING_ID = {0}PENDING_ID ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} PENDING_ID = {0}PENDING_ID ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _PENDING_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PENDING_FLAG") && !DNUFields.Contains("PENDING_FLAG"))
 			{
 				fieldDef = _TableObjectSchema.Fields["PENDING_FLAG"];
-				commandString.AppendFormat("{1} PENDING_FLAG = {0}PENDING_FLAG ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} PENDING_FLAG = {0}PENDING_FLAG ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _PENDING_FLAG));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRANSACTION_DATE") && !DNUFields.Contains("TRANSACTION_DATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["TRANSACTION_DATE"];
-				commandString.AppendFormat("{1} TRANSACTION_DATE = {0}TRANSACTION_DATE ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} TRANSACTION_DATE = {0}TRANSACTION_DATE ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _TRANSACTION_DATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID") && !DNUFields.Contains("INVOICE_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
-				commandString.AppendFormat("{1} INVOICE_ID = {0}INVOICE_ID ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} INVOICE_ID = {0}INVOICE_ID ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _INVOICE_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID") && !DNUFields.Contains("PACKLIST_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["PACKLIST_ID"];
-				commandString.AppendFormat("{1} PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _PACKLIST_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOL_ID") && !DNUFields.Contains("BOL_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["BOL_ID"];
-				commandString.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _BOL_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ASN_ID") && !DNUFields.Contains("ASN_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["ASN_ID"];
-				commandString.AppendFormat("{1} ASN_ID = {0}ASN_ID ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} ASN_ID = {0}ASN_ID ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _ASN_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_APPLIED") && !DNUFields.Contains("DISCOUNT_APPLIED"))
 			{
 				fieldDef = _TableObjectSchema.Fields["DISCOUNT_APPLIED"];
-				commandString.AppendFormat("{1} DISCOUNT_APPLIED = {0}DISCOUNT_APPLIED ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} DISCOUNT_APPLIED = {0}DISCOUNT_APPLIED ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _DISCOUNT_APPLIED));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REFERENCE") && !DNUFields.Contains("REFERENCE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["REFERENCE"];
-				commandString.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _REFERENCE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !DNUFields.Contains("SELL_RATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["SELL_RATE"];
-				commandString.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _SELL_RATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !DNUFields.Contains("BUY_RATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["BUY_RATE"];
-				commandString.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _BUY_RATE));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
 			{
 				fieldDef = _TableObjectSchema.Fields["AMOUNT"];
-				commandString.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _AMOUNT));
-				isDirty = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-				commandString.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, isDirty ? ",":"SET");
+				commandString.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, columnWritten ? ",":"SET");
 				command.Parameters.Add(GetParameter(fieldDef, _GL_ACCOUNT_ID));
-				isDirty = true;
+				columnWritten = true;
 			}
 
 			// The WHERE clause uses the current key fields, with the same IS NULL handling as the

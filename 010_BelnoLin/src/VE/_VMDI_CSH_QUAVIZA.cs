@@ -1423,133 +1423,133 @@ namespace BelnoLin.VE
 			StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE VMDI_CSH_QUAVIZA ");
 			FieldObjectDefinition field;
-			bool comma;
+			bool columnWritten;
 			
 			// The flag decides whether the next assignment opens with SET or is joined with a
 			// comma.
-			comma = comma = false;
+			columnWritten = columnWritten = false;
 			// Columns named in DNUFields are left out of the SET list, so their stored values are
 			// kept whatever the object holds.
 			if(_TableObjectSchema.Fields.ContainsKey("PENDING_ID") && !DNUFields.Contains("PENDING_ID"))
 			{
 				field = _TableObjectSchema.Fields["PENDING_ID"];
-				sb.AppendFormat("{1} PENDING_ID = {0}PENDING_ID ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} PENDING_ID = {0}PENDING_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				// Null field values are still written, so clearing a property on the object clears
 				// the column on update.
 				dbDFCommand.Parameters.Add(GetParameter(field, _PENDING_ID));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("PENDING_FLAG") && !DNUFields.Contains("PENDING_FLAG"))
 			{
 				field = _TableObjectSchema.Fields["PENDING_FLAG"];
-				sb.AppendFormat("{1} PENDING_FLAG = {0}PENDING_FLAG ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} PENDING_FLAG = {0}PENDING_FLAG ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _PENDING_FLAG));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("TRANSACTION_DATE") && !DNUFields.Contains("TRANSACTION_DATE"))
 			{
 				field = _TableObjectSchema.Fields["TRANSACTION_DATE"];
-				sb.AppendFormat("{1} TRANSACTION_DATE = {0}TRANSACTION_DATE ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} TRANSACTION_DATE = {0}TRANSACTION_DATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _TRANSACTION_DATE));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("BANK_ID") && !DNUFields.Contains("BANK_ID"))
 			{
 				field = _TableObjectSchema.Fields["BANK_ID"];
-				sb.AppendFormat("{1} BANK_ID = {0}BANK_ID ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} BANK_ID = {0}BANK_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _BANK_ID));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("ACCOUNT_NO") && !DNUFields.Contains("ACCOUNT_NO"))
 			{
 				field = _TableObjectSchema.Fields["ACCOUNT_NO"];
-				sb.AppendFormat("{1} ACCOUNT_NO = {0}ACCOUNT_NO ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} ACCOUNT_NO = {0}ACCOUNT_NO ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _ACCOUNT_NO));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("ROUTING_NO") && !DNUFields.Contains("ROUTING_NO"))
 			{
 				field = _TableObjectSchema.Fields["ROUTING_NO"];
-				sb.AppendFormat("{1} ROUTING_NO = {0}ROUTING_NO ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} ROUTING_NO = {0}ROUTING_NO ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _ROUTING_NO));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("CHECK_DATE") && !DNUFields.Contains("CHECK_DATE"))
 			{
 				field = _TableObjectSchema.Fields["CHECK_DATE"];
-				sb.AppendFormat("{1} CHECK_DATE = {0}CHECK_DATE ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} CHECK_DATE = {0}CHECK_DATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _CHECK_DATE));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID"))
 			{
 				field = _TableObjectSchema.Fields["CURRENCY_ID"];
-				sb.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _CURRENCY_ID));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("ISO_CURRENCY_CD") && !DNUFields.Contains("ISO_CURRENCY_CD"))
 			{
 				field = _TableObjectSchema.Fields["ISO_CURRENCY_CD"];
-				sb.AppendFormat("{1} ISO_CURRENCY_CD = {0}ISO_CURRENCY_CD ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} ISO_CURRENCY_CD = {0}ISO_CURRENCY_CD ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _ISO_CURRENCY_CD));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("BANK_ACCOUNT_ID") && !DNUFields.Contains("BANK_ACCOUNT_ID"))
 			{
 				field = _TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
-				sb.AppendFormat("{1} BANK_ACCOUNT_ID = {0}BANK_ACCOUNT_ID ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} BANK_ACCOUNT_ID = {0}BANK_ACCOUNT_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _BANK_ACCOUNT_ID));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
 			{
 				field = _TableObjectSchema.Fields["ENTITY_ID"];
-				sb.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _ENTITY_ID));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !DNUFields.Contains("SELL_RATE"))
 			{
 				field = _TableObjectSchema.Fields["SELL_RATE"];
-				sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _SELL_RATE));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !DNUFields.Contains("BUY_RATE"))
 			{
 				field = _TableObjectSchema.Fields["BUY_RATE"];
-				sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _BUY_RATE));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("DEPOSIT_ID") && !DNUFields.Contains("DEPOSIT_ID"))
 			{
 				field = _TableObjectSchema.Fields["DEPOSIT_ID"];
-				sb.AppendFormat("{1} DEPOSIT_ID = {0}DEPOSIT_ID ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} DEPOSIT_ID = {0}DEPOSIT_ID ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _DEPOSIT_ID));	
-				comma = true;
+				columnWritten = true;
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
 			{
 				field = _TableObjectSchema.Fields["AMOUNT"];
-				sb.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (comma) ? "," : "SET");
+				sb.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				dbDFCommand.Parameters.Add(GetParameter(field, _AMOUNT));	
-				comma = true;
+				columnWritten = true;
 			}
 
 

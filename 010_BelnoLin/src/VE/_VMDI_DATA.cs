@@ -2902,7 +2902,7 @@ namespace BelnoLin.VE
 
             // Tracks whether a SET item has been written yet. The first item gets "SET" and every
             // later one gets a comma.
-            bool anyColumnsChanged = false;
+            bool columnWritten = false;
 
 
 
@@ -2918,11 +2918,11 @@ namespace BelnoLin.VE
 
                 // For example, with TYPE left out through DNUFields, the clause starts "SET LENGTH
                 // = <prefix>LENGTH , SCALE = ...".
-                sb.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, anyColumnsChanged ? "," : "SET");
+                sb.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 
                 cmd.Parameters.Add(GetParameter(field, _TYPE));
 
-                anyColumnsChanged = true;
+                columnWritten = true;
 
             }
 
@@ -2934,11 +2934,11 @@ namespace BelnoLin.VE
 
                 field = _TableObjectSchema.Fields["LENGTH"];
 
-                sb.AppendFormat("{1} LENGTH = {0}LENGTH ", ParameterPrefix, anyColumnsChanged ? "," : "SET");
+                sb.AppendFormat("{1} LENGTH = {0}LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
 
                 cmd.Parameters.Add(GetParameter(field, _LENGTH));
 
-                anyColumnsChanged = true;
+                columnWritten = true;
 
             }
 
@@ -2950,11 +2950,11 @@ namespace BelnoLin.VE
 
                 field = _TableObjectSchema.Fields["SCALE"];
 
-                sb.AppendFormat("{1} SCALE = {0}SCALE ", ParameterPrefix, anyColumnsChanged ? "," : "SET");
+                sb.AppendFormat("{1} SCALE = {0}SCALE ", ParameterPrefix, columnWritten ? "," : "SET");
 
                 cmd.Parameters.Add(GetParameter(field, _SCALE));
 
-                anyColumnsChanged = true;
+                columnWritten = true;
 
             }
 
@@ -2966,11 +2966,11 @@ namespace BelnoLin.VE
 
                 field = _TableObjectSchema.Fields["COLNO"];
 
-                sb.AppendFormat("{1} COLNO = {0}COLNO ", ParameterPrefix, anyColumnsChanged ? "," : "SET");
+                sb.AppendFormat("{1} COLNO = {0}COLNO ", ParameterPrefix, columnWritten ? "," : "SET");
 
                 cmd.Parameters.Add(GetParameter(field, _COLNO));
 
-                anyColumnsChanged = true;
+                columnWritten = true;
 
             }
 
@@ -2982,11 +2982,11 @@ namespace BelnoLin.VE
 
                 field = _TableObjectSchema.Fields["DUPLICATE_CRITERIA"];
 
-                sb.AppendFormat("{1} DUPLICATE_CRITERIA = {0}DUPLICATE_CRITERIA ", ParameterPrefix, anyColumnsChanged ? "," : "SET");
+                sb.AppendFormat("{1} DUPLICATE_CRITERIA = {0}DUPLICATE_CRITERIA ", ParameterPrefix, columnWritten ? "," : "SET");
 
                 cmd.Parameters.Add(GetParameter(field, _DUPLICATE_CRITERIA));
 
-                anyColumnsChanged = true;
+                columnWritten = true;
 
             }
 

@@ -1901,138 +1901,138 @@ namespace BelnoLin.VE {
 		 StringBuilder strSql = new StringBuilder();
 		 strSql.Append("UPDATE VMDI_LAYOUT ");
 		 FieldObjectDefinition fod;
-		 // isFirst starts false, so the first column written gets "SET" and every later one gets a
-		 // leading comma. Despite its name, true means "a column has already been written".
-		 bool isFirst;
-		 isFirst = isFirst = false;
+		 // columnWritten starts false, so the first column written gets "SET" and every later one gets a
+		 // leading comma. True means "a column has already been written".
+		 bool columnWritten;
+		 columnWritten = columnWritten = false;
 		 // A column is written only when the schema has it and it is not in DNUFields. Adding a
 		 // column to DNUFields keeps its stored value untouched on update. The key columns never
 		 // appear in the SET list, so an update cannot change a row's key.
 		 if (_TableObjectSchema.Fields.ContainsKey("OUTPUT_TYPE") && (!DNUFields.Contains("OUTPUT_TYPE"))) { 
 		 	fod = _TableObjectSchema.Fields["OUTPUT_TYPE"];
-		 	strSql.AppendFormat("{1} OUTPUT_TYPE = {0}OUTPUT_TYPE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} OUTPUT_TYPE = {0}OUTPUT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._OUTPUT_TYPE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("INBOUND_RULE") && (!DNUFields.Contains("INBOUND_RULE"))) { 
 		 	fod = _TableObjectSchema.Fields["INBOUND_RULE"];
-		 	strSql.AppendFormat("{1} INBOUND_RULE = {0}INBOUND_RULE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} INBOUND_RULE = {0}INBOUND_RULE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._INBOUND_RULE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("STYLE") && (!DNUFields.Contains("STYLE"))) { 
 		 	fod = _TableObjectSchema.Fields["STYLE"];
-		 	strSql.AppendFormat("{1} STYLE = {0}STYLE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} STYLE = {0}STYLE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._STYLE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("FIELD_DELIMITER") && (!DNUFields.Contains("FIELD_DELIMITER"))) { 
 		 	fod = _TableObjectSchema.Fields["FIELD_DELIMITER"];
-		 	strSql.AppendFormat("{1} FIELD_DELIMITER = {0}FIELD_DELIMITER ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} FIELD_DELIMITER = {0}FIELD_DELIMITER ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._FIELD_DELIMITER));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("RECORD_DELIMITER") && (!DNUFields.Contains("RECORD_DELIMITER"))) { 
 		 	fod = _TableObjectSchema.Fields["RECORD_DELIMITER"];
-		 	strSql.AppendFormat("{1} RECORD_DELIMITER = {0}RECORD_DELIMITER ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} RECORD_DELIMITER = {0}RECORD_DELIMITER ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._RECORD_DELIMITER));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && (!DNUFields.Contains("USER_ID"))) { 
 		 	fod = _TableObjectSchema.Fields["USER_ID"];
-		 	strSql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._USER_ID));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && (!DNUFields.Contains("CREATE_DATE"))) { 
 		 	fod = _TableObjectSchema.Fields["CREATE_DATE"];
-		 	strSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._CREATE_DATE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("LAST_RUN_DATE") && (!DNUFields.Contains("LAST_RUN_DATE"))) { 
 		 	fod = _TableObjectSchema.Fields["LAST_RUN_DATE"];
-		 	strSql.AppendFormat("{1} LAST_RUN_DATE = {0}LAST_RUN_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} LAST_RUN_DATE = {0}LAST_RUN_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._LAST_RUN_DATE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("DEL_UNSHIPPED") && (!DNUFields.Contains("DEL_UNSHIPPED"))) { 
 		 	fod = _TableObjectSchema.Fields["DEL_UNSHIPPED"];
-		 	strSql.AppendFormat("{1} DEL_UNSHIPPED = {0}DEL_UNSHIPPED ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} DEL_UNSHIPPED = {0}DEL_UNSHIPPED ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._DEL_UNSHIPPED));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("PREFIX_TOKEN") && (!DNUFields.Contains("PREFIX_TOKEN"))) { 
 		 	fod = _TableObjectSchema.Fields["PREFIX_TOKEN"];
-		 	strSql.AppendFormat("{1} PREFIX_TOKEN = {0}PREFIX_TOKEN ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} PREFIX_TOKEN = {0}PREFIX_TOKEN ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._PREFIX_TOKEN));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("AUTOGENERATE") && (!DNUFields.Contains("AUTOGENERATE"))) { 
 		 	fod = _TableObjectSchema.Fields["AUTOGENERATE"];
-		 	strSql.AppendFormat("{1} AUTOGENERATE = {0}AUTOGENERATE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} AUTOGENERATE = {0}AUTOGENERATE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._AUTOGENERATE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("SAVE_DATA_FLOW") && (!DNUFields.Contains("SAVE_DATA_FLOW"))) { 
 		 	fod = _TableObjectSchema.Fields["SAVE_DATA_FLOW"];
-		 	strSql.AppendFormat("{1} SAVE_DATA_FLOW = {0}SAVE_DATA_FLOW ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} SAVE_DATA_FLOW = {0}SAVE_DATA_FLOW ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._SAVE_DATA_FLOW));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("DEL_UNSHIPPED_LN") && (!DNUFields.Contains("DEL_UNSHIPPED_LN"))) { 
 		 	fod = _TableObjectSchema.Fields["DEL_UNSHIPPED_LN"];
-		 	strSql.AppendFormat("{1} DEL_UNSHIPPED_LN = {0}DEL_UNSHIPPED_LN ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} DEL_UNSHIPPED_LN = {0}DEL_UNSHIPPED_LN ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._DEL_UNSHIPPED_LN));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && (!DNUFields.Contains("DESCRIPTION"))) { 
 		 	fod = _TableObjectSchema.Fields["DESCRIPTION"];
-		 	strSql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._DESCRIPTION));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("SPECIAL_CONDITION") && (!DNUFields.Contains("SPECIAL_CONDITION"))) { 
 		 	fod = _TableObjectSchema.Fields["SPECIAL_CONDITION"];
-		 	strSql.AppendFormat("{1} SPECIAL_CONDITION = {0}SPECIAL_CONDITION ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} SPECIAL_CONDITION = {0}SPECIAL_CONDITION ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._SPECIAL_CONDITION));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("LINE_INBOUND_RULE") && (!DNUFields.Contains("LINE_INBOUND_RULE"))) { 
 		 	fod = _TableObjectSchema.Fields["LINE_INBOUND_RULE"];
-		 	strSql.AppendFormat("{1} LINE_INBOUND_RULE = {0}LINE_INBOUND_RULE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} LINE_INBOUND_RULE = {0}LINE_INBOUND_RULE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._LINE_INBOUND_RULE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("DEL_INBOUND_RULE") && (!DNUFields.Contains("DEL_INBOUND_RULE"))) { 
 		 	fod = _TableObjectSchema.Fields["DEL_INBOUND_RULE"];
-		 	strSql.AppendFormat("{1} DEL_INBOUND_RULE = {0}DEL_INBOUND_RULE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} DEL_INBOUND_RULE = {0}DEL_INBOUND_RULE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._DEL_INBOUND_RULE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("INBOUND_QTY_RULE") && (!DNUFields.Contains("INBOUND_QTY_RULE"))) { 
 		 	fod = _TableObjectSchema.Fields["INBOUND_QTY_RULE"];
-		 	strSql.AppendFormat("{1} INBOUND_QTY_RULE = {0}INBOUND_QTY_RULE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} INBOUND_QTY_RULE = {0}INBOUND_QTY_RULE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._INBOUND_QTY_RULE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("ALLOW_UPD_DISP_ORD") && (!DNUFields.Contains("ALLOW_UPD_DISP_ORD"))) { 
 		 	fod = _TableObjectSchema.Fields["ALLOW_UPD_DISP_ORD"];
-		 	strSql.AppendFormat("{1} ALLOW_UPD_DISP_ORD = {0}ALLOW_UPD_DISP_ORD ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} ALLOW_UPD_DISP_ORD = {0}ALLOW_UPD_DISP_ORD ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._ALLOW_UPD_DISP_ORD));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("CHK_BLANKET_FLAG") && (!DNUFields.Contains("CHK_BLANKET_FLAG"))) { 
 		 	fod = _TableObjectSchema.Fields["CHK_BLANKET_FLAG"];
-		 	strSql.AppendFormat("{1} CHK_BLANKET_FLAG = {0}CHK_BLANKET_FLAG ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} CHK_BLANKET_FLAG = {0}CHK_BLANKET_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._CHK_BLANKET_FLAG));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 if (_TableObjectSchema.Fields.ContainsKey("INV_OUTBOUND_RULE") && (!DNUFields.Contains("INV_OUTBOUND_RULE"))) { 
 		 	fod = _TableObjectSchema.Fields["INV_OUTBOUND_RULE"];
-		 	strSql.AppendFormat("{1} INV_OUTBOUND_RULE = {0}INV_OUTBOUND_RULE ", ParameterPrefix, isFirst ? "," : "SET");
+		 	strSql.AppendFormat("{1} INV_OUTBOUND_RULE = {0}INV_OUTBOUND_RULE ", ParameterPrefix, columnWritten ? "," : "SET");
 		 	cmd.Parameters.Add(GetParameter(fod, this._INV_OUTBOUND_RULE));
-		 	isFirst = true;
+		 	columnWritten = true;
 		 }
 		 // The WHERE clause follows the SET list, so its parameters come after all SET parameters.
 		 // This matches the text order for providers that bind by position. Null key parts match

@@ -962,63 +962,63 @@ namespace BelnoLin.VE
             StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE WBS ");
             FieldObjectDefinition fod;
-            bool comma;
-            // comma starts false, so the first column written gets SET and each later one gets a
+            bool columnWritten;
+            // columnWritten starts false, so the first column written gets SET and each later one gets a
             // comma. If every column is excluded, no SET clause is produced.
-            comma = comma = false;
+            columnWritten = columnWritten = false;
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) {
                 fod = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _DESCRIPTION));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS")) {
                 fod = _TableObjectSchema.Fields["STATUS"];
-                sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _STATUS));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("BILLABLE") && !DNUFields.Contains("BILLABLE")) {
                 fod = _TableObjectSchema.Fields["BILLABLE"];
-                sql.AppendFormat("{1} BILLABLE = {0}BILLABLE ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} BILLABLE = {0}BILLABLE ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _BILLABLE));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CLIN") && !DNUFields.Contains("CLIN")) {
                 fod = _TableObjectSchema.Fields["CLIN"];
-                sql.AppendFormat("{1} CLIN = {0}CLIN ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} CLIN = {0}CLIN ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _CLIN));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CWBS") && !DNUFields.Contains("CWBS")) {
                 fod = _TableObjectSchema.Fields["CWBS"];
-                sql.AppendFormat("{1} CWBS = {0}CWBS ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} CWBS = {0}CWBS ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _CWBS));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CDRL") && !DNUFields.Contains("CDRL")) {
                 fod = _TableObjectSchema.Fields["CDRL"];
-                sql.AppendFormat("{1} CDRL = {0}CDRL ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} CDRL = {0}CDRL ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _CDRL));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEF_DEPARTMENT_ID") && !DNUFields.Contains("DEF_DEPARTMENT_ID")) {
                 fod = _TableObjectSchema.Fields["DEF_DEPARTMENT_ID"];
-                sql.AppendFormat("{1} DEF_DEPARTMENT_ID = {0}DEF_DEPARTMENT_ID ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} DEF_DEPARTMENT_ID = {0}DEF_DEPARTMENT_ID ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _DEF_DEPARTMENT_ID));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANSFER_COSTS") && !DNUFields.Contains("TRANSFER_COSTS")) {
                 fod = _TableObjectSchema.Fields["TRANSFER_COSTS"];
-                sql.AppendFormat("{1} TRANSFER_COSTS = {0}TRANSFER_COSTS ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} TRANSFER_COSTS = {0}TRANSFER_COSTS ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _TRANSFER_COSTS));
-            	comma = true;
+            	columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE")) {
                 fod = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
-                sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, comma?",":"SET");
+                sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten?",":"SET");
                 command.Parameters.Add(GetParameter(fod, _STATUS_EFF_DATE));
-            	comma = true;
+            	columnWritten = true;
             }
             // The WHERE clause reads the key fields at save time, so the row that gets updated is
             // whatever the current CODE and PROJECT_ID identify.

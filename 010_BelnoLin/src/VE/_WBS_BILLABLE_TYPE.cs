@@ -518,17 +518,17 @@ namespace BelnoLin.VE
 
 
             FieldObjectDefinition fldDef;
-            bool delim;
-            delim = false;
+            bool columnWritten;
+            columnWritten = false;
             // DESCRIPTION is written only when the schema has it and it is not listed in
             // DNUFields. CODE is never in the SET list because it is the row key used in the
             // WHERE.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
             {
             	fldDef = _TableObjectSchema.Fields["DESCRIPTION"];
-                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, ((delim) ? "," : "SET"));
+                sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 cmd.Parameters.Add(GetParameter(fldDef, _DESCRIPTION));
-				delim = true;
+				columnWritten = true;
             }
 
             // The WHERE uses the current CODE, so changing CODE before saving targets the row with

@@ -1114,154 +1114,154 @@ namespace BelnoLin.VE
 			
 			// The first column written gets "SET" and later ones get ",". For example, BOL_ID then
 			// CARRIER_REF gives "SET BOL_ID = {prefix}BOL_ID , CARRIER_REF = {prefix}CARRIER_REF".
-			bool SetModeSign = false;
+			bool columnWritten = false;
 			
 			// Columns named in DNUFields are left out of the SET list and keep their stored value.
 			if(_TableObjectSchema.Fields.ContainsKey("BOL_ID") && !DNUFields.Contains("BOL_ID")){
 				fldDef = _TableObjectSchema.Fields["BOL_ID"];
-				cmdText.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_BOL_ID));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CARRIER_REF") && !DNUFields.Contains("CARRIER_REF")){
 				fldDef = _TableObjectSchema.Fields["CARRIER_REF"];
-				cmdText.AppendFormat("{1} CARRIER_REF = {0}CARRIER_REF ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} CARRIER_REF = {0}CARRIER_REF ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_CARRIER_REF));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TRANS_METHOD_CODE") && !DNUFields.Contains("TRANS_METHOD_CODE")){
 				fldDef = _TableObjectSchema.Fields["TRANS_METHOD_CODE"];
-				cmdText.AppendFormat("{1} TRANS_METHOD_CODE = {0}TRANS_METHOD_CODE ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} TRANS_METHOD_CODE = {0}TRANS_METHOD_CODE ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_TRANS_METHOD_CODE));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SHIPMENT_ID") && !DNUFields.Contains("SHIPMENT_ID")){
 				fldDef = _TableObjectSchema.Fields["SHIPMENT_ID"];
-				cmdText.AppendFormat("{1} SHIPMENT_ID = {0}SHIPMENT_ID ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} SHIPMENT_ID = {0}SHIPMENT_ID ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_SHIPMENT_ID));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("WSA_ON_HOLD") && !DNUFields.Contains("WSA_ON_HOLD")){
 				fldDef = _TableObjectSchema.Fields["WSA_ON_HOLD"];
-				cmdText.AppendFormat("{1} WSA_ON_HOLD = {0}WSA_ON_HOLD ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} WSA_ON_HOLD = {0}WSA_ON_HOLD ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_WSA_ON_HOLD));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("WSA_TRANSMITTED") && !DNUFields.Contains("WSA_TRANSMITTED")){
 				fldDef = _TableObjectSchema.Fields["WSA_TRANSMITTED"];
-				cmdText.AppendFormat("{1} WSA_TRANSMITTED = {0}WSA_TRANSMITTED ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} WSA_TRANSMITTED = {0}WSA_TRANSMITTED ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_WSA_TRANSMITTED));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("WSA_TRANSMITTED_BY") && !DNUFields.Contains("WSA_TRANSMITTED_BY")){
 				fldDef = _TableObjectSchema.Fields["WSA_TRANSMITTED_BY"];
-				cmdText.AppendFormat("{1} WSA_TRANSMITTED_BY = {0}WSA_TRANSMITTED_BY ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} WSA_TRANSMITTED_BY = {0}WSA_TRANSMITTED_BY ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_WSA_TRANSMITTED_BY));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("WSA_TRANSMIT_DATE") && !DNUFields.Contains("WSA_TRANSMIT_DATE")){
 				fldDef = _TableObjectSchema.Fields["WSA_TRANSMIT_DATE"];
-				cmdText.AppendFormat("{1} WSA_TRANSMIT_DATE = {0}WSA_TRANSMIT_DATE ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} WSA_TRANSMIT_DATE = {0}WSA_TRANSMIT_DATE ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,(object)_WSA_TRANSMIT_DATE));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_DATE_CHG_RSN") && !DNUFields.Contains("SHIP_DATE_CHG_RSN")){
 				fldDef = _TableObjectSchema.Fields["SHIP_DATE_CHG_RSN"];
-				cmdText.AppendFormat("{1} SHIP_DATE_CHG_RSN = {0}SHIP_DATE_CHG_RSN ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} SHIP_DATE_CHG_RSN = {0}SHIP_DATE_CHG_RSN ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_SHIP_DATE_CHG_RSN));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CARRIER_RT_CHG_RSN") && !DNUFields.Contains("CARRIER_RT_CHG_RSN")){
 				fldDef = _TableObjectSchema.Fields["CARRIER_RT_CHG_RSN"];
-				cmdText.AppendFormat("{1} CARRIER_RT_CHG_RSN = {0}CARRIER_RT_CHG_RSN ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} CARRIER_RT_CHG_RSN = {0}CARRIER_RT_CHG_RSN ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_CARRIER_RT_CHG_RSN));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_1") && !DNUFields.Contains("USER_1")){
 				fldDef = _TableObjectSchema.Fields["USER_1"];
-				cmdText.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_1));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_2") && !DNUFields.Contains("USER_2")){
 				fldDef = _TableObjectSchema.Fields["USER_2"];
-				cmdText.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_2));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_3") && !DNUFields.Contains("USER_3")){
 				fldDef = _TableObjectSchema.Fields["USER_3"];
-				cmdText.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_3));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_4") && !DNUFields.Contains("USER_4")){
 				fldDef = _TableObjectSchema.Fields["USER_4"];
-				cmdText.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_4));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_5") && !DNUFields.Contains("USER_5")){
 				fldDef = _TableObjectSchema.Fields["USER_5"];
-				cmdText.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_5));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_6") && !DNUFields.Contains("USER_6")){
 				fldDef = _TableObjectSchema.Fields["USER_6"];
-				cmdText.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_6));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_7") && !DNUFields.Contains("USER_7")){
 				fldDef = _TableObjectSchema.Fields["USER_7"];
-				cmdText.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_7));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_8") && !DNUFields.Contains("USER_8")){
 				fldDef = _TableObjectSchema.Fields["USER_8"];
-				cmdText.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_8));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_9") && !DNUFields.Contains("USER_9")){
 				fldDef = _TableObjectSchema.Fields["USER_9"];
-				cmdText.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_9));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("USER_10") && !DNUFields.Contains("USER_10")){
 				fldDef = _TableObjectSchema.Fields["USER_10"];
-				cmdText.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_USER_10));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains("UDF_LAYOUT_ID")){
 				fldDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
-				cmdText.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, (SetModeSign==false)?"SET":",");
+				cmdText.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, (columnWritten==false)?"SET":",");
 				cmd.Parameters.Add(GetParameter(fldDef,_UDF_LAYOUT_ID));
-				SetModeSign = true;
+				columnWritten = true;
 			}
 			// The row is located by ID, which is never in the SET list, so an update cannot change
 			// the key. A null ID updates rows whose ID IS NULL.

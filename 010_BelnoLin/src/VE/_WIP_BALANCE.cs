@@ -1423,64 +1423,64 @@ namespace BelnoLin.VE {
 			
 			sqlStr.Append("UPDATE WIP_BALANCE ");
 			BelnoLin.Schema.FieldObjectDefinition fod;
-			bool concatOp = false; 
+			bool columnWritten = false; 
 
 			// A column goes into the SET list only if the schema has it and it is not named in
 			// DNUFields. The first column written gets "SET" and every later one gets ",".
-			// concatOp records whether any column has been written yet.
+			// columnWritten records whether any column has been written yet.
 			if (this._TableObjectSchema.Fields.ContainsKey("FLAG") && !this.DNUFields.Contains("FLAG")) {
 				fod = this._TableObjectSchema.Fields["FLAG"];
-				sqlStr.AppendFormat("{1} FLAG = {0}FLAG ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} FLAG = {0}FLAG ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._FLAG ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MATERIAL_AMOUNT") && !this.DNUFields.Contains("MATERIAL_AMOUNT")) {
 				fod = this._TableObjectSchema.Fields["MATERIAL_AMOUNT"];
-				sqlStr.AppendFormat("{1} MATERIAL_AMOUNT = {0}MATERIAL_AMOUNT ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} MATERIAL_AMOUNT = {0}MATERIAL_AMOUNT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._MATERIAL_AMOUNT ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("LABOR_AMOUNT") && !this.DNUFields.Contains("LABOR_AMOUNT")) {
 				fod = this._TableObjectSchema.Fields["LABOR_AMOUNT"];
-				sqlStr.AppendFormat("{1} LABOR_AMOUNT = {0}LABOR_AMOUNT ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} LABOR_AMOUNT = {0}LABOR_AMOUNT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._LABOR_AMOUNT ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("BURDEN_AMOUNT") && !this.DNUFields.Contains("BURDEN_AMOUNT")) {
 				fod = this._TableObjectSchema.Fields["BURDEN_AMOUNT"];
-				sqlStr.AppendFormat("{1} BURDEN_AMOUNT = {0}BURDEN_AMOUNT ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} BURDEN_AMOUNT = {0}BURDEN_AMOUNT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._BURDEN_AMOUNT ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SERVICE_AMOUNT") && !this.DNUFields.Contains("SERVICE_AMOUNT")) {
 				fod = this._TableObjectSchema.Fields["SERVICE_AMOUNT"];
-				sqlStr.AppendFormat("{1} SERVICE_AMOUNT = {0}SERVICE_AMOUNT ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} SERVICE_AMOUNT = {0}SERVICE_AMOUNT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._SERVICE_AMOUNT ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MAT_GL_ACCT_ID") && !this.DNUFields.Contains("MAT_GL_ACCT_ID")) {
 				fod = this._TableObjectSchema.Fields["MAT_GL_ACCT_ID"];
-				sqlStr.AppendFormat("{1} MAT_GL_ACCT_ID = {0}MAT_GL_ACCT_ID ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} MAT_GL_ACCT_ID = {0}MAT_GL_ACCT_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._MAT_GL_ACCT_ID ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("LAB_GL_ACCT_ID") && !this.DNUFields.Contains("LAB_GL_ACCT_ID")) {
 				fod = this._TableObjectSchema.Fields["LAB_GL_ACCT_ID"];
-				sqlStr.AppendFormat("{1} LAB_GL_ACCT_ID = {0}LAB_GL_ACCT_ID ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} LAB_GL_ACCT_ID = {0}LAB_GL_ACCT_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._LAB_GL_ACCT_ID ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("BUR_GL_ACCT_ID") && !this.DNUFields.Contains("BUR_GL_ACCT_ID")) {
 				fod = this._TableObjectSchema.Fields["BUR_GL_ACCT_ID"];
-				sqlStr.AppendFormat("{1} BUR_GL_ACCT_ID = {0}BUR_GL_ACCT_ID ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} BUR_GL_ACCT_ID = {0}BUR_GL_ACCT_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._BUR_GL_ACCT_ID ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SER_GL_ACCT_ID") && !this.DNUFields.Contains("SER_GL_ACCT_ID")) {
 				fod = this._TableObjectSchema.Fields["SER_GL_ACCT_ID"];
-				sqlStr.AppendFormat("{1} SER_GL_ACCT_ID = {0}SER_GL_ACCT_ID ", this.ParameterPrefix, concatOp ? "," : "SET");
+				sqlStr.AppendFormat("{1} SER_GL_ACCT_ID = {0}SER_GL_ACCT_ID ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter( fod,this._SER_GL_ACCT_ID ));
-				concatOp = true;
+				columnWritten = true;
 			}
 			 // Parameters are added in the same order as their placeholders appear: SET values
 			 // first, then key values. Keep that order, since a provider that binds parameters by

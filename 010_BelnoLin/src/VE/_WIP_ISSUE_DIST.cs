@@ -1672,84 +1672,84 @@ namespace BelnoLin.VE
       System.Text.StringBuilder sqlBuilder = new System.Text.StringBuilder();
       sqlBuilder.Append("UPDATE WIP_ISSUE_DIST ");
       FieldObjectDefinition field;
-      // isFirst is true once a column has been written. The next column is then prefixed with a
+      // columnWritten is true once a column has been written. The next column is then prefixed with a
       // comma, while the first one is prefixed with SET.
-      bool isFirst;
-			isFirst = false;
+      bool columnWritten;
+			columnWritten = false;
       if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
       {
         field = _TableObjectSchema.Fields["AMOUNT"];
         // In this format string, {0} is the parameter prefix and {1} is SET or a comma. The order
         // of the arguments is the reverse of the order used by the select methods.
-        sqlBuilder.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, (columnWritten ? ",": "SET"));
         // Parameters are added in the same order as their placeholders: the SET columns first,
         // then the key columns below. That order matters for providers that bind parameters by
         // position.
         cmd.Parameters.Add(GetParameter(field, _AMOUNT));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE") && !DNUFields.Contains("AMOUNT_TYPE"))
       {
         field = _TableObjectSchema.Fields["AMOUNT_TYPE"];
-        sqlBuilder.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _AMOUNT_TYPE));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID"))
       {
         field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-        sqlBuilder.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _GL_ACCOUNT_ID));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID"))
       {
         field = _TableObjectSchema.Fields["ENTITY_ID"];
-        sqlBuilder.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _ENTITY_ID));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS") && !DNUFields.Contains("POSTING_STATUS"))
       {
         field = _TableObjectSchema.Fields["POSTING_STATUS"];
-        sqlBuilder.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _POSTING_STATUS));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !DNUFields.Contains("POSTING_DATE"))
       {
         field = _TableObjectSchema.Fields["POSTING_DATE"];
-        sqlBuilder.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _POSTING_DATE));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID") && !DNUFields.Contains("BATCH_ID"))
       {
         field = _TableObjectSchema.Fields["BATCH_ID"];
-        sqlBuilder.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _BATCH_ID));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
       {
         field = _TableObjectSchema.Fields["CREATE_DATE"];
-        sqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
       {
         field = _TableObjectSchema.Fields["USER_ID"];
-        sqlBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _USER_ID));
-        isFirst = true;
+        columnWritten = true;
       }
       if (_TableObjectSchema.Fields.ContainsKey("NATIVE") && !DNUFields.Contains("NATIVE"))
       {
         field = _TableObjectSchema.Fields["NATIVE"];
-        sqlBuilder.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, (isFirst ? ",": "SET"));
+        sqlBuilder.AppendFormat("{1} NATIVE = {0}NATIVE ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(field, _NATIVE));
-        isFirst = true;
+        columnWritten = true;
       }
       // The key is taken from the in-memory fields, and key columns are never in the SET list.
       // Editing a key property therefore redirects the update to whichever row has the new key.

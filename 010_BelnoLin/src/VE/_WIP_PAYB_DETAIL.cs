@@ -1640,46 +1640,46 @@ NotifyChanged("REFERENCE");
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE WIP_PAYB_DETAIL ");
 			FieldObjectDefinition field;
-			bool Updated;
-			// Updated tracks whether SET has been written yet: the first updated column gets SET
+			bool columnWritten;
+			// columnWritten tracks whether SET has been written yet: the first updated column gets SET
 			// and each later one a comma.
-			Updated = Updated = false;
+			columnWritten = columnWritten = false;
 			// Only the five non-key columns can be updated. A column listed in DNUFields is left
 			// out of SET and keeps its stored value.
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST") && !(this.DNUFields.Contains("ACT_MATERIAL_COST")))
 			{
 				field = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
-				sql.AppendFormat("{1} ACT_MATERIAL_COST = {0}ACT_MATERIAL_COST ", ParameterPrefix, Updated ? "," : "SET");
+				sql.AppendFormat("{1} ACT_MATERIAL_COST = {0}ACT_MATERIAL_COST ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _ACT_MATERIAL_COST));
-				Updated = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST") && !(this.DNUFields.Contains("ACT_LABOR_COST")))
 			{
 				field = _TableObjectSchema.Fields["ACT_LABOR_COST"];
-				sql.AppendFormat("{1} ACT_LABOR_COST = {0}ACT_LABOR_COST ", ParameterPrefix, Updated ? "," : "SET");
+				sql.AppendFormat("{1} ACT_LABOR_COST = {0}ACT_LABOR_COST ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _ACT_LABOR_COST));
-				Updated = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST") && !(this.DNUFields.Contains("ACT_BURDEN_COST")))
 			{
 				field = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
-				sql.AppendFormat("{1} ACT_BURDEN_COST = {0}ACT_BURDEN_COST ", ParameterPrefix, Updated ? "," : "SET");
+				sql.AppendFormat("{1} ACT_BURDEN_COST = {0}ACT_BURDEN_COST ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _ACT_BURDEN_COST));
-				Updated = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST") && !(this.DNUFields.Contains("ACT_SERVICE_COST")))
 			{
 				field = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
-				sql.AppendFormat("{1} ACT_SERVICE_COST = {0}ACT_SERVICE_COST ", ParameterPrefix, Updated ? "," : "SET");
+				sql.AppendFormat("{1} ACT_SERVICE_COST = {0}ACT_SERVICE_COST ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _ACT_SERVICE_COST));
-				Updated = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REFERENCE") && !(this.DNUFields.Contains("REFERENCE")))
 			{
 				field = _TableObjectSchema.Fields["REFERENCE"];
-				sql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, Updated ? "," : "SET");
+				sql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REFERENCE));
-				Updated = true;
+				columnWritten = true;
 			}
 			// Key columns never appear in SET; the WHERE uses the current key fields, so the row
 			// updated is the one matching the key as it stands now. Null fields become IS NULL.

@@ -2276,8 +2276,8 @@ namespace BelnoLin.VE
 			// False until the first column is written: the first assignment is prefixed with SET
 			// and every later one with a comma. For example, with AMOUNT listed in DNUFields the
 			// text begins "SET AMOUNT_TYPE = … , GL_ACCOUNT_ID = …".
-			bool coma = false;
-			coma = false;
+			bool columnWritten = false;
+			columnWritten = false;
 
 			// Only non-key columns are written; the eight key columns appear only in the WHERE
 			// clause, so an update cannot change a row's key. Changing a key in memory makes the
@@ -2289,11 +2289,11 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("AMOUNT"))
 				{
 					field = _TableObjectSchema.Fields["AMOUNT"];
-					SQLBuf.AppendFormat("{1} AMOUNT = {0}AMOUNT ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} AMOUNT = {0}AMOUNT ",ParameterPrefix, columnWritten ? "," : "SET");
 					// Every included column is written with its current value, null included,
 					// whether or not it was changed; a null field clears the stored value.
 					cmd.Parameters.Add(GetParameter(field, _AMOUNT));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
@@ -2301,9 +2301,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("AMOUNT_TYPE"))
 				{
 					field = _TableObjectSchema.Fields["AMOUNT_TYPE"];
-					SQLBuf.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} AMOUNT_TYPE = {0}AMOUNT_TYPE ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _AMOUNT_TYPE));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
@@ -2311,9 +2311,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("GL_ACCOUNT_ID"))
 				{
 					field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-					SQLBuf.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _GL_ACCOUNT_ID));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID"))
@@ -2321,9 +2321,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("ENTITY_ID"))
 				{
 					field = _TableObjectSchema.Fields["ENTITY_ID"];
-					SQLBuf.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _ENTITY_ID));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS"))
@@ -2331,9 +2331,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("POSTING_STATUS"))
 				{
 					field = _TableObjectSchema.Fields["POSTING_STATUS"];
-					SQLBuf.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} POSTING_STATUS = {0}POSTING_STATUS ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _POSTING_STATUS));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE"))
@@ -2341,9 +2341,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("POSTING_DATE"))
 				{
 					field = _TableObjectSchema.Fields["POSTING_DATE"];
-					SQLBuf.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _POSTING_DATE));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID"))
@@ -2351,9 +2351,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("BATCH_ID"))
 				{
 					field = _TableObjectSchema.Fields["BATCH_ID"];
-					SQLBuf.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} BATCH_ID = {0}BATCH_ID ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _BATCH_ID));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
@@ -2361,9 +2361,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("CREATE_DATE"))
 				{
 					field = _TableObjectSchema.Fields["CREATE_DATE"];
-					SQLBuf.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
@@ -2371,9 +2371,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("USER_ID"))
 				{
 					field = _TableObjectSchema.Fields["USER_ID"];
-					SQLBuf.AppendFormat("{1} USER_ID = {0}USER_ID ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} USER_ID = {0}USER_ID ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _USER_ID));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("NATIVE"))
@@ -2381,9 +2381,9 @@ namespace BelnoLin.VE
 				if (!DNUFields.Contains("NATIVE"))
 				{
 					field = _TableObjectSchema.Fields["NATIVE"];
-					SQLBuf.AppendFormat("{1} NATIVE = {0}NATIVE ",ParameterPrefix, coma ? "," : "SET");
+					SQLBuf.AppendFormat("{1} NATIVE = {0}NATIVE ",ParameterPrefix, columnWritten ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(field, _NATIVE));
-					coma = true;
+					columnWritten = true;
 				}
 			}
 

@@ -1407,45 +1407,45 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE WIP_SERVICE_DETAIL ");
 			FieldObjectDefinition field;
-			// firstUpdate is true once "SET" has been written, so every later column is joined
+			// columnWritten is true once "SET" has been written, so every later column is joined
 			// with a comma. For example, with ACT_MATERIAL_COST in DNUFields and the rest present,
 			// the clause reads "SET ACT_LABOR_COST = ..., ACT_BURDEN_COST = ...".
-			bool firstUpdate = false;
-			firstUpdate = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			// A column is written only when it is in the schema and not listed in DNUFields. If
 			// all five are left out, no SET is written and the statement goes straight from the
 			// table name to WHERE.
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST") && !this.DNUFields.Contains("ACT_MATERIAL_COST")) {
 				field = this._TableObjectSchema.Fields["ACT_MATERIAL_COST"];
-				sql.AppendFormat("{1} ACT_MATERIAL_COST = {0}ACT_MATERIAL_COST ", this.ParameterPrefix, firstUpdate ? "," : "SET");
+				sql.AppendFormat("{1} ACT_MATERIAL_COST = {0}ACT_MATERIAL_COST ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				// The parameter names match the column names. SET columns and WHERE columns never
 				// overlap, so no name is bound twice in one command.
 				oraCmd.Parameters.Add(this.GetParameter(field, this._ACT_MATERIAL_COST));
-				firstUpdate = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST") && !this.DNUFields.Contains("ACT_LABOR_COST")) {
 				field = this._TableObjectSchema.Fields["ACT_LABOR_COST"];
-				sql.AppendFormat("{1} ACT_LABOR_COST = {0}ACT_LABOR_COST ", this.ParameterPrefix, firstUpdate ? "," : "SET");
+				sql.AppendFormat("{1} ACT_LABOR_COST = {0}ACT_LABOR_COST ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				oraCmd.Parameters.Add(this.GetParameter(field, this._ACT_LABOR_COST));
-				firstUpdate = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST") && !this.DNUFields.Contains("ACT_BURDEN_COST")) {
 				field = this._TableObjectSchema.Fields["ACT_BURDEN_COST"];
-				sql.AppendFormat("{1} ACT_BURDEN_COST = {0}ACT_BURDEN_COST ", this.ParameterPrefix, firstUpdate ? "," : "SET");
+				sql.AppendFormat("{1} ACT_BURDEN_COST = {0}ACT_BURDEN_COST ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				oraCmd.Parameters.Add(this.GetParameter(field, this._ACT_BURDEN_COST));
-				firstUpdate = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST") && !this.DNUFields.Contains("ACT_SERVICE_COST")) {
 				field = this._TableObjectSchema.Fields["ACT_SERVICE_COST"];
-				sql.AppendFormat("{1} ACT_SERVICE_COST = {0}ACT_SERVICE_COST ", this.ParameterPrefix, firstUpdate ? "," : "SET");
+				sql.AppendFormat("{1} ACT_SERVICE_COST = {0}ACT_SERVICE_COST ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				oraCmd.Parameters.Add(this.GetParameter(field, this._ACT_SERVICE_COST));
-				firstUpdate = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REFERENCE") && !this.DNUFields.Contains("REFERENCE")) {
 				field = this._TableObjectSchema.Fields["REFERENCE"];
-				sql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", this.ParameterPrefix, firstUpdate ? "," : "SET");
+				sql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				oraCmd.Parameters.Add(this.GetParameter(field, this._REFERENCE));
-				firstUpdate = true;
+				columnWritten = true;
 			}
 
 			// The WHERE clause uses the same eight-field key as the delete. The key columns are

@@ -534,22 +534,22 @@ namespace BelnoLin.VE
 			sql.Append("UPDATE WIP_VAS ");
 
 		    FieldObjectDefinition fieldDef;
-			bool field = false;
+			bool columnWritten = false;
             // Fields listed in DNUFields are left out of the SET list. The key is never updated
             // because it identifies the row.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fieldDef = _TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, field ? "," : "SET");
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DESCRIPTION));
-				field = true;				       
+				columnWritten = true;				       
 			}
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !DNUFields.Contains("UNIT_PRICE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["UNIT_PRICE"];
-				sql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, field ? "," : "SET");
+				sql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _UNIT_PRICE));
-				field = true;				       
+				columnWritten = true;				       
 			}
 			// If every non-key field is skipped, no SET clause is built and the statement is
 			// "UPDATE WIP_VAS WHERE …", which the database will reject.

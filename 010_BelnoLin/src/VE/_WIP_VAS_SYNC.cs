@@ -709,46 +709,46 @@ namespace BelnoLin.VE {
             sql.Append("UPDATE WIP_VAS_SYNC ");
             
         FieldObjectDefinition field;
-        bool bStart = false;
+        bool columnWritten = false;
 
                 // Fields named in DNUFields are kept out of the SET list. EVENT_ID is never set
                 // here; it only identifies the row in the WHERE clause.
                 if (_TableObjectSchema.Fields.ContainsKey("TYPE")) if (!DNUFields.Contains("TYPE")) {
                     field = _TableObjectSchema.Fields["TYPE"];
-                    // bStart makes the first assignment open with SET and every later one with a
+                    // columnWritten makes the first assignment open with SET and every later one with a
                     // comma. For example, TYPE and EXCEPTION give "SET TYPE = .. , EXCEPTION =
                     // ..".
-                    sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, bStart?",":"SET" );
+                    sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten?",":"SET" );
                     command.Parameters.Add(GetParameter(field, _TYPE));
-                    bStart = true;
+                    columnWritten = true;
                 
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) if (!DNUFields.Contains("CREATE_DATE")) {
                     field = _TableObjectSchema.Fields["CREATE_DATE"];
-                    sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, bStart?",":"SET" );
+                    sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten?",":"SET" );
                     command.Parameters.Add(GetParameter(field, _CREATE_DATE));
-                    bStart = true;
+                    columnWritten = true;
                 
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("WIP_VAS_ID")) if (!DNUFields.Contains("WIP_VAS_ID")) {
                     field = _TableObjectSchema.Fields["WIP_VAS_ID"];
-                    sql.AppendFormat("{1} WIP_VAS_ID = {0}WIP_VAS_ID ", ParameterPrefix, bStart?",":"SET" );
+                    sql.AppendFormat("{1} WIP_VAS_ID = {0}WIP_VAS_ID ", ParameterPrefix, columnWritten?",":"SET" );
                     command.Parameters.Add(GetParameter(field, _WIP_VAS_ID));
-                    bStart = true;
+                    columnWritten = true;
                 
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("EXCEPTION")) if (!DNUFields.Contains("EXCEPTION")) {
                     field = _TableObjectSchema.Fields["EXCEPTION"];
-                    sql.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, bStart?",":"SET" );
+                    sql.AppendFormat("{1} EXCEPTION = {0}EXCEPTION ", ParameterPrefix, columnWritten?",":"SET" );
                     command.Parameters.Add(GetParameter(field, _EXCEPTION));
-                    bStart = true;
+                    columnWritten = true;
                 
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("SUBSCRIPTIONS")) if (!DNUFields.Contains("SUBSCRIPTIONS")) {
                     field = _TableObjectSchema.Fields["SUBSCRIPTIONS"];
-                    sql.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, bStart?",":"SET" );
+                    sql.AppendFormat("{1} SUBSCRIPTIONS = {0}SUBSCRIPTIONS ", ParameterPrefix, columnWritten?",":"SET" );
                     command.Parameters.Add(GetParameter(field, _SUBSCRIPTIONS));
-                    bStart = true;
+                    columnWritten = true;
                 
                 }
 

@@ -709,39 +709,39 @@ namespace BelnoLin.VE
             cmdText.Append("UPDATE WITHHOLDING ");
 
             FieldObjectDefinition tDef;
-            bool fieldExists;
-            fieldExists = false;
+            bool columnWritten;
+            columnWritten = false;
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
                 tDef = _TableObjectSchema.Fields["DESCRIPTION"];
                 // The first column written opens with SET and the later ones with a comma.
-                // fieldExists tracks which of the two comes next.
-                cmdText.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, fieldExists ? "," : "SET");
+                // columnWritten tracks which of the two comes next.
+                cmdText.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
                 // Parameters are added in the same order as their placeholders in the text, so a
                 // provider that binds by position still lines up.
                 cmd.Parameters.Add(GetParameter(tDef, _DESCRIPTION));
-                fieldExists = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TAX_PERCENT") && !DNUFields.Contains("TAX_PERCENT"))
             {
                 tDef = _TableObjectSchema.Fields["TAX_PERCENT"];
-                cmdText.AppendFormat("{1} TAX_PERCENT = {0}TAX_PERCENT ", ParameterPrefix, fieldExists ? "," : "SET");
+                cmdText.AppendFormat("{1} TAX_PERCENT = {0}TAX_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(tDef, _TAX_PERCENT));
-                fieldExists = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TAX_ALLOWANCE_PCT") && !DNUFields.Contains("TAX_ALLOWANCE_PCT"))
             {
                 tDef = _TableObjectSchema.Fields["TAX_ALLOWANCE_PCT"];
-                cmdText.AppendFormat("{1} TAX_ALLOWANCE_PCT = {0}TAX_ALLOWANCE_PCT ", ParameterPrefix, fieldExists ? "," : "SET");
+                cmdText.AppendFormat("{1} TAX_ALLOWANCE_PCT = {0}TAX_ALLOWANCE_PCT ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(tDef, _TAX_ALLOWANCE_PCT));
-                fieldExists = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TAX_GL_ACCT_ID") && !DNUFields.Contains("TAX_GL_ACCT_ID"))
             {
                 tDef = _TableObjectSchema.Fields["TAX_GL_ACCT_ID"];
-                cmdText.AppendFormat("{1} TAX_GL_ACCT_ID = {0}TAX_GL_ACCT_ID ", ParameterPrefix, fieldExists ? "," : "SET");
+                cmdText.AppendFormat("{1} TAX_GL_ACCT_ID = {0}TAX_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(tDef, _TAX_GL_ACCT_ID));
-                fieldExists = true;
+                columnWritten = true;
             }
 
             // The key condition is added after all SET parameters, so the CODE parameter is always

@@ -1057,79 +1057,79 @@ namespace BelnoLin.VE {
       strSQL.Append("UPDATE WORKFLOW ");
 
       FieldObjectDefinition fieldObject;
-      // comma turns "SET" into "," after the first column is written, for example SET STATUS =
+      // columnWritten turns "SET" into "," after the first column is written, for example SET STATUS =
       // @STATUS , DBTABLE = @DBTABLE.
-      bool comma = false;comma = false;
+      bool columnWritten = false;columnWritten = false;
       
       // DNUFields takes a column out of the update while leaving it in loads and inserts.
       if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS")) {
         fieldObject = _TableObjectSchema.Fields["STATUS"];
-        strSQL.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _STATUS));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("DBTABLE") && !DNUFields.Contains("DBTABLE")) {
         fieldObject = _TableObjectSchema.Fields["DBTABLE"];
-        strSQL.AppendFormat("{1} DBTABLE = {0}DBTABLE ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} DBTABLE = {0}DBTABLE ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _DBTABLE));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("EVALUATE_ON_TIMER") && !DNUFields.Contains("EVALUATE_ON_TIMER")) {
         fieldObject = _TableObjectSchema.Fields["EVALUATE_ON_TIMER"];
-        strSQL.AppendFormat("{1} EVALUATE_ON_TIMER = {0}EVALUATE_ON_TIMER ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} EVALUATE_ON_TIMER = {0}EVALUATE_ON_TIMER ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _EVALUATE_ON_TIMER));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("DIAGRAM") && !DNUFields.Contains("DIAGRAM")) {
         fieldObject = _TableObjectSchema.Fields["DIAGRAM"];
-        strSQL.AppendFormat("{1} DIAGRAM = {0}DIAGRAM ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} DIAGRAM = {0}DIAGRAM ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _DIAGRAM));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("CURR_STEP_NAME") && !DNUFields.Contains("CURR_STEP_NAME")) {
         fieldObject = _TableObjectSchema.Fields["CURR_STEP_NAME"];
-        strSQL.AppendFormat("{1} CURR_STEP_NAME = {0}CURR_STEP_NAME ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} CURR_STEP_NAME = {0}CURR_STEP_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _CURR_STEP_NAME));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("CURR_STEP_ID") && !DNUFields.Contains("CURR_STEP_ID")) {
         fieldObject = _TableObjectSchema.Fields["CURR_STEP_ID"];
-        strSQL.AppendFormat("{1} CURR_STEP_ID = {0}CURR_STEP_ID ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} CURR_STEP_ID = {0}CURR_STEP_ID ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _CURR_STEP_ID));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("CURR_APPROV_USER") && !DNUFields.Contains("CURR_APPROV_USER")) {
         fieldObject = _TableObjectSchema.Fields["CURR_APPROV_USER"];
-        strSQL.AppendFormat("{1} CURR_APPROV_USER = {0}CURR_APPROV_USER ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} CURR_APPROV_USER = {0}CURR_APPROV_USER ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _CURR_APPROV_USER));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("CURR_STEP_START_ON") && !DNUFields.Contains("CURR_STEP_START_ON")) {
         fieldObject = _TableObjectSchema.Fields["CURR_STEP_START_ON"];
-        strSQL.AppendFormat("{1} CURR_STEP_START_ON = {0}CURR_STEP_START_ON ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} CURR_STEP_START_ON = {0}CURR_STEP_START_ON ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _CURR_STEP_START_ON));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("CURR_STEP_LAST_NOTIFIED") && !DNUFields.Contains("CURR_STEP_LAST_NOTIFIED")) {
         fieldObject = _TableObjectSchema.Fields["CURR_STEP_LAST_NOTIFIED"];
-        strSQL.AppendFormat("{1} CURR_STEP_LAST_NOTIFIED = {0}CURR_STEP_LAST_NOTIFIED ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} CURR_STEP_LAST_NOTIFIED = {0}CURR_STEP_LAST_NOTIFIED ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _CURR_STEP_LAST_NOTIFIED));
-        comma = true;
+        columnWritten = true;
       }
       
       if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE")) {
         fieldObject = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
-        strSQL.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, comma ? "," : "SET");
+        strSQL.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
         cmd.Parameters.Add(GetParameter(fieldObject, _STATUS_EFF_DATE));
-        comma = true;
+        columnWritten = true;
       }
       
       // The WHERE clause comes after all SET parameters, so the key parameters are added last,

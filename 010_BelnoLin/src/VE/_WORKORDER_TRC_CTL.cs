@@ -1011,14 +1011,14 @@ namespace BelnoLin.VE
 			sql.Append("UPDATE WORKORDER_TRC_CTL ");
 			
 			BelnoLin.Schema.FieldObjectDefinition field;
-			bool firstColumn;
-			firstColumn = firstColumn = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("OWNER_ID") && !DNUFields.Contains("OWNER_ID"))
 			{
 				field = _TableObjectSchema.Fields["OWNER_ID"];
-				sql.AppendFormat("{1} OWNER_ID = {0}OWNER_ID ", this.ParameterPrefix, firstColumn == true ? "," : "SET");
+				sql.AppendFormat("{1} OWNER_ID = {0}OWNER_ID ", this.ParameterPrefix, columnWritten == true ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, _OWNER_ID));
-				firstColumn = true;
+				columnWritten = true;
 			}
 			
 			if(_WORKORDER_TYPE == null)

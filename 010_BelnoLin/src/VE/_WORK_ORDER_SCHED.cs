@@ -1802,10 +1802,10 @@ if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CODE"))
 
 
 			FieldObjectDefinition field;		
-			bool setFlag;
-			// setFlag records whether SET has been written. The first included column gets "SET"
+			bool columnWritten;
+			// columnWritten records whether SET has been written. The first included column gets "SET"
 			// and each later one gets ",".
-			setFlag = setFlag = false;
+			columnWritten = columnWritten = false;
 if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
                 {
 			    // Columns listed in DNUFields are left out of the SET list, so their stored values
@@ -1815,10 +1815,10 @@ if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
 					field = _TableObjectSchema.Fields["PART_ID"];
 					// The format arguments are in reverse order: {1} is the SET or comma, and {0}
 					// is ParameterPrefix.
-					sbSql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _PART_ID));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("START_DATE"))
@@ -1826,10 +1826,10 @@ if (_TableObjectSchema.Fields.ContainsKey("START_DATE"))
 			    if(!DNUFields.Contains("START_DATE"))
 				{				
 					field = _TableObjectSchema.Fields["START_DATE"];
-					sbSql.AppendFormat("{1} START_DATE = {0}START_DATE ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} START_DATE = {0}START_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _START_DATE));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("FINISH_DATE"))
@@ -1837,10 +1837,10 @@ if (_TableObjectSchema.Fields.ContainsKey("FINISH_DATE"))
 			    if(!DNUFields.Contains("FINISH_DATE"))
 				{				
 					field = _TableObjectSchema.Fields["FINISH_DATE"];
-					sbSql.AppendFormat("{1} FINISH_DATE = {0}FINISH_DATE ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} FINISH_DATE = {0}FINISH_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _FINISH_DATE));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_TIME"))
@@ -1848,10 +1848,10 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_TIME"))
 			    if(!DNUFields.Contains("SCHEDULE_TIME"))
 				{				
 					field = _TableObjectSchema.Fields["SCHEDULE_TIME"];
-					sbSql.AppendFormat("{1} SCHEDULE_TIME = {0}SCHEDULE_TIME ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} SCHEDULE_TIME = {0}SCHEDULE_TIME ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _SCHEDULE_TIME));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("PASS_COUNT"))
@@ -1859,10 +1859,10 @@ if (_TableObjectSchema.Fields.ContainsKey("PASS_COUNT"))
 			    if(!DNUFields.Contains("PASS_COUNT"))
 				{				
 					field = _TableObjectSchema.Fields["PASS_COUNT"];
-					sbSql.AppendFormat("{1} PASS_COUNT = {0}PASS_COUNT ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} PASS_COUNT = {0}PASS_COUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _PASS_COUNT));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_RANK"))
@@ -1870,10 +1870,10 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_RANK"))
 			    if(!DNUFields.Contains("SCHEDULE_RANK"))
 				{				
 					field = _TableObjectSchema.Fields["SCHEDULE_RANK"];
-					sbSql.AppendFormat("{1} SCHEDULE_RANK = {0}SCHEDULE_RANK ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} SCHEDULE_RANK = {0}SCHEDULE_RANK ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _SCHEDULE_RANK));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("BITS"))
@@ -1881,10 +1881,10 @@ if (_TableObjectSchema.Fields.ContainsKey("BITS"))
 			    if(!DNUFields.Contains("BITS"))
 				{				
 					field = _TableObjectSchema.Fields["BITS"];
-					sbSql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} BITS = {0}BITS ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _BITS));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
@@ -1892,10 +1892,10 @@ if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			    if(!DNUFields.Contains("BITS_LENGTH"))
 				{				
 					field = _TableObjectSchema.Fields["BITS_LENGTH"];
-					sbSql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _BITS_LENGTH));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("CCR_COUNT"))
@@ -1903,10 +1903,10 @@ if (_TableObjectSchema.Fields.ContainsKey("CCR_COUNT"))
 			    if(!DNUFields.Contains("CCR_COUNT"))
 				{				
 					field = _TableObjectSchema.Fields["CCR_COUNT"];
-					sbSql.AppendFormat("{1} CCR_COUNT = {0}CCR_COUNT ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} CCR_COUNT = {0}CCR_COUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _CCR_COUNT));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CODE"))
@@ -1914,10 +1914,10 @@ if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CODE"))
 			    if(!DNUFields.Contains("PROBLEM_CODE"))
 				{				
 					field = _TableObjectSchema.Fields["PROBLEM_CODE"];
-					sbSql.AppendFormat("{1} PROBLEM_CODE = {0}PROBLEM_CODE ", ParameterPrefix, setFlag ? "," : "SET");
+					sbSql.AppendFormat("{1} PROBLEM_CODE = {0}PROBLEM_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbCommand.Parameters.Add(
 						GetParameter(field, _PROBLEM_CODE));
-					setFlag = true;
+					columnWritten = true;
 				}
 }
 

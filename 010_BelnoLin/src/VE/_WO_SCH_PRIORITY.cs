@@ -1107,8 +1107,8 @@ namespace BelnoLin.VE
             StringBuilder sqlBuilder = new StringBuilder();
             sqlBuilder.Append("UPDATE WO_SCH_PRIORITY ");
             FieldObjectDefinition fieldDef;
-            bool setBool;
-            setBool = false;
+            bool columnWritten;
+            columnWritten = false;
 
 
             // GLOBAL_RANK is the only column written. Key columns only locate the row, and a
@@ -1116,11 +1116,11 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_RANK") && !DNUFields.Contains("GLOBAL_RANK"))
             {
                 fieldDef = _TableObjectSchema.Fields["GLOBAL_RANK"];
-                // setBool decides whether SET or a comma introduces the assignment, so further
+                // columnWritten decides whether SET or a comma introduces the assignment, so further
                 // columns could be chained the same way.
-                sqlBuilder.AppendFormat("{1} GLOBAL_RANK = {0}GLOBAL_RANK ", ParameterPrefix, setBool ? "," : "SET");
+                sqlBuilder.AppendFormat("{1} GLOBAL_RANK = {0}GLOBAL_RANK ", ParameterPrefix, columnWritten ? "," : "SET");
                 sqlCommand.Parameters.Add(GetParameter(fieldDef, _GLOBAL_RANK));
-                setBool = true;
+                columnWritten = true;
             }
             
             

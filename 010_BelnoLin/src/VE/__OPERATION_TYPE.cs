@@ -2540,263 +2540,263 @@ namespace BelnoLin.VE
 			sb.Append("UPDATE OPERATION_TYPE ");
 			FieldObjectDefinition field = null;
 			
-			// fieldCountComma is false until the first column is written, so the first assignment
+			// columnWritten is false until the first column is written, so the first assignment
 			// emits SET and every later one emits a comma. Example: with DESCRIPTION and RUN
 			// included, the text reads "SET DESCRIPTION = ... , RUN = ...".
-			bool fieldCountComma = false;
+			bool columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION")) 
 			{
 				field = _TableObjectSchema.Fields["DESCRIPTION"];
-				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? ",": "SET");
 				// Null values are passed through as well, so a null property overwrites the stored
 				// column unless that column is listed in DNUFields.
 				cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RESOURCE_ID") && !this.DNUFields.Contains("RESOURCE_ID")) 
 			{
 				field = _TableObjectSchema.Fields["RESOURCE_ID"];
-				sb.AppendFormat("{1} RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _RESOURCE_ID));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SETUP_HRS") && !this.DNUFields.Contains("SETUP_HRS")) 
 			{
 				field = _TableObjectSchema.Fields["SETUP_HRS"];
-				sb.AppendFormat("{1} SETUP_HRS = {0}SETUP_HRS ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SETUP_HRS = {0}SETUP_HRS ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SETUP_HRS));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RUN") && !this.DNUFields.Contains("RUN")) 
 			{
 				field = _TableObjectSchema.Fields["RUN"];
-				sb.AppendFormat("{1} RUN = {0}RUN ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} RUN = {0}RUN ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _RUN));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RUN_TYPE") && !this.DNUFields.Contains("RUN_TYPE")) 
 			{
 				field = _TableObjectSchema.Fields["RUN_TYPE"];
-				sb.AppendFormat("{1} RUN_TYPE = {0}RUN_TYPE ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} RUN_TYPE = {0}RUN_TYPE ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _RUN_TYPE));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LOAD_SIZE_QTY") && !this.DNUFields.Contains("LOAD_SIZE_QTY")) 
 			{
 				field = _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
-				sb.AppendFormat("{1} LOAD_SIZE_QTY = {0}LOAD_SIZE_QTY ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} LOAD_SIZE_QTY = {0}LOAD_SIZE_QTY ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _LOAD_SIZE_QTY));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MOVE_HRS") && !this.DNUFields.Contains("MOVE_HRS")) 
 			{
 				field = _TableObjectSchema.Fields["MOVE_HRS"];
-				sb.AppendFormat("{1} MOVE_HRS = {0}MOVE_HRS ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} MOVE_HRS = {0}MOVE_HRS ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _MOVE_HRS));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICE_ID") && !this.DNUFields.Contains("SERVICE_ID")) 
 			{
 				field = _TableObjectSchema.Fields["SERVICE_ID"];
-				sb.AppendFormat("{1} SERVICE_ID = {0}SERVICE_ID ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SERVICE_ID = {0}SERVICE_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SERVICE_ID));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRANSIT_DAYS") && !this.DNUFields.Contains("TRANSIT_DAYS")) 
 			{
 				field = _TableObjectSchema.Fields["TRANSIT_DAYS"];
-				sb.AppendFormat("{1} TRANSIT_DAYS = {0}TRANSIT_DAYS ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} TRANSIT_DAYS = {0}TRANSIT_DAYS ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _TRANSIT_DAYS));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SCRAP_YIELD_PCT") && !this.DNUFields.Contains("SCRAP_YIELD_PCT")) 
 			{
 				field = _TableObjectSchema.Fields["SCRAP_YIELD_PCT"];
-				sb.AppendFormat("{1} SCRAP_YIELD_PCT = {0}SCRAP_YIELD_PCT ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SCRAP_YIELD_PCT = {0}SCRAP_YIELD_PCT ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SCRAP_YIELD_PCT));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SCRAP_YIELD_TYPE") && !this.DNUFields.Contains("SCRAP_YIELD_TYPE")) 
 			{
 				field = _TableObjectSchema.Fields["SCRAP_YIELD_TYPE"];
-				sb.AppendFormat("{1} SCRAP_YIELD_TYPE = {0}SCRAP_YIELD_TYPE ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SCRAP_YIELD_TYPE = {0}SCRAP_YIELD_TYPE ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SCRAP_YIELD_TYPE));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("FIXED_SCRAP_UNITS") && !this.DNUFields.Contains("FIXED_SCRAP_UNITS")) 
 			{
 				field = _TableObjectSchema.Fields["FIXED_SCRAP_UNITS"];
-				sb.AppendFormat("{1} FIXED_SCRAP_UNITS = {0}FIXED_SCRAP_UNITS ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} FIXED_SCRAP_UNITS = {0}FIXED_SCRAP_UNITS ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _FIXED_SCRAP_UNITS));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MINIMUM_MOVE_QTY") && !this.DNUFields.Contains("MINIMUM_MOVE_QTY")) 
 			{
 				field = _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
-				sb.AppendFormat("{1} MINIMUM_MOVE_QTY = {0}MINIMUM_MOVE_QTY ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} MINIMUM_MOVE_QTY = {0}MINIMUM_MOVE_QTY ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _MINIMUM_MOVE_QTY));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CALC_START_QTY") && !this.DNUFields.Contains("CALC_START_QTY")) 
 			{
 				field = _TableObjectSchema.Fields["CALC_START_QTY"];
-				sb.AppendFormat("{1} CALC_START_QTY = {0}CALC_START_QTY ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} CALC_START_QTY = {0}CALC_START_QTY ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _CALC_START_QTY));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CALC_END_QTY") && !this.DNUFields.Contains("CALC_END_QTY")) 
 			{
 				field = _TableObjectSchema.Fields["CALC_END_QTY"];
-				sb.AppendFormat("{1} CALC_END_QTY = {0}CALC_END_QTY ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} CALC_END_QTY = {0}CALC_END_QTY ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _CALC_END_QTY));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OVERRIDE_QTYS") && !this.DNUFields.Contains("OVERRIDE_QTYS")) 
 			{
 				field = _TableObjectSchema.Fields["OVERRIDE_QTYS"];
-				sb.AppendFormat("{1} OVERRIDE_QTYS = {0}OVERRIDE_QTYS ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} OVERRIDE_QTYS = {0}OVERRIDE_QTYS ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _OVERRIDE_QTYS));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BEGIN_TRACEABILITY") && !this.DNUFields.Contains("BEGIN_TRACEABILITY")) 
 			{
 				field = _TableObjectSchema.Fields["BEGIN_TRACEABILITY"];
-				sb.AppendFormat("{1} BEGIN_TRACEABILITY = {0}BEGIN_TRACEABILITY ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} BEGIN_TRACEABILITY = {0}BEGIN_TRACEABILITY ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _BEGIN_TRACEABILITY));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TEST_ID") && !this.DNUFields.Contains("TEST_ID")) 
 			{
 				field = _TableObjectSchema.Fields["TEST_ID"];
-				sb.AppendFormat("{1} TEST_ID = {0}TEST_ID ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} TEST_ID = {0}TEST_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _TEST_ID));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SETUP_COST_PER_HR") && !this.DNUFields.Contains("SETUP_COST_PER_HR")) 
 			{
 				field = _TableObjectSchema.Fields["SETUP_COST_PER_HR"];
-				sb.AppendFormat("{1} SETUP_COST_PER_HR = {0}SETUP_COST_PER_HR ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SETUP_COST_PER_HR = {0}SETUP_COST_PER_HR ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SETUP_COST_PER_HR));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RUN_COST_PER_HR") && !this.DNUFields.Contains("RUN_COST_PER_HR")) 
 			{
 				field = _TableObjectSchema.Fields["RUN_COST_PER_HR"];
-				sb.AppendFormat("{1} RUN_COST_PER_HR = {0}RUN_COST_PER_HR ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} RUN_COST_PER_HR = {0}RUN_COST_PER_HR ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _RUN_COST_PER_HR));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_HR_SETUP") && !this.DNUFields.Contains("BUR_PER_HR_SETUP")) 
 			{
 				field = _TableObjectSchema.Fields["BUR_PER_HR_SETUP"];
-				sb.AppendFormat("{1} BUR_PER_HR_SETUP = {0}BUR_PER_HR_SETUP ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} BUR_PER_HR_SETUP = {0}BUR_PER_HR_SETUP ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _BUR_PER_HR_SETUP));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_HR_RUN") && !this.DNUFields.Contains("BUR_PER_HR_RUN")) 
 			{
 				field = _TableObjectSchema.Fields["BUR_PER_HR_RUN"];
-				sb.AppendFormat("{1} BUR_PER_HR_RUN = {0}BUR_PER_HR_RUN ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} BUR_PER_HR_RUN = {0}BUR_PER_HR_RUN ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _BUR_PER_HR_RUN));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICE_BASE_CHG") && !this.DNUFields.Contains("SERVICE_BASE_CHG")) 
 			{
 				field = _TableObjectSchema.Fields["SERVICE_BASE_CHG"];
-				sb.AppendFormat("{1} SERVICE_BASE_CHG = {0}SERVICE_BASE_CHG ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SERVICE_BASE_CHG = {0}SERVICE_BASE_CHG ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SERVICE_BASE_CHG));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PERCENT_SETUP") && !this.DNUFields.Contains("BUR_PERCENT_SETUP")) 
 			{
 				field = _TableObjectSchema.Fields["BUR_PERCENT_SETUP"];
-				sb.AppendFormat("{1} BUR_PERCENT_SETUP = {0}BUR_PERCENT_SETUP ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} BUR_PERCENT_SETUP = {0}BUR_PERCENT_SETUP ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _BUR_PERCENT_SETUP));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PERCENT_RUN") && !this.DNUFields.Contains("BUR_PERCENT_RUN")) 
 			{
 				field = _TableObjectSchema.Fields["BUR_PERCENT_RUN"];
-				sb.AppendFormat("{1} BUR_PERCENT_RUN = {0}BUR_PERCENT_RUN ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} BUR_PERCENT_RUN = {0}BUR_PERCENT_RUN ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _BUR_PERCENT_RUN));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_OPERATION") && !this.DNUFields.Contains("BUR_PER_OPERATION")) 
 			{
 				field = _TableObjectSchema.Fields["BUR_PER_OPERATION"];
-				sb.AppendFormat("{1} BUR_PER_OPERATION = {0}BUR_PER_OPERATION ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} BUR_PER_OPERATION = {0}BUR_PER_OPERATION ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _BUR_PER_OPERATION));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CAPACITY_USAGE_MAX") && !this.DNUFields.Contains("CAPACITY_USAGE_MAX")) 
 			{
 				field = _TableObjectSchema.Fields["CAPACITY_USAGE_MAX"];
-				sb.AppendFormat("{1} CAPACITY_USAGE_MAX = {0}CAPACITY_USAGE_MAX ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} CAPACITY_USAGE_MAX = {0}CAPACITY_USAGE_MAX ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _CAPACITY_USAGE_MAX));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CAPACITY_USAGE_MIN") && !this.DNUFields.Contains("CAPACITY_USAGE_MIN")) 
 			{
 				field = _TableObjectSchema.Fields["CAPACITY_USAGE_MIN"];
-				sb.AppendFormat("{1} CAPACITY_USAGE_MIN = {0}CAPACITY_USAGE_MIN ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} CAPACITY_USAGE_MIN = {0}CAPACITY_USAGE_MIN ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _CAPACITY_USAGE_MIN));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_TYPE") && !this.DNUFields.Contains("SCHEDULE_TYPE")) 
 			{
 				field = _TableObjectSchema.Fields["SCHEDULE_TYPE"];
-				sb.AppendFormat("{1} SCHEDULE_TYPE = {0}SCHEDULE_TYPE ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SCHEDULE_TYPE = {0}SCHEDULE_TYPE ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SCHEDULE_TYPE));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MIN_SEGMENT_SIZE") && !this.DNUFields.Contains("MIN_SEGMENT_SIZE")) 
 			{
 				field = _TableObjectSchema.Fields["MIN_SEGMENT_SIZE"];
-				sb.AppendFormat("{1} MIN_SEGMENT_SIZE = {0}MIN_SEGMENT_SIZE ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} MIN_SEGMENT_SIZE = {0}MIN_SEGMENT_SIZE ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _MIN_SEGMENT_SIZE));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICE_MIN_CHG") && !this.DNUFields.Contains("SERVICE_MIN_CHG")) 
 			{
 				field = _TableObjectSchema.Fields["SERVICE_MIN_CHG"];
-				sb.AppendFormat("{1} SERVICE_MIN_CHG = {0}SERVICE_MIN_CHG ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SERVICE_MIN_CHG = {0}SERVICE_MIN_CHG ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SERVICE_MIN_CHG));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("VENDOR_ID") && !this.DNUFields.Contains("VENDOR_ID")) 
 			{
 				field = _TableObjectSchema.Fields["VENDOR_ID"];
-				sb.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _VENDOR_ID));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("VENDOR_SERVICE_ID") && !this.DNUFields.Contains("VENDOR_SERVICE_ID")) 
 			{
 				field = _TableObjectSchema.Fields["VENDOR_SERVICE_ID"];
-				sb.AppendFormat("{1} VENDOR_SERVICE_ID = {0}VENDOR_SERVICE_ID ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} VENDOR_SERVICE_ID = {0}VENDOR_SERVICE_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _VENDOR_SERVICE_ID));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICE_PART_ID") && !this.DNUFields.Contains("SERVICE_PART_ID")) 
 			{
 				field = _TableObjectSchema.Fields["SERVICE_PART_ID"];
-				sb.AppendFormat("{1} SERVICE_PART_ID = {0}SERVICE_PART_ID ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} SERVICE_PART_ID = {0}SERVICE_PART_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _SERVICE_PART_ID));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_UNIT_RUN") && !this.DNUFields.Contains("BUR_PER_UNIT_RUN")) 
 			{
 				field = _TableObjectSchema.Fields["BUR_PER_UNIT_RUN"];
-				sb.AppendFormat("{1} BUR_PER_UNIT_RUN = {0}BUR_PER_UNIT_RUN ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} BUR_PER_UNIT_RUN = {0}BUR_PER_UNIT_RUN ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _BUR_PER_UNIT_RUN));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RUN_COST_PER_UNIT") && !this.DNUFields.Contains("RUN_COST_PER_UNIT")) 
 			{
 				field = _TableObjectSchema.Fields["RUN_COST_PER_UNIT"];
-				sb.AppendFormat("{1} RUN_COST_PER_UNIT = {0}RUN_COST_PER_UNIT ", ParameterPrefix, fieldCountComma ? ",": "SET");
+				sb.AppendFormat("{1} RUN_COST_PER_UNIT = {0}RUN_COST_PER_UNIT ", ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(GetParameter(field, _RUN_COST_PER_UNIT));
-				fieldCountComma = true;
+				columnWritten = true;
 			}
 			// A null _ID updates the rows whose ID IS NULL.
 			if (_ID == null)

@@ -1082,64 +1082,64 @@ namespace BelnoLin.VE {
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE ACCOUNT_PERIOD ");
 			FieldObjectDefinition fieldSch;
-			bool addFlag;
-			// addFlag becomes true once the first assignment is written, so the first one gets SET
+			bool columnWritten;
+			// columnWritten becomes true once the first assignment is written, so the first one gets SET
 			// and each later one a comma.
-			addFlag = addFlag = false;
+			columnWritten = columnWritten = false;
 			// Columns in DNUFields are left out of both the SET list and the parameters.
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS")) {
 				fieldSch = _TableObjectSchema.Fields["STATUS"];
-				sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_STATUS));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BEGIN_DATE") && !DNUFields.Contains("BEGIN_DATE")) {
 				fieldSch = _TableObjectSchema.Fields["BEGIN_DATE"];
-				sql.AppendFormat("{1} BEGIN_DATE = {0}BEGIN_DATE ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} BEGIN_DATE = {0}BEGIN_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_BEGIN_DATE));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("END_DATE") && !DNUFields.Contains("END_DATE")) {
 				fieldSch = _TableObjectSchema.Fields["END_DATE"];
-				sql.AppendFormat("{1} END_DATE = {0}END_DATE ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} END_DATE = {0}END_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_END_DATE));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE")) {
 				fieldSch = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
-				sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_STATUS_EFF_DATE));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CALENDAR_ID") && !DNUFields.Contains("CALENDAR_ID")) {
 				fieldSch = _TableObjectSchema.Fields["CALENDAR_ID"];
-				sql.AppendFormat("{1} CALENDAR_ID = {0}CALENDAR_ID ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} CALENDAR_ID = {0}CALENDAR_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_CALENDAR_ID));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("LOCK_MFG") && !DNUFields.Contains("LOCK_MFG")) {
 				fieldSch = _TableObjectSchema.Fields["LOCK_MFG"];
-				sql.AppendFormat("{1} LOCK_MFG = {0}LOCK_MFG ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} LOCK_MFG = {0}LOCK_MFG ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_LOCK_MFG));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("LOCK_AR") && !DNUFields.Contains("LOCK_AR")) {
 				fieldSch = _TableObjectSchema.Fields["LOCK_AR"];
-				sql.AppendFormat("{1} LOCK_AR = {0}LOCK_AR ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} LOCK_AR = {0}LOCK_AR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_LOCK_AR));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("LOCK_AP") && !DNUFields.Contains("LOCK_AP")) {
 				fieldSch = _TableObjectSchema.Fields["LOCK_AP"];
-				sql.AppendFormat("{1} LOCK_AP = {0}LOCK_AP ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} LOCK_AP = {0}LOCK_AP ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_LOCK_AP));
-				addFlag = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("LOCK_GJ") && !DNUFields.Contains("LOCK_GJ")) {
 				fieldSch = _TableObjectSchema.Fields["LOCK_GJ"];
-				sql.AppendFormat("{1} LOCK_GJ = {0}LOCK_GJ ", ParameterPrefix, addFlag ? "," : "SET");
+				sql.AppendFormat("{1} LOCK_GJ = {0}LOCK_GJ ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldSch,_LOCK_GJ));
-				addFlag = true;
+				columnWritten = true;
 			}
 			// The WHERE clause always starts with ACCT_YEAR, and the other keys follow with AND.
 			if(_ACCT_YEAR == null) {

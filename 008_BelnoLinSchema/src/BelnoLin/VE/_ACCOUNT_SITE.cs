@@ -475,17 +475,17 @@ namespace BelnoLin.VE {
             StringBuilder sbSQL = new StringBuilder();
             sbSQL.Append("UPDATE ACCOUNT_SITE ");
             FieldObjectDefinition fo;
-            Boolean COMMA = false;
+            Boolean columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list.
             if (_TableObjectSchema.Fields.ContainsKey("IS_VIEWABLE") && !DNUFields.Contains("IS_VIEWABLE")) {
                 fo = _TableObjectSchema.Fields["IS_VIEWABLE"];
-                // The COMMA flag chooses between SET for the first assignment and a comma for any
+                // The columnWritten flag chooses between SET for the first assignment and a comma for any
                 // later one.
-                sbSQL.AppendFormat("{1} IS_VIEWABLE = {0}IS_VIEWABLE ", ParameterPrefix, (COMMA == true ? "," : "SET"));
+                sbSQL.AppendFormat("{1} IS_VIEWABLE = {0}IS_VIEWABLE ", ParameterPrefix, (columnWritten == true ? "," : "SET"));
                 // The SET parameter is added before the key parameters, matching the order of the
                 // placeholders in the text.
                 objCommand.Parameters.Add(GetParameter(fo, _IS_VIEWABLE));
-                COMMA = true;
+                columnWritten = true;
             }
             if (_ACCOUNT_ID == null) {
                 sbSQL.Append("WHERE ACCOUNT_ID IS NULL ");

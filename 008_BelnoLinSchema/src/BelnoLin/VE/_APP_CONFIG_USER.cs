@@ -577,26 +577,26 @@ namespace BelnoLin.VE
             BelnoLin.Schema.FieldObjectDefinition field;
         	// The self-assignment on the next line exists only to silence a compiler warning; it
         	// has no effect at run time.
-        	bool firstValue=false;
-        	firstValue=firstValue;	//Prevents warning
+        	bool columnWritten=false;
+        	columnWritten=columnWritten;	//Prevents warning
 			// Fields listed in DNUFields are left out of the SET list. If both ID and
 			// DEFAULT_APP_CONFIG_ID are left out, no SET is written and the statement is not valid
 			// SQL.
 			if (_TableObjectSchema.Fields.ContainsKey("ID") && !DNUFields.Contains("ID"))
 			{
 				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
-				// firstValue picks "SET" for the first assignment and "," for each one after it,
+				// columnWritten picks "SET" for the first assignment and "," for each one after it,
 				// so the assignments come out as SET a = .., b = ...
-				sbSQL.AppendFormat("{1} ID = {0}ID ", ParameterPrefix, (firstValue ? "," : "SET"));
+				sbSQL.AppendFormat("{1} ID = {0}ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _ID));
-				firstValue = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_APP_CONFIG_ID") && !DNUFields.Contains("DEFAULT_APP_CONFIG_ID"))
 			{
 				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_APP_CONFIG_ID"];
-				sbSQL.AppendFormat("{1} DEFAULT_APP_CONFIG_ID = {0}DEFAULT_APP_CONFIG_ID ", ParameterPrefix, (firstValue ? "," : "SET"));
+				sbSQL.AppendFormat("{1} DEFAULT_APP_CONFIG_ID = {0}DEFAULT_APP_CONFIG_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _DEFAULT_APP_CONFIG_ID));
-				firstValue = true;
+				columnWritten = true;
 			}
 
 			

@@ -451,15 +451,15 @@ namespace BelnoLin.VE
 			System.Text.StringBuilder sbSQL = new System.Text.StringBuilder();
 			sbSQL.Append("UPDATE BID_RATE_GROUP ");
 			BelnoLin.Schema.FieldObjectDefinition gTableObjectSchemaField;
-			bool firstVal = false;
-			firstVal = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")){
 				gTableObjectSchemaField = _TableObjectSchema.Fields["DESCRIPTION"];
 				// ID is the key and never appears in SET; only DESCRIPTION can be changed. A field
 				// listed in DNUFields is left out of the SET clause.
-				sbSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (firstVal ? "," : "SET"));
+				sbSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				myCommand.Parameters.Add(GetParameter(gTableObjectSchemaField, _DESCRIPTION));
-				firstVal = true;
+				columnWritten = true;
 			}
 			// SQL "= NULL" matches nothing, so a null key is matched with IS NULL and no parameter
 			// is bound.

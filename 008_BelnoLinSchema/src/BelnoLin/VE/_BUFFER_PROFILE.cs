@@ -1523,126 +1523,126 @@ namespace BelnoLin.VE
 			StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE BUFFER_PROFILE ");
 			BelnoLin.Schema.FieldObjectDefinition fieldObjectDef;
-			// firstRun is false until the first column is written. That column gets "SET" and each
+			// columnWritten is false until the first column is written. That column gets "SET" and each
 			// later one gets ",". For example, with DESCRIPTION in DNUFields, ITEM_TYPE is written
 			// as "SET ITEM_TYPE = ..." and LEADTIME_CATEGORY as ", LEADTIME_CATEGORY = ...".
-			bool firstRun;
+			bool columnWritten;
 	
-			firstRun = false;
+			columnWritten = false;
 			// Columns in DNUFields are left out of the statement entirely, so their stored values
 			// stay as they are even if this object holds other values.
 			if (_TableObjectSchema.Fields.ContainsKey(@"DESCRIPTION") && ! DNUFields.Contains("DESCRIPTION"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"DESCRIPTION"];
-			sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",  ParameterPrefix, columnWritten ? "," : "SET");
 			// The current field value is written even when it is null, so clearing a property here
 			// clears the column.
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_DESCRIPTION));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"ITEM_TYPE") && ! DNUFields.Contains("ITEM_TYPE"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"ITEM_TYPE"];
-			sb.AppendFormat("{1} ITEM_TYPE = {0}ITEM_TYPE ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} ITEM_TYPE = {0}ITEM_TYPE ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_ITEM_TYPE));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"LEADTIME_CATEGORY") && ! DNUFields.Contains("LEADTIME_CATEGORY"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"LEADTIME_CATEGORY"];
-			sb.AppendFormat("{1} LEADTIME_CATEGORY = {0}LEADTIME_CATEGORY ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} LEADTIME_CATEGORY = {0}LEADTIME_CATEGORY ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_LEADTIME_CATEGORY));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"LEADTIME_GREEN_PCT") && ! DNUFields.Contains("LEADTIME_GREEN_PCT"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"LEADTIME_GREEN_PCT"];
-			sb.AppendFormat("{1} LEADTIME_GREEN_PCT = {0}LEADTIME_GREEN_PCT ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} LEADTIME_GREEN_PCT = {0}LEADTIME_GREEN_PCT ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_LEADTIME_GREEN_PCT));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"LEADTIME_RED_PCT") && ! DNUFields.Contains("LEADTIME_RED_PCT"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"LEADTIME_RED_PCT"];
-			sb.AppendFormat("{1} LEADTIME_RED_PCT = {0}LEADTIME_RED_PCT ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} LEADTIME_RED_PCT = {0}LEADTIME_RED_PCT ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_LEADTIME_RED_PCT));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"VARIABILITY_CATEGORY") && ! DNUFields.Contains("VARIABILITY_CATEGORY"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"VARIABILITY_CATEGORY"];
-			sb.AppendFormat("{1} VARIABILITY_CATEGORY = {0}VARIABILITY_CATEGORY ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} VARIABILITY_CATEGORY = {0}VARIABILITY_CATEGORY ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_VARIABILITY_CATEGORY));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"VAR_RED_SAFETY_PCT") && ! DNUFields.Contains("VAR_RED_SAFETY_PCT"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"VAR_RED_SAFETY_PCT"];
-			sb.AppendFormat("{1} VAR_RED_SAFETY_PCT = {0}VAR_RED_SAFETY_PCT ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} VAR_RED_SAFETY_PCT = {0}VAR_RED_SAFETY_PCT ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_VAR_RED_SAFETY_PCT));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"USE_SIG_MOQ_GREEN") && ! DNUFields.Contains("USE_SIG_MOQ_GREEN"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"USE_SIG_MOQ_GREEN"];
-			sb.AppendFormat("{1} USE_SIG_MOQ_GREEN = {0}USE_SIG_MOQ_GREEN ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} USE_SIG_MOQ_GREEN = {0}USE_SIG_MOQ_GREEN ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_USE_SIG_MOQ_GREEN));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"ORDER_SPIKE_THRESH") && ! DNUFields.Contains("ORDER_SPIKE_THRESH"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"ORDER_SPIKE_THRESH"];
-			sb.AppendFormat("{1} ORDER_SPIKE_THRESH = {0}ORDER_SPIKE_THRESH ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} ORDER_SPIKE_THRESH = {0}ORDER_SPIKE_THRESH ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_ORDER_SPIKE_THRESH));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"ORDER_SPIKE_HORIZON") && ! DNUFields.Contains("ORDER_SPIKE_HORIZON"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"ORDER_SPIKE_HORIZON"];
-			sb.AppendFormat("{1} ORDER_SPIKE_HORIZON = {0}ORDER_SPIKE_HORIZON ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} ORDER_SPIKE_HORIZON = {0}ORDER_SPIKE_HORIZON ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_ORDER_SPIKE_HORIZON));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"ADU_HORIZON_FACTOR") && ! DNUFields.Contains("ADU_HORIZON_FACTOR"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"ADU_HORIZON_FACTOR"];
-			sb.AppendFormat("{1} ADU_HORIZON_FACTOR = {0}ADU_HORIZON_FACTOR ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} ADU_HORIZON_FACTOR = {0}ADU_HORIZON_FACTOR ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_ADU_HORIZON_FACTOR));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"ADU_ALERT_THRESH") && ! DNUFields.Contains("ADU_ALERT_THRESH"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"ADU_ALERT_THRESH"];
-			sb.AppendFormat("{1} ADU_ALERT_THRESH = {0}ADU_ALERT_THRESH ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} ADU_ALERT_THRESH = {0}ADU_ALERT_THRESH ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_ADU_ALERT_THRESH));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"ADU_ALERT_HORIZON") && ! DNUFields.Contains("ADU_ALERT_HORIZON"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"ADU_ALERT_HORIZON"];
-			sb.AppendFormat("{1} ADU_ALERT_HORIZON = {0}ADU_ALERT_HORIZON ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} ADU_ALERT_HORIZON = {0}ADU_ALERT_HORIZON ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_ADU_ALERT_HORIZON));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey(@"ONHAND_ALERT_RED_PCT") && ! DNUFields.Contains("ONHAND_ALERT_RED_PCT"))
 			{
 			fieldObjectDef = _TableObjectSchema.Fields[@"ONHAND_ALERT_RED_PCT"];
-			sb.AppendFormat("{1} ONHAND_ALERT_RED_PCT = {0}ONHAND_ALERT_RED_PCT ",  ParameterPrefix, firstRun ? "," : "SET");
+			sb.AppendFormat("{1} ONHAND_ALERT_RED_PCT = {0}ONHAND_ALERT_RED_PCT ",  ParameterPrefix, columnWritten ? "," : "SET");
 			dbCommand.Parameters.Add(GetParameter(fieldObjectDef,_ONHAND_ALERT_RED_PCT));
-			firstRun = true;
+			columnWritten = true;
 			}
 
 	

@@ -590,23 +590,23 @@ namespace BelnoLin.VE
 
 			FieldObjectDefinition _Field;
 
-			bool _Mod = false;
+			bool columnWritten = false;
 			if(this._TableObjectSchema.Fields.ContainsKey("BITS") && !this.DNUFields.Contains("BITS"))
 			{
 				_Field = this._TableObjectSchema.Fields["BITS"];
 				// The first column written opens the clause with SET and later columns follow a
-				// comma, with the choice driven by _Mod.
-				_SB.AppendFormat("{1} BITS = {0}BITS ", this.ParameterPrefix, _Mod ? "," : "SET");
+				// comma, with the choice driven by columnWritten.
+				_SB.AppendFormat("{1} BITS = {0}BITS ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				_Command.Parameters.Add(this.GetParameter(_Field, this._BITS));
-				_Mod = true;
+				columnWritten = true;
 			}
 
 			if(this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !this.DNUFields.Contains("BITS_LENGTH"))
 			{
 				_Field = this._TableObjectSchema.Fields["BITS_LENGTH"];
-				_SB.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix, _Mod ? "," : "SET");
+				_SB.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				_Command.Parameters.Add(this.GetParameter(_Field, this._BITS_LENGTH));
-				_Mod = true;
+				columnWritten = true;
 			}
 			// The row is found by the keys the object holds now. Changing CONTACT_ID or TYPE on a
 			// loaded object therefore points the update at a different row.

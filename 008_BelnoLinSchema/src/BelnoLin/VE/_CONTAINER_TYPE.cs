@@ -572,8 +572,8 @@ namespace BelnoLin.VE
 			builder.Append("UPDATE CONTAINER_TYPE ");
 			BelnoLin.Schema.FieldObjectDefinition     fieldDef;
 
-			bool isFirstPass = false; isFirstPass = false;
-			   			// Fields listed in DNUFields are left out of the SET list. isFirstPass
+			bool columnWritten = false; columnWritten = false;
+			   			// Fields listed in DNUFields are left out of the SET list. columnWritten
 			   			// decides whether the next assignment opens with SET or continues with a
 			   			// comma.
 			   			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
@@ -582,10 +582,10 @@ namespace BelnoLin.VE
 					this._TableObjectSchema.Fields["DESCRIPTION"];
 				
 				builder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",
-					this.ParameterPrefix, isFirstPass ? "," : "SET");
+					this.ParameterPrefix, columnWritten ? "," : "SET");
 				
 				command.Parameters.Add(base.GetParameter(fieldDef, this._DESCRIPTION));
-				isFirstPass = true;
+				columnWritten = true;
 			}
 
 			// The row to update is found by CODE alone. A null key targets the rows whose CODE is

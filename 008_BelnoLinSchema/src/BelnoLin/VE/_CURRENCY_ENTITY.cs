@@ -758,54 +758,54 @@ namespace BelnoLin.VE
 			sbSQL.Append("UPDATE CURRENCY_ENTITY ");
 			FieldObjectDefinition fldObj;
 			{
-			bool comma = comma = false;
+			bool columnWritten = columnWritten = false;
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TRACKING_CURRENCY") && !DNUFields.Contains("TRACKING_CURRENCY"))
 				{
 				fldObj = _TableObjectSchema.Fields["TRACKING_CURRENCY"];
-				sbSQL.AppendFormat("{1} TRACKING_CURRENCY = {0}TRACKING_CURRENCY ", this.ParameterPrefix,comma?",":"SET");
+				sbSQL.AppendFormat("{1} TRACKING_CURRENCY = {0}TRACKING_CURRENCY ", this.ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fldObj, this._TRACKING_CURRENCY));
-				comma = true;
+				columnWritten = true;
 				}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("RND_ACCT_ID") && !DNUFields.Contains("RND_ACCT_ID"))
 				{
 				fldObj = _TableObjectSchema.Fields["RND_ACCT_ID"];
-				sbSQL.AppendFormat("{1} RND_ACCT_ID = {0}RND_ACCT_ID ", this.ParameterPrefix,comma?",":"SET");
+				sbSQL.AppendFormat("{1} RND_ACCT_ID = {0}RND_ACCT_ID ", this.ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fldObj, this._RND_ACCT_ID));
-				comma = true;
+				columnWritten = true;
 				}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("REAL_GN_ACCT_ID") && !DNUFields.Contains("REAL_GN_ACCT_ID"))
 				{
 				fldObj = _TableObjectSchema.Fields["REAL_GN_ACCT_ID"];
-				sbSQL.AppendFormat("{1} REAL_GN_ACCT_ID = {0}REAL_GN_ACCT_ID ", this.ParameterPrefix,comma?",":"SET");
+				sbSQL.AppendFormat("{1} REAL_GN_ACCT_ID = {0}REAL_GN_ACCT_ID ", this.ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fldObj, this._REAL_GN_ACCT_ID));
-				comma = true;
+				columnWritten = true;
 				}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("REAL_LS_ACCT_ID") && !DNUFields.Contains("REAL_LS_ACCT_ID"))
 				{
 				fldObj = _TableObjectSchema.Fields["REAL_LS_ACCT_ID"];
-				sbSQL.AppendFormat("{1} REAL_LS_ACCT_ID = {0}REAL_LS_ACCT_ID ", this.ParameterPrefix,comma?",":"SET");
+				sbSQL.AppendFormat("{1} REAL_LS_ACCT_ID = {0}REAL_LS_ACCT_ID ", this.ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fldObj, this._REAL_LS_ACCT_ID));
-				comma = true;
+				columnWritten = true;
 				}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("UNREAL_GN_ACCT_ID") && !DNUFields.Contains("UNREAL_GN_ACCT_ID"))
 				{
 				fldObj = _TableObjectSchema.Fields["UNREAL_GN_ACCT_ID"];
-				sbSQL.AppendFormat("{1} UNREAL_GN_ACCT_ID = {0}UNREAL_GN_ACCT_ID ", this.ParameterPrefix,comma?",":"SET");
+				sbSQL.AppendFormat("{1} UNREAL_GN_ACCT_ID = {0}UNREAL_GN_ACCT_ID ", this.ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fldObj, this._UNREAL_GN_ACCT_ID));
-				comma = true;
+				columnWritten = true;
 				}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("UNREAL_LS_ACCT_ID") && !DNUFields.Contains("UNREAL_LS_ACCT_ID"))
 				{
 				fldObj = _TableObjectSchema.Fields["UNREAL_LS_ACCT_ID"];
-				sbSQL.AppendFormat("{1} UNREAL_LS_ACCT_ID = {0}UNREAL_LS_ACCT_ID ", this.ParameterPrefix,comma?",":"SET");
+				sbSQL.AppendFormat("{1} UNREAL_LS_ACCT_ID = {0}UNREAL_LS_ACCT_ID ", this.ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fldObj, this._UNREAL_LS_ACCT_ID));
-				comma = true;
+				columnWritten = true;
 				}
 			}
 			if(_ENTITY_ID == null)

@@ -860,23 +860,23 @@ namespace BelnoLin.VE
             sb.Append("UPDATE CURRENCY_EXCHANGE ");
 
             Schema.FieldObjectDefinition field;
-            bool set = false;
-            set = false;
+            bool columnWritten = false;
+            columnWritten = false;
 
             if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !DNUFields.Contains("SELL_RATE"))
             {
                 field = _TableObjectSchema.Fields["SELL_RATE"];
-                sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, set ? "," : "SET");
+                sb.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cn.Parameters.Add(GetParameter(field, _SELL_RATE));
-                set = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !DNUFields.Contains("BUY_RATE"))
             {
                 field = _TableObjectSchema.Fields["BUY_RATE"];
-                sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, set ? "," : "SET");
+                sb.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 cn.Parameters.Add(GetParameter(field, _BUY_RATE));
-                set = true;
+                columnWritten = true;
             }
 
             // The key filter uses the object's current key values. If a key was edited after

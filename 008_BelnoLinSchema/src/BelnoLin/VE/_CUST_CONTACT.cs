@@ -618,8 +618,8 @@ namespace BelnoLin.VE
 			System.Text.StringBuilder sql = new System.Text.StringBuilder();
 			sql.Append("UPDATE CUST_CONTACT ");
             FieldObjectDefinition field;
-			bool and = false;
-			and = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			
 			// Fields listed in DNUFields are left out of the SET list. Key columns are never
 			// updated here, because they only appear in the WHERE clause.
@@ -627,16 +627,16 @@ namespace BelnoLin.VE
 			{
 				field = this._TableObjectSchema.Fields["CONTACT_NO"];
 				// The first column written opens with SET and each later one with a comma.
-				sql.AppendFormat("{1} CONTACT_NO = {0}CONTACT_NO ", this.ParameterPrefix, and ? "," : "SET");
+				sql.AppendFormat("{1} CONTACT_NO = {0}CONTACT_NO ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._CONTACT_NO));
-				and = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PRIMARY_CONTACT") && !this.DNUFields.Contains("PRIMARY_CONTACT"))
 			{
 				field = this._TableObjectSchema.Fields["PRIMARY_CONTACT"];
-				sql.AppendFormat("{1} PRIMARY_CONTACT = {0}PRIMARY_CONTACT ", this.ParameterPrefix, and ? "," : "SET");
+				sql.AppendFormat("{1} PRIMARY_CONTACT = {0}PRIMARY_CONTACT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(field, this._PRIMARY_CONTACT));
-				and = true;
+				columnWritten = true;
 			}
 			
 			//Check for nulls. If the key is null we need to use the NULL SQL logic

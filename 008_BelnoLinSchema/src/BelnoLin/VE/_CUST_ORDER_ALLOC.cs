@@ -1358,31 +1358,31 @@ namespace BelnoLin.VE
 			Schema.FieldObjectDefinition field;
 		
 				// Fields listed in DNUFields are not transferred
-		bool bFirstTime;
-		// bFirstTime is actually true after the first SET item, despite its name. The first column
+		bool columnWritten;
+		// columnWritten is true after the first SET item. The first column
 		// emitted gets SET, and each later one gets a comma. With both columns included, the text
 		// becomes "UPDATE CUST_ORDER_ALLOC SET SUPPLY_DATE = <prefix>SUPPLY_DATE , QUANTITY =
 		// <prefix>QUANTITY".
-		bFirstTime = false;
+		columnWritten = false;
 			// Only the two non-key columns can be updated. A column is included only when the
 			// schema lists it and DNUFields does not name it, so a column named in DNUFields keeps
 			// its stored value.
 			if(_TableObjectSchema.Fields.ContainsKey("SUPPLY_DATE") && !DNUFields.Contains("SUPPLY_DATE") )
 			{
 				field = _TableObjectSchema.Fields["SUPPLY_DATE"];
-				sqlBuilder.AppendFormat("{1} SUPPLY_DATE = {0}SUPPLY_DATE ", ParameterPrefix, (bFirstTime)? "," :"SET" );
+				sqlBuilder.AppendFormat("{1} SUPPLY_DATE = {0}SUPPLY_DATE ", ParameterPrefix, (columnWritten)? "," :"SET" );
 				// The current field value is sent even when it is null, so clearing SUPPLY_DATE
 				// writes NULL to the column.
 				cmd.Parameters.Add(GetParameter(field, this._SUPPLY_DATE));
-				bFirstTime = true;
+				columnWritten = true;
 			}
 				
 			if(_TableObjectSchema.Fields.ContainsKey("QUANTITY") && !DNUFields.Contains("QUANTITY") )
 			{
 				field = _TableObjectSchema.Fields["QUANTITY"];
-				sqlBuilder.AppendFormat("{1} QUANTITY = {0}QUANTITY ", ParameterPrefix, (bFirstTime)? "," :"SET" );
+				sqlBuilder.AppendFormat("{1} QUANTITY = {0}QUANTITY ", ParameterPrefix, (columnWritten)? "," :"SET" );
 				cmd.Parameters.Add(GetParameter(field, this._QUANTITY));
-				bFirstTime = true;
+				columnWritten = true;
 			}
 				
 			

@@ -662,16 +662,16 @@ namespace BelnoLin.VE
 			
 			sb_Sql.Append("UPDATE DASHBOARD_ITEM_AUTHORITY ");
 			FieldObjectDefinition fod;
-			// isFirst is true once SET has been written, so any later column would be joined with
+			// columnWritten is true once SET has been written, so any later column would be joined with
 			// a comma.
-			bool isFirst = false;
+			bool columnWritten = false;
 			// PERMISSION is skipped when it is listed in DNUFields.
 			if(this._TableObjectSchema.Fields.ContainsKey("PERMISSION") && !DNUFields.Contains("PERMISSION"))
 			{
 				fod = this._TableObjectSchema.Fields["PERMISSION"];
-				sb_Sql.AppendFormat("{1} PERMISSION = {0}PERMISSION ", ParameterPrefix, isFirst?",":"SET");
+				sb_Sql.AppendFormat("{1} PERMISSION = {0}PERMISSION ", ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(fod, _PERMISSION));
-				isFirst = true;
+				columnWritten = true;
 			}
 			
 			// A null key field becomes IS NULL rather than "= null", because "= null" matches no

@@ -922,10 +922,10 @@ namespace BelnoLin.VE {
 			//## BEGIN USER CODE REGION _SQLUpdateRow.LogicBeforeInit;
 			//## END USER CODE REGION _SQLUpdateRow.LogicBeforeInit;
             #endregion
-            bool firstFieldInUpdate;
-            // Despite its name, this flag is true once a column has been written. It makes the
+            bool columnWritten;
+            // This flag is true once a column has been written. It makes the
             // first column start with SET and every later one start with a comma.
-            firstFieldInUpdate = false;
+            columnWritten = false;
             #region User Code Region
 			//## BEGIN USER CODE REGION _SQLUpdateRow.LogicBeforeDEFAULT_STRINGInit;
 			//## END USER CODE REGION _SQLUpdateRow.LogicBeforeDEFAULT_STRINGInit;
@@ -934,9 +934,9 @@ namespace BelnoLin.VE {
                 fieldDef = _TableObjectSchema.Fields["DEFAULT_STRING"];
                 // Index {1} picks between SET and a comma, and {0} is the parameter prefix of the
                 // provider.
-                sql.AppendFormat("{1} DEFAULT_STRING = {0}DEFAULT_STRING ",ParameterPrefix,firstFieldInUpdate?",":"SET");
+                sql.AppendFormat("{1} DEFAULT_STRING = {0}DEFAULT_STRING ",ParameterPrefix,columnWritten?",":"SET");
                 dbCmd.Parameters.Add(GetParameter(fieldDef,_DEFAULT_STRING));
-                firstFieldInUpdate = true;
+                columnWritten = true;
             }
             #region User Code Region
 			//## BEGIN USER CODE REGION _SQLUpdateRow.LogicAfterDEFAULT_STRINGInit;

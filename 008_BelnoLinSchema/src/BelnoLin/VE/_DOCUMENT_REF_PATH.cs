@@ -561,32 +561,32 @@ namespace BelnoLin.VE
 			sbSql.Append("UPDATE DOCUMENT_REF_PATH ");
             
 			FieldObjectDefinition fieldObjDef;
-			bool firstSet;
-			firstSet = false;
+			bool columnWritten;
+			columnWritten = false;
 			// Keys are never in the SET list, so an update cannot move a row to other keys.
 			// Columns listed in DNUFields are left as they are in the table.
 			if (_TableObjectSchema.Fields.ContainsKey("REFERENCE_TYPE") && !DNUFields.Contains("REFERENCE_TYPE"))
 			{
 				fieldObjDef = _TableObjectSchema.Fields["REFERENCE_TYPE"];
-				// firstSet picks SET for the first assignment and a comma for the rest, whichever
+				// columnWritten picks SET for the first assignment and a comma for the rest, whichever
 				// columns the schema and DNUFields leave in.
-				sbSql.AppendFormat("{1} REFERENCE_TYPE = {0}REFERENCE_TYPE ", ParameterPrefix, firstSet ? "," : "SET");
+				sbSql.AppendFormat("{1} REFERENCE_TYPE = {0}REFERENCE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fieldObjDef, _REFERENCE_TYPE));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DOC_FILE_PATH") && !DNUFields.Contains("DOC_FILE_PATH"))
 			{
 				fieldObjDef = _TableObjectSchema.Fields["DOC_FILE_PATH"];
-				sbSql.AppendFormat("{1} DOC_FILE_PATH = {0}DOC_FILE_PATH ", ParameterPrefix, firstSet ? "," : "SET");
+				sbSql.AppendFormat("{1} DOC_FILE_PATH = {0}DOC_FILE_PATH ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fieldObjDef, _DOC_FILE_PATH));
-				firstSet = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				fieldObjDef = _TableObjectSchema.Fields["CREATE_DATE"];
-				sbSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, firstSet ? "," : "SET");
+				sbSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fieldObjDef, _CREATE_DATE));
-				firstSet = true;
+				columnWritten = true;
 			}
 
 			// The WHERE uses the keys held by this object. If the key fields were changed after

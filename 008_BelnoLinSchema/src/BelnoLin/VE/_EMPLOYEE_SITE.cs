@@ -606,25 +606,25 @@ namespace BelnoLin.VE
 			sb.Append("UPDATE EMPLOYEE_SITE ");
 
 			FieldObjectDefinition fod;
-			// Despite its name, first is true once a SET has been written, so later columns are
+			// columnWritten is true once a SET has been written, so later columns are
 			// joined with a comma.
-			bool first = false;
+			bool columnWritten = false;
 			
 			// Columns listed in DNUFields are left out of the SET list, so their database values
 			// survive the update.
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_SITE") && DNUFields.Contains("DEFAULT_SITE") == false)
 			{
 				fod = _TableObjectSchema.Fields["DEFAULT_SITE"];
-				sb.AppendFormat("{1} DEFAULT_SITE = {0}DEFAULT_SITE ", ParameterPrefix, first == false ? "SET" : ",");
+				sb.AppendFormat("{1} DEFAULT_SITE = {0}DEFAULT_SITE ", ParameterPrefix, columnWritten == false ? "SET" : ",");
 				cmd.Parameters.Add(GetParameter(fod, _DEFAULT_SITE));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BASE_PAY_RATE") && DNUFields.Contains("BASE_PAY_RATE") == false)
 			{
 				fod = _TableObjectSchema.Fields["BASE_PAY_RATE"];
-				sb.AppendFormat("{1} BASE_PAY_RATE = {0}BASE_PAY_RATE ", ParameterPrefix, first == false ? "SET" : ",");
+				sb.AppendFormat("{1} BASE_PAY_RATE = {0}BASE_PAY_RATE ", ParameterPrefix, columnWritten == false ? "SET" : ",");
 				cmd.Parameters.Add(GetParameter(fod, _BASE_PAY_RATE));
-				first = true;
+				columnWritten = true;
 			}
 			// If both non-key columns are skipped no SET is written, and the statement becomes
 			// UPDATE followed directly by WHERE.

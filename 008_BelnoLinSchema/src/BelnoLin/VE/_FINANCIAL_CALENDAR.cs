@@ -809,9 +809,9 @@ namespace BelnoLin.VE
             sb.Append("UPDATE FINANCIAL_CALENDAR ");
 
             FieldObjectDefinition fieldObjectDefinition;
-            // Despite its name, this flag becomes true once a column has been written. After that,
+            // This flag becomes true once a column has been written. After that,
             // later columns start with "," instead of "SET".
-            bool firstUpdateField = false;
+            bool columnWritten = false;
 
             
 
@@ -821,55 +821,55 @@ namespace BelnoLin.VE
 	        {
 	            fieldObjectDefinition = _TableObjectSchema.Fields["PERIOD_TYPE"];
 	
-	            sb.AppendFormat("{1} PERIOD_TYPE = {0}PERIOD_TYPE ", ParameterPrefix, firstUpdateField ? "," : "SET");
+	            sb.AppendFormat("{1} PERIOD_TYPE = {0}PERIOD_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 	
 	            cmd.Parameters.Add(GetParameter(fieldObjectDefinition, _PERIOD_TYPE));
-	            firstUpdateField = true;
+	            columnWritten = true;
 	        }
 	        if (_TableObjectSchema.Fields.ContainsKey("PERIODS_PER_YEAR") && !DNUFields.Contains("PERIODS_PER_YEAR"))
 	        {
 	            fieldObjectDefinition = _TableObjectSchema.Fields["PERIODS_PER_YEAR"];
 	
-	            sb.AppendFormat("{1} PERIODS_PER_YEAR = {0}PERIODS_PER_YEAR ", ParameterPrefix, firstUpdateField ? "," : "SET");
+	            sb.AppendFormat("{1} PERIODS_PER_YEAR = {0}PERIODS_PER_YEAR ", ParameterPrefix, columnWritten ? "," : "SET");
 	
 	            cmd.Parameters.Add(GetParameter(fieldObjectDefinition, _PERIODS_PER_YEAR));
-	            firstUpdateField = true;
+	            columnWritten = true;
 	        }
 	        if (_TableObjectSchema.Fields.ContainsKey("FISCAL_YEAR_END_MONTH") && !DNUFields.Contains("FISCAL_YEAR_END_MONTH"))
 	        {
 	            fieldObjectDefinition = _TableObjectSchema.Fields["FISCAL_YEAR_END_MONTH"];
 	
-	            sb.AppendFormat("{1} FISCAL_YEAR_END_MONTH = {0}FISCAL_YEAR_END_MONTH ", ParameterPrefix, firstUpdateField ? "," : "SET");
+	            sb.AppendFormat("{1} FISCAL_YEAR_END_MONTH = {0}FISCAL_YEAR_END_MONTH ", ParameterPrefix, columnWritten ? "," : "SET");
 	
 	            cmd.Parameters.Add(GetParameter(fieldObjectDefinition, _FISCAL_YEAR_END_MONTH));
-	            firstUpdateField = true;
+	            columnWritten = true;
 	        }
 	        if (_TableObjectSchema.Fields.ContainsKey("FISCAL_YEAR_END_DAY") && !DNUFields.Contains("FISCAL_YEAR_END_DAY"))
 	        {
 	            fieldObjectDefinition = _TableObjectSchema.Fields["FISCAL_YEAR_END_DAY"];
 	
-	            sb.AppendFormat("{1} FISCAL_YEAR_END_DAY = {0}FISCAL_YEAR_END_DAY ", ParameterPrefix, firstUpdateField ? "," : "SET");
+	            sb.AppendFormat("{1} FISCAL_YEAR_END_DAY = {0}FISCAL_YEAR_END_DAY ", ParameterPrefix, columnWritten ? "," : "SET");
 	
 	            cmd.Parameters.Add(GetParameter(fieldObjectDefinition, _FISCAL_YEAR_END_DAY));
-	            firstUpdateField = true;
+	            columnWritten = true;
 	        }
 	        if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 	        {
 	            fieldObjectDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 	
-	            sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, firstUpdateField ? "," : "SET");
+	            sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 	
 	            cmd.Parameters.Add(GetParameter(fieldObjectDefinition, _DESCRIPTION));
-	            firstUpdateField = true;
+	            columnWritten = true;
 	        }
 	        if (_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG") && !DNUFields.Contains("ACTIVE_FLAG"))
 	        {
 	            fieldObjectDefinition = _TableObjectSchema.Fields["ACTIVE_FLAG"];
 	
-	            sb.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, firstUpdateField ? "," : "SET");
+	            sb.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, columnWritten ? "," : "SET");
 	
 	            cmd.Parameters.Add(GetParameter(fieldObjectDefinition, _ACTIVE_FLAG));
-	            firstUpdateField = true;
+	            columnWritten = true;
 	        }
 
 	        // The key goes into the WHERE clause and never into the SET list, so an update cannot

@@ -1013,27 +1013,27 @@ namespace BelnoLin.VE
 			StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE FIN_DIST_DETAIL ");
 			FieldObjectDefinition fieldObj;
-			// firstPass becomes true after the first SET item, so the first column opens with SET
+			// columnWritten becomes true after the first SET item, so the first column opens with SET
 			// and later ones with a comma.
-			bool firstPass = false;
-			firstPass = false;
+			bool columnWritten = false;
+			columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list and keep their stored
 			// value.
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
 			{
 				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
-				sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, firstPass ? "," : "SET");
+				sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				// The value is bound even when null, so a null SITE_ID or AMOUNT clears the
 				// column.
 				cmd.Parameters.Add(GetParameter(fieldObj, _SITE_ID));
-				firstPass = true;
+				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
 			{
 				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
-				sb.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, firstPass ? "," : "SET");
+				sb.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObj, _AMOUNT));
-				firstPass = true;
+				columnWritten = true;
 			}
 			
 			if(_PROCESS_TYPE == null)

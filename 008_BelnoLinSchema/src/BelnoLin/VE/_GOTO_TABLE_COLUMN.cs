@@ -1221,31 +1221,31 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         sql.Append("UPDATE GOTO_TABLE_COLUMN ");
 
         FieldObjectDefinition fieldDef;
-        bool IsFirstField;
-        // IsFirstField starts false and turns true after the first SET column, so the first
+        bool columnWritten;
+        // columnWritten starts false and turns true after the first SET column, so the first
         // assignment gets "SET" and later ones get ",". If IS_PRIMARY, IS_VALUE and FIXED_VALUE
         // are all missing from the schema or listed in DNUFields, no SET clause is written and the
         // UPDATE text goes straight from the table name to WHERE.
-        IsFirstField = IsFirstField = false;
+        columnWritten = columnWritten = false;
         // A column listed in DNUFields is left out of the UPDATE even when the schema has it, so
         // its stored value stays as it is whatever the property holds.
         if (_TableObjectSchema.Fields.ContainsKey("IS_PRIMARY")  && !DNUFields.Contains("IS_PRIMARY")) {
             fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PRIMARY"];
-            sql.AppendFormat("{1} IS_PRIMARY = {0}IS_PRIMARY ", ParameterPrefix, IsFirstField ? "," : "SET");
+            sql.AppendFormat("{1} IS_PRIMARY = {0}IS_PRIMARY ", ParameterPrefix, columnWritten ? "," : "SET");
             dbCommand.Parameters.Add(GetParameter(fieldDef, _IS_PRIMARY));
-            IsFirstField = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("IS_VALUE")  && !DNUFields.Contains("IS_VALUE")) {
             fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_VALUE"];
-            sql.AppendFormat("{1} IS_VALUE = {0}IS_VALUE ", ParameterPrefix, IsFirstField ? "," : "SET");
+            sql.AppendFormat("{1} IS_VALUE = {0}IS_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
             dbCommand.Parameters.Add(GetParameter(fieldDef, _IS_VALUE));
-            IsFirstField = true;
+            columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("FIXED_VALUE")  && !DNUFields.Contains("FIXED_VALUE")) {
             fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["FIXED_VALUE"];
-            sql.AppendFormat("{1} FIXED_VALUE = {0}FIXED_VALUE ", ParameterPrefix, IsFirstField ? "," : "SET");
+            sql.AppendFormat("{1} FIXED_VALUE = {0}FIXED_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
             dbCommand.Parameters.Add(GetParameter(fieldDef, _FIXED_VALUE));
-            IsFirstField = true;
+            columnWritten = true;
         }
 
 		// The five key columns are matched from the private fields, not from any changed property,

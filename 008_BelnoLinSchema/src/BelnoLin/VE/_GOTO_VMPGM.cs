@@ -508,8 +508,8 @@ namespace BelnoLin.VE
             sb.Append("UPDATE GOTO_VMPGM ");
 
             //manipulate the SQL to avoid commas in the where clause
-            bool found;
-            found = false;
+            bool columnWritten;
+            columnWritten = false;
 
             // Key columns are never updated. They are used only in the WHERE clause below, so
             // changing PROGRAM_ID or GOTO_ID on a loaded object makes this update aim at the row
@@ -520,9 +520,9 @@ namespace BelnoLin.VE
                 // The first assignment is written with SET and any later one with a comma. Only
                 // WPARAM_ARG can be set here, so when it is absent from the schema or listed in
                 // DNUFields the statement has no SET clause at all.
-                sb.AppendFormat("{1} WPARAM_ARG = {0}WPARAM_ARG ",this.ParameterPrefix,found?",":"SET");
+                sb.AppendFormat("{1} WPARAM_ARG = {0}WPARAM_ARG ",this.ParameterPrefix,columnWritten?",":"SET");
                 cmd.Parameters.Add(GetParameter(fod, this._WPARAM_ARG));
-                found = true;
+                columnWritten = true;
             }
 
             // The key match always starts with WHERE PROGRAM_ID and then adds AND GOTO_ID. A null

@@ -2985,10 +2985,10 @@ namespace BelnoLin.VE
             sqlCommand.Append("UPDATE INSPECTION_ORDER ");
 
             FieldObjectDefinition fld;
-            // sqlSet switches the separator: the first column written gets "SET" and every later
+            // columnWritten switches the separator: the first column written gets "SET" and every later
             // one a comma. For example, with ENTITY_ID and STATUS: "SET ENTITY_ID =
             // {prefix}ENTITY_ID , STATUS = {prefix}STATUS".
-            bool sqlSet = false;
+            bool columnWritten = false;
 
             // A column is written only if it exists in the schema and is not listed in DNUFields.
             // ID is never in the SET list, so this update cannot change the key.
@@ -2996,272 +2996,272 @@ namespace BelnoLin.VE
             {
                 fld = _TableObjectSchema.Fields["ENTITY_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 // Every included column is written with its current value, changed or not, and
                 // null fields are written as nulls.
                 dbCommand.Parameters.Add(GetParameter(fld, _ENTITY_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LOCATION_ID") && !this.DNUFields.Contains("LOCATION_ID"))
             {
                 fld = _TableObjectSchema.Fields["LOCATION_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} LOCATION_ID = {0}LOCATION_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} LOCATION_ID = {0}LOCATION_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _LOCATION_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !this.DNUFields.Contains("SITE_ID"))
             {
                 fld = _TableObjectSchema.Fields["SITE_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _SITE_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID") && !this.DNUFields.Contains("DOCUMENT_ID"))
             {
                 fld = _TableObjectSchema.Fields["DOCUMENT_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} DOCUMENT_ID = {0}DOCUMENT_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} DOCUMENT_ID = {0}DOCUMENT_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _DOCUMENT_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LID") && !this.DNUFields.Contains("LID"))
             {
                 fld = _TableObjectSchema.Fields["LID"];
                 sqlCommand.AppendFormat(
-	            "{1} LID = {0}LID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} LID = {0}LID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _LID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("ORDER_TYPE") && !this.DNUFields.Contains("ORDER_TYPE"))
             {
                 fld = _TableObjectSchema.Fields["ORDER_TYPE"];
                 sqlCommand.AppendFormat(
-	            "{1} ORDER_TYPE = {0}ORDER_TYPE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} ORDER_TYPE = {0}ORDER_TYPE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _ORDER_TYPE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !this.DNUFields.Contains("STATUS"))
             {
                 fld = _TableObjectSchema.Fields["STATUS"];
                 sqlCommand.AppendFormat(
-	            "{1} STATUS = {0}STATUS ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} STATUS = {0}STATUS ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _STATUS));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !this.DNUFields.Contains("STATUS_EFF_DATE"))
             {
                 fld = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
                 sqlCommand.AppendFormat(
-	            "{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _STATUS_EFF_DATE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_RECEIVED_BASE") && !this.DNUFields.Contains("QTY_RECEIVED_BASE"))
             {
                 fld = _TableObjectSchema.Fields["QTY_RECEIVED_BASE"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_RECEIVED_BASE = {0}QTY_RECEIVED_BASE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_RECEIVED_BASE = {0}QTY_RECEIVED_BASE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_RECEIVED_BASE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_ACCEPTED_BASE") && !this.DNUFields.Contains("QTY_ACCEPTED_BASE"))
             {
                 fld = _TableObjectSchema.Fields["QTY_ACCEPTED_BASE"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_ACCEPTED_BASE = {0}QTY_ACCEPTED_BASE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_ACCEPTED_BASE = {0}QTY_ACCEPTED_BASE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_ACCEPTED_BASE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_REJECTED_BASE") && !this.DNUFields.Contains("QTY_REJECTED_BASE"))
             {
                 fld = _TableObjectSchema.Fields["QTY_REJECTED_BASE"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_REJECTED_BASE = {0}QTY_REJECTED_BASE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_REJECTED_BASE = {0}QTY_REJECTED_BASE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_REJECTED_BASE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_HOLD_BASE") && !this.DNUFields.Contains("QTY_HOLD_BASE"))
             {
                 fld = _TableObjectSchema.Fields["QTY_HOLD_BASE"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_HOLD_BASE = {0}QTY_HOLD_BASE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_HOLD_BASE = {0}QTY_HOLD_BASE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_HOLD_BASE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_UNIT_BASE") && !this.DNUFields.Contains("QTY_UNIT_BASE"))
             {
                 fld = _TableObjectSchema.Fields["QTY_UNIT_BASE"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_UNIT_BASE = {0}QTY_UNIT_BASE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_UNIT_BASE = {0}QTY_UNIT_BASE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_UNIT_BASE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_RECEIVED") && !this.DNUFields.Contains("QTY_RECEIVED"))
             {
                 fld = _TableObjectSchema.Fields["QTY_RECEIVED"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_RECEIVED = {0}QTY_RECEIVED ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_RECEIVED = {0}QTY_RECEIVED ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_RECEIVED));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_ACCEPTED") && !this.DNUFields.Contains("QTY_ACCEPTED"))
             {
                 fld = _TableObjectSchema.Fields["QTY_ACCEPTED"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_ACCEPTED = {0}QTY_ACCEPTED ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_ACCEPTED = {0}QTY_ACCEPTED ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_ACCEPTED));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_REJECTED") && !this.DNUFields.Contains("QTY_REJECTED"))
             {
                 fld = _TableObjectSchema.Fields["QTY_REJECTED"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_REJECTED = {0}QTY_REJECTED ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_REJECTED = {0}QTY_REJECTED ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_REJECTED));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_HOLD") && !this.DNUFields.Contains("QTY_HOLD"))
             {
                 fld = _TableObjectSchema.Fields["QTY_HOLD"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_HOLD = {0}QTY_HOLD ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_HOLD = {0}QTY_HOLD ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_HOLD));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY_UNIT") && !this.DNUFields.Contains("QTY_UNIT"))
             {
                 fld = _TableObjectSchema.Fields["QTY_UNIT"];
                 sqlCommand.AppendFormat(
-	            "{1} QTY_UNIT = {0}QTY_UNIT ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} QTY_UNIT = {0}QTY_UNIT ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _QTY_UNIT));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVER_ID") && !this.DNUFields.Contains("RECEIVER_ID"))
             {
                 fld = _TableObjectSchema.Fields["RECEIVER_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} RECEIVER_ID = {0}RECEIVER_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} RECEIVER_ID = {0}RECEIVER_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _RECEIVER_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVER_LINE_NO") && !this.DNUFields.Contains("RECEIVER_LINE_NO"))
             {
                 fld = _TableObjectSchema.Fields["RECEIVER_LINE_NO"];
                 sqlCommand.AppendFormat(
-	            "{1} RECEIVER_LINE_NO = {0}RECEIVER_LINE_NO ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} RECEIVER_LINE_NO = {0}RECEIVER_LINE_NO ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _RECEIVER_LINE_NO));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("INV_TRANS_ID") && !this.DNUFields.Contains("INV_TRANS_ID"))
             {
                 fld = _TableObjectSchema.Fields["INV_TRANS_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} INV_TRANS_ID = {0}INV_TRANS_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} INV_TRANS_ID = {0}INV_TRANS_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _INV_TRANS_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") && !this.DNUFields.Contains("WORKORDER_TYPE"))
             {
                 fld = _TableObjectSchema.Fields["WORKORDER_TYPE"];
                 sqlCommand.AppendFormat(
-	            "{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _WORKORDER_TYPE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID") && !this.DNUFields.Contains("WORKORDER_BASE_ID"))
             {
                 fld = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _WORKORDER_BASE_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID") && !this.DNUFields.Contains("WORKORDER_LOT_ID"))
             {
                 fld = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _WORKORDER_LOT_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID") && !this.DNUFields.Contains("WORKORDER_SPLIT_ID"))
             {
                 fld = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _WORKORDER_SPLIT_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !this.DNUFields.Contains("WORKORDER_SUB_ID"))
             {
                 fld = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _WORKORDER_SUB_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO") && !this.DNUFields.Contains("OPERATION_SEQ_NO"))
             {
                 fld = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
                 sqlCommand.AppendFormat(
-	            "{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _OPERATION_SEQ_NO));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("EMPLOYEE_ID") && !this.DNUFields.Contains("EMPLOYEE_ID"))
             {
                 fld = _TableObjectSchema.Fields["EMPLOYEE_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} EMPLOYEE_ID = {0}EMPLOYEE_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} EMPLOYEE_ID = {0}EMPLOYEE_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _EMPLOYEE_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !this.DNUFields.Contains("USER_ID"))
             {
                 fld = _TableObjectSchema.Fields["USER_ID"];
                 sqlCommand.AppendFormat(
-	            "{1} USER_ID = {0}USER_ID ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} USER_ID = {0}USER_ID ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _USER_ID));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("LAST_MOD_DATE") && !this.DNUFields.Contains("LAST_MOD_DATE"))
             {
                 fld = _TableObjectSchema.Fields["LAST_MOD_DATE"];
                 sqlCommand.AppendFormat(
-	            "{1} LAST_MOD_DATE = {0}LAST_MOD_DATE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} LAST_MOD_DATE = {0}LAST_MOD_DATE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _LAST_MOD_DATE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             // CREATE_DATE is rewritten on every update unless it is listed in DNUFields.
@@ -3269,9 +3269,9 @@ namespace BelnoLin.VE
             {
                 fld = _TableObjectSchema.Fields["CREATE_DATE"];
                 sqlCommand.AppendFormat(
-	            "{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (sqlSet)? "," : "SET");
+	            "{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten)? "," : "SET");
                 dbCommand.Parameters.Add(GetParameter(fld, _CREATE_DATE));
-				sqlSet = true;
+				columnWritten = true;
             }
 
             //Where[Keys where implemented by default]

@@ -528,8 +528,8 @@ namespace BelnoLin.VE {
       StringBuilder sql = new StringBuilder(); 
       sql.Append("UPDATE NOTIFICATION_TEMPLATE " );
       FieldObjectDefinition fieldDef;
-      bool comma = false;
-      comma = false;
+      bool columnWritten = false;
+      columnWritten = false;
       // MESSAGE is the only column that can be updated, and only when the schema has it and
       // DNUFields does not list it. When it is skipped, no SET clause is written and the statement
       // goes out with a WHERE only.
@@ -537,9 +537,9 @@ namespace BelnoLin.VE {
         fieldDef = _TableObjectSchema.Fields["MESSAGE"];
         sql.AppendFormat("{1} MESSAGE = {0}MESSAGE ",
           ParameterPrefix,
-          comma ? "," : "SET");
+          columnWritten ? "," : "SET");
         dbcmd.Parameters.Add(GetParameter(fieldDef, _MESSAGE));
-        comma = true;
+        columnWritten = true;
       }
       // The WHERE clause always follows the SET part, so the key columns are never changed by an
       // update; renaming a key means deleting and inserting again.

@@ -777,8 +777,8 @@ namespace BelnoLin.VE
 				StringBuilder sqlSB = new StringBuilder();
 				sqlSB.Append("UPDATE PART_REPLENISHMENT ");
 				FieldObjectDefinition fieldObject;
-				bool isUpdateFlag;
-				isUpdateFlag = false;
+				bool columnWritten;
+				columnWritten = false;
 				
 
 				// A column named in DNUFields is left out of the SET list, so its stored value
@@ -787,19 +787,19 @@ namespace BelnoLin.VE
 				{
 			 		fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["REPLENISH_LEVEL"];
 					// The first assigned column opens the SET clause and each later one is
-					// preceded by a comma; isUpdateFlag records whether a column has been written
+					// preceded by a comma; columnWritten records whether a column has been written
 					// yet.
-					sqlSB.AppendFormat("{1} REPLENISH_LEVEL = {0}REPLENISH_LEVEL ",ParameterPrefix,isUpdateFlag ? "," : "SET");
+					sqlSB.AppendFormat("{1} REPLENISH_LEVEL = {0}REPLENISH_LEVEL ",ParameterPrefix,columnWritten ? "," : "SET");
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_REPLENISH_LEVEL));
-					isUpdateFlag = true;
+					columnWritten = true;
 				}
 
 				if ( _TableObjectSchema.Fields.ContainsKey("IS_RECURRING") && !(DNUFields.Contains("IS_RECURRING")) )
 				{
 			 		fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RECURRING"];
-					sqlSB.AppendFormat("{1} IS_RECURRING = {0}IS_RECURRING ",ParameterPrefix,isUpdateFlag ? "," : "SET");
+					sqlSB.AppendFormat("{1} IS_RECURRING = {0}IS_RECURRING ",ParameterPrefix,columnWritten ? "," : "SET");
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_IS_RECURRING));
-					isUpdateFlag = true;
+					columnWritten = true;
 				}
 
 				// The key conditions come after the SET list and find the row by its current key

@@ -1606,100 +1606,100 @@ namespace BelnoLin.VE
 			StringBuilder sql = new StringBuilder();
 			sql.Append("UPDATE PROCESS_ACTIVITY ");
 			FieldObjectDefinition fieldDef;
-			// Despite its name, "first" is true once at least one column has been written. That
+			// columnWritten is true once at least one column has been written. That
 			// column gets SET and every later one gets a comma.
-			bool first;
-			first = false;
+			bool columnWritten;
+			columnWritten = false;
 			// A column is written only if it exists in the loaded schema and is not listed in
 			// DNUFields.
 			if (_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE_ID") && ! DNUFields.Contains("PROCESS_TYPE_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["PROCESS_TYPE_ID"];
-				sql.AppendFormat("{1} PROCESS_TYPE_ID = {0}PROCESS_TYPE_ID ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} PROCESS_TYPE_ID = {0}PROCESS_TYPE_ID ",ParameterPrefix,columnWritten?",":"SET");
 				// The value is sent as it is held, so a null field writes NULL over the stored
 				// value.
 				cmd.Parameters.Add(GetParameter(fieldDef,_PROCESS_TYPE_ID));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("DOCUMENT_TYPE") && ! DNUFields.Contains("DOCUMENT_TYPE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["DOCUMENT_TYPE"];
-				sql.AppendFormat("{1} DOCUMENT_TYPE = {0}DOCUMENT_TYPE ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} DOCUMENT_TYPE = {0}DOCUMENT_TYPE ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_DOCUMENT_TYPE));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("SEQUENCE_NO") && ! DNUFields.Contains("SEQUENCE_NO"))
 			{
 				fieldDef = _TableObjectSchema.Fields["SEQUENCE_NO"];
-				sql.AppendFormat("{1} SEQUENCE_NO = {0}SEQUENCE_NO ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} SEQUENCE_NO = {0}SEQUENCE_NO ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_SEQUENCE_NO));
 				// The same flag update follows every column, so the first column present gets SET
 				// whichever columns come before it. If no column qualifies, no SET clause is
 				// produced at all.
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("STANDARD_DAYS") && ! DNUFields.Contains("STANDARD_DAYS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["STANDARD_DAYS"];
-				sql.AppendFormat("{1} STANDARD_DAYS = {0}STANDARD_DAYS ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} STANDARD_DAYS = {0}STANDARD_DAYS ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_STANDARD_DAYS));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("ACTUAL_DAYS") && ! DNUFields.Contains("ACTUAL_DAYS"))
 			{
 				fieldDef = _TableObjectSchema.Fields["ACTUAL_DAYS"];
-				sql.AppendFormat("{1} ACTUAL_DAYS = {0}ACTUAL_DAYS ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} ACTUAL_DAYS = {0}ACTUAL_DAYS ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_ACTUAL_DAYS));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("STANDARD_COST") && ! DNUFields.Contains("STANDARD_COST"))
 			{
 				fieldDef = _TableObjectSchema.Fields["STANDARD_COST"];
-				sql.AppendFormat("{1} STANDARD_COST = {0}STANDARD_COST ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} STANDARD_COST = {0}STANDARD_COST ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_STANDARD_COST));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("ACTUAL_COST") && ! DNUFields.Contains("ACTUAL_COST"))
 			{
 				fieldDef = _TableObjectSchema.Fields["ACTUAL_COST"];
-				sql.AppendFormat("{1} ACTUAL_COST = {0}ACTUAL_COST ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} ACTUAL_COST = {0}ACTUAL_COST ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_ACTUAL_COST));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("START_DATE") && ! DNUFields.Contains("START_DATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["START_DATE"];
-				sql.AppendFormat("{1} START_DATE = {0}START_DATE ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} START_DATE = {0}START_DATE ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_START_DATE));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("END_DATE") && ! DNUFields.Contains("END_DATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["END_DATE"];
-				sql.AppendFormat("{1} END_DATE = {0}END_DATE ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} END_DATE = {0}END_DATE ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_END_DATE));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("PERCENT_COMPLETE") && ! DNUFields.Contains("PERCENT_COMPLETE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["PERCENT_COMPLETE"];
-				sql.AppendFormat("{1} PERCENT_COMPLETE = {0}PERCENT_COMPLETE ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} PERCENT_COMPLETE = {0}PERCENT_COMPLETE ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_PERCENT_COMPLETE));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && ! DNUFields.Contains("CREATE_DATE"))
 			{
 				fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_CREATE_DATE));
-				first = true;
+				columnWritten = true;
 			}			
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && ! DNUFields.Contains("USER_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["USER_ID"];
-				sql.AppendFormat("{1} USER_ID = {0}USER_ID ",ParameterPrefix,first?",":"SET");
+				sql.AppendFormat("{1} USER_ID = {0}USER_ID ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(fieldDef,_USER_ID));
-				first = true;
+				columnWritten = true;
 			}			
 			// The row is located by the same five-key rule as delete: null key parts match IS
 			// NULL. The SET parameters are added before the key parameters, the same order their

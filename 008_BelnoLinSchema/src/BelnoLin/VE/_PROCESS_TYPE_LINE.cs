@@ -1395,53 +1395,53 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			StringBuilder SqlBuilder = new StringBuilder();
 			SqlBuilder.Append("UPDATE PROCESS_TYPE_LINE ");
-			// Despite its name, this flag is false until the first column has been written. It
+			// This flag is false until the first column has been written. It
 			// picks "SET" for the first assignment and "," for each one after it.
-			bool isFirst = false;
+			bool columnWritten = false;
 			// A column is skipped when the loaded schema lacks it or when DNUFields names it. If
 			// every column is skipped, no SET clause is written and the statement goes straight to
 			// WHERE.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				field = _TableObjectSchema.Fields["DESCRIPTION"];
-				SqlBuilder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, isFirst ? "," : "SET");
+				SqlBuilder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-				isFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SEQUENCE_NO") && !DNUFields.Contains("SEQUENCE_NO"))
 			{
 				field = _TableObjectSchema.Fields["SEQUENCE_NO"];
-				SqlBuilder.AppendFormat("{1} SEQUENCE_NO = {0}SEQUENCE_NO ", ParameterPrefix, isFirst ? "," : "SET");
+				SqlBuilder.AppendFormat("{1} SEQUENCE_NO = {0}SEQUENCE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SEQUENCE_NO));
-				isFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DOCUMENT_TYPE") && !DNUFields.Contains("DOCUMENT_TYPE"))
 			{
 				field = _TableObjectSchema.Fields["DOCUMENT_TYPE"];
-				SqlBuilder.AppendFormat("{1} DOCUMENT_TYPE = {0}DOCUMENT_TYPE ", ParameterPrefix, isFirst ? "," : "SET");
+				SqlBuilder.AppendFormat("{1} DOCUMENT_TYPE = {0}DOCUMENT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DOCUMENT_TYPE));
-				isFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STANDARD_DAYS") && !DNUFields.Contains("STANDARD_DAYS"))
 			{
 				field = _TableObjectSchema.Fields["STANDARD_DAYS"];
-				SqlBuilder.AppendFormat("{1} STANDARD_DAYS = {0}STANDARD_DAYS ", ParameterPrefix, isFirst ? "," : "SET");
+				SqlBuilder.AppendFormat("{1} STANDARD_DAYS = {0}STANDARD_DAYS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _STANDARD_DAYS));
-				isFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
 			{
 				field = _TableObjectSchema.Fields["USER_ID"];
-				SqlBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, isFirst ? "," : "SET");
+				SqlBuilder.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
-				isFirst = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				field = _TableObjectSchema.Fields["CREATE_DATE"];
-				SqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, isFirst ? "," : "SET");
+				SqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				isFirst = true;
+				columnWritten = true;
 			}
 			// The WHERE clause always starts with SITE_ID, so the following key tests can begin
 			// with AND without checking. A null key becomes IS NULL, because "= null" would match

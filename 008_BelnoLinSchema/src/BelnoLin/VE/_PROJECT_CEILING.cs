@@ -1103,29 +1103,29 @@ public abstract class _PROJECT_CEILING : BaseDomainObject
 			IDbCommand dbcmd = CreateNewCommand;
 			var query = new StringBuilder();
 			query.Append("UPDATE PROJECT_CEILING ");
-			bool setFlag;
-			setFlag = setFlag = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 			BelnoLin.Schema.FieldObjectDefinition field;
 				if (_TableObjectSchema.Fields.ContainsKey("BASIS") && !DNUFields.Contains("BASIS"))
 				{
 					field = _TableObjectSchema.Fields["BASIS"];
-					query.AppendFormat("{1} BASIS = {0}BASIS ", ParameterPrefix, setFlag ? "," : "SET");
+					query.AppendFormat("{1} BASIS = {0}BASIS ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbcmd.Parameters.Add(GetParameter(field,_BASIS));
-					setFlag = true;
+					columnWritten = true;
 				}
 				if (_TableObjectSchema.Fields.ContainsKey("BASIS_VALUE") && !DNUFields.Contains("BASIS_VALUE"))
 				{
 					field = _TableObjectSchema.Fields["BASIS_VALUE"];
-					query.AppendFormat("{1} BASIS_VALUE = {0}BASIS_VALUE ", ParameterPrefix, setFlag ? "," : "SET");
+					query.AppendFormat("{1} BASIS_VALUE = {0}BASIS_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbcmd.Parameters.Add(GetParameter(field,_BASIS_VALUE));
-					setFlag = true;
+					columnWritten = true;
 				}
 				if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 				{
 					field = _TableObjectSchema.Fields["DESCRIPTION"];
-					query.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, setFlag ? "," : "SET");
+					query.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 					dbcmd.Parameters.Add(GetParameter(field,_DESCRIPTION));
-					setFlag = true;
+					columnWritten = true;
 				}
 				if (_PROJECT_ID == null)
 				{

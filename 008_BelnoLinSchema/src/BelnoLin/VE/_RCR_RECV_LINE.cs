@@ -904,128 +904,128 @@ namespace BelnoLin.VE
 
             FieldObjectDefinition fieldDef;
 
-            bool updColumns = false;
+            bool columnWritten = false;
 
             	// The first column written gets "SET" and every later one gets ",", so the order
-            	// of these blocks can change freely. updColumns records whether any column has
+            	// of these blocks can change freely. columnWritten records whether any column has
             	// been written yet.
             	if (_TableObjectSchema.Fields.ContainsKey("REFERENCE") && !this.DNUFields.Contains("REFERENCE")) {
 					fieldDef = _TableObjectSchema.Fields["REFERENCE"];
-					strSql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _REFERENCE));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("QTY") && !this.DNUFields.Contains("QTY")) {
 					fieldDef = _TableObjectSchema.Fields["QTY"];
-					strSql.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _QTY));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !this.DNUFields.Contains("AMOUNT")) {
 					fieldDef = _TableObjectSchema.Fields["AMOUNT"];
-					strSql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _AMOUNT));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_PERCENT") && !this.DNUFields.Contains("VAT_PERCENT")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_PERCENT"];
-					strSql.AppendFormat("{1} VAT_PERCENT = {0}VAT_PERCENT ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_PERCENT = {0}VAT_PERCENT ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_PERCENT));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_AMOUNT") && !this.DNUFields.Contains("VAT_AMOUNT")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_AMOUNT"];
-					strSql.AppendFormat("{1} VAT_AMOUNT = {0}VAT_AMOUNT ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_AMOUNT = {0}VAT_AMOUNT ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_AMOUNT));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_GL_ACCT_ID") && !this.DNUFields.Contains("VAT_GL_ACCT_ID")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_GL_ACCT_ID"];
-					strSql.AppendFormat("{1} VAT_GL_ACCT_ID = {0}VAT_GL_ACCT_ID ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_GL_ACCT_ID = {0}VAT_GL_ACCT_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_GL_ACCT_ID));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("COMM") && !this.DNUFields.Contains("COMM")) {
 					fieldDef = _TableObjectSchema.Fields["COMM"];
-					strSql.AppendFormat("{1} COMM = {0}COMM ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} COMM = {0}COMM ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _COMM));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !this.DNUFields.Contains("GL_ACCOUNT_ID")) {
 					fieldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
-					strSql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _GL_ACCOUNT_ID));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_CODE") && !this.DNUFields.Contains("VAT_CODE")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_CODE"];
-					strSql.AppendFormat("{1} VAT_CODE = {0}VAT_CODE ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_CODE = {0}VAT_CODE ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_CODE));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_RCV_PERCENT") && !this.DNUFields.Contains("VAT_RCV_PERCENT")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_RCV_PERCENT"];
-					strSql.AppendFormat("{1} VAT_RCV_PERCENT = {0}VAT_RCV_PERCENT ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_RCV_PERCENT = {0}VAT_RCV_PERCENT ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_RCV_PERCENT));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_RCV_AMOUNT") && !this.DNUFields.Contains("VAT_RCV_AMOUNT")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_RCV_AMOUNT"];
-					strSql.AppendFormat("{1} VAT_RCV_AMOUNT = {0}VAT_RCV_AMOUNT ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_RCV_AMOUNT = {0}VAT_RCV_AMOUNT ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_RCV_AMOUNT));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_RCV_GL_ACCT_ID") && !this.DNUFields.Contains("VAT_RCV_GL_ACCT_ID")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_RCV_GL_ACCT_ID"];
-					strSql.AppendFormat("{1} VAT_RCV_GL_ACCT_ID = {0}VAT_RCV_GL_ACCT_ID ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_RCV_GL_ACCT_ID = {0}VAT_RCV_GL_ACCT_ID ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_RCV_GL_ACCT_ID));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("VAT_CATEGORY") && !this.DNUFields.Contains("VAT_CATEGORY")) {
 					fieldDef = _TableObjectSchema.Fields["VAT_CATEGORY"];
-					strSql.AppendFormat("{1} VAT_CATEGORY = {0}VAT_CATEGORY ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} VAT_CATEGORY = {0}VAT_CATEGORY ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _VAT_CATEGORY));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("COMMISSION_PCT") && !this.DNUFields.Contains("COMMISSION_PCT")) {
 					fieldDef = _TableObjectSchema.Fields["COMMISSION_PCT"];
-					strSql.AppendFormat("{1} COMMISSION_PCT = {0}COMMISSION_PCT ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} COMMISSION_PCT = {0}COMMISSION_PCT ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _COMMISSION_PCT));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("USER_DIMENSION_1") && !this.DNUFields.Contains("USER_DIMENSION_1")) {
 					fieldDef = _TableObjectSchema.Fields["USER_DIMENSION_1"];
-					strSql.AppendFormat("{1} USER_DIMENSION_1 = {0}USER_DIMENSION_1 ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} USER_DIMENSION_1 = {0}USER_DIMENSION_1 ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _USER_DIMENSION_1));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("USER_DIMENSION_2") && !this.DNUFields.Contains("USER_DIMENSION_2")) {
 					fieldDef = _TableObjectSchema.Fields["USER_DIMENSION_2"];
-					strSql.AppendFormat("{1} USER_DIMENSION_2 = {0}USER_DIMENSION_2 ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} USER_DIMENSION_2 = {0}USER_DIMENSION_2 ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _USER_DIMENSION_2));
-					updColumns = true;
+					columnWritten = true;
 				}
             
 				if (_TableObjectSchema.Fields.ContainsKey("PRODUCT_CODE") && !this.DNUFields.Contains("PRODUCT_CODE")) {
 					fieldDef = _TableObjectSchema.Fields["PRODUCT_CODE"];
-					strSql.AppendFormat("{1} PRODUCT_CODE = {0}PRODUCT_CODE ", ParameterPrefix, updColumns ? ",": "SET");
+					strSql.AppendFormat("{1} PRODUCT_CODE = {0}PRODUCT_CODE ", ParameterPrefix, columnWritten ? ",": "SET");
 					dbCommand.Parameters.Add(GetParameter(fieldDef, _PRODUCT_CODE));
-					updColumns = true;
+					columnWritten = true;
 				}
             
                 // This WHERE and the following AND assume both keys exist. A null receivable id

@@ -697,8 +697,8 @@ namespace BelnoLin.VE
 			// Append Column Names and Parameter Names
 			sql.Append("UPDATE REPORT_CALENDAR ");
             FieldObjectDefinition tblObj;
-			bool bMod;
-			bMod = false;
+			bool columnWritten;
+			columnWritten = false;
 		
 			if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
@@ -707,18 +707,18 @@ namespace BelnoLin.VE
 				// The first column written gets "SET" and later ones a comma. If DESCRIPTION and
 				// ACTIVE_FLAG are both excluded, no SET clause is emitted and the statement has
 				// none.
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (bMod==true ? "," : "SET"));
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten==true ? "," : "SET"));
 				cn.Parameters.Add(GetParameter(tblObj, _DESCRIPTION));
-				bMod = true;
+				columnWritten = true;
 			}
 		
 			if(_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG") && !DNUFields.Contains("ACTIVE_FLAG"))
 			{
 				tblObj = _TableObjectSchema.Fields["ACTIVE_FLAG"];
 
-				sql.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, (bMod==true ? "," : "SET"));
+				sql.AppendFormat("{1} ACTIVE_FLAG = {0}ACTIVE_FLAG ", ParameterPrefix, (columnWritten==true ? "," : "SET"));
 				cn.Parameters.Add(GetParameter(tblObj, _ACTIVE_FLAG));
-				bMod = true;
+				columnWritten = true;
 			}
 			// The key goes last, after the SET parameters, so parameters are added in the same
 			// order they appear in the text, which matters for providers that bind by position.

@@ -487,18 +487,18 @@ namespace BelnoLin.VE
             StringBuilder sb = new StringBuilder();
             sb.Append("UPDATE REVALUE ");
             FieldObjectDefinition field;
-			bool changedColumnFound;
-			changedColumnFound = false;
+			bool columnWritten;
+			columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list, and ID is never updated
             // because it is the key. The first column written opens with SET and later ones with a
             // comma. For example, with POSTING_DATE excluded the result is "SET SITE_ID = :SITE_ID
             // , CREATE_DATE = :CREATE_DATE", where the prefix comes from ParameterPrefix.
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID")) 
-				{ field = _TableObjectSchema.Fields["SITE_ID"]; sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ",ParameterPrefix, changedColumnFound ? "," : "SET"); cmd.Parameters.Add(GetParameter(field, _SITE_ID)); changedColumnFound = true; }
+				{ field = _TableObjectSchema.Fields["SITE_ID"]; sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ",ParameterPrefix, columnWritten ? "," : "SET"); cmd.Parameters.Add(GetParameter(field, _SITE_ID)); columnWritten = true; }
             if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !DNUFields.Contains("POSTING_DATE")) 
-				 { field = _TableObjectSchema.Fields["POSTING_DATE"]; sb.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ",ParameterPrefix, changedColumnFound ? "," : "SET");cmd.Parameters.Add(GetParameter(field, _POSTING_DATE)); changedColumnFound = true; }
+				 { field = _TableObjectSchema.Fields["POSTING_DATE"]; sb.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ",ParameterPrefix, columnWritten ? "," : "SET");cmd.Parameters.Add(GetParameter(field, _POSTING_DATE)); columnWritten = true; }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) 
-				 { field = _TableObjectSchema.Fields["CREATE_DATE"]; sb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, changedColumnFound ? "," : "SET");cmd.Parameters.Add(GetParameter(field, _CREATE_DATE)); changedColumnFound = true; }
+				 { field = _TableObjectSchema.Fields["CREATE_DATE"]; sb.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, columnWritten ? "," : "SET");cmd.Parameters.Add(GetParameter(field, _CREATE_DATE)); columnWritten = true; }
 			// The row is matched by ID alone. A null ID uses IS NULL because "= NULL" never
 			// matches in SQL.
 			if (_ID == null)

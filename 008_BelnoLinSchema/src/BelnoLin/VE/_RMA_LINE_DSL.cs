@@ -764,14 +764,14 @@ namespace BelnoLin.VE
             FieldObjectDefinition objectField;
             // This flag puts SET before the first assigned column and a comma before any later
             // one.
-            bool isFirst = false;
+            bool columnWritten = false;
 
             if (_TableObjectSchema.Fields.ContainsKey("QTY") && !DNUFields.Contains("QTY"))
             {
                 objectField = _TableObjectSchema.Fields["QTY"];
-                sqlCmd.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, isFirst ? "," : "SET");
+                sqlCmd.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(objectField, _QTY));
-                isFirst = true;
+                columnWritten = true;
             }
 
             // The key conditions follow the same rules as the delete: a null field matches NULL,

@@ -1693,268 +1693,268 @@ namespace BelnoLin.VE
 			System.Text.StringBuilder sbSQL = new System.Text.StringBuilder();
 			sbSQL.Append("UPDATE SHOP_RESOURCE_SITE ");
 			BelnoLin.Schema.FieldObjectDefinition fieldObjectSchema;
-			// Despite its name, first becomes true after the first column is written. From then on
+			// columnWritten becomes true after the first column is written. From then on
 			// "," is emitted instead of "SET". If every column were excluded, no SET clause would
 			// be written and the statement would be invalid SQL.
-			bool first = false;
+			bool columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_NORMALLY") && !DNUFields.Contains("SCHEDULE_NORMALLY"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["SCHEDULE_NORMALLY"];
-				sbSQL.AppendFormat("{1} SCHEDULE_NORMALLY = {0}SCHEDULE_NORMALLY ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} SCHEDULE_NORMALLY = {0}SCHEDULE_NORMALLY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _SCHEDULE_NORMALLY));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AUTO_REPORTING") && !DNUFields.Contains("AUTO_REPORTING"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["AUTO_REPORTING"];
-				sbSQL.AppendFormat("{1} AUTO_REPORTING = {0}AUTO_REPORTING ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} AUTO_REPORTING = {0}AUTO_REPORTING ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _AUTO_REPORTING));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_1_CAPACITY") && !DNUFields.Contains("SHIFT_1_CAPACITY"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
-				sbSQL.AppendFormat("{1} SHIFT_1_CAPACITY = {0}SHIFT_1_CAPACITY ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} SHIFT_1_CAPACITY = {0}SHIFT_1_CAPACITY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _SHIFT_1_CAPACITY));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_2_CAPACITY") && !DNUFields.Contains("SHIFT_2_CAPACITY"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
-				sbSQL.AppendFormat("{1} SHIFT_2_CAPACITY = {0}SHIFT_2_CAPACITY ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} SHIFT_2_CAPACITY = {0}SHIFT_2_CAPACITY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _SHIFT_2_CAPACITY));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIFT_3_CAPACITY") && !DNUFields.Contains("SHIFT_3_CAPACITY"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
-				sbSQL.AppendFormat("{1} SHIFT_3_CAPACITY = {0}SHIFT_3_CAPACITY ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} SHIFT_3_CAPACITY = {0}SHIFT_3_CAPACITY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _SHIFT_3_CAPACITY));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SETUP_COST_PER_HR") && !DNUFields.Contains("SETUP_COST_PER_HR"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["SETUP_COST_PER_HR"];
-				sbSQL.AppendFormat("{1} SETUP_COST_PER_HR = {0}SETUP_COST_PER_HR ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} SETUP_COST_PER_HR = {0}SETUP_COST_PER_HR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _SETUP_COST_PER_HR));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RUN_COST_PER_HR") && !DNUFields.Contains("RUN_COST_PER_HR"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["RUN_COST_PER_HR"];
-				sbSQL.AppendFormat("{1} RUN_COST_PER_HR = {0}RUN_COST_PER_HR ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} RUN_COST_PER_HR = {0}RUN_COST_PER_HR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _RUN_COST_PER_HR));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICE_BUFFER") && !DNUFields.Contains("SERVICE_BUFFER"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["SERVICE_BUFFER"];
-				sbSQL.AppendFormat("{1} SERVICE_BUFFER = {0}SERVICE_BUFFER ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} SERVICE_BUFFER = {0}SERVICE_BUFFER ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _SERVICE_BUFFER));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_HR_SETUP") && !DNUFields.Contains("BUR_PER_HR_SETUP"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["BUR_PER_HR_SETUP"];
-				sbSQL.AppendFormat("{1} BUR_PER_HR_SETUP = {0}BUR_PER_HR_SETUP ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} BUR_PER_HR_SETUP = {0}BUR_PER_HR_SETUP ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _BUR_PER_HR_SETUP));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_HR_RUN") && !DNUFields.Contains("BUR_PER_HR_RUN"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["BUR_PER_HR_RUN"];
-				sbSQL.AppendFormat("{1} BUR_PER_HR_RUN = {0}BUR_PER_HR_RUN ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} BUR_PER_HR_RUN = {0}BUR_PER_HR_RUN ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _BUR_PER_HR_RUN));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RUN_COST_PER_UNIT") && !DNUFields.Contains("RUN_COST_PER_UNIT"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["RUN_COST_PER_UNIT"];
-				sbSQL.AppendFormat("{1} RUN_COST_PER_UNIT = {0}RUN_COST_PER_UNIT ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} RUN_COST_PER_UNIT = {0}RUN_COST_PER_UNIT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _RUN_COST_PER_UNIT));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PERCENT_SETUP") && !DNUFields.Contains("BUR_PERCENT_SETUP"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["BUR_PERCENT_SETUP"];
-				sbSQL.AppendFormat("{1} BUR_PERCENT_SETUP = {0}BUR_PERCENT_SETUP ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} BUR_PERCENT_SETUP = {0}BUR_PERCENT_SETUP ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _BUR_PERCENT_SETUP));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PERCENT_RUN") && !DNUFields.Contains("BUR_PERCENT_RUN"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["BUR_PERCENT_RUN"];
-				sbSQL.AppendFormat("{1} BUR_PERCENT_RUN = {0}BUR_PERCENT_RUN ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} BUR_PERCENT_RUN = {0}BUR_PERCENT_RUN ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _BUR_PERCENT_RUN));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_OPERATION") && !DNUFields.Contains("BUR_PER_OPERATION"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["BUR_PER_OPERATION"];
-				sbSQL.AppendFormat("{1} BUR_PER_OPERATION = {0}BUR_PER_OPERATION ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} BUR_PER_OPERATION = {0}BUR_PER_OPERATION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _BUR_PER_OPERATION));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCT_ID") && !DNUFields.Contains("GL_ACCT_ID"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["GL_ACCT_ID"];
-				sbSQL.AppendFormat("{1} GL_ACCT_ID = {0}GL_ACCT_ID ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} GL_ACCT_ID = {0}GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _GL_ACCT_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AFC_GL_ACCT_ID") && !DNUFields.Contains("AFC_GL_ACCT_ID"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["AFC_GL_ACCT_ID"];
-				sbSQL.AppendFormat("{1} AFC_GL_ACCT_ID = {0}AFC_GL_ACCT_ID ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} AFC_GL_ACCT_ID = {0}AFC_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _AFC_GL_ACCT_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AFB_GL_ACCT_ID") && !DNUFields.Contains("AFB_GL_ACCT_ID"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["AFB_GL_ACCT_ID"];
-				sbSQL.AppendFormat("{1} AFB_GL_ACCT_ID = {0}AFB_GL_ACCT_ID ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} AFB_GL_ACCT_ID = {0}AFB_GL_ACCT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _AFB_GL_ACCT_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_TYPE") && !DNUFields.Contains("SCHEDULE_TYPE"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["SCHEDULE_TYPE"];
-				sbSQL.AppendFormat("{1} SCHEDULE_TYPE = {0}SCHEDULE_TYPE ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} SCHEDULE_TYPE = {0}SCHEDULE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _SCHEDULE_TYPE));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MIN_SEGMENT_SIZE") && !DNUFields.Contains("MIN_SEGMENT_SIZE"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["MIN_SEGMENT_SIZE"];
-				sbSQL.AppendFormat("{1} MIN_SEGMENT_SIZE = {0}MIN_SEGMENT_SIZE ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} MIN_SEGMENT_SIZE = {0}MIN_SEGMENT_SIZE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _MIN_SEGMENT_SIZE));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EFFICIENCY_FACTOR") && !DNUFields.Contains("EFFICIENCY_FACTOR"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["EFFICIENCY_FACTOR"];
-				sbSQL.AppendFormat("{1} EFFICIENCY_FACTOR = {0}EFFICIENCY_FACTOR ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} EFFICIENCY_FACTOR = {0}EFFICIENCY_FACTOR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _EFFICIENCY_FACTOR));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUR_PER_UNIT_RUN") && !DNUFields.Contains("BUR_PER_UNIT_RUN"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["BUR_PER_UNIT_RUN"];
-				sbSQL.AppendFormat("{1} BUR_PER_UNIT_RUN = {0}BUR_PER_UNIT_RUN ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} BUR_PER_UNIT_RUN = {0}BUR_PER_UNIT_RUN ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _BUR_PER_UNIT_RUN));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MONITOR_LOAD") && !DNUFields.Contains("MONITOR_LOAD"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["MONITOR_LOAD"];
-				sbSQL.AppendFormat("{1} MONITOR_LOAD = {0}MONITOR_LOAD ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} MONITOR_LOAD = {0}MONITOR_LOAD ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _MONITOR_LOAD));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("COST_CATEGORY_ID") && !DNUFields.Contains("COST_CATEGORY_ID"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["COST_CATEGORY_ID"];
-				sbSQL.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} COST_CATEGORY_ID = {0}COST_CATEGORY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _COST_CATEGORY_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEPARTMENT_ID") && !DNUFields.Contains("DEPARTMENT_ID"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["DEPARTMENT_ID"];
-				sbSQL.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} DEPARTMENT_ID = {0}DEPARTMENT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _DEPARTMENT_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["STATUS"];
-				sbSQL.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _STATUS));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID") && !DNUFields.Contains("UDF_LAYOUT_ID"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
-				sbSQL.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} UDF_LAYOUT_ID = {0}UDF_LAYOUT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _UDF_LAYOUT_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_1") && !DNUFields.Contains("USER_1"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_1"];
-				sbSQL.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_1 = {0}USER_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_1));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_2") && !DNUFields.Contains("USER_2"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_2"];
-				sbSQL.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_2 = {0}USER_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_2));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_3") && !DNUFields.Contains("USER_3"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_3"];
-				sbSQL.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_3 = {0}USER_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_3));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_4") && !DNUFields.Contains("USER_4"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_4"];
-				sbSQL.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_4 = {0}USER_4 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_4));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_5") && !DNUFields.Contains("USER_5"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_5"];
-				sbSQL.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_5 = {0}USER_5 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_5));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_6") && !DNUFields.Contains("USER_6"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_6"];
-				sbSQL.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_6 = {0}USER_6 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_6));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_7") && !DNUFields.Contains("USER_7"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_7"];
-				sbSQL.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_7 = {0}USER_7 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_7));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_8") && !DNUFields.Contains("USER_8"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_8"];
-				sbSQL.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_8 = {0}USER_8 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_8));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_9") && !DNUFields.Contains("USER_9"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_9"];
-				sbSQL.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_9 = {0}USER_9 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_9));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_10") && !DNUFields.Contains("USER_10"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["USER_10"];
-				sbSQL.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} USER_10 = {0}USER_10 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _USER_10));
-				first = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID") && !DNUFields.Contains("BID_RATE_CATEGORY_ID"))
 			{
 				fieldObjectSchema = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
-				sbSQL.AppendFormat("{1} BID_RATE_CATEGORY_ID = {0}BID_RATE_CATEGORY_ID ", ParameterPrefix, first ? "," : "SET");
+				sbSQL.AppendFormat("{1} BID_RATE_CATEGORY_ID = {0}BID_RATE_CATEGORY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObjectSchema, _BID_RATE_CATEGORY_ID));
-				first = true;
+				columnWritten = true;
 			}
 			// The key conditions come after all the SET parameters, so parameter order matches the
 			// order in the text for providers that bind by position.

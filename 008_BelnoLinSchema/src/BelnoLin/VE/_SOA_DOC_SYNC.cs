@@ -750,59 +750,59 @@ namespace BelnoLin.VE
             builder.Append("UPDATE SOA_DOC_SYNC ");
 
             BelnoLin.Schema.FieldObjectDefinition schema;
-            // first becomes true once a column has been written. The opening column then gets
+            // columnWritten becomes true once a column has been written. The opening column then gets
             // "SET" and every later one gets ",", giving for example "SET PROC_TYPE = @PROC_TYPE ,
             // STATUS = @STATUS".
-            bool first = false;
+            bool columnWritten = false;
 
             if (_TableObjectSchema.Fields.ContainsKey("PROC_TYPE") && !DNUFields.Contains("PROC_TYPE"))
             {
                 schema = _TableObjectSchema.Fields["PROC_TYPE"];
-                builder.AppendFormat("{1} PROC_TYPE = {0}PROC_TYPE ", ParameterPrefix, first ? "," : "SET");
+                builder.AppendFormat("{1} PROC_TYPE = {0}PROC_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 // Current field values are sent whether or not they changed, so a null field
                 // writes NULL over the stored value.
                 command.Parameters.Add(GetParameter(schema, _PROC_TYPE));
-                first = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("TABLE_NAME") && !DNUFields.Contains("TABLE_NAME"))
             {
                 schema = _TableObjectSchema.Fields["TABLE_NAME"];
-                builder.AppendFormat("{1} TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix, first ? "," : "SET");
+                builder.AppendFormat("{1} TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(schema, _TABLE_NAME));
-                first = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("KEY_VALUES") && !DNUFields.Contains("KEY_VALUES"))
             {
                 schema = _TableObjectSchema.Fields["KEY_VALUES"];
-                builder.AppendFormat("{1} KEY_VALUES = {0}KEY_VALUES ", ParameterPrefix, first ? "," : "SET");
+                builder.AppendFormat("{1} KEY_VALUES = {0}KEY_VALUES ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(schema, _KEY_VALUES));
-                first = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("ACTION_CODE") && !DNUFields.Contains("ACTION_CODE"))
             {
                 schema = _TableObjectSchema.Fields["ACTION_CODE"];
-                builder.AppendFormat("{1} ACTION_CODE = {0}ACTION_CODE ", ParameterPrefix, first ? "," : "SET");
+                builder.AppendFormat("{1} ACTION_CODE = {0}ACTION_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(schema, _ACTION_CODE));
-                first = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
             {
                 schema = _TableObjectSchema.Fields["STATUS"];
-                builder.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, first ? "," : "SET");
+                builder.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(schema, _STATUS));
-                first = true;
+                columnWritten = true;
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
                 schema = _TableObjectSchema.Fields["CREATE_DATE"];
-                builder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, first ? "," : "SET");
+                builder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(GetParameter(schema, _CREATE_DATE));
-                first = true;
+                columnWritten = true;
             }
             // A null key updates every row whose EVENT_ID IS NULL. The key parameter is added
             // last, after all SET parameters, matching its place at the end of the text.

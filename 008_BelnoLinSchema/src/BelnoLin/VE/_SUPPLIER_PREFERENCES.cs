@@ -2648,226 +2648,226 @@ namespace BelnoLin.VE
 
 
             #region Update set
-						// update_field records whether a SET column has been written. The first
+						// columnWritten records whether a SET column has been written. The first
 						// column gets "SET" and each later one gets ",". For example, with prefix
 						// "@", this gives "SET SITE_ID = @SITE_ID , FROM_LATE_1 = @FROM_LATE_1".
-						bool update_field = false;
+						bool columnWritten = false;
 					// Columns listed in DNUFields are left out of the SET, so their stored values
 					// are kept. ID is never set here, because it is the row's key.
 					if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
 						{
 							fieldDef = _TableObjectSchema.Fields["SITE_ID"];
-							SQL_Qry.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _SITE_ID));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("FROM_LATE_1") && !DNUFields.Contains("FROM_LATE_1"))
 						{
 							fieldDef = _TableObjectSchema.Fields["FROM_LATE_1"];
-							SQL_Qry.AppendFormat("{1} FROM_LATE_1 = {0}FROM_LATE_1 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} FROM_LATE_1 = {0}FROM_LATE_1 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _FROM_LATE_1));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("TO_LATE_1") && !DNUFields.Contains("TO_LATE_1"))
 						{
 							fieldDef = _TableObjectSchema.Fields["TO_LATE_1"];
-							SQL_Qry.AppendFormat("{1} TO_LATE_1 = {0}TO_LATE_1 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} TO_LATE_1 = {0}TO_LATE_1 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _TO_LATE_1));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_LATE_1") && !DNUFields.Contains("RATING_LATE_1"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_LATE_1"];
-							SQL_Qry.AppendFormat("{1} RATING_LATE_1 = {0}RATING_LATE_1 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_LATE_1 = {0}RATING_LATE_1 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_LATE_1));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("FROM_LATE_2") && !DNUFields.Contains("FROM_LATE_2"))
 						{
 							fieldDef = _TableObjectSchema.Fields["FROM_LATE_2"];
-							SQL_Qry.AppendFormat("{1} FROM_LATE_2 = {0}FROM_LATE_2 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} FROM_LATE_2 = {0}FROM_LATE_2 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _FROM_LATE_2));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("TO_LATE_2") && !DNUFields.Contains("TO_LATE_2"))
 						{
 							fieldDef = _TableObjectSchema.Fields["TO_LATE_2"];
-							SQL_Qry.AppendFormat("{1} TO_LATE_2 = {0}TO_LATE_2 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} TO_LATE_2 = {0}TO_LATE_2 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _TO_LATE_2));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_LATE_2") && !DNUFields.Contains("RATING_LATE_2"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_LATE_2"];
-							SQL_Qry.AppendFormat("{1} RATING_LATE_2 = {0}RATING_LATE_2 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_LATE_2 = {0}RATING_LATE_2 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_LATE_2));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("FROM_LATE_3") && !DNUFields.Contains("FROM_LATE_3"))
 						{
 							fieldDef = _TableObjectSchema.Fields["FROM_LATE_3"];
-							SQL_Qry.AppendFormat("{1} FROM_LATE_3 = {0}FROM_LATE_3 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} FROM_LATE_3 = {0}FROM_LATE_3 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _FROM_LATE_3));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("TO_LATE_3") && !DNUFields.Contains("TO_LATE_3"))
 						{
 							fieldDef = _TableObjectSchema.Fields["TO_LATE_3"];
-							SQL_Qry.AppendFormat("{1} TO_LATE_3 = {0}TO_LATE_3 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} TO_LATE_3 = {0}TO_LATE_3 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _TO_LATE_3));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_LATE_3") && !DNUFields.Contains("RATING_LATE_3"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_LATE_3"];
-							SQL_Qry.AppendFormat("{1} RATING_LATE_3 = {0}RATING_LATE_3 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_LATE_3 = {0}RATING_LATE_3 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_LATE_3));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("FROM_LATE_4") && !DNUFields.Contains("FROM_LATE_4"))
 						{
 							fieldDef = _TableObjectSchema.Fields["FROM_LATE_4"];
-							SQL_Qry.AppendFormat("{1} FROM_LATE_4 = {0}FROM_LATE_4 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} FROM_LATE_4 = {0}FROM_LATE_4 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _FROM_LATE_4));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("TO_LATE_4") && !DNUFields.Contains("TO_LATE_4"))
 						{
 							fieldDef = _TableObjectSchema.Fields["TO_LATE_4"];
-							SQL_Qry.AppendFormat("{1} TO_LATE_4 = {0}TO_LATE_4 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} TO_LATE_4 = {0}TO_LATE_4 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _TO_LATE_4));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_LATE_4") && !DNUFields.Contains("RATING_LATE_4"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_LATE_4"];
-							SQL_Qry.AppendFormat("{1} RATING_LATE_4 = {0}RATING_LATE_4 ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_LATE_4 = {0}RATING_LATE_4 ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_LATE_4));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("NCM_QTY") && !DNUFields.Contains("NCM_QTY"))
 						{
 							fieldDef = _TableObjectSchema.Fields["NCM_QTY"];
-							SQL_Qry.AppendFormat("{1} NCM_QTY = {0}NCM_QTY ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} NCM_QTY = {0}NCM_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _NCM_QTY));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_NCM_QTY") && !DNUFields.Contains("RATING_NCM_QTY"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_NCM_QTY"];
-							SQL_Qry.AppendFormat("{1} RATING_NCM_QTY = {0}RATING_NCM_QTY ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_NCM_QTY = {0}RATING_NCM_QTY ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_NCM_QTY));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("QTY_PERCENT") && !DNUFields.Contains("QTY_PERCENT"))
 						{
 							fieldDef = _TableObjectSchema.Fields["QTY_PERCENT"];
-							SQL_Qry.AppendFormat("{1} QTY_PERCENT = {0}QTY_PERCENT ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} QTY_PERCENT = {0}QTY_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _QTY_PERCENT));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_PERCENT") && !DNUFields.Contains("RATING_PERCENT"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_PERCENT"];
-							SQL_Qry.AppendFormat("{1} RATING_PERCENT = {0}RATING_PERCENT ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_PERCENT = {0}RATING_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_PERCENT));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LOWEST_PRICE") && !DNUFields.Contains("LOWEST_PRICE"))
 						{
 							fieldDef = _TableObjectSchema.Fields["LOWEST_PRICE"];
-							SQL_Qry.AppendFormat("{1} LOWEST_PRICE = {0}LOWEST_PRICE ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} LOWEST_PRICE = {0}LOWEST_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _LOWEST_PRICE));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_LOWEST_PRICE") && !DNUFields.Contains("RATING_LOWEST_PRICE"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_LOWEST_PRICE"];
-							SQL_Qry.AppendFormat("{1} RATING_LOWEST_PRICE = {0}RATING_LOWEST_PRICE ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_LOWEST_PRICE = {0}RATING_LOWEST_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_LOWEST_PRICE));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("SHORTEST_LEADTIME") && !DNUFields.Contains("SHORTEST_LEADTIME"))
 						{
 							fieldDef = _TableObjectSchema.Fields["SHORTEST_LEADTIME"];
-							SQL_Qry.AppendFormat("{1} SHORTEST_LEADTIME = {0}SHORTEST_LEADTIME ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} SHORTEST_LEADTIME = {0}SHORTEST_LEADTIME ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _SHORTEST_LEADTIME));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("RATING_SHORTEST_LEADTIME") && !DNUFields.Contains("RATING_SHORTEST_LEADTIME"))
 						{
 							fieldDef = _TableObjectSchema.Fields["RATING_SHORTEST_LEADTIME"];
-							SQL_Qry.AppendFormat("{1} RATING_SHORTEST_LEADTIME = {0}RATING_SHORTEST_LEADTIME ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} RATING_SHORTEST_LEADTIME = {0}RATING_SHORTEST_LEADTIME ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _RATING_SHORTEST_LEADTIME));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_RATING") && !DNUFields.Contains("TOTAL_RATING"))
 						{
 							fieldDef = _TableObjectSchema.Fields["TOTAL_RATING"];
-							SQL_Qry.AppendFormat("{1} TOTAL_RATING = {0}TOTAL_RATING ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} TOTAL_RATING = {0}TOTAL_RATING ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _TOTAL_RATING));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("OLDEST_PO_DATE") && !DNUFields.Contains("OLDEST_PO_DATE"))
 						{
 							fieldDef = _TableObjectSchema.Fields["OLDEST_PO_DATE"];
-							SQL_Qry.AppendFormat("{1} OLDEST_PO_DATE = {0}OLDEST_PO_DATE ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} OLDEST_PO_DATE = {0}OLDEST_PO_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _OLDEST_PO_DATE));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("NUMBER_OF_SUPPLIERS") && !DNUFields.Contains("NUMBER_OF_SUPPLIERS"))
 						{
 							fieldDef = _TableObjectSchema.Fields["NUMBER_OF_SUPPLIERS"];
-							SQL_Qry.AppendFormat("{1} NUMBER_OF_SUPPLIERS = {0}NUMBER_OF_SUPPLIERS ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} NUMBER_OF_SUPPLIERS = {0}NUMBER_OF_SUPPLIERS ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _NUMBER_OF_SUPPLIERS));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !DNUFields.Contains("USER_ID"))
 						{
 							fieldDef = _TableObjectSchema.Fields["USER_ID"];
-							SQL_Qry.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _USER_ID));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LAST_MOD_DATE") && !DNUFields.Contains("LAST_MOD_DATE"))
 						{
 							fieldDef = _TableObjectSchema.Fields["LAST_MOD_DATE"];
-							SQL_Qry.AppendFormat("{1} LAST_MOD_DATE = {0}LAST_MOD_DATE ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} LAST_MOD_DATE = {0}LAST_MOD_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _LAST_MOD_DATE));
-							update_field = true;
+							columnWritten = true;
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 						{
 							fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
-							SQL_Qry.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, update_field ? "," : "SET");
+							SQL_Qry.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                             cmd.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
-							update_field = true;
+							columnWritten = true;
 					}
 
 			#endregion

@@ -484,7 +484,7 @@ namespace BelnoLin.VE
 
       stringBldr.Append("UPDATE USER_DIMENSION_SETUP ");
 
-      bool varComma = false; //for flagging
+      bool columnWritten = false; //for flagging
       BelnoLin.Schema.FieldObjectDefinition fieldDef;
 
       // If DIMENSION_LABEL is missing from the schema or excluded by DNUFields, no SET clause is
@@ -495,10 +495,10 @@ namespace BelnoLin.VE
 
         // The arguments are swapped relative to the other format calls: {1} takes "SET" for the
         // first column and "," afterwards, and {0} takes the parameter prefix.
-        stringBldr.AppendFormat("{1} DIMENSION_LABEL = {0}DIMENSION_LABEL ", ParameterPrefix, (varComma ? ",": "SET"));
+        stringBldr.AppendFormat("{1} DIMENSION_LABEL = {0}DIMENSION_LABEL ", ParameterPrefix, (columnWritten ? ",": "SET"));
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION_LABEL));
 
-        varComma = true;
+        columnWritten = true;
       }
 
       if (_DIMENSION == null)

@@ -621,7 +621,7 @@ namespace BelnoLin.VE
 			
 			sb.Append("UPDATE USER_SITE ");
 			FieldObjectDefinition field;
-			bool banner = banner = false;
+			bool columnWritten = columnWritten = false;
 			// Columns listed in DNUFields are left out of the SET list, so their stored values
 			// stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("VIEWABLE_SITES") && !DNUFields.Contains("VIEWABLE_SITES"))
@@ -629,18 +629,18 @@ namespace BelnoLin.VE
 				field = _TableObjectSchema.Fields["VIEWABLE_SITES"];
 				// The first column assigned opens with SET and each later one with a comma; the
 				// flag tracks whether SET has been written.
-				sb.AppendFormat("{1} VIEWABLE_SITES = {0}VIEWABLE_SITES ", ParameterPrefix, (banner) ? "," : "SET");
+				sb.AppendFormat("{1} VIEWABLE_SITES = {0}VIEWABLE_SITES ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, this._VIEWABLE_SITES));
 				
-				banner = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_SITE") && !DNUFields.Contains("DEFAULT_SITE"))
 			{
 				field = _TableObjectSchema.Fields["DEFAULT_SITE"];
-				sb.AppendFormat("{1} DEFAULT_SITE = {0}DEFAULT_SITE ", ParameterPrefix, (banner) ? "," : "SET");
+				sb.AppendFormat("{1} DEFAULT_SITE = {0}DEFAULT_SITE ", ParameterPrefix, (columnWritten) ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, this._DEFAULT_SITE));
 				
-				banner = true;
+				columnWritten = true;
 			}
 			// Key columns are used only to find the row and are never in the SET list, so this
 			// method cannot change a record's keys.

@@ -716,47 +716,47 @@ namespace BelnoLin.VE
 			StringBuilder sqlUpdate = new StringBuilder();
 			sqlUpdate.Append("UPDATE VENDOR_ENTITY ");
 			FieldObjectDefinition fieldSchema;
-			// Despite its name, firstColumn becomes true once any column has been written. The
+			// columnWritten becomes true once any column has been written. The
 			// first column written gets SET and each later one gets a leading comma. For example,
 			// if TOTAL_OPEN_ORDERS is in DNUFields, TOTAL_OPEN_PAYB is written with SET.
-			bool firstColumn = false;
+			bool columnWritten = false;
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_OPEN_ORDERS") &&
 				!DNUFields.Contains("TOTAL_OPEN_ORDERS"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["TOTAL_OPEN_ORDERS"];
-				sqlUpdate.AppendFormat("{1} TOTAL_OPEN_ORDERS = {0}TOTAL_OPEN_ORDERS ", ParameterPrefix, firstColumn ? "," : "SET");
+				sqlUpdate.AppendFormat("{1} TOTAL_OPEN_ORDERS = {0}TOTAL_OPEN_ORDERS ", ParameterPrefix, columnWritten ? "," : "SET");
 				// Parameters are added in the same order as their placeholders appear in the SQL
 				// text.
 				dbCommand.Parameters.Add(GetParameter(fieldSchema, _TOTAL_OPEN_ORDERS));
-				firstColumn = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_OPEN_PAYB") &&
 				!DNUFields.Contains("TOTAL_OPEN_PAYB"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["TOTAL_OPEN_PAYB"];
-				sqlUpdate.AppendFormat("{1} TOTAL_OPEN_PAYB = {0}TOTAL_OPEN_PAYB ", ParameterPrefix, firstColumn ? "," : "SET");
+				sqlUpdate.AppendFormat("{1} TOTAL_OPEN_PAYB = {0}TOTAL_OPEN_PAYB ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fieldSchema, _TOTAL_OPEN_PAYB));
-				firstColumn = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("OPEN_ORDER_COUNT") &&
 				!DNUFields.Contains("OPEN_ORDER_COUNT"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["OPEN_ORDER_COUNT"];
-				sqlUpdate.AppendFormat("{1} OPEN_ORDER_COUNT = {0}OPEN_ORDER_COUNT ", ParameterPrefix, firstColumn ? "," : "SET");
+				sqlUpdate.AppendFormat("{1} OPEN_ORDER_COUNT = {0}OPEN_ORDER_COUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fieldSchema, _OPEN_ORDER_COUNT));
-				firstColumn = true;
+				columnWritten = true;
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("OPEN_PAYB_COUNT") &&
 				!DNUFields.Contains("OPEN_PAYB_COUNT"))
 			{
 				fieldSchema = _TableObjectSchema.Fields["OPEN_PAYB_COUNT"];
-				sqlUpdate.AppendFormat("{1} OPEN_PAYB_COUNT = {0}OPEN_PAYB_COUNT ", ParameterPrefix, firstColumn ? "," : "SET");
+				sqlUpdate.AppendFormat("{1} OPEN_PAYB_COUNT = {0}OPEN_PAYB_COUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fieldSchema, _OPEN_PAYB_COUNT));
-				firstColumn = true;
+				columnWritten = true;
 			}
 			
 			// The WHERE clause follows the same null rules as the delete: a null key becomes IS

@@ -694,27 +694,27 @@ namespace BelnoLin.VE
             sqlText.Append("UPDATE VEND_CONTACT ");
 
             FieldObjectDefinition fieldObjectDef;
-            bool modFound = false;
+            bool columnWritten = false;
 
 
-            modFound = false;
+            columnWritten = false;
             // Columns listed in DNUFields are left out of the SET list and keep their database
             // values.
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_NO") && !DNUFields.Contains("CONTACT_NO"))
             {
                 fieldObjectDef = _TableObjectSchema.Fields["CONTACT_NO"];
-                // The first assignment writes SET and each later one writes a comma. modFound
+                // The first assignment writes SET and each later one writes a comma. columnWritten
                 // tracks which case applies.
-                sqlText.AppendFormat("{1} CONTACT_NO = {0}CONTACT_NO ", ParameterPrefix, modFound ? "," : "SET");
+                sqlText.AppendFormat("{1} CONTACT_NO = {0}CONTACT_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 mCmd.Parameters.Add(GetParameter(fieldObjectDef, _CONTACT_NO));
-                modFound = true;
+                columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PRIMARY_CONTACT") && !DNUFields.Contains("PRIMARY_CONTACT"))
             {
                 fieldObjectDef = _TableObjectSchema.Fields["PRIMARY_CONTACT"];
-                sqlText.AppendFormat("{1} PRIMARY_CONTACT = {0}PRIMARY_CONTACT ", ParameterPrefix, modFound ? "," : "SET");
+                sqlText.AppendFormat("{1} PRIMARY_CONTACT = {0}PRIMARY_CONTACT ", ParameterPrefix, columnWritten ? "," : "SET");
                 mCmd.Parameters.Add(GetParameter(fieldObjectDef, _PRIMARY_CONTACT));
-                modFound = true;
+                columnWritten = true;
             }
 
 

@@ -652,28 +652,28 @@ namespace BelnoLin.VE
 			StringBuilder sqlStatement_ = new StringBuilder();
 			sqlStatement_.Append("UPDATE VEND_CONT_EML_DOC ");
 			FieldObjectDefinition fieldObjDef_;
-			Boolean cAppendFlag_ = false;
-			cAppendFlag_ = false;
+			Boolean columnWritten = false;
+			columnWritten = false;
 			// Only non-key columns are written, and columns listed in DNUFields are skipped. The
 			// first column written opens with SET and every later one with a comma, following
-			// cAppendFlag_.
+			// columnWritten.
 			if (_TableObjectSchema.Fields.ContainsKey("CONTACT_ID") && !DNUFields.Contains("CONTACT_ID")) {
 				fieldObjDef_ = _TableObjectSchema.Fields["CONTACT_ID"];
-				sqlStatement_.AppendFormat("{1} CONTACT_ID = {0}CONTACT_ID ", ParameterPrefix, cAppendFlag_ == true ? "," : "SET");
+				sqlStatement_.AppendFormat("{1} CONTACT_ID = {0}CONTACT_ID ", ParameterPrefix, columnWritten == true ? "," : "SET");
 				dbCommand_.Parameters.Add(GetParameter(fieldObjDef_, this._CONTACT_ID));
-				cAppendFlag_ = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID")) {
 				fieldObjDef_ = _TableObjectSchema.Fields["SITE_ID"];
-				sqlStatement_.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, cAppendFlag_ == true ? "," : "SET");
+				sqlStatement_.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, columnWritten == true ? "," : "SET");
 				dbCommand_.Parameters.Add(GetParameter(fieldObjDef_, this._SITE_ID));
-				cAppendFlag_ = true;
+				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CONTACT_EMAIL") && !DNUFields.Contains("CONTACT_EMAIL")) {
 				fieldObjDef_ = _TableObjectSchema.Fields["CONTACT_EMAIL"];
-				sqlStatement_.AppendFormat("{1} CONTACT_EMAIL = {0}CONTACT_EMAIL ", ParameterPrefix, cAppendFlag_ == true ? "," : "SET");
+				sqlStatement_.AppendFormat("{1} CONTACT_EMAIL = {0}CONTACT_EMAIL ", ParameterPrefix, columnWritten == true ? "," : "SET");
 				dbCommand_.Parameters.Add(GetParameter(fieldObjDef_, this._CONTACT_EMAIL));
-				cAppendFlag_ = true;
+				columnWritten = true;
 			}
 			// The WHERE clause always starts with VENDOR_ID and the other key columns follow with
 			// AND. This relies on all three key columns being present, because the schema lookup

@@ -483,16 +483,16 @@ namespace BelnoLin.VE {
 			StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE VMQUERY_ITEM_AUTHORITY ");
 			FieldObjectDefinition field;
-			bool firstYN;
-			firstYN = false;
+			bool columnWritten;
+			columnWritten = false;
 				// Only PERMISSION is written. The keys identify the row and are never changed by
 				// an update. Fields listed in DNUFields are left out of the SET list.
 				if (_TableObjectSchema.Fields.ContainsKey("PERMISSION")) {
 					if (DNUFields.Contains("PERMISSION") == false) {
 						field = _TableObjectSchema.Fields["PERMISSION"];
-						sb.AppendFormat("{1} PERMISSION = {0}PERMISSION ", ParameterPrefix, (firstYN ? ",": "SET"));
+						sb.AppendFormat("{1} PERMISSION = {0}PERMISSION ", ParameterPrefix, (columnWritten ? ",": "SET"));
 						cmd.Parameters.Add(GetParameter(field, _PERMISSION));
-						firstYN = true;
+						columnWritten = true;
 					}
 				}
 			// The key filter follows the same rules as in _SQLDeleteRow: a null key becomes IS

@@ -1115,92 +1115,92 @@ namespace BelnoLin.VE
             StringBuilder sql = new StringBuilder();
             sql.Append("UPDATE VR_DATA_SOURCE ");
 
-            // startSet records whether SET has been written yet. The first column written gets SET
+            // columnWritten records whether SET has been written yet. The first column written gets SET
             // and each one after it gets a comma.
-            bool startSet = false; startSet = false;
+            bool columnWritten = false; columnWritten = false;
 
 			// Columns listed in DNUFields are left out of the SET list, so their stored values
 			// stay as they are whatever the object holds.
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE") && !DNUFields.Contains("SOURCE_TYPE"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["SOURCE_TYPE"];
-				sql.AppendFormat("{1} SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				// Null property values are passed as parameters too, so an UPDATE writes nulls
 				// over stored values. Only DNUFields keeps a column out of the write.
 				cmd.Parameters.Add(GetParameter(field, _SOURCE_TYPE));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("SCOPE_TYPE") && !DNUFields.Contains("SCOPE_TYPE"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["SCOPE_TYPE"];
-				sql.AppendFormat("{1} SCOPE_TYPE = {0}SCOPE_TYPE ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} SCOPE_TYPE = {0}SCOPE_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _SCOPE_TYPE));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["DESCRIPTION"];
-				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("USE_ANSI_92_JOIN") && !DNUFields.Contains("USE_ANSI_92_JOIN"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["USE_ANSI_92_JOIN"];
-				sql.AppendFormat("{1} USE_ANSI_92_JOIN = {0}USE_ANSI_92_JOIN ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} USE_ANSI_92_JOIN = {0}USE_ANSI_92_JOIN ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _USE_ANSI_92_JOIN));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["STATUS"];
-				sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _STATUS));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("FILTER_TEXT") && !DNUFields.Contains("FILTER_TEXT"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["FILTER_TEXT"];
-				sql.AppendFormat("{1} FILTER_TEXT = {0}FILTER_TEXT ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} FILTER_TEXT = {0}FILTER_TEXT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _FILTER_TEXT));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREATED_BY") && !DNUFields.Contains("CREATED_BY"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["CREATED_BY"];
-				sql.AppendFormat("{1} CREATED_BY = {0}CREATED_BY ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} CREATED_BY = {0}CREATED_BY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _CREATED_BY));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED_BY") && !DNUFields.Contains("LAST_MODIFIED_BY"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["LAST_MODIFIED_BY"];
-				sql.AppendFormat("{1} LAST_MODIFIED_BY = {0}LAST_MODIFIED_BY ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} LAST_MODIFIED_BY = {0}LAST_MODIFIED_BY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _LAST_MODIFIED_BY));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED") && !DNUFields.Contains("LAST_MODIFIED"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["LAST_MODIFIED"];
-				sql.AppendFormat("{1} LAST_MODIFIED = {0}LAST_MODIFIED ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} LAST_MODIFIED = {0}LAST_MODIFIED ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _LAST_MODIFIED));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
 				FieldObjectDefinition field = _TableObjectSchema.Fields["CREATE_DATE"];
-				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, startSet ? "," : "SET");
+				sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
-				startSet = true;
+				columnWritten = true;
 			}
 
 			// The key parameter is added after all SET parameters, which matches its place at the

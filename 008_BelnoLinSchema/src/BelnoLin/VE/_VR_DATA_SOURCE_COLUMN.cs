@@ -1298,7 +1298,7 @@ namespace BelnoLin.VE
 			BelnoLin.Schema.FieldObjectDefinition fld;
 			// False until the first assignment has been written. It selects SET for the first
 			// column and a comma for each later one.
-			bool firstChr = false; firstChr = false;
+			bool columnWritten = false; columnWritten = false;
 			
 			// DNUFields excludes a column from updates while leaving it in inserts and selects.
 			if (_TableObjectSchema.Fields.ContainsKey("TABLE_ALIAS") && (!DNUFields.Contains("TABLE_ALIAS"))) 
@@ -1306,123 +1306,123 @@ namespace BelnoLin.VE
 			fld = _TableObjectSchema.Fields["TABLE_ALIAS"];
 			// The placeholders are deliberately swapped: {1} is the SET-or-comma keyword and {0}
 			// is the parameter prefix.
-			sq.AppendFormat( "{1} TABLE_ALIAS = {0}TABLE_ALIAS ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} TABLE_ALIAS = {0}TABLE_ALIAS ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _TABLE_ALIAS) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("LABEL") && (!DNUFields.Contains("LABEL"))) 
 			{
 			fld = _TableObjectSchema.Fields["LABEL"];
-			sq.AppendFormat( "{1} LABEL = {0}LABEL ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} LABEL = {0}LABEL ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _LABEL) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("SQL_REF") && (!DNUFields.Contains("SQL_REF"))) 
 			{
 			fld = _TableObjectSchema.Fields["SQL_REF"];
-			sq.AppendFormat( "{1} SQL_REF = {0}SQL_REF ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} SQL_REF = {0}SQL_REF ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _SQL_REF) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("DATA_TYPE") && (!DNUFields.Contains("DATA_TYPE"))) 
 			{
 			fld = _TableObjectSchema.Fields["DATA_TYPE"];
-			sq.AppendFormat( "{1} DATA_TYPE = {0}DATA_TYPE ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} DATA_TYPE = {0}DATA_TYPE ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _DATA_TYPE) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("DATA_FORMAT") && (!DNUFields.Contains("DATA_FORMAT"))) 
 			{
 			fld = _TableObjectSchema.Fields["DATA_FORMAT"];
-			sq.AppendFormat( "{1} DATA_FORMAT = {0}DATA_FORMAT ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} DATA_FORMAT = {0}DATA_FORMAT ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _DATA_FORMAT) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("BACKGROUND_COLOR") && (!DNUFields.Contains("BACKGROUND_COLOR"))) 
 			{
 			fld = _TableObjectSchema.Fields["BACKGROUND_COLOR"];
-			sq.AppendFormat( "{1} BACKGROUND_COLOR = {0}BACKGROUND_COLOR ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} BACKGROUND_COLOR = {0}BACKGROUND_COLOR ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _BACKGROUND_COLOR) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("TEXT_COLOR") && (!DNUFields.Contains("TEXT_COLOR"))) 
 			{
 			fld = _TableObjectSchema.Fields["TEXT_COLOR"];
-			sq.AppendFormat( "{1} TEXT_COLOR = {0}TEXT_COLOR ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} TEXT_COLOR = {0}TEXT_COLOR ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _TEXT_COLOR) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("CELL_BKGD_COLOR") && (!DNUFields.Contains("CELL_BKGD_COLOR"))) 
 			{
 			fld = _TableObjectSchema.Fields["CELL_BKGD_COLOR"];
-			sq.AppendFormat( "{1} CELL_BKGD_COLOR = {0}CELL_BKGD_COLOR ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} CELL_BKGD_COLOR = {0}CELL_BKGD_COLOR ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _CELL_BKGD_COLOR) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("CELL_TEXT_COLOR") && (!DNUFields.Contains("CELL_TEXT_COLOR"))) 
 			{
 			fld = _TableObjectSchema.Fields["CELL_TEXT_COLOR"];
-			sq.AppendFormat( "{1} CELL_TEXT_COLOR = {0}CELL_TEXT_COLOR ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} CELL_TEXT_COLOR = {0}CELL_TEXT_COLOR ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _CELL_TEXT_COLOR) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("CLASS_NAME") && (!DNUFields.Contains("CLASS_NAME"))) 
 			{
 			fld = _TableObjectSchema.Fields["CLASS_NAME"];
-			sq.AppendFormat( "{1} CLASS_NAME = {0}CLASS_NAME ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} CLASS_NAME = {0}CLASS_NAME ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _CLASS_NAME) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("FILTER_TYPE") && (!DNUFields.Contains("FILTER_TYPE"))) 
 			{
 			fld = _TableObjectSchema.Fields["FILTER_TYPE"];
-			sq.AppendFormat( "{1} FILTER_TYPE = {0}FILTER_TYPE ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} FILTER_TYPE = {0}FILTER_TYPE ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _FILTER_TYPE) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("FILTER_SOURCE_TYPE") && (!DNUFields.Contains("FILTER_SOURCE_TYPE"))) 
 			{
 			fld = _TableObjectSchema.Fields["FILTER_SOURCE_TYPE"];
-			sq.AppendFormat( "{1} FILTER_SOURCE_TYPE = {0}FILTER_SOURCE_TYPE ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} FILTER_SOURCE_TYPE = {0}FILTER_SOURCE_TYPE ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _FILTER_SOURCE_TYPE) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("FILTER_SOURCE_TEXT") && (!DNUFields.Contains("FILTER_SOURCE_TEXT"))) 
 			{
 			fld = _TableObjectSchema.Fields["FILTER_SOURCE_TEXT"];
-			sq.AppendFormat( "{1} FILTER_SOURCE_TEXT = {0}FILTER_SOURCE_TEXT ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} FILTER_SOURCE_TEXT = {0}FILTER_SOURCE_TEXT ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _FILTER_SOURCE_TEXT) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO") && (!DNUFields.Contains("SEQ_NO"))) 
 			{
 			fld = _TableObjectSchema.Fields["SEQ_NO"];
-			sq.AppendFormat( "{1} SEQ_NO = {0}SEQ_NO ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} SEQ_NO = {0}SEQ_NO ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			// A null SEQ_NO is passed as a null value, and the parameter built from the schema
 			// field decides how it is sent.
 			cmd.Parameters.Add( this.GetParameter(fld, _SEQ_NO) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("IS_VISIBLE") && (!DNUFields.Contains("IS_VISIBLE"))) 
 			{
 			fld = _TableObjectSchema.Fields["IS_VISIBLE"];
-			sq.AppendFormat( "{1} IS_VISIBLE = {0}IS_VISIBLE ", this.ParameterPrefix, ( firstChr ? "," : "SET" ) );
+			sq.AppendFormat( "{1} IS_VISIBLE = {0}IS_VISIBLE ", this.ParameterPrefix, ( columnWritten ? "," : "SET" ) );
 			cmd.Parameters.Add( this.GetParameter(fld, _IS_VISIBLE) );
-			firstChr = true;
+			columnWritten = true;
 			}
 			
 			// The key columns are never in the SET list, so this method cannot change a row's key.

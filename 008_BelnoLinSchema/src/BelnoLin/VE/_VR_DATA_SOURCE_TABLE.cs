@@ -990,44 +990,44 @@ namespace BelnoLin.VE
                 sql.Append("UPDATE VR_DATA_SOURCE_TABLE ");
                 FieldObjectDefinition f;
             
-                // start records whether SET has been written: the first assigned column gets SET
+                // columnWritten records whether SET has been written: the first assigned column gets SET
                 // and every later one gets a comma. For example, with NAME and SEQ_NO updatable
                 // this gives "SET NAME = :NAME , SEQ_NO = :SEQ_NO".
-                bool start = false;
+                bool columnWritten = false;
 									// Columns named in DNUFields, or missing from the schema, are
 									// left out of the update. The key columns are never assigned,
 									// so an update cannot move a row to a different key.
 									if (_TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME")) {
 						f = _TableObjectSchema.Fields["NAME"];
-						sql.AppendFormat("{1} NAME = {0}NAME ", this.ParameterPrefix, (start?",":"SET"));
+						sql.AppendFormat("{1} NAME = {0}NAME ", this.ParameterPrefix, (columnWritten?",":"SET"));
 						// The in-memory value is written even when null, so a null property clears
 						// that column in the database.
 						command.Parameters.Add(this.GetParameter(f, this._NAME));
-						start = true;
+						columnWritten = true;
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE")) {
 						f = _TableObjectSchema.Fields["TYPE"];
-						sql.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, (start?",":"SET"));
+						sql.AppendFormat("{1} TYPE = {0}TYPE ", this.ParameterPrefix, (columnWritten?",":"SET"));
 						command.Parameters.Add(this.GetParameter(f, this._TYPE));
-						start = true;
+						columnWritten = true;
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO") && !DNUFields.Contains("SEQ_NO")) {
 						f = _TableObjectSchema.Fields["SEQ_NO"];
-						sql.AppendFormat("{1} SEQ_NO = {0}SEQ_NO ", this.ParameterPrefix, (start?",":"SET"));
+						sql.AppendFormat("{1} SEQ_NO = {0}SEQ_NO ", this.ParameterPrefix, (columnWritten?",":"SET"));
 						command.Parameters.Add(this.GetParameter(f, this._SEQ_NO));
-						start = true;
+						columnWritten = true;
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("JOIN_TYPE") && !DNUFields.Contains("JOIN_TYPE")) {
 						f = _TableObjectSchema.Fields["JOIN_TYPE"];
-						sql.AppendFormat("{1} JOIN_TYPE = {0}JOIN_TYPE ", this.ParameterPrefix, (start?",":"SET"));
+						sql.AppendFormat("{1} JOIN_TYPE = {0}JOIN_TYPE ", this.ParameterPrefix, (columnWritten?",":"SET"));
 						command.Parameters.Add(this.GetParameter(f, this._JOIN_TYPE));
-						start = true;
+						columnWritten = true;
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("JOIN_TEXT") && !DNUFields.Contains("JOIN_TEXT")) {
 						f = _TableObjectSchema.Fields["JOIN_TEXT"];
-						sql.AppendFormat("{1} JOIN_TEXT = {0}JOIN_TEXT ", this.ParameterPrefix, (start?",":"SET"));
+						sql.AppendFormat("{1} JOIN_TEXT = {0}JOIN_TEXT ", this.ParameterPrefix, (columnWritten?",":"SET"));
 						command.Parameters.Add(this.GetParameter(f, this._JOIN_TEXT));
-						start = true;
+						columnWritten = true;
 					}
 					            
 						                // Construct the Where Clause

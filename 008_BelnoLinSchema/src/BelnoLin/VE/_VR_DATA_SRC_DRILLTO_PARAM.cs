@@ -676,23 +676,23 @@ namespace BelnoLin.VE
 			StringBuilder sb = new StringBuilder("UPDATE VR_DATA_SRC_DRILLTO_PARAM ");
 			FieldObjectDefinition field;
 
-			// Despite its name, first is true once a column has been written. Later columns then
+			// columnWritten is true once a column has been written. Later columns then
 			// get a comma instead of SET.
-			bool first = false; first = false;
+			bool columnWritten = false; columnWritten = false;
 
 			if (_TableObjectSchema.Fields.ContainsKey("PARAMETER_TYPE") && !DNUFields.Contains("PARAMETER_TYPE")) 
 			{ 
 				field = _TableObjectSchema.Fields["PARAMETER_TYPE"];
-				sb.AppendFormat("{1} PARAMETER_TYPE = {0}PARAMETER_TYPE ", ParameterPrefix, (first)?",":"SET");
+				sb.AppendFormat("{1} PARAMETER_TYPE = {0}PARAMETER_TYPE ", ParameterPrefix, (columnWritten)?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PARAMETER_TYPE));
-				first = true;
+				columnWritten = true;
 			} 
 			if (_TableObjectSchema.Fields.ContainsKey("PARAMETER_VALUE") && !DNUFields.Contains("PARAMETER_VALUE")) 
 			{ 
 				field = _TableObjectSchema.Fields["PARAMETER_VALUE"];
-				sb.AppendFormat("{1} PARAMETER_VALUE = {0}PARAMETER_VALUE ", ParameterPrefix, (first)?",":"SET");
+				sb.AppendFormat("{1} PARAMETER_VALUE = {0}PARAMETER_VALUE ", ParameterPrefix, (columnWritten)?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PARAMETER_VALUE));
-				first = true;
+				columnWritten = true;
 			} 
 
 			// The key filter uses the values held in the fields now. If a key property was changed

@@ -747,42 +747,42 @@ namespace BelnoLin.VE
 
 			BelnoLin.Schema.FieldObjectDefinition fieldDef;
 
-			// firstItem is true once a SET has been written. After that, each column is joined
+			// columnWritten is true once a SET has been written. After that, each column is joined
 			// with a comma instead.
-			bool firstItem;
-			firstItem = false;
+			bool columnWritten;
+			columnWritten = false;
 			// Fields listed in DNUFields are left out of the SET, so the database keeps their
 			// current values.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
 				fieldDef = _TableObjectSchema.Fields["DESCRIPTION"];
-				cmdText.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (firstItem ? "," : "SET"));
+				cmdText.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmdUpd.Parameters.Add(GetParameter(fieldDef,_DESCRIPTION));
-				firstItem = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("KEYWORD_ID") && !DNUFields.Contains("KEYWORD_ID"))
 			{
 				fieldDef = _TableObjectSchema.Fields["KEYWORD_ID"];
-				cmdText.AppendFormat("{1} KEYWORD_ID = {0}KEYWORD_ID ", ParameterPrefix, (firstItem ? "," : "SET"));
+				cmdText.AppendFormat("{1} KEYWORD_ID = {0}KEYWORD_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmdUpd.Parameters.Add(GetParameter(fieldDef,_KEYWORD_ID));
-				firstItem = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED") && !DNUFields.Contains("LAST_MODIFIED"))
 			{
 				fieldDef = _TableObjectSchema.Fields["LAST_MODIFIED"];
-				cmdText.AppendFormat("{1} LAST_MODIFIED = {0}LAST_MODIFIED ", ParameterPrefix, (firstItem ? "," : "SET"));
+				cmdText.AppendFormat("{1} LAST_MODIFIED = {0}LAST_MODIFIED ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmdUpd.Parameters.Add(GetParameter(fieldDef,_LAST_MODIFIED));
-				firstItem = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_USER") && !DNUFields.Contains("LAST_USER"))
 			{
 				fieldDef = _TableObjectSchema.Fields["LAST_USER"];
-				cmdText.AppendFormat("{1} LAST_USER = {0}LAST_USER ", ParameterPrefix, (firstItem ? "," : "SET"));
+				cmdText.AppendFormat("{1} LAST_USER = {0}LAST_USER ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmdUpd.Parameters.Add(GetParameter(fieldDef,_LAST_USER));
-				firstItem = true;
+				columnWritten = true;
 			}
 
 

@@ -2326,185 +2326,185 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fo;
 
 			// Append fields to update
-			bool first;
-			first = first = false;
+			bool columnWritten;
+			columnWritten = columnWritten = false;
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
 			{
 				fo = this._TableObjectSchema.Fields["DESCRIPTION"];
 				// The flag records whether SET has been written yet. The first column included
 				// gets "SET" and each later one gets ",". For example, with only NAME and CITY
 				// included, the text reads "SET NAME = pNAME , CITY = pCITY ".
-				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._DESCRIPTION));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NAME") && !this.DNUFields.Contains("NAME"))
 			{
 				fo = this._TableObjectSchema.Fields["NAME"];
-				sb.AppendFormat("{1} NAME = {0}NAME ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} NAME = {0}NAME ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._NAME));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ADDR_1") && !this.DNUFields.Contains("ADDR_1"))
 			{
 				fo = this._TableObjectSchema.Fields["ADDR_1"];
-				sb.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._ADDR_1));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ADDR_2") && !this.DNUFields.Contains("ADDR_2"))
 			{
 				fo = this._TableObjectSchema.Fields["ADDR_2"];
-				sb.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._ADDR_2));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ADDR_3") && !this.DNUFields.Contains("ADDR_3"))
 			{
 				fo = this._TableObjectSchema.Fields["ADDR_3"];
-				sb.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._ADDR_3));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CITY") && !this.DNUFields.Contains("CITY"))
 			{
 				fo = this._TableObjectSchema.Fields["CITY"];
-				sb.AppendFormat("{1} CITY = {0}CITY ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} CITY = {0}CITY ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._CITY));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("STATE") && !this.DNUFields.Contains("STATE"))
 			{
 				fo = this._TableObjectSchema.Fields["STATE"];
-				sb.AppendFormat("{1} STATE = {0}STATE ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} STATE = {0}STATE ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._STATE));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ZIPCODE") && !this.DNUFields.Contains("ZIPCODE"))
 			{
 				fo = this._TableObjectSchema.Fields["ZIPCODE"];
-				sb.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._ZIPCODE));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("COUNTRY") && !this.DNUFields.Contains("COUNTRY"))
 			{
 				fo = this._TableObjectSchema.Fields["COUNTRY"];
-				sb.AppendFormat("{1} COUNTRY = {0}COUNTRY ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} COUNTRY = {0}COUNTRY ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._COUNTRY));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REGION_ID") && !this.DNUFields.Contains("REGION_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["REGION_ID"];
-				sb.AppendFormat("{1} REGION_ID = {0}REGION_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} REGION_ID = {0}REGION_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._REGION_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("COUNTRY_ID") && !this.DNUFields.Contains("COUNTRY_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["COUNTRY_ID"];
-				sb.AppendFormat("{1} COUNTRY_ID = {0}COUNTRY_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} COUNTRY_ID = {0}COUNTRY_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._COUNTRY_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("VAT_REGISTRATION") && !this.DNUFields.Contains("VAT_REGISTRATION"))
 			{
 				fo = this._TableObjectSchema.Fields["VAT_REGISTRATION"];
-				sb.AppendFormat("{1} VAT_REGISTRATION = {0}VAT_REGISTRATION ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} VAT_REGISTRATION = {0}VAT_REGISTRATION ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._VAT_REGISTRATION));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("WIP_VAS") && !this.DNUFields.Contains("WIP_VAS"))
 			{
 				fo = this._TableObjectSchema.Fields["WIP_VAS"];
-				sb.AppendFormat("{1} WIP_VAS = {0}WIP_VAS ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} WIP_VAS = {0}WIP_VAS ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._WIP_VAS));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEF_LBL_FORMAT_ID") && !this.DNUFields.Contains("DEF_LBL_FORMAT_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["DEF_LBL_FORMAT_ID"];
-				sb.AppendFormat("{1} DEF_LBL_FORMAT_ID = {0}DEF_LBL_FORMAT_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} DEF_LBL_FORMAT_ID = {0}DEF_LBL_FORMAT_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._DEF_LBL_FORMAT_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("INDEPENDENT") && !this.DNUFields.Contains("INDEPENDENT"))
 			{
 				fo = this._TableObjectSchema.Fields["INDEPENDENT"];
-				sb.AppendFormat("{1} INDEPENDENT = {0}INDEPENDENT ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} INDEPENDENT = {0}INDEPENDENT ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._INDEPENDENT));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("VDW_INSTALLED") && !this.DNUFields.Contains("VDW_INSTALLED"))
 			{
 				fo = this._TableObjectSchema.Fields["VDW_INSTALLED"];
-				sb.AppendFormat("{1} VDW_INSTALLED = {0}VDW_INSTALLED ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} VDW_INSTALLED = {0}VDW_INSTALLED ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._VDW_INSTALLED));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("INV_NOT_SHARED") && !this.DNUFields.Contains("INV_NOT_SHARED"))
 			{
 				fo = this._TableObjectSchema.Fields["INV_NOT_SHARED"];
-				sb.AppendFormat("{1} INV_NOT_SHARED = {0}INV_NOT_SHARED ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} INV_NOT_SHARED = {0}INV_NOT_SHARED ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._INV_NOT_SHARED));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MRP_EXEMPT") && !this.DNUFields.Contains("MRP_EXEMPT"))
 			{
 				fo = this._TableObjectSchema.Fields["MRP_EXEMPT"];
-				sb.AppendFormat("{1} MRP_EXEMPT = {0}MRP_EXEMPT ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} MRP_EXEMPT = {0}MRP_EXEMPT ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._MRP_EXEMPT));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUSTOMER_ID") && !this.DNUFields.Contains("CUSTOMER_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["CUSTOMER_ID"];
-				sb.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} CUSTOMER_ID = {0}CUSTOMER_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._CUSTOMER_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("VENDOR_ID") && !this.DNUFields.Contains("VENDOR_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["VENDOR_ID"];
-				sb.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._VENDOR_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CONSIGNED_TYPE") && !this.DNUFields.Contains("CONSIGNED_TYPE"))
 			{
 				fo = this._TableObjectSchema.Fields["CONSIGNED_TYPE"];
-				sb.AppendFormat("{1} CONSIGNED_TYPE = {0}CONSIGNED_TYPE ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} CONSIGNED_TYPE = {0}CONSIGNED_TYPE ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._CONSIGNED_TYPE));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !this.DNUFields.Contains("SITE_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["SITE_ID"];
-				sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._SITE_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("WAREHOUSE_COUNTRY_ID") && !this.DNUFields.Contains("WAREHOUSE_COUNTRY_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["WAREHOUSE_COUNTRY_ID"];
-				sb.AppendFormat("{1} WAREHOUSE_COUNTRY_ID = {0}WAREHOUSE_COUNTRY_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} WAREHOUSE_COUNTRY_ID = {0}WAREHOUSE_COUNTRY_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._WAREHOUSE_COUNTRY_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEF_WIP_LOC_ID") && !this.DNUFields.Contains("DEF_WIP_LOC_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["DEF_WIP_LOC_ID"];
-				sb.AppendFormat("{1} DEF_WIP_LOC_ID = {0}DEF_WIP_LOC_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} DEF_WIP_LOC_ID = {0}DEF_WIP_LOC_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._DEF_WIP_LOC_ID));
-				first = true;
+				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEF_RECEIVING_WIP_LOC_ID") && !this.DNUFields.Contains("DEF_RECEIVING_WIP_LOC_ID"))
 			{
 				fo = this._TableObjectSchema.Fields["DEF_RECEIVING_WIP_LOC_ID"];
-				sb.AppendFormat("{1} DEF_RECEIVING_WIP_LOC_ID = {0}DEF_RECEIVING_WIP_LOC_ID ", this.ParameterPrefix, first ? ",": "SET");
+				sb.AppendFormat("{1} DEF_RECEIVING_WIP_LOC_ID = {0}DEF_RECEIVING_WIP_LOC_ID ", this.ParameterPrefix, columnWritten ? ",": "SET");
 				cmd.Parameters.Add(this.GetParameter(fo, this._DEF_RECEIVING_WIP_LOC_ID));
-				first = true;
+				columnWritten = true;
 			}
 			// append where for Primary Keys
 			if (this._ID == null)

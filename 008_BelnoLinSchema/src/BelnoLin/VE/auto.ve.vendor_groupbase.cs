@@ -1183,11 +1183,11 @@ namespace BelnoLin.VE
 			sql.Append("UPDATE VENDOR_GROUP ");
 
 			FieldObjectDefinition field;
-			bool first_param;
+			bool columnWritten;
 
-			// first_param is really "a column has been written". The first column written emits
+			// columnWritten means "a column has been written". The first column written emits
 			// SET and every later one emits a comma.
-			first_param = false;
+			columnWritten = false;
 
 			// ID is never part of the SET list, so an update cannot change the key; it only
 			// locates the row. Columns listed in DNUFields are left out, and they keep their
@@ -1195,90 +1195,90 @@ namespace BelnoLin.VE
 			if (_TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME"))
 			{
 				field = _TableObjectSchema.Fields["NAME"];
-				sql.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _NAME));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_NAME") && !DNUFields.Contains("REMIT_TO_NAME"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_NAME"];
-				sql.AppendFormat("{1} REMIT_TO_NAME = {0}REMIT_TO_NAME ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_NAME = {0}REMIT_TO_NAME ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_NAME));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ADDR_1") && !DNUFields.Contains("REMIT_TO_ADDR_1"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_ADDR_1"];
-				sql.AppendFormat("{1} REMIT_TO_ADDR_1 = {0}REMIT_TO_ADDR_1 ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_ADDR_1 = {0}REMIT_TO_ADDR_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_ADDR_1));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ADDR_2") && !DNUFields.Contains("REMIT_TO_ADDR_2"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_ADDR_2"];
-				sql.AppendFormat("{1} REMIT_TO_ADDR_2 = {0}REMIT_TO_ADDR_2 ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_ADDR_2 = {0}REMIT_TO_ADDR_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_ADDR_2));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ADDR_3") && !DNUFields.Contains("REMIT_TO_ADDR_3"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_ADDR_3"];
-				sql.AppendFormat("{1} REMIT_TO_ADDR_3 = {0}REMIT_TO_ADDR_3 ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_ADDR_3 = {0}REMIT_TO_ADDR_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_ADDR_3));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_CITY") && !DNUFields.Contains("REMIT_TO_CITY"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_CITY"];
-				sql.AppendFormat("{1} REMIT_TO_CITY = {0}REMIT_TO_CITY ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_CITY = {0}REMIT_TO_CITY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_CITY));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_STATE") && !DNUFields.Contains("REMIT_TO_STATE"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_STATE"];
-				sql.AppendFormat("{1} REMIT_TO_STATE = {0}REMIT_TO_STATE ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_STATE = {0}REMIT_TO_STATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_STATE));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ZIPCODE") && !DNUFields.Contains("REMIT_TO_ZIPCODE"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_ZIPCODE"];
-				sql.AppendFormat("{1} REMIT_TO_ZIPCODE = {0}REMIT_TO_ZIPCODE ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_ZIPCODE = {0}REMIT_TO_ZIPCODE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_ZIPCODE));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_COUNTRY") && !DNUFields.Contains("REMIT_TO_COUNTRY"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_COUNTRY"];
-				sql.AppendFormat("{1} REMIT_TO_COUNTRY = {0}REMIT_TO_COUNTRY ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_COUNTRY = {0}REMIT_TO_COUNTRY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_COUNTRY));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE") && !DNUFields.Contains("MODIFY_DATE"))
 			{
 				field = _TableObjectSchema.Fields["MODIFY_DATE"];
-				sql.AppendFormat("{1} MODIFY_DATE = {0}MODIFY_DATE ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} MODIFY_DATE = {0}MODIFY_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _MODIFY_DATE));
-				first_param = true;
+				columnWritten = true;
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("REMIT_TO_COUNTRY_ID") && !DNUFields.Contains("REMIT_TO_COUNTRY_ID"))
 			{
 				field = _TableObjectSchema.Fields["REMIT_TO_COUNTRY_ID"];
 
-				sql.AppendFormat("{1} REMIT_TO_COUNTRY_ID = {0}REMIT_TO_COUNTRY_ID ", ParameterPrefix, first_param ? "," : "SET");
+				sql.AppendFormat("{1} REMIT_TO_COUNTRY_ID = {0}REMIT_TO_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(field, _REMIT_TO_COUNTRY_ID));
-				first_param = true;
+				columnWritten = true;
 			}
 
 
