@@ -1940,7 +1940,7 @@ if(!String.IsNullOrEmpty(appendSqlWhere))
 		{
 
 		// The cast to string picks the (QUOTE_LINE, string) overload explicitly.
-		return LoadLike(dataObj, (string)null);
+		return LoadLike(dataObj, null);
 		
 
 			}

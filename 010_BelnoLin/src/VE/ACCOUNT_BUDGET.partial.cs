@@ -811,7 +811,7 @@ namespace BelnoLin.VE
         public List<ACCOUNT_BUDGET> LoadBy(ACCOUNT_BUDGET dataObj)
         {
             // The string cast picks this overload and avoids an ambiguous call.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -1109,7 +1109,7 @@ namespace BelnoLin.VE
         /// <returns>Returns a type safe data container of ACCOUNT_BUDGET.</returns>
         public List<ACCOUNT_BUDGET> LoadLike(ACCOUNT_BUDGET dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 
         /// <summary>

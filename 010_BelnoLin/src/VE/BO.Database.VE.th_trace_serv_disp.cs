@@ -124,7 +124,7 @@ namespace BelnoLin.VE {
             
             if (this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+                field = this._TableObjectSchema.Fields["PART_ID"];
                 // The separator advances even when the value is null, because the IS NULL branch
                 // also emits a condition. The first column present in the schema always gets WHERE
                 // and later ones get AND.
@@ -146,7 +146,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TRACE_ID"];
+                field = this._TableObjectSchema.Fields["TRACE_ID"];
                 if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
                 
                 if (traceId_ != null)
@@ -162,7 +162,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_ID"];
+                field = this._TableObjectSchema.Fields["DISPATCH_ID"];
                 if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
                 
                 if (dispatchId_ != null)
@@ -178,7 +178,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISP_LINE_NO"];
+                field = this._TableObjectSchema.Fields["DISP_LINE_NO"];
                 if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
                 
                 if (dispLineNo_.HasValue)
@@ -239,7 +239,7 @@ namespace BelnoLin.VE {
             
             if (this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+                field = this._TableObjectSchema.Fields["PART_ID"];
                 if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
                 
                 if (partId_ != null)
@@ -255,7 +255,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TRACE_ID"];
+                field = this._TableObjectSchema.Fields["TRACE_ID"];
                 if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
                 
                 if (traceId_ != null)
@@ -271,7 +271,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_ID"];
+                field = this._TableObjectSchema.Fields["DISPATCH_ID"];
                 if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
                 
                 if (dispatchId_ != null)
@@ -287,7 +287,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISP_LINE_NO"];
+                field = this._TableObjectSchema.Fields["DISP_LINE_NO"];
                 if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
                 
                 if (dispLineNo_.HasValue)
@@ -317,7 +317,7 @@ namespace BelnoLin.VE {
                         // A database NULL becomes a C# null. Any other value is converted through
                         // ConvertType to the member's type.
                         if (dr["PART_ID"] == DBNull.Value)
-                            obj._PART_ID = (String)null;
+                            obj._PART_ID = null;
                         else
                             obj._PART_ID = (String)ConvertType(dr["PART_ID"], dr["PART_ID"].GetType(), typeof(String));
                     }
@@ -325,7 +325,7 @@ namespace BelnoLin.VE {
                     if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
                     {
                         if (dr["TRACE_ID"] == DBNull.Value)
-                            obj._TRACE_ID = (String)null;
+                            obj._TRACE_ID = null;
                         else
                             obj._TRACE_ID = (String)ConvertType(dr["TRACE_ID"], dr["TRACE_ID"].GetType(), typeof(String));
                     }
@@ -333,7 +333,7 @@ namespace BelnoLin.VE {
                     if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
                     {
                         if (dr["DISPATCH_ID"] == DBNull.Value)
-                            obj._DISPATCH_ID = (String)null;
+                            obj._DISPATCH_ID = null;
                         else
                             obj._DISPATCH_ID = (String)ConvertType(dr["DISPATCH_ID"], dr["DISPATCH_ID"].GetType(), typeof(String));
                     }
@@ -341,7 +341,7 @@ namespace BelnoLin.VE {
                     if (_TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
                     {
                         if (dr["DISP_LINE_NO"] == DBNull.Value)
-                            obj._DISP_LINE_NO = (Decimal?)null;
+                            obj._DISP_LINE_NO = null;
                         else
                             obj._DISP_LINE_NO = (Decimal?)ConvertType(dr["DISP_LINE_NO"], dr["DISP_LINE_NO"].GetType(), typeof(Decimal?));
                     }
@@ -349,7 +349,7 @@ namespace BelnoLin.VE {
                     if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY"))
                     {
                         if (dr["DISPATCH_QTY"] == DBNull.Value)
-                            obj._DISPATCH_QTY = (Decimal?)null;
+                            obj._DISPATCH_QTY = null;
                         else
                             obj._DISPATCH_QTY = (Decimal?)ConvertType(dr["DISPATCH_QTY"], dr["DISPATCH_QTY"].GetType(), typeof(Decimal?));
                     }
@@ -357,7 +357,7 @@ namespace BelnoLin.VE {
                     if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
                     {
                         if (dr["CREATE_DATE"] == DBNull.Value)
-                            obj._CREATE_DATE = (DateTime?)null;
+                            obj._CREATE_DATE = null;
                         else
                             obj._CREATE_DATE = (DateTime?)ConvertType(dr["CREATE_DATE"], dr["CREATE_DATE"].GetType(), typeof(DateTime?));
                     }
@@ -399,7 +399,7 @@ namespace BelnoLin.VE {
         /// Query by example with no extra SQL.
         /// </summary>
         public List<TRACE_SERV_DISP> LoadBy(TRACE_SERV_DISP dataObj) {
-            return LoadBy(dataObj, (String)null);
+            return LoadBy(dataObj, null);
         }
         /// <summary>
         /// Query by example: each property of dataObj that is non-null or has a value adds an
@@ -432,7 +432,7 @@ namespace BelnoLin.VE {
             
             if (this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+                field = this._TableObjectSchema.Fields["PART_ID"];
                 // The separator advances only when a condition is actually written, because unset
                 // properties add no text.
                 if (dataObj.PART_ID != null)
@@ -445,7 +445,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TRACE_ID"];
+                field = this._TableObjectSchema.Fields["TRACE_ID"];
                 if (dataObj.TRACE_ID != null)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -456,7 +456,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_ID"];
+                field = this._TableObjectSchema.Fields["DISPATCH_ID"];
                 if (dataObj.DISPATCH_ID != null)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -467,7 +467,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISP_LINE_NO"];
+                field = this._TableObjectSchema.Fields["DISP_LINE_NO"];
                 if (dataObj.DISP_LINE_NO.HasValue)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -478,7 +478,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_QTY"];
+                field = this._TableObjectSchema.Fields["DISPATCH_QTY"];
                 if (dataObj.DISPATCH_QTY.HasValue)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -489,7 +489,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+                field = this._TableObjectSchema.Fields["CREATE_DATE"];
                 if (dataObj.CREATE_DATE.HasValue)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -519,42 +519,42 @@ namespace BelnoLin.VE {
                     if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
                     {
                         if (dr["PART_ID"] == DBNull.Value)
-                            obj._PART_ID = (String)null;
+                            obj._PART_ID = null;
                         else
                             obj._PART_ID = (String)ConvertType(dr["PART_ID"], dr["PART_ID"].GetType(), typeof(String));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
                     {
                         if (dr["TRACE_ID"] == DBNull.Value)
-                            obj._TRACE_ID = (String)null;
+                            obj._TRACE_ID = null;
                         else
                             obj._TRACE_ID = (String)ConvertType(dr["TRACE_ID"], dr["TRACE_ID"].GetType(), typeof(String));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
                     {
                         if (dr["DISPATCH_ID"] == DBNull.Value)
-                            obj._DISPATCH_ID = (String)null;
+                            obj._DISPATCH_ID = null;
                         else
                             obj._DISPATCH_ID = (String)ConvertType(dr["DISPATCH_ID"], dr["DISPATCH_ID"].GetType(), typeof(String));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
                     {
                         if (dr["DISP_LINE_NO"] == DBNull.Value)
-                            obj._DISP_LINE_NO = (Decimal?)null;
+                            obj._DISP_LINE_NO = null;
                         else
                             obj._DISP_LINE_NO = (Decimal?)ConvertType(dr["DISP_LINE_NO"], dr["DISP_LINE_NO"].GetType(), typeof(Decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY"))
                     {
                         if (dr["DISPATCH_QTY"] == DBNull.Value)
-                            obj._DISPATCH_QTY = (Decimal?)null;
+                            obj._DISPATCH_QTY = null;
                         else
                             obj._DISPATCH_QTY = (Decimal?)ConvertType(dr["DISPATCH_QTY"], dr["DISPATCH_QTY"].GetType(), typeof(Decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
                     {
                         if (dr["CREATE_DATE"] == DBNull.Value)
-                            obj._CREATE_DATE = (DateTime?)null;
+                            obj._CREATE_DATE = null;
                         else
                             obj._CREATE_DATE = (DateTime?)ConvertType(dr["CREATE_DATE"], dr["CREATE_DATE"].GetType(), typeof(DateTime?));
                     }
@@ -590,7 +590,7 @@ namespace BelnoLin.VE {
         }
 
         public List<TRACE_SERV_DISP> LoadLike(TRACE_SERV_DISP dataObj) {
-            return LoadLike(dataObj, (String)null);
+            return LoadLike(dataObj, null);
         }
         /// <summary>
         /// Same as LoadBy, but each set property is compared with LIKE instead of =. No wildcards
@@ -623,7 +623,7 @@ namespace BelnoLin.VE {
             
             if (this._TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+                field = this._TableObjectSchema.Fields["PART_ID"];
                 if (dataObj.PART_ID != null)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -636,7 +636,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TRACE_ID"];
+                field = this._TableObjectSchema.Fields["TRACE_ID"];
                 if (dataObj.TRACE_ID != null)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -647,7 +647,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_ID"];
+                field = this._TableObjectSchema.Fields["DISPATCH_ID"];
                 if (dataObj.DISPATCH_ID != null)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -658,7 +658,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISP_LINE_NO"];
+                field = this._TableObjectSchema.Fields["DISP_LINE_NO"];
                 if (dataObj.DISP_LINE_NO.HasValue)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -669,7 +669,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_QTY"];
+                field = this._TableObjectSchema.Fields["DISPATCH_QTY"];
                 if (dataObj.DISPATCH_QTY.HasValue)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -680,7 +680,7 @@ namespace BelnoLin.VE {
 
             if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+                field = this._TableObjectSchema.Fields["CREATE_DATE"];
                 if (dataObj.CREATE_DATE.HasValue)
                 {
                     if (whereSep == String.Empty) whereSep = "WHERE"; else whereSep = "AND";
@@ -707,42 +707,42 @@ namespace BelnoLin.VE {
                     if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
                     {
                         if (dr["PART_ID"] == DBNull.Value)
-                            obj._PART_ID = (String)null;
+                            obj._PART_ID = null;
                         else
                             obj._PART_ID = (String)ConvertType(dr["PART_ID"], dr["PART_ID"].GetType(), typeof(String));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
                     {
                         if (dr["TRACE_ID"] == DBNull.Value)
-                            obj._TRACE_ID = (String)null;
+                            obj._TRACE_ID = null;
                         else
                             obj._TRACE_ID = (String)ConvertType(dr["TRACE_ID"], dr["TRACE_ID"].GetType(), typeof(String));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
                     {
                         if (dr["DISPATCH_ID"] == DBNull.Value)
-                            obj._DISPATCH_ID = (String)null;
+                            obj._DISPATCH_ID = null;
                         else
                             obj._DISPATCH_ID = (String)ConvertType(dr["DISPATCH_ID"], dr["DISPATCH_ID"].GetType(), typeof(String));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
                     {
                         if (dr["DISP_LINE_NO"] == DBNull.Value)
-                            obj._DISP_LINE_NO = (Decimal?)null;
+                            obj._DISP_LINE_NO = null;
                         else
                             obj._DISP_LINE_NO = (Decimal?)ConvertType(dr["DISP_LINE_NO"], dr["DISP_LINE_NO"].GetType(), typeof(Decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY"))
                     {
                         if (dr["DISPATCH_QTY"] == DBNull.Value)
-                            obj._DISPATCH_QTY = (Decimal?)null;
+                            obj._DISPATCH_QTY = null;
                         else
                             obj._DISPATCH_QTY = (Decimal?)ConvertType(dr["DISPATCH_QTY"], dr["DISPATCH_QTY"].GetType(), typeof(Decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
                     {
                         if (dr["CREATE_DATE"] == DBNull.Value)
-                            obj._CREATE_DATE = (DateTime?)null;
+                            obj._CREATE_DATE = null;
                         else
                             obj._CREATE_DATE = (DateTime?)ConvertType(dr["CREATE_DATE"], dr["CREATE_DATE"].GetType(), typeof(DateTime?));
                     }
@@ -790,7 +790,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+                field = this._TableObjectSchema.Fields["PART_ID"];
                 comm.Parameters.Add(GetParameter(field, this._PART_ID));
             }
 
@@ -801,7 +801,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("AND TRACE_ID = {0}TRACE_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TRACE_ID"];
+                field = this._TableObjectSchema.Fields["TRACE_ID"];
                 comm.Parameters.Add(GetParameter(field, this._TRACE_ID));
             }
 
@@ -812,7 +812,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("AND DISPATCH_ID = {0}DISPATCH_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_ID"];
+                field = this._TableObjectSchema.Fields["DISPATCH_ID"];
                 comm.Parameters.Add(GetParameter(field, this._DISPATCH_ID));
             }
 
@@ -824,7 +824,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("AND DISP_LINE_NO = {0}DISP_LINE_NO ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISP_LINE_NO"];
+                field = this._TableObjectSchema.Fields["DISP_LINE_NO"];
                 comm.Parameters.Add(GetParameter(field, this._DISP_LINE_NO));
             }
 
@@ -855,7 +855,7 @@ namespace BelnoLin.VE {
 
             if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY") && !DNUFields.Contains("DISPATCH_QTY"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_QTY"];
+                field = this._TableObjectSchema.Fields["DISPATCH_QTY"];
                 // In this format string, {0} is the parameter prefix and {1} is the separator.
                 cmdText.AppendFormat("{1} DISPATCH_QTY = {0}DISPATCH_QTY ", ParameterPrefix, (columnWritten == true ? "," : "SET"));
                 comm.Parameters.Add(GetParameter(field, _DISPATCH_QTY));
@@ -864,7 +864,7 @@ namespace BelnoLin.VE {
 
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+                field = this._TableObjectSchema.Fields["CREATE_DATE"];
                 cmdText.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten == true ? "," : "SET"));
                 comm.Parameters.Add(GetParameter(field, _CREATE_DATE));
                 columnWritten = true;
@@ -879,7 +879,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+                field = this._TableObjectSchema.Fields["PART_ID"];
                 comm.Parameters.Add(GetParameter(field, this._PART_ID));
             }
 
@@ -890,7 +890,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("AND TRACE_ID = {0}TRACE_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TRACE_ID"];
+                field = this._TableObjectSchema.Fields["TRACE_ID"];
                 comm.Parameters.Add(GetParameter(field, this._TRACE_ID));
             }
 
@@ -901,7 +901,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("AND DISPATCH_ID = {0}DISPATCH_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_ID"];
+                field = this._TableObjectSchema.Fields["DISPATCH_ID"];
                 comm.Parameters.Add(GetParameter(field, this._DISPATCH_ID));
             }
 
@@ -912,7 +912,7 @@ namespace BelnoLin.VE {
             else
             {
                 cmdText.AppendFormat("AND DISP_LINE_NO = {0}DISP_LINE_NO ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISP_LINE_NO"];
+                field = this._TableObjectSchema.Fields["DISP_LINE_NO"];
                 comm.Parameters.Add(GetParameter(field, this._DISP_LINE_NO));
             }
 
@@ -955,7 +955,7 @@ namespace BelnoLin.VE {
             
             if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+                field = this._TableObjectSchema.Fields["PART_ID"];
                 // The first value has no leading comma. The values after it do, mirroring the
                 // column list.
                 cmdText.AppendFormat(" {0}PART_ID ", ParameterPrefix);
@@ -964,35 +964,35 @@ namespace BelnoLin.VE {
 
             if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TRACE_ID"];
+                field = this._TableObjectSchema.Fields["TRACE_ID"];
                 cmdText.AppendFormat(", {0}TRACE_ID ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, this._TRACE_ID));
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_ID"];
+                field = this._TableObjectSchema.Fields["DISPATCH_ID"];
                 cmdText.AppendFormat(", {0}DISPATCH_ID ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, this._DISPATCH_ID));
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DISP_LINE_NO"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISP_LINE_NO"];
+                field = this._TableObjectSchema.Fields["DISP_LINE_NO"];
                 cmdText.AppendFormat(", {0}DISP_LINE_NO ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, this._DISP_LINE_NO));
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_QTY"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DISPATCH_QTY"];
+                field = this._TableObjectSchema.Fields["DISPATCH_QTY"];
                 cmdText.AppendFormat(", {0}DISPATCH_QTY ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, this._DISPATCH_QTY));
             }
 
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+                field = this._TableObjectSchema.Fields["CREATE_DATE"];
                 cmdText.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, this._CREATE_DATE));
             }

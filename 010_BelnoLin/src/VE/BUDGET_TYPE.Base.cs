@@ -118,7 +118,7 @@ namespace BelnoLin.VE
 
 			if ( _TableObjectSchema.Fields.ContainsKey( "ID" ) )
 			{
-				colDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "ID" ];
+				colDefinition = _TableObjectSchema.Fields["ID"];
 				
 				// whereWord stays empty until the first condition, so the first condition gets
 				// WHERE and any later one gets AND.
@@ -172,7 +172,7 @@ namespace BelnoLin.VE
 			string whereWord = string.Empty;
 			if ( _TableObjectSchema.Fields.ContainsKey( "ID" ) )
 			{
-				colDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "ID" ];
+				colDefinition = _TableObjectSchema.Fields["ID"];
 				
 				if ( whereWord == string.Empty )
 					whereWord = "WHERE";
@@ -269,7 +269,7 @@ namespace BelnoLin.VE
 
 			if ( _TableObjectSchema.Fields.ContainsKey( "ID" ) )
 			{
-				colDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "ID" ];
+				colDefinition = _TableObjectSchema.Fields["ID"];
 				
 				// Null properties add no condition. A probe object with every property null
 				// therefore returns every row.
@@ -287,7 +287,7 @@ namespace BelnoLin.VE
 
 			if ( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) )
 			{
-				colDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "DESCRIPTION" ];
+				colDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 				
 				if ( dataObj.DESCRIPTION != null )
 				{
@@ -387,7 +387,7 @@ namespace BelnoLin.VE
 
 			if ( _TableObjectSchema.Fields.ContainsKey( "ID" ) )
 			{
-				colDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "ID" ];
+				colDefinition = _TableObjectSchema.Fields["ID"];
 				
 				if ( dataObj.ID != null )
 				{
@@ -405,7 +405,7 @@ namespace BelnoLin.VE
 
 			if ( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) )
 			{
-				colDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "DESCRIPTION" ];
+				colDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 				
 				if ( dataObj.DESCRIPTION != null )
 				{
@@ -524,7 +524,7 @@ namespace BelnoLin.VE
 			//DESCRIPTION - String 
 			if ( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) && !DNUFields.Contains( "DESCRIPTION" ) )
 			{
-				paramDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "DESCRIPTION" ];
+				paramDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 				// The first assignment gets SET and any later one gets a comma, following the
 				// doComma flag.
 				sqlStatement.AppendFormat( "{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, doComma == true ? "," : "SET" );
@@ -538,7 +538,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStatement.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-				paramDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields["ID"];
+				paramDefinition = _TableObjectSchema.Fields["ID"];
 				dbCommand.Parameters.Add( GetParameter( paramDefinition, _ID ) );
 			}
 			
@@ -569,7 +569,7 @@ namespace BelnoLin.VE
 			//ID - String
 			if ( _TableObjectSchema.Fields.ContainsKey( "ID" ) )
 			{
-				paramDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "ID" ];
+				paramDefinition = _TableObjectSchema.Fields["ID"];
 				sqlStatement.AppendFormat( " {0}ID ", ParameterPrefix );
 				// A null _ID is passed to GetParameter unchanged, so how it is written depends on
 				// that helper.
@@ -579,7 +579,7 @@ namespace BelnoLin.VE
 			//DESCRIPTION - String
 			if ( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) )
 			{
-				paramDefinition = ( FieldObjectDefinition ) _TableObjectSchema.Fields[ "DESCRIPTION" ];
+				paramDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 				sqlStatement.AppendFormat( ", {0}DESCRIPTION ", ParameterPrefix );
 				dbCommand.Parameters.Add( GetParameter( paramDefinition, _DESCRIPTION ) );
 			}

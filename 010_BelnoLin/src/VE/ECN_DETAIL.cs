@@ -21,7 +21,7 @@ namespace BelnoLin.VE
                 /// is chosen.
                 /// </summary>
                 public ECN_DETAIL (DatabaseConnection db):
-                base(db, null, (decimal?)null, (decimal?)null)
+                base(db, null, null, null)
                     {					
                     }
 

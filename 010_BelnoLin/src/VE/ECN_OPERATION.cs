@@ -21,7 +21,7 @@ namespace BelnoLin.VE
                 /// overload is chosen.
                 /// </summary>
                 public ECN_OPERATION (DatabaseConnection db):
-                base(db, null, (decimal?)null, (decimal?)null, null, (decimal?)null)
+                base(db, null, null, null, null, null)
                     {					
                     }
 

@@ -22,7 +22,7 @@ namespace BelnoLin.VE
                 /// overload is chosen.
                 /// </summary>
                 public ECN_REQ_REF_DESIG (DatabaseConnection db):
-                base(db, null, (decimal?)null, (decimal?)null, null, (decimal?)null, (decimal?)null, null)
+                base(db, null, null, null, null, null, null, null)
                     {					
                     }
 

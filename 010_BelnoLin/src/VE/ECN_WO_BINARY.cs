@@ -22,7 +22,7 @@ namespace BelnoLin.VE
                 /// overload is chosen.
                 /// </summary>
                 public ECN_WO_BINARY (DatabaseConnection db):
-                base(db, null, (decimal?)null, (decimal?)null, null, null)
+                base(db, null, null, null, null, null)
                     {					
                     }
 

@@ -337,7 +337,7 @@ namespace BelnoLin.VE
 		/// <returns>A collection of EQUIP_BINARY</returns>
 		public List<EQUIP_BINARY> LoadBy(EQUIP_BINARY dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 
@@ -482,7 +482,7 @@ namespace BelnoLin.VE
 		/// <returns>A collection of EQUIP_BINARY</returns>
 		public List<EQUIP_BINARY> LoadLike(EQUIP_BINARY dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

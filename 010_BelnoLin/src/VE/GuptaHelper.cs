@@ -43,7 +43,7 @@ namespace BelnoLin.VE
         /// <summary>A null value stays null.</summary>
         public static decimal? Round(decimal? value, int places)
         {
-            return value.HasValue ? VNumberRound(value.Value, places) : (decimal?)null;
+            return value.HasValue ? VNumberRound(value.Value, places) : null;
         }
 
         public static decimal SalNumberMax(decimal a, decimal b)

@@ -153,7 +153,7 @@ namespace BelnoLin.VE
                 // Lazy lookups below cache the loaded object. Setting a property also sets the
                 // matching id, but changing the id field directly does not clear a cached object.
                 if (_Service == null && !string.IsNullOrEmpty(SERVICE_ID))
-                    _Service = (SERVICE)new SERVICE(Database).Load(SERVICE_ID);
+                    _Service = new SERVICE(Database).Load(SERVICE_ID);
                 return _Service;
             }
             set
@@ -171,7 +171,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_VendorService == null && !string.IsNullOrEmpty(SERVICE_ID) && !string.IsNullOrEmpty(VENDOR_ID))
-                    _VendorService = (VENDOR_SERVICE)new VENDOR_SERVICE(Database).Load(SERVICE_ID, VENDOR_ID);
+                    _VendorService = new VENDOR_SERVICE(Database).Load(SERVICE_ID, VENDOR_ID);
                 return _VendorService;
             }
         }
@@ -180,7 +180,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_ServicePart == null && !string.IsNullOrEmpty(SERVICE_PART_ID))
-                    _ServicePart = (PART)new PART(Database).Load(SERVICE_PART_ID);
+                    _ServicePart = new PART(Database).Load(SERVICE_PART_ID);
                 return _ServicePart;
             }
             set
@@ -194,7 +194,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_ShopResource == null && !string.IsNullOrEmpty(RESOURCE_ID))
-                    _ShopResource = (SHOP_RESOURCE)new SHOP_RESOURCE(Database).Load(RESOURCE_ID);
+                    _ShopResource = new SHOP_RESOURCE(Database).Load(RESOURCE_ID);
                 return _ShopResource;
             }
             set
@@ -213,7 +213,7 @@ namespace BelnoLin.VE
                     && !string.IsNullOrEmpty(WORKORDER_LOT_ID) && !string.IsNullOrEmpty(WORKORDER_SPLIT_ID)
                     && !string.IsNullOrEmpty(WORKORDER_SUB_ID))
                 {
-                    Parent = (WORK_ORDER)new WORK_ORDER(Database).Load(WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID);
+                    Parent = new WORK_ORDER(Database).Load(WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID);
                 }
                 return (WORK_ORDER)Parent;
             }
@@ -227,7 +227,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_OperationType == null && !string.IsNullOrEmpty(this.OPERATION_TYPE))
-                    _OperationType = (OPERATION_TYPE)new OPERATION_TYPE(Database).Load(this.OPERATION_TYPE);
+                    _OperationType = new OPERATION_TYPE(Database).Load(this.OPERATION_TYPE);
                 return _OperationType;
             }
             set
@@ -241,7 +241,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_Test == null && !string.IsNullOrEmpty(TEST_ID))
-                    _Test = (TEST)new TEST(Database).Load(TEST_ID);
+                    _Test = new TEST(Database).Load(TEST_ID);
                 return _Test;
             }
             set
@@ -255,7 +255,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_Vendor == null && !string.IsNullOrEmpty(VENDOR_ID))
-                    _Vendor = (VENDOR)new VENDOR(Database).Load(VENDOR_ID);
+                    _Vendor = new VENDOR(Database).Load(VENDOR_ID);
                 return _Vendor;
             }
         }
@@ -264,7 +264,7 @@ namespace BelnoLin.VE
             get
             {
                 if (_Warehouse == null && !string.IsNullOrEmpty(WAREHOUSE_ID))
-                    _Warehouse = (WAREHOUSE)new WAREHOUSE(Database).Load(WAREHOUSE_ID);
+                    _Warehouse = new WAREHOUSE(Database).Load(WAREHOUSE_ID);
                 return _Warehouse;
             }
             set
@@ -337,7 +337,7 @@ namespace BelnoLin.VE
                     _Specs = new OPERATION_BINARY(Database);
                     if (!string.IsNullOrEmpty(WORKORDER_TYPE) && !string.IsNullOrEmpty(WORKORDER_BASE_ID) && !string.IsNullOrEmpty(WORKORDER_LOT_ID) && !string.IsNullOrEmpty(WORKORDER_SPLIT_ID) && !string.IsNullOrEmpty(WORKORDER_SUB_ID) && SEQUENCE_NO.HasValue)
                     {
-                        _Specs = (OPERATION_BINARY)_Specs.Load(WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID, SEQUENCE_NO, "D");
+                        _Specs = _Specs.Load(WORKORDER_TYPE, WORKORDER_BASE_ID, WORKORDER_LOT_ID, WORKORDER_SPLIT_ID, WORKORDER_SUB_ID, SEQUENCE_NO, "D");
                     }
                     _Specs.Parent = this;
                 }

@@ -24,7 +24,7 @@ namespace BelnoLin.VE
           // BITS_LENGTH is kept in step with BITS so the stored length always matches the byte
           // count.
           BITS = GetBytes(value);
-          BITS_LENGTH = (decimal?)BITS.Length;
+          BITS_LENGTH = BITS.Length;
         }
       }
     }
@@ -54,7 +54,7 @@ namespace BelnoLin.VE
       if (BITS == null) throw new Exception("BITS is a required field");
       // Recomputed here so a length set by hand, or left stale after BITS changed directly, never
       // reaches the database.
-      BITS_LENGTH = (decimal?)BITS.Length;
+      BITS_LENGTH = BITS.Length;
     }
   } //Class: OPERATION_BINARY
 }

@@ -22,7 +22,7 @@ namespace BelnoLin.VE
           BITS = GetBytes(value);
           // The length is stored from the byte count, so it can differ from the text's character
           // count.
-          BITS_LENGTH = (decimal?)BITS.Length;
+          BITS_LENGTH = BITS.Length;
         }
       }
     }

@@ -68,7 +68,7 @@ namespace BelnoLin.VE
         /// </summary>
         /// <param name="part">Parent PART for this serializable object</param>
         /// <param name="alternatePart">Alternate Part to locate with this association</param>
-        public PART_ALTERNATE(PART part, PART alternatePart = null) : this(part, alternatePart == null ? (string)null : alternatePart.ID) { }
+        public PART_ALTERNATE(PART part, PART alternatePart = null) : this(part, alternatePart == null ? null : alternatePart.ID) { }
         /// <summary>
         /// Initialize a new Row of the Table
         /// </summary>

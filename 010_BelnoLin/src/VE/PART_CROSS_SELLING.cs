@@ -69,7 +69,7 @@ namespace BelnoLin.VE
         /// </summary>
         /// <param name="part">Parent PART for this serializable object</param>
         /// <param name="crossSellPart">Cross Sell Part to locate with this association</param>
-        public PART_CROSS_SELLING(PART part, PART crossSellPart = null) : this(part, crossSellPart == null ? (string)null : crossSellPart.ID) { }
+        public PART_CROSS_SELLING(PART part, PART crossSellPart = null) : this(part, crossSellPart == null ? null : crossSellPart.ID) { }
         /// <summary>
         /// Initialize a new Row of the Table
         /// </summary>

@@ -69,7 +69,7 @@ namespace BelnoLin.VE
         /// </summary>
         /// <param name="part">Parent PART for this serializable object</param>
         /// <param name="substitutePart">Substitute Part to locate with this association</param>
-        public PART_SUBSTITUTE(PART part, PART substitutePart = null) : this(part, substitutePart == null ? (string)null : substitutePart.ID) { }
+        public PART_SUBSTITUTE(PART part, PART substitutePart = null) : this(part, substitutePart == null ? null : substitutePart.ID) { }
         /// <summary>
         /// Initialize a new Row of the Table
         /// </summary>

@@ -688,7 +688,7 @@ namespace BelnoLin.VE
             // A missing LINE_NO is filled with MAX(LINE_NO) + 1 for the voucher, so the first line
             // of a voucher gets 1; two inserts racing on the same voucher can both read the same
             // maximum.
-            if (!this.LINE_NO.HasValue) this.LINE_NO = (decimal)NextLineNo(this.VOUCHER_ID);
+            if (!this.LINE_NO.HasValue) this.LINE_NO = NextLineNo(this.VOUCHER_ID);
             if (!this.AMOUNT.HasValue)
             {
                 decimal amt = 0;

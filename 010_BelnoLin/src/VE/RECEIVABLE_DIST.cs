@@ -118,7 +118,7 @@ namespace BelnoLin.VE
 					sb.Append( "AND POSTING_STATUS = 'P' " );
 					cmd.CommandText = sb.ToString();
 					object o = cmd.ExecuteScalar();
-					if ( o != DBNull.Value ) DIST_NO = decimal.Parse( o.ToString() ) + (decimal)one;
+					if ( o != DBNull.Value ) DIST_NO = decimal.Parse( o.ToString() ) + one;
 					if ( DIST_NO == null ) DIST_NO = one;
 				}
 
@@ -133,7 +133,7 @@ namespace BelnoLin.VE
 					sb.AppendFormat( "AND DIST_NO = {0}", DIST_NO );
 					cmd.CommandText = sb.ToString();
 					object o = cmd.ExecuteScalar();
-					if ( o != DBNull.Value ) ENTRY_NO = decimal.Parse( o.ToString() ) + (decimal)one;
+					if ( o != DBNull.Value ) ENTRY_NO = decimal.Parse( o.ToString() ) + one;
 					if ( ENTRY_NO == null ) ENTRY_NO = 0;
 				}
 				cmd.Dispose();

@@ -583,7 +583,7 @@ ORDER BY LOCATION_ID
                                 // for that link, otherwise the shipment is refused.
                                 if (receiptTransIdValue == null || receiptTransIdValue == System.DBNull.Value) throw new Exception("Missing INV_RECEIPT_DIST record for DSL ID: " + x.ID);
                                 int.TryParse(receiptTransIdValue.ToString(), out int receiptTransId);
-                                transactionFromDist = (decimal)receiptTransId;
+                                transactionFromDist = receiptTransId;
                                 cmd.Dispose();
                             }
                             #endregion
@@ -881,7 +881,7 @@ AND LINE_NO = {3}
 
             // The line number is taken as MAX + 1 within the packlist.
             if (this.LINE_NO == null)
-                this.LINE_NO = (decimal)NextLineNo();
+                this.LINE_NO = NextLineNo();
 
 
             // total up lines (if any) going to deliveries.
@@ -922,8 +922,8 @@ AND LINE_NO = {3}
                 if (SHIP_DIMENSIONS == null) SHIP_DIMENSIONS = CustOrderLine.Part?.SHIP_DIMENSIONS;
                 // For example, 10 shipped at a part weight of 2.5 gives 25. A missing weight gives
                 // 0.
-                if (NET_SHIP_WEIGHT == null) NET_SHIP_WEIGHT = ((decimal?)SHIPPED_QTY * CustOrderLine.Part?.WEIGHT).GetValueOrDefault();
-                if (SHIPPING_WEIGHT == null) SHIPPING_WEIGHT = ((decimal?)SHIPPED_QTY * CustOrderLine.Part?.WEIGHT).GetValueOrDefault();
+                if (NET_SHIP_WEIGHT == null) NET_SHIP_WEIGHT = (SHIPPED_QTY * CustOrderLine.Part?.WEIGHT).GetValueOrDefault();
+                if (SHIPPING_WEIGHT == null) SHIPPING_WEIGHT = (SHIPPED_QTY * CustOrderLine.Part?.WEIGHT).GetValueOrDefault();
             }
 
             // RMA_LINE_NO defaults to the order line number.

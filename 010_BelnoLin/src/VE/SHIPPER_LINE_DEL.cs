@@ -99,7 +99,7 @@ public class SHIPPER_LINE_DEL : _SHIPPER_LINE_DEL
             sql.AppendFormat(", ACTUAL_SHIP_DATE = {0}ACTUAL_SHIP_DATE", this.ParameterPrefix).AppendLine();
             FieldObjectDefinition field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
             sql.AppendFormat("WHERE CUST_ORDER_ID = {0}CUST_ORDER_ID", this.ParameterPrefix).AppendLine();
-            cmd.Parameters.Add(base.GetParameter(field, (object)CUST_ORDER_ID));
+            cmd.Parameters.Add(base.GetParameter(field, CUST_ORDER_ID));
             sql.AppendFormat("AND CUST_ORDER_LINE_NO = {0}", CUST_ORDER_LINE_NO).AppendLine();
             sql.AppendFormat("AND DEL_SCHED_LINE_NO = {0}", CUST_DEL_LINE_NO).AppendLine();
             cmd.CommandText = sql.ToString();
@@ -167,11 +167,11 @@ public class SHIPPER_LINE_DEL : _SHIPPER_LINE_DEL
             // where PACKLIST_ID
             field = _TableObjectSchema.Fields["PACKLIST_ID"];
             sql.AppendFormat("WHERE PACKLIST_ID = {0}PACKLIST_ID ", this.ParameterPrefix);
-            cmd.Parameters.Add(base.GetParameter(field, (object)PACKLIST_ID));
+            cmd.Parameters.Add(base.GetParameter(field, PACKLIST_ID));
             // where PACKLIST_LINE_NO
             field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
             sql.AppendFormat("AND PACKLIST_LINE_NO = {0}PACKLIST_LINE_NO ", this.ParameterPrefix);
-            cmd.Parameters.Add(base.GetParameter(field, (object)PACKLIST_LINE_NO));
+            cmd.Parameters.Add(base.GetParameter(field, PACKLIST_LINE_NO));
 
 
             cmd.CommandText = sql.ToString();

@@ -27,7 +27,7 @@ namespace BelnoLin.VE
                 else
                 {
                     BITS = GetBytes(value);
-                    BITS_LENGTH = (Decimal)BITS.Length;
+                    BITS_LENGTH = BITS.Length;
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace BelnoLin.VE
 		/// <summary>
 		/// The string cast picks the two-argument LoadLike overload with no SQL fragment.
 		/// </summary>
-		public List<UNP_MNT_CALLS> LoadLike(UNP_MNT_CALLS dataObj) { return LoadLike(dataObj, (string)null); }
+		public List<UNP_MNT_CALLS> LoadLike(UNP_MNT_CALLS dataObj) { return LoadLike(dataObj, null); }
 	}
 	#endregion
 }

@@ -344,87 +344,87 @@ namespace BelnoLin.VE
                     // is indexed.
                     if (_TableObjectSchema.Fields.ContainsKey("PROGRAM_ID"))
                         if (dataReader["PROGRAM_ID"] == DBNull.Value)
-                            item._PROGRAM_ID = (string)null;
+                            item._PROGRAM_ID = null;
                         else
                             item._PROGRAM_ID = (string)ConvertType(dataReader["PROGRAM_ID"], dataReader["PROGRAM_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("ID"))
                         if (dataReader["ID"] == DBNull.Value)
-                            item._ID = (string)null;
+                            item._ID = null;
                         else
                             item._ID = (string)ConvertType(dataReader["ID"], dataReader["ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
                         if (dataReader["DOCUMENT_ID"] == DBNull.Value)
-                            item._DOCUMENT_ID = (string)null;
+                            item._DOCUMENT_ID = null;
                         else
                             item._DOCUMENT_ID = (string)ConvertType(dataReader["DOCUMENT_ID"], dataReader["DOCUMENT_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("LINE_NO"))
                         if (dataReader["LINE_NO"] == DBNull.Value)
-                            item._LINE_NO = (decimal?)null;
+                            item._LINE_NO = null;
                         else
                             item._LINE_NO = (decimal?)ConvertType(dataReader["LINE_NO"], dataReader["LINE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DEL_LINE_NO"))
                         if (dataReader["DEL_LINE_NO"] == DBNull.Value)
-                            item._DEL_LINE_NO = (decimal?)null;
+                            item._DEL_LINE_NO = null;
                         else
                             item._DEL_LINE_NO = (decimal?)ConvertType(dataReader["DEL_LINE_NO"], dataReader["DEL_LINE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("LABEL"))
                         if (dataReader["LABEL"] == DBNull.Value)
-                            item._LABEL = (string)null;
+                            item._LABEL = null;
                         else
                             item._LABEL = (string)ConvertType(dataReader["LABEL"], dataReader["LABEL"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("DATA_TYPE"))
                         if (dataReader["DATA_TYPE"] == DBNull.Value)
-                            item._DATA_TYPE = (decimal?)null;
+                            item._DATA_TYPE = null;
                         else
                             item._DATA_TYPE = (decimal?)ConvertType(dataReader["DATA_TYPE"], dataReader["DATA_TYPE"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DISPLAY_FORMAT"))
                         if (dataReader["DISPLAY_FORMAT"] == DBNull.Value)
-                            item._DISPLAY_FORMAT = (string)null;
+                            item._DISPLAY_FORMAT = null;
                         else
                             item._DISPLAY_FORMAT = (string)ConvertType(dataReader["DISPLAY_FORMAT"], dataReader["DISPLAY_FORMAT"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("TAB_OR_TABLE"))
                         if (dataReader["TAB_OR_TABLE"] == DBNull.Value)
-                            item._TAB_OR_TABLE = (decimal?)null;
+                            item._TAB_OR_TABLE = null;
                         else
                             item._TAB_OR_TABLE = (decimal?)ConvertType(dataReader["TAB_OR_TABLE"], dataReader["TAB_OR_TABLE"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("TAB_ID"))
                         if (dataReader["TAB_ID"] == DBNull.Value)
-                            item._TAB_ID = (string)null;
+                            item._TAB_ID = null;
                         else
                             item._TAB_ID = (string)ConvertType(dataReader["TAB_ID"], dataReader["TAB_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("TABLE_ID"))
                         if (dataReader["TABLE_ID"] == DBNull.Value)
-                            item._TABLE_ID = (string)null;
+                            item._TABLE_ID = null;
                         else
                             item._TABLE_ID = (string)ConvertType(dataReader["TABLE_ID"], dataReader["TABLE_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("SEQUENCE_NO"))
                         if (dataReader["SEQUENCE_NO"] == DBNull.Value)
-                            item._SEQUENCE_NO = (decimal?)null;
+                            item._SEQUENCE_NO = null;
                         else
                             item._SEQUENCE_NO = (decimal?)ConvertType(dataReader["SEQUENCE_NO"], dataReader["SEQUENCE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_REQUIRED"))
                         if (dataReader["UDF_REQUIRED"] == DBNull.Value)
-                            item._UDF_REQUIRED = (decimal?)null;
+                            item._UDF_REQUIRED = null;
                         else
                             item._UDF_REQUIRED = (decimal?)ConvertType(dataReader["UDF_REQUIRED"], dataReader["UDF_REQUIRED"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("STRING_VAL"))
                         if (dataReader["STRING_VAL"] == DBNull.Value)
-                            item._STRING_VAL = (string)null;
+                            item._STRING_VAL = null;
                         else
                             item._STRING_VAL = (string)ConvertType(dataReader["STRING_VAL"], dataReader["STRING_VAL"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("NUMBER_VAL"))
                         if (dataReader["NUMBER_VAL"] == DBNull.Value)
-                            item._NUMBER_VAL = (decimal?)null;
+                            item._NUMBER_VAL = null;
                         else
                             item._NUMBER_VAL = (decimal?)ConvertType(dataReader["NUMBER_VAL"], dataReader["NUMBER_VAL"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("BOOL_VAL"))
                         if (dataReader["BOOL_VAL"] == DBNull.Value)
-                            item._BOOL_VAL = (decimal?)null;
+                            item._BOOL_VAL = null;
                         else
                             item._BOOL_VAL = (decimal?)ConvertType(dataReader["BOOL_VAL"], dataReader["BOOL_VAL"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DATE_VAL"))
                         if (dataReader["DATE_VAL"] == DBNull.Value)
-                            item._DATE_VAL = (DateTime?)null;
+                            item._DATE_VAL = null;
                         else
                             item._DATE_VAL = (DateTime?)ConvertType(dataReader["DATE_VAL"], dataReader["DATE_VAL"].GetType(), typeof(DateTime?));
                     results.Add(item);
@@ -465,87 +465,87 @@ namespace BelnoLin.VE
                     item._DataElementState = DataRowState.Unchanged;
                     if (_TableObjectSchema.Fields.ContainsKey("PROGRAM_ID"))
                         if (dataReader["PROGRAM_ID"] == DBNull.Value)
-                            item._PROGRAM_ID = (string)null;
+                            item._PROGRAM_ID = null;
                         else
                             item._PROGRAM_ID = (string)ConvertType(dataReader["PROGRAM_ID"], dataReader["PROGRAM_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("ID"))
                         if (dataReader["ID"] == DBNull.Value)
-                            item._ID = (string)null;
+                            item._ID = null;
                         else
                             item._ID = (string)ConvertType(dataReader["ID"], dataReader["ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
                         if (dataReader["DOCUMENT_ID"] == DBNull.Value)
-                            item._DOCUMENT_ID = (string)null;
+                            item._DOCUMENT_ID = null;
                         else
                             item._DOCUMENT_ID = (string)ConvertType(dataReader["DOCUMENT_ID"], dataReader["DOCUMENT_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("LINE_NO"))
                         if (dataReader["LINE_NO"] == DBNull.Value)
-                            item._LINE_NO = (decimal?)null;
+                            item._LINE_NO = null;
                         else
                             item._LINE_NO = (decimal?)ConvertType(dataReader["LINE_NO"], dataReader["LINE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DEL_LINE_NO"))
                         if (dataReader["DEL_LINE_NO"] == DBNull.Value)
-                            item._DEL_LINE_NO = (decimal?)null;
+                            item._DEL_LINE_NO = null;
                         else
                             item._DEL_LINE_NO = (decimal?)ConvertType(dataReader["DEL_LINE_NO"], dataReader["DEL_LINE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("LABEL"))
                         if (dataReader["LABEL"] == DBNull.Value)
-                            item._LABEL = (string)null;
+                            item._LABEL = null;
                         else
                             item._LABEL = (string)ConvertType(dataReader["LABEL"], dataReader["LABEL"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("DATA_TYPE"))
                         if (dataReader["DATA_TYPE"] == DBNull.Value)
-                            item._DATA_TYPE = (decimal?)null;
+                            item._DATA_TYPE = null;
                         else
                             item._DATA_TYPE = (decimal?)ConvertType(dataReader["DATA_TYPE"], dataReader["DATA_TYPE"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DISPLAY_FORMAT"))
                         if (dataReader["DISPLAY_FORMAT"] == DBNull.Value)
-                            item._DISPLAY_FORMAT = (string)null;
+                            item._DISPLAY_FORMAT = null;
                         else
                             item._DISPLAY_FORMAT = (string)ConvertType(dataReader["DISPLAY_FORMAT"], dataReader["DISPLAY_FORMAT"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("TAB_OR_TABLE"))
                         if (dataReader["TAB_OR_TABLE"] == DBNull.Value)
-                            item._TAB_OR_TABLE = (decimal?)null;
+                            item._TAB_OR_TABLE = null;
                         else
                             item._TAB_OR_TABLE = (decimal?)ConvertType(dataReader["TAB_OR_TABLE"], dataReader["TAB_OR_TABLE"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("TAB_ID"))
                         if (dataReader["TAB_ID"] == DBNull.Value)
-                            item._TAB_ID = (string)null;
+                            item._TAB_ID = null;
                         else
                             item._TAB_ID = (string)ConvertType(dataReader["TAB_ID"], dataReader["TAB_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("TABLE_ID"))
                         if (dataReader["TABLE_ID"] == DBNull.Value)
-                            item._TABLE_ID = (string)null;
+                            item._TABLE_ID = null;
                         else
                             item._TABLE_ID = (string)ConvertType(dataReader["TABLE_ID"], dataReader["TABLE_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("SEQUENCE_NO"))
                         if (dataReader["SEQUENCE_NO"] == DBNull.Value)
-                            item._SEQUENCE_NO = (decimal?)null;
+                            item._SEQUENCE_NO = null;
                         else
                             item._SEQUENCE_NO = (decimal?)ConvertType(dataReader["SEQUENCE_NO"], dataReader["SEQUENCE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_REQUIRED"))
                         if (dataReader["UDF_REQUIRED"] == DBNull.Value)
-                            item._UDF_REQUIRED = (decimal?)null;
+                            item._UDF_REQUIRED = null;
                         else
                             item._UDF_REQUIRED = (decimal?)ConvertType(dataReader["UDF_REQUIRED"], dataReader["UDF_REQUIRED"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("STRING_VAL"))
                         if (dataReader["STRING_VAL"] == DBNull.Value)
-                            item._STRING_VAL = (string)null;
+                            item._STRING_VAL = null;
                         else
                             item._STRING_VAL = (string)ConvertType(dataReader["STRING_VAL"], dataReader["STRING_VAL"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("NUMBER_VAL"))
                         if (dataReader["NUMBER_VAL"] == DBNull.Value)
-                            item._NUMBER_VAL = (decimal?)null;
+                            item._NUMBER_VAL = null;
                         else
                             item._NUMBER_VAL = (decimal?)ConvertType(dataReader["NUMBER_VAL"], dataReader["NUMBER_VAL"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("BOOL_VAL"))
                         if (dataReader["BOOL_VAL"] == DBNull.Value)
-                            item._BOOL_VAL = (decimal?)null;
+                            item._BOOL_VAL = null;
                         else
                             item._BOOL_VAL = (decimal?)ConvertType(dataReader["BOOL_VAL"], dataReader["BOOL_VAL"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DATE_VAL"))
                         if (dataReader["DATE_VAL"] == DBNull.Value)
-                            item._DATE_VAL = (DateTime?)null;
+                            item._DATE_VAL = null;
                         else
                             item._DATE_VAL = (DateTime?)ConvertType(dataReader["DATE_VAL"], dataReader["DATE_VAL"].GetType(), typeof(DateTime?));
                     results.Add(item);
@@ -583,87 +583,87 @@ namespace BelnoLin.VE
                     item._DataElementState = DataRowState.Unchanged;
                     if (_TableObjectSchema.Fields.ContainsKey("PROGRAM_ID"))
                         if (dataReader["PROGRAM_ID"] == DBNull.Value)
-                            item._PROGRAM_ID = (string)null;
+                            item._PROGRAM_ID = null;
                         else
                             item._PROGRAM_ID = (string)ConvertType(dataReader["PROGRAM_ID"], dataReader["PROGRAM_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("ID"))
                         if (dataReader["ID"] == DBNull.Value)
-                            item._ID = (string)null;
+                            item._ID = null;
                         else
                             item._ID = (string)ConvertType(dataReader["ID"], dataReader["ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
                         if (dataReader["DOCUMENT_ID"] == DBNull.Value)
-                            item._DOCUMENT_ID = (string)null;
+                            item._DOCUMENT_ID = null;
                         else
                             item._DOCUMENT_ID = (string)ConvertType(dataReader["DOCUMENT_ID"], dataReader["DOCUMENT_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("LINE_NO"))
                         if (dataReader["LINE_NO"] == DBNull.Value)
-                            item._LINE_NO = (decimal?)null;
+                            item._LINE_NO = null;
                         else
                             item._LINE_NO = (decimal?)ConvertType(dataReader["LINE_NO"], dataReader["LINE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DEL_LINE_NO"))
                         if (dataReader["DEL_LINE_NO"] == DBNull.Value)
-                            item._DEL_LINE_NO = (decimal?)null;
+                            item._DEL_LINE_NO = null;
                         else
                             item._DEL_LINE_NO = (decimal?)ConvertType(dataReader["DEL_LINE_NO"], dataReader["DEL_LINE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("LABEL"))
                         if (dataReader["LABEL"] == DBNull.Value)
-                            item._LABEL = (string)null;
+                            item._LABEL = null;
                         else
                             item._LABEL = (string)ConvertType(dataReader["LABEL"], dataReader["LABEL"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("DATA_TYPE"))
                         if (dataReader["DATA_TYPE"] == DBNull.Value)
-                            item._DATA_TYPE = (decimal?)null;
+                            item._DATA_TYPE = null;
                         else
                             item._DATA_TYPE = (decimal?)ConvertType(dataReader["DATA_TYPE"], dataReader["DATA_TYPE"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DISPLAY_FORMAT"))
                         if (dataReader["DISPLAY_FORMAT"] == DBNull.Value)
-                            item._DISPLAY_FORMAT = (string)null;
+                            item._DISPLAY_FORMAT = null;
                         else
                             item._DISPLAY_FORMAT = (string)ConvertType(dataReader["DISPLAY_FORMAT"], dataReader["DISPLAY_FORMAT"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("TAB_OR_TABLE"))
                         if (dataReader["TAB_OR_TABLE"] == DBNull.Value)
-                            item._TAB_OR_TABLE = (decimal?)null;
+                            item._TAB_OR_TABLE = null;
                         else
                             item._TAB_OR_TABLE = (decimal?)ConvertType(dataReader["TAB_OR_TABLE"], dataReader["TAB_OR_TABLE"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("TAB_ID"))
                         if (dataReader["TAB_ID"] == DBNull.Value)
-                            item._TAB_ID = (string)null;
+                            item._TAB_ID = null;
                         else
                             item._TAB_ID = (string)ConvertType(dataReader["TAB_ID"], dataReader["TAB_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("TABLE_ID"))
                         if (dataReader["TABLE_ID"] == DBNull.Value)
-                            item._TABLE_ID = (string)null;
+                            item._TABLE_ID = null;
                         else
                             item._TABLE_ID = (string)ConvertType(dataReader["TABLE_ID"], dataReader["TABLE_ID"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("SEQUENCE_NO"))
                         if (dataReader["SEQUENCE_NO"] == DBNull.Value)
-                            item._SEQUENCE_NO = (decimal?)null;
+                            item._SEQUENCE_NO = null;
                         else
                             item._SEQUENCE_NO = (decimal?)ConvertType(dataReader["SEQUENCE_NO"], dataReader["SEQUENCE_NO"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("UDF_REQUIRED"))
                         if (dataReader["UDF_REQUIRED"] == DBNull.Value)
-                            item._UDF_REQUIRED = (decimal?)null;
+                            item._UDF_REQUIRED = null;
                         else
                             item._UDF_REQUIRED = (decimal?)ConvertType(dataReader["UDF_REQUIRED"], dataReader["UDF_REQUIRED"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("STRING_VAL"))
                         if (dataReader["STRING_VAL"] == DBNull.Value)
-                            item._STRING_VAL = (string)null;
+                            item._STRING_VAL = null;
                         else
                             item._STRING_VAL = (string)ConvertType(dataReader["STRING_VAL"], dataReader["STRING_VAL"].GetType(), typeof(string));
                     if (_TableObjectSchema.Fields.ContainsKey("NUMBER_VAL"))
                         if (dataReader["NUMBER_VAL"] == DBNull.Value)
-                            item._NUMBER_VAL = (decimal?)null;
+                            item._NUMBER_VAL = null;
                         else
                             item._NUMBER_VAL = (decimal?)ConvertType(dataReader["NUMBER_VAL"], dataReader["NUMBER_VAL"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("BOOL_VAL"))
                         if (dataReader["BOOL_VAL"] == DBNull.Value)
-                            item._BOOL_VAL = (decimal?)null;
+                            item._BOOL_VAL = null;
                         else
                             item._BOOL_VAL = (decimal?)ConvertType(dataReader["BOOL_VAL"], dataReader["BOOL_VAL"].GetType(), typeof(decimal?));
                     if (_TableObjectSchema.Fields.ContainsKey("DATE_VAL"))
                         if (dataReader["DATE_VAL"] == DBNull.Value)
-                            item._DATE_VAL = (DateTime?)null;
+                            item._DATE_VAL = null;
                         else
                             item._DATE_VAL = (DateTime?)ConvertType(dataReader["DATE_VAL"], dataReader["DATE_VAL"].GetType(), typeof(DateTime?));
                     results.Add(item);
@@ -678,7 +678,7 @@ namespace BelnoLin.VE
         /// row whose key is set afterwards.
         /// </summary>
         public USER_DEF_FIELDS(DatabaseConnection db)
-            : base(db, null, null, null, (decimal?)null, (decimal?)null)
+            : base(db, null, null, null, null, null)
         {
         }
 
@@ -802,19 +802,19 @@ namespace BelnoLin.VE
                             // Only text that Boolean.Parse accepts, such as "true" or "False",
                             // works here; "1" or "yes" throw. The value is stored as 1 or 0 to
                             // match how the getter reads it.
-                            try { _UDFData.BOOL_VAL = String.IsNullOrEmpty(value) ? (Decimal?)null : (Convert.ToInt32(Boolean.Parse(value))); }
+                            try { _UDFData.BOOL_VAL = String.IsNullOrEmpty(value) ? null : (Convert.ToInt32(Boolean.Parse(value))); }
                             catch { throw new Exception("Invalid DataType:Boolean Unable to Parse: " + value); }
                             return;
 
                         case DataTypeEnum.Date_2:
                             // Parsed with the current culture. Text produced by the getter on the
                             // same machine parses back.
-                            try { _UDFData.DATE_VAL = String.IsNullOrEmpty(value) ? (DateTime?)null : (DateTime.Parse(value)); }
+                            try { _UDFData.DATE_VAL = String.IsNullOrEmpty(value) ? null : (DateTime.Parse(value)); }
                             catch { throw new Exception("Invalid DataType:Date Unable to Parse: " + value); }
                             return;
 
                         case DataTypeEnum.Number_3:
-                            try { _UDFData.NUMBER_VAL = String.IsNullOrEmpty(value) ? (Decimal?)null : (Decimal.Parse(value)); }
+                            try { _UDFData.NUMBER_VAL = String.IsNullOrEmpty(value) ? null : (Decimal.Parse(value)); }
                             catch { throw new Exception("Invalid DataType:Decimal Unable to Parse: " + value); }
                             return;
 
@@ -827,7 +827,7 @@ namespace BelnoLin.VE
                         case DataTypeEnum.StringList_1005:
                         case DataTypeEnum.URL_1006:
                             // An empty choice or URL is stored as null.
-                            _UDFData.STRING_VAL = String.IsNullOrEmpty(value) ? (String)null : (value);
+                            _UDFData.STRING_VAL = String.IsNullOrEmpty(value) ? null : (value);
                             return;
                     }
                     throw new Exception(String.Format("Set.FieldValue; {0} has not been implemented", DataType.ToString()));

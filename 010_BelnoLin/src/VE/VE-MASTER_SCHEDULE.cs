@@ -530,7 +530,7 @@ namespace BelnoLin.VE
 
         public List<MASTER_SCHEDULE> LoadBy(MASTER_SCHEDULE dataObj)
         {
-            return LoadBy(dataObj,(string) null);
+            return LoadBy(dataObj, null);
         }
         
         /// <summary>
@@ -776,7 +776,7 @@ namespace BelnoLin.VE
 
         public List<MASTER_SCHEDULE> LoadLike(MASTER_SCHEDULE dataObj)
         {
-            return LoadLike(dataObj,(string) null);
+            return LoadLike(dataObj, null);
         }
         
         /// <summary>

@@ -847,266 +847,266 @@ namespace BelnoLin.VE
 						// together with their runtime type. Every column below follows the same
 						// pattern.
 						if (reader["ID"] == System.DBNull.Value)
-							tmp._ID = (String)null;
+							tmp._ID = null;
 						else
 							tmp._ID = (String)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("PROJECT_ID")) 
 					{
 						if (reader["PROJECT_ID"] == System.DBNull.Value)
-							tmp._PROJECT_ID = (String)null;
+							tmp._PROJECT_ID = null;
 						else
 							tmp._PROJECT_ID = (String)ConvertType(reader["PROJECT_ID"], reader["PROJECT_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_LAB_HRS")) 
 					{
 						if (reader["EAC_EST_LAB_HRS"] == System.DBNull.Value)
-							tmp._EAC_EST_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_LAB_HRS = null;
 						else
 							tmp._EAC_EST_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_LAB_HRS"], reader["EAC_EST_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_MAT_AMT")) 
 					{
 						if (reader["EAC_EST_MAT_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_MAT_AMT = null;
 						else
 							tmp._EAC_EST_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_MAT_AMT"], reader["EAC_EST_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_LAB_AMT")) 
 					{
 						if (reader["EAC_EST_LAB_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_LAB_AMT = null;
 						else
 							tmp._EAC_EST_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_LAB_AMT"], reader["EAC_EST_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_BUR_AMT")) 
 					{
 						if (reader["EAC_EST_BUR_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_BUR_AMT = null;
 						else
 							tmp._EAC_EST_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_BUR_AMT"], reader["EAC_EST_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_SER_AMT")) 
 					{
 						if (reader["EAC_EST_SER_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_SER_AMT = null;
 						else
 							tmp._EAC_EST_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_SER_AMT"], reader["EAC_EST_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_TOTAL_AMT")) 
 					{
 						if (reader["EAC_EST_TOTAL_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_TOTAL_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_TOTAL_AMT = null;
 						else
 							tmp._EAC_EST_TOTAL_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_TOTAL_AMT"], reader["EAC_EST_TOTAL_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_COI")) 
 					{
 						if (reader["EAC_EST_COI"] == System.DBNull.Value)
-							tmp._EAC_EST_COI = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_COI = null;
 						else
 							tmp._EAC_EST_COI = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_COI"], reader["EAC_EST_COI"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EST_EAC_TOT_AMT")) 
 					{
 						if (reader["EST_EAC_TOT_AMT"] == System.DBNull.Value)
-							tmp._EST_EAC_TOT_AMT = (System.Nullable<decimal>)null;
+							tmp._EST_EAC_TOT_AMT = null;
 						else
 							tmp._EST_EAC_TOT_AMT = (System.Nullable<decimal>)ConvertType(reader["EST_EAC_TOT_AMT"], reader["EST_EAC_TOT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_LAB_HRS")) 
 					{
 						if (reader["EAC_RES_LAB_HRS"] == System.DBNull.Value)
-							tmp._EAC_RES_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_LAB_HRS = null;
 						else
 							tmp._EAC_RES_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_LAB_HRS"], reader["EAC_RES_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_MAT_AMT")) 
 					{
 						if (reader["EAC_RES_MAT_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_MAT_AMT = null;
 						else
 							tmp._EAC_RES_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_MAT_AMT"], reader["EAC_RES_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_LAB_AMT")) 
 					{
 						if (reader["EAC_RES_LAB_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_LAB_AMT = null;
 						else
 							tmp._EAC_RES_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_LAB_AMT"], reader["EAC_RES_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_BUR_AMT")) 
 					{
 						if (reader["EAC_RES_BUR_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_BUR_AMT = null;
 						else
 							tmp._EAC_RES_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_BUR_AMT"], reader["EAC_RES_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_SER_AMT")) 
 					{
 						if (reader["EAC_RES_SER_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_SER_AMT = null;
 						else
 							tmp._EAC_RES_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_SER_AMT"], reader["EAC_RES_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_TOTAL_AMT")) 
 					{
 						if (reader["EAC_RES_TOTAL_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_TOTAL_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_TOTAL_AMT = null;
 						else
 							tmp._EAC_RES_TOTAL_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_TOTAL_AMT"], reader["EAC_RES_TOTAL_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_COI")) 
 					{
 						if (reader["EAC_RES_COI"] == System.DBNull.Value)
-							tmp._EAC_RES_COI = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_COI = null;
 						else
 							tmp._EAC_RES_COI = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_COI"], reader["EAC_RES_COI"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_TOT_AMT")) 
 					{
 						if (reader["EAC_RES_TOT_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_TOT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_TOT_AMT = null;
 						else
 							tmp._EAC_RES_TOT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_TOT_AMT"], reader["EAC_RES_TOT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_LAB_HRS")) 
 					{
 						if (reader["TOTAL_EAC_LAB_HRS"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_LAB_HRS = null;
 						else
 							tmp._TOTAL_EAC_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_LAB_HRS"], reader["TOTAL_EAC_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_LAB_AMT")) 
 					{
 						if (reader["TOTAL_EAC_LAB_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_LAB_AMT = null;
 						else
 							tmp._TOTAL_EAC_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_LAB_AMT"], reader["TOTAL_EAC_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_MAT_AMT")) 
 					{
 						if (reader["TOTAL_EAC_MAT_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_MAT_AMT = null;
 						else
 							tmp._TOTAL_EAC_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_MAT_AMT"], reader["TOTAL_EAC_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_BUR_AMT")) 
 					{
 						if (reader["TOTAL_EAC_BUR_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_BUR_AMT = null;
 						else
 							tmp._TOTAL_EAC_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_BUR_AMT"], reader["TOTAL_EAC_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_SER_AMT")) 
 					{
 						if (reader["TOTAL_EAC_SER_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_SER_AMT = null;
 						else
 							tmp._TOTAL_EAC_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_SER_AMT"], reader["TOTAL_EAC_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EST_RES_COST")) 
 					{
 						if (reader["TOTAL_EST_RES_COST"] == System.DBNull.Value)
-							tmp._TOTAL_EST_RES_COST = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EST_RES_COST = null;
 						else
 							tmp._TOTAL_EST_RES_COST = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EST_RES_COST"], reader["TOTAL_EST_RES_COST"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EST_COI_AMT")) 
 					{
 						if (reader["TOTAL_EST_COI_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EST_COI_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EST_COI_AMT = null;
 						else
 							tmp._TOTAL_EST_COI_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EST_COI_AMT"], reader["TOTAL_EST_COI_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_TOTAL")) 
 					{
 						if (reader["EAC_TOTAL"] == System.DBNull.Value)
-							tmp._EAC_TOTAL = (System.Nullable<decimal>)null;
+							tmp._EAC_TOTAL = null;
 						else
 							tmp._EAC_TOTAL = (System.Nullable<decimal>)ConvertType(reader["EAC_TOTAL"], reader["EAC_TOTAL"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_COST")) 
 					{
 						if (reader["TARGET_COST"] == System.DBNull.Value)
-							tmp._TARGET_COST = (System.Nullable<decimal>)null;
+							tmp._TARGET_COST = null;
 						else
 							tmp._TARGET_COST = (System.Nullable<decimal>)ConvertType(reader["TARGET_COST"], reader["TARGET_COST"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PRICE")) 
 					{
 						if (reader["TARGET_PRICE"] == System.DBNull.Value)
-							tmp._TARGET_PRICE = (System.Nullable<decimal>)null;
+							tmp._TARGET_PRICE = null;
 						else
 							tmp._TARGET_PRICE = (System.Nullable<decimal>)ConvertType(reader["TARGET_PRICE"], reader["TARGET_PRICE"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PROFIT_AMT")) 
 					{
 						if (reader["TARGET_PROFIT_AMT"] == System.DBNull.Value)
-							tmp._TARGET_PROFIT_AMT = (System.Nullable<decimal>)null;
+							tmp._TARGET_PROFIT_AMT = null;
 						else
 							tmp._TARGET_PROFIT_AMT = (System.Nullable<decimal>)ConvertType(reader["TARGET_PROFIT_AMT"], reader["TARGET_PROFIT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PROFIT_PCT")) 
 					{
 						if (reader["TARGET_PROFIT_PCT"] == System.DBNull.Value)
-							tmp._TARGET_PROFIT_PCT = (System.Nullable<decimal>)null;
+							tmp._TARGET_PROFIT_PCT = null;
 						else
 							tmp._TARGET_PROFIT_PCT = (System.Nullable<decimal>)ConvertType(reader["TARGET_PROFIT_PCT"], reader["TARGET_PROFIT_PCT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("LOCKED")) 
 					{
 						if (reader["LOCKED"] == System.DBNull.Value)
-							tmp._LOCKED = (String)null;
+							tmp._LOCKED = null;
 						else
 							tmp._LOCKED = (String)ConvertType(reader["LOCKED"], reader["LOCKED"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CURRENT_FLAG")) 
 					{
 						if (reader["CURRENT_FLAG"] == System.DBNull.Value)
-							tmp._CURRENT_FLAG = (String)null;
+							tmp._CURRENT_FLAG = null;
 						else
 							tmp._CURRENT_FLAG = (String)ConvertType(reader["CURRENT_FLAG"], reader["CURRENT_FLAG"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("BASELINE")) 
 					{
 						if (reader["BASELINE"] == System.DBNull.Value)
-							tmp._BASELINE = (String)null;
+							tmp._BASELINE = null;
 						else
 							tmp._BASELINE = (String)ConvertType(reader["BASELINE"], reader["BASELINE"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("VERSION_DATE")) 
 					{
 						if (reader["VERSION_DATE"] == System.DBNull.Value)
-							tmp._VERSION_DATE = (System.Nullable<DateTime>)null;
+							tmp._VERSION_DATE = null;
 						else
 							tmp._VERSION_DATE = (System.Nullable<DateTime>)ConvertType(reader["VERSION_DATE"], reader["VERSION_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) 
 					{
 						if (reader["CREATE_DATE"] == System.DBNull.Value)
-							tmp._CREATE_DATE = (System.Nullable<DateTime>)null;
+							tmp._CREATE_DATE = null;
 						else
 							tmp._CREATE_DATE = (System.Nullable<DateTime>)ConvertType(reader["CREATE_DATE"], reader["CREATE_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("USER_ID")) 
 					{
 						if (reader["USER_ID"] == System.DBNull.Value)
-							tmp._USER_ID = (String)null;
+							tmp._USER_ID = null;
 						else
 							tmp._USER_ID = (String)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("ETC_VERSION_ID")) 
 					{
 						if (reader["ETC_VERSION_ID"] == System.DBNull.Value)
-							tmp._ETC_VERSION_ID = (String)null;
+							tmp._ETC_VERSION_ID = null;
 						else
 							tmp._ETC_VERSION_ID = (String)ConvertType(reader["ETC_VERSION_ID"], reader["ETC_VERSION_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_MOD_ID")) 
 					{
 						if (reader["CONTRACT_MOD_ID"] == System.DBNull.Value)
-							tmp._CONTRACT_MOD_ID = (String)null;
+							tmp._CONTRACT_MOD_ID = null;
 						else
 							tmp._CONTRACT_MOD_ID = (String)ConvertType(reader["CONTRACT_MOD_ID"], reader["CONTRACT_MOD_ID"].GetType(), typeof(System.String));
 					}
@@ -1711,266 +1711,266 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("ID")) 
 					{
 						if (reader["ID"] == System.DBNull.Value)
-							tmp._ID = (String)null;
+							tmp._ID = null;
 						else
 							tmp._ID = (String)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("PROJECT_ID")) 
 					{
 						if (reader["PROJECT_ID"] == System.DBNull.Value)
-							tmp._PROJECT_ID = (String)null;
+							tmp._PROJECT_ID = null;
 						else
 							tmp._PROJECT_ID = (String)ConvertType(reader["PROJECT_ID"], reader["PROJECT_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_LAB_HRS")) 
 					{
 						if (reader["EAC_EST_LAB_HRS"] == System.DBNull.Value)
-							tmp._EAC_EST_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_LAB_HRS = null;
 						else
 							tmp._EAC_EST_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_LAB_HRS"], reader["EAC_EST_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_MAT_AMT")) 
 					{
 						if (reader["EAC_EST_MAT_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_MAT_AMT = null;
 						else
 							tmp._EAC_EST_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_MAT_AMT"], reader["EAC_EST_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_LAB_AMT")) 
 					{
 						if (reader["EAC_EST_LAB_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_LAB_AMT = null;
 						else
 							tmp._EAC_EST_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_LAB_AMT"], reader["EAC_EST_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_BUR_AMT")) 
 					{
 						if (reader["EAC_EST_BUR_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_BUR_AMT = null;
 						else
 							tmp._EAC_EST_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_BUR_AMT"], reader["EAC_EST_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_SER_AMT")) 
 					{
 						if (reader["EAC_EST_SER_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_SER_AMT = null;
 						else
 							tmp._EAC_EST_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_SER_AMT"], reader["EAC_EST_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_TOTAL_AMT")) 
 					{
 						if (reader["EAC_EST_TOTAL_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_TOTAL_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_TOTAL_AMT = null;
 						else
 							tmp._EAC_EST_TOTAL_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_TOTAL_AMT"], reader["EAC_EST_TOTAL_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_COI")) 
 					{
 						if (reader["EAC_EST_COI"] == System.DBNull.Value)
-							tmp._EAC_EST_COI = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_COI = null;
 						else
 							tmp._EAC_EST_COI = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_COI"], reader["EAC_EST_COI"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EST_EAC_TOT_AMT")) 
 					{
 						if (reader["EST_EAC_TOT_AMT"] == System.DBNull.Value)
-							tmp._EST_EAC_TOT_AMT = (System.Nullable<decimal>)null;
+							tmp._EST_EAC_TOT_AMT = null;
 						else
 							tmp._EST_EAC_TOT_AMT = (System.Nullable<decimal>)ConvertType(reader["EST_EAC_TOT_AMT"], reader["EST_EAC_TOT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_LAB_HRS")) 
 					{
 						if (reader["EAC_RES_LAB_HRS"] == System.DBNull.Value)
-							tmp._EAC_RES_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_LAB_HRS = null;
 						else
 							tmp._EAC_RES_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_LAB_HRS"], reader["EAC_RES_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_MAT_AMT")) 
 					{
 						if (reader["EAC_RES_MAT_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_MAT_AMT = null;
 						else
 							tmp._EAC_RES_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_MAT_AMT"], reader["EAC_RES_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_LAB_AMT")) 
 					{
 						if (reader["EAC_RES_LAB_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_LAB_AMT = null;
 						else
 							tmp._EAC_RES_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_LAB_AMT"], reader["EAC_RES_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_BUR_AMT")) 
 					{
 						if (reader["EAC_RES_BUR_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_BUR_AMT = null;
 						else
 							tmp._EAC_RES_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_BUR_AMT"], reader["EAC_RES_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_SER_AMT")) 
 					{
 						if (reader["EAC_RES_SER_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_SER_AMT = null;
 						else
 							tmp._EAC_RES_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_SER_AMT"], reader["EAC_RES_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_TOTAL_AMT")) 
 					{
 						if (reader["EAC_RES_TOTAL_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_TOTAL_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_TOTAL_AMT = null;
 						else
 							tmp._EAC_RES_TOTAL_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_TOTAL_AMT"], reader["EAC_RES_TOTAL_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_COI")) 
 					{
 						if (reader["EAC_RES_COI"] == System.DBNull.Value)
-							tmp._EAC_RES_COI = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_COI = null;
 						else
 							tmp._EAC_RES_COI = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_COI"], reader["EAC_RES_COI"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_TOT_AMT")) 
 					{
 						if (reader["EAC_RES_TOT_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_TOT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_TOT_AMT = null;
 						else
 							tmp._EAC_RES_TOT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_TOT_AMT"], reader["EAC_RES_TOT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_LAB_HRS")) 
 					{
 						if (reader["TOTAL_EAC_LAB_HRS"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_LAB_HRS = null;
 						else
 							tmp._TOTAL_EAC_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_LAB_HRS"], reader["TOTAL_EAC_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_LAB_AMT")) 
 					{
 						if (reader["TOTAL_EAC_LAB_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_LAB_AMT = null;
 						else
 							tmp._TOTAL_EAC_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_LAB_AMT"], reader["TOTAL_EAC_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_MAT_AMT")) 
 					{
 						if (reader["TOTAL_EAC_MAT_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_MAT_AMT = null;
 						else
 							tmp._TOTAL_EAC_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_MAT_AMT"], reader["TOTAL_EAC_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_BUR_AMT")) 
 					{
 						if (reader["TOTAL_EAC_BUR_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_BUR_AMT = null;
 						else
 							tmp._TOTAL_EAC_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_BUR_AMT"], reader["TOTAL_EAC_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_SER_AMT")) 
 					{
 						if (reader["TOTAL_EAC_SER_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_SER_AMT = null;
 						else
 							tmp._TOTAL_EAC_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_SER_AMT"], reader["TOTAL_EAC_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EST_RES_COST")) 
 					{
 						if (reader["TOTAL_EST_RES_COST"] == System.DBNull.Value)
-							tmp._TOTAL_EST_RES_COST = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EST_RES_COST = null;
 						else
 							tmp._TOTAL_EST_RES_COST = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EST_RES_COST"], reader["TOTAL_EST_RES_COST"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EST_COI_AMT")) 
 					{
 						if (reader["TOTAL_EST_COI_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EST_COI_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EST_COI_AMT = null;
 						else
 							tmp._TOTAL_EST_COI_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EST_COI_AMT"], reader["TOTAL_EST_COI_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_TOTAL")) 
 					{
 						if (reader["EAC_TOTAL"] == System.DBNull.Value)
-							tmp._EAC_TOTAL = (System.Nullable<decimal>)null;
+							tmp._EAC_TOTAL = null;
 						else
 							tmp._EAC_TOTAL = (System.Nullable<decimal>)ConvertType(reader["EAC_TOTAL"], reader["EAC_TOTAL"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_COST")) 
 					{
 						if (reader["TARGET_COST"] == System.DBNull.Value)
-							tmp._TARGET_COST = (System.Nullable<decimal>)null;
+							tmp._TARGET_COST = null;
 						else
 							tmp._TARGET_COST = (System.Nullable<decimal>)ConvertType(reader["TARGET_COST"], reader["TARGET_COST"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PRICE")) 
 					{
 						if (reader["TARGET_PRICE"] == System.DBNull.Value)
-							tmp._TARGET_PRICE = (System.Nullable<decimal>)null;
+							tmp._TARGET_PRICE = null;
 						else
 							tmp._TARGET_PRICE = (System.Nullable<decimal>)ConvertType(reader["TARGET_PRICE"], reader["TARGET_PRICE"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PROFIT_AMT")) 
 					{
 						if (reader["TARGET_PROFIT_AMT"] == System.DBNull.Value)
-							tmp._TARGET_PROFIT_AMT = (System.Nullable<decimal>)null;
+							tmp._TARGET_PROFIT_AMT = null;
 						else
 							tmp._TARGET_PROFIT_AMT = (System.Nullable<decimal>)ConvertType(reader["TARGET_PROFIT_AMT"], reader["TARGET_PROFIT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PROFIT_PCT")) 
 					{
 						if (reader["TARGET_PROFIT_PCT"] == System.DBNull.Value)
-							tmp._TARGET_PROFIT_PCT = (System.Nullable<decimal>)null;
+							tmp._TARGET_PROFIT_PCT = null;
 						else
 							tmp._TARGET_PROFIT_PCT = (System.Nullable<decimal>)ConvertType(reader["TARGET_PROFIT_PCT"], reader["TARGET_PROFIT_PCT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("LOCKED")) 
 					{
 						if (reader["LOCKED"] == System.DBNull.Value)
-							tmp._LOCKED = (String)null;
+							tmp._LOCKED = null;
 						else
 							tmp._LOCKED = (String)ConvertType(reader["LOCKED"], reader["LOCKED"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CURRENT_FLAG")) 
 					{
 						if (reader["CURRENT_FLAG"] == System.DBNull.Value)
-							tmp._CURRENT_FLAG = (String)null;
+							tmp._CURRENT_FLAG = null;
 						else
 							tmp._CURRENT_FLAG = (String)ConvertType(reader["CURRENT_FLAG"], reader["CURRENT_FLAG"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("BASELINE")) 
 					{
 						if (reader["BASELINE"] == System.DBNull.Value)
-							tmp._BASELINE = (String)null;
+							tmp._BASELINE = null;
 						else
 							tmp._BASELINE = (String)ConvertType(reader["BASELINE"], reader["BASELINE"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("VERSION_DATE")) 
 					{
 						if (reader["VERSION_DATE"] == System.DBNull.Value)
-							tmp._VERSION_DATE = (System.Nullable<DateTime>)null;
+							tmp._VERSION_DATE = null;
 						else
 							tmp._VERSION_DATE = (System.Nullable<DateTime>)ConvertType(reader["VERSION_DATE"], reader["VERSION_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) 
 					{
 						if (reader["CREATE_DATE"] == System.DBNull.Value)
-							tmp._CREATE_DATE = (System.Nullable<DateTime>)null;
+							tmp._CREATE_DATE = null;
 						else
 							tmp._CREATE_DATE = (System.Nullable<DateTime>)ConvertType(reader["CREATE_DATE"], reader["CREATE_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("USER_ID")) 
 					{
 						if (reader["USER_ID"] == System.DBNull.Value)
-							tmp._USER_ID = (String)null;
+							tmp._USER_ID = null;
 						else
 							tmp._USER_ID = (String)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("ETC_VERSION_ID")) 
 					{
 						if (reader["ETC_VERSION_ID"] == System.DBNull.Value)
-							tmp._ETC_VERSION_ID = (String)null;
+							tmp._ETC_VERSION_ID = null;
 						else
 							tmp._ETC_VERSION_ID = (String)ConvertType(reader["ETC_VERSION_ID"], reader["ETC_VERSION_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_MOD_ID")) 
 					{
 						if (reader["CONTRACT_MOD_ID"] == System.DBNull.Value)
-							tmp._CONTRACT_MOD_ID = (String)null;
+							tmp._CONTRACT_MOD_ID = null;
 						else
 							tmp._CONTRACT_MOD_ID = (String)ConvertType(reader["CONTRACT_MOD_ID"], reader["CONTRACT_MOD_ID"].GetType(), typeof(System.String));
 					}
@@ -2559,266 +2559,266 @@ namespace BelnoLin.VE
 					if (_TableObjectSchema.Fields.ContainsKey("ID")) 
 					{
 						if (reader["ID"] == System.DBNull.Value)
-							tmp._ID = (String)null;
+							tmp._ID = null;
 						else
 							tmp._ID = (String)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("PROJECT_ID")) 
 					{
 						if (reader["PROJECT_ID"] == System.DBNull.Value)
-							tmp._PROJECT_ID = (String)null;
+							tmp._PROJECT_ID = null;
 						else
 							tmp._PROJECT_ID = (String)ConvertType(reader["PROJECT_ID"], reader["PROJECT_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_LAB_HRS")) 
 					{
 						if (reader["EAC_EST_LAB_HRS"] == System.DBNull.Value)
-							tmp._EAC_EST_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_LAB_HRS = null;
 						else
 							tmp._EAC_EST_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_LAB_HRS"], reader["EAC_EST_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_MAT_AMT")) 
 					{
 						if (reader["EAC_EST_MAT_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_MAT_AMT = null;
 						else
 							tmp._EAC_EST_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_MAT_AMT"], reader["EAC_EST_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_LAB_AMT")) 
 					{
 						if (reader["EAC_EST_LAB_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_LAB_AMT = null;
 						else
 							tmp._EAC_EST_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_LAB_AMT"], reader["EAC_EST_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_BUR_AMT")) 
 					{
 						if (reader["EAC_EST_BUR_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_BUR_AMT = null;
 						else
 							tmp._EAC_EST_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_BUR_AMT"], reader["EAC_EST_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_SER_AMT")) 
 					{
 						if (reader["EAC_EST_SER_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_SER_AMT = null;
 						else
 							tmp._EAC_EST_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_SER_AMT"], reader["EAC_EST_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_TOTAL_AMT")) 
 					{
 						if (reader["EAC_EST_TOTAL_AMT"] == System.DBNull.Value)
-							tmp._EAC_EST_TOTAL_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_TOTAL_AMT = null;
 						else
 							tmp._EAC_EST_TOTAL_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_TOTAL_AMT"], reader["EAC_EST_TOTAL_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_EST_COI")) 
 					{
 						if (reader["EAC_EST_COI"] == System.DBNull.Value)
-							tmp._EAC_EST_COI = (System.Nullable<decimal>)null;
+							tmp._EAC_EST_COI = null;
 						else
 							tmp._EAC_EST_COI = (System.Nullable<decimal>)ConvertType(reader["EAC_EST_COI"], reader["EAC_EST_COI"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EST_EAC_TOT_AMT")) 
 					{
 						if (reader["EST_EAC_TOT_AMT"] == System.DBNull.Value)
-							tmp._EST_EAC_TOT_AMT = (System.Nullable<decimal>)null;
+							tmp._EST_EAC_TOT_AMT = null;
 						else
 							tmp._EST_EAC_TOT_AMT = (System.Nullable<decimal>)ConvertType(reader["EST_EAC_TOT_AMT"], reader["EST_EAC_TOT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_LAB_HRS")) 
 					{
 						if (reader["EAC_RES_LAB_HRS"] == System.DBNull.Value)
-							tmp._EAC_RES_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_LAB_HRS = null;
 						else
 							tmp._EAC_RES_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_LAB_HRS"], reader["EAC_RES_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_MAT_AMT")) 
 					{
 						if (reader["EAC_RES_MAT_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_MAT_AMT = null;
 						else
 							tmp._EAC_RES_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_MAT_AMT"], reader["EAC_RES_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_LAB_AMT")) 
 					{
 						if (reader["EAC_RES_LAB_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_LAB_AMT = null;
 						else
 							tmp._EAC_RES_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_LAB_AMT"], reader["EAC_RES_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_BUR_AMT")) 
 					{
 						if (reader["EAC_RES_BUR_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_BUR_AMT = null;
 						else
 							tmp._EAC_RES_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_BUR_AMT"], reader["EAC_RES_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_SER_AMT")) 
 					{
 						if (reader["EAC_RES_SER_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_SER_AMT = null;
 						else
 							tmp._EAC_RES_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_SER_AMT"], reader["EAC_RES_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_TOTAL_AMT")) 
 					{
 						if (reader["EAC_RES_TOTAL_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_TOTAL_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_TOTAL_AMT = null;
 						else
 							tmp._EAC_RES_TOTAL_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_TOTAL_AMT"], reader["EAC_RES_TOTAL_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_COI")) 
 					{
 						if (reader["EAC_RES_COI"] == System.DBNull.Value)
-							tmp._EAC_RES_COI = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_COI = null;
 						else
 							tmp._EAC_RES_COI = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_COI"], reader["EAC_RES_COI"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_RES_TOT_AMT")) 
 					{
 						if (reader["EAC_RES_TOT_AMT"] == System.DBNull.Value)
-							tmp._EAC_RES_TOT_AMT = (System.Nullable<decimal>)null;
+							tmp._EAC_RES_TOT_AMT = null;
 						else
 							tmp._EAC_RES_TOT_AMT = (System.Nullable<decimal>)ConvertType(reader["EAC_RES_TOT_AMT"], reader["EAC_RES_TOT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_LAB_HRS")) 
 					{
 						if (reader["TOTAL_EAC_LAB_HRS"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_LAB_HRS = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_LAB_HRS = null;
 						else
 							tmp._TOTAL_EAC_LAB_HRS = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_LAB_HRS"], reader["TOTAL_EAC_LAB_HRS"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_LAB_AMT")) 
 					{
 						if (reader["TOTAL_EAC_LAB_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_LAB_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_LAB_AMT = null;
 						else
 							tmp._TOTAL_EAC_LAB_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_LAB_AMT"], reader["TOTAL_EAC_LAB_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_MAT_AMT")) 
 					{
 						if (reader["TOTAL_EAC_MAT_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_MAT_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_MAT_AMT = null;
 						else
 							tmp._TOTAL_EAC_MAT_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_MAT_AMT"], reader["TOTAL_EAC_MAT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_BUR_AMT")) 
 					{
 						if (reader["TOTAL_EAC_BUR_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_BUR_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_BUR_AMT = null;
 						else
 							tmp._TOTAL_EAC_BUR_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_BUR_AMT"], reader["TOTAL_EAC_BUR_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EAC_SER_AMT")) 
 					{
 						if (reader["TOTAL_EAC_SER_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EAC_SER_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EAC_SER_AMT = null;
 						else
 							tmp._TOTAL_EAC_SER_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EAC_SER_AMT"], reader["TOTAL_EAC_SER_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EST_RES_COST")) 
 					{
 						if (reader["TOTAL_EST_RES_COST"] == System.DBNull.Value)
-							tmp._TOTAL_EST_RES_COST = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EST_RES_COST = null;
 						else
 							tmp._TOTAL_EST_RES_COST = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EST_RES_COST"], reader["TOTAL_EST_RES_COST"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TOTAL_EST_COI_AMT")) 
 					{
 						if (reader["TOTAL_EST_COI_AMT"] == System.DBNull.Value)
-							tmp._TOTAL_EST_COI_AMT = (System.Nullable<decimal>)null;
+							tmp._TOTAL_EST_COI_AMT = null;
 						else
 							tmp._TOTAL_EST_COI_AMT = (System.Nullable<decimal>)ConvertType(reader["TOTAL_EST_COI_AMT"], reader["TOTAL_EST_COI_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("EAC_TOTAL")) 
 					{
 						if (reader["EAC_TOTAL"] == System.DBNull.Value)
-							tmp._EAC_TOTAL = (System.Nullable<decimal>)null;
+							tmp._EAC_TOTAL = null;
 						else
 							tmp._EAC_TOTAL = (System.Nullable<decimal>)ConvertType(reader["EAC_TOTAL"], reader["EAC_TOTAL"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_COST")) 
 					{
 						if (reader["TARGET_COST"] == System.DBNull.Value)
-							tmp._TARGET_COST = (System.Nullable<decimal>)null;
+							tmp._TARGET_COST = null;
 						else
 							tmp._TARGET_COST = (System.Nullable<decimal>)ConvertType(reader["TARGET_COST"], reader["TARGET_COST"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PRICE")) 
 					{
 						if (reader["TARGET_PRICE"] == System.DBNull.Value)
-							tmp._TARGET_PRICE = (System.Nullable<decimal>)null;
+							tmp._TARGET_PRICE = null;
 						else
 							tmp._TARGET_PRICE = (System.Nullable<decimal>)ConvertType(reader["TARGET_PRICE"], reader["TARGET_PRICE"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PROFIT_AMT")) 
 					{
 						if (reader["TARGET_PROFIT_AMT"] == System.DBNull.Value)
-							tmp._TARGET_PROFIT_AMT = (System.Nullable<decimal>)null;
+							tmp._TARGET_PROFIT_AMT = null;
 						else
 							tmp._TARGET_PROFIT_AMT = (System.Nullable<decimal>)ConvertType(reader["TARGET_PROFIT_AMT"], reader["TARGET_PROFIT_AMT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("TARGET_PROFIT_PCT")) 
 					{
 						if (reader["TARGET_PROFIT_PCT"] == System.DBNull.Value)
-							tmp._TARGET_PROFIT_PCT = (System.Nullable<decimal>)null;
+							tmp._TARGET_PROFIT_PCT = null;
 						else
 							tmp._TARGET_PROFIT_PCT = (System.Nullable<decimal>)ConvertType(reader["TARGET_PROFIT_PCT"], reader["TARGET_PROFIT_PCT"].GetType(), typeof(System.Nullable<decimal>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("LOCKED")) 
 					{
 						if (reader["LOCKED"] == System.DBNull.Value)
-							tmp._LOCKED = (String)null;
+							tmp._LOCKED = null;
 						else
 							tmp._LOCKED = (String)ConvertType(reader["LOCKED"], reader["LOCKED"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CURRENT_FLAG")) 
 					{
 						if (reader["CURRENT_FLAG"] == System.DBNull.Value)
-							tmp._CURRENT_FLAG = (String)null;
+							tmp._CURRENT_FLAG = null;
 						else
 							tmp._CURRENT_FLAG = (String)ConvertType(reader["CURRENT_FLAG"], reader["CURRENT_FLAG"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("BASELINE")) 
 					{
 						if (reader["BASELINE"] == System.DBNull.Value)
-							tmp._BASELINE = (String)null;
+							tmp._BASELINE = null;
 						else
 							tmp._BASELINE = (String)ConvertType(reader["BASELINE"], reader["BASELINE"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("VERSION_DATE")) 
 					{
 						if (reader["VERSION_DATE"] == System.DBNull.Value)
-							tmp._VERSION_DATE = (System.Nullable<DateTime>)null;
+							tmp._VERSION_DATE = null;
 						else
 							tmp._VERSION_DATE = (System.Nullable<DateTime>)ConvertType(reader["VERSION_DATE"], reader["VERSION_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) 
 					{
 						if (reader["CREATE_DATE"] == System.DBNull.Value)
-							tmp._CREATE_DATE = (System.Nullable<DateTime>)null;
+							tmp._CREATE_DATE = null;
 						else
 							tmp._CREATE_DATE = (System.Nullable<DateTime>)ConvertType(reader["CREATE_DATE"], reader["CREATE_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("USER_ID")) 
 					{
 						if (reader["USER_ID"] == System.DBNull.Value)
-							tmp._USER_ID = (String)null;
+							tmp._USER_ID = null;
 						else
 							tmp._USER_ID = (String)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("ETC_VERSION_ID")) 
 					{
 						if (reader["ETC_VERSION_ID"] == System.DBNull.Value)
-							tmp._ETC_VERSION_ID = (String)null;
+							tmp._ETC_VERSION_ID = null;
 						else
 							tmp._ETC_VERSION_ID = (String)ConvertType(reader["ETC_VERSION_ID"], reader["ETC_VERSION_ID"].GetType(), typeof(System.String));
 					}
 					if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_MOD_ID")) 
 					{
 						if (reader["CONTRACT_MOD_ID"] == System.DBNull.Value)
-							tmp._CONTRACT_MOD_ID = (String)null;
+							tmp._CONTRACT_MOD_ID = null;
 						else
 							tmp._CONTRACT_MOD_ID = (String)ConvertType(reader["CONTRACT_MOD_ID"], reader["CONTRACT_MOD_ID"].GetType(), typeof(System.String));
 					}

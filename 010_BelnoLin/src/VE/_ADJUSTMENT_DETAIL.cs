@@ -433,7 +433,7 @@ namespace BelnoLin.VE
 		public List<ADJUSTMENT_DETAIL> LoadBy(ADJUSTMENT_DETAIL dataObj)
 		{
             // Query by example with no extra SQL.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
 		}
         /// <summary>
 		/// DataObject load by custom field method with SQL append
@@ -674,7 +674,7 @@ namespace BelnoLin.VE
 		public List<ADJUSTMENT_DETAIL> LoadLike(ADJUSTMENT_DETAIL dataObj)
 		{
 		    // LIKE search with no extra SQL.
-		    return LoadLike(dataObj, (string)null);
+		    return LoadLike(dataObj, null);
 		}
         /// <summary>
 		/// DataObject load like custom field method with SQL append

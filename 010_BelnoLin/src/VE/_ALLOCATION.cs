@@ -763,7 +763,7 @@ namespace BelnoLin.VE {
 		/// Passing a null string runs the query with only the field-based filters.
 		/// </summary>
 		public List<ALLOCATION> LoadBy(ALLOCATION dataObj) {
-			return this.LoadBy(dataObj, (string)null);
+			return this.LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -1311,7 +1311,7 @@ namespace BelnoLin.VE {
 		}
 
 		public List<ALLOCATION> LoadLike(ALLOCATION dataObj) {
-			return this.LoadLike(dataObj, (string)null);
+			return this.LoadLike(dataObj, null);
 		}
 
 		/// <summary>

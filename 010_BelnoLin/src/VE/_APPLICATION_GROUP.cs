@@ -399,7 +399,7 @@ namespace BelnoLin.VE
 					if (whereClause == String.Empty) whereClause = "WHERE";
 					else whereClause = "AND";
 					sql.AppendFormat("{0} SEQ_NO = {1}SEQ_NO ", whereClause, ParameterPrefix);
-					cmd.Parameters.Add(GetParameter(fieldDef, (object)dataObj.SEQ_NO));					
+					cmd.Parameters.Add(GetParameter(fieldDef, dataObj.SEQ_NO));					
 				}
 			}
             // The extra text is appended verbatim after WHERE or AND, so it must be a complete SQL
@@ -558,7 +558,7 @@ namespace BelnoLin.VE
 					if (whereClause == String.Empty) whereClause = "WHERE";
 					else whereClause = "AND";
 					sql.AppendFormat("{0} SEQ_NO LIKE {1}SEQ_NO ", whereClause, ParameterPrefix);
-					cmd.Parameters.Add(GetParameter(fieldDef, (object)dataObj.SEQ_NO));					
+					cmd.Parameters.Add(GetParameter(fieldDef, dataObj.SEQ_NO));					
 				}
 			}
             if (!string.IsNullOrEmpty(appendSqlWhere))
@@ -698,7 +698,7 @@ namespace BelnoLin.VE
 			{
 				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				sql.AppendFormat("{1} SEQ_NO = {0}SEQ_NO ", ParameterPrefix, appendedSet? ",":"SET");
-				cmd.Parameters.Add(GetParameter(fieldDef, (object)_SEQ_NO));
+				cmd.Parameters.Add(GetParameter(fieldDef, _SEQ_NO));
 				appendedSet = true;
 			}
 
@@ -779,7 +779,7 @@ namespace BelnoLin.VE
 			{
 				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				sql.AppendFormat(", {0}SEQ_NO ", ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(fieldDef, (object)_SEQ_NO));
+				cmd.Parameters.Add(GetParameter(fieldDef, _SEQ_NO));
 			}
 			sql.Append(")");
 			cmd.CommandText = sql.ToString();

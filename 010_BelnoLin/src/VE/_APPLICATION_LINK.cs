@@ -284,7 +284,7 @@ namespace BelnoLin.VE
 		/// dataObj is not an APPLICATION_LINK.
 		/// </summary>
 		public ArrayList LoadByA( object dataObj , string SQLAppend = null )
-		{ var list = this.LoadBy( ( APPLICATION_LINK )dataObj , SQLAppend ); return new ArrayList( ( System.Collections.ICollection )list ); }
+		{ var list = this.LoadBy( ( APPLICATION_LINK )dataObj , SQLAppend ); return new ArrayList(list); }
 
 		public List<APPLICATION_LINK> LoadBy( APPLICATION_LINK dataObj )
 		{ return this.LoadBy( dataObj , null ); }
@@ -400,7 +400,7 @@ namespace BelnoLin.VE
 		}
 
 		public ArrayList LoadLikeA( object dataObj , string SQLAppend = null )
-		{ var list = this.LoadLike( ( APPLICATION_LINK )dataObj , SQLAppend ); return new ArrayList( ( System.Collections.ICollection )list ); }
+		{ var list = this.LoadLike( ( APPLICATION_LINK )dataObj , SQLAppend ); return new ArrayList(list); }
 
 		public List<APPLICATION_LINK> LoadLike( APPLICATION_LINK dataObj )
 		{ return this.LoadLike( dataObj , null ); }

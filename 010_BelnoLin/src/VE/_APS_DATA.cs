@@ -456,7 +456,7 @@ namespace BelnoLin.VE
 		/// <param name="dataObj">Dataobject used as a filter.</param>
 		public List<APS_DATA> LoadBy(APS_DATA dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -679,7 +679,7 @@ namespace BelnoLin.VE
 		/// <param name="dataObj">Dataobject used as a filter.</param>
 		public List<APS_DATA> LoadLike(APS_DATA dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>
@@ -912,7 +912,7 @@ namespace BelnoLin.VE
 				sql.AppendFormat("WHERE LAYOUT_KEY = {0}LAYOUT_KEY ", ParameterPrefix);
 				// When a key is not null, it is looked up in the schema without a ContainsKey
 				// check, so this relies on the schema holding all four key columns.
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["LAYOUT_KEY"];
+				field = _TableObjectSchema.Fields["LAYOUT_KEY"];
 				command.Parameters.Add( GetParameter(field, _LAYOUT_KEY) );
 			}
 
@@ -923,7 +923,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND SEGMENT_TYPE = {0}SEGMENT_TYPE ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEGMENT_TYPE"];
+				field = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 				command.Parameters.Add( GetParameter(field, _SEGMENT_TYPE) );
 			}
 
@@ -934,7 +934,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+				field = _TableObjectSchema.Fields["TABLE_NAME"];
 				command.Parameters.Add( GetParameter(field, _TABLE_NAME) );
 			}
 
@@ -945,7 +945,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND COLUMN_NAME = {0}COLUMN_NAME ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["COLUMN_NAME"];
+				field = _TableObjectSchema.Fields["COLUMN_NAME"];
 				command.Parameters.Add( GetParameter(field, _COLUMN_NAME) );
 			}
 
@@ -1013,7 +1013,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("WHERE LAYOUT_KEY = {0}LAYOUT_KEY ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["LAYOUT_KEY"];
+				field = _TableObjectSchema.Fields["LAYOUT_KEY"];
 				command.Parameters.Add( GetParameter(field, _LAYOUT_KEY) );
 			}
 
@@ -1024,7 +1024,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND SEGMENT_TYPE = {0}SEGMENT_TYPE ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEGMENT_TYPE"];
+				field = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 				command.Parameters.Add( GetParameter(field, _SEGMENT_TYPE) );
 			}
 
@@ -1035,7 +1035,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+				field = _TableObjectSchema.Fields["TABLE_NAME"];
 				command.Parameters.Add( GetParameter(field, _TABLE_NAME) );
 			}
 
@@ -1046,7 +1046,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND COLUMN_NAME = {0}COLUMN_NAME ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["COLUMN_NAME"];
+				field = _TableObjectSchema.Fields["COLUMN_NAME"];
 				command.Parameters.Add( GetParameter(field, _COLUMN_NAME) );
 			}
 

@@ -431,7 +431,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<APS_LAYOUT> LoadBy(APS_LAYOUT dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -701,7 +701,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<APS_LAYOUT> LoadLike(APS_LAYOUT dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

@@ -198,7 +198,7 @@ namespace BelnoLin.VE
 			//Primary Key Field.
 			if( _TableObjectSchema.Fields.ContainsKey( "LAYOUT_KEY" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields[ "LAYOUT_KEY" ];
+				fieldDef = _TableObjectSchema.Fields["LAYOUT_KEY"];
 				// The first condition added opens the WHERE clause and each later one is joined
 				// with AND. This keeps the clause valid no matter which key columns the schema
 				// contains.
@@ -217,7 +217,7 @@ namespace BelnoLin.VE
 			//Primary Key Field.
 			if( _TableObjectSchema.Fields.ContainsKey( "SEGMENT_TYPE" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields[ "SEGMENT_TYPE" ];
+				fieldDef = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 				if(logic == string.Empty)
 					logic = "WHERE";
 				else
@@ -233,7 +233,7 @@ namespace BelnoLin.VE
 			//Primary Key Field.
 			if( _TableObjectSchema.Fields.ContainsKey( "TABLE_NAME" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+				fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 				if(logic == string.Empty)
 					logic = "WHERE";
 				else
@@ -289,7 +289,7 @@ namespace BelnoLin.VE
 		{
 			// As in SelectCount, a null key argument becomes an IS NULL condition, so this is an
 			// exact-key lookup and not a filter by example.
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LAYOUT_KEY"];
+			fieldDef = _TableObjectSchema.Fields["LAYOUT_KEY"];
 				if(logic == string.Empty)
 					logic = "WHERE";
 				else
@@ -307,7 +307,7 @@ namespace BelnoLin.VE
 		//Primary Key Field.
 		if(_TableObjectSchema.Fields.ContainsKey("SEGMENT_TYPE"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEGMENT_TYPE"];
+			fieldDef = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 				if(logic == string.Empty)
 					logic = "WHERE";
 				else
@@ -325,7 +325,7 @@ namespace BelnoLin.VE
 		//Primary Key Field.
 		if(_TableObjectSchema.Fields.ContainsKey("TABLE_NAME"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+			fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 				if(logic == string.Empty)
 					logic = "WHERE";
 				else
@@ -451,7 +451,7 @@ namespace BelnoLin.VE
 		//Primary Key Field.
 		if(_TableObjectSchema.Fields.ContainsKey("LAYOUT_KEY"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LAYOUT_KEY"];
+			fieldDef = _TableObjectSchema.Fields["LAYOUT_KEY"];
 			if(dataObj.LAYOUT_KEY != null)
 			{
 				if(logic == string.Empty)
@@ -465,7 +465,7 @@ namespace BelnoLin.VE
 		//Primary Key Field.
 		if(_TableObjectSchema.Fields.ContainsKey("SEGMENT_TYPE"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEGMENT_TYPE"];
+			fieldDef = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 			if(dataObj.SEGMENT_TYPE != null)
 			{
 				if(logic == string.Empty)
@@ -479,7 +479,7 @@ namespace BelnoLin.VE
 		//Primary Key Field.
 		if(_TableObjectSchema.Fields.ContainsKey("TABLE_NAME"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+			fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 			if(dataObj.TABLE_NAME != null)
 			{
 				if(logic == string.Empty)
@@ -492,7 +492,7 @@ namespace BelnoLin.VE
 		}
 		if(_TableObjectSchema.Fields.ContainsKey("JOIN"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["JOIN"];
+			fieldDef = _TableObjectSchema.Fields["JOIN"];
 			if(dataObj.JOIN != null)
 			{
 				if(logic == string.Empty)
@@ -507,7 +507,7 @@ namespace BelnoLin.VE
 		}
 		if(_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PRIMARY_KEY"];
+			fieldDef = _TableObjectSchema.Fields["PRIMARY_KEY"];
 			if(dataObj.PRIMARY_KEY != null)
 			{
 				if(logic == string.Empty)
@@ -631,7 +631,7 @@ namespace BelnoLin.VE
 			//Primary Key Field.
 			if( _TableObjectSchema.Fields.ContainsKey( "LAYOUT_KEY" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["LAYOUT_KEY"];
+				fieldDef = _TableObjectSchema.Fields["LAYOUT_KEY"];
 				if( dataObj.LAYOUT_KEY != null )
 				{
 					if(logic == string.Empty)
@@ -647,7 +647,7 @@ namespace BelnoLin.VE
 			//Primary Key Field.
 			if( _TableObjectSchema.Fields.ContainsKey( "SEGMENT_TYPE" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SEGMENT_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 				if( dataObj.SEGMENT_TYPE != null )
 				{
 					if(logic == string.Empty)
@@ -661,7 +661,7 @@ namespace BelnoLin.VE
 			//Primary Key Field.
 			if( _TableObjectSchema.Fields.ContainsKey( "TABLE_NAME" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["TABLE_NAME"];
+				fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 				if( dataObj.TABLE_NAME != null )
 				{
 					if(logic == string.Empty)
@@ -674,7 +674,7 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "JOIN" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["JOIN"];
+				fieldDef = _TableObjectSchema.Fields["JOIN"];
 				if( dataObj.JOIN != null )
 				{
 					if(logic == string.Empty)
@@ -687,7 +687,7 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "PRIMARY_KEY" ) )
 			{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["PRIMARY_KEY"];
+				fieldDef = _TableObjectSchema.Fields["PRIMARY_KEY"];
 				if( dataObj.PRIMARY_KEY != null )
 				{
 					if(logic == string.Empty)
@@ -793,7 +793,7 @@ namespace BelnoLin.VE
 		else
 		{
 			sqlBuilder.AppendFormat(@"WHERE LAYOUT_KEY = {0}LAYOUT_KEY ", ParameterPrefix);
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LAYOUT_KEY"];
+			fieldDef = _TableObjectSchema.Fields["LAYOUT_KEY"];
 			cmd.Parameters.Add(GetParameter(fieldDef, _LAYOUT_KEY));
 		}
 		//Primary Key Field.
@@ -804,7 +804,7 @@ namespace BelnoLin.VE
 		else
 		{
 			sqlBuilder.AppendFormat(@"AND SEGMENT_TYPE = {0}SEGMENT_TYPE ", ParameterPrefix);
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEGMENT_TYPE"];
+			fieldDef = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 			cmd.Parameters.Add(GetParameter(fieldDef, _SEGMENT_TYPE));
 		}
 		//Primary Key Field.
@@ -815,7 +815,7 @@ namespace BelnoLin.VE
 		else
 		{
 			sqlBuilder.AppendFormat(@"AND TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+			fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 			cmd.Parameters.Add(GetParameter(fieldDef, _TABLE_NAME));
 		}
 
@@ -844,7 +844,7 @@ namespace BelnoLin.VE
 		columnWritten = columnWritten = false;
 		if(_TableObjectSchema.Fields.ContainsKey("JOIN") && !DNUFields.Contains("JOIN"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["JOIN"];
+			fieldDef = _TableObjectSchema.Fields["JOIN"];
 			// columnWritten picks SET for the first assignment and a comma for each one after it.
 			sqlBuilder.AppendFormat(@"{1} JOIN = {0}JOIN ", ParameterPrefix, columnWritten ? "," : "SET" );
 			cmd.Parameters.Add(GetParameter(fieldDef, _JOIN));
@@ -852,7 +852,7 @@ namespace BelnoLin.VE
 		}
 		if(_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY") && !DNUFields.Contains("PRIMARY_KEY"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PRIMARY_KEY"];
+			fieldDef = _TableObjectSchema.Fields["PRIMARY_KEY"];
 			sqlBuilder.AppendFormat(@"{1} PRIMARY_KEY = {0}PRIMARY_KEY ", ParameterPrefix, columnWritten ? "," : "SET" );
 			cmd.Parameters.Add(GetParameter(fieldDef, _PRIMARY_KEY));
 			columnWritten = true;
@@ -865,7 +865,7 @@ namespace BelnoLin.VE
 		else
 		{
 			sqlBuilder.AppendFormat(@"WHERE LAYOUT_KEY = {0}LAYOUT_KEY ", ParameterPrefix);
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LAYOUT_KEY"];
+			fieldDef = _TableObjectSchema.Fields["LAYOUT_KEY"];
 			cmd.Parameters.Add(GetParameter(fieldDef, _LAYOUT_KEY));
 		}
 		//Primary Key Field.
@@ -876,7 +876,7 @@ namespace BelnoLin.VE
 		else
 		{
 			sqlBuilder.AppendFormat(@"AND SEGMENT_TYPE = {0}SEGMENT_TYPE ", ParameterPrefix);
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEGMENT_TYPE"];
+			fieldDef = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 			cmd.Parameters.Add(GetParameter(fieldDef, _SEGMENT_TYPE));
 		}
 		//Primary Key Field.
@@ -887,7 +887,7 @@ namespace BelnoLin.VE
 		else
 		{
 			sqlBuilder.AppendFormat(@"AND TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+			fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 			cmd.Parameters.Add(GetParameter(fieldDef, _TABLE_NAME));
 		}
 
@@ -929,33 +929,33 @@ namespace BelnoLin.VE
 		//Primary Key Field. 
 		if(_TableObjectSchema.Fields.ContainsKey("LAYOUT_KEY"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LAYOUT_KEY"];
+			fieldDef = _TableObjectSchema.Fields["LAYOUT_KEY"];
 			sqlBuilder.AppendFormat(@" {0}LAYOUT_KEY ", ParameterPrefix);
 			cmd.Parameters.Add(GetParameter(fieldDef, _LAYOUT_KEY));
 		}
 		//Primary Key Field. 
 		if(_TableObjectSchema.Fields.ContainsKey("SEGMENT_TYPE"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEGMENT_TYPE"];
+			fieldDef = _TableObjectSchema.Fields["SEGMENT_TYPE"];
 			sqlBuilder.AppendFormat(@", {0}SEGMENT_TYPE ", ParameterPrefix);
 			cmd.Parameters.Add(GetParameter(fieldDef, _SEGMENT_TYPE));
 		}
 		//Primary Key Field. 
 		if(_TableObjectSchema.Fields.ContainsKey("TABLE_NAME"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+			fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 			sqlBuilder.AppendFormat(@", {0}TABLE_NAME ", ParameterPrefix);
 			cmd.Parameters.Add(GetParameter(fieldDef, _TABLE_NAME));
 		}
 		if(_TableObjectSchema.Fields.ContainsKey("JOIN"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["JOIN"];
+			fieldDef = _TableObjectSchema.Fields["JOIN"];
 			sqlBuilder.AppendFormat(@", {0}JOIN ", ParameterPrefix);
 			cmd.Parameters.Add(GetParameter(fieldDef, _JOIN));
 		}
 		if(_TableObjectSchema.Fields.ContainsKey("PRIMARY_KEY"))
 		{
-			fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PRIMARY_KEY"];
+			fieldDef = _TableObjectSchema.Fields["PRIMARY_KEY"];
 			sqlBuilder.AppendFormat(@", {0}PRIMARY_KEY ", ParameterPrefix);
 			cmd.Parameters.Add(GetParameter(fieldDef, _PRIMARY_KEY));
 		}

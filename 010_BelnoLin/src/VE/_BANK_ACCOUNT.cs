@@ -386,7 +386,7 @@ namespace BelnoLin.VE
 			// ID
 			if( _TableObjectSchema.Fields.ContainsKey("ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field = _TableObjectSchema.Fields["ID"];
 
 				if( whereClause == string.Empty )
 					whereClause = "WHERE";
@@ -490,7 +490,7 @@ namespace BelnoLin.VE
 			// ID
 			if( _TableObjectSchema.Fields.ContainsKey("ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field = _TableObjectSchema.Fields["ID"];
 
 				if( whereClause == string.Empty )
 					whereClause = "WHERE";
@@ -792,7 +792,7 @@ namespace BelnoLin.VE
 			// ID
 			if( _TableObjectSchema.Fields.ContainsKey("ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field = _TableObjectSchema.Fields["ID"];
 				// Only properties that are not null become filters; an empty string still filters
 				// on an empty value. With every property null, no WHERE is written and the whole
 				// table is returned.
@@ -811,7 +811,7 @@ namespace BelnoLin.VE
 			// DESCRIPTION
 			if( _TableObjectSchema.Fields.ContainsKey("DESCRIPTION") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field = _TableObjectSchema.Fields["DESCRIPTION"];
 				if( dataObj.DESCRIPTION != null )
 				{
 					if( whereClause == string.Empty )
@@ -827,7 +827,7 @@ namespace BelnoLin.VE
 			// GL_ACCOUNT_ID
 			if( _TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if( dataObj.GL_ACCOUNT_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -843,7 +843,7 @@ namespace BelnoLin.VE
 			// CURRENCY_ID
 			if( _TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if( dataObj.CURRENCY_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -859,7 +859,7 @@ namespace BelnoLin.VE
 			// ENTITY_ID
 			if( _TableObjectSchema.Fields.ContainsKey("ENTITY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"];
+				field = _TableObjectSchema.Fields["ENTITY_ID"];
 				if( dataObj.ENTITY_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -875,7 +875,7 @@ namespace BelnoLin.VE
 			// BANK_ID
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ID"];
+				field = _TableObjectSchema.Fields["BANK_ID"];
 				if( dataObj.BANK_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -891,7 +891,7 @@ namespace BelnoLin.VE
 			// ACCOUNT_NO
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_NO"];
+				field = _TableObjectSchema.Fields["ACCOUNT_NO"];
 				if( dataObj.ACCOUNT_NO != null )
 				{
 					if( whereClause == string.Empty )
@@ -907,7 +907,7 @@ namespace BelnoLin.VE
 			// ACCOUNT_TYPE
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_TYPE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_TYPE"];
+				field = _TableObjectSchema.Fields["ACCOUNT_TYPE"];
 				if( dataObj.ACCOUNT_TYPE != null )
 				{
 					if( whereClause == string.Empty )
@@ -923,7 +923,7 @@ namespace BelnoLin.VE
 			// BRANCH_ID
 			if( _TableObjectSchema.Fields.ContainsKey("BRANCH_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BRANCH_ID"];
+				field = _TableObjectSchema.Fields["BRANCH_ID"];
 				if( dataObj.BRANCH_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -939,7 +939,7 @@ namespace BelnoLin.VE
 			// BANK_NAME
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_NAME") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_NAME"];
+				field = _TableObjectSchema.Fields["BANK_NAME"];
 				if( dataObj.BANK_NAME != null )
 				{
 					if( whereClause == string.Empty )
@@ -955,7 +955,7 @@ namespace BelnoLin.VE
 			// BANK_ADDR_1
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_1") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_1"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_1"];
 				if( dataObj.BANK_ADDR_1 != null )
 				{
 					if( whereClause == string.Empty )
@@ -971,7 +971,7 @@ namespace BelnoLin.VE
 			// BANK_ADDR_2
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_2") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_2"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_2"];
 				if( dataObj.BANK_ADDR_2 != null )
 				{
 					if( whereClause == string.Empty )
@@ -987,7 +987,7 @@ namespace BelnoLin.VE
 			// BANK_ADDR_3
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_3") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_3"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_3"];
 				if( dataObj.BANK_ADDR_3 != null )
 				{
 					if( whereClause == string.Empty )
@@ -1003,7 +1003,7 @@ namespace BelnoLin.VE
 			// BANK_CITY
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_CITY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_CITY"];
+				field = _TableObjectSchema.Fields["BANK_CITY"];
 				if( dataObj.BANK_CITY != null )
 				{
 					if( whereClause == string.Empty )
@@ -1019,7 +1019,7 @@ namespace BelnoLin.VE
 			// BANK_STATE
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_STATE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_STATE"];
+				field = _TableObjectSchema.Fields["BANK_STATE"];
 				if( dataObj.BANK_STATE != null )
 				{
 					if( whereClause == string.Empty )
@@ -1035,7 +1035,7 @@ namespace BelnoLin.VE
 			// BANK_ZIPCODE
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ZIPCODE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ZIPCODE"];
+				field = _TableObjectSchema.Fields["BANK_ZIPCODE"];
 				if( dataObj.BANK_ZIPCODE != null )
 				{
 					if( whereClause == string.Empty )
@@ -1051,7 +1051,7 @@ namespace BelnoLin.VE
 			// BANK_COUNTRY
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_COUNTRY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_COUNTRY"];
+				field = _TableObjectSchema.Fields["BANK_COUNTRY"];
 				if( dataObj.BANK_COUNTRY != null )
 				{
 					if( whereClause == string.Empty )
@@ -1067,7 +1067,7 @@ namespace BelnoLin.VE
 			// PAY_EXPORT_ID
 			if( _TableObjectSchema.Fields.ContainsKey("PAY_EXPORT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["PAY_EXPORT_ID"];
+				field = _TableObjectSchema.Fields["PAY_EXPORT_ID"];
 				if( dataObj.PAY_EXPORT_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1083,7 +1083,7 @@ namespace BelnoLin.VE
 			// TRANSMIT_USER_ID
 			if( _TableObjectSchema.Fields.ContainsKey("TRANSMIT_USER_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANSMIT_USER_ID"];
+				field = _TableObjectSchema.Fields["TRANSMIT_USER_ID"];
 				if( dataObj.TRANSMIT_USER_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1099,7 +1099,7 @@ namespace BelnoLin.VE
 			// ROUTING_NO
 			if( _TableObjectSchema.Fields.ContainsKey("ROUTING_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ROUTING_NO"];
+				field = _TableObjectSchema.Fields["ROUTING_NO"];
 				if( dataObj.ROUTING_NO != null )
 				{
 					if( whereClause == string.Empty )
@@ -1115,7 +1115,7 @@ namespace BelnoLin.VE
 			// IBAN
 			if( _TableObjectSchema.Fields.ContainsKey("IBAN") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["IBAN"];
+				field = _TableObjectSchema.Fields["IBAN"];
 				if( dataObj.IBAN != null )
 				{
 					if( whereClause == string.Empty )
@@ -1131,7 +1131,7 @@ namespace BelnoLin.VE
 			// BIC
 			if( _TableObjectSchema.Fields.ContainsKey("BIC") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BIC"];
+				field = _TableObjectSchema.Fields["BIC"];
 				if( dataObj.BIC != null )
 				{
 					if( whereClause == string.Empty )
@@ -1147,7 +1147,7 @@ namespace BelnoLin.VE
 			// XML_PAY_EXPORT
 			if( _TableObjectSchema.Fields.ContainsKey("XML_PAY_EXPORT") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["XML_PAY_EXPORT"];
+				field = _TableObjectSchema.Fields["XML_PAY_EXPORT"];
 				if( dataObj.XML_PAY_EXPORT != null )
 				{
 					if( whereClause == string.Empty )
@@ -1450,7 +1450,7 @@ namespace BelnoLin.VE
 			// ID
 			if( _TableObjectSchema.Fields.ContainsKey("ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field = _TableObjectSchema.Fields["ID"];
 				// Same filter building as LoadBy but with LIKE, so wildcards placed in the
 				// property values are honoured. A value without wildcards behaves like an exact
 				// match.
@@ -1469,7 +1469,7 @@ namespace BelnoLin.VE
 			// DESCRIPTION
 			if( _TableObjectSchema.Fields.ContainsKey("DESCRIPTION") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field = _TableObjectSchema.Fields["DESCRIPTION"];
 				if( dataObj.DESCRIPTION != null )
 				{
 					if( whereClause == string.Empty )
@@ -1485,7 +1485,7 @@ namespace BelnoLin.VE
 			// GL_ACCOUNT_ID
 			if( _TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if( dataObj.GL_ACCOUNT_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1501,7 +1501,7 @@ namespace BelnoLin.VE
 			// CURRENCY_ID
 			if( _TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if( dataObj.CURRENCY_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1517,7 +1517,7 @@ namespace BelnoLin.VE
 			// ENTITY_ID
 			if( _TableObjectSchema.Fields.ContainsKey("ENTITY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"];
+				field = _TableObjectSchema.Fields["ENTITY_ID"];
 				if( dataObj.ENTITY_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1533,7 +1533,7 @@ namespace BelnoLin.VE
 			// BANK_ID
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ID"];
+				field = _TableObjectSchema.Fields["BANK_ID"];
 				if( dataObj.BANK_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1549,7 +1549,7 @@ namespace BelnoLin.VE
 			// ACCOUNT_NO
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_NO"];
+				field = _TableObjectSchema.Fields["ACCOUNT_NO"];
 				if( dataObj.ACCOUNT_NO != null )
 				{
 					if( whereClause == string.Empty )
@@ -1565,7 +1565,7 @@ namespace BelnoLin.VE
 			// ACCOUNT_TYPE
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_TYPE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_TYPE"];
+				field = _TableObjectSchema.Fields["ACCOUNT_TYPE"];
 				if( dataObj.ACCOUNT_TYPE != null )
 				{
 					if( whereClause == string.Empty )
@@ -1581,7 +1581,7 @@ namespace BelnoLin.VE
 			// BRANCH_ID
 			if( _TableObjectSchema.Fields.ContainsKey("BRANCH_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BRANCH_ID"];
+				field = _TableObjectSchema.Fields["BRANCH_ID"];
 				if( dataObj.BRANCH_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1597,7 +1597,7 @@ namespace BelnoLin.VE
 			// BANK_NAME
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_NAME") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_NAME"];
+				field = _TableObjectSchema.Fields["BANK_NAME"];
 				if( dataObj.BANK_NAME != null )
 				{
 					if( whereClause == string.Empty )
@@ -1613,7 +1613,7 @@ namespace BelnoLin.VE
 			// BANK_ADDR_1
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_1") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_1"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_1"];
 				if( dataObj.BANK_ADDR_1 != null )
 				{
 					if( whereClause == string.Empty )
@@ -1629,7 +1629,7 @@ namespace BelnoLin.VE
 			// BANK_ADDR_2
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_2") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_2"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_2"];
 				if( dataObj.BANK_ADDR_2 != null )
 				{
 					if( whereClause == string.Empty )
@@ -1645,7 +1645,7 @@ namespace BelnoLin.VE
 			// BANK_ADDR_3
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_3") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_3"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_3"];
 				if( dataObj.BANK_ADDR_3 != null )
 				{
 					if( whereClause == string.Empty )
@@ -1661,7 +1661,7 @@ namespace BelnoLin.VE
 			// BANK_CITY
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_CITY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_CITY"];
+				field = _TableObjectSchema.Fields["BANK_CITY"];
 				if( dataObj.BANK_CITY != null )
 				{
 					if( whereClause == string.Empty )
@@ -1677,7 +1677,7 @@ namespace BelnoLin.VE
 			// BANK_STATE
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_STATE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_STATE"];
+				field = _TableObjectSchema.Fields["BANK_STATE"];
 				if( dataObj.BANK_STATE != null )
 				{
 					if( whereClause == string.Empty )
@@ -1693,7 +1693,7 @@ namespace BelnoLin.VE
 			// BANK_ZIPCODE
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ZIPCODE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ZIPCODE"];
+				field = _TableObjectSchema.Fields["BANK_ZIPCODE"];
 				if( dataObj.BANK_ZIPCODE != null )
 				{
 					if( whereClause == string.Empty )
@@ -1709,7 +1709,7 @@ namespace BelnoLin.VE
 			// BANK_COUNTRY
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_COUNTRY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_COUNTRY"];
+				field = _TableObjectSchema.Fields["BANK_COUNTRY"];
 				if( dataObj.BANK_COUNTRY != null )
 				{
 					if( whereClause == string.Empty )
@@ -1725,7 +1725,7 @@ namespace BelnoLin.VE
 			// PAY_EXPORT_ID
 			if( _TableObjectSchema.Fields.ContainsKey("PAY_EXPORT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["PAY_EXPORT_ID"];
+				field = _TableObjectSchema.Fields["PAY_EXPORT_ID"];
 				if( dataObj.PAY_EXPORT_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1741,7 +1741,7 @@ namespace BelnoLin.VE
 			// TRANSMIT_USER_ID
 			if( _TableObjectSchema.Fields.ContainsKey("TRANSMIT_USER_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANSMIT_USER_ID"];
+				field = _TableObjectSchema.Fields["TRANSMIT_USER_ID"];
 				if( dataObj.TRANSMIT_USER_ID != null )
 				{
 					if( whereClause == string.Empty )
@@ -1757,7 +1757,7 @@ namespace BelnoLin.VE
 			// ROUTING_NO
 			if( _TableObjectSchema.Fields.ContainsKey("ROUTING_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ROUTING_NO"];
+				field = _TableObjectSchema.Fields["ROUTING_NO"];
 				if( dataObj.ROUTING_NO != null )
 				{
 					if( whereClause == string.Empty )
@@ -1773,7 +1773,7 @@ namespace BelnoLin.VE
 			// IBAN
 			if( _TableObjectSchema.Fields.ContainsKey("IBAN") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["IBAN"];
+				field = _TableObjectSchema.Fields["IBAN"];
 				if( dataObj.IBAN != null )
 				{
 					if( whereClause == string.Empty )
@@ -1789,7 +1789,7 @@ namespace BelnoLin.VE
 			// BIC
 			if( _TableObjectSchema.Fields.ContainsKey("BIC") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BIC"];
+				field = _TableObjectSchema.Fields["BIC"];
 				if( dataObj.BIC != null )
 				{
 					if( whereClause == string.Empty )
@@ -1805,7 +1805,7 @@ namespace BelnoLin.VE
 			// XML_PAY_EXPORT
 			if( _TableObjectSchema.Fields.ContainsKey("XML_PAY_EXPORT") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["XML_PAY_EXPORT"];
+				field = _TableObjectSchema.Fields["XML_PAY_EXPORT"];
 				if( dataObj.XML_PAY_EXPORT != null )
 				{
 					if( whereClause == string.Empty )
@@ -2046,7 +2046,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat( "WHERE ID = {0}ID ", this.ParameterPrefix );
 				// Primary Key
-				FieldObjectDefinition field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+				FieldObjectDefinition field = this._TableObjectSchema.Fields["ID"];
 				cmd.Parameters.Add( GetParameter(field, this._ID) );
 			}
 			cmd.CommandText = sql.ToString();
@@ -2076,7 +2076,7 @@ namespace BelnoLin.VE
 			// Data fields (not keys)
 			if( _TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field = _TableObjectSchema.Fields["DESCRIPTION"];
 				// The first column written gets "SET" and each later one a comma, so the order of
 				// these blocks does not matter to the syntax.
 				sql.AppendFormat( "{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (sqlAddComma? ",": "SET") );
@@ -2085,147 +2085,147 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") && !DNUFields.Contains("GL_ACCOUNT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				sql.AppendFormat( "{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _GL_ACCOUNT_ID) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !DNUFields.Contains("CURRENCY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				sql.AppendFormat( "{1} CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _CURRENCY_ID) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !DNUFields.Contains("ENTITY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"];
+				field = _TableObjectSchema.Fields["ENTITY_ID"];
 				sql.AppendFormat( "{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _ENTITY_ID) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ID") && !DNUFields.Contains("BANK_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ID"];
+				field = _TableObjectSchema.Fields["BANK_ID"];
 				sql.AppendFormat( "{1} BANK_ID = {0}BANK_ID ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ID) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_NO") && !DNUFields.Contains("ACCOUNT_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_NO"];
+				field = _TableObjectSchema.Fields["ACCOUNT_NO"];
 				sql.AppendFormat( "{1} ACCOUNT_NO = {0}ACCOUNT_NO ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _ACCOUNT_NO) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_TYPE") && !DNUFields.Contains("ACCOUNT_TYPE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_TYPE"];
+				field = _TableObjectSchema.Fields["ACCOUNT_TYPE"];
 				sql.AppendFormat( "{1} ACCOUNT_TYPE = {0}ACCOUNT_TYPE ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _ACCOUNT_TYPE) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BRANCH_ID") && !DNUFields.Contains("BRANCH_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BRANCH_ID"];
+				field = _TableObjectSchema.Fields["BRANCH_ID"];
 				sql.AppendFormat( "{1} BRANCH_ID = {0}BRANCH_ID ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BRANCH_ID) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_NAME") && !DNUFields.Contains("BANK_NAME") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_NAME"];
+				field = _TableObjectSchema.Fields["BANK_NAME"];
 				sql.AppendFormat( "{1} BANK_NAME = {0}BANK_NAME ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_NAME) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_1") && !DNUFields.Contains("BANK_ADDR_1") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_1"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_1"];
 				sql.AppendFormat( "{1} BANK_ADDR_1 = {0}BANK_ADDR_1 ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ADDR_1) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_2") && !DNUFields.Contains("BANK_ADDR_2") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_2"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_2"];
 				sql.AppendFormat( "{1} BANK_ADDR_2 = {0}BANK_ADDR_2 ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ADDR_2) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_3") && !DNUFields.Contains("BANK_ADDR_3") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_3"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_3"];
 				sql.AppendFormat( "{1} BANK_ADDR_3 = {0}BANK_ADDR_3 ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ADDR_3) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_CITY") && !DNUFields.Contains("BANK_CITY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_CITY"];
+				field = _TableObjectSchema.Fields["BANK_CITY"];
 				sql.AppendFormat( "{1} BANK_CITY = {0}BANK_CITY ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_CITY) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_STATE") && !DNUFields.Contains("BANK_STATE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_STATE"];
+				field = _TableObjectSchema.Fields["BANK_STATE"];
 				sql.AppendFormat( "{1} BANK_STATE = {0}BANK_STATE ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_STATE) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ZIPCODE") && !DNUFields.Contains("BANK_ZIPCODE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ZIPCODE"];
+				field = _TableObjectSchema.Fields["BANK_ZIPCODE"];
 				sql.AppendFormat( "{1} BANK_ZIPCODE = {0}BANK_ZIPCODE ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ZIPCODE) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_COUNTRY") && !DNUFields.Contains("BANK_COUNTRY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_COUNTRY"];
+				field = _TableObjectSchema.Fields["BANK_COUNTRY"];
 				sql.AppendFormat( "{1} BANK_COUNTRY = {0}BANK_COUNTRY ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BANK_COUNTRY) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("PAY_EXPORT_ID") && !DNUFields.Contains("PAY_EXPORT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["PAY_EXPORT_ID"];
+				field = _TableObjectSchema.Fields["PAY_EXPORT_ID"];
 				sql.AppendFormat( "{1} PAY_EXPORT_ID = {0}PAY_EXPORT_ID ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _PAY_EXPORT_ID) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("TRANSMIT_USER_ID") && !DNUFields.Contains("TRANSMIT_USER_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANSMIT_USER_ID"];
+				field = _TableObjectSchema.Fields["TRANSMIT_USER_ID"];
 				sql.AppendFormat( "{1} TRANSMIT_USER_ID = {0}TRANSMIT_USER_ID ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _TRANSMIT_USER_ID) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ROUTING_NO") && !DNUFields.Contains("ROUTING_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ROUTING_NO"];
+				field = _TableObjectSchema.Fields["ROUTING_NO"];
 				sql.AppendFormat( "{1} ROUTING_NO = {0}ROUTING_NO ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _ROUTING_NO) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("IBAN") && !DNUFields.Contains("IBAN") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["IBAN"];
+				field = _TableObjectSchema.Fields["IBAN"];
 				sql.AppendFormat( "{1} IBAN = {0}IBAN ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _IBAN) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BIC") && !DNUFields.Contains("BIC") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BIC"];
+				field = _TableObjectSchema.Fields["BIC"];
 				sql.AppendFormat( "{1} BIC = {0}BIC ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _BIC) );
 				sqlAddComma = true;
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("XML_PAY_EXPORT") && !DNUFields.Contains("XML_PAY_EXPORT") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["XML_PAY_EXPORT"];
+				field = _TableObjectSchema.Fields["XML_PAY_EXPORT"];
 				sql.AppendFormat( "{1} XML_PAY_EXPORT = {0}XML_PAY_EXPORT ", ParameterPrefix, (sqlAddComma? ",": "SET") );
 				cmd.Parameters.Add( GetParameter(field, _XML_PAY_EXPORT) );
 				sqlAddComma = true;
@@ -2241,7 +2241,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat( "WHERE ID = {0}ID ", this.ParameterPrefix );
 				// Primary Key
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+				field = this._TableObjectSchema.Fields["ID"];
 				cmd.Parameters.Add( GetParameter(field, this._ID) );
 			}
 			cmd.CommandText = sql.ToString();
@@ -2317,7 +2317,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			if( _TableObjectSchema.Fields.ContainsKey("ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field = _TableObjectSchema.Fields["ID"];
 				sql.AppendFormat( " {0}ID ", this.ParameterPrefix );
 				// Unlike the update, every schema field is written, including ID, and null fields
 				// are passed as parameters just the same.
@@ -2325,133 +2325,133 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("DESCRIPTION") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field = _TableObjectSchema.Fields["DESCRIPTION"];
 				sql.AppendFormat( ", {0}DESCRIPTION ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _DESCRIPTION) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				sql.AppendFormat( ", {0}GL_ACCOUNT_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _GL_ACCOUNT_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				sql.AppendFormat( ", {0}CURRENCY_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _CURRENCY_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ENTITY_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"];
+				field = _TableObjectSchema.Fields["ENTITY_ID"];
 				sql.AppendFormat( ", {0}ENTITY_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _ENTITY_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ID"];
+				field = _TableObjectSchema.Fields["BANK_ID"];
 				sql.AppendFormat( ", {0}BANK_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_NO"];
+				field = _TableObjectSchema.Fields["ACCOUNT_NO"];
 				sql.AppendFormat( ", {0}ACCOUNT_NO ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _ACCOUNT_NO) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ACCOUNT_TYPE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACCOUNT_TYPE"];
+				field = _TableObjectSchema.Fields["ACCOUNT_TYPE"];
 				sql.AppendFormat( ", {0}ACCOUNT_TYPE ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _ACCOUNT_TYPE) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BRANCH_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BRANCH_ID"];
+				field = _TableObjectSchema.Fields["BRANCH_ID"];
 				sql.AppendFormat( ", {0}BRANCH_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BRANCH_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_NAME") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_NAME"];
+				field = _TableObjectSchema.Fields["BANK_NAME"];
 				sql.AppendFormat( ", {0}BANK_NAME ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_NAME) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_1") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_1"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_1"];
 				sql.AppendFormat( ", {0}BANK_ADDR_1 ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ADDR_1) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_2") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_2"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_2"];
 				sql.AppendFormat( ", {0}BANK_ADDR_2 ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ADDR_2) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ADDR_3") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ADDR_3"];
+				field = _TableObjectSchema.Fields["BANK_ADDR_3"];
 				sql.AppendFormat( ", {0}BANK_ADDR_3 ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ADDR_3) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_CITY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_CITY"];
+				field = _TableObjectSchema.Fields["BANK_CITY"];
 				sql.AppendFormat( ", {0}BANK_CITY ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_CITY) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_STATE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_STATE"];
+				field = _TableObjectSchema.Fields["BANK_STATE"];
 				sql.AppendFormat( ", {0}BANK_STATE ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_STATE) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_ZIPCODE") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_ZIPCODE"];
+				field = _TableObjectSchema.Fields["BANK_ZIPCODE"];
 				sql.AppendFormat( ", {0}BANK_ZIPCODE ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_ZIPCODE) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BANK_COUNTRY") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BANK_COUNTRY"];
+				field = _TableObjectSchema.Fields["BANK_COUNTRY"];
 				sql.AppendFormat( ", {0}BANK_COUNTRY ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BANK_COUNTRY) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("PAY_EXPORT_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["PAY_EXPORT_ID"];
+				field = _TableObjectSchema.Fields["PAY_EXPORT_ID"];
 				sql.AppendFormat( ", {0}PAY_EXPORT_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _PAY_EXPORT_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("TRANSMIT_USER_ID") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANSMIT_USER_ID"];
+				field = _TableObjectSchema.Fields["TRANSMIT_USER_ID"];
 				sql.AppendFormat( ", {0}TRANSMIT_USER_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _TRANSMIT_USER_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("ROUTING_NO") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ROUTING_NO"];
+				field = _TableObjectSchema.Fields["ROUTING_NO"];
 				sql.AppendFormat( ", {0}ROUTING_NO ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _ROUTING_NO) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("IBAN") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["IBAN"];
+				field = _TableObjectSchema.Fields["IBAN"];
 				sql.AppendFormat( ", {0}IBAN ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _IBAN) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("BIC") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["BIC"];
+				field = _TableObjectSchema.Fields["BIC"];
 				sql.AppendFormat( ", {0}BIC ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _BIC) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey("XML_PAY_EXPORT") )
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["XML_PAY_EXPORT"];
+				field = _TableObjectSchema.Fields["XML_PAY_EXPORT"];
 				sql.AppendFormat( ", {0}XML_PAY_EXPORT ", this.ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(field, _XML_PAY_EXPORT) );
 			}

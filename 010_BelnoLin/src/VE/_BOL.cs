@@ -998,7 +998,7 @@ namespace BelnoLin.VE
         /// </summary>
         public List<BOL> LoadBy(BOL dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -1689,7 +1689,7 @@ namespace BelnoLin.VE
         /// </summary>
         public List<BOL> LoadLike(BOL dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 
         /// <summary>

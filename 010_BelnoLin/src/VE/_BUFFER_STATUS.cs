@@ -349,7 +349,7 @@ namespace BelnoLin.VE
 		public List<BUFFER_STATUS> LoadBy(BUFFER_STATUS dataObj)
 		{
 			// The string cast picks the two-argument overload and no extra condition is added.
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -569,7 +569,7 @@ namespace BelnoLin.VE
 		/// <returns>Populated object list from the database base on the current state of the populated field object information</returns>
 		public List<BUFFER_STATUS> LoadLike(BUFFER_STATUS dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

@@ -561,7 +561,7 @@ namespace BelnoLin.VE
 
 		public List<BUFFER_STAT_WO_LOC> LoadBy( BUFFER_STAT_WO_LOC dataObj )
 		{
-			return LoadBy( dataObj, (string)null );
+			return LoadBy( dataObj, null);
 		}
 
 		public List<BUFFER_STAT_WO_LOC> LoadBy( BUFFER_STAT_WO_LOC dataObj , string appendSqlWhere)
@@ -813,7 +813,7 @@ namespace BelnoLin.VE
 
 		public List<BUFFER_STAT_WO_LOC> LoadLike( BUFFER_STAT_WO_LOC dataObj )
 		{
-			return LoadLike( dataObj, (string)null );
+			return LoadLike( dataObj, null);
 		}
 
 		public List<BUFFER_STAT_WO_LOC> LoadLike( BUFFER_STAT_WO_LOC dataObj , string appendSqlWhere)

@@ -503,7 +503,7 @@ namespace BelnoLin.VE
         }
         public List<BURDEN_TRANS> LoadBy(BURDEN_TRANS dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
         /// <summary>
         /// Query-by-example. Every non-null field of dataObj becomes an equality condition joined
@@ -843,7 +843,7 @@ namespace BelnoLin.VE
         }
         public List<BURDEN_TRANS> LoadLike(BURDEN_TRANS dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
         /// <summary>
         /// Same as LoadBy, but each non-null field is compared with LIKE. Wildcards must be part of

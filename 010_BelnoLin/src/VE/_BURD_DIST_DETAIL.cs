@@ -1224,7 +1224,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("WHERE BURDEN_ID = {0}BURDEN_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BURDEN_ID"];
+				field = _TableObjectSchema.Fields["BURDEN_ID"];
 				command.Parameters.Add(GetParameter(field, _BURDEN_ID));
 			}
 			if (_BURDEN_CATEGORY_ID == null)
@@ -1234,7 +1234,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND BURDEN_CATEGORY_ID = {0}BURDEN_CATEGORY_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BURDEN_CATEGORY_ID"];
+				field = _TableObjectSchema.Fields["BURDEN_CATEGORY_ID"];
 				command.Parameters.Add(GetParameter(field, _BURDEN_CATEGORY_ID));
 			}
 			if (_SOURCE_TYPE == null)
@@ -1244,7 +1244,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_TYPE"];
+				field = _TableObjectSchema.Fields["SOURCE_TYPE"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_TYPE));
 			}
 			if (_SOURCE_TRANS_ID == null)
@@ -1254,7 +1254,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_TRANS_ID = {0}SOURCE_TRANS_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_TRANS_ID"];
+				field = _TableObjectSchema.Fields["SOURCE_TRANS_ID"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_TRANS_ID));
 			}
 			if (_SOURCE_ID == null)
@@ -1264,7 +1264,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_ID = {0}SOURCE_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_ID"];
+				field = _TableObjectSchema.Fields["SOURCE_ID"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_ID));
 			}
 			if (_SOURCE_LINE_NO == null)
@@ -1274,7 +1274,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_LINE_NO = {0}SOURCE_LINE_NO ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				field = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_LINE_NO));
 			}
 			if (_DIST_NO == null)
@@ -1284,7 +1284,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND DIST_NO = {0}DIST_NO ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["DIST_NO"];
+				field = _TableObjectSchema.Fields["DIST_NO"];
 				command.Parameters.Add(GetParameter(field, _DIST_NO));
 			}
 			if (_CURRENCY_ID == null)
@@ -1294,7 +1294,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				command.Parameters.Add(GetParameter(field, _CURRENCY_ID));
 			}
 
@@ -1317,14 +1317,14 @@ namespace BelnoLin.VE
 			// uses SET and later ones a comma.
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["AMOUNT"];
+				field = _TableObjectSchema.Fields["AMOUNT"];
 				sqlClause.Append(string.Format("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, needsComma ? "," : "SET"));
 				command.Parameters.Add(GetParameter(field, _AMOUNT));
 				needsComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_RETRO") && !DNUFields.Contains("IS_RETRO"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RETRO"];
+				field = _TableObjectSchema.Fields["IS_RETRO"];
 				sqlClause.Append(string.Format("{1} IS_RETRO = {0}IS_RETRO ", ParameterPrefix, needsComma ? "," : "SET"));
 				command.Parameters.Add(GetParameter(field, _IS_RETRO));
 				needsComma = true;
@@ -1338,7 +1338,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("WHERE BURDEN_ID = {0}BURDEN_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BURDEN_ID"];
+				field = _TableObjectSchema.Fields["BURDEN_ID"];
 				command.Parameters.Add(GetParameter(field, _BURDEN_ID));
 			}
 			if (_BURDEN_CATEGORY_ID == null)
@@ -1348,7 +1348,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND BURDEN_CATEGORY_ID = {0}BURDEN_CATEGORY_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BURDEN_CATEGORY_ID"];
+				field = _TableObjectSchema.Fields["BURDEN_CATEGORY_ID"];
 				command.Parameters.Add(GetParameter(field, _BURDEN_CATEGORY_ID));
 			}
 			if (_SOURCE_TYPE == null)
@@ -1358,7 +1358,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_TYPE = {0}SOURCE_TYPE ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_TYPE"];
+				field = _TableObjectSchema.Fields["SOURCE_TYPE"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_TYPE));
 			}
 			if (_SOURCE_TRANS_ID == null)
@@ -1368,7 +1368,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_TRANS_ID = {0}SOURCE_TRANS_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_TRANS_ID"];
+				field = _TableObjectSchema.Fields["SOURCE_TRANS_ID"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_TRANS_ID));
 			}
 			if (_SOURCE_ID == null)
@@ -1378,7 +1378,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_ID = {0}SOURCE_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_ID"];
+				field = _TableObjectSchema.Fields["SOURCE_ID"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_ID));
 			}
 			if (_SOURCE_LINE_NO == null)
@@ -1388,7 +1388,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND SOURCE_LINE_NO = {0}SOURCE_LINE_NO ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				field = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				command.Parameters.Add(GetParameter(field, _SOURCE_LINE_NO));
 			}
 			if (_DIST_NO == null)
@@ -1398,7 +1398,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND DIST_NO = {0}DIST_NO ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["DIST_NO"];
+				field = _TableObjectSchema.Fields["DIST_NO"];
 				command.Parameters.Add(GetParameter(field, _DIST_NO));
 			}
 			if (_CURRENCY_ID == null)
@@ -1408,7 +1408,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlClause.Append(string.Format("AND CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix));
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				command.Parameters.Add(GetParameter(field, _CURRENCY_ID));
 			}
 
@@ -1457,61 +1457,61 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("BURDEN_ID"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BURDEN_ID"];
+				field = _TableObjectSchema.Fields["BURDEN_ID"];
 				sqlClause.Append(string.Format(" {0}BURDEN_ID ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _BURDEN_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BURDEN_CATEGORY_ID"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BURDEN_CATEGORY_ID"];
+				field = _TableObjectSchema.Fields["BURDEN_CATEGORY_ID"];
 				sqlClause.Append(string.Format(", {0}BURDEN_CATEGORY_ID ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _BURDEN_CATEGORY_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_TYPE"];
+				field = _TableObjectSchema.Fields["SOURCE_TYPE"];
 				sqlClause.Append(string.Format(", {0}SOURCE_TYPE ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _SOURCE_TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TRANS_ID"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_TRANS_ID"];
+				field = _TableObjectSchema.Fields["SOURCE_TRANS_ID"];
 				sqlClause.Append(string.Format(", {0}SOURCE_TRANS_ID ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _SOURCE_TRANS_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_ID"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_ID"];
+				field = _TableObjectSchema.Fields["SOURCE_ID"];
 				sqlClause.Append(string.Format(", {0}SOURCE_ID ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _SOURCE_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SOURCE_LINE_NO"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				field = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				sqlClause.Append(string.Format(", {0}SOURCE_LINE_NO ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _SOURCE_LINE_NO));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_NO"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["DIST_NO"];
+				field = _TableObjectSchema.Fields["DIST_NO"];
 				sqlClause.Append(string.Format(", {0}DIST_NO ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _DIST_NO));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["AMOUNT"];
+				field = _TableObjectSchema.Fields["AMOUNT"];
 				sqlClause.Append(string.Format(", {0}AMOUNT ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _AMOUNT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				sqlClause.Append(string.Format(", {0}CURRENCY_ID ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _CURRENCY_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_RETRO"))
 			{
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RETRO"];
+				field = _TableObjectSchema.Fields["IS_RETRO"];
 				sqlClause.Append(string.Format(", {0}IS_RETRO ", ParameterPrefix));
 				command.Parameters.Add(GetParameter(field, _IS_RETRO));
 			}

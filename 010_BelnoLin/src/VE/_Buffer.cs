@@ -663,7 +663,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 if (paramNullHandling == string.Empty)
                     paramNullHandling = "WHERE";
                 else
@@ -768,7 +768,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 if (paramNullHandling == string.Empty)
                     paramNullHandling = "WHERE";
                 else
@@ -1100,7 +1100,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 // Null properties are skipped and do not act as filters, so this routine cannot
                 // search for rows where a column is null. Only set properties constrain the
                 // result.
@@ -1118,7 +1118,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CCR_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+                fieldDef = _TableObjectSchema.Fields["CCR_ID"];
                 if (dataObj.CCR_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1131,7 +1131,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fieldDef = _TableObjectSchema.Fields["TYPE"];
                 if (dataObj.TYPE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1144,7 +1144,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
                 if (dataObj.STATUS != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1157,7 +1157,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_FACTOR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_FACTOR"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_FACTOR"];
                 if (dataObj.BUFFER_FACTOR != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1170,7 +1170,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_SIZE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_SIZE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_SIZE"];
                 if (dataObj.BUFFER_SIZE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1183,7 +1183,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SERVICE_TIME"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_TIME"];
+                fieldDef = _TableObjectSchema.Fields["SERVICE_TIME"];
                 if (dataObj.SERVICE_TIME != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1196,7 +1196,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_SETUP"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_SETUP"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_SETUP"];
                 if (dataObj.COVERED_SETUP != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1209,7 +1209,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_RUN"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_RUN"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_RUN"];
                 if (dataObj.COVERED_RUN != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1222,7 +1222,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_TYPE"];
                 if (dataObj.WORKORDER_TYPE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1235,7 +1235,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
                 if (dataObj.WORKORDER_BASE_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1248,7 +1248,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
                 if (dataObj.WORKORDER_LOT_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1261,7 +1261,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
                 if (dataObj.WORKORDER_SPLIT_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1274,7 +1274,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
                 if (dataObj.WORKORDER_SUB_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1287,7 +1287,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+                fieldDef = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
                 if (dataObj.OPERATION_SEQ_NO != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1300,7 +1300,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+                fieldDef = _TableObjectSchema.Fields["PIECE_NO"];
                 if (dataObj.PIECE_NO != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1313,7 +1313,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldDef = _TableObjectSchema.Fields["PART_ID"];
                 if (dataObj.PART_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1326,7 +1326,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
                 if (dataObj.CREATE_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1339,7 +1339,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODIFIED_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODIFIED_DATE"];
+                fieldDef = _TableObjectSchema.Fields["MODIFIED_DATE"];
                 if (dataObj.MODIFIED_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1352,7 +1352,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS"];
                 if (dataObj.BUFFER_STATUS != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1365,7 +1365,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
                 if (dataObj.BUFFER_STATUS_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1378,7 +1378,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CLASS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_CLASS"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_CLASS"];
                 if (dataObj.PROBLEM_CLASS != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1391,7 +1391,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_DESCR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_DESCR"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_DESCR"];
                 if (dataObj.PROBLEM_DESCR != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1404,7 +1404,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CLOSE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CLOSE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CLOSE_DATE"];
                 if (dataObj.CLOSE_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1417,7 +1417,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("EMERGENCY_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMERGENCY_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["EMERGENCY_ZONE"];
                 if (dataObj.EMERGENCY_ZONE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1430,7 +1430,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("YELLOW_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["YELLOW_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["YELLOW_ZONE"];
                 if (dataObj.YELLOW_ZONE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1757,7 +1757,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 // Each non-null property is compared with LIKE instead of "=". Wildcards must be
                 // inside the value itself: "AB%" matches values starting with AB, while "AB"
                 // matches only AB exactly.
@@ -1775,7 +1775,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CCR_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+                fieldDef = _TableObjectSchema.Fields["CCR_ID"];
                 if (dataObj.CCR_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1788,7 +1788,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fieldDef = _TableObjectSchema.Fields["TYPE"];
                 if (dataObj.TYPE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1801,7 +1801,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
                 if (dataObj.STATUS != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1814,7 +1814,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_FACTOR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_FACTOR"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_FACTOR"];
                 if (dataObj.BUFFER_FACTOR != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1827,7 +1827,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_SIZE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_SIZE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_SIZE"];
                 if (dataObj.BUFFER_SIZE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1840,7 +1840,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SERVICE_TIME"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_TIME"];
+                fieldDef = _TableObjectSchema.Fields["SERVICE_TIME"];
                 if (dataObj.SERVICE_TIME != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1853,7 +1853,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_SETUP"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_SETUP"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_SETUP"];
                 if (dataObj.COVERED_SETUP != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1866,7 +1866,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_RUN"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_RUN"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_RUN"];
                 if (dataObj.COVERED_RUN != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1879,7 +1879,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_TYPE"];
                 if (dataObj.WORKORDER_TYPE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1892,7 +1892,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
                 if (dataObj.WORKORDER_BASE_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1905,7 +1905,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
                 if (dataObj.WORKORDER_LOT_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1918,7 +1918,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
                 if (dataObj.WORKORDER_SPLIT_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1931,7 +1931,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
                 if (dataObj.WORKORDER_SUB_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1944,7 +1944,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+                fieldDef = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
                 if (dataObj.OPERATION_SEQ_NO != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1957,7 +1957,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+                fieldDef = _TableObjectSchema.Fields["PIECE_NO"];
                 if (dataObj.PIECE_NO != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1970,7 +1970,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldDef = _TableObjectSchema.Fields["PART_ID"];
                 if (dataObj.PART_ID != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1983,7 +1983,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
                 if (dataObj.CREATE_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -1996,7 +1996,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODIFIED_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODIFIED_DATE"];
+                fieldDef = _TableObjectSchema.Fields["MODIFIED_DATE"];
                 if (dataObj.MODIFIED_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2009,7 +2009,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS"];
                 if (dataObj.BUFFER_STATUS != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2022,7 +2022,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
                 if (dataObj.BUFFER_STATUS_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2035,7 +2035,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CLASS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_CLASS"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_CLASS"];
                 if (dataObj.PROBLEM_CLASS != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2048,7 +2048,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_DESCR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_DESCR"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_DESCR"];
                 if (dataObj.PROBLEM_DESCR != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2061,7 +2061,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CLOSE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CLOSE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CLOSE_DATE"];
                 if (dataObj.CLOSE_DATE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2074,7 +2074,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("EMERGENCY_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMERGENCY_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["EMERGENCY_ZONE"];
                 if (dataObj.EMERGENCY_ZONE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2087,7 +2087,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("YELLOW_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["YELLOW_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["YELLOW_ZONE"];
                 if (dataObj.YELLOW_ZONE != null)
                 {
                     if (paramNullHandling == string.Empty)
@@ -2341,7 +2341,7 @@ namespace BelnoLin.VE
                 query.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
                 // The schema entry for ID is read without a ContainsKey check, so this path
                 // expects ID to be in the schema.
-                FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["ID"];
                 c.Parameters.Add(GetParameter(fieldDef, _ID));
             }
             c.CommandText = query.ToString();
@@ -2380,7 +2380,7 @@ namespace BelnoLin.VE
             // in DNUFields keep their database value.
             if (_TableObjectSchema.Fields.ContainsKey("CCR_ID") && !DNUFields.Contains("CCR_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+                fieldDef = _TableObjectSchema.Fields["CCR_ID"];
                 // Argument {1} is the SET-or-comma keyword and {0} is the parameter prefix. Their
                 // order in the call is the reverse of their order in the text.
                 query.AppendFormat("{1} CCR_ID = {0}CCR_ID ", ParameterPrefix, columnWritten ? "," : "SET");
@@ -2392,7 +2392,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fieldDef = _TableObjectSchema.Fields["TYPE"];
                 query.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _TYPE));
                 columnWritten = true;
@@ -2400,7 +2400,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
                 query.AppendFormat("{1} STATUS = {0}STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _STATUS));
                 columnWritten = true;
@@ -2408,7 +2408,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_FACTOR") && !DNUFields.Contains("BUFFER_FACTOR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_FACTOR"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_FACTOR"];
                 query.AppendFormat("{1} BUFFER_FACTOR = {0}BUFFER_FACTOR ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_FACTOR));
                 columnWritten = true;
@@ -2416,7 +2416,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_SIZE") && !DNUFields.Contains("BUFFER_SIZE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_SIZE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_SIZE"];
                 query.AppendFormat("{1} BUFFER_SIZE = {0}BUFFER_SIZE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_SIZE));
                 columnWritten = true;
@@ -2424,7 +2424,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("SERVICE_TIME") && !DNUFields.Contains("SERVICE_TIME"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_TIME"];
+                fieldDef = _TableObjectSchema.Fields["SERVICE_TIME"];
                 query.AppendFormat("{1} SERVICE_TIME = {0}SERVICE_TIME ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _SERVICE_TIME));
                 columnWritten = true;
@@ -2432,7 +2432,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_SETUP") && !DNUFields.Contains("COVERED_SETUP"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_SETUP"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_SETUP"];
                 query.AppendFormat("{1} COVERED_SETUP = {0}COVERED_SETUP ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _COVERED_SETUP));
                 columnWritten = true;
@@ -2440,7 +2440,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_RUN") && !DNUFields.Contains("COVERED_RUN"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_RUN"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_RUN"];
                 query.AppendFormat("{1} COVERED_RUN = {0}COVERED_RUN ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _COVERED_RUN));
                 columnWritten = true;
@@ -2448,7 +2448,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") && !DNUFields.Contains("WORKORDER_TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_TYPE"];
                 query.AppendFormat("{1} WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_TYPE));
                 columnWritten = true;
@@ -2456,7 +2456,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID") && !DNUFields.Contains("WORKORDER_BASE_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
                 query.AppendFormat("{1} WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_BASE_ID));
                 columnWritten = true;
@@ -2464,7 +2464,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID") && !DNUFields.Contains("WORKORDER_LOT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
                 query.AppendFormat("{1} WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_LOT_ID));
                 columnWritten = true;
@@ -2472,7 +2472,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID") && !DNUFields.Contains("WORKORDER_SPLIT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
                 query.AppendFormat("{1} WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SPLIT_ID));
                 columnWritten = true;
@@ -2480,7 +2480,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID") && !DNUFields.Contains("WORKORDER_SUB_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
                 query.AppendFormat("{1} WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SUB_ID));
                 columnWritten = true;
@@ -2488,7 +2488,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO") && !DNUFields.Contains("OPERATION_SEQ_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+                fieldDef = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
                 query.AppendFormat("{1} OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _OPERATION_SEQ_NO));
                 columnWritten = true;
@@ -2496,7 +2496,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO") && !DNUFields.Contains("PIECE_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+                fieldDef = _TableObjectSchema.Fields["PIECE_NO"];
                 query.AppendFormat("{1} PIECE_NO = {0}PIECE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PIECE_NO));
                 columnWritten = true;
@@ -2504,7 +2504,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("PART_ID") && !DNUFields.Contains("PART_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldDef = _TableObjectSchema.Fields["PART_ID"];
                 query.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PART_ID));
                 columnWritten = true;
@@ -2514,7 +2514,7 @@ namespace BelnoLin.VE
             // to whatever this object holds.
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
                 query.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
                 columnWritten = true;
@@ -2522,7 +2522,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("MODIFIED_DATE") && !DNUFields.Contains("MODIFIED_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODIFIED_DATE"];
+                fieldDef = _TableObjectSchema.Fields["MODIFIED_DATE"];
                 query.AppendFormat("{1} MODIFIED_DATE = {0}MODIFIED_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _MODIFIED_DATE));
                 columnWritten = true;
@@ -2530,7 +2530,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS") && !DNUFields.Contains("BUFFER_STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS"];
                 query.AppendFormat("{1} BUFFER_STATUS = {0}BUFFER_STATUS ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_STATUS));
                 columnWritten = true;
@@ -2538,7 +2538,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS_DATE") && !DNUFields.Contains("BUFFER_STATUS_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
                 query.AppendFormat("{1} BUFFER_STATUS_DATE = {0}BUFFER_STATUS_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_STATUS_DATE));
                 columnWritten = true;
@@ -2546,7 +2546,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CLASS") && !DNUFields.Contains("PROBLEM_CLASS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_CLASS"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_CLASS"];
                 query.AppendFormat("{1} PROBLEM_CLASS = {0}PROBLEM_CLASS ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PROBLEM_CLASS));
                 columnWritten = true;
@@ -2554,7 +2554,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_DESCR") && !DNUFields.Contains("PROBLEM_DESCR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_DESCR"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_DESCR"];
                 query.AppendFormat("{1} PROBLEM_DESCR = {0}PROBLEM_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _PROBLEM_DESCR));
                 columnWritten = true;
@@ -2562,7 +2562,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("CLOSE_DATE") && !DNUFields.Contains("CLOSE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CLOSE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CLOSE_DATE"];
                 query.AppendFormat("{1} CLOSE_DATE = {0}CLOSE_DATE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _CLOSE_DATE));
                 columnWritten = true;
@@ -2570,7 +2570,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("EMERGENCY_ZONE") && !DNUFields.Contains("EMERGENCY_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMERGENCY_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["EMERGENCY_ZONE"];
                 query.AppendFormat("{1} EMERGENCY_ZONE = {0}EMERGENCY_ZONE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _EMERGENCY_ZONE));
                 columnWritten = true;
@@ -2578,7 +2578,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("YELLOW_ZONE") && !DNUFields.Contains("YELLOW_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["YELLOW_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["YELLOW_ZONE"];
                 query.AppendFormat("{1} YELLOW_ZONE = {0}YELLOW_ZONE ", ParameterPrefix, columnWritten ? "," : "SET");
                 c.Parameters.Add(GetParameter(fieldDef, _YELLOW_ZONE));
                 columnWritten = true;
@@ -2595,7 +2595,7 @@ namespace BelnoLin.VE
                 // The ID parameter is added last, after all the SET parameters, which matches its
                 // position in the text.
                 query.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 c.Parameters.Add(GetParameter(fieldDef, _ID));
             }
             c.CommandText = query.ToString();
@@ -2684,7 +2684,7 @@ namespace BelnoLin.VE
             FieldObjectDefinition fieldDef;
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 query.AppendFormat(" {0}ID ", ParameterPrefix);
                 // The current _ID is inserted as is, even when it is null. This routine supplies
                 // no key of its own.
@@ -2692,103 +2692,103 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CCR_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+                fieldDef = _TableObjectSchema.Fields["CCR_ID"];
                 query.AppendFormat(", {0}CCR_ID ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _CCR_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fieldDef = _TableObjectSchema.Fields["TYPE"];
                 query.AppendFormat(", {0}TYPE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _TYPE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
                 query.AppendFormat(", {0}STATUS ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _STATUS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_FACTOR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_FACTOR"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_FACTOR"];
                 query.AppendFormat(", {0}BUFFER_FACTOR ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_FACTOR));
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_SIZE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_SIZE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_SIZE"];
                 query.AppendFormat(", {0}BUFFER_SIZE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_SIZE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SERVICE_TIME"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_TIME"];
+                fieldDef = _TableObjectSchema.Fields["SERVICE_TIME"];
                 query.AppendFormat(", {0}SERVICE_TIME ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _SERVICE_TIME));
             }
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_SETUP"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_SETUP"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_SETUP"];
                 query.AppendFormat(", {0}COVERED_SETUP ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _COVERED_SETUP));
             }
             if (_TableObjectSchema.Fields.ContainsKey("COVERED_RUN"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COVERED_RUN"];
+                fieldDef = _TableObjectSchema.Fields["COVERED_RUN"];
                 query.AppendFormat(", {0}COVERED_RUN ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _COVERED_RUN));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_TYPE"];
                 query.AppendFormat(", {0}WORKORDER_TYPE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_TYPE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
                 query.AppendFormat(", {0}WORKORDER_BASE_ID ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_BASE_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
                 query.AppendFormat(", {0}WORKORDER_LOT_ID ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_LOT_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
                 query.AppendFormat(", {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SPLIT_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
                 query.AppendFormat(", {0}WORKORDER_SUB_ID ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _WORKORDER_SUB_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+                fieldDef = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
                 query.AppendFormat(", {0}OPERATION_SEQ_NO ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _OPERATION_SEQ_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+                fieldDef = _TableObjectSchema.Fields["PIECE_NO"];
                 query.AppendFormat(", {0}PIECE_NO ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _PIECE_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldDef = _TableObjectSchema.Fields["PART_ID"];
                 query.AppendFormat(", {0}PART_ID ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _PART_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
                 query.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
                 // Dates are inserted from whatever the object holds. Nothing here stamps the
                 // current time.
@@ -2796,49 +2796,49 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODIFIED_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODIFIED_DATE"];
+                fieldDef = _TableObjectSchema.Fields["MODIFIED_DATE"];
                 query.AppendFormat(", {0}MODIFIED_DATE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _MODIFIED_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS"];
                 query.AppendFormat(", {0}BUFFER_STATUS ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_STATUS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("BUFFER_STATUS_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
+                fieldDef = _TableObjectSchema.Fields["BUFFER_STATUS_DATE"];
                 query.AppendFormat(", {0}BUFFER_STATUS_DATE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _BUFFER_STATUS_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_CLASS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_CLASS"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_CLASS"];
                 query.AppendFormat(", {0}PROBLEM_CLASS ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _PROBLEM_CLASS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROBLEM_DESCR"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROBLEM_DESCR"];
+                fieldDef = _TableObjectSchema.Fields["PROBLEM_DESCR"];
                 query.AppendFormat(", {0}PROBLEM_DESCR ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _PROBLEM_DESCR));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CLOSE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CLOSE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CLOSE_DATE"];
                 query.AppendFormat(", {0}CLOSE_DATE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _CLOSE_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EMERGENCY_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMERGENCY_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["EMERGENCY_ZONE"];
                 query.AppendFormat(", {0}EMERGENCY_ZONE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _EMERGENCY_ZONE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("YELLOW_ZONE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["YELLOW_ZONE"];
+                fieldDef = _TableObjectSchema.Fields["YELLOW_ZONE"];
                 query.AppendFormat(", {0}YELLOW_ZONE ", ParameterPrefix);
                 c.Parameters.Add(GetParameter(fieldDef, _YELLOW_ZONE));
             }

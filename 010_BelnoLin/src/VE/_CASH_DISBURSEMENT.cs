@@ -393,7 +393,7 @@ namespace BelnoLin.VE
 			string isFirstParam = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey ("BANK_ACCOUNT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
+				field = this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
 				if (isFirstParam == string.Empty)
 					isFirstParam = "WHERE";
 				else
@@ -411,7 +411,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CONTROL_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CONTROL_NO"];
+				field = this._TableObjectSchema.Fields["CONTROL_NO"];
 				if (isFirstParam == string.Empty)
 					isFirstParam = "WHERE";
 				else
@@ -520,7 +520,7 @@ namespace BelnoLin.VE
 			string isFirstParam = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey ("BANK_ACCOUNT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
+				field = this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
 				if (isFirstParam == string.Empty)
 					isFirstParam = "WHERE";
 				else
@@ -535,7 +535,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CONTROL_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CONTROL_NO"];
+				field = this._TableObjectSchema.Fields["CONTROL_NO"];
 				if (isFirstParam == string.Empty)
 					isFirstParam = "WHERE";
 				else
@@ -876,7 +876,7 @@ namespace BelnoLin.VE
 		public List<CASH_DISBURSEMENT> LoadBy(CASH_DISBURSEMENT dataObj)
 		{
 			// The cast to string picks the two-argument overload and not this one.
-			return this.LoadBy(dataObj, (string)null);
+			return this.LoadBy(dataObj, null);
 		}
 		/// <summary>
 		/// Returns an List of type CASH_DISBURSEMENT
@@ -962,7 +962,7 @@ namespace BelnoLin.VE
 			string isFirstParam = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey ("BANK_ACCOUNT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
+				field = this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
 				// Unlike SelectCount and Load, a null here means "no filter" rather than IS NULL.
 				if(dataObj.BANK_ACCOUNT_ID != null)
 				{
@@ -976,7 +976,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CONTROL_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CONTROL_NO"];
+				field = this._TableObjectSchema.Fields["CONTROL_NO"];
 				if(dataObj.CONTROL_NO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -989,7 +989,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VENDOR_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VENDOR_ID"];
+				field = this._TableObjectSchema.Fields["VENDOR_ID"];
 				if(dataObj.VENDOR_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1002,7 +1002,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CHECK_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_NO"];
+				field = this._TableObjectSchema.Fields["CHECK_NO"];
 				if(dataObj.CHECK_NO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1015,7 +1015,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("AMOUNT"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["AMOUNT"];
+				field = this._TableObjectSchema.Fields["AMOUNT"];
 				if(dataObj.AMOUNT != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1028,7 +1028,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CREATE_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				if(dataObj.CREATE_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1041,7 +1041,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("USER_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_ID"];
+				field = this._TableObjectSchema.Fields["USER_ID"];
 				if(dataObj.USER_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1054,7 +1054,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CHECK_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_DATE"];
+				field = this._TableObjectSchema.Fields["CHECK_DATE"];
 				if(dataObj.CHECK_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1067,7 +1067,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("MEMO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MEMO"];
+				field = this._TableObjectSchema.Fields["MEMO"];
 				if(dataObj.MEMO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1080,7 +1080,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("STATUS"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATUS"];
+				field = this._TableObjectSchema.Fields["STATUS"];
 				if(dataObj.STATUS != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1093,7 +1093,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("SELL_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SELL_RATE"];
+				field = this._TableObjectSchema.Fields["SELL_RATE"];
 				if(dataObj.SELL_RATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1106,7 +1106,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("BUY_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BUY_RATE"];
+				field = this._TableObjectSchema.Fields["BUY_RATE"];
 				if(dataObj.BUY_RATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1119,7 +1119,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("POSTING_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["POSTING_DATE"];
+				field = this._TableObjectSchema.Fields["POSTING_DATE"];
 				if(dataObj.POSTING_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1132,7 +1132,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ENTITY_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ENTITY_ID"];
+				field = this._TableObjectSchema.Fields["ENTITY_ID"];
 				if(dataObj.ENTITY_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1145,7 +1145,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CLEARED"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED"];
+				field = this._TableObjectSchema.Fields["CLEARED"];
 				if(dataObj.CLEARED != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1158,7 +1158,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("MARKED_FOR_PURGE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
+				field = this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
 				if(dataObj.MARKED_FOR_PURGE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1171,7 +1171,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VEND_BANK_ACCT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
+				field = this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
 				if(dataObj.VEND_BANK_ACCT_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1184,7 +1184,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYEE_REF_CODE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
+				field = this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
 				if(dataObj.PAYEE_REF_CODE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1197,7 +1197,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYMENT_METHOD"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_METHOD"];
+				field = this._TableObjectSchema.Fields["PAYMENT_METHOD"];
 				if(dataObj.PAYMENT_METHOD != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1210,7 +1210,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYMENT_BATCH_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
+				field = this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
 				if(dataObj.PAYMENT_BATCH_NO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1223,7 +1223,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYMENT_FILENAME"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
+				field = this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
 				if(dataObj.PAYMENT_FILENAME != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1236,7 +1236,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("NAME"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+				field = this._TableObjectSchema.Fields["NAME"];
 				if(dataObj.NAME != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1249,7 +1249,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ADDR_1"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_1"];
+				field = this._TableObjectSchema.Fields["ADDR_1"];
 				if(dataObj.ADDR_1 != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1262,7 +1262,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ADDR_2"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_2"];
+				field = this._TableObjectSchema.Fields["ADDR_2"];
 				if(dataObj.ADDR_2 != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1275,7 +1275,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ADDR_3"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_3"];
+				field = this._TableObjectSchema.Fields["ADDR_3"];
 				if(dataObj.ADDR_3 != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1288,7 +1288,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CITY"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CITY"];
+				field = this._TableObjectSchema.Fields["CITY"];
 				if(dataObj.CITY != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1301,7 +1301,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("STATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATE"];
+				field = this._TableObjectSchema.Fields["STATE"];
 				if(dataObj.STATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1314,7 +1314,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ZIPCODE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ZIPCODE"];
+				field = this._TableObjectSchema.Fields["ZIPCODE"];
 				if(dataObj.ZIPCODE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1327,7 +1327,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("COUNTRY"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COUNTRY"];
+				field = this._TableObjectSchema.Fields["COUNTRY"];
 				if(dataObj.COUNTRY != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1340,7 +1340,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CLEARED_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["CLEARED_DATE"];
 				if(dataObj.CLEARED_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1353,7 +1353,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CURRENCY_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CURRENCY_ID"];
+				field = this._TableObjectSchema.Fields["CURRENCY_ID"];
 				if(dataObj.CURRENCY_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1366,7 +1366,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("USER_EXCH_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_EXCH_RATE"];
+				field = this._TableObjectSchema.Fields["USER_EXCH_RATE"];
 				if(dataObj.USER_EXCH_RATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1379,7 +1379,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				field = this._TableObjectSchema.Fields["SITE_ID"];
 				if(dataObj.SITE_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1392,7 +1392,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_DATE"];
 				if(dataObj.VOID_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1405,7 +1405,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_CLEARED_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
 				if(dataObj.VOID_CLEARED_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1745,7 +1745,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<CASH_DISBURSEMENT> LoadLike(CASH_DISBURSEMENT dataObj)
 		{
-			return this.LoadLike(dataObj, (string)null);
+			return this.LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// Returns an List of type CASH_DISBURSEMENT
@@ -1831,7 +1831,7 @@ namespace BelnoLin.VE
 			string isFirstParam = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey ("BANK_ACCOUNT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
+				field = this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
 				if(dataObj.BANK_ACCOUNT_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1844,7 +1844,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CONTROL_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CONTROL_NO"];
+				field = this._TableObjectSchema.Fields["CONTROL_NO"];
 				if(dataObj.CONTROL_NO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1857,7 +1857,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VENDOR_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VENDOR_ID"];
+				field = this._TableObjectSchema.Fields["VENDOR_ID"];
 				if(dataObj.VENDOR_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1870,7 +1870,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CHECK_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_NO"];
+				field = this._TableObjectSchema.Fields["CHECK_NO"];
 				if(dataObj.CHECK_NO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1883,7 +1883,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("AMOUNT"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["AMOUNT"];
+				field = this._TableObjectSchema.Fields["AMOUNT"];
 				if(dataObj.AMOUNT != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1896,7 +1896,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CREATE_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				if(dataObj.CREATE_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1909,7 +1909,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("USER_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_ID"];
+				field = this._TableObjectSchema.Fields["USER_ID"];
 				if(dataObj.USER_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1922,7 +1922,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CHECK_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_DATE"];
+				field = this._TableObjectSchema.Fields["CHECK_DATE"];
 				if(dataObj.CHECK_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1935,7 +1935,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("MEMO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MEMO"];
+				field = this._TableObjectSchema.Fields["MEMO"];
 				if(dataObj.MEMO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1948,7 +1948,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("STATUS"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATUS"];
+				field = this._TableObjectSchema.Fields["STATUS"];
 				if(dataObj.STATUS != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1961,7 +1961,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("SELL_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SELL_RATE"];
+				field = this._TableObjectSchema.Fields["SELL_RATE"];
 				if(dataObj.SELL_RATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1974,7 +1974,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("BUY_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BUY_RATE"];
+				field = this._TableObjectSchema.Fields["BUY_RATE"];
 				if(dataObj.BUY_RATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -1987,7 +1987,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("POSTING_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["POSTING_DATE"];
+				field = this._TableObjectSchema.Fields["POSTING_DATE"];
 				if(dataObj.POSTING_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2000,7 +2000,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ENTITY_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ENTITY_ID"];
+				field = this._TableObjectSchema.Fields["ENTITY_ID"];
 				if(dataObj.ENTITY_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2013,7 +2013,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CLEARED"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED"];
+				field = this._TableObjectSchema.Fields["CLEARED"];
 				if(dataObj.CLEARED != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2026,7 +2026,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("MARKED_FOR_PURGE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
+				field = this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
 				if(dataObj.MARKED_FOR_PURGE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2039,7 +2039,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VEND_BANK_ACCT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
+				field = this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
 				if(dataObj.VEND_BANK_ACCT_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2052,7 +2052,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYEE_REF_CODE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
+				field = this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
 				if(dataObj.PAYEE_REF_CODE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2065,7 +2065,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYMENT_METHOD"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_METHOD"];
+				field = this._TableObjectSchema.Fields["PAYMENT_METHOD"];
 				if(dataObj.PAYMENT_METHOD != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2078,7 +2078,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYMENT_BATCH_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
+				field = this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
 				if(dataObj.PAYMENT_BATCH_NO != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2091,7 +2091,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("PAYMENT_FILENAME"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
+				field = this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
 				if(dataObj.PAYMENT_FILENAME != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2104,7 +2104,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("NAME"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+				field = this._TableObjectSchema.Fields["NAME"];
 				if(dataObj.NAME != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2117,7 +2117,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ADDR_1"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_1"];
+				field = this._TableObjectSchema.Fields["ADDR_1"];
 				if(dataObj.ADDR_1 != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2130,7 +2130,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ADDR_2"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_2"];
+				field = this._TableObjectSchema.Fields["ADDR_2"];
 				if(dataObj.ADDR_2 != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2143,7 +2143,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ADDR_3"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_3"];
+				field = this._TableObjectSchema.Fields["ADDR_3"];
 				if(dataObj.ADDR_3 != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2156,7 +2156,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CITY"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CITY"];
+				field = this._TableObjectSchema.Fields["CITY"];
 				if(dataObj.CITY != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2169,7 +2169,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("STATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATE"];
+				field = this._TableObjectSchema.Fields["STATE"];
 				if(dataObj.STATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2182,7 +2182,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("ZIPCODE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ZIPCODE"];
+				field = this._TableObjectSchema.Fields["ZIPCODE"];
 				if(dataObj.ZIPCODE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2195,7 +2195,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("COUNTRY"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COUNTRY"];
+				field = this._TableObjectSchema.Fields["COUNTRY"];
 				if(dataObj.COUNTRY != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2208,7 +2208,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CLEARED_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["CLEARED_DATE"];
 				if(dataObj.CLEARED_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2221,7 +2221,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("CURRENCY_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CURRENCY_ID"];
+				field = this._TableObjectSchema.Fields["CURRENCY_ID"];
 				if(dataObj.CURRENCY_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2234,7 +2234,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("USER_EXCH_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_EXCH_RATE"];
+				field = this._TableObjectSchema.Fields["USER_EXCH_RATE"];
 				if(dataObj.USER_EXCH_RATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2247,7 +2247,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("SITE_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				field = this._TableObjectSchema.Fields["SITE_ID"];
 				if(dataObj.SITE_ID != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2260,7 +2260,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_DATE"];
 				if(dataObj.VOID_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2273,7 +2273,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("VOID_CLEARED_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
 				if(dataObj.VOID_CLEARED_DATE != null)
 				{
 					if (isFirstParam == string.Empty)
@@ -2616,7 +2616,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("WHERE BANK_ACCOUNT_ID = {0}BANK_ACCOUNT_ID ", this.ParameterPrefix );
-				FieldObjectDefinition field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
+				FieldObjectDefinition field = this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _BANK_ACCOUNT_ID));
 			}
 			if(this._CONTROL_NO == null)
@@ -2626,7 +2626,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("AND CONTROL_NO = {0}CONTROL_NO ", this.ParameterPrefix );
-				FieldObjectDefinition field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CONTROL_NO"];
+				FieldObjectDefinition field = this._TableObjectSchema.Fields["CONTROL_NO"];
 				cmd.Parameters.Add(GetParameter(field, _CONTROL_NO));
 			}
 
@@ -2659,231 +2659,231 @@ namespace BelnoLin.VE
 			// added last.
 			if(this._TableObjectSchema.Fields.ContainsKey("VENDOR_ID") && !base.DNUFields.Contains("VENDOR_ID") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VENDOR_ID"];
+				field = this._TableObjectSchema.Fields["VENDOR_ID"];
 				sqlStmt.AppendFormat("{1} VENDOR_ID = {0}VENDOR_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VENDOR_ID));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CHECK_NO") && !base.DNUFields.Contains("CHECK_NO") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_NO"];
+				field = this._TableObjectSchema.Fields["CHECK_NO"];
 				sqlStmt.AppendFormat("{1} CHECK_NO = {0}CHECK_NO ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CHECK_NO));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("AMOUNT") && !base.DNUFields.Contains("AMOUNT") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["AMOUNT"];
+				field = this._TableObjectSchema.Fields["AMOUNT"];
 				sqlStmt.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _AMOUNT));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !base.DNUFields.Contains("CREATE_DATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				sqlStmt.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("USER_ID") && !base.DNUFields.Contains("USER_ID") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_ID"];
+				field = this._TableObjectSchema.Fields["USER_ID"];
 				sqlStmt.AppendFormat("{1} USER_ID = {0}USER_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CHECK_DATE") && !base.DNUFields.Contains("CHECK_DATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_DATE"];
+				field = this._TableObjectSchema.Fields["CHECK_DATE"];
 				sqlStmt.AppendFormat("{1} CHECK_DATE = {0}CHECK_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CHECK_DATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("MEMO") && !base.DNUFields.Contains("MEMO") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MEMO"];
+				field = this._TableObjectSchema.Fields["MEMO"];
 				sqlStmt.AppendFormat("{1} MEMO = {0}MEMO ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _MEMO));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("STATUS") && !base.DNUFields.Contains("STATUS") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATUS"];
+				field = this._TableObjectSchema.Fields["STATUS"];
 				sqlStmt.AppendFormat("{1} STATUS = {0}STATUS ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _STATUS));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !base.DNUFields.Contains("SELL_RATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SELL_RATE"];
+				field = this._TableObjectSchema.Fields["SELL_RATE"];
 				sqlStmt.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _SELL_RATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !base.DNUFields.Contains("BUY_RATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BUY_RATE"];
+				field = this._TableObjectSchema.Fields["BUY_RATE"];
 				sqlStmt.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _BUY_RATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("POSTING_DATE") && !base.DNUFields.Contains("POSTING_DATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["POSTING_DATE"];
+				field = this._TableObjectSchema.Fields["POSTING_DATE"];
 				sqlStmt.AppendFormat("{1} POSTING_DATE = {0}POSTING_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _POSTING_DATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !base.DNUFields.Contains("ENTITY_ID") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ENTITY_ID"];
+				field = this._TableObjectSchema.Fields["ENTITY_ID"];
 				sqlStmt.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ENTITY_ID));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CLEARED") && !base.DNUFields.Contains("CLEARED") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED"];
+				field = this._TableObjectSchema.Fields["CLEARED"];
 				sqlStmt.AppendFormat("{1} CLEARED = {0}CLEARED ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CLEARED));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE") && !base.DNUFields.Contains("MARKED_FOR_PURGE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
+				field = this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
 				sqlStmt.AppendFormat("{1} MARKED_FOR_PURGE = {0}MARKED_FOR_PURGE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _MARKED_FOR_PURGE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("VEND_BANK_ACCT_ID") && !base.DNUFields.Contains("VEND_BANK_ACCT_ID") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
+				field = this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
 				sqlStmt.AppendFormat("{1} VEND_BANK_ACCT_ID = {0}VEND_BANK_ACCT_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VEND_BANK_ACCT_ID));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYEE_REF_CODE") && !base.DNUFields.Contains("PAYEE_REF_CODE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
+				field = this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
 				sqlStmt.AppendFormat("{1} PAYEE_REF_CODE = {0}PAYEE_REF_CODE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYEE_REF_CODE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYMENT_METHOD") && !base.DNUFields.Contains("PAYMENT_METHOD") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_METHOD"];
+				field = this._TableObjectSchema.Fields["PAYMENT_METHOD"];
 				sqlStmt.AppendFormat("{1} PAYMENT_METHOD = {0}PAYMENT_METHOD ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_METHOD));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYMENT_BATCH_NO") && !base.DNUFields.Contains("PAYMENT_BATCH_NO") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
+				field = this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
 				sqlStmt.AppendFormat("{1} PAYMENT_BATCH_NO = {0}PAYMENT_BATCH_NO ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_BATCH_NO));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("PAYMENT_FILENAME") && !base.DNUFields.Contains("PAYMENT_FILENAME") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
+				field = this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
 				sqlStmt.AppendFormat("{1} PAYMENT_FILENAME = {0}PAYMENT_FILENAME ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_FILENAME));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("NAME") && !base.DNUFields.Contains("NAME") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+				field = this._TableObjectSchema.Fields["NAME"];
 				sqlStmt.AppendFormat("{1} NAME = {0}NAME ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _NAME));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ADDR_1") && !base.DNUFields.Contains("ADDR_1") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_1"];
+				field = this._TableObjectSchema.Fields["ADDR_1"];
 				sqlStmt.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ADDR_1));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ADDR_2") && !base.DNUFields.Contains("ADDR_2") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_2"];
+				field = this._TableObjectSchema.Fields["ADDR_2"];
 				sqlStmt.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ADDR_2));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ADDR_3") && !base.DNUFields.Contains("ADDR_3") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_3"];
+				field = this._TableObjectSchema.Fields["ADDR_3"];
 				sqlStmt.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ADDR_3));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CITY") && !base.DNUFields.Contains("CITY") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CITY"];
+				field = this._TableObjectSchema.Fields["CITY"];
 				sqlStmt.AppendFormat("{1} CITY = {0}CITY ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CITY));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("STATE") && !base.DNUFields.Contains("STATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATE"];
+				field = this._TableObjectSchema.Fields["STATE"];
 				sqlStmt.AppendFormat("{1} STATE = {0}STATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _STATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ZIPCODE") && !base.DNUFields.Contains("ZIPCODE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ZIPCODE"];
+				field = this._TableObjectSchema.Fields["ZIPCODE"];
 				sqlStmt.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _ZIPCODE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("COUNTRY") && !base.DNUFields.Contains("COUNTRY") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COUNTRY"];
+				field = this._TableObjectSchema.Fields["COUNTRY"];
 				sqlStmt.AppendFormat("{1} COUNTRY = {0}COUNTRY ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, this._COUNTRY));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CLEARED_DATE") && !base.DNUFields.Contains("CLEARED_DATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["CLEARED_DATE"];
 				sqlStmt.AppendFormat("{1} CLEARED_DATE = {0}CLEARED_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CLEARED_DATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("CURRENCY_ID") && !base.DNUFields.Contains("CURRENCY_ID") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CURRENCY_ID"];
+				field = this._TableObjectSchema.Fields["CURRENCY_ID"];
 				sqlStmt.AppendFormat("{1} CURRENCY_ID = {0}CURRENCY_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _CURRENCY_ID));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("USER_EXCH_RATE") && !base.DNUFields.Contains("USER_EXCH_RATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_EXCH_RATE"];
+				field = this._TableObjectSchema.Fields["USER_EXCH_RATE"];
 				sqlStmt.AppendFormat("{1} USER_EXCH_RATE = {0}USER_EXCH_RATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _USER_EXCH_RATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("SITE_ID") && !base.DNUFields.Contains("SITE_ID") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				field = this._TableObjectSchema.Fields["SITE_ID"];
 				sqlStmt.AppendFormat("{1} SITE_ID = {0}SITE_ID ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _SITE_ID));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("VOID_DATE") && !base.DNUFields.Contains("VOID_DATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_DATE"];
 				sqlStmt.AppendFormat("{1} VOID_DATE = {0}VOID_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VOID_DATE));
 				columnWritten = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("VOID_CLEARED_DATE") && !base.DNUFields.Contains("VOID_CLEARED_DATE") )
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
 				sqlStmt.AppendFormat("{1} VOID_CLEARED_DATE = {0}VOID_CLEARED_DATE ", this.ParameterPrefix, columnWritten?",":"SET");
 				cmd.Parameters.Add(GetParameter(field, _VOID_CLEARED_DATE));
 				columnWritten = true;
@@ -2898,7 +2898,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("WHERE BANK_ACCOUNT_ID = {0}BANK_ACCOUNT_ID ", this.ParameterPrefix );
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
+				field = this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _BANK_ACCOUNT_ID));
 			}
 			if(this._CONTROL_NO == null)
@@ -2908,7 +2908,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("AND CONTROL_NO = {0}CONTROL_NO ", this.ParameterPrefix );
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CONTROL_NO"];
+				field = this._TableObjectSchema.Fields["CONTROL_NO"];
 				cmd.Parameters.Add(GetParameter(field, _CONTROL_NO));
 			}
 
@@ -3005,7 +3005,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			if (this._TableObjectSchema.Fields.ContainsKey("BANK_ACCOUNT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
+				field = this._TableObjectSchema.Fields["BANK_ACCOUNT_ID"];
 				// Only the first value has no leading comma, matching the column list above. Null
 				// fields are passed as parameters and not left out, so every listed column gets an
 				// explicit value.
@@ -3015,238 +3015,238 @@ namespace BelnoLin.VE
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CONTROL_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CONTROL_NO"];
+				field = this._TableObjectSchema.Fields["CONTROL_NO"];
 				sqlStmt.AppendFormat(", {0}CONTROL_NO ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CONTROL_NO));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VENDOR_ID"];
+				field = this._TableObjectSchema.Fields["VENDOR_ID"];
 				sqlStmt.AppendFormat(", {0}VENDOR_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _VENDOR_ID));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CHECK_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_NO"];
+				field = this._TableObjectSchema.Fields["CHECK_NO"];
 				sqlStmt.AppendFormat(", {0}CHECK_NO ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CHECK_NO));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("AMOUNT"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["AMOUNT"];
+				field = this._TableObjectSchema.Fields["AMOUNT"];
 				sqlStmt.AppendFormat(", {0}AMOUNT ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _AMOUNT));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				sqlStmt.AppendFormat(", {0}CREATE_DATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_ID"];
+				field = this._TableObjectSchema.Fields["USER_ID"];
 				sqlStmt.AppendFormat(", {0}USER_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CHECK_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CHECK_DATE"];
+				field = this._TableObjectSchema.Fields["CHECK_DATE"];
 				sqlStmt.AppendFormat(", {0}CHECK_DATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CHECK_DATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("MEMO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MEMO"];
+				field = this._TableObjectSchema.Fields["MEMO"];
 				sqlStmt.AppendFormat(", {0}MEMO ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _MEMO));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("STATUS"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATUS"];
+				field = this._TableObjectSchema.Fields["STATUS"];
 				sqlStmt.AppendFormat(", {0}STATUS ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _STATUS));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("SELL_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SELL_RATE"];
+				field = this._TableObjectSchema.Fields["SELL_RATE"];
 				sqlStmt.AppendFormat(", {0}SELL_RATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _SELL_RATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("BUY_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BUY_RATE"];
+				field = this._TableObjectSchema.Fields["BUY_RATE"];
 				sqlStmt.AppendFormat(", {0}BUY_RATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _BUY_RATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("POSTING_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["POSTING_DATE"];
+				field = this._TableObjectSchema.Fields["POSTING_DATE"];
 				sqlStmt.AppendFormat(", {0}POSTING_DATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _POSTING_DATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("ENTITY_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ENTITY_ID"];
+				field = this._TableObjectSchema.Fields["ENTITY_ID"];
 				sqlStmt.AppendFormat(", {0}ENTITY_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _ENTITY_ID));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CLEARED"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED"];
+				field = this._TableObjectSchema.Fields["CLEARED"];
 				sqlStmt.AppendFormat(", {0}CLEARED ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CLEARED));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
+				field = this._TableObjectSchema.Fields["MARKED_FOR_PURGE"];
 				sqlStmt.AppendFormat(", {0}MARKED_FOR_PURGE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _MARKED_FOR_PURGE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("VEND_BANK_ACCT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
+				field = this._TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
 				sqlStmt.AppendFormat(", {0}VEND_BANK_ACCT_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _VEND_BANK_ACCT_ID));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("PAYEE_REF_CODE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
+				field = this._TableObjectSchema.Fields["PAYEE_REF_CODE"];
 				sqlStmt.AppendFormat(", {0}PAYEE_REF_CODE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _PAYEE_REF_CODE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("PAYMENT_METHOD"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_METHOD"];
+				field = this._TableObjectSchema.Fields["PAYMENT_METHOD"];
 				sqlStmt.AppendFormat(", {0}PAYMENT_METHOD ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_METHOD));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("PAYMENT_BATCH_NO"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
+				field = this._TableObjectSchema.Fields["PAYMENT_BATCH_NO"];
 				sqlStmt.AppendFormat(", {0}PAYMENT_BATCH_NO ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_BATCH_NO));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("PAYMENT_FILENAME"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
+				field = this._TableObjectSchema.Fields["PAYMENT_FILENAME"];
 				sqlStmt.AppendFormat(", {0}PAYMENT_FILENAME ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _PAYMENT_FILENAME));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("NAME"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+				field = this._TableObjectSchema.Fields["NAME"];
 				sqlStmt.AppendFormat(", {0}NAME ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _NAME));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("ADDR_1"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_1"];
+				field = this._TableObjectSchema.Fields["ADDR_1"];
 				sqlStmt.AppendFormat(", {0}ADDR_1 ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _ADDR_1));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("ADDR_2"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_2"];
+				field = this._TableObjectSchema.Fields["ADDR_2"];
 				sqlStmt.AppendFormat(", {0}ADDR_2 ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _ADDR_2));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("ADDR_3"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ADDR_3"];
+				field = this._TableObjectSchema.Fields["ADDR_3"];
 				sqlStmt.AppendFormat(", {0}ADDR_3 ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _ADDR_3));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CITY"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CITY"];
+				field = this._TableObjectSchema.Fields["CITY"];
 				sqlStmt.AppendFormat(", {0}CITY ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CITY));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("STATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATE"];
+				field = this._TableObjectSchema.Fields["STATE"];
 				sqlStmt.AppendFormat(", {0}STATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _STATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("ZIPCODE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ZIPCODE"];
+				field = this._TableObjectSchema.Fields["ZIPCODE"];
 				sqlStmt.AppendFormat(", {0}ZIPCODE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _ZIPCODE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("COUNTRY"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COUNTRY"];
+				field = this._TableObjectSchema.Fields["COUNTRY"];
 				sqlStmt.AppendFormat(", {0}COUNTRY ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, this._COUNTRY));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CLEARED_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["CLEARED_DATE"];
 				sqlStmt.AppendFormat(", {0}CLEARED_DATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CLEARED_DATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CURRENCY_ID"];
+				field = this._TableObjectSchema.Fields["CURRENCY_ID"];
 				sqlStmt.AppendFormat(", {0}CURRENCY_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _CURRENCY_ID));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("USER_EXCH_RATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["USER_EXCH_RATE"];
+				field = this._TableObjectSchema.Fields["USER_EXCH_RATE"];
 				sqlStmt.AppendFormat(", {0}USER_EXCH_RATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _USER_EXCH_RATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SITE_ID"];
+				field = this._TableObjectSchema.Fields["SITE_ID"];
 				sqlStmt.AppendFormat(", {0}SITE_ID ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _SITE_ID));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("VOID_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_DATE"];
 				sqlStmt.AppendFormat(", {0}VOID_DATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _VOID_DATE));
 			}
 
 			if (this._TableObjectSchema.Fields.ContainsKey("VOID_CLEARED_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
+				field = this._TableObjectSchema.Fields["VOID_CLEARED_DATE"];
 				sqlStmt.AppendFormat(", {0}VOID_CLEARED_DATE ", this.ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(field, _VOID_CLEARED_DATE));
 			}

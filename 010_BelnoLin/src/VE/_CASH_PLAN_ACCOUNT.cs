@@ -425,7 +425,7 @@ namespace BelnoLin.VE
         public List<CASH_PLAN_ACCOUNT> LoadBy(CASH_PLAN_ACCOUNT dataObj)
             {
             //make the call with (dataObj, null)
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
             }
 
         /// <summary>
@@ -579,7 +579,7 @@ namespace BelnoLin.VE
         public List<CASH_PLAN_ACCOUNT> LoadLike(CASH_PLAN_ACCOUNT dataObj)
             {
             //make the call with (dataObj, null)
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
             }
             
         /// <summary>

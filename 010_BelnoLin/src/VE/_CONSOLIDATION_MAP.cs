@@ -731,7 +731,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("AND LINE_NO = {0}LINE_NO ", ParameterPrefix);
 				field_LINE_NO = _TableObjectSchema.Fields["LINE_NO"];
-				deleteCMD.Parameters.Add((GetParameter(field_LINE_NO, _LINE_NO) as IDataParameter));
+				deleteCMD.Parameters.Add(GetParameter(field_LINE_NO, _LINE_NO));
 			}
 			deleteCMD.CommandText = sql.ToString();
 			deleteCMD.ExecuteNonQuery();
@@ -816,7 +816,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("AND LINE_NO = {0}LINE_NO ", ParameterPrefix);
 				field_LINE_NO = _TableObjectSchema.Fields["LINE_NO"];
-				updateCMD.Parameters.Add((GetParameter(field_LINE_NO, _LINE_NO) as IDataParameter));
+				updateCMD.Parameters.Add(GetParameter(field_LINE_NO, _LINE_NO));
 			}
 			updateCMD.CommandText = sql.ToString();
 			// The affected row count is not checked, so an update whose key matches nothing
@@ -868,7 +868,7 @@ namespace BelnoLin.VE
 			{
 				field_LINE_NO = _TableObjectSchema.Fields["LINE_NO"];
 				sql.AppendFormat(", {0}LINE_NO ", ParameterPrefix);
-				insertCMD.Parameters.Add((GetParameter(field_LINE_NO, _LINE_NO) as IDataParameter));
+				insertCMD.Parameters.Add(GetParameter(field_LINE_NO, _LINE_NO));
 			}
 			// *** LOCAL_ACCT_ID ***;
 			FieldObjectDefinition field_LOCAL_ACCT_ID;
@@ -892,7 +892,7 @@ namespace BelnoLin.VE
 			{
 				field_PERCENT = _TableObjectSchema.Fields["PERCENT"];
 				sql.AppendFormat(", {0}PERCENT ", ParameterPrefix);
-				insertCMD.Parameters.Add((GetParameter(field_PERCENT, _PERCENT) as IDataParameter));
+				insertCMD.Parameters.Add(GetParameter(field_PERCENT, _PERCENT));
 			}
 			// *** DERIVED ***;
 			FieldObjectDefinition field_DERIVED;

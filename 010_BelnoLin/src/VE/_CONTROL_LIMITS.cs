@@ -722,7 +722,7 @@ namespace BelnoLin.VE
         public List<CONTROL_LIMITS> LoadBy(CONTROL_LIMITS dataObj)
         {
             // Passes no extra SQL, so only the fields that are set on the example filter the rows.
-            return this.LoadBy(dataObj, (string)null);
+            return this.LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -1132,7 +1132,7 @@ namespace BelnoLin.VE
         /// </summary>
         public List<CONTROL_LIMITS> LoadLike(CONTROL_LIMITS dataObj)
         {
-            return this.LoadLike(dataObj, (string)null);
+            return this.LoadLike(dataObj, null);
         }
 
         /// <summary>

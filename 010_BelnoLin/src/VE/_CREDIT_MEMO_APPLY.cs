@@ -275,27 +275,27 @@ namespace BelnoLin.VE
                     {
                         // DBNull is mapped to a C# null, so callers test for null and never meet
                         // DBNull.
-                        if (reader["MEMO_VOUCHER_ID"] == System.DBNull.Value) newObject._MEMO_VOUCHER_ID = (string)null;
+                        if (reader["MEMO_VOUCHER_ID"] == System.DBNull.Value) newObject._MEMO_VOUCHER_ID = null;
                         else newObject._MEMO_VOUCHER_ID = (string)ConvertType(reader["MEMO_VOUCHER_ID"], reader["MEMO_VOUCHER_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("INV_VOUCHER_ID"))
                     {
-                        if (reader["INV_VOUCHER_ID"] == System.DBNull.Value) newObject._INV_VOUCHER_ID = (string)null;
+                        if (reader["INV_VOUCHER_ID"] == System.DBNull.Value) newObject._INV_VOUCHER_ID = null;
                         else newObject._INV_VOUCHER_ID = (string)ConvertType(reader["INV_VOUCHER_ID"], reader["INV_VOUCHER_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("APPLY_AMOUNT"))
                     {
-                        if (reader["APPLY_AMOUNT"] == System.DBNull.Value) newObject._APPLY_AMOUNT = (decimal?) null;
+                        if (reader["APPLY_AMOUNT"] == System.DBNull.Value) newObject._APPLY_AMOUNT = null;
                         else newObject._APPLY_AMOUNT = (decimal?)ConvertType(reader["APPLY_AMOUNT"], reader["APPLY_AMOUNT"].GetType(), typeof(decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("APPLY_DATE"))
                     {
-                        if (reader["APPLY_DATE"] == System.DBNull.Value) newObject._APPLY_DATE = (DateTime?) null;
+                        if (reader["APPLY_DATE"] == System.DBNull.Value) newObject._APPLY_DATE = null;
                         else newObject._APPLY_DATE = (DateTime?)ConvertType(reader["APPLY_DATE"], reader["APPLY_DATE"].GetType(), typeof(DateTime?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("INST_NO"))
                     {
-                        if (reader["INST_NO"] == System.DBNull.Value) newObject._INST_NO = (decimal?) null;
+                        if (reader["INST_NO"] == System.DBNull.Value) newObject._INST_NO = null;
                         else newObject._INST_NO = (decimal?)ConvertType(reader["INST_NO"], reader["INST_NO"].GetType(), typeof(decimal?));
                     }
                     // Only the first row is turned into an object and the loop stops there, so at
@@ -435,27 +435,27 @@ namespace BelnoLin.VE
                     newObject._DataElementState = DataRowState.Unchanged;
                     if (_TableObjectSchema.Fields.ContainsKey("MEMO_VOUCHER_ID"))
                     {
-                        if (reader["MEMO_VOUCHER_ID"] == System.DBNull.Value) newObject._MEMO_VOUCHER_ID = (string)null;
+                        if (reader["MEMO_VOUCHER_ID"] == System.DBNull.Value) newObject._MEMO_VOUCHER_ID = null;
                         else newObject._MEMO_VOUCHER_ID = (string)ConvertType(reader["MEMO_VOUCHER_ID"], reader["MEMO_VOUCHER_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("INV_VOUCHER_ID"))
                     {
-                        if (reader["INV_VOUCHER_ID"] == System.DBNull.Value) newObject._INV_VOUCHER_ID = (string)null;
+                        if (reader["INV_VOUCHER_ID"] == System.DBNull.Value) newObject._INV_VOUCHER_ID = null;
                         else newObject._INV_VOUCHER_ID = (string)ConvertType(reader["INV_VOUCHER_ID"], reader["INV_VOUCHER_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("APPLY_AMOUNT"))
                     {
-                        if (reader["APPLY_AMOUNT"] == System.DBNull.Value) newObject._APPLY_AMOUNT = (decimal?) null;
+                        if (reader["APPLY_AMOUNT"] == System.DBNull.Value) newObject._APPLY_AMOUNT = null;
                         else newObject._APPLY_AMOUNT = (decimal?)ConvertType(reader["APPLY_AMOUNT"], reader["APPLY_AMOUNT"].GetType(), typeof(decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("APPLY_DATE"))
                     {
-                        if (reader["APPLY_DATE"] == System.DBNull.Value) newObject._APPLY_DATE = (DateTime?) null;
+                        if (reader["APPLY_DATE"] == System.DBNull.Value) newObject._APPLY_DATE = null;
                         else newObject._APPLY_DATE = (DateTime?)ConvertType(reader["APPLY_DATE"], reader["APPLY_DATE"].GetType(), typeof(DateTime?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("INST_NO"))
                     {
-                        if (reader["INST_NO"] == System.DBNull.Value) newObject._INST_NO = (decimal?) null;
+                        if (reader["INST_NO"] == System.DBNull.Value) newObject._INST_NO = null;
                         else newObject._INST_NO = (decimal?)ConvertType(reader["INST_NO"], reader["INST_NO"].GetType(), typeof(decimal?));
                     }
                     list.Add(newObject);
@@ -586,27 +586,27 @@ namespace BelnoLin.VE
                     newObject._DataElementState = DataRowState.Unchanged;
                     if (_TableObjectSchema.Fields.ContainsKey("MEMO_VOUCHER_ID"))
                     {
-                        if (reader["MEMO_VOUCHER_ID"] == System.DBNull.Value) newObject._MEMO_VOUCHER_ID = (string)null;
+                        if (reader["MEMO_VOUCHER_ID"] == System.DBNull.Value) newObject._MEMO_VOUCHER_ID = null;
                         else newObject._MEMO_VOUCHER_ID = (string)ConvertType(reader["MEMO_VOUCHER_ID"], reader["MEMO_VOUCHER_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("INV_VOUCHER_ID"))
                     {
-                        if (reader["INV_VOUCHER_ID"] == System.DBNull.Value) newObject._INV_VOUCHER_ID = (string)null;
+                        if (reader["INV_VOUCHER_ID"] == System.DBNull.Value) newObject._INV_VOUCHER_ID = null;
                         else newObject._INV_VOUCHER_ID = (string)ConvertType(reader["INV_VOUCHER_ID"], reader["INV_VOUCHER_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("APPLY_AMOUNT"))
                     {
-                        if (reader["APPLY_AMOUNT"] == System.DBNull.Value) newObject._APPLY_AMOUNT = (decimal?) null;
+                        if (reader["APPLY_AMOUNT"] == System.DBNull.Value) newObject._APPLY_AMOUNT = null;
                         else newObject._APPLY_AMOUNT = (decimal?)ConvertType(reader["APPLY_AMOUNT"], reader["APPLY_AMOUNT"].GetType(), typeof(decimal?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("APPLY_DATE"))
                     {
-                        if (reader["APPLY_DATE"] == System.DBNull.Value) newObject._APPLY_DATE = (DateTime?) null;
+                        if (reader["APPLY_DATE"] == System.DBNull.Value) newObject._APPLY_DATE = null;
                         else newObject._APPLY_DATE = (DateTime?)ConvertType(reader["APPLY_DATE"], reader["APPLY_DATE"].GetType(), typeof(DateTime?));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("INST_NO"))
                     {
-                        if (reader["INST_NO"] == System.DBNull.Value) newObject._INST_NO = (decimal?) null;
+                        if (reader["INST_NO"] == System.DBNull.Value) newObject._INST_NO = null;
                         else newObject._INST_NO = (decimal?)ConvertType(reader["INST_NO"], reader["INST_NO"].GetType(), typeof(decimal?));
                     }
                     list.Add(newObject);

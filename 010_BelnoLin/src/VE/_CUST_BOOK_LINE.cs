@@ -523,11 +523,11 @@ namespace BelnoLin.VE
         /// </summary>
         public System.Collections.ArrayList LoadByA(object dataObj, string SQLAppend = null)
         {
-            List<CUST_BOOK_LINE> ret = this.LoadBy((CUST_BOOK_LINE)dataObj, (string)SQLAppend);
+            List<CUST_BOOK_LINE> ret = this.LoadBy((CUST_BOOK_LINE)dataObj, SQLAppend);
             return new System.Collections.ArrayList(ret);
         }
 		public List<CUST_BOOK_LINE> LoadBy(CUST_BOOK_LINE dataObj)
-        {  return this.LoadBy(dataObj, (string)null); }
+        {  return this.LoadBy(dataObj, null); }
 
         /// <summary>
         /// Query by example: every non-null property adds an equality filter, and null properties
@@ -999,11 +999,11 @@ namespace BelnoLin.VE
         /// </summary>
         public System.Collections.ArrayList LoadLikeA(object dataObj, string SQLAppend = null)
         {
-            List<CUST_BOOK_LINE> ret = this.LoadLike((BelnoLin.VE.CUST_BOOK_LINE)dataObj, (string)SQLAppend);
+            List<CUST_BOOK_LINE> ret = this.LoadLike((BelnoLin.VE.CUST_BOOK_LINE)dataObj, SQLAppend);
             return new System.Collections.ArrayList(ret);
         }
         public List<CUST_BOOK_LINE> LoadLike(CUST_BOOK_LINE dataObj)
-        {  return this.LoadLike(dataObj, (string)null); }
+        {  return this.LoadLike(dataObj, null); }
 
         /// <summary>
         /// This works the same way as LoadBy, but every non-null property is compared with LIKE. No

@@ -293,7 +293,7 @@ namespace BelnoLin.VE {
         }
 
         public List<CUST_CONT_EML_DOC> LoadBy(CUST_CONT_EML_DOC dataObj) {
-            return LoadBy(dataObj, (String)null);
+            return LoadBy(dataObj, null);
         }
 
         public List<CUST_CONT_EML_DOC> LoadBy(CUST_CONT_EML_DOC dataObj, String appendSqlWhere) {
@@ -402,7 +402,7 @@ namespace BelnoLin.VE {
         }
 
         public List<CUST_CONT_EML_DOC> LoadLike(CUST_CONT_EML_DOC dataObj) {
-            return LoadLike(dataObj, (String)null);
+            return LoadLike(dataObj, null);
         }
 
         public List<CUST_CONT_EML_DOC> LoadLike(CUST_CONT_EML_DOC dataObj, String appendSqlWhere) {

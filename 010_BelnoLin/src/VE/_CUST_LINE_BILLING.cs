@@ -1705,7 +1705,7 @@ namespace BelnoLin.VE
 
 			// Unlike the select methods, the key clauses here do not check the schema. A missing
 			// key column throws KeyNotFoundException once the value is non-null.
-			if (this._CUST_ORDER_ID == (string)null)
+			if (this._CUST_ORDER_ID == null)
 			{
 				sqlClause.Append("WHERE CUST_ORDER_ID IS NULL ");
 			}
@@ -1883,7 +1883,7 @@ namespace BelnoLin.VE
             }
 			// The WHERE clause uses the object's current key. Changing a key property before an
 			// update targets a different row, not the one that was loaded.
-			if (this._CUST_ORDER_ID == (string)null)
+			if (this._CUST_ORDER_ID == null)
 			{
 				sql.Append("WHERE CUST_ORDER_ID IS NULL ");
 			}

@@ -92,7 +92,7 @@ namespace BelnoLin.VE
 
                 // The order quantity and the user order quantity are written separately. Nothing
                 // here keeps them in step; each is stored exactly as it is held on the object.
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._ORDER_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _ORDER_QTY));
                 needsComma = true;
 			}
 
@@ -102,7 +102,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} USER_ORDER_QTY = {0}USER_ORDER_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._USER_ORDER_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _USER_ORDER_QTY));
                 needsComma = true;
 			}
 
@@ -124,7 +124,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} DESIRED_SHIP_DATE = {0}DESIRED_SHIP_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._DESIRED_SHIP_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _DESIRED_SHIP_DATE));
                 needsComma = true;
 			}
 
@@ -134,7 +134,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._UNIT_PRICE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _UNIT_PRICE));
                 needsComma = true;
 			}
 
@@ -144,7 +144,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} TRADE_DISC_PERCENT = {0}TRADE_DISC_PERCENT ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._TRADE_DISC_PERCENT));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _TRADE_DISC_PERCENT));
                 needsComma = true;
 			}
 
@@ -154,7 +154,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EST_FREIGHT = {0}EST_FREIGHT ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EST_FREIGHT));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EST_FREIGHT));
                 needsComma = true;
 			}
 
@@ -164,7 +164,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} COMMISSION_PCT = {0}COMMISSION_PCT ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._COMMISSION_PCT));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _COMMISSION_PCT));
                 needsComma = true;
 			}
 
@@ -287,7 +287,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} LAST_SHIPPED_DATE = {0}LAST_SHIPPED_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._LAST_SHIPPED_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _LAST_SHIPPED_DATE));
                 needsComma = true;
 			}
 
@@ -297,7 +297,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} TOTAL_ACT_FREIGHT = {0}TOTAL_ACT_FREIGHT ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._TOTAL_ACT_FREIGHT));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _TOTAL_ACT_FREIGHT));
                 needsComma = true;
 			}
 
@@ -309,7 +309,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} TOTAL_SHIPPED_QTY = {0}TOTAL_SHIPPED_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._TOTAL_SHIPPED_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _TOTAL_SHIPPED_QTY));
                 needsComma = true;
 			}
 
@@ -319,7 +319,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} TOTAL_USR_SHIP_QTY = {0}TOTAL_USR_SHIP_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._TOTAL_USR_SHIP_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _TOTAL_USR_SHIP_QTY));
                 needsComma = true;
 			}
 
@@ -329,7 +329,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} TOTAL_AMT_SHIPPED = {0}TOTAL_AMT_SHIPPED ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._TOTAL_AMT_SHIPPED));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _TOTAL_AMT_SHIPPED));
                 needsComma = true;
 			}
 
@@ -339,7 +339,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} TOTAL_AMT_ORDERED = {0}TOTAL_AMT_ORDERED ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._TOTAL_AMT_ORDERED));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _TOTAL_AMT_ORDERED));
                 needsComma = true;
 			}
 
@@ -349,7 +349,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} PROMISE_DATE = {0}PROMISE_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._PROMISE_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _PROMISE_DATE));
                 needsComma = true;
 			}
 
@@ -369,7 +369,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} PIECE_COUNT = {0}PIECE_COUNT ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._PIECE_COUNT));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _PIECE_COUNT));
                 needsComma = true;
 			}
 
@@ -379,7 +379,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} LENGTH = {0}LENGTH ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._LENGTH));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _LENGTH));
                 needsComma = true;
 			}
 
@@ -389,7 +389,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} WIDTH = {0}WIDTH ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._WIDTH));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _WIDTH));
                 needsComma = true;
 			}
 
@@ -399,7 +399,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} HEIGHT = {0}HEIGHT ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._HEIGHT));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _HEIGHT));
                 needsComma = true;
 			}
 
@@ -432,7 +432,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_BLANKET_QTY = {0}EDI_BLANKET_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_BLANKET_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_BLANKET_QTY));
                 needsComma = true;
 			}
 
@@ -442,7 +442,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_BLANKET_USRQTY = {0}EDI_BLANKET_USRQTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_BLANKET_USRQTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_BLANKET_USRQTY));
                 needsComma = true;
 			}
 
@@ -452,7 +452,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_QTY_REL = {0}EDI_ACCUM_QTY_REL ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_QTY_REL));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_QTY_REL));
                 needsComma = true;
 			}
 
@@ -462,7 +462,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_USR_REL = {0}EDI_ACCUM_USR_REL ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_USR_REL));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_USR_REL));
                 needsComma = true;
 			}
 
@@ -472,7 +472,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_QTY_REC = {0}EDI_ACCUM_QTY_REC ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_QTY_REC));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_QTY_REC));
                 needsComma = true;
 			}
 
@@ -482,7 +482,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_USR_REC = {0}EDI_ACCUM_USR_REC ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_USR_REC));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_USR_REC));
                 needsComma = true;
 			}
 
@@ -492,7 +492,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_LAST_REC_DATE = {0}EDI_LAST_REC_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_LAST_REC_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_LAST_REC_DATE));
                 needsComma = true;
 			}
 
@@ -512,7 +512,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_RELEASE_DATE = {0}EDI_RELEASE_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_RELEASE_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_RELEASE_DATE));
                 needsComma = true;
 			}
 
@@ -522,7 +522,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_QTY_RELEASED = {0}EDI_QTY_RELEASED ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_QTY_RELEASED));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_QTY_RELEASED));
                 needsComma = true;
 			}
 
@@ -532,7 +532,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_USR_QTY_REL = {0}EDI_USR_QTY_REL ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_USR_QTY_REL));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_USR_QTY_REL));
                 needsComma = true;
 			}
 
@@ -542,7 +542,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_REQ_REL_DATE = {0}EDI_REQ_REL_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_REQ_REL_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_REQ_REL_DATE));
                 needsComma = true;
 			}
 
@@ -572,7 +572,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} WIP_VAS_UNIT_PRICE = {0}WIP_VAS_UNIT_PRICE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._WIP_VAS_UNIT_PRICE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _WIP_VAS_UNIT_PRICE));
                 needsComma = true;
 			}
 
@@ -593,7 +593,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} ALLOCATED_QTY = {0}ALLOCATED_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._ALLOCATED_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _ALLOCATED_QTY));
                 needsComma = true;
 			}
 
@@ -603,7 +603,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} FULFILLED_QTY = {0}FULFILLED_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._FULFILLED_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _FULFILLED_QTY));
                 needsComma = true;
 			}
 
@@ -623,7 +623,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} DAYS_EARLY = {0}DAYS_EARLY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._DAYS_EARLY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _DAYS_EARLY));
                 needsComma = true;
 			}
 
@@ -663,7 +663,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_FAB_QTY = {0}EDI_ACCUM_FAB_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_FAB_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_FAB_QTY));
                 needsComma = true;
 			}
 
@@ -673,7 +673,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_RAW_QTY = {0}EDI_ACCUM_RAW_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_RAW_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_RAW_QTY));
                 needsComma = true;
 			}
 
@@ -693,7 +693,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_LAST_SHIPDATE = {0}EDI_LAST_SHIPDATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_LAST_SHIPDATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_LAST_SHIPDATE));
                 needsComma = true;
 			}
 
@@ -703,7 +703,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_SHIP_QTY = {0}EDI_ACCUM_SHIP_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_SHIP_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_SHIP_QTY));
                 needsComma = true;
 			}
 
@@ -713,7 +713,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} EDI_ACCUM_SHIP_ADJ = {0}EDI_ACCUM_SHIP_ADJ ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._EDI_ACCUM_SHIP_ADJ));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _EDI_ACCUM_SHIP_ADJ));
                 needsComma = true;
 			}
 
@@ -926,7 +926,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} MOD_NUMBER = {0}MOD_NUMBER ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._MOD_NUMBER));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _MOD_NUMBER));
                 needsComma = true;
 			}
 
@@ -956,7 +956,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} PROJ_REF_SEQ_NO = {0}PROJ_REF_SEQ_NO ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._PROJ_REF_SEQ_NO));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _PROJ_REF_SEQ_NO));
                 needsComma = true;
 			}
 
@@ -986,7 +986,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} TRACE_QTY = {0}TRACE_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._TRACE_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _TRACE_QTY));
                 needsComma = true;
 			}
 
@@ -996,7 +996,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} QA_QTY = {0}QA_QTY ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._QA_QTY));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _QA_QTY));
                 needsComma = true;
 			}
 
@@ -1076,7 +1076,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} FUNDED_VALUE = {0}FUNDED_VALUE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._FUNDED_VALUE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _FUNDED_VALUE));
                 needsComma = true;
 			}
 
@@ -1126,7 +1126,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._STATUS_EFF_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _STATUS_EFF_DATE));
                 needsComma = true;
 			}
 
@@ -1136,7 +1136,7 @@ namespace BelnoLin.VE
 
                 updateStatement.AppendFormat("{1} PROMISE_DEL_DATE = {0}PROMISE_DEL_DATE ", this.ParameterPrefix, needsComma ? "," : "SET");
 
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._PROMISE_DEL_DATE));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _PROMISE_DEL_DATE));
                 needsComma = true;
 			}
 
@@ -1216,7 +1216,7 @@ namespace BelnoLin.VE
                 updateStatement.AppendFormat("AND LINE_NO = {0}LINE_NO ", this.ParameterPrefix);
 
                 fieldDefinition = _TableObjectSchema.Fields["LINE_NO"];
-                command.Parameters.Add(this.GetParameter(fieldDefinition, (object) this._LINE_NO));
+                command.Parameters.Add(this.GetParameter(fieldDefinition, _LINE_NO));
             }
 
             // The command text is assigned only after every fragment and parameter has been added,

@@ -696,7 +696,7 @@ namespace BelnoLin.VE
             var List = LoadBy((DATA_EXPORT)dataObj, SQLAppend) ;
             // The list is copied into an untyped ArrayList for callers that need the non-generic
             // form.
-            return new ArrayList((System.Collections.ICollection)List);
+            return new ArrayList(List);
         }
 		/// <summary>
 		/// Returns a Collection of DATA_EXPORT instances
@@ -706,7 +706,7 @@ namespace BelnoLin.VE
         {
             // Calls the full overload with no extra SQL, so only the filled fields of dataObj
             // filter the rows.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -1095,7 +1095,7 @@ namespace BelnoLin.VE
         {
             // dataObj must be a DATA_EXPORT, or the cast throws InvalidCastException.
             var List = LoadLike((DATA_EXPORT)dataObj, SQLAppend);
-            return new ArrayList((System.Collections.ICollection)List);
+            return new ArrayList(List);
         }
 		/// <summary>
 		/// Returns a Collection of LIKE matched DATA_EXPORT instances
@@ -1103,7 +1103,7 @@ namespace BelnoLin.VE
         ///<param name="dataObj">An DATA_EXPORT instance have loaded parameter fields with like criteria</param>
 		public List<DATA_EXPORT> LoadLike(DATA_EXPORT dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
         /// <summary>
         /// Returns a Collection of LIKE matched DATA_EXPORT instances

@@ -348,7 +348,7 @@ namespace BelnoLin.VE
 		}		
 		public List<DEF_SHIPPING_LBL> LoadBy(DEF_SHIPPING_LBL dataObj)
 		{	
-			return LoadBy(dataObj, (string) null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -482,7 +482,7 @@ namespace BelnoLin.VE
 		}		
 		public List<DEF_SHIPPING_LBL> LoadLike(DEF_SHIPPING_LBL dataObj)
 		{	
-			return LoadLike(dataObj, (string) null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

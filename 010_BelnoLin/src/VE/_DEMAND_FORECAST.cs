@@ -483,7 +483,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<DEMAND_FORECAST> LoadBy(DEMAND_FORECAST dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -687,7 +687,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<DEMAND_FORECAST> LoadLike(DEMAND_FORECAST dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/// <summary>

@@ -222,7 +222,7 @@ namespace BelnoLin.VE
             string where = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fo = _TableObjectSchema.Fields["ID"];
 
 				// This clause is the first one, so the branch always picks WHERE. The same pattern
 				// is kept in every method so that clauses can be added in any order.
@@ -282,7 +282,7 @@ namespace BelnoLin.VE
             string where = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fo = _TableObjectSchema.Fields["ID"];
 
 				if (where == string.Empty)
 					where = "WHERE";
@@ -418,7 +418,7 @@ namespace BelnoLin.VE
             string where = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fo = _TableObjectSchema.Fields["ID"];
 				// The where variable tracks whether any clause has been written yet, so that
 				// exactly the first written test gets WHERE and every later one gets AND.
 				if (dataObj.ID != null)
@@ -433,7 +433,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fo = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (where == string.Empty)
@@ -446,7 +446,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEFAULT_DEPARTMENT"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
+				fo = _TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
 				if (dataObj.DEFAULT_DEPARTMENT != null)
 				{
 					if (where == string.Empty)
@@ -459,7 +459,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PARENT_DEPT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["PARENT_DEPT_ID"];
+				fo = _TableObjectSchema.Fields["PARENT_DEPT_ID"];
 				if (dataObj.PARENT_DEPT_ID != null)
 				{
 					if (where == string.Empty)
@@ -472,7 +472,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MATL_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["MATL_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["MATL_COST_CAT_ID"];
 				if (dataObj.MATL_COST_CAT_ID != null)
 				{
 					if (where == string.Empty)
@@ -485,7 +485,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SERV_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["SERV_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["SERV_COST_CAT_ID"];
 				if (dataObj.SERV_COST_CAT_ID != null)
 				{
 					if (where == string.Empty)
@@ -498,7 +498,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("LAB_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["LAB_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["LAB_COST_CAT_ID"];
 				if (dataObj.LAB_COST_CAT_ID != null)
 				{
 					if (where == string.Empty)
@@ -636,7 +636,7 @@ namespace BelnoLin.VE
             string where = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fo = _TableObjectSchema.Fields["ID"];
 				if (dataObj.ID != null)
 				{
 					if (where == string.Empty)
@@ -649,7 +649,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fo = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (where == string.Empty)
@@ -662,7 +662,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEFAULT_DEPARTMENT"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
+				fo = _TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
 				if (dataObj.DEFAULT_DEPARTMENT != null)
 				{
 					if (where == string.Empty)
@@ -675,7 +675,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PARENT_DEPT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["PARENT_DEPT_ID"];
+				fo = _TableObjectSchema.Fields["PARENT_DEPT_ID"];
 				if (dataObj.PARENT_DEPT_ID != null)
 				{
 					if (where == string.Empty)
@@ -688,7 +688,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MATL_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["MATL_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["MATL_COST_CAT_ID"];
 				if (dataObj.MATL_COST_CAT_ID != null)
 				{
 					if (where == string.Empty)
@@ -701,7 +701,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SERV_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["SERV_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["SERV_COST_CAT_ID"];
 				if (dataObj.SERV_COST_CAT_ID != null)
 				{
 					if (where == string.Empty)
@@ -714,7 +714,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("LAB_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["LAB_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["LAB_COST_CAT_ID"];
 				if (dataObj.LAB_COST_CAT_ID != null)
 				{
 					if (where == string.Empty)
@@ -833,7 +833,7 @@ namespace BelnoLin.VE
                 sb.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
                 // This line reads the ID schema entry directly, without a ContainsKey check like
                 // the ones used elsewhere.
-                FieldObjectDefinition fo = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                FieldObjectDefinition fo = _TableObjectSchema.Fields["ID"];
                 myCMD.Parameters.Add(GetParameter(fo, this._ID));
             }
 
@@ -863,7 +863,7 @@ namespace BelnoLin.VE
 			  
             if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
             {
-                myFDObj = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+                myFDObj = _TableObjectSchema.Fields["DESCRIPTION"];
                 sb.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, IsSet ? "," : "SET");
                 // The values come from the backing fields, so nulls are passed straight to
                 // GetParameter. Parameters are added in the same order as their placeholders,
@@ -873,35 +873,35 @@ namespace BelnoLin.VE
             }
             if (this._TableObjectSchema.Fields.ContainsKey("DEFAULT_DEPARTMENT") && !this.DNUFields.Contains("DEFAULT_DEPARTMENT"))
             {
-                myFDObj = (FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
+                myFDObj = _TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
                 sb.AppendFormat("{1} DEFAULT_DEPARTMENT = {0}DEFAULT_DEPARTMENT ", ParameterPrefix, IsSet ? "," : "SET");
                 myCMD.Parameters.Add(GetParameter(myFDObj, this._DEFAULT_DEPARTMENT));
 				IsSet = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("PARENT_DEPT_ID") && !this.DNUFields.Contains("PARENT_DEPT_ID"))
             {
-                myFDObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PARENT_DEPT_ID"];
+                myFDObj = _TableObjectSchema.Fields["PARENT_DEPT_ID"];
                 sb.AppendFormat("{1} PARENT_DEPT_ID = {0}PARENT_DEPT_ID ", ParameterPrefix, IsSet ? "," : "SET");
                 myCMD.Parameters.Add(GetParameter(myFDObj, this._PARENT_DEPT_ID));
 				IsSet = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("MATL_COST_CAT_ID") && !this.DNUFields.Contains("MATL_COST_CAT_ID"))
             {
-                myFDObj = (FieldObjectDefinition)_TableObjectSchema.Fields["MATL_COST_CAT_ID"];
+                myFDObj = _TableObjectSchema.Fields["MATL_COST_CAT_ID"];
                 sb.AppendFormat("{1} MATL_COST_CAT_ID = {0}MATL_COST_CAT_ID ", ParameterPrefix, IsSet ? "," : "SET");
                 myCMD.Parameters.Add(GetParameter(myFDObj, this._MATL_COST_CAT_ID));
 				IsSet = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SERV_COST_CAT_ID") && !this.DNUFields.Contains("SERV_COST_CAT_ID"))
             {
-                myFDObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SERV_COST_CAT_ID"];
+                myFDObj = _TableObjectSchema.Fields["SERV_COST_CAT_ID"];
                 sb.AppendFormat("{1} SERV_COST_CAT_ID = {0}SERV_COST_CAT_ID ", ParameterPrefix, IsSet ? "," : "SET");
                 myCMD.Parameters.Add(GetParameter(myFDObj, this._SERV_COST_CAT_ID));
 				IsSet = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("LAB_COST_CAT_ID") && !this.DNUFields.Contains("LAB_COST_CAT_ID"))
             {
-                myFDObj = (FieldObjectDefinition)_TableObjectSchema.Fields["LAB_COST_CAT_ID"];
+                myFDObj = _TableObjectSchema.Fields["LAB_COST_CAT_ID"];
                 sb.AppendFormat("{1} LAB_COST_CAT_ID = {0}LAB_COST_CAT_ID ", ParameterPrefix, IsSet ? "," : "SET");
                 myCMD.Parameters.Add(GetParameter(myFDObj, this._LAB_COST_CAT_ID));
 				IsSet = true;
@@ -915,7 +915,7 @@ namespace BelnoLin.VE
             else
             {
                 sb.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-                myFDObj = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                myFDObj = _TableObjectSchema.Fields["ID"];
                 myCMD.Parameters.Add(GetParameter(myFDObj, this._ID));
             }
 
@@ -948,7 +948,7 @@ namespace BelnoLin.VE
 			  FieldObjectDefinition fo;
 			if (this._TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fo = _TableObjectSchema.Fields["ID"];
 				// As in the column list, ID is written without a leading comma, and every later
 				// placeholder carries its own comma.
 				sb.AppendFormat(" {0}ID ", ParameterPrefix);
@@ -956,37 +956,37 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fo = _TableObjectSchema.Fields["DESCRIPTION"];
 				sb.AppendFormat(", {0}DESCRIPTION ", ParameterPrefix);
 				myCMD.Parameters.Add(GetParameter(fo, this._DESCRIPTION));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DEFAULT_DEPARTMENT"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
+				fo = _TableObjectSchema.Fields["DEFAULT_DEPARTMENT"];
 				sb.AppendFormat(", {0}DEFAULT_DEPARTMENT ", ParameterPrefix);
 				myCMD.Parameters.Add(GetParameter(fo, this._DEFAULT_DEPARTMENT));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PARENT_DEPT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["PARENT_DEPT_ID"];
+				fo = _TableObjectSchema.Fields["PARENT_DEPT_ID"];
 				sb.AppendFormat(", {0}PARENT_DEPT_ID ", ParameterPrefix);
 				myCMD.Parameters.Add(GetParameter(fo, this._PARENT_DEPT_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MATL_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["MATL_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["MATL_COST_CAT_ID"];
 				sb.AppendFormat(", {0}MATL_COST_CAT_ID ", ParameterPrefix);
 				myCMD.Parameters.Add(GetParameter(fo, this._MATL_COST_CAT_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SERV_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["SERV_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["SERV_COST_CAT_ID"];
 				sb.AppendFormat(", {0}SERV_COST_CAT_ID ", ParameterPrefix);
 				myCMD.Parameters.Add(GetParameter(fo, this._SERV_COST_CAT_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("LAB_COST_CAT_ID"))
 			{
-				fo = (FieldObjectDefinition)_TableObjectSchema.Fields["LAB_COST_CAT_ID"];
+				fo = _TableObjectSchema.Fields["LAB_COST_CAT_ID"];
 				sb.AppendFormat(", {0}LAB_COST_CAT_ID ", ParameterPrefix);
 				myCMD.Parameters.Add(GetParameter(fo, this._LAB_COST_CAT_ID));
 			}

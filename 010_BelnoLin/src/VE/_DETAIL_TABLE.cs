@@ -168,7 +168,7 @@ namespace BelnoLin.VE
 
 			// The scalar is read through its string form, so any numeric type the provider returns
 			// for COUNT(*) ends up as an int.
-			recordCount = (int) int.Parse(cmd.ExecuteScalar().ToString());
+			recordCount = int.Parse(cmd.ExecuteScalar().ToString());
 			cmd.Dispose();
 			return recordCount;
 		}

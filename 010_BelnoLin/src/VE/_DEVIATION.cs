@@ -203,7 +203,7 @@ namespace BelnoLin.VE
 		/// <returns>List<DEVIATION></returns>
 		public List<DEVIATION> LoadBy(DEVIATION dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>Select set of objects condition by column value setted on parameter object
@@ -318,7 +318,7 @@ namespace BelnoLin.VE
 		/// <returns>List<DEVIATION></returns>
 		public List<DEVIATION> LoadLike(DEVIATION dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>Select set of objects condition use LIKE operation by column value setted on parameter object

@@ -119,7 +119,7 @@ namespace BelnoLin.VE
             // counted.
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_DESC"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_DESC"];
+                field = _TableObjectSchema.Fields["DIMENSION_DESC"];
 
                 if (whereToken == String.Empty) whereToken = "WHERE";
                 else whereToken = "AND";
@@ -168,7 +168,7 @@ namespace BelnoLin.VE
             
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_DESC"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_DESC"];
+                field = _TableObjectSchema.Fields["DIMENSION_DESC"];
 
                 if (whereToken == String.Empty) whereToken = "WHERE";
                 else whereToken = "AND";
@@ -247,7 +247,7 @@ namespace BelnoLin.VE
             String whereToken = String.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_DESC"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_DESC"];
+                field = _TableObjectSchema.Fields["DIMENSION_DESC"];
                 // A null key on the example object adds no filter, so an empty example returns
                 // every row, narrowed only by appendSqlWhere.
                 if (dataObj.DIMENSION_DESC != null)
@@ -329,7 +329,7 @@ namespace BelnoLin.VE
             String whereToken = String.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_DESC"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_DESC"];
+                field = _TableObjectSchema.Fields["DIMENSION_DESC"];
                 if (dataObj.DIMENSION_DESC != null)
                 {
                     if (whereToken == String.Empty) whereToken = "WHERE";
@@ -402,7 +402,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlCommand.AppendFormat("WHERE DIMENSION_DESC = {0}DIMENSION_DESC ", ParameterPrefix);
-                FieldObjectDefinition field = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_DESC"];
+                FieldObjectDefinition field = _TableObjectSchema.Fields["DIMENSION_DESC"];
                 dbCommand.Parameters.Add(GetParameter(field, __DIMENSION_DESC));
             }
             dbCommand.CommandText = sqlCommand.ToString();
@@ -432,7 +432,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlCommand.AppendFormat("WHERE DIMENSION_DESC = {0}DIMENSION_DESC ", ParameterPrefix);
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_DESC"];
+                field = _TableObjectSchema.Fields["DIMENSION_DESC"];
                 dbCommand.Parameters.Add(GetParameter(field, __DIMENSION_DESC));
             }
             dbCommand.CommandText = sqlCommand.ToString();
@@ -460,7 +460,7 @@ namespace BelnoLin.VE
             
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_DESC"))
             {
-                FieldObjectDefinition field = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_DESC"];
+                FieldObjectDefinition field = _TableObjectSchema.Fields["DIMENSION_DESC"];
                 sqlCommand.AppendFormat(" {0}DIMENSION_DESC ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(field, __DIMENSION_DESC));
             }

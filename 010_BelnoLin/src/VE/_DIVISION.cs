@@ -212,7 +212,7 @@ base.Save(rowState);
 		#region LoadBy Method
 		public List<DIVISION> LoadBy(DIVISION dataObj)
 		{
-			return LoadBy(dataObj,(string)null);
+			return LoadBy(dataObj, null);
 		}
 		public List<DIVISION> LoadBy(DIVISION dataObj, string appendSqlWhere)
 		{
@@ -300,7 +300,7 @@ base.Save(rowState);
 		#region LoadLike Method
 		public List<DIVISION> LoadLike(DIVISION dataObj)
 		{
-			return LoadLike(dataObj,(string)null);
+			return LoadLike(dataObj, null);
 		}
 		public List<DIVISION> LoadLike(DIVISION dataObj, string appendSqlWhere)
 		{

@@ -199,7 +199,7 @@ namespace BelnoLin.VE
 			string whereAppender = String.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("PROJECT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PROJECT_ID"];
+				field = this._TableObjectSchema.Fields["PROJECT_ID"];
 				// The first column present in the schema opens with WHERE, and every later one
 				// joins with AND. This keeps the clause valid whichever columns the schema holds.
 				if (whereAppender == String.Empty)
@@ -218,7 +218,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EAC_VERSION"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EAC_VERSION"];
+				field = this._TableObjectSchema.Fields["EAC_VERSION"];
 				if (whereAppender == String.Empty)
 					whereAppender = "WHERE";
 				else
@@ -233,7 +233,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DOCUMENT_ID"];
+				field = this._TableObjectSchema.Fields["DOCUMENT_ID"];
 				if (whereAppender == String.Empty)
 					whereAppender = "WHERE";
 				else
@@ -283,7 +283,7 @@ namespace BelnoLin.VE
 			string whereAppender = String.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("PROJECT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PROJECT_ID"];
+				field = this._TableObjectSchema.Fields["PROJECT_ID"];
 				if (whereAppender == String.Empty)
 					whereAppender = "WHERE";
 				else
@@ -298,7 +298,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EAC_VERSION"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EAC_VERSION"];
+				field = this._TableObjectSchema.Fields["EAC_VERSION"];
 				if (whereAppender == String.Empty)
 					whereAppender = "WHERE";
 				else
@@ -313,7 +313,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DOCUMENT_ID"];
+				field = this._TableObjectSchema.Fields["DOCUMENT_ID"];
 				if (whereAppender == String.Empty)
 					whereAppender = "WHERE";
 				else
@@ -420,7 +420,7 @@ namespace BelnoLin.VE
 			string whereAppender = String.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("PROJECT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PROJECT_ID"];
+				field = this._TableObjectSchema.Fields["PROJECT_ID"];
 				// A null value here means "any value", not IS NULL. Rows with a null key cannot be
 				// selected through the example object.
 				if ((dataObj.PROJECT_ID != null))
@@ -435,7 +435,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EAC_VERSION"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EAC_VERSION"];
+				field = this._TableObjectSchema.Fields["EAC_VERSION"];
 				if ((dataObj.EAC_VERSION != null))
 				{
 					if (whereAppender == String.Empty)
@@ -448,7 +448,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DOCUMENT_ID"];
+				field = this._TableObjectSchema.Fields["DOCUMENT_ID"];
 				if ((dataObj.DOCUMENT_ID != null))
 				{
 					if (whereAppender == String.Empty)
@@ -461,7 +461,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				if ((dataObj.CREATE_DATE != null))
 				{
 					if (whereAppender == String.Empty)
@@ -572,7 +572,7 @@ namespace BelnoLin.VE
 			string whereAppender = String.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("PROJECT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PROJECT_ID"];
+				field = this._TableObjectSchema.Fields["PROJECT_ID"];
 				if ((dataObj.PROJECT_ID != null))
 				{
 					if (whereAppender == String.Empty)
@@ -586,7 +586,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EAC_VERSION"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EAC_VERSION"];
+				field = this._TableObjectSchema.Fields["EAC_VERSION"];
 				if ((dataObj.EAC_VERSION != null))
 				{
 					if (whereAppender == String.Empty)
@@ -599,7 +599,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DOCUMENT_ID"];
+				field = this._TableObjectSchema.Fields["DOCUMENT_ID"];
 				if ((dataObj.DOCUMENT_ID != null))
 				{
 					if (whereAppender == String.Empty)
@@ -612,7 +612,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				if ((dataObj.CREATE_DATE != null))
 				{
 					if (whereAppender == String.Empty)
@@ -703,7 +703,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("WHERE PROJECT_ID = {0}PROJECT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PROJECT_ID"];
+				field = this._TableObjectSchema.Fields["PROJECT_ID"];
 				cmd.Parameters.Add(this.GetParameter(field, this._PROJECT_ID));
 			}
 			if (this._EAC_VERSION == null)
@@ -713,7 +713,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND EAC_VERSION = {0}EAC_VERSION ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EAC_VERSION"];
+				field = this._TableObjectSchema.Fields["EAC_VERSION"];
 				cmd.Parameters.Add(this.GetParameter(field, this._EAC_VERSION));
 			}
 			if (this._DOCUMENT_ID == null)
@@ -723,7 +723,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND DOCUMENT_ID = {0}DOCUMENT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DOCUMENT_ID"];
+				field = this._TableObjectSchema.Fields["DOCUMENT_ID"];
 				cmd.Parameters.Add(this.GetParameter(field, this._DOCUMENT_ID));
 			}
 			cmd.CommandText = SQL.ToString();
@@ -749,7 +749,7 @@ namespace BelnoLin.VE
 			if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE") &&
 				!this.DNUFields.Contains("CREATE_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				// columnWritten picks between SET and a comma, so further SET columns could be chained
 				// in the same way.
 				SQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, columnWritten ? "," : "SET");
@@ -765,7 +765,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("WHERE PROJECT_ID = {0}PROJECT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PROJECT_ID"];
+				field = this._TableObjectSchema.Fields["PROJECT_ID"];
 				cmd.Parameters.Add(this.GetParameter(field, this._PROJECT_ID));
 			}
 			if (this._EAC_VERSION == null)
@@ -775,7 +775,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND EAC_VERSION = {0}EAC_VERSION ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EAC_VERSION"];
+				field = this._TableObjectSchema.Fields["EAC_VERSION"];
 				cmd.Parameters.Add(this.GetParameter(field, this._EAC_VERSION));
 			}
 			if (this._DOCUMENT_ID == null)
@@ -785,7 +785,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND DOCUMENT_ID = {0}DOCUMENT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DOCUMENT_ID"];
+				field = this._TableObjectSchema.Fields["DOCUMENT_ID"];
 				cmd.Parameters.Add(this.GetParameter(field, this._DOCUMENT_ID));
 			}
 			cmd.CommandText = SQL.ToString();
@@ -818,7 +818,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			if (this._TableObjectSchema.Fields.ContainsKey("PROJECT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["PROJECT_ID"];
+				field = this._TableObjectSchema.Fields["PROJECT_ID"];
 				SQL.AppendFormat(" {0}PROJECT_ID ", this.ParameterPrefix);
 				// Null fields are bound as they are, so an absent key or date is inserted as null
 				// rather than being left out.
@@ -826,19 +826,19 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EAC_VERSION"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EAC_VERSION"];
+				field = this._TableObjectSchema.Fields["EAC_VERSION"];
 				SQL.AppendFormat(", {0}EAC_VERSION ", this.ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field, this._EAC_VERSION));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DOCUMENT_ID"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DOCUMENT_ID"];
+				field = this._TableObjectSchema.Fields["DOCUMENT_ID"];
 				SQL.AppendFormat(", {0}DOCUMENT_ID ", this.ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field, this._DOCUMENT_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_DATE"];
+				field = this._TableObjectSchema.Fields["CREATE_DATE"];
 				SQL.AppendFormat(", {0}CREATE_DATE ", this.ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field, this._CREATE_DATE));
 			}

@@ -291,7 +291,7 @@ namespace BelnoLin.VE {
         }
 
         public List<DRILLBACK> LoadBy(DRILLBACK dataObj) {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace BelnoLin.VE {
             return new ArrayList(objs);
         }
         public List<DRILLBACK> LoadLike(DRILLBACK dataObj) {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
         /// <summary>
         /// Same as LoadBy, but each non-null property is compared with LIKE. The values are passed

@@ -189,7 +189,7 @@ namespace BelnoLin.VE
             command.CommandText = sb.ToString();
             // The scalar goes through ToString and int.Parse so the count is read the same way
             // whatever numeric type the provider returns for COUNT(*).
-            returnCount = (int) int.Parse(command.ExecuteScalar().ToString());
+            returnCount = int.Parse(command.ExecuteScalar().ToString());
 
             command.Dispose();
 

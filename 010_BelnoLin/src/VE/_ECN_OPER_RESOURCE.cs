@@ -192,13 +192,13 @@ namespace BelnoLin.VE
 		public void Save()
 		{
 			// Perform any actions attached to the OnSaveEvent
-			if (OnSaveEvent != null) OnSaveEvent((object)this, new EventArgs());
+			if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
 
 			// Save row into database
 			base.Save() ;
 
 			// Perform any actions attached to the OnAfterSaveEvent
-			if (OnAfterSaveEvent != null) OnAfterSaveEvent((object)this, new EventArgs());
+			if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
 		}
 
 		// Saves row, based on the DataRowState given, this will override the current DataElementState,
@@ -206,13 +206,13 @@ namespace BelnoLin.VE
 		public void Save(DataRowState rowState)
 		{
 			// Perform any actions attached to the OnSaveEvent
-			if (OnSaveEvent != null) OnSaveEvent((object)this, new EventArgs());
+			if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
 
 			// Save row into database
 			base.Save(rowState) ;
 
 			// Perform any actions attached to the OnAfterSaveEvent
-			if (OnAfterSaveEvent != null) OnAfterSaveEvent((object)this, new EventArgs());
+			if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
 		}
 
 		#endregion // End Instance Save Methods
@@ -491,8 +491,8 @@ namespace BelnoLin.VE
 			_cmd.Dispose();
 			// Both load events fire even when no row matched, and they receive whichever object is
 			// returned.
-			if (OnLoadEvent != null) OnLoadEvent((object)_obj, new EventArgs());
-			if (OnSingleLoadEvent != null) OnSingleLoadEvent((object)_obj, new EventArgs());
+			if (OnLoadEvent != null) OnLoadEvent(_obj, new EventArgs());
+			if (OnSingleLoadEvent != null) OnSingleLoadEvent(_obj, new EventArgs());
 			return _obj ;
 		}
 
@@ -712,14 +712,14 @@ namespace BelnoLin.VE
 					collection.Add(_row) ;
 					// OnLoadEvent fires once for each row, right after that row is added.
 					// OnMultiLoadEvent fires later, once, for the finished list.
-					if (OnLoadEvent != null) OnLoadEvent((object)_row, new EventArgs());
+					if (OnLoadEvent != null) OnLoadEvent(_row, new EventArgs());
 				}
 				rdr.Close();
 			}
 			_cmd.Dispose();
 			// This event runs after the reader and the command are closed, and it gets the full
 			// list, even when the list is empty.
-			if (OnMultiLoadEvent != null) OnMultiLoadEvent((object)collection, new EventArgs());
+			if (OnMultiLoadEvent != null) OnMultiLoadEvent(collection, new EventArgs());
 			return collection ;
 		}
 		/// <summary>
@@ -930,12 +930,12 @@ namespace BelnoLin.VE
 					collection.Add(_row) ;
 					// OnLoadEvent fires for each row, then OnMultiLoadEvent fires once for the
 					// whole list after the reader is closed.
-					if (OnLoadEvent != null) OnLoadEvent((object)_row, new EventArgs());
+					if (OnLoadEvent != null) OnLoadEvent(_row, new EventArgs());
 				}
 				rdr.Close();
 			}
 			_cmd.Dispose();
-			if (OnMultiLoadEvent != null) OnMultiLoadEvent((object)collection, new EventArgs());
+			if (OnMultiLoadEvent != null) OnMultiLoadEvent(collection, new EventArgs());
 			return collection ;
 		}
 		#endregion // End Table Load Methods

@@ -19,7 +19,7 @@ namespace BelnoLin.VE
             List<ECN_WORKORDER> result = LoadBy((ECN_WORKORDER) dataObj, SQLAppend);
             // The ArrayList holds the same work order objects as the typed list, in the same
             // order.
-            return new ArrayList((ICollection) result);
+            return new ArrayList(result);
         }
 
         /// <summary>

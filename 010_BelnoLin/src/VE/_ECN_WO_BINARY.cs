@@ -588,7 +588,7 @@ namespace BelnoLin.VE
         {
             // The (String) cast selects the two-argument overload instead of recursing into this
             // one.
-            return this.LoadBy(dataObj, (String) null);
+            return this.LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -807,7 +807,7 @@ namespace BelnoLin.VE
         /// <returns>List<ECN_WO_BINARY></returns>
         public List<ECN_WO_BINARY> LoadLike(ECN_WO_BINARY dataObj)
         {
-            return this.LoadLike(dataObj, (String) null);
+            return this.LoadLike(dataObj, null);
         }
 
         /// <summary>

@@ -173,7 +173,7 @@ namespace BelnoLin.VE
             
         if (this._TableObjectSchema.Fields.ContainsKey("EC_ID"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EC_ID"];
+            field = this._TableObjectSchema.Fields["EC_ID"];
             
             // Whichever condition comes first opens the WHERE clause and the rest join with AND,
             // so the field blocks can be dropped or reordered freely.
@@ -196,7 +196,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+            field = this._TableObjectSchema.Fields["TYPE"];
             
             if (queryStart == string.Empty)
                  queryStart = "WHERE";
@@ -257,7 +257,7 @@ namespace BelnoLin.VE
 		
         if (this._TableObjectSchema.Fields.ContainsKey("EC_ID"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EC_ID"];
+            field = this._TableObjectSchema.Fields["EC_ID"];
             
             if (queryStart == string.Empty)
                 queryStart = "WHERE";
@@ -277,7 +277,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+            field = this._TableObjectSchema.Fields["TYPE"];
             
             if (queryStart == string.Empty)
                 queryStart = "WHERE";
@@ -368,7 +368,7 @@ namespace BelnoLin.VE
         {
             // The argument is cast to EC_HISTORY, so any other type throws InvalidCastException.
             List<EC_HISTORY> objs = this.LoadBy((EC_HISTORY) dataObj, SQLAppend);
-            return new ArrayList((System.Collections.ICollection) objs);        
+            return new ArrayList(objs);        
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace BelnoLin.VE
 		
         if (this._TableObjectSchema.Fields.ContainsKey("EC_ID"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EC_ID"];
+            field = this._TableObjectSchema.Fields["EC_ID"];
             // Null fields of the sample object are skipped, so a sample with every field null
             // selects every row of the table.
             if (dataObj.EC_ID != null)
@@ -424,7 +424,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+            field = this._TableObjectSchema.Fields["TYPE"];
             if (dataObj.TYPE != null)
             {
             if (queryStart == string.Empty)
@@ -440,7 +440,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("BITS"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
+            field = this._TableObjectSchema.Fields["BITS"];
             if (dataObj.BITS != null)
             {
             if (queryStart == string.Empty)
@@ -456,7 +456,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
+            field = this._TableObjectSchema.Fields["BITS_LENGTH"];
             if (dataObj.BITS_LENGTH != null)
             {
             if (queryStart == string.Empty)
@@ -548,7 +548,7 @@ namespace BelnoLin.VE
         {
             // The argument is cast to EC_HISTORY, so any other type throws InvalidCastException.
             List<EC_HISTORY> objs = this.LoadLike((EC_HISTORY) dataObj, SQLAppend);
-            return new ArrayList((System.Collections.ICollection) objs);
+            return new ArrayList(objs);
         }
 
         /// <summary>
@@ -586,7 +586,7 @@ namespace BelnoLin.VE
 		
         if (this._TableObjectSchema.Fields.ContainsKey("EC_ID"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EC_ID"];
+            field = this._TableObjectSchema.Fields["EC_ID"];
             // Only non-null fields of the sample take part; the caller supplies any wildcards
             // inside the value, since it is passed through as it is.
             if (dataObj.EC_ID != null)
@@ -604,7 +604,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+            field = this._TableObjectSchema.Fields["TYPE"];
             if (dataObj.TYPE != null)
             {
             if (queryStart == string.Empty)
@@ -620,7 +620,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("BITS"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
+            field = this._TableObjectSchema.Fields["BITS"];
             if (dataObj.BITS != null)
             {
             if (queryStart == string.Empty)
@@ -636,7 +636,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
+            field = this._TableObjectSchema.Fields["BITS_LENGTH"];
             if (dataObj.BITS_LENGTH != null)
             {
             if (queryStart == string.Empty)
@@ -745,7 +745,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStatement.AppendFormat("WHERE EC_ID = {0}EC_ID ", ParameterPrefix);                
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EC_ID"];
+                field = this._TableObjectSchema.Fields["EC_ID"];
                 cmd.Parameters.Add(GetParameter(field, this._EC_ID));           
             }
             
@@ -758,7 +758,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStatement.AppendFormat("AND TYPE = {0}TYPE ", ParameterPrefix);                
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+                field = this._TableObjectSchema.Fields["TYPE"];
                 cmd.Parameters.Add(GetParameter(field, this._TYPE));           
             }
             cmd.CommandText = sqlStatement.ToString();           
@@ -790,7 +790,7 @@ namespace BelnoLin.VE
         if ((this._TableObjectSchema.Fields.ContainsKey("BITS")) && 
             !this.DNUFields.Contains("BITS"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
+            field = this._TableObjectSchema.Fields["BITS"];
             
             // The first column written opens the SET clause and every later one is prefixed with a
             // comma, so the two blocks must keep columnWritten in step with what they append.
@@ -802,7 +802,7 @@ namespace BelnoLin.VE
         if ((this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) && 
             !this.DNUFields.Contains("BITS_LENGTH"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
+            field = this._TableObjectSchema.Fields["BITS_LENGTH"];
             
             sqlStatement.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
             cmd.Parameters.Add(GetParameter(field, this._BITS_LENGTH));
@@ -820,7 +820,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStatement.AppendFormat("WHERE EC_ID = {0}EC_ID ", ParameterPrefix);                
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EC_ID"];
+                field = this._TableObjectSchema.Fields["EC_ID"];
                 cmd.Parameters.Add(GetParameter(field, this._EC_ID));           
             }
             
@@ -832,7 +832,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStatement.AppendFormat("AND TYPE = {0}TYPE ", ParameterPrefix);                
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+                field = this._TableObjectSchema.Fields["TYPE"];
                 cmd.Parameters.Add(GetParameter(field, this._TYPE));           
             }
 
@@ -879,7 +879,7 @@ namespace BelnoLin.VE
         // positional providers receive them in order.
         if (this._TableObjectSchema.Fields.ContainsKey("EC_ID"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EC_ID"];
+            field = this._TableObjectSchema.Fields["EC_ID"];
             
             sqlStatement.AppendFormat(" {0}EC_ID ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(field, this._EC_ID));
@@ -887,7 +887,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+            field = this._TableObjectSchema.Fields["TYPE"];
             
             sqlStatement.AppendFormat(", {0}TYPE ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(field, this._TYPE));
@@ -895,7 +895,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("BITS"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
+            field = this._TableObjectSchema.Fields["BITS"];
             
             sqlStatement.AppendFormat(", {0}BITS ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(field, this._BITS));
@@ -903,7 +903,7 @@ namespace BelnoLin.VE
 	
         if (this._TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
         {
-            field = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
+            field = this._TableObjectSchema.Fields["BITS_LENGTH"];
             
             sqlStatement.AppendFormat(", {0}BITS_LENGTH ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(field, this._BITS_LENGTH));

@@ -760,7 +760,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<EC_LINE> LoadBy(EC_LINE dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		/// <summary>
 		/// Query by example. Every non-null property of dataObj adds an equality test, joined with
@@ -1386,7 +1386,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<EC_LINE> LoadLike(EC_LINE dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// Same as LoadBy but every set property is compared with LIKE instead of =. Wildcards are

@@ -119,7 +119,7 @@ namespace BelnoLin.VE
         #region SelectCount
 		public Int32 SelectCount(String ecId_, String type_)
 		{
-			IDbCommand selectCountCommand = (IDbCommand)CreateNewCommand;
+			IDbCommand selectCountCommand = CreateNewCommand;
 			Int32 SelectCountResult = 0;
 			StringBuilder query = new StringBuilder();
 			query.Append("SELECT COUNT(*) ");
@@ -179,7 +179,7 @@ namespace BelnoLin.VE
 			EC_REQUEST _eC_REQUEST = new EC_REQUEST(Database);
 			_eC_REQUEST.EC_ID=ecId_;
 			_eC_REQUEST.TYPE=type_;
-			IDbCommand selectCommand = (IDbCommand)CreateNewCommand;
+			IDbCommand selectCommand = CreateNewCommand;
 			StringBuilder query = new StringBuilder();
 			query.Append("SELECT ");
 			if (_TableObjectSchema.Fields.ContainsKey("EC_ID")) query.Append("EC_ID ");
@@ -284,7 +284,7 @@ namespace BelnoLin.VE
 		}
 		public List<EC_REQUEST> LoadBy(EC_REQUEST dataObj, String appendSqlWhere)
 		{
-			IDbCommand selectCommand = (IDbCommand)CreateNewCommand;
+			IDbCommand selectCommand = CreateNewCommand;
 			List<EC_REQUEST> _eC_REQUESTList = new List<EC_REQUEST>();
 			StringBuilder query = new StringBuilder();
 			query.Append("SELECT ");
@@ -415,7 +415,7 @@ namespace BelnoLin.VE
 		}
 		public List<EC_REQUEST> LoadLike(EC_REQUEST dataObj, String appendSqlWhere)
 		{
-			IDbCommand selectCommand = (IDbCommand)CreateNewCommand;
+			IDbCommand selectCommand = CreateNewCommand;
 			List<EC_REQUEST> _eC_REQUESTList = new List<EC_REQUEST>();
 			StringBuilder query = new StringBuilder();
 			query.Append("SELECT ");
@@ -526,7 +526,7 @@ namespace BelnoLin.VE
 			// outside the transaction.
 			Database.Transaction = tx;
 			IDbCommand deleteCommand;
-			deleteCommand = (IDbCommand)CreateNewCommand;
+			deleteCommand = CreateNewCommand;
 			StringBuilder commandText = new StringBuilder();
 			commandText.Append("DELETE ");
 			commandText.Append("FROM EC_REQUEST ");
@@ -566,7 +566,7 @@ namespace BelnoLin.VE
 		{
 			Database.Transaction = tx;
 			IDbCommand updateCommand;
-			updateCommand = (IDbCommand)CreateNewCommand;
+			updateCommand = CreateNewCommand;
 			StringBuilder commandText = new StringBuilder();
 			commandText.Append("UPDATE EC_REQUEST ");
 			FieldObjectDefinition field;
@@ -627,7 +627,7 @@ namespace BelnoLin.VE
 		{
 			Database.Transaction = tx;
 			IDbCommand insertCommand;
-			insertCommand = (IDbCommand)CreateNewCommand;
+			insertCommand = CreateNewCommand;
 			StringBuilder commandText = new StringBuilder();
 			commandText.Append("INSERT INTO EC_REQUEST ( ");
 			// The column list and the VALUES list are built under the same schema checks and in

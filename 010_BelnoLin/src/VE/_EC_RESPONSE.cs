@@ -275,7 +275,7 @@ namespace BelnoLin.VE {
 		}
 
 		public List<EC_RESPONSE> LoadBy(EC_RESPONSE dataObj) {
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		public List<EC_RESPONSE> LoadBy(EC_RESPONSE dataObj, string appendSqlWhere) {
 			IDbCommand oCmd = CreateNewCommand;
@@ -391,7 +391,7 @@ namespace BelnoLin.VE {
 		}
 
 		public List<EC_RESPONSE> LoadLike(EC_RESPONSE dataObj) {
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// This works like LoadBy, but each condition uses LIKE, so the caller supplies any

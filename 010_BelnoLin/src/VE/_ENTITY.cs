@@ -138,7 +138,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-	            fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+	            fieldDef = this._TableObjectSchema.Fields["ID"];
 	            
                 if (and == String.Empty)
                     and = "WHERE";
@@ -192,7 +192,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-	            fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+	            fieldDef = this._TableObjectSchema.Fields["ID"];
 	            
                 if (and == String.Empty)
                     and = "WHERE";
@@ -287,7 +287,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-	            fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+	            fieldDef = this._TableObjectSchema.Fields["ID"];
 	            // A null property leaves that column out of the filter, so an object with both ID
 	            // and NAME null matches every row. Unlike Load, a null here never means IS NULL.
 	            if (dataObj.ID != null)
@@ -302,7 +302,7 @@ namespace BelnoLin.VE
             }
             if (this._TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-	            fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+	            fieldDef = this._TableObjectSchema.Fields["NAME"];
 	            if (dataObj.NAME != null)
                 {
 		            if (and == String.Empty)
@@ -393,7 +393,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-	            fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+	            fieldDef = this._TableObjectSchema.Fields["ID"];
 	            if (dataObj.ID != null)
                 {
 		            if (and == String.Empty)
@@ -409,7 +409,7 @@ namespace BelnoLin.VE
             }
             if (this._TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-	            fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+	            fieldDef = this._TableObjectSchema.Fields["NAME"];
 	            if (dataObj.NAME != null)
                 {
 		            if (and == String.Empty)
@@ -488,7 +488,7 @@ namespace BelnoLin.VE
 	            Sql.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
 	            // This indexes Fields directly without a ContainsKey check, so a schema without ID
 	            // throws here, while the other methods skip the column.
-	            FieldObjectDefinition fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+	            FieldObjectDefinition fieldDef = this._TableObjectSchema.Fields["ID"];
 	            cmd.Parameters.Add(GetParameter(fieldDef, _ID));
             }
 
@@ -511,7 +511,7 @@ namespace BelnoLin.VE
             // ENTITY WHERE ..." with no columns to assign.
             if (this._TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME"))
             {
-                fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+                fieldDef = this._TableObjectSchema.Fields["NAME"];
                 Sql.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, setComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef,_NAME));
                 setComma = true;
@@ -525,7 +525,7 @@ namespace BelnoLin.VE
             else
             {
 	            Sql.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-	            fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+	            fieldDef = this._TableObjectSchema.Fields["ID"];
 	            cmd.Parameters.Add(GetParameter(fieldDef, _ID));
             }
             cmd.CommandText = Sql.ToString();
@@ -552,13 +552,13 @@ namespace BelnoLin.VE
             FieldObjectDefinition fieldDef ;
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                fieldDef = this._TableObjectSchema.Fields["ID"];
                 Sql.AppendFormat(" {0}ID ", ParameterPrefix );
                 cmd.Parameters.Add(GetParameter(fieldDef, _ID));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-                fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["NAME"];
+                fieldDef = this._TableObjectSchema.Fields["NAME"];
                 Sql.AppendFormat(", {0}NAME ", ParameterPrefix );
                 cmd.Parameters.Add(GetParameter(fieldDef, _NAME));
             }

@@ -149,7 +149,7 @@ namespace BelnoLin.VE
             string prefix = string.Empty;
             if( _TableObjectSchema.Fields.ContainsKey( "TABLE_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["TABLE_NAME"];
                 // The prefix starts empty, so the first condition that is added gets WHERE and
                 // every later one gets AND. The same pattern is used in every query builder below.
                 if( prefix == string.Empty )
@@ -171,7 +171,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "COLUMN_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "COLUMN_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["COLUMN_NAME"];
                 if( prefix == string.Empty )
                     prefix = "WHERE";
                 else
@@ -188,7 +188,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "LANGUAGE_ID" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "LANGUAGE_ID" ];
+                fieldObjectDef = _TableObjectSchema.Fields["LANGUAGE_ID"];
                 if( prefix == string.Empty )
                     prefix = "WHERE";
                 else
@@ -205,7 +205,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "ENUM_VALUE" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_VALUE" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_VALUE"];
                 if( prefix == string.Empty )
                     prefix = "WHERE";
                 else
@@ -261,7 +261,7 @@ namespace BelnoLin.VE
             string prefix = string.Empty;
             if( _TableObjectSchema.Fields.ContainsKey( "TABLE_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["TABLE_NAME"];
                 if( prefix == string.Empty )
                     prefix = "WHERE";
                 else
@@ -278,7 +278,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "COLUMN_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "COLUMN_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["COLUMN_NAME"];
                 if( prefix == string.Empty )
                     prefix = "WHERE";
                 else
@@ -295,7 +295,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "LANGUAGE_ID" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "LANGUAGE_ID" ];
+                fieldObjectDef = _TableObjectSchema.Fields["LANGUAGE_ID"];
                 if( prefix == string.Empty )
                     prefix = "WHERE";
                 else
@@ -312,7 +312,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "ENUM_VALUE" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_VALUE" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_VALUE"];
                 if( prefix == string.Empty )
                     prefix = "WHERE";
                 else
@@ -426,7 +426,7 @@ namespace BelnoLin.VE
             string prefix = string.Empty;
             if( _TableObjectSchema.Fields.ContainsKey( "TABLE_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["TABLE_NAME"];
                 // Unlike Load and SelectCount, a null property here drops the column from the
                 // filter. It is not turned into IS NULL. A dataObj with all properties null
                 // therefore returns every row, or only those matching appendSqlWhere.
@@ -442,7 +442,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "COLUMN_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "COLUMN_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["COLUMN_NAME"];
                 if( dataObj.COLUMN_NAME != null )
                 {
                     if( prefix == string.Empty )
@@ -455,7 +455,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "LANGUAGE_ID" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "LANGUAGE_ID" ];
+                fieldObjectDef = _TableObjectSchema.Fields["LANGUAGE_ID"];
                 if( dataObj.LANGUAGE_ID != null )
                 {
                     if( prefix == string.Empty )
@@ -468,7 +468,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "ENUM_TEXT" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_TEXT" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_TEXT"];
                 if( dataObj.ENUM_TEXT != null )
                 {
                     if( prefix == string.Empty )
@@ -481,7 +481,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "ENUM_VALUE" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_VALUE" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_VALUE"];
                 if( dataObj.ENUM_VALUE != null )
                 {
                     if( prefix == string.Empty )
@@ -597,7 +597,7 @@ namespace BelnoLin.VE
             string prefix = string.Empty;
             if( _TableObjectSchema.Fields.ContainsKey( "TABLE_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["TABLE_NAME"];
                 if( dataObj.TABLE_NAME != null )
                 {
                     if( prefix == string.Empty )
@@ -613,7 +613,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "COLUMN_NAME" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "COLUMN_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["COLUMN_NAME"];
                 if( dataObj.COLUMN_NAME != null )
                 {
                     if( prefix == string.Empty )
@@ -626,7 +626,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "LANGUAGE_ID" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "LANGUAGE_ID" ];
+                fieldObjectDef = _TableObjectSchema.Fields["LANGUAGE_ID"];
                 if( dataObj.LANGUAGE_ID != null )
                 {
                     if( prefix == string.Empty )
@@ -639,7 +639,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "ENUM_TEXT" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_TEXT" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_TEXT"];
                 if( dataObj.ENUM_TEXT != null )
                 {
                     if( prefix == string.Empty )
@@ -652,7 +652,7 @@ namespace BelnoLin.VE
             }
             if( _TableObjectSchema.Fields.ContainsKey( "ENUM_VALUE" ) )
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_VALUE" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_VALUE"];
                 if( dataObj.ENUM_VALUE != null )
                 {
                     if( prefix == string.Empty )
@@ -749,7 +749,7 @@ namespace BelnoLin.VE
                 SQL.AppendFormat("WHERE TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
                 // Here, unlike the query builders, the schema entry is read without a ContainsKey
                 // check, so a key column missing from the schema throws.
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["TABLE_NAME"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _TABLE_NAME) );
             }
             if( _COLUMN_NAME == null )
@@ -759,7 +759,7 @@ namespace BelnoLin.VE
             else
             {
                 SQL.AppendFormat("AND COLUMN_NAME = {0}COLUMN_NAME ", ParameterPrefix);
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "COLUMN_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["COLUMN_NAME"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _COLUMN_NAME) );
             }
             if( _LANGUAGE_ID == null )
@@ -769,7 +769,7 @@ namespace BelnoLin.VE
             else
             {
                 SQL.AppendFormat("AND LANGUAGE_ID = {0}LANGUAGE_ID ", ParameterPrefix);
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "LANGUAGE_ID" ];
+                fieldObjectDef = _TableObjectSchema.Fields["LANGUAGE_ID"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _LANGUAGE_ID) );
             }
             if( _ENUM_VALUE == null )
@@ -779,7 +779,7 @@ namespace BelnoLin.VE
             else
             {
                 SQL.AppendFormat("AND ENUM_VALUE = {0}ENUM_VALUE ", ParameterPrefix);
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_VALUE" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_VALUE"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _ENUM_VALUE) );
             }
             cmd.CommandText = SQL.ToString();
@@ -800,7 +800,7 @@ namespace BelnoLin.VE
             // WHERE ..., which the database rejects.
             if( _TableObjectSchema.Fields.ContainsKey( "ENUM_TEXT" ) && !DNUFields.Contains("ENUM_TEXT"))
             {
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_TEXT" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_TEXT"];
                 SQL.AppendFormat("{1} ENUM_TEXT = {0}ENUM_TEXT ", ParameterPrefix, hasUpdColumns ? "," : "SET");
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _ENUM_TEXT) );
                 hasUpdColumns = true;
@@ -815,7 +815,7 @@ namespace BelnoLin.VE
             else
             {
                 SQL.AppendFormat("WHERE TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["TABLE_NAME"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _TABLE_NAME) );
             }
             if( _COLUMN_NAME == null )
@@ -825,7 +825,7 @@ namespace BelnoLin.VE
             else
             {
                 SQL.AppendFormat("AND COLUMN_NAME = {0}COLUMN_NAME ", ParameterPrefix);
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "COLUMN_NAME" ];
+                fieldObjectDef = _TableObjectSchema.Fields["COLUMN_NAME"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _COLUMN_NAME) );
             }
             if( _LANGUAGE_ID == null )
@@ -835,7 +835,7 @@ namespace BelnoLin.VE
             else
             {
                 SQL.AppendFormat("AND LANGUAGE_ID = {0}LANGUAGE_ID ", ParameterPrefix);
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "LANGUAGE_ID" ];
+                fieldObjectDef = _TableObjectSchema.Fields["LANGUAGE_ID"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _LANGUAGE_ID) );
             }
             if( _ENUM_VALUE == null )
@@ -845,7 +845,7 @@ namespace BelnoLin.VE
             else
             {
                 SQL.AppendFormat("AND ENUM_VALUE = {0}ENUM_VALUE ", ParameterPrefix);
-                fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_VALUE" ];
+                fieldObjectDef = _TableObjectSchema.Fields["ENUM_VALUE"];
                 cmd.Parameters.Add( GetParameter( fieldObjectDef, _ENUM_VALUE) );
             }
             cmd.CommandText = SQL.ToString();
@@ -878,7 +878,7 @@ namespace BelnoLin.VE
 			BelnoLin.Schema.FieldObjectDefinition fieldObjectDef;
 			if( _TableObjectSchema.Fields.ContainsKey( "TABLE_NAME" ) )
 			{
-				fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "TABLE_NAME" ];
+				fieldObjectDef = _TableObjectSchema.Fields["TABLE_NAME"];
 				SQL.AppendFormat( " {0}TABLE_NAME ", ParameterPrefix );
 				// A null field is passed to GetParameter as null, so it depends on GetParameter
 				// how it is stored. No IS NULL handling applies to inserts.
@@ -886,25 +886,25 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "COLUMN_NAME" ) )
 			{
-				fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "COLUMN_NAME" ];
+				fieldObjectDef = _TableObjectSchema.Fields["COLUMN_NAME"];
 				SQL.AppendFormat( ", {0}COLUMN_NAME ", ParameterPrefix );
 				cmd.Parameters.Add( GetParameter( fieldObjectDef, _COLUMN_NAME ) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "LANGUAGE_ID" ) )
 			{
-				fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "LANGUAGE_ID" ];
+				fieldObjectDef = _TableObjectSchema.Fields["LANGUAGE_ID"];
 				SQL.AppendFormat( ", {0}LANGUAGE_ID ", ParameterPrefix );
 				cmd.Parameters.Add( GetParameter( fieldObjectDef, _LANGUAGE_ID ) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "ENUM_TEXT" ) )
 			{
-				fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_TEXT" ];
+				fieldObjectDef = _TableObjectSchema.Fields["ENUM_TEXT"];
 				SQL.AppendFormat( ", {0}ENUM_TEXT ", ParameterPrefix );
 				cmd.Parameters.Add( GetParameter( fieldObjectDef, _ENUM_TEXT ) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "ENUM_VALUE" ) )
 			{
-				fieldObjectDef = ( BelnoLin.Schema.FieldObjectDefinition ) _TableObjectSchema.Fields[ "ENUM_VALUE" ];
+				fieldObjectDef = _TableObjectSchema.Fields["ENUM_VALUE"];
 				SQL.AppendFormat( ", {0}ENUM_VALUE ", ParameterPrefix );
 				cmd.Parameters.Add( GetParameter( fieldObjectDef, _ENUM_VALUE ) );
 			}

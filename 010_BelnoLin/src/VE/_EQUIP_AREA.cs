@@ -219,7 +219,7 @@ namespace BelnoLin.VE
     public System.Collections.Generic.List<EQUIP_AREA> LoadBy (EQUIP_AREA dataObj)
   {
     // Runs the search with no extra SQL condition.
-    return LoadBy(dataObj,(string)null);
+    return LoadBy(dataObj, null);
   }
   public System.Collections.Generic.List<EQUIP_AREA> LoadBy (EQUIP_AREA dataObj, string appendSqlWhere )
     {
@@ -311,7 +311,7 @@ namespace BelnoLin.VE
     public System.Collections.Generic.List<EQUIP_AREA> LoadLike (EQUIP_AREA dataObj)
   {
     // Runs the pattern search with no extra SQL condition.
-    return LoadLike(dataObj,(string)null);
+    return LoadLike(dataObj, null);
   }
     public System.Collections.Generic.List<EQUIP_AREA> LoadLike(EQUIP_AREA dataObj, string appendSqlWhere)
     {

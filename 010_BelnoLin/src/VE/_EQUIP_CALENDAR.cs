@@ -100,7 +100,7 @@ namespace BelnoLin.VE
             //if the field exist in the columns schema then build the sql where
             if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+                odef = this._TableObjectSchema.Fields["RESOURCE_ID"];
                 // The first condition gets WHERE and every later one gets AND.
                 if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
                 if ((resourceId_ != null))
@@ -117,7 +117,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DAY_OF_WEEK"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["DAY_OF_WEEK"];
+                odef = this._TableObjectSchema.Fields["DAY_OF_WEEK"];
                 if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
                 if ((dayOfWeek_ != null))
                 {
@@ -166,7 +166,7 @@ namespace BelnoLin.VE
             //if the field exist in the columns schema then build the sql where
             if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+                odef = this._TableObjectSchema.Fields["RESOURCE_ID"];
                 if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
                 if ((resourceId_ != null))
                 {
@@ -179,7 +179,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DAY_OF_WEEK"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["DAY_OF_WEEK"];
+                odef = this._TableObjectSchema.Fields["DAY_OF_WEEK"];
                 if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
                 if ((dayOfWeek_ != null))
                 {
@@ -317,7 +317,7 @@ namespace BelnoLin.VE
             //if the field exist in the columns schema then build the sql where
             if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+                odef = this._TableObjectSchema.Fields["RESOURCE_ID"];
                 if ((dataObj.RESOURCE_ID != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -328,7 +328,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DAY_OF_WEEK"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["DAY_OF_WEEK"];
+                odef = this._TableObjectSchema.Fields["DAY_OF_WEEK"];
                 if ((dataObj.DAY_OF_WEEK != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -339,7 +339,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("START_OF_DAY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["START_OF_DAY"];
+                odef = this._TableObjectSchema.Fields["START_OF_DAY"];
                 if ((dataObj.START_OF_DAY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -350,7 +350,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1"];
                 if ((dataObj.SHIFT_1 != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -361,7 +361,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2"];
                 if ((dataObj.SHIFT_2 != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -372,7 +372,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3"];
                 if ((dataObj.SHIFT_3 != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -383,7 +383,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
                 if ((dataObj.SHIFT_1_CAPACITY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -394,7 +394,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
                 if ((dataObj.SHIFT_2_CAPACITY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -405,7 +405,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
                 if ((dataObj.SHIFT_3_CAPACITY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -543,7 +543,7 @@ namespace BelnoLin.VE
             //if the field exist in the columns schema then build the sql where
             if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+                odef = this._TableObjectSchema.Fields["RESOURCE_ID"];
                 if ((dataObj.RESOURCE_ID != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -554,7 +554,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DAY_OF_WEEK"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["DAY_OF_WEEK"];
+                odef = this._TableObjectSchema.Fields["DAY_OF_WEEK"];
                 if ((dataObj.DAY_OF_WEEK != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -565,7 +565,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("START_OF_DAY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["START_OF_DAY"];
+                odef = this._TableObjectSchema.Fields["START_OF_DAY"];
                 if ((dataObj.START_OF_DAY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -576,7 +576,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1"];
                 if ((dataObj.SHIFT_1 != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -587,7 +587,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2"];
                 if ((dataObj.SHIFT_2 != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -598,7 +598,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3"];
                 if ((dataObj.SHIFT_3 != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -609,7 +609,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
                 if ((dataObj.SHIFT_1_CAPACITY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -620,7 +620,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
                 if ((dataObj.SHIFT_2_CAPACITY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -631,7 +631,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
                 if ((dataObj.SHIFT_3_CAPACITY != null))
                 {
                     if (whereAnd == string.Empty) whereAnd = "WHERE"; else whereAnd = "AND";
@@ -748,7 +748,7 @@ namespace BelnoLin.VE
             else 
             {
                 deleteStmt.AppendFormat("WHERE RESOURCE_ID = {0}RESOURCE_ID ",ParameterPrefix);
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+                odef = this._TableObjectSchema.Fields["RESOURCE_ID"];
                 cmd.Parameters.Add(this.GetParameter(odef,this._RESOURCE_ID));
             }
             // The RESOURCE_ID clause above always starts the WHERE, so the DAY_OF_WEEK clause can
@@ -760,7 +760,7 @@ namespace BelnoLin.VE
             else 
             {
                 deleteStmt.AppendFormat("AND DAY_OF_WEEK = {0}DAY_OF_WEEK ",ParameterPrefix);
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["DAY_OF_WEEK"];
+                odef = this._TableObjectSchema.Fields["DAY_OF_WEEK"];
                 cmd.Parameters.Add(this.GetParameter(odef,this._DAY_OF_WEEK));
             }
             cmd.CommandText = deleteStmt.ToString();
@@ -786,7 +786,7 @@ namespace BelnoLin.VE
             HasPreviousColumn = HasPreviousColumn = false;
             if (this._TableObjectSchema.Fields.ContainsKey("START_OF_DAY") && !DNUFields.Contains("START_OF_DAY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["START_OF_DAY"];
+                odef = this._TableObjectSchema.Fields["START_OF_DAY"];
                 updateStmt.AppendFormat("{1} START_OF_DAY = {0}START_OF_DAY ",ParameterPrefix,HasPreviousColumn ? ",": "SET");
                 cmd.Parameters.Add(this.GetParameter(odef,this._START_OF_DAY));
                 HasPreviousColumn = true;
@@ -794,7 +794,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1") && !DNUFields.Contains("SHIFT_1"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1"];
                 updateStmt.AppendFormat("{1} SHIFT_1 = {0}SHIFT_1 ",ParameterPrefix,HasPreviousColumn ? ",": "SET");
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_1));
                 HasPreviousColumn = true;
@@ -802,7 +802,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2") && !DNUFields.Contains("SHIFT_2"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2"];
                 updateStmt.AppendFormat("{1} SHIFT_2 = {0}SHIFT_2 ",ParameterPrefix,HasPreviousColumn ? ",": "SET");
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_2));
                 HasPreviousColumn = true;
@@ -810,7 +810,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3") && !DNUFields.Contains("SHIFT_3"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3"];
                 updateStmt.AppendFormat("{1} SHIFT_3 = {0}SHIFT_3 ",ParameterPrefix,HasPreviousColumn ? ",": "SET");
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_3));
                 HasPreviousColumn = true;
@@ -818,7 +818,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1_CAPACITY") && !DNUFields.Contains("SHIFT_1_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
                 updateStmt.AppendFormat("{1} SHIFT_1_CAPACITY = {0}SHIFT_1_CAPACITY ",ParameterPrefix,HasPreviousColumn ? ",": "SET");
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_1_CAPACITY));
                 HasPreviousColumn = true;
@@ -826,7 +826,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2_CAPACITY") && !DNUFields.Contains("SHIFT_2_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
                 updateStmt.AppendFormat("{1} SHIFT_2_CAPACITY = {0}SHIFT_2_CAPACITY ",ParameterPrefix,HasPreviousColumn ? ",": "SET");
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_2_CAPACITY));
                 HasPreviousColumn = true;
@@ -834,7 +834,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3_CAPACITY") && !DNUFields.Contains("SHIFT_3_CAPACITY"))
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
                 updateStmt.AppendFormat("{1} SHIFT_3_CAPACITY = {0}SHIFT_3_CAPACITY ",ParameterPrefix,HasPreviousColumn ? ",": "SET");
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_3_CAPACITY));
                 HasPreviousColumn = true;
@@ -849,7 +849,7 @@ namespace BelnoLin.VE
             else 
             {
                 updateStmt.AppendFormat("WHERE RESOURCE_ID = {0}RESOURCE_ID ",ParameterPrefix);
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+                odef = this._TableObjectSchema.Fields["RESOURCE_ID"];
                 cmd.Parameters.Add(this.GetParameter(odef,this._RESOURCE_ID));
             }
             if (this._DAY_OF_WEEK == null) 
@@ -859,7 +859,7 @@ namespace BelnoLin.VE
             else 
             {
                 updateStmt.AppendFormat("AND DAY_OF_WEEK = {0}DAY_OF_WEEK ",ParameterPrefix);
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["DAY_OF_WEEK"];
+                odef = this._TableObjectSchema.Fields["DAY_OF_WEEK"];
                 cmd.Parameters.Add(this.GetParameter(odef,this._DAY_OF_WEEK));
             }
             cmd.CommandText = updateStmt.ToString();
@@ -893,55 +893,55 @@ namespace BelnoLin.VE
             insertStmt.Append("VALUES ( ");
             if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+                odef = this._TableObjectSchema.Fields["RESOURCE_ID"];
                 insertStmt.AppendFormat(" {0}RESOURCE_ID ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._RESOURCE_ID));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("DAY_OF_WEEK")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["DAY_OF_WEEK"];
+                odef = this._TableObjectSchema.Fields["DAY_OF_WEEK"];
                 insertStmt.AppendFormat(", {0}DAY_OF_WEEK ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._DAY_OF_WEEK));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("START_OF_DAY")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["START_OF_DAY"];
+                odef = this._TableObjectSchema.Fields["START_OF_DAY"];
                 insertStmt.AppendFormat(", {0}START_OF_DAY ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._START_OF_DAY));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1"];
                 insertStmt.AppendFormat(", {0}SHIFT_1 ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_1));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2"];
                 insertStmt.AppendFormat(", {0}SHIFT_2 ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_2));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3"];
                 insertStmt.AppendFormat(", {0}SHIFT_3 ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_3));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_1_CAPACITY")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_1_CAPACITY"];
                 insertStmt.AppendFormat(", {0}SHIFT_1_CAPACITY ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_1_CAPACITY));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_2_CAPACITY")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_2_CAPACITY"];
                 insertStmt.AppendFormat(", {0}SHIFT_2_CAPACITY ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_2_CAPACITY));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SHIFT_3_CAPACITY")) 
             {
-                odef = (FieldObjectDefinition)this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
+                odef = this._TableObjectSchema.Fields["SHIFT_3_CAPACITY"];
                 insertStmt.AppendFormat(", {0}SHIFT_3_CAPACITY ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(odef,this._SHIFT_3_CAPACITY));
             }

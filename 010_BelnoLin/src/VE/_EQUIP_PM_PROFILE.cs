@@ -52,54 +52,54 @@ namespace BelnoLin.VE
 		{   get { return _PROFILE_ID; }
 			// Unlike the other setters, this one does not call NotifyChanged, so setting the key
 			// alone does not raise a change notification.
-			set { _PROFILE_ID = (string)value;  }
+			set { _PROFILE_ID = value;  }
 		}
 		
 		public string ENG_ID
 		{   get { return _ENG_ID; }
-			set { _ENG_ID = (string)value;
+			set { _ENG_ID = value;
 			NotifyChanged("ENG_ID");
              }
 		}
 		
 		public System.Byte[] DESCRIPTION
 		{   get { return _DESCRIPTION; }
-			set { _DESCRIPTION = (System.Byte[])value;
+			set { _DESCRIPTION = value;
 			NotifyChanged("DESCRIPTION");
              }
 		}
 		
 		public string FREQ_TYPE
 		{   get { return _FREQ_TYPE; }
-			set { _FREQ_TYPE = (string)value;
+			set { _FREQ_TYPE = value;
 			NotifyChanged("FREQ_TYPE");
              }
 		}
 		
 		public string FREQUENCY
 		{   get { return _FREQUENCY; }
-			set { _FREQUENCY = (string)value;
+			set { _FREQUENCY = value;
 			NotifyChanged("FREQUENCY");
              }
 		}
 		
 		public decimal? GIVEN_DAY
 		{   get { return _GIVEN_DAY; }
-			set { _GIVEN_DAY = (decimal?)value;
+			set { _GIVEN_DAY = value;
 			NotifyChanged("GIVEN_DAY");
              }
 		}
 		
 		public decimal? GIVEN_DATE
 		{   get { return _GIVEN_DATE; }
-			set { _GIVEN_DATE = (decimal?)value;
+			set { _GIVEN_DATE = value;
 			NotifyChanged("GIVEN_DATE");
              }
 		}
 		
 		public decimal? GIVEN_MONTH
 		{   get { return _GIVEN_MONTH; }
-			set { _GIVEN_MONTH = (decimal?)value;
+			set { _GIVEN_MONTH = value;
 			NotifyChanged("GIVEN_MONTH");
              }
 		}

@@ -331,7 +331,7 @@ namespace BelnoLin.VE
             sql.Append("FROM EQUIP_PM_SCHEDULE ");
 
             FieldObjectDefinition field;
-            string whereAnd = (string)String.Empty;
+            string whereAnd = string.Empty;
 
             if (_TableObjectSchema.Fields.ContainsKey("JOB_ID"))
             {
@@ -401,7 +401,7 @@ namespace BelnoLin.VE
             sql.Append("FROM EQUIP_PM_SCHEDULE ");
 
             FieldObjectDefinition field;
-            string whereAnd = (string)String.Empty;
+            string whereAnd = string.Empty;
 
             if (_TableObjectSchema.Fields.ContainsKey("JOB_ID"))
             {
@@ -599,7 +599,7 @@ namespace BelnoLin.VE
             sql.Append("FROM EQUIP_PM_SCHEDULE ");
 
             FieldObjectDefinition field;
-            string whereAnd = (string)String.Empty;
+            string whereAnd = string.Empty;
 
             if (_TableObjectSchema.Fields.ContainsKey("JOB_ID"))
             {
@@ -1061,7 +1061,7 @@ namespace BelnoLin.VE
             sql.Append("FROM EQUIP_PM_SCHEDULE ");
 
             FieldObjectDefinition field;
-            string whereAnd = (string)String.Empty;
+            string whereAnd = string.Empty;
 
             if (_TableObjectSchema.Fields.ContainsKey("JOB_ID"))
             {

@@ -115,7 +115,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("EVENT_ID"))
 			{
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["EVENT_ID"];
+				_tmpField = _TableObjectSchema.Fields["EVENT_ID"];
 				if(_pre == string.Empty)
 					_pre = "WHERE";
 				else _pre = "AND";
@@ -132,7 +132,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				_tmpField = _TableObjectSchema.Fields["TYPE"];
 				if(_pre == string.Empty)
 					_pre = "WHERE";
 				else _pre = "AND";
@@ -178,7 +178,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("EVENT_ID"))
 			{
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["EVENT_ID"];
+				_tmpField = _TableObjectSchema.Fields["EVENT_ID"];
 				if(pre == string.Empty)
 					pre = "WHERE";
 				else pre = "AND";
@@ -193,7 +193,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				_tmpField = _TableObjectSchema.Fields["TYPE"];
 				if(pre == string.Empty)
 					pre = "WHERE";
 				else pre = "AND";
@@ -283,7 +283,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("EVENT_ID"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["EVENT_ID"];
+			 	_tmpField = _TableObjectSchema.Fields["EVENT_ID"];
 				if(dataObj.EVENT_ID != null)
 				{
 					if(pre == string.Empty)
@@ -297,7 +297,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+			 	_tmpField = _TableObjectSchema.Fields["TYPE"];
 				if(dataObj.TYPE != null)
 				{
 					if(pre == string.Empty)
@@ -311,7 +311,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+			 	_tmpField = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if(dataObj.BITS_LENGTH != null)
 				{
 					if(pre == string.Empty)
@@ -325,7 +325,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+			 	_tmpField = _TableObjectSchema.Fields["BITS"];
 				if(dataObj.BITS != null)
 				{
 					if(pre == string.Empty)
@@ -424,7 +424,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("EVENT_ID"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["EVENT_ID"];
+			 	_tmpField = _TableObjectSchema.Fields["EVENT_ID"];
 				if(dataObj.EVENT_ID != null)
 				{
 					if(pre == string.Empty)
@@ -438,7 +438,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+			 	_tmpField = _TableObjectSchema.Fields["TYPE"];
 				if(dataObj.TYPE != null)
 				{
 					if(pre == string.Empty)
@@ -452,7 +452,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+			 	_tmpField = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if(dataObj.BITS_LENGTH != null)
 				{
 					if(pre == string.Empty)
@@ -466,7 +466,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-			 	_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+			 	_tmpField = _TableObjectSchema.Fields["BITS"];
 				if(dataObj.BITS != null)
 				{
 					if(pre == string.Empty)
@@ -552,7 +552,7 @@ namespace BelnoLin.VE
 				_sb.AppendFormat("WHERE EVENT_ID = {0}EVENT_ID ", this.ParameterPrefix);
 				// EVENT_ID and TYPE are looked up in the schema without a ContainsKey guard, as
 				// the key columns, unlike the optional data columns elsewhere.
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["EVENT_ID"];
+				_tmpField = _TableObjectSchema.Fields["EVENT_ID"];
 				_dbcmd.Parameters.Add(this.GetParameter(_tmpField, this._EVENT_ID));
 			}
 
@@ -563,7 +563,7 @@ namespace BelnoLin.VE
 			else 
 			{
 				_sb.AppendFormat("AND TYPE = {0}TYPE ", this.ParameterPrefix);
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				_tmpField = _TableObjectSchema.Fields["TYPE"];
 				_dbcmd.Parameters.Add(this.GetParameter(_tmpField, this._TYPE));
 			}
 
@@ -589,7 +589,7 @@ namespace BelnoLin.VE
 			// columns are excluded, no SET clause is produced and the statement is invalid SQL.
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !this.DNUFields.Contains("BITS_LENGTH"))
 			{
-				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
+				_tmpField = this._TableObjectSchema.Fields["BITS_LENGTH"];
 				if(columnWritten == false) 
 				{	
 					_sb.AppendFormat("SET BITS_LENGTH = {0}BITS_LENGTH ", this.ParameterPrefix);
@@ -601,7 +601,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BITS") && !this.DNUFields.Contains("BITS"))
 			{
-				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
+				_tmpField = this._TableObjectSchema.Fields["BITS"];
 				if(columnWritten == false) 
 				{	
 					_sb.AppendFormat("SET BITS = {0}BITS ", this.ParameterPrefix);
@@ -621,7 +621,7 @@ namespace BelnoLin.VE
 			else 
 			{
 				_sb.AppendFormat("WHERE EVENT_ID = {0}EVENT_ID ", this.ParameterPrefix);
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["EVENT_ID"];
+				_tmpField = _TableObjectSchema.Fields["EVENT_ID"];
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._EVENT_ID));
 			}
 
@@ -632,7 +632,7 @@ namespace BelnoLin.VE
 			else 
 			{
 				_sb.AppendFormat("AND TYPE = {0}TYPE ", this.ParameterPrefix);
-				_tmpField = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				_tmpField = _TableObjectSchema.Fields["TYPE"];
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._TYPE));
 			}
 
@@ -661,25 +661,25 @@ namespace BelnoLin.VE
 			FieldObjectDefinition _tmpField;
 			if(_TableObjectSchema.Fields.ContainsKey("EVENT_ID"))
 			{
-				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["EVENT_ID"];
+				_tmpField = this._TableObjectSchema.Fields["EVENT_ID"];
 				_sb.AppendFormat(" {0}EVENT_ID ", this.ParameterPrefix);
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._EVENT_ID));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+				_tmpField = this._TableObjectSchema.Fields["TYPE"];
 				_sb.AppendFormat(", {0}TYPE ", this.ParameterPrefix);
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._TYPE));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS_LENGTH"];
+				_tmpField = this._TableObjectSchema.Fields["BITS_LENGTH"];
 				_sb.AppendFormat(", {0}BITS_LENGTH ", this.ParameterPrefix);
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._BITS_LENGTH));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-				_tmpField = (FieldObjectDefinition)this._TableObjectSchema.Fields["BITS"];
+				_tmpField = this._TableObjectSchema.Fields["BITS"];
 				_sb.AppendFormat(", {0}BITS ", this.ParameterPrefix);
 				_dbcmd2.Parameters.Add(this.GetParameter(_tmpField, this._BITS));
 			}

@@ -380,7 +380,7 @@ namespace BelnoLin.VE
         {
             // The string cast makes the null bind to the two-argument overload that takes a
             // string.
-            return LoadBy(dataObj, (string) null );
+            return LoadBy(dataObj, null);
         }
 
 
@@ -550,7 +550,7 @@ namespace BelnoLin.VE
         public List<EXPIRED_PWD> LoadLike(EXPIRED_PWD dataObj)
         {
         // The string cast selects the string overload for the null argument.
-        return LoadLike(dataObj, (string) null );
+        return LoadLike(dataObj, null);
         }
 
         /// <summary>

@@ -558,7 +558,7 @@ namespace BelnoLin.VE
         #region LoadbyB functions
         public System.Collections.Generic.List<FEEDING_OPERATIONS> LoadBy(FEEDING_OPERATIONS dataObj)
         {
-            return LoadBy((FEEDING_OPERATIONS)dataObj, null);
+            return LoadBy(dataObj, null);
         }
         
         /// <summary>
@@ -788,7 +788,7 @@ namespace BelnoLin.VE
         #region LoadLikeB functions
         public System.Collections.Generic.List<FEEDING_OPERATIONS> LoadLike(FEEDING_OPERATIONS dataObj)
         {
-            return LoadLike((FEEDING_OPERATIONS)dataObj, null);
+            return LoadLike(dataObj, null);
         }
         
         /// <summary>

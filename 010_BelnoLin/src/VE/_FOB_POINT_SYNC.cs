@@ -64,7 +64,7 @@ namespace BelnoLin.VE
             // alone raises no change notification.
             set
             {
-                _EVENT_ID = ((decimal?)(value));
+                _EVENT_ID = value;
             }
         }
 
@@ -76,7 +76,7 @@ namespace BelnoLin.VE
             }
             set
             {
-                _TYPE = ((string)(value));
+                _TYPE = value;
                 NotifyChanged("TYPE");
             }
         }
@@ -89,7 +89,7 @@ namespace BelnoLin.VE
             }
             set
             {
-                _CREATE_DATE = ((DateTime?)(value));
+                _CREATE_DATE = value;
                 NotifyChanged("CREATE_DATE");
             }
         }
@@ -102,7 +102,7 @@ namespace BelnoLin.VE
             }
             set
             {
-                _FOB_POINT_CODE = ((string)(value));
+                _FOB_POINT_CODE = value;
                 NotifyChanged("FOB_POINT_CODE");
             }
         }
@@ -115,7 +115,7 @@ namespace BelnoLin.VE
             }
             set
             {
-                this._EXCEPTION = ((string)(value));
+                this._EXCEPTION = value;
                 NotifyChanged("EXCEPTION");
             }
         }
@@ -128,7 +128,7 @@ namespace BelnoLin.VE
             }
             set
             {
-                _SUBSCRIPTIONS = ((decimal?)(value));
+                _SUBSCRIPTIONS = value;
                 NotifyChanged("SUBSCRIPTIONS");
             }
         }

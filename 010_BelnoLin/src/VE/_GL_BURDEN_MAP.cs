@@ -370,7 +370,7 @@ namespace BelnoLin.VE
 		public ArrayList LoadByA(object dataObj, string SQLAppend = null)
 		{
 			List<GL_BURDEN_MAP> list = this.LoadBy((GL_BURDEN_MAP)dataObj, SQLAppend);
-			return new ArrayList((ICollection) list);
+			return new ArrayList(list);
 		}
 
 		#endregion
@@ -534,7 +534,7 @@ namespace BelnoLin.VE
 		public ArrayList LoadLikeA(object dataObj, string SQLAppend = null)
 		{
 			List<GL_BURDEN_MAP> list = this.LoadLike((GL_BURDEN_MAP)dataObj, SQLAppend);
-			return new ArrayList((ICollection) list);
+			return new ArrayList(list);
 		}
 
 		#endregion

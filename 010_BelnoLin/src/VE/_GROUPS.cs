@@ -255,7 +255,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("ID")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+            fieldDef= _TableObjectSchema.Fields["ID"];
             if (hasWhere == string.Empty)
                 hasWhere = "WHERE";
             else
@@ -334,7 +334,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("ID")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+            fieldDef= _TableObjectSchema.Fields["ID"];
             if (hasWhere == string.Empty)
                 hasWhere = "WHERE";
             else
@@ -363,74 +363,74 @@ public abstract class _GROUPS : BaseDomainObject {
             // DBNull maps to null. Any other value goes through ConvertType from its runtime type
             // to the property type, so a numeric ID column still arrives as a string.
             if(_TableObjectSchema.Fields.ContainsKey("ID"))
-                if(dr["ID"] == DBNull.Value) drInstance._ID = (String)null;
+                if(dr["ID"] == DBNull.Value) drInstance._ID = null;
                 else drInstance._ID = (String)ConvertType(dr["ID"], 
                     dr["ID"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
-                if(dr["DESCRIPTION"] == DBNull.Value) drInstance._DESCRIPTION = (String)null;
+                if(dr["DESCRIPTION"] == DBNull.Value) drInstance._DESCRIPTION = null;
                 else drInstance._DESCRIPTION = (String)ConvertType(dr["DESCRIPTION"], 
                     dr["DESCRIPTION"].GetType(), typeof(String));
 
             // CREATE_DATE is the only non-string column. It converts to DateTime?, and a database
             // null stays null rather than becoming DateTime.MinValue.
             if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
-                if(dr["CREATE_DATE"] == DBNull.Value) drInstance._CREATE_DATE = (DateTime?)null;
+                if(dr["CREATE_DATE"] == DBNull.Value) drInstance._CREATE_DATE = null;
                 else drInstance._CREATE_DATE = (DateTime?)ConvertType(dr["CREATE_DATE"], 
                     dr["CREATE_DATE"].GetType(), typeof(DateTime?));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_AUTH_GRP"))
-                if(dr["DEF_AUTH_GRP"] == DBNull.Value) drInstance._DEF_AUTH_GRP = (String)null;
+                if(dr["DEF_AUTH_GRP"] == DBNull.Value) drInstance._DEF_AUTH_GRP = null;
                 else drInstance._DEF_AUTH_GRP = (String)ConvertType(dr["DEF_AUTH_GRP"], 
                     dr["DEF_AUTH_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_IMPL_GRP"))
-                if(dr["DEF_IMPL_GRP"] == DBNull.Value) drInstance._DEF_IMPL_GRP = (String)null;
+                if(dr["DEF_IMPL_GRP"] == DBNull.Value) drInstance._DEF_IMPL_GRP = null;
                 else drInstance._DEF_IMPL_GRP = (String)ConvertType(dr["DEF_IMPL_GRP"], 
                     dr["DEF_IMPL_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_APRV_GRP"))
-                if(dr["DEF_APRV_GRP"] == DBNull.Value) drInstance._DEF_APRV_GRP = (String)null;
+                if(dr["DEF_APRV_GRP"] == DBNull.Value) drInstance._DEF_APRV_GRP = null;
                 else drInstance._DEF_APRV_GRP = (String)ConvertType(dr["DEF_APRV_GRP"], 
                     dr["DEF_APRV_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_DIST_GRP"))
-                if(dr["DEF_DIST_GRP"] == DBNull.Value) drInstance._DEF_DIST_GRP = (String)null;
+                if(dr["DEF_DIST_GRP"] == DBNull.Value) drInstance._DEF_DIST_GRP = null;
                 else drInstance._DEF_DIST_GRP = (String)ConvertType(dr["DEF_DIST_GRP"], 
                     dr["DEF_DIST_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_1"))
-                if(dr["APPROVAL_1"] == DBNull.Value) drInstance._APPROVAL_1 = (String)null;
+                if(dr["APPROVAL_1"] == DBNull.Value) drInstance._APPROVAL_1 = null;
                 else drInstance._APPROVAL_1 = (String)ConvertType(dr["APPROVAL_1"], 
                     dr["APPROVAL_1"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_2"))
-                if(dr["APPROVAL_2"] == DBNull.Value) drInstance._APPROVAL_2 = (String)null;
+                if(dr["APPROVAL_2"] == DBNull.Value) drInstance._APPROVAL_2 = null;
                 else drInstance._APPROVAL_2 = (String)ConvertType(dr["APPROVAL_2"], 
                     dr["APPROVAL_2"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_3"))
-                if(dr["APPROVAL_3"] == DBNull.Value) drInstance._APPROVAL_3 = (String)null;
+                if(dr["APPROVAL_3"] == DBNull.Value) drInstance._APPROVAL_3 = null;
                 else drInstance._APPROVAL_3 = (String)ConvertType(dr["APPROVAL_3"], 
                     dr["APPROVAL_3"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_4"))
-                if(dr["APPROVAL_4"] == DBNull.Value) drInstance._APPROVAL_4 = (String)null;
+                if(dr["APPROVAL_4"] == DBNull.Value) drInstance._APPROVAL_4 = null;
                 else drInstance._APPROVAL_4 = (String)ConvertType(dr["APPROVAL_4"], 
                     dr["APPROVAL_4"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("GROUP_SIGNOFF"))
-                if(dr["GROUP_SIGNOFF"] == DBNull.Value) drInstance._GROUP_SIGNOFF = (String)null;
+                if(dr["GROUP_SIGNOFF"] == DBNull.Value) drInstance._GROUP_SIGNOFF = null;
                 else drInstance._GROUP_SIGNOFF = (String)ConvertType(dr["GROUP_SIGNOFF"], 
                     dr["GROUP_SIGNOFF"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("WORKFLOW_APPROVAL"))
-                if(dr["WORKFLOW_APPROVAL"] == DBNull.Value) drInstance._WORKFLOW_APPROVAL = (String)null;
+                if(dr["WORKFLOW_APPROVAL"] == DBNull.Value) drInstance._WORKFLOW_APPROVAL = null;
                 else drInstance._WORKFLOW_APPROVAL = (String)ConvertType(dr["WORKFLOW_APPROVAL"], 
                     dr["WORKFLOW_APPROVAL"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("IS_PROFILE"))
-                if(dr["IS_PROFILE"] == DBNull.Value) drInstance._IS_PROFILE = (String)null;
+                if(dr["IS_PROFILE"] == DBNull.Value) drInstance._IS_PROFILE = null;
                 else drInstance._IS_PROFILE = (String)ConvertType(dr["IS_PROFILE"], 
                     dr["IS_PROFILE"].GetType(), typeof(String));
 
@@ -520,7 +520,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("ID")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+            fieldDef= _TableObjectSchema.Fields["ID"];
             // dataObj is read here without a null check, so a null dataObj throws as soon as the
             // schema has an ID column.
             if(dataObj.ID != null) {
@@ -537,7 +537,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+            fieldDef= _TableObjectSchema.Fields["DESCRIPTION"];
             if(dataObj.DESCRIPTION != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -550,7 +550,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+            fieldDef= _TableObjectSchema.Fields["CREATE_DATE"];
             // CREATE_DATE is compared for exact equality, including any time part.
             if(dataObj.CREATE_DATE != null) {
                 if (hasWhere == string.Empty)
@@ -564,7 +564,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_AUTH_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_AUTH_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_AUTH_GRP"];
             if(dataObj.DEF_AUTH_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -577,7 +577,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_IMPL_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_IMPL_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_IMPL_GRP"];
             if(dataObj.DEF_IMPL_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -590,7 +590,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_APRV_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_APRV_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_APRV_GRP"];
             if(dataObj.DEF_APRV_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -603,7 +603,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_DIST_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_DIST_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_DIST_GRP"];
             if(dataObj.DEF_DIST_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -616,7 +616,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_1")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_1"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_1"];
             if(dataObj.APPROVAL_1 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -629,7 +629,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_2")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_2"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_2"];
             if(dataObj.APPROVAL_2 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -642,7 +642,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_3")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_3"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_3"];
             if(dataObj.APPROVAL_3 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -655,7 +655,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_4")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_4"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_4"];
             if(dataObj.APPROVAL_4 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -668,7 +668,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("GROUP_SIGNOFF")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["GROUP_SIGNOFF"];
+            fieldDef= _TableObjectSchema.Fields["GROUP_SIGNOFF"];
             if(dataObj.GROUP_SIGNOFF != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -681,7 +681,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("WORKFLOW_APPROVAL")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
+            fieldDef= _TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
             if(dataObj.WORKFLOW_APPROVAL != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -694,7 +694,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("IS_PROFILE")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PROFILE"];
+            fieldDef= _TableObjectSchema.Fields["IS_PROFILE"];
             if(dataObj.IS_PROFILE != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -728,72 +728,72 @@ public abstract class _GROUPS : BaseDomainObject {
             // Same DBNull and ConvertType handling as in Load. Keep the three reader blocks
             // identical when a column changes.
             if(_TableObjectSchema.Fields.ContainsKey("ID"))
-                if(dr["ID"] == DBNull.Value) drInstance._ID = (String)null;
+                if(dr["ID"] == DBNull.Value) drInstance._ID = null;
                 else drInstance._ID = (String)ConvertType(dr["ID"], 
                     dr["ID"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
-                if(dr["DESCRIPTION"] == DBNull.Value) drInstance._DESCRIPTION = (String)null;
+                if(dr["DESCRIPTION"] == DBNull.Value) drInstance._DESCRIPTION = null;
                 else drInstance._DESCRIPTION = (String)ConvertType(dr["DESCRIPTION"], 
                     dr["DESCRIPTION"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
-                if(dr["CREATE_DATE"] == DBNull.Value) drInstance._CREATE_DATE = (DateTime?)null;
+                if(dr["CREATE_DATE"] == DBNull.Value) drInstance._CREATE_DATE = null;
                 else drInstance._CREATE_DATE = (DateTime?)ConvertType(dr["CREATE_DATE"], 
                     dr["CREATE_DATE"].GetType(), typeof(DateTime?));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_AUTH_GRP"))
-                if(dr["DEF_AUTH_GRP"] == DBNull.Value) drInstance._DEF_AUTH_GRP = (String)null;
+                if(dr["DEF_AUTH_GRP"] == DBNull.Value) drInstance._DEF_AUTH_GRP = null;
                 else drInstance._DEF_AUTH_GRP = (String)ConvertType(dr["DEF_AUTH_GRP"], 
                     dr["DEF_AUTH_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_IMPL_GRP"))
-                if(dr["DEF_IMPL_GRP"] == DBNull.Value) drInstance._DEF_IMPL_GRP = (String)null;
+                if(dr["DEF_IMPL_GRP"] == DBNull.Value) drInstance._DEF_IMPL_GRP = null;
                 else drInstance._DEF_IMPL_GRP = (String)ConvertType(dr["DEF_IMPL_GRP"], 
                     dr["DEF_IMPL_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_APRV_GRP"))
-                if(dr["DEF_APRV_GRP"] == DBNull.Value) drInstance._DEF_APRV_GRP = (String)null;
+                if(dr["DEF_APRV_GRP"] == DBNull.Value) drInstance._DEF_APRV_GRP = null;
                 else drInstance._DEF_APRV_GRP = (String)ConvertType(dr["DEF_APRV_GRP"], 
                     dr["DEF_APRV_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_DIST_GRP"))
-                if(dr["DEF_DIST_GRP"] == DBNull.Value) drInstance._DEF_DIST_GRP = (String)null;
+                if(dr["DEF_DIST_GRP"] == DBNull.Value) drInstance._DEF_DIST_GRP = null;
                 else drInstance._DEF_DIST_GRP = (String)ConvertType(dr["DEF_DIST_GRP"], 
                     dr["DEF_DIST_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_1"))
-                if(dr["APPROVAL_1"] == DBNull.Value) drInstance._APPROVAL_1 = (String)null;
+                if(dr["APPROVAL_1"] == DBNull.Value) drInstance._APPROVAL_1 = null;
                 else drInstance._APPROVAL_1 = (String)ConvertType(dr["APPROVAL_1"], 
                     dr["APPROVAL_1"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_2"))
-                if(dr["APPROVAL_2"] == DBNull.Value) drInstance._APPROVAL_2 = (String)null;
+                if(dr["APPROVAL_2"] == DBNull.Value) drInstance._APPROVAL_2 = null;
                 else drInstance._APPROVAL_2 = (String)ConvertType(dr["APPROVAL_2"], 
                     dr["APPROVAL_2"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_3"))
-                if(dr["APPROVAL_3"] == DBNull.Value) drInstance._APPROVAL_3 = (String)null;
+                if(dr["APPROVAL_3"] == DBNull.Value) drInstance._APPROVAL_3 = null;
                 else drInstance._APPROVAL_3 = (String)ConvertType(dr["APPROVAL_3"], 
                     dr["APPROVAL_3"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_4"))
-                if(dr["APPROVAL_4"] == DBNull.Value) drInstance._APPROVAL_4 = (String)null;
+                if(dr["APPROVAL_4"] == DBNull.Value) drInstance._APPROVAL_4 = null;
                 else drInstance._APPROVAL_4 = (String)ConvertType(dr["APPROVAL_4"], 
                     dr["APPROVAL_4"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("GROUP_SIGNOFF"))
-                if(dr["GROUP_SIGNOFF"] == DBNull.Value) drInstance._GROUP_SIGNOFF = (String)null;
+                if(dr["GROUP_SIGNOFF"] == DBNull.Value) drInstance._GROUP_SIGNOFF = null;
                 else drInstance._GROUP_SIGNOFF = (String)ConvertType(dr["GROUP_SIGNOFF"], 
                     dr["GROUP_SIGNOFF"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("WORKFLOW_APPROVAL"))
-                if(dr["WORKFLOW_APPROVAL"] == DBNull.Value) drInstance._WORKFLOW_APPROVAL = (String)null;
+                if(dr["WORKFLOW_APPROVAL"] == DBNull.Value) drInstance._WORKFLOW_APPROVAL = null;
                 else drInstance._WORKFLOW_APPROVAL = (String)ConvertType(dr["WORKFLOW_APPROVAL"], 
                     dr["WORKFLOW_APPROVAL"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("IS_PROFILE"))
-                if(dr["IS_PROFILE"] == DBNull.Value) drInstance._IS_PROFILE = (String)null;
+                if(dr["IS_PROFILE"] == DBNull.Value) drInstance._IS_PROFILE = null;
                 else drInstance._IS_PROFILE = (String)ConvertType(dr["IS_PROFILE"], 
                     dr["IS_PROFILE"].GetType(), typeof(String));
 
@@ -861,7 +861,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("ID")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+            fieldDef= _TableObjectSchema.Fields["ID"];
             if(dataObj.ID != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -875,7 +875,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+            fieldDef= _TableObjectSchema.Fields["DESCRIPTION"];
             if(dataObj.DESCRIPTION != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -888,7 +888,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+            fieldDef= _TableObjectSchema.Fields["CREATE_DATE"];
             if(dataObj.CREATE_DATE != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -903,7 +903,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_AUTH_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_AUTH_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_AUTH_GRP"];
             if(dataObj.DEF_AUTH_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -916,7 +916,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_IMPL_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_IMPL_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_IMPL_GRP"];
             if(dataObj.DEF_IMPL_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -929,7 +929,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_APRV_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_APRV_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_APRV_GRP"];
             if(dataObj.DEF_APRV_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -942,7 +942,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("DEF_DIST_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_DIST_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_DIST_GRP"];
             if(dataObj.DEF_DIST_GRP != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -955,7 +955,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_1")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_1"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_1"];
             if(dataObj.APPROVAL_1 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -968,7 +968,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_2")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_2"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_2"];
             if(dataObj.APPROVAL_2 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -981,7 +981,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_3")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_3"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_3"];
             if(dataObj.APPROVAL_3 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -994,7 +994,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_4")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_4"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_4"];
             if(dataObj.APPROVAL_4 != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -1007,7 +1007,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("GROUP_SIGNOFF")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["GROUP_SIGNOFF"];
+            fieldDef= _TableObjectSchema.Fields["GROUP_SIGNOFF"];
             if(dataObj.GROUP_SIGNOFF != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -1020,7 +1020,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("WORKFLOW_APPROVAL")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
+            fieldDef= _TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
             if(dataObj.WORKFLOW_APPROVAL != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -1033,7 +1033,7 @@ public abstract class _GROUPS : BaseDomainObject {
 
         // Add key restriction if one is defined.
         if(_TableObjectSchema.Fields.ContainsKey("IS_PROFILE")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PROFILE"];
+            fieldDef= _TableObjectSchema.Fields["IS_PROFILE"];
             if(dataObj.IS_PROFILE != null) {
                 if (hasWhere == string.Empty)
                     hasWhere = "WHERE";
@@ -1064,72 +1064,72 @@ public abstract class _GROUPS : BaseDomainObject {
             // Setup Datarow state
             drInstance._DataElementState = DataRowState.Unchanged;
             if(_TableObjectSchema.Fields.ContainsKey("ID"))
-                if(dr["ID"] == DBNull.Value) drInstance._ID = (String)null;
+                if(dr["ID"] == DBNull.Value) drInstance._ID = null;
                 else drInstance._ID = (String)ConvertType(dr["ID"], 
                     dr["ID"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
-                if(dr["DESCRIPTION"] == DBNull.Value) drInstance._DESCRIPTION = (String)null;
+                if(dr["DESCRIPTION"] == DBNull.Value) drInstance._DESCRIPTION = null;
                 else drInstance._DESCRIPTION = (String)ConvertType(dr["DESCRIPTION"], 
                     dr["DESCRIPTION"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
-                if(dr["CREATE_DATE"] == DBNull.Value) drInstance._CREATE_DATE = (DateTime?)null;
+                if(dr["CREATE_DATE"] == DBNull.Value) drInstance._CREATE_DATE = null;
                 else drInstance._CREATE_DATE = (DateTime?)ConvertType(dr["CREATE_DATE"], 
                     dr["CREATE_DATE"].GetType(), typeof(DateTime?));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_AUTH_GRP"))
-                if(dr["DEF_AUTH_GRP"] == DBNull.Value) drInstance._DEF_AUTH_GRP = (String)null;
+                if(dr["DEF_AUTH_GRP"] == DBNull.Value) drInstance._DEF_AUTH_GRP = null;
                 else drInstance._DEF_AUTH_GRP = (String)ConvertType(dr["DEF_AUTH_GRP"], 
                     dr["DEF_AUTH_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_IMPL_GRP"))
-                if(dr["DEF_IMPL_GRP"] == DBNull.Value) drInstance._DEF_IMPL_GRP = (String)null;
+                if(dr["DEF_IMPL_GRP"] == DBNull.Value) drInstance._DEF_IMPL_GRP = null;
                 else drInstance._DEF_IMPL_GRP = (String)ConvertType(dr["DEF_IMPL_GRP"], 
                     dr["DEF_IMPL_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_APRV_GRP"))
-                if(dr["DEF_APRV_GRP"] == DBNull.Value) drInstance._DEF_APRV_GRP = (String)null;
+                if(dr["DEF_APRV_GRP"] == DBNull.Value) drInstance._DEF_APRV_GRP = null;
                 else drInstance._DEF_APRV_GRP = (String)ConvertType(dr["DEF_APRV_GRP"], 
                     dr["DEF_APRV_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_DIST_GRP"))
-                if(dr["DEF_DIST_GRP"] == DBNull.Value) drInstance._DEF_DIST_GRP = (String)null;
+                if(dr["DEF_DIST_GRP"] == DBNull.Value) drInstance._DEF_DIST_GRP = null;
                 else drInstance._DEF_DIST_GRP = (String)ConvertType(dr["DEF_DIST_GRP"], 
                     dr["DEF_DIST_GRP"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_1"))
-                if(dr["APPROVAL_1"] == DBNull.Value) drInstance._APPROVAL_1 = (String)null;
+                if(dr["APPROVAL_1"] == DBNull.Value) drInstance._APPROVAL_1 = null;
                 else drInstance._APPROVAL_1 = (String)ConvertType(dr["APPROVAL_1"], 
                     dr["APPROVAL_1"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_2"))
-                if(dr["APPROVAL_2"] == DBNull.Value) drInstance._APPROVAL_2 = (String)null;
+                if(dr["APPROVAL_2"] == DBNull.Value) drInstance._APPROVAL_2 = null;
                 else drInstance._APPROVAL_2 = (String)ConvertType(dr["APPROVAL_2"], 
                     dr["APPROVAL_2"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_3"))
-                if(dr["APPROVAL_3"] == DBNull.Value) drInstance._APPROVAL_3 = (String)null;
+                if(dr["APPROVAL_3"] == DBNull.Value) drInstance._APPROVAL_3 = null;
                 else drInstance._APPROVAL_3 = (String)ConvertType(dr["APPROVAL_3"], 
                     dr["APPROVAL_3"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_4"))
-                if(dr["APPROVAL_4"] == DBNull.Value) drInstance._APPROVAL_4 = (String)null;
+                if(dr["APPROVAL_4"] == DBNull.Value) drInstance._APPROVAL_4 = null;
                 else drInstance._APPROVAL_4 = (String)ConvertType(dr["APPROVAL_4"], 
                     dr["APPROVAL_4"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("GROUP_SIGNOFF"))
-                if(dr["GROUP_SIGNOFF"] == DBNull.Value) drInstance._GROUP_SIGNOFF = (String)null;
+                if(dr["GROUP_SIGNOFF"] == DBNull.Value) drInstance._GROUP_SIGNOFF = null;
                 else drInstance._GROUP_SIGNOFF = (String)ConvertType(dr["GROUP_SIGNOFF"], 
                     dr["GROUP_SIGNOFF"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("WORKFLOW_APPROVAL"))
-                if(dr["WORKFLOW_APPROVAL"] == DBNull.Value) drInstance._WORKFLOW_APPROVAL = (String)null;
+                if(dr["WORKFLOW_APPROVAL"] == DBNull.Value) drInstance._WORKFLOW_APPROVAL = null;
                 else drInstance._WORKFLOW_APPROVAL = (String)ConvertType(dr["WORKFLOW_APPROVAL"], 
                     dr["WORKFLOW_APPROVAL"].GetType(), typeof(String));
 
             if(_TableObjectSchema.Fields.ContainsKey("IS_PROFILE"))
-                if(dr["IS_PROFILE"] == DBNull.Value) drInstance._IS_PROFILE = (String)null;
+                if(dr["IS_PROFILE"] == DBNull.Value) drInstance._IS_PROFILE = null;
                 else drInstance._IS_PROFILE = (String)ConvertType(dr["IS_PROFILE"], 
                     dr["IS_PROFILE"].GetType(), typeof(String));
 
@@ -1168,7 +1168,7 @@ public abstract class _GROUPS : BaseDomainObject {
         } else { 
             sqlBuilder.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
             // Set Key field value
-            FieldObjectDefinition fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+            FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["ID"];
             cmd.Parameters.Add(GetParameter(fieldDef, _ID));
         }
         // Complete our statement
@@ -1202,91 +1202,91 @@ public abstract class _GROUPS : BaseDomainObject {
         // values.
         if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") &&
                     !DNUFields.Contains("DESCRIPTION"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+                    {                fieldDef = _TableObjectSchema.Fields["DESCRIPTION"];
                 sqlBuilder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _DESCRIPTION));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") &&
                     !DNUFields.Contains("CREATE_DATE"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
+                    {                fieldDef = _TableObjectSchema.Fields["CREATE_DATE"];
                 sqlBuilder.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_AUTH_GRP") &&
                     !DNUFields.Contains("DEF_AUTH_GRP"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["DEF_AUTH_GRP"];
+                    {                fieldDef = _TableObjectSchema.Fields["DEF_AUTH_GRP"];
                 sqlBuilder.AppendFormat("{1} DEF_AUTH_GRP = {0}DEF_AUTH_GRP ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _DEF_AUTH_GRP));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_IMPL_GRP") &&
                     !DNUFields.Contains("DEF_IMPL_GRP"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["DEF_IMPL_GRP"];
+                    {                fieldDef = _TableObjectSchema.Fields["DEF_IMPL_GRP"];
                 sqlBuilder.AppendFormat("{1} DEF_IMPL_GRP = {0}DEF_IMPL_GRP ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _DEF_IMPL_GRP));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_APRV_GRP") &&
                     !DNUFields.Contains("DEF_APRV_GRP"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["DEF_APRV_GRP"];
+                    {                fieldDef = _TableObjectSchema.Fields["DEF_APRV_GRP"];
                 sqlBuilder.AppendFormat("{1} DEF_APRV_GRP = {0}DEF_APRV_GRP ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _DEF_APRV_GRP));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_DIST_GRP") &&
                     !DNUFields.Contains("DEF_DIST_GRP"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["DEF_DIST_GRP"];
+                    {                fieldDef = _TableObjectSchema.Fields["DEF_DIST_GRP"];
                 sqlBuilder.AppendFormat("{1} DEF_DIST_GRP = {0}DEF_DIST_GRP ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _DEF_DIST_GRP));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_1") &&
                     !DNUFields.Contains("APPROVAL_1"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["APPROVAL_1"];
+                    {                fieldDef = _TableObjectSchema.Fields["APPROVAL_1"];
                 sqlBuilder.AppendFormat("{1} APPROVAL_1 = {0}APPROVAL_1 ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_1));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_2") &&
                     !DNUFields.Contains("APPROVAL_2"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["APPROVAL_2"];
+                    {                fieldDef = _TableObjectSchema.Fields["APPROVAL_2"];
                 sqlBuilder.AppendFormat("{1} APPROVAL_2 = {0}APPROVAL_2 ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_2));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_3") &&
                     !DNUFields.Contains("APPROVAL_3"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["APPROVAL_3"];
+                    {                fieldDef = _TableObjectSchema.Fields["APPROVAL_3"];
                 sqlBuilder.AppendFormat("{1} APPROVAL_3 = {0}APPROVAL_3 ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_3));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_4") &&
                     !DNUFields.Contains("APPROVAL_4"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["APPROVAL_4"];
+                    {                fieldDef = _TableObjectSchema.Fields["APPROVAL_4"];
                 sqlBuilder.AppendFormat("{1} APPROVAL_4 = {0}APPROVAL_4 ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_4));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("GROUP_SIGNOFF") &&
                     !DNUFields.Contains("GROUP_SIGNOFF"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["GROUP_SIGNOFF"];
+                    {                fieldDef = _TableObjectSchema.Fields["GROUP_SIGNOFF"];
                 sqlBuilder.AppendFormat("{1} GROUP_SIGNOFF = {0}GROUP_SIGNOFF ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _GROUP_SIGNOFF));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("WORKFLOW_APPROVAL") &&
                     !DNUFields.Contains("WORKFLOW_APPROVAL"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
+                    {                fieldDef = _TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
                 sqlBuilder.AppendFormat("{1} WORKFLOW_APPROVAL = {0}WORKFLOW_APPROVAL ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _WORKFLOW_APPROVAL));
                 needsComma = true;
             }
         if(_TableObjectSchema.Fields.ContainsKey("IS_PROFILE") &&
                     !DNUFields.Contains("IS_PROFILE"))
-                    {                fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_PROFILE"];
+                    {                fieldDef = _TableObjectSchema.Fields["IS_PROFILE"];
                 sqlBuilder.AppendFormat("{1} IS_PROFILE = {0}IS_PROFILE ", ParameterPrefix, needsComma ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(fieldDef, _IS_PROFILE));
                 needsComma = true;
@@ -1299,7 +1299,7 @@ public abstract class _GROUPS : BaseDomainObject {
         } else { 
             sqlBuilder.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
             // Set Key field value
-            fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+            fieldDef = _TableObjectSchema.Fields["ID"];
             cmd.Parameters.Add(GetParameter(fieldDef, _ID));
         }
         // Complete our statement
@@ -1346,73 +1346,73 @@ public abstract class _GROUPS : BaseDomainObject {
         // Each value placeholder and its parameter are added together, in the same order as the
         // column list above.
         if(_TableObjectSchema.Fields.ContainsKey("ID")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+            fieldDef= _TableObjectSchema.Fields["ID"];
             sqlBuilder.AppendFormat(" {0}ID ", ParameterPrefix);
             // _ID is inserted as held, even when it is null. The insert does not generate a key.
             cmd.Parameters.Add(GetParameter(fieldDef, _ID));
         }
         if(_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+            fieldDef= _TableObjectSchema.Fields["DESCRIPTION"];
             sqlBuilder.AppendFormat(", {0}DESCRIPTION ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _DESCRIPTION));
         }
         if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+            fieldDef= _TableObjectSchema.Fields["CREATE_DATE"];
             sqlBuilder.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _CREATE_DATE));
         }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_AUTH_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_AUTH_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_AUTH_GRP"];
             sqlBuilder.AppendFormat(", {0}DEF_AUTH_GRP ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _DEF_AUTH_GRP));
         }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_IMPL_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_IMPL_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_IMPL_GRP"];
             sqlBuilder.AppendFormat(", {0}DEF_IMPL_GRP ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _DEF_IMPL_GRP));
         }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_APRV_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_APRV_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_APRV_GRP"];
             sqlBuilder.AppendFormat(", {0}DEF_APRV_GRP ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _DEF_APRV_GRP));
         }
         if(_TableObjectSchema.Fields.ContainsKey("DEF_DIST_GRP")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_DIST_GRP"];
+            fieldDef= _TableObjectSchema.Fields["DEF_DIST_GRP"];
             sqlBuilder.AppendFormat(", {0}DEF_DIST_GRP ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _DEF_DIST_GRP));
         }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_1")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_1"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_1"];
             sqlBuilder.AppendFormat(", {0}APPROVAL_1 ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_1));
         }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_2")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_2"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_2"];
             sqlBuilder.AppendFormat(", {0}APPROVAL_2 ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_2));
         }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_3")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_3"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_3"];
             sqlBuilder.AppendFormat(", {0}APPROVAL_3 ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_3));
         }
         if(_TableObjectSchema.Fields.ContainsKey("APPROVAL_4")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["APPROVAL_4"];
+            fieldDef= _TableObjectSchema.Fields["APPROVAL_4"];
             sqlBuilder.AppendFormat(", {0}APPROVAL_4 ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _APPROVAL_4));
         }
         if(_TableObjectSchema.Fields.ContainsKey("GROUP_SIGNOFF")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["GROUP_SIGNOFF"];
+            fieldDef= _TableObjectSchema.Fields["GROUP_SIGNOFF"];
             sqlBuilder.AppendFormat(", {0}GROUP_SIGNOFF ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _GROUP_SIGNOFF));
         }
         if(_TableObjectSchema.Fields.ContainsKey("WORKFLOW_APPROVAL")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
+            fieldDef= _TableObjectSchema.Fields["WORKFLOW_APPROVAL"];
             sqlBuilder.AppendFormat(", {0}WORKFLOW_APPROVAL ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _WORKFLOW_APPROVAL));
         }
         if(_TableObjectSchema.Fields.ContainsKey("IS_PROFILE")) {
-            fieldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PROFILE"];
+            fieldDef= _TableObjectSchema.Fields["IS_PROFILE"];
             sqlBuilder.AppendFormat(", {0}IS_PROFILE ", ParameterPrefix);
             cmd.Parameters.Add(GetParameter(fieldDef, _IS_PROFILE));
         }

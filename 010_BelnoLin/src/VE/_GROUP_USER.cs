@@ -246,7 +246,7 @@ namespace BelnoLin.VE // BO_NAMESPACE_RPL
 
                     // Only the first row is used. The break stops reading, so duplicate key pairs
                     // in the table never surface here.
-                    newObj = (GROUP_USER) dataObj;
+                    newObj = dataObj;
                     break;
                 }
 
@@ -274,7 +274,7 @@ namespace BelnoLin.VE // BO_NAMESPACE_RPL
         
         public List<GROUP_USER> LoadBy(GROUP_USER dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
         
         /// <summary>
@@ -408,7 +408,7 @@ namespace BelnoLin.VE // BO_NAMESPACE_RPL
         
         public List<GROUP_USER> LoadLike(GROUP_USER dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
         
         /// <summary>

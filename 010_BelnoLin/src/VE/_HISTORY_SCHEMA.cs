@@ -314,7 +314,7 @@ namespace BelnoLin.VE {
         }
     
         public List<HISTORY_SCHEMA> LoadBy(HISTORY_SCHEMA dataObj) {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
     
         /// <summary>
@@ -484,7 +484,7 @@ namespace BelnoLin.VE {
         }
     
         public List<HISTORY_SCHEMA> LoadLike(HISTORY_SCHEMA dataObj) {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
     
         /// <summary>

@@ -255,7 +255,7 @@ public abstract class _HTS_DUTY_PERCENT : BaseDomainObject
 	}
 	
 	public List<HTS_DUTY_PERCENT> LoadBy(HTS_DUTY_PERCENT dataObj) {
-		return LoadBy(dataObj, (string)null);
+		return LoadBy(dataObj, null);
 	}
 	
 	public List<HTS_DUTY_PERCENT> LoadBy(HTS_DUTY_PERCENT dataObj, string appendSqlWhere) {
@@ -371,7 +371,7 @@ public abstract class _HTS_DUTY_PERCENT : BaseDomainObject
 	}
 	
 	public List<HTS_DUTY_PERCENT> LoadLike(HTS_DUTY_PERCENT dataObj) {
-		return LoadLike(dataObj, (string)null);
+		return LoadLike(dataObj, null);
 	}
 	
 	/// <summary>

@@ -512,9 +512,9 @@ namespace BelnoLin.VE
             // Subscribers are notified only after the reader and command are released, so a
             // handler may run its own queries. OnLoadEvent fires first, then OnSingleLoadEvent.
             if (OnLoadEvent != null)
-                 OnLoadEvent((object)retVal, new EventArgs());
+                 OnLoadEvent(retVal, new EventArgs());
             if (OnSingleLoadEvent != null)
-                 OnSingleLoadEvent((object)retVal, new EventArgs());
+                 OnSingleLoadEvent(retVal, new EventArgs());
             return retVal;
         }
         /// <summary>
@@ -535,7 +535,7 @@ namespace BelnoLin.VE
         /// </summary>
         public System.Collections.Generic.List<IBT> LoadBy(IBT dataObj)
         {
-            return this.LoadBy(dataObj, (string)null);
+            return this.LoadBy(dataObj, null);
         }
 
     }//End of class

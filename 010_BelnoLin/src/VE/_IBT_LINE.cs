@@ -928,7 +928,7 @@ public abstract class _IBT_LINE : BaseDomainObject
 		/// </summary>
 		public List<IBT_LINE> LoadBy(IBT_LINE dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -1690,7 +1690,7 @@ public abstract class _IBT_LINE : BaseDomainObject
 		/// </summary>
 		public List<IBT_LINE> LoadLike(IBT_LINE dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

@@ -443,7 +443,7 @@ namespace BelnoLin.VE
 		/// <returns>Generic List&lt;VE<see cref="BelnoLin.VE.IBT_LINE_BINARYs">IBT_LINE_BINARY</see>></returns>
 		public List<IBT_LINE_BINARY> LoadBy(IBT_LINE_BINARY dataObj)
 		{
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
 		}
 
         /// <summary>
@@ -623,7 +623,7 @@ namespace BelnoLin.VE
 		/// <returns>Generic List&lt;VE<see cref="BelnoLin.VE.IBT_LINE_BINARYs">IBT_LINE_BINARY</see>></returns>
 		public List<IBT_LINE_BINARY> LoadLike(IBT_LINE_BINARY dataObj)
 		{
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
 		}
 
         /// <summary>

@@ -599,7 +599,7 @@ namespace BelnoLin.VE
             OnSingleLoadEvent(retObj, new EventArgs());
 
          // The cast is redundant because retObj already has this type.
-         return (IBT_LINE_TRC_CTL) retObj;
+         return retObj;
       }
       #endregion LOAD BY PRIMARY KEY(s)
 

@@ -559,7 +559,7 @@ public abstract class _IBT_SHIPPER : BaseDomainObject {
         // covers the whole table.
         if (_TableObjectSchema.Fields.ContainsKey("SHIPPER_ID"))
         {
-          f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPER_ID"];
+          f = _TableObjectSchema.Fields["SHIPPER_ID"];
           // appender starts empty, so the first condition opens with WHERE and any later one with
           // AND.
           if (appender == string.Empty)
@@ -728,7 +728,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
     // A null key produces "SHIPPER_ID IS NULL" rather than an equality test with no parameter.
     if (_TableObjectSchema.Fields.ContainsKey("SHIPPER_ID"))
     {
-      f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPER_ID"];
+      f = _TableObjectSchema.Fields["SHIPPER_ID"];
 
       if (appender == string.Empty)
           appender = "WHERE";
@@ -1238,7 +1238,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
         string appender = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("SHIPPER_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPER_ID"]; 
+                         f = _TableObjectSchema.Fields["SHIPPER_ID"]; 
                          // Null fields in dataObj add no condition. A dataObj with every field
                          // null, and no appendSqlWhere, selects the whole table.
                          if (dataObj.SHIPPER_ID != null)
@@ -1255,7 +1255,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("IBT_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["IBT_ID"]; 
+                         f = _TableObjectSchema.Fields["IBT_ID"]; 
                          if (dataObj.IBT_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -1268,7 +1268,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPPED_DATE"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPED_DATE"]; 
+                         f = _TableObjectSchema.Fields["SHIPPED_DATE"]; 
                          if (dataObj.SHIPPED_DATE != null)
                          { 
                                if (appender == string.Empty)
@@ -1281,7 +1281,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"]; 
+                         f = _TableObjectSchema.Fields["CREATE_DATE"]; 
                          if (dataObj.CREATE_DATE != null)
                          { 
                                if (appender == string.Empty)
@@ -1294,7 +1294,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"]; 
+                         f = _TableObjectSchema.Fields["USER_ID"]; 
                          if (dataObj.USER_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -1307,7 +1307,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
+                         f = _TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
                          if (dataObj.MARKED_FOR_PURGE != null)
                          { 
                                if (appender == string.Empty)
@@ -1320,7 +1320,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
+                         f = _TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
                          // A byte array is compared with "=" through its own parameter, using the
                          // schema definition for its type.
                          if (dataObj.LONG_DESCRIPTION != null)
@@ -1335,7 +1335,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("BOL_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOL_ID"]; 
+                         f = _TableObjectSchema.Fields["BOL_ID"]; 
                          if (dataObj.BOL_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -1348,7 +1348,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ASN_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ASN_ID"]; 
+                         f = _TableObjectSchema.Fields["ASN_ID"]; 
                          if (dataObj.ASN_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -1361,7 +1361,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PRINTED_DATE"]; 
+                         f = _TableObjectSchema.Fields["PRINTED_DATE"]; 
                          if (dataObj.PRINTED_DATE != null)
                          { 
                                if (appender == string.Empty)
@@ -1374,7 +1374,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["FREE_ON_BOARD"]; 
+                         f = _TableObjectSchema.Fields["FREE_ON_BOARD"]; 
                          if (dataObj.FREE_ON_BOARD != null)
                          { 
                                if (appender == string.Empty)
@@ -1387,7 +1387,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_VIA"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_VIA"]; 
+                         f = _TableObjectSchema.Fields["SHIP_VIA"]; 
                          if (dataObj.SHIP_VIA != null)
                          { 
                                if (appender == string.Empty)
@@ -1400,7 +1400,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SALES_TAX_GROUP_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
+                         f = _TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
                          if (dataObj.SALES_TAX_GROUP_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -1413,7 +1413,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"]; 
+                         f = _TableObjectSchema.Fields["ENTITY_ID"]; 
                          if (dataObj.ENTITY_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -1426,7 +1426,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ESL_REPORT_NO"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_REPORT_NO"]; 
+                         f = _TableObjectSchema.Fields["ESL_REPORT_NO"]; 
                          if (dataObj.ESL_REPORT_NO != null)
                          { 
                                if (appender == string.Empty)
@@ -1439,7 +1439,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ESL_FILENAME"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_FILENAME"]; 
+                         f = _TableObjectSchema.Fields["ESL_FILENAME"]; 
                          if (dataObj.ESL_FILENAME != null)
                          { 
                                if (appender == string.Empty)
@@ -1452,7 +1452,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_REASON_CD"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_REASON_CD"]; 
+                         f = _TableObjectSchema.Fields["SHIP_REASON_CD"]; 
                          if (dataObj.SHIP_REASON_CD != null)
                          { 
                                if (appender == string.Empty)
@@ -1465,7 +1465,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMS_DOC_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
+                         f = _TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
                          if (dataObj.CUSTOMS_DOC_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -1478,7 +1478,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("WEIGH_BILL_NUMBER"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
+                         f = _TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
                          if (dataObj.WEIGH_BILL_NUMBER != null)
                          { 
                                if (appender == string.Empty)
@@ -1491,7 +1491,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("POOL_CODE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["POOL_CODE"]; 
+                         f = _TableObjectSchema.Fields["POOL_CODE"]; 
                          if (dataObj.POOL_CODE != null)
                          { 
                                if (appender == string.Empty)
@@ -1504,7 +1504,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("VEHICLE_NUMBER"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
+                         f = _TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
                          if (dataObj.VEHICLE_NUMBER != null)
                          { 
                                if (appender == string.Empty)
@@ -1517,7 +1517,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("INTER_CONSIGNEE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
+                         f = _TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
                          if (dataObj.INTER_CONSIGNEE != null)
                          { 
                                if (appender == string.Empty)
@@ -1530,7 +1530,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("TARE_WEIGHT"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TARE_WEIGHT"]; 
+                         f = _TableObjectSchema.Fields["TARE_WEIGHT"]; 
                          if (dataObj.TARE_WEIGHT != null)
                          { 
                                if (appender == string.Empty)
@@ -1543,7 +1543,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_NET_WEIGHT"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
+                         f = _TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
                          if (dataObj.TOTAL_NET_WEIGHT != null)
                          { 
                                if (appender == string.Empty)
@@ -1556,7 +1556,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_GROSS_WEIGHT"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
+                         f = _TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
                          if (dataObj.TOTAL_GROSS_WEIGHT != null)
                          { 
                                if (appender == string.Empty)
@@ -1569,7 +1569,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("USER_RECEIVED_QTY"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
+                         f = _TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
                          if (dataObj.USER_RECEIVED_QTY != null)
                          { 
                                if (appender == string.Empty)
@@ -1582,7 +1582,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVED_QTY"]; 
+                         f = _TableObjectSchema.Fields["RECEIVED_QTY"]; 
                          if (dataObj.RECEIVED_QTY != null)
                          { 
                                if (appender == string.Empty)
@@ -1595,7 +1595,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("RCPT_ACK_PRINTED"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
+                         f = _TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
                          if (dataObj.RCPT_ACK_PRINTED != null)
                          { 
                                if (appender == string.Empty)
@@ -1608,7 +1608,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FIRST_NAME"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
                          if (dataObj.CONTACT_FIRST_NAME != null)
                          { 
                                if (appender == string.Empty)
@@ -1621,7 +1621,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_LAST_NAME"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
                          if (dataObj.CONTACT_LAST_NAME != null)
                          { 
                                if (appender == string.Empty)
@@ -1634,7 +1634,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_INITIAL"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_INITIAL"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_INITIAL"]; 
                          if (dataObj.CONTACT_INITIAL != null)
                          { 
                                if (appender == string.Empty)
@@ -1647,7 +1647,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_POSITION"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_POSITION"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_POSITION"]; 
                          if (dataObj.CONTACT_POSITION != null)
                          { 
                                if (appender == string.Empty)
@@ -1660,7 +1660,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_HONORIFIC"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
                          if (dataObj.CONTACT_HONORIFIC != null)
                          { 
                                if (appender == string.Empty)
@@ -1673,7 +1673,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_SALUTATION"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
                          if (dataObj.CONTACT_SALUTATION != null)
                          { 
                                if (appender == string.Empty)
@@ -1686,7 +1686,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_PHONE"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_PHONE"]; 
                          if (dataObj.CONTACT_PHONE != null)
                          { 
                                if (appender == string.Empty)
@@ -1699,7 +1699,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FAX"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FAX"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_FAX"]; 
                          if (dataObj.CONTACT_FAX != null)
                          { 
                                if (appender == string.Empty)
@@ -1712,7 +1712,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_MOBILE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_MOBILE"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_MOBILE"]; 
                          if (dataObj.CONTACT_MOBILE != null)
                          { 
                                if (appender == string.Empty)
@@ -1725,7 +1725,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_EMAIL"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_EMAIL"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_EMAIL"]; 
                          if (dataObj.CONTACT_EMAIL != null)
                          { 
                                if (appender == string.Empty)
@@ -2238,7 +2238,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
         string appender = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("SHIPPER_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPER_ID"]; 
+                         f = _TableObjectSchema.Fields["SHIPPER_ID"]; 
                          // LIKE adds no wildcards itself. A value without % or _ behaves as an
                          // exact match, so callers must put patterns into the field values.
                          if (dataObj.SHIPPER_ID != null)
@@ -2255,7 +2255,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("IBT_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["IBT_ID"]; 
+                         f = _TableObjectSchema.Fields["IBT_ID"]; 
                          if (dataObj.IBT_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -2268,7 +2268,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPPED_DATE"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPED_DATE"]; 
+                         f = _TableObjectSchema.Fields["SHIPPED_DATE"]; 
                          if (dataObj.SHIPPED_DATE != null)
                          { 
                                if (appender == string.Empty)
@@ -2281,7 +2281,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"]; 
+                         f = _TableObjectSchema.Fields["CREATE_DATE"]; 
                          if (dataObj.CREATE_DATE != null)
                          { 
                                if (appender == string.Empty)
@@ -2294,7 +2294,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"]; 
+                         f = _TableObjectSchema.Fields["USER_ID"]; 
                          if (dataObj.USER_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -2307,7 +2307,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
+                         f = _TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
                          if (dataObj.MARKED_FOR_PURGE != null)
                          { 
                                if (appender == string.Empty)
@@ -2320,7 +2320,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
+                         f = _TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
                          if (dataObj.LONG_DESCRIPTION != null)
                          { 
                                if (appender == string.Empty)
@@ -2333,7 +2333,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("BOL_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOL_ID"]; 
+                         f = _TableObjectSchema.Fields["BOL_ID"]; 
                          if (dataObj.BOL_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -2346,7 +2346,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ASN_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ASN_ID"]; 
+                         f = _TableObjectSchema.Fields["ASN_ID"]; 
                          if (dataObj.ASN_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -2359,7 +2359,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PRINTED_DATE"]; 
+                         f = _TableObjectSchema.Fields["PRINTED_DATE"]; 
                          if (dataObj.PRINTED_DATE != null)
                          { 
                                if (appender == string.Empty)
@@ -2372,7 +2372,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["FREE_ON_BOARD"]; 
+                         f = _TableObjectSchema.Fields["FREE_ON_BOARD"]; 
                          if (dataObj.FREE_ON_BOARD != null)
                          { 
                                if (appender == string.Empty)
@@ -2385,7 +2385,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_VIA"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_VIA"]; 
+                         f = _TableObjectSchema.Fields["SHIP_VIA"]; 
                          if (dataObj.SHIP_VIA != null)
                          { 
                                if (appender == string.Empty)
@@ -2398,7 +2398,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SALES_TAX_GROUP_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
+                         f = _TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
                          if (dataObj.SALES_TAX_GROUP_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -2411,7 +2411,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"]; 
+                         f = _TableObjectSchema.Fields["ENTITY_ID"]; 
                          if (dataObj.ENTITY_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -2424,7 +2424,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ESL_REPORT_NO"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_REPORT_NO"]; 
+                         f = _TableObjectSchema.Fields["ESL_REPORT_NO"]; 
                          if (dataObj.ESL_REPORT_NO != null)
                          { 
                                if (appender == string.Empty)
@@ -2437,7 +2437,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("ESL_FILENAME"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_FILENAME"]; 
+                         f = _TableObjectSchema.Fields["ESL_FILENAME"]; 
                          if (dataObj.ESL_FILENAME != null)
                          { 
                                if (appender == string.Empty)
@@ -2450,7 +2450,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_REASON_CD"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_REASON_CD"]; 
+                         f = _TableObjectSchema.Fields["SHIP_REASON_CD"]; 
                          if (dataObj.SHIP_REASON_CD != null)
                          { 
                                if (appender == string.Empty)
@@ -2463,7 +2463,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMS_DOC_ID"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
+                         f = _TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
                          if (dataObj.CUSTOMS_DOC_ID != null)
                          { 
                                if (appender == string.Empty)
@@ -2476,7 +2476,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("WEIGH_BILL_NUMBER"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
+                         f = _TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
                          if (dataObj.WEIGH_BILL_NUMBER != null)
                          { 
                                if (appender == string.Empty)
@@ -2489,7 +2489,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("POOL_CODE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["POOL_CODE"]; 
+                         f = _TableObjectSchema.Fields["POOL_CODE"]; 
                          if (dataObj.POOL_CODE != null)
                          { 
                                if (appender == string.Empty)
@@ -2502,7 +2502,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("VEHICLE_NUMBER"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
+                         f = _TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
                          if (dataObj.VEHICLE_NUMBER != null)
                          { 
                                if (appender == string.Empty)
@@ -2515,7 +2515,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("INTER_CONSIGNEE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
+                         f = _TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
                          if (dataObj.INTER_CONSIGNEE != null)
                          { 
                                if (appender == string.Empty)
@@ -2528,7 +2528,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("TARE_WEIGHT"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TARE_WEIGHT"]; 
+                         f = _TableObjectSchema.Fields["TARE_WEIGHT"]; 
                          if (dataObj.TARE_WEIGHT != null)
                          { 
                                if (appender == string.Empty)
@@ -2541,7 +2541,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_NET_WEIGHT"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
+                         f = _TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
                          if (dataObj.TOTAL_NET_WEIGHT != null)
                          { 
                                if (appender == string.Empty)
@@ -2554,7 +2554,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_GROSS_WEIGHT"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
+                         f = _TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
                          if (dataObj.TOTAL_GROSS_WEIGHT != null)
                          { 
                                if (appender == string.Empty)
@@ -2567,7 +2567,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("USER_RECEIVED_QTY"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
+                         f = _TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
                          if (dataObj.USER_RECEIVED_QTY != null)
                          { 
                                if (appender == string.Empty)
@@ -2580,7 +2580,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVED_QTY"]; 
+                         f = _TableObjectSchema.Fields["RECEIVED_QTY"]; 
                          if (dataObj.RECEIVED_QTY != null)
                          { 
                                if (appender == string.Empty)
@@ -2593,7 +2593,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("RCPT_ACK_PRINTED"))
                    {            
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
+                         f = _TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
                          if (dataObj.RCPT_ACK_PRINTED != null)
                          { 
                                if (appender == string.Empty)
@@ -2606,7 +2606,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FIRST_NAME"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
                          if (dataObj.CONTACT_FIRST_NAME != null)
                          { 
                                if (appender == string.Empty)
@@ -2619,7 +2619,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_LAST_NAME"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
                          if (dataObj.CONTACT_LAST_NAME != null)
                          { 
                                if (appender == string.Empty)
@@ -2632,7 +2632,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_INITIAL"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_INITIAL"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_INITIAL"]; 
                          if (dataObj.CONTACT_INITIAL != null)
                          { 
                                if (appender == string.Empty)
@@ -2645,7 +2645,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_POSITION"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_POSITION"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_POSITION"]; 
                          if (dataObj.CONTACT_POSITION != null)
                          { 
                                if (appender == string.Empty)
@@ -2658,7 +2658,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_HONORIFIC"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
                          if (dataObj.CONTACT_HONORIFIC != null)
                          { 
                                if (appender == string.Empty)
@@ -2671,7 +2671,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_SALUTATION"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
                          if (dataObj.CONTACT_SALUTATION != null)
                          { 
                                if (appender == string.Empty)
@@ -2684,7 +2684,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_PHONE"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_PHONE"]; 
                          if (dataObj.CONTACT_PHONE != null)
                          { 
                                if (appender == string.Empty)
@@ -2697,7 +2697,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FAX"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FAX"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_FAX"]; 
                          if (dataObj.CONTACT_FAX != null)
                          { 
                                if (appender == string.Empty)
@@ -2710,7 +2710,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_MOBILE"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_MOBILE"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_MOBILE"]; 
                          if (dataObj.CONTACT_MOBILE != null)
                          { 
                                if (appender == string.Empty)
@@ -2723,7 +2723,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
                    }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_EMAIL"))
                    {             
-                         f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_EMAIL"]; 
+                         f = _TableObjectSchema.Fields["CONTACT_EMAIL"]; 
                          if (dataObj.CONTACT_EMAIL != null)
                          { 
                                if (appender == string.Empty)
@@ -3103,7 +3103,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
         else
         {
             sqlClause.AppendFormat("WHERE SHIPPER_ID = {0}SHIPPER_ID ", ParameterPrefix);
-            BelnoLin.Schema.FieldObjectDefinition f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPER_ID"];
+            BelnoLin.Schema.FieldObjectDefinition f = _TableObjectSchema.Fields["SHIPPER_ID"];
             cmd.Parameters.Add(GetParameter(f, _SHIPPER_ID));
         }
   
@@ -3134,7 +3134,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
             // the stored value is kept.
             if (_TableObjectSchema.Fields.ContainsKey("IBT_ID") && !this.DNUFields.Contains("IBT_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["IBT_ID"]; 
+                     f = _TableObjectSchema.Fields["IBT_ID"]; 
                      // Format slot 1 holds SET or the comma and slot 0 holds the prefix. The order
                      // of the format arguments is the reverse of their use.
                      sqlClause.AppendFormat("{1} IBT_ID = {0}IBT_ID ", ParameterPrefix, (appendComma ? "," : "SET"));
@@ -3145,252 +3145,252 @@ public  IBT_SHIPPER Load(string  shipperId_)
                }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPPED_DATE") && !this.DNUFields.Contains("SHIPPED_DATE"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPED_DATE"]; 
+                     f = _TableObjectSchema.Fields["SHIPPED_DATE"]; 
                      sqlClause.AppendFormat("{1} SHIPPED_DATE = {0}SHIPPED_DATE ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _SHIPPED_DATE));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !this.DNUFields.Contains("CREATE_DATE"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"]; 
+                     f = _TableObjectSchema.Fields["CREATE_DATE"]; 
                      sqlClause.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _CREATE_DATE));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID") && !this.DNUFields.Contains("USER_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"]; 
+                     f = _TableObjectSchema.Fields["USER_ID"]; 
                      sqlClause.AppendFormat("{1} USER_ID = {0}USER_ID ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _USER_ID)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE") && !this.DNUFields.Contains("MARKED_FOR_PURGE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
+                     f = _TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
                      sqlClause.AppendFormat("{1} MARKED_FOR_PURGE = {0}MARKED_FOR_PURGE ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _MARKED_FOR_PURGE)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION") && !this.DNUFields.Contains("LONG_DESCRIPTION"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
+                     f = _TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
                      sqlClause.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _LONG_DESCRIPTION)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("BOL_ID") && !this.DNUFields.Contains("BOL_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOL_ID"]; 
+                     f = _TableObjectSchema.Fields["BOL_ID"]; 
                      sqlClause.AppendFormat("{1} BOL_ID = {0}BOL_ID ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _BOL_ID)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("ASN_ID") && !this.DNUFields.Contains("ASN_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ASN_ID"]; 
+                     f = _TableObjectSchema.Fields["ASN_ID"]; 
                      sqlClause.AppendFormat("{1} ASN_ID = {0}ASN_ID ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _ASN_ID)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE") && !this.DNUFields.Contains("PRINTED_DATE"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PRINTED_DATE"]; 
+                     f = _TableObjectSchema.Fields["PRINTED_DATE"]; 
                      sqlClause.AppendFormat("{1} PRINTED_DATE = {0}PRINTED_DATE ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _PRINTED_DATE));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD") && !this.DNUFields.Contains("FREE_ON_BOARD"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["FREE_ON_BOARD"]; 
+                     f = _TableObjectSchema.Fields["FREE_ON_BOARD"]; 
                      sqlClause.AppendFormat("{1} FREE_ON_BOARD = {0}FREE_ON_BOARD ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _FREE_ON_BOARD)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_VIA") && !this.DNUFields.Contains("SHIP_VIA"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_VIA"]; 
+                     f = _TableObjectSchema.Fields["SHIP_VIA"]; 
                      sqlClause.AppendFormat("{1} SHIP_VIA = {0}SHIP_VIA ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _SHIP_VIA)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("SALES_TAX_GROUP_ID") && !this.DNUFields.Contains("SALES_TAX_GROUP_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
+                     f = _TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
                      sqlClause.AppendFormat("{1} SALES_TAX_GROUP_ID = {0}SALES_TAX_GROUP_ID ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _SALES_TAX_GROUP_ID)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID") && !this.DNUFields.Contains("ENTITY_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"]; 
+                     f = _TableObjectSchema.Fields["ENTITY_ID"]; 
                      sqlClause.AppendFormat("{1} ENTITY_ID = {0}ENTITY_ID ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _ENTITY_ID)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("ESL_REPORT_NO") && !this.DNUFields.Contains("ESL_REPORT_NO"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_REPORT_NO"]; 
+                     f = _TableObjectSchema.Fields["ESL_REPORT_NO"]; 
                      sqlClause.AppendFormat("{1} ESL_REPORT_NO = {0}ESL_REPORT_NO ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _ESL_REPORT_NO));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("ESL_FILENAME") && !this.DNUFields.Contains("ESL_FILENAME"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_FILENAME"]; 
+                     f = _TableObjectSchema.Fields["ESL_FILENAME"]; 
                      sqlClause.AppendFormat("{1} ESL_FILENAME = {0}ESL_FILENAME ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _ESL_FILENAME)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_REASON_CD") && !this.DNUFields.Contains("SHIP_REASON_CD"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_REASON_CD"]; 
+                     f = _TableObjectSchema.Fields["SHIP_REASON_CD"]; 
                      sqlClause.AppendFormat("{1} SHIP_REASON_CD = {0}SHIP_REASON_CD ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _SHIP_REASON_CD)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMS_DOC_ID") && !this.DNUFields.Contains("CUSTOMS_DOC_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
+                     f = _TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
                      sqlClause.AppendFormat("{1} CUSTOMS_DOC_ID = {0}CUSTOMS_DOC_ID ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CUSTOMS_DOC_ID)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("WEIGH_BILL_NUMBER") && !this.DNUFields.Contains("WEIGH_BILL_NUMBER"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
+                     f = _TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
                      sqlClause.AppendFormat("{1} WEIGH_BILL_NUMBER = {0}WEIGH_BILL_NUMBER ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _WEIGH_BILL_NUMBER)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("POOL_CODE") && !this.DNUFields.Contains("POOL_CODE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["POOL_CODE"]; 
+                     f = _TableObjectSchema.Fields["POOL_CODE"]; 
                      sqlClause.AppendFormat("{1} POOL_CODE = {0}POOL_CODE ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _POOL_CODE)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("VEHICLE_NUMBER") && !this.DNUFields.Contains("VEHICLE_NUMBER"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
+                     f = _TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
                      sqlClause.AppendFormat("{1} VEHICLE_NUMBER = {0}VEHICLE_NUMBER ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _VEHICLE_NUMBER)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("INTER_CONSIGNEE") && !this.DNUFields.Contains("INTER_CONSIGNEE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
+                     f = _TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
                      sqlClause.AppendFormat("{1} INTER_CONSIGNEE = {0}INTER_CONSIGNEE ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _INTER_CONSIGNEE)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("TARE_WEIGHT") && !this.DNUFields.Contains("TARE_WEIGHT"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TARE_WEIGHT"]; 
+                     f = _TableObjectSchema.Fields["TARE_WEIGHT"]; 
                      sqlClause.AppendFormat("{1} TARE_WEIGHT = {0}TARE_WEIGHT ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _TARE_WEIGHT));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_NET_WEIGHT") && !this.DNUFields.Contains("TOTAL_NET_WEIGHT"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
+                     f = _TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
                      sqlClause.AppendFormat("{1} TOTAL_NET_WEIGHT = {0}TOTAL_NET_WEIGHT ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _TOTAL_NET_WEIGHT));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_GROSS_WEIGHT") && !this.DNUFields.Contains("TOTAL_GROSS_WEIGHT"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
+                     f = _TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
                      sqlClause.AppendFormat("{1} TOTAL_GROSS_WEIGHT = {0}TOTAL_GROSS_WEIGHT ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _TOTAL_GROSS_WEIGHT));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("USER_RECEIVED_QTY") && !this.DNUFields.Contains("USER_RECEIVED_QTY"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
+                     f = _TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
                      sqlClause.AppendFormat("{1} USER_RECEIVED_QTY = {0}USER_RECEIVED_QTY ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _USER_RECEIVED_QTY));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY") && !this.DNUFields.Contains("RECEIVED_QTY"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVED_QTY"]; 
+                     f = _TableObjectSchema.Fields["RECEIVED_QTY"]; 
                      sqlClause.AppendFormat("{1} RECEIVED_QTY = {0}RECEIVED_QTY ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _RECEIVED_QTY));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("RCPT_ACK_PRINTED") && !this.DNUFields.Contains("RCPT_ACK_PRINTED"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
+                     f = _TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
                      sqlClause.AppendFormat("{1} RCPT_ACK_PRINTED = {0}RCPT_ACK_PRINTED ", ParameterPrefix, (appendComma ? "," : "SET"));
                            cmd.Parameters.Add(GetParameter(f, _RCPT_ACK_PRINTED));
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FIRST_NAME") && !this.DNUFields.Contains("CONTACT_FIRST_NAME"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
                      sqlClause.AppendFormat("{1} CONTACT_FIRST_NAME = {0}CONTACT_FIRST_NAME ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_FIRST_NAME)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_LAST_NAME") && !this.DNUFields.Contains("CONTACT_LAST_NAME"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
                      sqlClause.AppendFormat("{1} CONTACT_LAST_NAME = {0}CONTACT_LAST_NAME ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_LAST_NAME)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_INITIAL") && !this.DNUFields.Contains("CONTACT_INITIAL"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_INITIAL"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_INITIAL"]; 
                      sqlClause.AppendFormat("{1} CONTACT_INITIAL = {0}CONTACT_INITIAL ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_INITIAL)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_POSITION") && !this.DNUFields.Contains("CONTACT_POSITION"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_POSITION"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_POSITION"]; 
                      sqlClause.AppendFormat("{1} CONTACT_POSITION = {0}CONTACT_POSITION ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_POSITION)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_HONORIFIC") && !this.DNUFields.Contains("CONTACT_HONORIFIC"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
                      sqlClause.AppendFormat("{1} CONTACT_HONORIFIC = {0}CONTACT_HONORIFIC ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_HONORIFIC)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_SALUTATION") && !this.DNUFields.Contains("CONTACT_SALUTATION"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
                      sqlClause.AppendFormat("{1} CONTACT_SALUTATION = {0}CONTACT_SALUTATION ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_SALUTATION)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE") && !this.DNUFields.Contains("CONTACT_PHONE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_PHONE"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_PHONE"]; 
                      sqlClause.AppendFormat("{1} CONTACT_PHONE = {0}CONTACT_PHONE ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_PHONE)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FAX") && !this.DNUFields.Contains("CONTACT_FAX"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FAX"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_FAX"]; 
                      sqlClause.AppendFormat("{1} CONTACT_FAX = {0}CONTACT_FAX ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_FAX)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_MOBILE") && !this.DNUFields.Contains("CONTACT_MOBILE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_MOBILE"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_MOBILE"]; 
                      sqlClause.AppendFormat("{1} CONTACT_MOBILE = {0}CONTACT_MOBILE ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_MOBILE)); 
                      appendComma = true;
                }
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_EMAIL") && !this.DNUFields.Contains("CONTACT_EMAIL"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_EMAIL"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_EMAIL"]; 
                      sqlClause.AppendFormat("{1} CONTACT_EMAIL = {0}CONTACT_EMAIL ", ParameterPrefix, (appendComma ? "," : "SET"));
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_EMAIL)); 
                      appendComma = true;
@@ -3406,7 +3406,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
         {
             // The key parameter is added last, matching its place after the SET list in the text.
             sqlClause.AppendFormat("WHERE SHIPPER_ID = {0}SHIPPER_ID ", ParameterPrefix);
-            f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPER_ID"];
+            f = _TableObjectSchema.Fields["SHIPPER_ID"];
             cmd.Parameters.Add(GetParameter(f, _SHIPPER_ID));
         }
 
@@ -3550,7 +3550,7 @@ public  IBT_SHIPPER Load(string  shipperId_)
             // The first value takes no comma, mirroring the column list above.
             if (_TableObjectSchema.Fields.ContainsKey("SHIPPER_ID"))
                {
-                    f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPER_ID"]; 
+                    f = _TableObjectSchema.Fields["SHIPPER_ID"]; 
                      sqlClause.AppendFormat(" {0}SHIPPER_ID ", ParameterPrefix);
 
                         // The key goes in as given. Nothing here generates one, so the caller must
@@ -3560,259 +3560,259 @@ public  IBT_SHIPPER Load(string  shipperId_)
 
             if (_TableObjectSchema.Fields.ContainsKey("IBT_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["IBT_ID"]; 
+                     f = _TableObjectSchema.Fields["IBT_ID"]; 
                      sqlClause.AppendFormat(", {0}IBT_ID ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _IBT_ID));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("SHIPPED_DATE"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIPPED_DATE"]; 
+                     f = _TableObjectSchema.Fields["SHIPPED_DATE"]; 
                      sqlClause.AppendFormat(", {0}SHIPPED_DATE ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _SHIPPED_DATE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"]; 
+                     f = _TableObjectSchema.Fields["CREATE_DATE"]; 
                      sqlClause.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _CREATE_DATE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"]; 
+                     f = _TableObjectSchema.Fields["USER_ID"]; 
                      sqlClause.AppendFormat(", {0}USER_ID ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _USER_ID));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
+                     f = _TableObjectSchema.Fields["MARKED_FOR_PURGE"]; 
                      sqlClause.AppendFormat(", {0}MARKED_FOR_PURGE ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _MARKED_FOR_PURGE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
+                     f = _TableObjectSchema.Fields["LONG_DESCRIPTION"]; 
                      sqlClause.AppendFormat(", {0}LONG_DESCRIPTION ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _LONG_DESCRIPTION));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("BOL_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOL_ID"]; 
+                     f = _TableObjectSchema.Fields["BOL_ID"]; 
                      sqlClause.AppendFormat(", {0}BOL_ID ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _BOL_ID));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("ASN_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ASN_ID"]; 
+                     f = _TableObjectSchema.Fields["ASN_ID"]; 
                      sqlClause.AppendFormat(", {0}ASN_ID ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _ASN_ID));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PRINTED_DATE"]; 
+                     f = _TableObjectSchema.Fields["PRINTED_DATE"]; 
                      sqlClause.AppendFormat(", {0}PRINTED_DATE ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _PRINTED_DATE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["FREE_ON_BOARD"]; 
+                     f = _TableObjectSchema.Fields["FREE_ON_BOARD"]; 
                      sqlClause.AppendFormat(", {0}FREE_ON_BOARD ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _FREE_ON_BOARD));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_VIA"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_VIA"]; 
+                     f = _TableObjectSchema.Fields["SHIP_VIA"]; 
                      sqlClause.AppendFormat(", {0}SHIP_VIA ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _SHIP_VIA));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("SALES_TAX_GROUP_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
+                     f = _TableObjectSchema.Fields["SALES_TAX_GROUP_ID"]; 
                      sqlClause.AppendFormat(", {0}SALES_TAX_GROUP_ID ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _SALES_TAX_GROUP_ID));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"]; 
+                     f = _TableObjectSchema.Fields["ENTITY_ID"]; 
                      sqlClause.AppendFormat(", {0}ENTITY_ID ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _ENTITY_ID));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("ESL_REPORT_NO"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_REPORT_NO"]; 
+                     f = _TableObjectSchema.Fields["ESL_REPORT_NO"]; 
                      sqlClause.AppendFormat(", {0}ESL_REPORT_NO ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _ESL_REPORT_NO));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("ESL_FILENAME"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ESL_FILENAME"]; 
+                     f = _TableObjectSchema.Fields["ESL_FILENAME"]; 
                      sqlClause.AppendFormat(", {0}ESL_FILENAME ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _ESL_FILENAME));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("SHIP_REASON_CD"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_REASON_CD"]; 
+                     f = _TableObjectSchema.Fields["SHIP_REASON_CD"]; 
                      sqlClause.AppendFormat(", {0}SHIP_REASON_CD ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _SHIP_REASON_CD));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMS_DOC_ID"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
+                     f = _TableObjectSchema.Fields["CUSTOMS_DOC_ID"]; 
                      sqlClause.AppendFormat(", {0}CUSTOMS_DOC_ID ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CUSTOMS_DOC_ID));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("WEIGH_BILL_NUMBER"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
+                     f = _TableObjectSchema.Fields["WEIGH_BILL_NUMBER"]; 
                      sqlClause.AppendFormat(", {0}WEIGH_BILL_NUMBER ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _WEIGH_BILL_NUMBER));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("POOL_CODE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["POOL_CODE"]; 
+                     f = _TableObjectSchema.Fields["POOL_CODE"]; 
                      sqlClause.AppendFormat(", {0}POOL_CODE ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _POOL_CODE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("VEHICLE_NUMBER"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
+                     f = _TableObjectSchema.Fields["VEHICLE_NUMBER"]; 
                      sqlClause.AppendFormat(", {0}VEHICLE_NUMBER ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _VEHICLE_NUMBER));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("INTER_CONSIGNEE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
+                     f = _TableObjectSchema.Fields["INTER_CONSIGNEE"]; 
                      sqlClause.AppendFormat(", {0}INTER_CONSIGNEE ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _INTER_CONSIGNEE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("TARE_WEIGHT"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TARE_WEIGHT"]; 
+                     f = _TableObjectSchema.Fields["TARE_WEIGHT"]; 
                      sqlClause.AppendFormat(", {0}TARE_WEIGHT ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _TARE_WEIGHT));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_NET_WEIGHT"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
+                     f = _TableObjectSchema.Fields["TOTAL_NET_WEIGHT"]; 
                      sqlClause.AppendFormat(", {0}TOTAL_NET_WEIGHT ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _TOTAL_NET_WEIGHT));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("TOTAL_GROSS_WEIGHT"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
+                     f = _TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"]; 
                      sqlClause.AppendFormat(", {0}TOTAL_GROSS_WEIGHT ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _TOTAL_GROSS_WEIGHT));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("USER_RECEIVED_QTY"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
+                     f = _TableObjectSchema.Fields["USER_RECEIVED_QTY"]; 
                      sqlClause.AppendFormat(", {0}USER_RECEIVED_QTY ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _USER_RECEIVED_QTY));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVED_QTY"]; 
+                     f = _TableObjectSchema.Fields["RECEIVED_QTY"]; 
                      sqlClause.AppendFormat(", {0}RECEIVED_QTY ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _RECEIVED_QTY));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("RCPT_ACK_PRINTED"))
                {            
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
+                     f = _TableObjectSchema.Fields["RCPT_ACK_PRINTED"]; 
                      sqlClause.AppendFormat(", {0}RCPT_ACK_PRINTED ", ParameterPrefix);
                         cmd.Parameters.Add(GetParameter(f, _RCPT_ACK_PRINTED));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FIRST_NAME"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_FIRST_NAME"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_FIRST_NAME ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_FIRST_NAME));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_LAST_NAME"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_LAST_NAME"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_LAST_NAME ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_LAST_NAME));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_INITIAL"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_INITIAL"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_INITIAL"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_INITIAL ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_INITIAL));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_POSITION"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_POSITION"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_POSITION"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_POSITION ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_POSITION));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_HONORIFIC"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_HONORIFIC"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_HONORIFIC ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_HONORIFIC));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_SALUTATION"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_SALUTATION"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_SALUTATION ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_SALUTATION));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_PHONE"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_PHONE"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_PHONE ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_PHONE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_FAX"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FAX"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_FAX"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_FAX ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_FAX));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_MOBILE"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_MOBILE"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_MOBILE"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_MOBILE ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_MOBILE));
                }
 
             if (_TableObjectSchema.Fields.ContainsKey("CONTACT_EMAIL"))
                {             
-                     f = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_EMAIL"]; 
+                     f = _TableObjectSchema.Fields["CONTACT_EMAIL"]; 
                      sqlClause.AppendFormat(", {0}CONTACT_EMAIL ", ParameterPrefix);
                      cmd.Parameters.Add(GetParameter(f, _CONTACT_EMAIL));
                }

@@ -659,7 +659,7 @@ namespace BelnoLin.VE
 		{
 			// The transaction is assigned on the shared connection object before the command is
 			// created.
-			Database.Transaction = (IDbTransaction)tx;
+			Database.Transaction = tx;
 			IDbCommand cmd = this.CreateNewCommand;
 			StringBuilder sql = new StringBuilder();
 
@@ -688,7 +688,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public override void _SQLUpdateRow(IDbTransaction tx)
 		{
-			Database.Transaction = (IDbTransaction)tx;
+			Database.Transaction = tx;
 			IDbCommand cmd = this.CreateNewCommand;
 			StringBuilder sql = new StringBuilder();
 
@@ -765,7 +765,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public override void _SQLInsertRow(IDbTransaction tx)
 		{
-			Database.Transaction = (IDbTransaction)tx;
+			Database.Transaction = tx;
 			IDbCommand cmd = this.CreateNewCommand;
 			StringBuilder sql = new StringBuilder();
 

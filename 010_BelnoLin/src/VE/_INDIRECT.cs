@@ -239,7 +239,7 @@ namespace BelnoLin.VE
 		
 		public List<INDIRECT> LoadBy(INDIRECT dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		public List<INDIRECT> LoadBy(INDIRECT dataObj, string appendSqlWhere)
@@ -373,7 +373,7 @@ namespace BelnoLin.VE
 		
 		public List<INDIRECT> LoadLike(INDIRECT dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		public List<INDIRECT> LoadLike(INDIRECT dataObj, string appendSqlWhere)

@@ -182,7 +182,7 @@ namespace BelnoLin.VE {
 			FieldObjectDefinition field;
 			string appender = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("TRANSACTION_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TRANSACTION_ID"];
+				field = _TableObjectSchema.Fields["TRANSACTION_ID"];
 				// Unlike LoadBy, this filter always adds every key column that the schema has. A
 				// null argument adds IS NULL instead of being skipped, so a call with all nulls
 				// counts only rows whose key is entirely null, not the whole table.
@@ -198,7 +198,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["DIST_NO"];
+				field = _TableObjectSchema.Fields["DIST_NO"];
 				if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 				if (distNo_ != null) {
 					sql.AppendFormat("{0} DIST_NO = {1}DIST_NO ", appender, ParameterPrefix);
@@ -209,7 +209,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTRY_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["ENTRY_NO"];
+				field = _TableObjectSchema.Fields["ENTRY_NO"];
 				if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 				if (entryNo_ != null) {
 					sql.AppendFormat("{0} ENTRY_NO = {1}ENTRY_NO ", appender, ParameterPrefix);
@@ -220,7 +220,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 				if (currencyId_ != null) {
 					sql.AppendFormat("{0} CURRENCY_ID = {1}CURRENCY_ID ", appender, ParameterPrefix);
@@ -276,7 +276,7 @@ namespace BelnoLin.VE {
 			// The key columns are matched exactly as in SelectCount: a null argument becomes IS
 			// NULL, not an omitted filter.
 			if (_TableObjectSchema.Fields.ContainsKey("TRANSACTION_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TRANSACTION_ID"];
+				field = _TableObjectSchema.Fields["TRANSACTION_ID"];
 				if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 				if (transactionId_ != null) {
 					sql.AppendFormat("{0} TRANSACTION_ID = {1}TRANSACTION_ID ", appender, ParameterPrefix);
@@ -287,7 +287,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["DIST_NO"];
+				field = _TableObjectSchema.Fields["DIST_NO"];
 				if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 				if (distNo_ != null) {
 					sql.AppendFormat("{0} DIST_NO = {1}DIST_NO ", appender, ParameterPrefix);
@@ -298,7 +298,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTRY_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["ENTRY_NO"];
+				field = _TableObjectSchema.Fields["ENTRY_NO"];
 				if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 				if (entryNo_ != null) {
 					sql.AppendFormat("{0} ENTRY_NO = {1}ENTRY_NO ", appender, ParameterPrefix);
@@ -309,7 +309,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 				if (currencyId_ != null) {
 					sql.AppendFormat("{0} CURRENCY_ID = {1}CURRENCY_ID ", appender, ParameterPrefix);
@@ -420,7 +420,7 @@ namespace BelnoLin.VE {
 
 		// Load method
 		public List<INDIRECT_DIST> LoadBy(INDIRECT_DIST dataObj) {
-			return LoadBy(dataObj, (string) null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -459,7 +459,7 @@ namespace BelnoLin.VE {
 			//  if a field has a value then add it to the where clause.
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRANSACTION_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TRANSACTION_ID"];
+				field = _TableObjectSchema.Fields["TRANSACTION_ID"];
 				if (dataObj.TRANSACTION_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} TRANSACTION_ID = {1}TRANSACTION_ID ", appender, ParameterPrefix);
@@ -468,7 +468,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["DIST_NO"];
+				field = _TableObjectSchema.Fields["DIST_NO"];
 				if (dataObj.DIST_NO != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} DIST_NO = {1}DIST_NO ", appender, ParameterPrefix);
@@ -477,7 +477,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTRY_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["ENTRY_NO"];
+				field = _TableObjectSchema.Fields["ENTRY_NO"];
 				if (dataObj.ENTRY_NO != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} ENTRY_NO = {1}ENTRY_NO ", appender, ParameterPrefix);
@@ -486,7 +486,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["AMOUNT"];
+				field = _TableObjectSchema.Fields["AMOUNT"];
 				if (dataObj.AMOUNT != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} AMOUNT = {1}AMOUNT ", appender, ParameterPrefix);
@@ -495,7 +495,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["AMOUNT_TYPE"];
+				field = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				if (dataObj.AMOUNT_TYPE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} AMOUNT_TYPE = {1}AMOUNT_TYPE ", appender, ParameterPrefix);
@@ -504,7 +504,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if (dataObj.GL_ACCOUNT_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} GL_ACCOUNT_ID = {1}GL_ACCOUNT_ID ", appender, ParameterPrefix);
@@ -513,7 +513,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["ENTITY_ID"];
+				field = _TableObjectSchema.Fields["ENTITY_ID"];
 				if (dataObj.ENTITY_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} ENTITY_ID = {1}ENTITY_ID ", appender, ParameterPrefix);
@@ -522,7 +522,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["POSTING_STATUS"];
+				field = _TableObjectSchema.Fields["POSTING_STATUS"];
 				if (dataObj.POSTING_STATUS != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} POSTING_STATUS = {1}POSTING_STATUS ", appender, ParameterPrefix);
@@ -531,7 +531,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["POSTING_DATE"];
+				field = _TableObjectSchema.Fields["POSTING_DATE"];
 				if (dataObj.POSTING_DATE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} POSTING_DATE = {1}POSTING_DATE ", appender, ParameterPrefix);
@@ -540,7 +540,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BATCH_ID"];
+				field = _TableObjectSchema.Fields["BATCH_ID"];
 				if (dataObj.BATCH_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} BATCH_ID = {1}BATCH_ID ", appender, ParameterPrefix);
@@ -549,7 +549,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
+				field = _TableObjectSchema.Fields["CREATE_DATE"];
 				if (dataObj.CREATE_DATE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} CREATE_DATE = {1}CREATE_DATE ", appender, ParameterPrefix);
@@ -558,7 +558,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["USER_ID"];
+				field = _TableObjectSchema.Fields["USER_ID"];
 				if (dataObj.USER_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} USER_ID = {1}USER_ID ", appender, ParameterPrefix);
@@ -567,7 +567,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (dataObj.CURRENCY_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} CURRENCY_ID = {1}CURRENCY_ID ", appender, ParameterPrefix);
@@ -576,7 +576,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["NATIVE"];
+				field = _TableObjectSchema.Fields["NATIVE"];
 				if (dataObj.NATIVE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} NATIVE = {1}NATIVE ", appender, ParameterPrefix);
@@ -682,7 +682,7 @@ namespace BelnoLin.VE {
 
 		// Load method
 		public List<INDIRECT_DIST> LoadLike(INDIRECT_DIST dataObj) {
-			return LoadLike(dataObj, (string) null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>
@@ -720,7 +720,7 @@ namespace BelnoLin.VE {
 			//  if a field has a value then add it to the where clause.
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRANSACTION_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TRANSACTION_ID"];
+				field = _TableObjectSchema.Fields["TRANSACTION_ID"];
 				if (dataObj.TRANSACTION_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} TRANSACTION_ID LIKE {1}TRANSACTION_ID ", appender, ParameterPrefix);
@@ -729,7 +729,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["DIST_NO"];
+				field = _TableObjectSchema.Fields["DIST_NO"];
 				if (dataObj.DIST_NO != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} DIST_NO LIKE {1}DIST_NO ", appender, ParameterPrefix);
@@ -738,7 +738,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTRY_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["ENTRY_NO"];
+				field = _TableObjectSchema.Fields["ENTRY_NO"];
 				if (dataObj.ENTRY_NO != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} ENTRY_NO LIKE {1}ENTRY_NO ", appender, ParameterPrefix);
@@ -747,7 +747,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["AMOUNT"];
+				field = _TableObjectSchema.Fields["AMOUNT"];
 				if (dataObj.AMOUNT != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} AMOUNT LIKE {1}AMOUNT ", appender, ParameterPrefix);
@@ -756,7 +756,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["AMOUNT_TYPE"];
+				field = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				if (dataObj.AMOUNT_TYPE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} AMOUNT_TYPE LIKE {1}AMOUNT_TYPE ", appender, ParameterPrefix);
@@ -765,7 +765,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				field = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if (dataObj.GL_ACCOUNT_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} GL_ACCOUNT_ID LIKE {1}GL_ACCOUNT_ID ", appender, ParameterPrefix);
@@ -774,7 +774,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["ENTITY_ID"];
+				field = _TableObjectSchema.Fields["ENTITY_ID"];
 				if (dataObj.ENTITY_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} ENTITY_ID LIKE {1}ENTITY_ID ", appender, ParameterPrefix);
@@ -783,7 +783,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_STATUS")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["POSTING_STATUS"];
+				field = _TableObjectSchema.Fields["POSTING_STATUS"];
 				if (dataObj.POSTING_STATUS != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} POSTING_STATUS LIKE {1}POSTING_STATUS ", appender, ParameterPrefix);
@@ -792,7 +792,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("POSTING_DATE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["POSTING_DATE"];
+				field = _TableObjectSchema.Fields["POSTING_DATE"];
 				if (dataObj.POSTING_DATE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} POSTING_DATE LIKE {1}POSTING_DATE ", appender, ParameterPrefix);
@@ -801,7 +801,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BATCH_ID"];
+				field = _TableObjectSchema.Fields["BATCH_ID"];
 				if (dataObj.BATCH_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} BATCH_ID LIKE {1}BATCH_ID ", appender, ParameterPrefix);
@@ -810,7 +810,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
+				field = _TableObjectSchema.Fields["CREATE_DATE"];
 				if (dataObj.CREATE_DATE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} CREATE_DATE LIKE {1}CREATE_DATE ", appender, ParameterPrefix);
@@ -819,7 +819,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["USER_ID"];
+				field = _TableObjectSchema.Fields["USER_ID"];
 				if (dataObj.USER_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} USER_ID LIKE {1}USER_ID ", appender, ParameterPrefix);
@@ -828,7 +828,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CURRENCY_ID"];
+				field = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (dataObj.CURRENCY_ID != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} CURRENCY_ID LIKE {1}CURRENCY_ID ", appender, ParameterPrefix);
@@ -837,7 +837,7 @@ namespace BelnoLin.VE {
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("NATIVE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["NATIVE"];
+				field = _TableObjectSchema.Fields["NATIVE"];
 				if (dataObj.NATIVE != null) {
 					if (appender == String.Empty) {appender = "WHERE";} else {appender = "AND";}
 					sql.AppendFormat("{0} NATIVE LIKE {1}NATIVE ", appender, ParameterPrefix);

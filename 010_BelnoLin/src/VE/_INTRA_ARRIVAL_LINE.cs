@@ -554,7 +554,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ID = {1}ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ARRIVAL_DATE")){
@@ -563,7 +563,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ARRIVAL_DATE = {1}ARRIVAL_DATE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (DateTime?)dataObj.ARRIVAL_DATE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ARRIVAL_DATE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TARIFF_CODE")){
@@ -572,7 +572,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} TARIFF_CODE = {1}TARIFF_CODE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.TARIFF_CODE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.TARIFF_CODE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE")){
@@ -581,7 +581,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} EXCISE_PRICE = {1}EXCISE_PRICE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.EXCISE_PRICE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.EXCISE_PRICE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DELIVERY_TERMS")){
@@ -590,7 +590,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} DELIVERY_TERMS = {1}DELIVERY_TERMS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.DELIVERY_TERMS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.DELIVERY_TERMS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS")){
@@ -599,7 +599,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} NATURE_OF_TRANS = {1}NATURE_OF_TRANS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.NATURE_OF_TRANS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.NATURE_OF_TRANS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NET_MASS")){
@@ -608,7 +608,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} NET_MASS = {1}NET_MASS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.NET_MASS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.NET_MASS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SUPP_UNITS")){
@@ -617,7 +617,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} SUPP_UNITS = {1}SUPP_UNITS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.SUPP_UNITS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.SUPP_UNITS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID")){
@@ -626,7 +626,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} TO_COUNTRY_ID = {1}TO_COUNTRY_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.TO_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.TO_COUNTRY_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID")){
@@ -635,7 +635,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} FROM_COUNTRY_ID = {1}FROM_COUNTRY_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.FROM_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.FROM_COUNTRY_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID")){
@@ -644,7 +644,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ORIG_COUNTRY_ID = {1}ORIG_COUNTRY_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.ORIG_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ORIG_COUNTRY_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REGION_ID")){
@@ -653,7 +653,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} REGION_ID = {1}REGION_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.REGION_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.REGION_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")){
@@ -662,7 +662,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ARRIVAL_CODE = {1}ARRIVAL_CODE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.ARRIVAL_CODE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ARRIVAL_CODE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TRANS_CODE")){
@@ -671,7 +671,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} TRANS_CODE = {1}TRANS_CODE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.TRANS_CODE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.TRANS_CODE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT")){
@@ -680,7 +680,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} MODE_OF_TRANSPORT = {1}MODE_OF_TRANSPORT ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.MODE_OF_TRANSPORT));
+				cmd.Parameters.Add(GetParameter(field, dataObj.MODE_OF_TRANSPORT));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NO_OF_CONSIGN")){
@@ -689,7 +689,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} NO_OF_CONSIGN = {1}NO_OF_CONSIGN ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.NO_OF_CONSIGN));
+				cmd.Parameters.Add(GetParameter(field, dataObj.NO_OF_CONSIGN));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REFERENCE")){
@@ -698,7 +698,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} REFERENCE = {1}REFERENCE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.REFERENCE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.REFERENCE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO")){
@@ -707,7 +707,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} INTRA_REPORT_NO = {1}INTRA_REPORT_NO ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.INTRA_REPORT_NO));
+				cmd.Parameters.Add(GetParameter(field, dataObj.INTRA_REPORT_NO));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME")){
@@ -716,7 +716,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} INTRA_FILENAME = {1}INTRA_FILENAME ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.INTRA_FILENAME));
+				cmd.Parameters.Add(GetParameter(field, dataObj.INTRA_FILENAME));
 				}
 			}
 			// appendSqlWhere is inserted verbatim as one more condition, after all example
@@ -876,7 +876,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ID LIKE {1}ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ARRIVAL_DATE")){
@@ -885,7 +885,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ARRIVAL_DATE LIKE {1}ARRIVAL_DATE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (DateTime?)dataObj.ARRIVAL_DATE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ARRIVAL_DATE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TARIFF_CODE")){
@@ -894,7 +894,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} TARIFF_CODE LIKE {1}TARIFF_CODE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.TARIFF_CODE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.TARIFF_CODE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE")){
@@ -903,7 +903,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} EXCISE_PRICE LIKE {1}EXCISE_PRICE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.EXCISE_PRICE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.EXCISE_PRICE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DELIVERY_TERMS")){
@@ -912,7 +912,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} DELIVERY_TERMS LIKE {1}DELIVERY_TERMS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.DELIVERY_TERMS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.DELIVERY_TERMS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS")){
@@ -921,7 +921,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} NATURE_OF_TRANS LIKE {1}NATURE_OF_TRANS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.NATURE_OF_TRANS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.NATURE_OF_TRANS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NET_MASS")){
@@ -930,7 +930,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} NET_MASS LIKE {1}NET_MASS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.NET_MASS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.NET_MASS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("SUPP_UNITS")){
@@ -939,7 +939,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} SUPP_UNITS LIKE {1}SUPP_UNITS ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.SUPP_UNITS));
+				cmd.Parameters.Add(GetParameter(field, dataObj.SUPP_UNITS));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID")){
@@ -948,7 +948,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} TO_COUNTRY_ID LIKE {1}TO_COUNTRY_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.TO_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.TO_COUNTRY_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID")){
@@ -957,7 +957,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} FROM_COUNTRY_ID LIKE {1}FROM_COUNTRY_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.FROM_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.FROM_COUNTRY_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID")){
@@ -966,7 +966,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ORIG_COUNTRY_ID LIKE {1}ORIG_COUNTRY_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.ORIG_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ORIG_COUNTRY_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REGION_ID")){
@@ -975,7 +975,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} REGION_ID LIKE {1}REGION_ID ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.REGION_ID));
+				cmd.Parameters.Add(GetParameter(field, dataObj.REGION_ID));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")){
@@ -984,7 +984,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} ARRIVAL_CODE LIKE {1}ARRIVAL_CODE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.ARRIVAL_CODE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.ARRIVAL_CODE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TRANS_CODE")){
@@ -993,7 +993,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} TRANS_CODE LIKE {1}TRANS_CODE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.TRANS_CODE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.TRANS_CODE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT")){
@@ -1002,7 +1002,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} MODE_OF_TRANSPORT LIKE {1}MODE_OF_TRANSPORT ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.MODE_OF_TRANSPORT));
+				cmd.Parameters.Add(GetParameter(field, dataObj.MODE_OF_TRANSPORT));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("NO_OF_CONSIGN")){
@@ -1011,7 +1011,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} NO_OF_CONSIGN LIKE {1}NO_OF_CONSIGN ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.NO_OF_CONSIGN));
+				cmd.Parameters.Add(GetParameter(field, dataObj.NO_OF_CONSIGN));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REFERENCE")){
@@ -1020,7 +1020,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} REFERENCE LIKE {1}REFERENCE ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.REFERENCE));
+				cmd.Parameters.Add(GetParameter(field, dataObj.REFERENCE));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO")){
@@ -1029,7 +1029,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} INTRA_REPORT_NO LIKE {1}INTRA_REPORT_NO ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (decimal?)dataObj.INTRA_REPORT_NO));
+				cmd.Parameters.Add(GetParameter(field, dataObj.INTRA_REPORT_NO));
 				}
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME")){
@@ -1038,7 +1038,7 @@ namespace BelnoLin.VE {
 				if(whereStatement == string.Empty) whereStatement = "WHERE";
 				else whereStatement = "AND";
 				sqlCmd.AppendFormat("{0} INTRA_FILENAME LIKE {1}INTRA_FILENAME ", whereStatement, ParameterPrefix);
-				cmd.Parameters.Add(GetParameter(field, (String)dataObj.INTRA_FILENAME));
+				cmd.Parameters.Add(GetParameter(field, dataObj.INTRA_FILENAME));
 				}
 			}
 			// The extra condition is appended after all LIKE filters, as in LoadBy.
@@ -1196,103 +1196,103 @@ namespace BelnoLin.VE {
 				sqlCmd.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, (doneOne) ? ",": "SET");
 				// Null field values are still sent, so an update writes NULL over any stored value
 				// for every column not excluded.
-				cmd.Parameters.Add(GetParameter(field, (String)_TARIFF_CODE));
+				cmd.Parameters.Add(GetParameter(field, _TARIFF_CODE));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE") && !this.DNUFields.Contains("EXCISE_PRICE")){
 				field = this._TableObjectSchema.Fields["EXCISE_PRICE"];
 				sqlCmd.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (decimal?)_EXCISE_PRICE));
+				cmd.Parameters.Add(GetParameter(field, _EXCISE_PRICE));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("DELIVERY_TERMS") && !this.DNUFields.Contains("DELIVERY_TERMS")){
 				field = this._TableObjectSchema.Fields["DELIVERY_TERMS"];
 				sqlCmd.AppendFormat("{1} DELIVERY_TERMS = {0}DELIVERY_TERMS ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_DELIVERY_TERMS));
+				cmd.Parameters.Add(GetParameter(field, _DELIVERY_TERMS));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS") && !this.DNUFields.Contains("NATURE_OF_TRANS")){
 				field = this._TableObjectSchema.Fields["NATURE_OF_TRANS"];
 				sqlCmd.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (decimal?)this._NATURE_OF_TRANS));
+				cmd.Parameters.Add(GetParameter(field, _NATURE_OF_TRANS));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("NET_MASS") && !this.DNUFields.Contains("NET_MASS")){
 				field = this._TableObjectSchema.Fields["NET_MASS"];
 				sqlCmd.AppendFormat("{1} NET_MASS = {0}NET_MASS ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (decimal?)_NET_MASS));
+				cmd.Parameters.Add(GetParameter(field, _NET_MASS));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("SUPP_UNITS") && !this.DNUFields.Contains("SUPP_UNITS")){
 				field = this._TableObjectSchema.Fields["SUPP_UNITS"];
 				sqlCmd.AppendFormat("{1} SUPP_UNITS = {0}SUPP_UNITS ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (decimal?)_SUPP_UNITS));
+				cmd.Parameters.Add(GetParameter(field, _SUPP_UNITS));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID") && !this.DNUFields.Contains("TO_COUNTRY_ID")){
 				field = this._TableObjectSchema.Fields["TO_COUNTRY_ID"];
 				sqlCmd.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_TO_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, _TO_COUNTRY_ID));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID") && !this.DNUFields.Contains("FROM_COUNTRY_ID")){
 				field = this._TableObjectSchema.Fields["FROM_COUNTRY_ID"];
 				sqlCmd.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_FROM_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, _FROM_COUNTRY_ID));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID") && !this.DNUFields.Contains("ORIG_COUNTRY_ID")){
 				field = this._TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
 				sqlCmd.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_ORIG_COUNTRY_ID));
+				cmd.Parameters.Add(GetParameter(field, _ORIG_COUNTRY_ID));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("REGION_ID") && !this.DNUFields.Contains("REGION_ID")){
 				field = this._TableObjectSchema.Fields["REGION_ID"];
 				sqlCmd.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_REGION_ID));
+				cmd.Parameters.Add(GetParameter(field, _REGION_ID));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE") && !this.DNUFields.Contains("ARRIVAL_CODE")){
 				field = this._TableObjectSchema.Fields["ARRIVAL_CODE"];
 				sqlCmd.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_ARRIVAL_CODE));
+				cmd.Parameters.Add(GetParameter(field, _ARRIVAL_CODE));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("TRANS_CODE") && !this.DNUFields.Contains("TRANS_CODE")){
 				field = this._TableObjectSchema.Fields["TRANS_CODE"];
 				sqlCmd.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_TRANS_CODE));
+				cmd.Parameters.Add(GetParameter(field, _TRANS_CODE));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT") && !this.DNUFields.Contains("MODE_OF_TRANSPORT")){
 				field = this._TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
 				sqlCmd.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (decimal?)this._MODE_OF_TRANSPORT));
+				cmd.Parameters.Add(GetParameter(field, _MODE_OF_TRANSPORT));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("NO_OF_CONSIGN") && !this.DNUFields.Contains("NO_OF_CONSIGN")){
 				field = this._TableObjectSchema.Fields["NO_OF_CONSIGN"];
 				sqlCmd.AppendFormat("{1} NO_OF_CONSIGN = {0}NO_OF_CONSIGN ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (decimal?)_NO_OF_CONSIGN));
+				cmd.Parameters.Add(GetParameter(field, _NO_OF_CONSIGN));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("REFERENCE") && !this.DNUFields.Contains("REFERENCE")){
 				field = this._TableObjectSchema.Fields["REFERENCE"];
 				sqlCmd.AppendFormat("{1} REFERENCE = {0}REFERENCE ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_REFERENCE));
+				cmd.Parameters.Add(GetParameter(field, _REFERENCE));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO") && !this.DNUFields.Contains("INTRA_REPORT_NO")){
 				field = this._TableObjectSchema.Fields["INTRA_REPORT_NO"];
 				sqlCmd.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (decimal?)_INTRA_REPORT_NO));
+				cmd.Parameters.Add(GetParameter(field, _INTRA_REPORT_NO));
 				doneOne = true;
 			}
 			if(this._TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME") && !this.DNUFields.Contains("INTRA_FILENAME")){
 				field = this._TableObjectSchema.Fields["INTRA_FILENAME"];
 				sqlCmd.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, (doneOne) ? ",": "SET");
-				cmd.Parameters.Add(GetParameter(field, (String)_INTRA_FILENAME));
+				cmd.Parameters.Add(GetParameter(field, _INTRA_FILENAME));
 				doneOne = true;
 			}
 			// The key filter uses the in-memory key. If ID or ARRIVAL_DATE was changed after

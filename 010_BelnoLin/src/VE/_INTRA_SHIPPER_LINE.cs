@@ -210,7 +210,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+                field = _TableObjectSchema.Fields["PACKLIST_ID"];
                 // The first condition written opens with WHERE and every later one with AND. If a
                 // key column is missing from the schema, it is simply left out of the filter.
                 if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -226,7 +226,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
                 if (packlistLineNo_.HasValue)
                 {
@@ -311,7 +311,7 @@ namespace BelnoLin.VE
             // returned.
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+                field = _TableObjectSchema.Fields["PACKLIST_ID"];
                 if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
                 if (packlistId_ != null)
                 {
@@ -323,7 +323,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
                 if (packlistLineNo_.HasValue)
                 {
@@ -529,7 +529,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+                field = _TableObjectSchema.Fields["PACKLIST_ID"];
                 // Unlike SelectCount and Load, a null template field adds no condition at all; it
                 // is not an IS NULL test. A template with every field null and no extra text
                 // therefore returns every row in the table.
@@ -543,7 +543,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 // For nullable numbers, HasValue decides whether the field filters. A value of
                 // zero still filters.
                 if (dataObj.PACKLIST_LINE_NO.HasValue)
@@ -556,7 +556,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 // An empty string is not null, so it filters for an empty column value.
                 if (dataObj.ARRIVAL_CODE != null)
                 {
@@ -568,7 +568,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                field = _TableObjectSchema.Fields["TRANS_CODE"];
                 if (dataObj.TRANS_CODE != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -579,7 +579,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TO_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["TO_COUNTRY_ID"];
                 if (dataObj.TO_COUNTRY_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -590,7 +590,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["FROM_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["FROM_COUNTRY_ID"];
                 if (dataObj.FROM_COUNTRY_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -601,7 +601,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
                 if (dataObj.ORIG_COUNTRY_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -612,7 +612,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("REGION_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["REGION_ID"];
+                field = _TableObjectSchema.Fields["REGION_ID"];
                 if (dataObj.REGION_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -623,7 +623,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 if (dataObj.NATURE_OF_TRANS.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -634,7 +634,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 if (dataObj.MODE_OF_TRANSPORT.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -645,7 +645,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["EXCISE_PRICE"];
+                field = _TableObjectSchema.Fields["EXCISE_PRICE"];
                 if (dataObj.EXCISE_PRICE.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -656,7 +656,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TARIFF_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TARIFF_CODE"];
+                field = _TableObjectSchema.Fields["TARIFF_CODE"];
                 if (dataObj.TARIFF_CODE != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -667,7 +667,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_REPORT_NO"];
+                field = _TableObjectSchema.Fields["INTRA_REPORT_NO"];
                 if (dataObj.INTRA_REPORT_NO.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -678,7 +678,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_FILENAME"];
+                field = _TableObjectSchema.Fields["INTRA_FILENAME"];
                 if (dataObj.INTRA_FILENAME != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -882,7 +882,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+                field = _TableObjectSchema.Fields["PACKLIST_ID"];
                 // As in LoadBy, null template fields add no condition.
                 if (dataObj.PACKLIST_ID != null)
                 {
@@ -896,7 +896,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 // Numeric fields also use LIKE with the typed parameter. How the number is
                 // compared is left to the database.
                 if (dataObj.PACKLIST_LINE_NO.HasValue)
@@ -908,7 +908,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 if (dataObj.ARRIVAL_CODE != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -918,7 +918,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                field = _TableObjectSchema.Fields["TRANS_CODE"];
                 if (dataObj.TRANS_CODE != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -928,7 +928,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TO_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["TO_COUNTRY_ID"];
                 if (dataObj.TO_COUNTRY_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -938,7 +938,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["FROM_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["FROM_COUNTRY_ID"];
                 if (dataObj.FROM_COUNTRY_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -948,7 +948,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
                 if (dataObj.ORIG_COUNTRY_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -958,7 +958,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("REGION_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["REGION_ID"];
+                field = _TableObjectSchema.Fields["REGION_ID"];
                 if (dataObj.REGION_ID != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -968,7 +968,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 if (dataObj.NATURE_OF_TRANS.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -978,7 +978,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 if (dataObj.MODE_OF_TRANSPORT.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -988,7 +988,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["EXCISE_PRICE"];
+                field = _TableObjectSchema.Fields["EXCISE_PRICE"];
                 if (dataObj.EXCISE_PRICE.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -998,7 +998,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TARIFF_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TARIFF_CODE"];
+                field = _TableObjectSchema.Fields["TARIFF_CODE"];
                 if (dataObj.TARIFF_CODE != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -1008,7 +1008,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_REPORT_NO"];
+                field = _TableObjectSchema.Fields["INTRA_REPORT_NO"];
                 if (dataObj.INTRA_REPORT_NO.HasValue)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -1018,7 +1018,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_FILENAME"];
+                field = _TableObjectSchema.Fields["INTRA_FILENAME"];
                 if (dataObj.INTRA_FILENAME != null)
                 {
                     if (sqlPrefix == string.Empty) sqlPrefix = "WHERE"; else sqlPrefix = "AND";
@@ -1175,7 +1175,7 @@ namespace BelnoLin.VE
             else
             {
                 sbSQLDelete.AppendFormat("WHERE PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+                field = _TableObjectSchema.Fields["PACKLIST_ID"];
                 dbcmd.Parameters.Add(GetParameter(field, this._PACKLIST_ID));
             }
             // Uses AND unconditionally, because the PACKLIST_ID branch above always writes the
@@ -1187,7 +1187,7 @@ namespace BelnoLin.VE
             else
             {
                 sbSQLDelete.AppendFormat("AND PACKLIST_LINE_NO = {0}PACKLIST_LINE_NO ", ParameterPrefix);
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 dbcmd.Parameters.Add(GetParameter(field, this._PACKLIST_LINE_NO));
             }
             // Exactly one DELETE runs, and the number of affected rows is not checked. If nothing
@@ -1216,84 +1216,84 @@ namespace BelnoLin.VE
             // so the list stays valid whichever columns are skipped.
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE") == true && DNUFields.Contains("ARRIVAL_CODE") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 sbSQLUpdate.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix,columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._ARRIVAL_CODE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE") == true && DNUFields.Contains("TRANS_CODE") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                field = _TableObjectSchema.Fields["TRANS_CODE"];
                 sbSQLUpdate.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._TRANS_CODE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID") == true && DNUFields.Contains("TO_COUNTRY_ID") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TO_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["TO_COUNTRY_ID"];
                 sbSQLUpdate.AppendFormat("{1} TO_COUNTRY_ID = {0}TO_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._TO_COUNTRY_ID));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID") == true && DNUFields.Contains("FROM_COUNTRY_ID") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["FROM_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["FROM_COUNTRY_ID"];
                 sbSQLUpdate.AppendFormat("{1} FROM_COUNTRY_ID = {0}FROM_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._FROM_COUNTRY_ID));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID") == true && DNUFields.Contains("ORIG_COUNTRY_ID") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
                 sbSQLUpdate.AppendFormat("{1} ORIG_COUNTRY_ID = {0}ORIG_COUNTRY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._ORIG_COUNTRY_ID));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("REGION_ID") == true && DNUFields.Contains("REGION_ID") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["REGION_ID"];
+                field = _TableObjectSchema.Fields["REGION_ID"];
                 sbSQLUpdate.AppendFormat("{1} REGION_ID = {0}REGION_ID ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._REGION_ID));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS") == true && DNUFields.Contains("NATURE_OF_TRANS") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 sbSQLUpdate.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._NATURE_OF_TRANS));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT") == true && DNUFields.Contains("MODE_OF_TRANSPORT") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 sbSQLUpdate.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._MODE_OF_TRANSPORT));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE") == true && DNUFields.Contains("EXCISE_PRICE") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["EXCISE_PRICE"];
+                field = _TableObjectSchema.Fields["EXCISE_PRICE"];
                 sbSQLUpdate.AppendFormat("{1} EXCISE_PRICE = {0}EXCISE_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._EXCISE_PRICE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TARIFF_CODE") == true && DNUFields.Contains("TARIFF_CODE") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TARIFF_CODE"];
+                field = _TableObjectSchema.Fields["TARIFF_CODE"];
                 sbSQLUpdate.AppendFormat("{1} TARIFF_CODE = {0}TARIFF_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._TARIFF_CODE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO") == true && DNUFields.Contains("INTRA_REPORT_NO") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_REPORT_NO"];
+                field = _TableObjectSchema.Fields["INTRA_REPORT_NO"];
                 sbSQLUpdate.AppendFormat("{1} INTRA_REPORT_NO = {0}INTRA_REPORT_NO ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._INTRA_REPORT_NO));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME") == true && DNUFields.Contains("INTRA_FILENAME") == false)
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_FILENAME"];
+                field = _TableObjectSchema.Fields["INTRA_FILENAME"];
                 sbSQLUpdate.AppendFormat("{1} INTRA_FILENAME = {0}INTRA_FILENAME ", ParameterPrefix, columnWritten ? "," : "SET");
                 dbcmd.Parameters.Add(GetParameter(field, this._INTRA_FILENAME));
                 columnWritten = true;
@@ -1309,7 +1309,7 @@ namespace BelnoLin.VE
             else
             {
                 sbSQLUpdate.AppendFormat("WHERE PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+                field = _TableObjectSchema.Fields["PACKLIST_ID"];
                 dbcmd.Parameters.Add(GetParameter(field, this._PACKLIST_ID));
             }
             // Uses AND unconditionally, because the PACKLIST_ID branch above always writes the
@@ -1321,7 +1321,7 @@ namespace BelnoLin.VE
             else
             {
                 sbSQLUpdate.AppendFormat("AND PACKLIST_LINE_NO = {0}PACKLIST_LINE_NO ", ParameterPrefix);
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 dbcmd.Parameters.Add(GetParameter(field, this._PACKLIST_LINE_NO));
             }
             // The count of affected rows is ignored. When no row has the key, the update changes
@@ -1379,85 +1379,85 @@ namespace BelnoLin.VE
             // IS NULL test the way the lookups do.
             if ((_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID")))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+                    field = _TableObjectSchema.Fields["PACKLIST_ID"];
                 sbSQLInsert.AppendFormat(" {0}PACKLIST_ID ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._PACKLIST_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                    field = _TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 sbSQLInsert.AppendFormat(", {0}PACKLIST_LINE_NO ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._PACKLIST_LINE_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                    field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 sbSQLInsert.AppendFormat(", {0}ARRIVAL_CODE ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._ARRIVAL_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                    field = _TableObjectSchema.Fields["TRANS_CODE"];
                 sbSQLInsert.AppendFormat(", {0}TRANS_CODE ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._TRANS_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("TO_COUNTRY_ID"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["TO_COUNTRY_ID"];
+                    field = _TableObjectSchema.Fields["TO_COUNTRY_ID"];
                 sbSQLInsert.AppendFormat(", {0}TO_COUNTRY_ID ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._TO_COUNTRY_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("FROM_COUNTRY_ID"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["FROM_COUNTRY_ID"];
+                    field = _TableObjectSchema.Fields["FROM_COUNTRY_ID"];
                 sbSQLInsert.AppendFormat(", {0}FROM_COUNTRY_ID ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._FROM_COUNTRY_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ORIG_COUNTRY_ID"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
+                    field = _TableObjectSchema.Fields["ORIG_COUNTRY_ID"];
                 sbSQLInsert.AppendFormat(", {0}ORIG_COUNTRY_ID ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._ORIG_COUNTRY_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REGION_ID"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["REGION_ID"];
+                    field = _TableObjectSchema.Fields["REGION_ID"];
                 sbSQLInsert.AppendFormat(", {0}REGION_ID ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._REGION_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                    field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 sbSQLInsert.AppendFormat(", {0}NATURE_OF_TRANS ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._NATURE_OF_TRANS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                    field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 sbSQLInsert.AppendFormat(", {0}MODE_OF_TRANSPORT ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._MODE_OF_TRANSPORT));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EXCISE_PRICE"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["EXCISE_PRICE"];
+                    field = _TableObjectSchema.Fields["EXCISE_PRICE"];
                 sbSQLInsert.AppendFormat(", {0}EXCISE_PRICE ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._EXCISE_PRICE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("TARIFF_CODE"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["TARIFF_CODE"];
+                    field = _TableObjectSchema.Fields["TARIFF_CODE"];
                 sbSQLInsert.AppendFormat(", {0}TARIFF_CODE ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._TARIFF_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_REPORT_NO"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_REPORT_NO"];
+                    field = _TableObjectSchema.Fields["INTRA_REPORT_NO"];
                 sbSQLInsert.AppendFormat(", {0}INTRA_REPORT_NO ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._INTRA_REPORT_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("INTRA_FILENAME"))
             {
-                    field = (FieldObjectDefinition)_TableObjectSchema.Fields["INTRA_FILENAME"];
+                    field = _TableObjectSchema.Fields["INTRA_FILENAME"];
                 sbSQLInsert.AppendFormat(", {0}INTRA_FILENAME ", ParameterPrefix);
                 dbcmd.Parameters.Add(GetParameter(field, this._INTRA_FILENAME));
             }

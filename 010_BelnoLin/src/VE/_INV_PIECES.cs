@@ -543,7 +543,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<INV_PIECES> LoadBy(INV_PIECES dataObj)
 		{
-			return LoadBy(dataObj, (string) null);
+			return LoadBy(dataObj, null);
 		}
 		/// <summary>
 		/// Query by example. Each non-null property of dataObj, QTY included, adds an equality
@@ -767,7 +767,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<INV_PIECES> LoadLike(INV_PIECES dataObj)
 		{
-			return LoadLike(dataObj, (string) null);
+			return LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// Same as LoadBy, except each set property is compared with LIKE. Wildcards such as % or _

@@ -267,7 +267,7 @@ namespace BelnoLin.VE
 			// which widens the count.
 			if (_TableObjectSchema.Fields.ContainsKey("IN_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["IN_TRANS_ID"];
 				if (whereKeyword == string.Empty)
 					whereKeyword = "WHERE";
 				else
@@ -286,7 +286,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("OUT_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["OUT_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["OUT_TRANS_ID"];
 				if (whereKeyword == string.Empty)
 					whereKeyword = "WHERE";
 				else
@@ -302,7 +302,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRACE_ID"];
+				fod = _TableObjectSchema.Fields["TRACE_ID"];
 				if (whereKeyword == string.Empty)
 					whereKeyword = "WHERE";
 				else
@@ -359,7 +359,7 @@ namespace BelnoLin.VE
 			// rows with a null key column.
 			if (_TableObjectSchema.Fields.ContainsKey("IN_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["IN_TRANS_ID"];
 				if (whereKeyword == string.Empty)
 					whereKeyword = "WHERE";
 				else
@@ -375,7 +375,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("OUT_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["OUT_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["OUT_TRANS_ID"];
 				if (whereKeyword == string.Empty)
 					whereKeyword = "WHERE";
 				else
@@ -391,7 +391,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRACE_ID"];
+				fod = _TableObjectSchema.Fields["TRACE_ID"];
 				if (whereKeyword == string.Empty)
 					whereKeyword = "WHERE";
 				else
@@ -535,7 +535,7 @@ namespace BelnoLin.VE
 			
 			if (_TableObjectSchema.Fields.ContainsKey("IN_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["IN_TRANS_ID"];
 				// Unlike Load and SelectCount, a null here drops the clause instead of adding IS
 				// NULL. A search by example therefore cannot select rows whose key is null.
 				if (dataObj.IN_TRANS_ID != null)
@@ -551,7 +551,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("OUT_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["OUT_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["OUT_TRANS_ID"];
 				if (dataObj.OUT_TRANS_ID != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -565,7 +565,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRACE_ID"];
+				fod = _TableObjectSchema.Fields["TRACE_ID"];
 				if (dataObj.TRACE_ID != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -581,7 +581,7 @@ namespace BelnoLin.VE
 			// match a stored 1.50001.
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_QTY"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["DIST_QTY"];
+				fod = _TableObjectSchema.Fields["DIST_QTY"];
 				if (dataObj.DIST_QTY != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -595,7 +595,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_MATERIAL_COST"];
+				fod = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
 				if (dataObj.ACT_MATERIAL_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -609,7 +609,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_LABOR_COST"];
+				fod = _TableObjectSchema.Fields["ACT_LABOR_COST"];
 				if (dataObj.ACT_LABOR_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -623,7 +623,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_BURDEN_COST"];
+				fod = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
 				if (dataObj.ACT_BURDEN_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -637,7 +637,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_SERVICE_COST"];
+				fod = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
 				if (dataObj.ACT_SERVICE_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -786,7 +786,7 @@ namespace BelnoLin.VE
 			
 			if (_TableObjectSchema.Fields.ContainsKey("IN_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["IN_TRANS_ID"];
 				if (dataObj.IN_TRANS_ID != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -802,7 +802,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("OUT_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["OUT_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["OUT_TRANS_ID"];
 				if (dataObj.OUT_TRANS_ID != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -816,7 +816,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRACE_ID"];
+				fod = _TableObjectSchema.Fields["TRACE_ID"];
 				if (dataObj.TRACE_ID != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -830,7 +830,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_QTY"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["DIST_QTY"];
+				fod = _TableObjectSchema.Fields["DIST_QTY"];
 				if (dataObj.DIST_QTY != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -844,7 +844,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_MATERIAL_COST"];
+				fod = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
 				if (dataObj.ACT_MATERIAL_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -858,7 +858,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_LABOR_COST"];
+				fod = _TableObjectSchema.Fields["ACT_LABOR_COST"];
 				if (dataObj.ACT_LABOR_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -872,7 +872,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_BURDEN_COST"];
+				fod = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
 				if (dataObj.ACT_BURDEN_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -886,7 +886,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_SERVICE_COST"];
+				fod = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
 				if (dataObj.ACT_SERVICE_COST != null)
 				{
 					if (whereKeyword == string.Empty)
@@ -1012,7 +1012,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("WHERE IN_TRANS_ID = {0}IN_TRANS_ID ", ParameterPrefix);
-				fod = ((FieldObjectDefinition)_TableObjectSchema.Fields["IN_TRANS_ID"]);
+				fod = _TableObjectSchema.Fields["IN_TRANS_ID"];
 				dbCommand.Parameters.Add(GetParameter(fod, _IN_TRANS_ID));
 			}
 			
@@ -1023,7 +1023,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND OUT_TRANS_ID = {0}OUT_TRANS_ID ", ParameterPrefix);
-				fod = ((FieldObjectDefinition)_TableObjectSchema.Fields["OUT_TRANS_ID"]);
+				fod = _TableObjectSchema.Fields["OUT_TRANS_ID"];
 				dbCommand.Parameters.Add(GetParameter(fod, _OUT_TRANS_ID));
 			}
 			
@@ -1034,7 +1034,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND TRACE_ID = {0}TRACE_ID ", ParameterPrefix);
-				fod = ((FieldObjectDefinition)_TableObjectSchema.Fields["TRACE_ID"]);
+				fod = _TableObjectSchema.Fields["TRACE_ID"];
 				dbCommand.Parameters.Add(GetParameter(fod, _TRACE_ID));
 			}
 			
@@ -1064,7 +1064,7 @@ namespace BelnoLin.VE
 			// their stored values stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_QTY") && !DNUFields.Contains("DIST_QTY"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["DIST_QTY"];
+				fod = _TableObjectSchema.Fields["DIST_QTY"];
 				SQL.AppendFormat("{1} DIST_QTY = {0}DIST_QTY ", ParameterPrefix, (hadPreviousUpdateCol ? "," : "SET"));
 				// A null field is still sent as a parameter, so a null cost property clears that
 				// column in the database.
@@ -1074,7 +1074,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST") && !DNUFields.Contains("ACT_MATERIAL_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_MATERIAL_COST"];
+				fod = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
 				SQL.AppendFormat("{1} ACT_MATERIAL_COST = {0}ACT_MATERIAL_COST ", ParameterPrefix, (hadPreviousUpdateCol ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_MATERIAL_COST));
 				hadPreviousUpdateCol = true;
@@ -1082,7 +1082,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST") && !DNUFields.Contains("ACT_LABOR_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_LABOR_COST"];
+				fod = _TableObjectSchema.Fields["ACT_LABOR_COST"];
 				SQL.AppendFormat("{1} ACT_LABOR_COST = {0}ACT_LABOR_COST ", ParameterPrefix, (hadPreviousUpdateCol ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_LABOR_COST));
 				hadPreviousUpdateCol = true;
@@ -1090,7 +1090,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST") && !DNUFields.Contains("ACT_BURDEN_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_BURDEN_COST"];
+				fod = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
 				SQL.AppendFormat("{1} ACT_BURDEN_COST = {0}ACT_BURDEN_COST ", ParameterPrefix, (hadPreviousUpdateCol ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_BURDEN_COST));
 				hadPreviousUpdateCol = true;
@@ -1098,7 +1098,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST") && !DNUFields.Contains("ACT_SERVICE_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_SERVICE_COST"];
+				fod = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
 				SQL.AppendFormat("{1} ACT_SERVICE_COST = {0}ACT_SERVICE_COST ", ParameterPrefix, (hadPreviousUpdateCol ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_SERVICE_COST));
 				hadPreviousUpdateCol = true;
@@ -1115,7 +1115,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("WHERE IN_TRANS_ID = {0}IN_TRANS_ID ", ParameterPrefix);
-				fod = ((FieldObjectDefinition)_TableObjectSchema.Fields["IN_TRANS_ID"]);
+				fod = _TableObjectSchema.Fields["IN_TRANS_ID"];
 				
 				dbCommand.Parameters.Add(GetParameter(fod, _IN_TRANS_ID));
 			}
@@ -1127,7 +1127,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND OUT_TRANS_ID = {0}OUT_TRANS_ID ", ParameterPrefix);
-				fod = ((FieldObjectDefinition)_TableObjectSchema.Fields["OUT_TRANS_ID"]);
+				fod = _TableObjectSchema.Fields["OUT_TRANS_ID"];
 				
 				dbCommand.Parameters.Add(GetParameter(fod, _OUT_TRANS_ID));
 			}
@@ -1139,7 +1139,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("AND TRACE_ID = {0}TRACE_ID ", ParameterPrefix);
-				fod = ((FieldObjectDefinition)_TableObjectSchema.Fields["TRACE_ID"]);
+				fod = _TableObjectSchema.Fields["TRACE_ID"];
 				
 				dbCommand.Parameters.Add(GetParameter(fod, _TRACE_ID));
 			}
@@ -1175,7 +1175,7 @@ namespace BelnoLin.VE
 			
 			if (_TableObjectSchema.Fields.ContainsKey("IN_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["IN_TRANS_ID"];
 				// This placeholder has no comma, matching the column list above.
 				SQL.AppendFormat(" {0}IN_TRANS_ID ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _IN_TRANS_ID));
@@ -1183,49 +1183,49 @@ namespace BelnoLin.VE
 			
 			if (_TableObjectSchema.Fields.ContainsKey("OUT_TRANS_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["OUT_TRANS_ID"];
+				fod = _TableObjectSchema.Fields["OUT_TRANS_ID"];
 				SQL.AppendFormat(", {0}OUT_TRANS_ID ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _OUT_TRANS_ID));
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRACE_ID"];
+				fod = _TableObjectSchema.Fields["TRACE_ID"];
 				SQL.AppendFormat(", {0}TRACE_ID ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _TRACE_ID));
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("DIST_QTY"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["DIST_QTY"];
+				fod = _TableObjectSchema.Fields["DIST_QTY"];
 				SQL.AppendFormat(", {0}DIST_QTY ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _DIST_QTY));
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_MATERIAL_COST"];
+				fod = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
 				SQL.AppendFormat(", {0}ACT_MATERIAL_COST ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_MATERIAL_COST));
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_LABOR_COST"];
+				fod = _TableObjectSchema.Fields["ACT_LABOR_COST"];
 				SQL.AppendFormat(", {0}ACT_LABOR_COST ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_LABOR_COST));
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_BURDEN_COST"];
+				fod = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
 				SQL.AppendFormat(", {0}ACT_BURDEN_COST ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_BURDEN_COST));
 			}
 			
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST"))
 			{
-				fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_SERVICE_COST"];
+				fod = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
 				SQL.AppendFormat(", {0}ACT_SERVICE_COST ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fod, _ACT_SERVICE_COST));
 			}

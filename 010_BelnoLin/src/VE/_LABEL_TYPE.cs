@@ -172,7 +172,7 @@ namespace BelnoLin.VE {
                 tmpObj._DataElementState = DataRowState.Unchanged;
 		 if (this._TableObjectSchema.Fields.ContainsKey("ID")) {
 					 if (reader["ID"] == System.DBNull.Value)
-					    tmpObj._ID = (string)null;
+					    tmpObj._ID = null;
 					 else
                         tmpObj._ID = (string)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(string));
 
@@ -259,7 +259,7 @@ namespace BelnoLin.VE {
                 tmpObj._DataElementState = DataRowState.Unchanged;
 		 if (this._TableObjectSchema.Fields.ContainsKey("ID")) {
 					 if (reader["ID"] == System.DBNull.Value)
-					    tmpObj._ID = (string)null;
+					    tmpObj._ID = null;
 					 else
                         tmpObj._ID = (string)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(string));
 
@@ -338,7 +338,7 @@ namespace BelnoLin.VE {
                 tmpObj._DataElementState = DataRowState.Unchanged;
 		 if (this._TableObjectSchema.Fields.ContainsKey("ID")) {
 					 if (reader["ID"] == System.DBNull.Value)
-					    tmpObj._ID = (string)null;
+					    tmpObj._ID = null;
 					 else
                         tmpObj._ID = (string)ConvertType(reader["ID"], reader["ID"].GetType(), typeof(string));
 

@@ -351,7 +351,7 @@ namespace BelnoLin.VE
 		/// <returns>List<LABEL_TYPE_VAR></returns>
 		public List<LABEL_TYPE_VAR> LoadBy(LABEL_TYPE_VAR dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		/// <summary>
 		/// Loads a LABEL_TYPE_VAR record into a LABEL_TYPE_VAR object.
@@ -500,7 +500,7 @@ namespace BelnoLin.VE
 		/// <returns>List<LABEL_TYPE_VAR></returns>
 		public List<LABEL_TYPE_VAR> LoadLike(LABEL_TYPE_VAR dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// Loads a LABEL_TYPE_VAR record into a LABEL_TYPE_VAR object.

@@ -580,7 +580,7 @@ namespace BelnoLin.VE
 		public List<MARKET_PRICE> LoadBy(MARKET_PRICE dataObj)
 		{
 			// The string cast selects the two-argument overload with no extra SQL.
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		/// <summary>
 		/// Version of LoadBy method which appends the provided string to the SQL
@@ -1025,7 +1025,7 @@ namespace BelnoLin.VE
 		public List<MARKET_PRICE> LoadLike(MARKET_PRICE dataObj)
 		{
 			// The string cast selects the two-argument overload with no extra SQL.
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// Version of LoadLike method which appends the provided string to the SQL

@@ -98,7 +98,7 @@ namespace BelnoLin.VE
             Database = db;
             LoadTableObjectSchema();
             if (code_ != null)
-                _CODE = (System.Decimal?)code_;
+                _CODE = code_;
         }
         /// <summary>
         /// When reEvaluateKeys is true and the object is Added or Modified, the database is checked
@@ -156,7 +156,7 @@ namespace BelnoLin.VE
             string addOn = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+                field = _TableObjectSchema.Fields["CODE"];
                 // The first condition added opens with WHERE and any later one joins with AND.
                 // Here it is always WHERE, because addOn starts empty.
                 if (addOn == string.Empty) addOn = "WHERE";
@@ -201,7 +201,7 @@ namespace BelnoLin.VE
             string addOn = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+                field = _TableObjectSchema.Fields["CODE"];
                 if (addOn == string.Empty) addOn = "WHERE";
                 else addOn = "AND";
                 if (code_ != null)
@@ -233,7 +233,7 @@ namespace BelnoLin.VE
                     }
                     // The loop stops after the first row. If duplicate CODE values exist, which
                     // row wins depends on the order the database returns them in.
-                    retObj = retVal as MODE_OF_TRANSPORT;
+                    retObj = retVal;
                     break;
                 }
                 reader.Close();
@@ -278,7 +278,7 @@ namespace BelnoLin.VE
             string addOn = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("CODE")) 
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+                field = _TableObjectSchema.Fields["CODE"];
                 if (dataObj.CODE != null)
                 {
                     if (addOn == string.Empty) addOn = "WHERE";
@@ -289,7 +289,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) 
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+                field = _TableObjectSchema.Fields["DESCRIPTION"];
                 if (dataObj.DESCRIPTION != null)
                 {
                     if (addOn == string.Empty) addOn = "WHERE";
@@ -326,7 +326,7 @@ namespace BelnoLin.VE
                        if (reader["DESCRIPTION"] == DBNull.Value) retVal._DESCRIPTION = null;
                        else retVal._DESCRIPTION = (System.String) ConvertType(reader["DESCRIPTION"], reader["DESCRIPTION"].GetType(), typeof(System.String));
                     }
-                    retObjList.Add(retVal as MODE_OF_TRANSPORT);
+                    retObjList.Add(retVal);
 
                     // OnLoadEvent fires once per row as it is read. OnMultiLoadEvent fires once
                     // afterwards with the full list, which may be empty.
@@ -368,7 +368,7 @@ namespace BelnoLin.VE
             string addOn = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("CODE")) 
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+                field = _TableObjectSchema.Fields["CODE"];
                 if (dataObj.CODE != null)
                 {
                     if (addOn == string.Empty) addOn = "WHERE";
@@ -381,7 +381,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) 
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+                field = _TableObjectSchema.Fields["DESCRIPTION"];
                 if (dataObj.DESCRIPTION != null)
                 {
                     if (addOn == string.Empty) addOn = "WHERE";
@@ -416,7 +416,7 @@ namespace BelnoLin.VE
                        if (reader["DESCRIPTION"] == DBNull.Value) retVal._DESCRIPTION = null;
                        else retVal._DESCRIPTION = (System.String) ConvertType(reader["DESCRIPTION"], reader["DESCRIPTION"].GetType(), typeof(System.String));
                     }
-                    retObjList.Add(retVal as MODE_OF_TRANSPORT);
+                    retObjList.Add(retVal);
 
                     if (OnLoadEvent != null) OnLoadEvent(retVal, new EventArgs()); // RAISE LOAD EVENT
                 }

@@ -193,7 +193,7 @@ namespace BelnoLin.VE
         }
         public List<NATURE_OF_TRANS> LoadBy(NATURE_OF_TRANS dataObj)
         {
-            return LoadBy((NATURE_OF_TRANS)dataObj, null);
+            return LoadBy(dataObj, null);
         }
         /// <summary>
         /// Builds an exact-match filter from the example object. Each non-null property adds an
@@ -283,7 +283,7 @@ namespace BelnoLin.VE
             return new ArrayList(listNATURE_OF_TRANS);
         }
         public List<NATURE_OF_TRANS> LoadLike(NATURE_OF_TRANS dataObj)
-        {return LoadLike((NATURE_OF_TRANS)dataObj, null);}
+        {return LoadLike(dataObj, null);}
         /// <summary>
         /// Same shape as LoadBy but compares with LIKE, so any wildcards must already be in the
         /// property values. Null properties are again left out of the filter.

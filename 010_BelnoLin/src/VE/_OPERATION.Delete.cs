@@ -38,7 +38,7 @@ namespace BelnoLin.VE
 				// the parameter name GetParameter builds from the schema field.
 				sqlStmt.AppendFormat("WHERE WORKORDER_TYPE = {0}WORKORDER_TYPE ", this.ParameterPrefix);
 				field = this._TableObjectSchema.Fields["WORKORDER_TYPE"];
-				cmd.Parameters.Add((System.Data.IDbDataParameter)this.GetParameter(field, this._WORKORDER_TYPE));
+				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_TYPE));
 			}
 			if (this._WORKORDER_BASE_ID == null)
 			{
@@ -48,7 +48,7 @@ namespace BelnoLin.VE
 			{
 				sqlStmt.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", this.ParameterPrefix);
 				field = this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
-				cmd.Parameters.Add((System.Data.IDbDataParameter)this.GetParameter(field, this._WORKORDER_BASE_ID));
+				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_BASE_ID));
 			}
 			if (this._WORKORDER_LOT_ID == null)
 			{
@@ -58,7 +58,7 @@ namespace BelnoLin.VE
 			{
 				sqlStmt.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", this.ParameterPrefix);
 				field = this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
-				cmd.Parameters.Add((System.Data.IDbDataParameter)this.GetParameter(field, this._WORKORDER_LOT_ID));
+				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_LOT_ID));
 			}
 			if (this._WORKORDER_SPLIT_ID == null)
 			{
@@ -68,7 +68,7 @@ namespace BelnoLin.VE
 			{
 				sqlStmt.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", this.ParameterPrefix);
 				field = this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
-				cmd.Parameters.Add((System.Data.IDbDataParameter)this.GetParameter(field, this._WORKORDER_SPLIT_ID));
+				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_SPLIT_ID));
 			}
 			if (this._WORKORDER_SUB_ID == null)
 			{
@@ -78,7 +78,7 @@ namespace BelnoLin.VE
 			{
 				sqlStmt.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", this.ParameterPrefix);
 				field = this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
-				cmd.Parameters.Add((System.Data.IDbDataParameter)this.GetParameter(field, this._WORKORDER_SUB_ID));
+				cmd.Parameters.Add(this.GetParameter(field, this._WORKORDER_SUB_ID));
 			}
 			if (this._SEQUENCE_NO == null)
 			{
@@ -88,7 +88,7 @@ namespace BelnoLin.VE
 			{
 				sqlStmt.AppendFormat("AND SEQUENCE_NO = {0}SEQUENCE_NO ", this.ParameterPrefix);
 				field = this._TableObjectSchema.Fields["SEQUENCE_NO"];
-				cmd.Parameters.Add((System.Data.IDbDataParameter)this.GetParameter(field, this._SEQUENCE_NO));
+				cmd.Parameters.Add(this.GetParameter(field, this._SEQUENCE_NO));
 			}
 			cmd.CommandText = sqlStmt.ToString();
 			// The number of rows affected is ignored, so if no row matches the key, nothing is

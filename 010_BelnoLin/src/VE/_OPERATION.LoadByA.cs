@@ -6,7 +6,7 @@ namespace BelnoLin.VE
         {
             // Copies the typed result into a new ArrayList; the cast fails if dataObj is not an
             // OPERATION.
-            return new System.Collections.ArrayList((System.Collections.ICollection)LoadBy((OPERATION)dataObj, SQLAppend));
+            return new System.Collections.ArrayList(LoadBy((OPERATION)dataObj, SQLAppend));
         }
 
         /// <summary>

@@ -1275,7 +1275,7 @@ public string SCHED_EQUAL_CAP { get { return _SCHED_EQUAL_CAP;} set{_SCHED_EQUAL
 			{
 				sqlString.AppendFormat("WHERE WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_TYPE));
 			}
 			if (_WORKORDER_BASE_ID == null)
@@ -1286,7 +1286,7 @@ public string SCHED_EQUAL_CAP { get { return _SCHED_EQUAL_CAP;} set{_SCHED_EQUAL
 			{
 				sqlString.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_BASE_ID));
 			}
 			if (_WORKORDER_LOT_ID == null)
@@ -1297,7 +1297,7 @@ public string SCHED_EQUAL_CAP { get { return _SCHED_EQUAL_CAP;} set{_SCHED_EQUAL
 			{
 				sqlString.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_LOT_ID));
 			}
 			if (_WORKORDER_SPLIT_ID == null)
@@ -1308,7 +1308,7 @@ public string SCHED_EQUAL_CAP { get { return _SCHED_EQUAL_CAP;} set{_SCHED_EQUAL
 			{
 				sqlString.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SPLIT_ID));
 			}
 			if (_WORKORDER_SUB_ID == null)
@@ -1319,7 +1319,7 @@ public string SCHED_EQUAL_CAP { get { return _SCHED_EQUAL_CAP;} set{_SCHED_EQUAL
 			{
 				sqlString.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SUB_ID));
 			}
 			if (_SEQUENCE_NO == null)
@@ -1330,7 +1330,7 @@ public string SCHED_EQUAL_CAP { get { return _SCHED_EQUAL_CAP;} set{_SCHED_EQUAL
 			{
 				sqlString.AppendFormat("AND SEQUENCE_NO = {0}SEQUENCE_NO ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQUENCE_NO"];
+				field = _TableObjectSchema.Fields["SEQUENCE_NO"];
 				cmd.Parameters.Add(GetParameter(field, _SEQUENCE_NO));
 			}
 			if (_RESOURCE_ID == null)
@@ -1341,7 +1341,7 @@ public string SCHED_EQUAL_CAP { get { return _SCHED_EQUAL_CAP;} set{_SCHED_EQUAL
 			{
 				sqlString.AppendFormat("AND RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["RESOURCE_ID"];
+				field = _TableObjectSchema.Fields["RESOURCE_ID"];
 				cmd.Parameters.Add(GetParameter(field, _RESOURCE_ID));
 			}
 
@@ -1434,7 +1434,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
 			{
 				sqlString.AppendFormat("WHERE WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_TYPE));
 			}
 			if (_WORKORDER_BASE_ID == null)
@@ -1445,7 +1445,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
 			{
 				sqlString.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_BASE_ID));
 			}
 			if (_WORKORDER_LOT_ID == null)
@@ -1456,7 +1456,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
 			{
 				sqlString.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_LOT_ID));
 			}
 			if (_WORKORDER_SPLIT_ID == null)
@@ -1467,7 +1467,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
 			{
 				sqlString.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SPLIT_ID));
 			}
 			if (_WORKORDER_SUB_ID == null)
@@ -1478,7 +1478,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
 			{
 				sqlString.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SUB_ID));
 			}
 			if (_SEQUENCE_NO == null)
@@ -1489,7 +1489,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
 			{
 				sqlString.AppendFormat("AND SEQUENCE_NO = {0}SEQUENCE_NO ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQUENCE_NO"];
+				field = _TableObjectSchema.Fields["SEQUENCE_NO"];
 				cmd.Parameters.Add(GetParameter(field, _SEQUENCE_NO));
 			}
 			if (_RESOURCE_ID == null)
@@ -1500,7 +1500,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
 			{
 				sqlString.AppendFormat("AND RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix);
 				// primary key 
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["RESOURCE_ID"];
+				field = _TableObjectSchema.Fields["RESOURCE_ID"];
 				cmd.Parameters.Add(GetParameter(field, _RESOURCE_ID));
 			}
 
@@ -1565,7 +1565,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition WORKORDER_TYPE = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                FieldObjectDefinition WORKORDER_TYPE = _TableObjectSchema.Fields["WORKORDER_TYPE"];
  
                 // The first placeholder has no comma and every later one starts with one, matching
                 // the column list above.
@@ -1579,7 +1579,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition WORKORDER_BASE_ID = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                FieldObjectDefinition WORKORDER_BASE_ID = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
  
                 sqlString.AppendFormat(", {0}WORKORDER_BASE_ID ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(WORKORDER_BASE_ID, _WORKORDER_BASE_ID));
@@ -1589,7 +1589,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition WORKORDER_LOT_ID = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                FieldObjectDefinition WORKORDER_LOT_ID = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
  
                 sqlString.AppendFormat(", {0}WORKORDER_LOT_ID ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(WORKORDER_LOT_ID, _WORKORDER_LOT_ID));
@@ -1599,7 +1599,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition WORKORDER_SPLIT_ID = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                FieldObjectDefinition WORKORDER_SPLIT_ID = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
  
                 sqlString.AppendFormat(", {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(WORKORDER_SPLIT_ID, _WORKORDER_SPLIT_ID));
@@ -1609,7 +1609,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition WORKORDER_SUB_ID = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                FieldObjectDefinition WORKORDER_SUB_ID = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
  
                 sqlString.AppendFormat(", {0}WORKORDER_SUB_ID ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(WORKORDER_SUB_ID, _WORKORDER_SUB_ID));
@@ -1619,7 +1619,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition SEQUENCE_NO = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQUENCE_NO"];
+                FieldObjectDefinition SEQUENCE_NO = _TableObjectSchema.Fields["SEQUENCE_NO"];
  
                 sqlString.AppendFormat(", {0}SEQUENCE_NO ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(SEQUENCE_NO, _SEQUENCE_NO));
@@ -1629,7 +1629,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition RESOURCE_ID = (FieldObjectDefinition)_TableObjectSchema.Fields["RESOURCE_ID"];
+                FieldObjectDefinition RESOURCE_ID = _TableObjectSchema.Fields["RESOURCE_ID"];
  
                 sqlString.AppendFormat(", {0}RESOURCE_ID ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(RESOURCE_ID, _RESOURCE_ID));
@@ -1639,7 +1639,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition TYPE = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                FieldObjectDefinition TYPE = _TableObjectSchema.Fields["TYPE"];
  
                 sqlString.AppendFormat(", {0}TYPE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(TYPE, _TYPE));
@@ -1649,7 +1649,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition PERCENT_DURATION = (FieldObjectDefinition)_TableObjectSchema.Fields["PERCENT_DURATION"];
+                FieldObjectDefinition PERCENT_DURATION = _TableObjectSchema.Fields["PERCENT_DURATION"];
  
                 sqlString.AppendFormat(", {0}PERCENT_DURATION ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(PERCENT_DURATION, _PERCENT_DURATION));
@@ -1659,7 +1659,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition JUSTIFICATION = (FieldObjectDefinition)_TableObjectSchema.Fields["JUSTIFICATION"];
+                FieldObjectDefinition JUSTIFICATION = _TableObjectSchema.Fields["JUSTIFICATION"];
  
                 sqlString.AppendFormat(", {0}JUSTIFICATION ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(JUSTIFICATION, _JUSTIFICATION));
@@ -1669,7 +1669,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition SCHEDULE_TYPE = (FieldObjectDefinition)_TableObjectSchema.Fields["SCHEDULE_TYPE"];
+                FieldObjectDefinition SCHEDULE_TYPE = _TableObjectSchema.Fields["SCHEDULE_TYPE"];
  
                 sqlString.AppendFormat(", {0}SCHEDULE_TYPE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(SCHEDULE_TYPE, _SCHEDULE_TYPE));
@@ -1679,7 +1679,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition MIN_SEGMENT_SIZE = (FieldObjectDefinition)_TableObjectSchema.Fields["MIN_SEGMENT_SIZE"];
+                FieldObjectDefinition MIN_SEGMENT_SIZE = _TableObjectSchema.Fields["MIN_SEGMENT_SIZE"];
  
                 sqlString.AppendFormat(", {0}MIN_SEGMENT_SIZE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(MIN_SEGMENT_SIZE, _MIN_SEGMENT_SIZE));
@@ -1689,7 +1689,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition NUM_MEM_TO_SCHED = (FieldObjectDefinition)_TableObjectSchema.Fields["NUM_MEM_TO_SCHED"];
+                FieldObjectDefinition NUM_MEM_TO_SCHED = _TableObjectSchema.Fields["NUM_MEM_TO_SCHED"];
  
                 sqlString.AppendFormat(", {0}NUM_MEM_TO_SCHED ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(NUM_MEM_TO_SCHED, _NUM_MEM_TO_SCHED));
@@ -1699,7 +1699,7 @@ if (_TableObjectSchema.Fields.ContainsKey("SCHED_EQUAL_CAP") && !DNUFields.Conta
                 {
                 // include the field
                 // get field definition object
-                FieldObjectDefinition SCHED_EQUAL_CAP = (FieldObjectDefinition)_TableObjectSchema.Fields["SCHED_EQUAL_CAP"];
+                FieldObjectDefinition SCHED_EQUAL_CAP = _TableObjectSchema.Fields["SCHED_EQUAL_CAP"];
  
                 sqlString.AppendFormat(", {0}SCHED_EQUAL_CAP ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(SCHED_EQUAL_CAP, _SCHED_EQUAL_CAP));

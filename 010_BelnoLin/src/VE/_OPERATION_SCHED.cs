@@ -708,7 +708,7 @@ namespace BelnoLin.VE
 		public List<OPERATION_SCHED> LoadBy(OPERATION_SCHED dataObj)
 		{
 			// The cast to String chooses the two-argument overload, with no extra clause.
-			return LoadBy(dataObj, (String)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -1024,7 +1024,7 @@ namespace BelnoLin.VE
 		/// <returns>A generic list that contain the queried data.</returns>
 		public List<OPERATION_SCHED> LoadLike(OPERATION_SCHED dataObj)
 		{
-			return LoadLike(dataObj, (String)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

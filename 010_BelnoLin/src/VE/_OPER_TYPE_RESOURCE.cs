@@ -155,7 +155,7 @@ namespace BelnoLin.VE
 			// every row is counted.
 			if (this._TableObjectSchema.Fields.ContainsKey("OPERATION_TYPE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
+				def = this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
 				if (whereClause == string.Empty)
 					whereClause = "WHERE";
 				else
@@ -171,7 +171,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+				def = this._TableObjectSchema.Fields["RESOURCE_ID"];
 				if (whereClause == string.Empty)
 					whereClause = "WHERE";
 				else
@@ -231,7 +231,7 @@ namespace BelnoLin.VE
 			string whereClause = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("OPERATION_TYPE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
+				def = this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
 				if (whereClause == string.Empty)
 					whereClause = "WHERE";
 				else
@@ -249,7 +249,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+				def = this._TableObjectSchema.Fields["RESOURCE_ID"];
 				if (whereClause == string.Empty)
 					whereClause = "WHERE";
 				else
@@ -355,7 +355,7 @@ namespace BelnoLin.VE
 			string whereClause = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("OPERATION_TYPE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
+				def = this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
 				// Here a null means "any value", while Load and SelectCount turn a null into IS
 				// NULL.
 				if (dataObj.OPERATION_TYPE_ID != null)
@@ -371,7 +371,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+				def = this._TableObjectSchema.Fields["RESOURCE_ID"];
 				if (dataObj.RESOURCE_ID != null)
 				{
 					if (whereClause == string.Empty)
@@ -385,7 +385,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+				def = this._TableObjectSchema.Fields["TYPE"];
 				if (dataObj.TYPE != null)
 				{
 					if (whereClause == string.Empty)
@@ -399,7 +399,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PERCENT_DURATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["PERCENT_DURATION"];
+				def = this._TableObjectSchema.Fields["PERCENT_DURATION"];
 				if (dataObj.PERCENT_DURATION != null)
 				{
 					if (whereClause == string.Empty)
@@ -413,7 +413,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("JUSTIFICATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["JUSTIFICATION"];
+				def = this._TableObjectSchema.Fields["JUSTIFICATION"];
 				if (dataObj.JUSTIFICATION != null)
 				{
 					if (whereClause == string.Empty)
@@ -521,7 +521,7 @@ namespace BelnoLin.VE
 			string whereClause = string.Empty;
 			if (this._TableObjectSchema.Fields.ContainsKey("OPERATION_TYPE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
+				def = this._TableObjectSchema.Fields["OPERATION_TYPE_ID"];
 				if (dataObj.OPERATION_TYPE_ID != null)
 				{
 					if (whereClause == string.Empty)
@@ -535,7 +535,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["RESOURCE_ID"];
+				def = this._TableObjectSchema.Fields["RESOURCE_ID"];
 				if (dataObj.RESOURCE_ID != null)
 				{
 					if (whereClause == string.Empty)
@@ -549,7 +549,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["TYPE"];
+				def = this._TableObjectSchema.Fields["TYPE"];
 				if (dataObj.TYPE != null)
 				{
 					if (whereClause == string.Empty)
@@ -563,7 +563,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PERCENT_DURATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["PERCENT_DURATION"];
+				def = this._TableObjectSchema.Fields["PERCENT_DURATION"];
 				if (dataObj.PERCENT_DURATION != null)
 				{
 					if (whereClause == string.Empty)
@@ -579,7 +579,7 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("JUSTIFICATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["JUSTIFICATION"];
+				def = this._TableObjectSchema.Fields["JUSTIFICATION"];
 				if (dataObj.JUSTIFICATION != null)
 				{
 					if (whereClause == string.Empty)
@@ -671,7 +671,7 @@ namespace BelnoLin.VE
 				sqlCommand.AppendFormat("WHERE OPERATION_TYPE_ID = {0}OPERATION_TYPE_ID ", ParameterPrefix);
 				// Unlike the loads, this reads the schema entry without a ContainsKey check, so
 				// the key columns must be in the schema.
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_TYPE_ID"];
+				def = _TableObjectSchema.Fields["OPERATION_TYPE_ID"];
 				tmpCommand.Parameters.Add(GetParameter(def, _OPERATION_TYPE_ID));
 			}
 
@@ -682,7 +682,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlCommand.AppendFormat("AND RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix);
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RESOURCE_ID"];
+				def = _TableObjectSchema.Fields["RESOURCE_ID"];
 				tmpCommand.Parameters.Add(GetParameter(def, _RESOURCE_ID));
 			}
 
@@ -713,21 +713,21 @@ namespace BelnoLin.VE
 			// stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				def = _TableObjectSchema.Fields["TYPE"];
 				sqlCommand.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				tmpCommand.Parameters.Add(GetParameter(def, _TYPE));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PERCENT_DURATION") && !DNUFields.Contains("PERCENT_DURATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PERCENT_DURATION"];
+				def = _TableObjectSchema.Fields["PERCENT_DURATION"];
 				sqlCommand.AppendFormat("{1} PERCENT_DURATION = {0}PERCENT_DURATION ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				tmpCommand.Parameters.Add(GetParameter(def, _PERCENT_DURATION));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("JUSTIFICATION") && !DNUFields.Contains("JUSTIFICATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["JUSTIFICATION"];
+				def = _TableObjectSchema.Fields["JUSTIFICATION"];
 				sqlCommand.AppendFormat("{1} JUSTIFICATION = {0}JUSTIFICATION ", ParameterPrefix, (columnWritten == false) ? "SET" : ",");
 				tmpCommand.Parameters.Add(GetParameter(def, _JUSTIFICATION));
 				columnWritten = true;
@@ -741,7 +741,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlCommand.AppendFormat("WHERE OPERATION_TYPE_ID = {0}OPERATION_TYPE_ID ", ParameterPrefix);
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_TYPE_ID"];
+				def = _TableObjectSchema.Fields["OPERATION_TYPE_ID"];
 				tmpCommand.Parameters.Add(GetParameter(def, _OPERATION_TYPE_ID));
 			}
 			if (_RESOURCE_ID == null)
@@ -751,7 +751,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlCommand.AppendFormat("AND RESOURCE_ID = {0}RESOURCE_ID ", ParameterPrefix);
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RESOURCE_ID"];
+				def = _TableObjectSchema.Fields["RESOURCE_ID"];
 				tmpCommand.Parameters.Add(GetParameter(def, _RESOURCE_ID));
 			}
 
@@ -787,7 +787,7 @@ namespace BelnoLin.VE
 			BelnoLin.Schema.FieldObjectDefinition def;
 			if (this._TableObjectSchema.Fields.ContainsKey("OPERATION_TYPE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_TYPE_ID"];
+				def = _TableObjectSchema.Fields["OPERATION_TYPE_ID"];
 				// As with the column list, the first value has no leading comma, so
 				// OPERATION_TYPE_ID must be in the schema for the VALUES list to line up.
 				sqlCommand.AppendFormat(" {0}OPERATION_TYPE_ID ", ParameterPrefix);
@@ -795,25 +795,25 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("RESOURCE_ID"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RESOURCE_ID"];
+				def = _TableObjectSchema.Fields["RESOURCE_ID"];
 				sqlCommand.AppendFormat(", {0}RESOURCE_ID ", ParameterPrefix);
 				tmpCommand.Parameters.Add(GetParameter(def, _RESOURCE_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				def = _TableObjectSchema.Fields["TYPE"];
 				sqlCommand.AppendFormat(", {0}TYPE ", ParameterPrefix);
 				tmpCommand.Parameters.Add(GetParameter(def, _TYPE));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PERCENT_DURATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PERCENT_DURATION"];
+				def = _TableObjectSchema.Fields["PERCENT_DURATION"];
 				sqlCommand.AppendFormat(", {0}PERCENT_DURATION ", ParameterPrefix);
 				tmpCommand.Parameters.Add(GetParameter(def, _PERCENT_DURATION));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("JUSTIFICATION"))
 			{
-				def = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["JUSTIFICATION"];
+				def = _TableObjectSchema.Fields["JUSTIFICATION"];
 				sqlCommand.AppendFormat(", {0}JUSTIFICATION ", ParameterPrefix);
 				tmpCommand.Parameters.Add(GetParameter(def, _JUSTIFICATION));
 			}

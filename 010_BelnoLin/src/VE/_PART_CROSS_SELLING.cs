@@ -49,13 +49,13 @@ namespace BelnoLin.VE
 		public String PART_ID
 		{
 			get { return _PART_ID; }
-			set { this._PART_ID=(String)value; }
+			set { this._PART_ID= value; }
 		}
 
 		public String CROSS_SELL_PART_ID
 		{
 			get { return _CROSS_SELL_PART_ID; }
-			set { this._CROSS_SELL_PART_ID=(String)value; }
+			set { this._CROSS_SELL_PART_ID= value; }
 		}
 
 		#endregion
@@ -77,8 +77,8 @@ namespace BelnoLin.VE
 
 			// A null argument leaves the field unset instead of overwriting it. Later, a null key
 			// is matched as IS NULL in SelectCount, Load, delete and update.
-			if (partId_ != null) { this._PART_ID=(String)partId_; }
-			if (crossSellPartId_ != null) { this._CROSS_SELL_PART_ID=(String)crossSellPartId_; }
+			if (partId_ != null) { this._PART_ID= partId_; }
+			if (crossSellPartId_ != null) { this._CROSS_SELL_PART_ID= crossSellPartId_; }
 
 		}
 

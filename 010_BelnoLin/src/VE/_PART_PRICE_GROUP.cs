@@ -155,7 +155,7 @@ namespace BelnoLin.VE
 			// counted.
 			if (_TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldObjType = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldObjType = _TableObjectSchema.Fields["CODE"];
 				if (appendString == string.Empty) appendString = "WHERE";
 				else appendString = "AND";
 				
@@ -208,7 +208,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldObjType = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldObjType = _TableObjectSchema.Fields["CODE"];
 				if (appendString == string.Empty) appendString = "WHERE";
 				else appendString = "AND";
 				
@@ -308,7 +308,7 @@ namespace BelnoLin.VE
 			/* Search for any parameters set in the passed object dataObj*/
 			if (_TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldObjType = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldObjType = _TableObjectSchema.Fields["CODE"];
 			
 				// A null CODE in the example object adds no filter. If appendSqlWhere is also
 				// empty, every row in the table is returned.
@@ -414,7 +414,7 @@ namespace BelnoLin.VE
 			/* Search for any parameters set in the passed object dataObj*/
 			if (_TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldObjType = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldObjType = _TableObjectSchema.Fields["CODE"];
 			
 				// The CODE value is passed as the LIKE pattern unchanged, so the caller supplies
 				// any wildcards. With no wildcard, this matches like equality.
@@ -502,7 +502,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("WHERE CODE = {0}CODE ", ParameterPrefix);
 
-				FieldObjectDefinition fieldType = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				FieldObjectDefinition fieldType = _TableObjectSchema.Fields["CODE"];
 				dbcmd.Parameters.Add(this.GetParameter(fieldType, _CODE));
 			}
 
@@ -544,7 +544,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("WHERE CODE = {0}CODE ", ParameterPrefix);
 
-				fieldType = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldType = _TableObjectSchema.Fields["CODE"];
 				dbcmd.Parameters.Add(this.GetParameter(fieldType, _CODE));
 			}
 
@@ -584,7 +584,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fieldType;
 			if(_TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldType = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldType = _TableObjectSchema.Fields["CODE"];
 				sql.AppendFormat(" {0}CODE ", ParameterPrefix);
 				dbcmd.Parameters.Add(this.GetParameter(fieldType, _CODE));
 			}

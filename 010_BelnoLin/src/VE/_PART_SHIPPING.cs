@@ -1549,8 +1549,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("WHERE CUSTOMER_ID = {0}CUSTOMER_ID ", this.ParameterPrefix);
-				BelnoLin.Schema.FieldObjectDefinition field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CUSTOMER_ID"];
+				BelnoLin.Schema.FieldObjectDefinition field =
+                    this._TableObjectSchema.Fields["CUSTOMER_ID"];
 				deleteCommand.Parameters.Add(GetParameter(field, _CUSTOMER_ID));
 			}
 			if (_SHIPTO_ID == null)
@@ -1560,8 +1560,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("AND SHIPTO_ID = {0}SHIPTO_ID ", this.ParameterPrefix);
-				BelnoLin.Schema.FieldObjectDefinition field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SHIPTO_ID"];
+				BelnoLin.Schema.FieldObjectDefinition field =
+                    this._TableObjectSchema.Fields["SHIPTO_ID"];
 				deleteCommand.Parameters.Add(GetParameter(field, _SHIPTO_ID));
 			}
 			if (_PART_ID == null)
@@ -1571,8 +1571,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("AND PART_ID = {0}PART_ID ", this.ParameterPrefix);
-				BelnoLin.Schema.FieldObjectDefinition field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+				BelnoLin.Schema.FieldObjectDefinition field =
+                    this._TableObjectSchema.Fields["PART_ID"];
 				deleteCommand.Parameters.Add(GetParameter(field, _PART_ID));
 			}
 			if (_CONTAINER_PART_ID == null)
@@ -1582,8 +1582,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("AND CONTAINER_PART_ID = {0}CONTAINER_PART_ID ", this.ParameterPrefix);
-				BelnoLin.Schema.FieldObjectDefinition field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_PART_ID"];
+				BelnoLin.Schema.FieldObjectDefinition field =
+                    this._TableObjectSchema.Fields["CONTAINER_PART_ID"];
 				deleteCommand.Parameters.Add(GetParameter(field, _CONTAINER_PART_ID));
 			}
 			deleteCommand.CommandText = stmt.ToString();
@@ -1610,91 +1610,91 @@ namespace BelnoLin.VE
 			// stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("CONTAINER_UM") && !this.DNUFields.Contains("CONTAINER_UM"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_UM"];
+				field = this._TableObjectSchema.Fields["CONTAINER_UM"];
 				stmt.AppendFormat("{1} CONTAINER_UM = {0}CONTAINER_UM ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _CONTAINER_UM));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CONTAINER_WEIGHT") && !this.DNUFields.Contains("CONTAINER_WEIGHT"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_WEIGHT"];
+				field = this._TableObjectSchema.Fields["CONTAINER_WEIGHT"];
 				stmt.AppendFormat("{1} CONTAINER_WEIGHT = {0}CONTAINER_WEIGHT ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _CONTAINER_WEIGHT));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_PCS_CONTAINER") && !this.DNUFields.Contains("STD_PCS_CONTAINER"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["STD_PCS_CONTAINER"];
+				field = this._TableObjectSchema.Fields["STD_PCS_CONTAINER"];
 				stmt.AppendFormat("{1} STD_PCS_CONTAINER = {0}STD_PCS_CONTAINER ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _STD_PCS_CONTAINER));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SKID_PART_ID") && !this.DNUFields.Contains("SKID_PART_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SKID_PART_ID"];
+				field = this._TableObjectSchema.Fields["SKID_PART_ID"];
 				stmt.AppendFormat("{1} SKID_PART_ID = {0}SKID_PART_ID ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _SKID_PART_ID));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SKID_UM") && !this.DNUFields.Contains("SKID_UM"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SKID_UM"];
+				field = this._TableObjectSchema.Fields["SKID_UM"];
 				stmt.AppendFormat("{1} SKID_UM = {0}SKID_UM ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _SKID_UM));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SKID_WEIGHT") && !this.DNUFields.Contains("SKID_WEIGHT"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SKID_WEIGHT"];
+				field = this._TableObjectSchema.Fields["SKID_WEIGHT"];
 				stmt.AppendFormat("{1} SKID_WEIGHT = {0}SKID_WEIGHT ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _SKID_WEIGHT));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_CONTAINER_SKID") && !this.DNUFields.Contains("STD_CONTAINER_SKID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["STD_CONTAINER_SKID"];
+				field = this._TableObjectSchema.Fields["STD_CONTAINER_SKID"];
 				stmt.AppendFormat("{1} STD_CONTAINER_SKID = {0}STD_CONTAINER_SKID ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _STD_CONTAINER_SKID));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CONTAINER_TYPE") && !this.DNUFields.Contains("CONTAINER_TYPE"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_TYPE"];
+				field = this._TableObjectSchema.Fields["CONTAINER_TYPE"];
 				stmt.AppendFormat("{1} CONTAINER_TYPE = {0}CONTAINER_TYPE ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _CONTAINER_TYPE));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_CONTAINER") && !this.DNUFields.Contains("DEFAULT_CONTAINER"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["DEFAULT_CONTAINER"];
+				field = this._TableObjectSchema.Fields["DEFAULT_CONTAINER"];
 				stmt.AppendFormat("{1} DEFAULT_CONTAINER = {0}DEFAULT_CONTAINER ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _DEFAULT_CONTAINER));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CUST_SHIP_PART_ID") && !this.DNUFields.Contains("CUST_SHIP_PART_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_SHIP_PART_ID"];
+				field = this._TableObjectSchema.Fields["CUST_SHIP_PART_ID"];
 				stmt.AppendFormat("{1} CUST_SHIP_PART_ID = {0}CUST_SHIP_PART_ID ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _CUST_SHIP_PART_ID));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PACKAGE_TYPE") && !this.DNUFields.Contains("PACKAGE_TYPE"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["PACKAGE_TYPE"];
+				field = this._TableObjectSchema.Fields["PACKAGE_TYPE"];
 				stmt.AppendFormat("{1} PACKAGE_TYPE = {0}PACKAGE_TYPE ", this.ParameterPrefix, needComma ? "," : "SET");
                 updateCommand.Parameters.Add(GetParameter(field, this._PACKAGE_TYPE));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_INV_TRANS") && !this.DNUFields.Contains("CREATE_INV_TRANS"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_INV_TRANS"];
+				field = this._TableObjectSchema.Fields["CREATE_INV_TRANS"];
 				stmt.AppendFormat("{1} CREATE_INV_TRANS = {0}CREATE_INV_TRANS ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _CREATE_INV_TRANS));
 				needComma = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DOCK_CODE") && !this.DNUFields.Contains("DOCK_CODE"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["DOCK_CODE"];
+				field = this._TableObjectSchema.Fields["DOCK_CODE"];
 				stmt.AppendFormat("{1} DOCK_CODE = {0}DOCK_CODE ", this.ParameterPrefix, needComma ? "," : "SET");
 				updateCommand.Parameters.Add(GetParameter(field, _DOCK_CODE));
 				needComma = true;
@@ -1710,8 +1710,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("WHERE CUSTOMER_ID = {0}CUSTOMER_ID ", this.ParameterPrefix);
-				field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CUSTOMER_ID"];
+				field =
+                    this._TableObjectSchema.Fields["CUSTOMER_ID"];
 				updateCommand.Parameters.Add(GetParameter(field, _CUSTOMER_ID));
 			}
 			if (_SHIPTO_ID == null)
@@ -1721,8 +1721,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("AND SHIPTO_ID = {0}SHIPTO_ID ", this.ParameterPrefix);
-				field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SHIPTO_ID"];
+				field =
+                    this._TableObjectSchema.Fields["SHIPTO_ID"];
 				updateCommand.Parameters.Add(GetParameter(field, _SHIPTO_ID));
 			}
 			if (_PART_ID == null)
@@ -1732,8 +1732,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("AND PART_ID = {0}PART_ID ", this.ParameterPrefix);
-				field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+				field =
+                    this._TableObjectSchema.Fields["PART_ID"];
 				updateCommand.Parameters.Add(GetParameter(field, _PART_ID));
 			}
 			if (_CONTAINER_PART_ID == null)
@@ -1743,8 +1743,8 @@ namespace BelnoLin.VE
 			else
 			{
 				stmt.AppendFormat("AND CONTAINER_PART_ID = {0}CONTAINER_PART_ID ", this.ParameterPrefix);
-				field = 
-					(BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_PART_ID"];
+				field =
+                    this._TableObjectSchema.Fields["CONTAINER_PART_ID"];
 				updateCommand.Parameters.Add(GetParameter(field, _CONTAINER_PART_ID));
 			}
 			updateCommand.CommandText = stmt.ToString();
@@ -1801,7 +1801,7 @@ namespace BelnoLin.VE
 			BelnoLin.Schema.FieldObjectDefinition field;
 			if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CUSTOMER_ID"];
+				field = this._TableObjectSchema.Fields["CUSTOMER_ID"];
 				// This first value has no leading comma, which matches the column list, where
 				// CUSTOMER_ID is also the first column and has no comma.
 				stmt.AppendFormat(" {0}CUSTOMER_ID ", this.ParameterPrefix);
@@ -1809,97 +1809,97 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SHIPTO_ID"];
+				field = this._TableObjectSchema.Fields["SHIPTO_ID"];
 				stmt.AppendFormat(", {0}SHIPTO_ID ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _SHIPTO_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+				field = this._TableObjectSchema.Fields["PART_ID"];
 				stmt.AppendFormat(", {0}PART_ID ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _PART_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CONTAINER_PART_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_PART_ID"];
+				field = this._TableObjectSchema.Fields["CONTAINER_PART_ID"];
 				stmt.AppendFormat(", {0}CONTAINER_PART_ID ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _CONTAINER_PART_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CONTAINER_UM"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_UM"];
+				field = this._TableObjectSchema.Fields["CONTAINER_UM"];
 				stmt.AppendFormat(", {0}CONTAINER_UM ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _CONTAINER_UM));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CONTAINER_WEIGHT"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_WEIGHT"];
+				field = this._TableObjectSchema.Fields["CONTAINER_WEIGHT"];
 				stmt.AppendFormat(", {0}CONTAINER_WEIGHT ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _CONTAINER_WEIGHT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_PCS_CONTAINER"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["STD_PCS_CONTAINER"];
+				field = this._TableObjectSchema.Fields["STD_PCS_CONTAINER"];
 				stmt.AppendFormat(", {0}STD_PCS_CONTAINER ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _STD_PCS_CONTAINER));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SKID_PART_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SKID_PART_ID"];
+				field = this._TableObjectSchema.Fields["SKID_PART_ID"];
 				stmt.AppendFormat(", {0}SKID_PART_ID ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _SKID_PART_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SKID_UM"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SKID_UM"];
+				field = this._TableObjectSchema.Fields["SKID_UM"];
 				stmt.AppendFormat(", {0}SKID_UM ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _SKID_UM));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SKID_WEIGHT"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["SKID_WEIGHT"];
+				field = this._TableObjectSchema.Fields["SKID_WEIGHT"];
 				stmt.AppendFormat(", {0}SKID_WEIGHT ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _SKID_WEIGHT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_CONTAINER_SKID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["STD_CONTAINER_SKID"];
+				field = this._TableObjectSchema.Fields["STD_CONTAINER_SKID"];
 				stmt.AppendFormat(", {0}STD_CONTAINER_SKID ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _STD_CONTAINER_SKID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CONTAINER_TYPE"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CONTAINER_TYPE"];
+				field = this._TableObjectSchema.Fields["CONTAINER_TYPE"];
 				stmt.AppendFormat(", {0}CONTAINER_TYPE ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _CONTAINER_TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_CONTAINER"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["DEFAULT_CONTAINER"];
+				field = this._TableObjectSchema.Fields["DEFAULT_CONTAINER"];
 				stmt.AppendFormat(", {0}DEFAULT_CONTAINER ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _DEFAULT_CONTAINER));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CUST_SHIP_PART_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_SHIP_PART_ID"];
+				field = this._TableObjectSchema.Fields["CUST_SHIP_PART_ID"];
 				stmt.AppendFormat(", {0}CUST_SHIP_PART_ID ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _CUST_SHIP_PART_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PACKAGE_TYPE"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["PACKAGE_TYPE"];
+				field = this._TableObjectSchema.Fields["PACKAGE_TYPE"];
 				stmt.AppendFormat(", {0}PACKAGE_TYPE ", this.ParameterPrefix);
                 insertCommand.Parameters.Add(GetParameter(field, this._PACKAGE_TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_INV_TRANS"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["CREATE_INV_TRANS"];
+				field = this._TableObjectSchema.Fields["CREATE_INV_TRANS"];
 				stmt.AppendFormat(", {0}CREATE_INV_TRANS ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _CREATE_INV_TRANS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DOCK_CODE"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)this._TableObjectSchema.Fields["DOCK_CODE"];
+				field = this._TableObjectSchema.Fields["DOCK_CODE"];
 				stmt.AppendFormat(", {0}DOCK_CODE ", this.ParameterPrefix);
 				insertCommand.Parameters.Add(GetParameter(field, _DOCK_CODE));
 			}

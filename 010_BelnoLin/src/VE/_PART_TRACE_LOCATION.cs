@@ -394,35 +394,35 @@ namespace BelnoLin.VE
                         // A DBNull value becomes a C# null, and any other value is converted to
                         // the property type through ConvertType.
                         if (rdr["PART_ID"] == System.DBNull.Value)
-                            dr._PART_ID = (string)null;
+                            dr._PART_ID = null;
                         else
                             dr._PART_ID = (string)ConvertType(rdr["PART_ID"], rdr["PART_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
                     {
                         if (rdr["WAREHOUSE_ID"] == System.DBNull.Value)
-                            dr._WAREHOUSE_ID = (string)null;
+                            dr._WAREHOUSE_ID = null;
                         else
                             dr._WAREHOUSE_ID = (string)ConvertType(rdr["WAREHOUSE_ID"], rdr["WAREHOUSE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("LOCATION_ID"))
                     {
                         if (rdr["LOCATION_ID"] == System.DBNull.Value)
-                            dr._LOCATION_ID = (string)null;
+                            dr._LOCATION_ID = null;
                         else
                             dr._LOCATION_ID = (string)ConvertType(rdr["LOCATION_ID"], rdr["LOCATION_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
                     {
                         if (rdr["TRACE_ID"] == System.DBNull.Value)
-                            dr._TRACE_ID = (string)null;
+                            dr._TRACE_ID = null;
                         else
                             dr._TRACE_ID = (string)ConvertType(rdr["TRACE_ID"], rdr["TRACE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("QTY"))
                     {
                         if (rdr["QTY"] == System.DBNull.Value)
-                            dr._QTY = (decimal?)null;
+                            dr._QTY = null;
                         else
                             dr._QTY = (decimal?)ConvertType(rdr["QTY"], rdr["QTY"].GetType(), typeof(decimal?));
                     }
@@ -582,35 +582,35 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
                     {
                         if (rdr["PART_ID"] == System.DBNull.Value)
-                            dr._PART_ID = (string)null;
+                            dr._PART_ID = null;
                         else
                             dr._PART_ID = (string)ConvertType(rdr["PART_ID"], rdr["PART_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
                     {
                         if (rdr["WAREHOUSE_ID"] == System.DBNull.Value)
-                            dr._WAREHOUSE_ID = (string)null;
+                            dr._WAREHOUSE_ID = null;
                         else
                             dr._WAREHOUSE_ID = (string)ConvertType(rdr["WAREHOUSE_ID"], rdr["WAREHOUSE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("LOCATION_ID"))
                     {
                         if (rdr["LOCATION_ID"] == System.DBNull.Value)
-                            dr._LOCATION_ID = (string)null;
+                            dr._LOCATION_ID = null;
                         else
                             dr._LOCATION_ID = (string)ConvertType(rdr["LOCATION_ID"], rdr["LOCATION_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
                     {
                         if (rdr["TRACE_ID"] == System.DBNull.Value)
-                            dr._TRACE_ID = (string)null;
+                            dr._TRACE_ID = null;
                         else
                             dr._TRACE_ID = (string)ConvertType(rdr["TRACE_ID"], rdr["TRACE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("QTY"))
                     {
                         if (rdr["QTY"] == System.DBNull.Value)
-                            dr._QTY = (decimal?)null;
+                            dr._QTY = null;
                         else
                             dr._QTY = (decimal?)ConvertType(rdr["QTY"], rdr["QTY"].GetType(), typeof(decimal?));
                     }
@@ -761,35 +761,35 @@ namespace BelnoLin.VE
                     if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
                     {
                         if (rdr["PART_ID"] == System.DBNull.Value)
-                            dr._PART_ID = (string)null;
+                            dr._PART_ID = null;
                         else
                             dr._PART_ID = (string)ConvertType(rdr["PART_ID"], rdr["PART_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
                     {
                         if (rdr["WAREHOUSE_ID"] == System.DBNull.Value)
-                            dr._WAREHOUSE_ID = (string)null;
+                            dr._WAREHOUSE_ID = null;
                         else
                             dr._WAREHOUSE_ID = (string)ConvertType(rdr["WAREHOUSE_ID"], rdr["WAREHOUSE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("LOCATION_ID"))
                     {
                         if (rdr["LOCATION_ID"] == System.DBNull.Value)
-                            dr._LOCATION_ID = (string)null;
+                            dr._LOCATION_ID = null;
                         else
                             dr._LOCATION_ID = (string)ConvertType(rdr["LOCATION_ID"], rdr["LOCATION_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TRACE_ID"))
                     {
                         if (rdr["TRACE_ID"] == System.DBNull.Value)
-                            dr._TRACE_ID = (string)null;
+                            dr._TRACE_ID = null;
                         else
                             dr._TRACE_ID = (string)ConvertType(rdr["TRACE_ID"], rdr["TRACE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("QTY"))
                     {
                         if (rdr["QTY"] == System.DBNull.Value)
-                            dr._QTY = (decimal?)null;
+                            dr._QTY = null;
                         else
                             dr._QTY = (decimal?)ConvertType(rdr["QTY"], rdr["QTY"].GetType(), typeof(decimal?));
                     }

@@ -503,7 +503,7 @@ namespace BelnoLin.VE
         {
             // The null is cast to string so that the call picks the appendSqlWhere overload and no
             // extra filter is added.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -727,7 +727,7 @@ namespace BelnoLin.VE
         /// </returns>
         public List<PART_WHS_REPLENISH> LoadLike(PART_WHS_REPLENISH dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 
         /// <summary>

@@ -548,7 +548,7 @@ namespace BelnoLin.VE
         /// </summary>
         public List<PAYABLE_DIST> LoadBy(PAYABLE_DIST dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
         /// <summary>
         /// Query by example. Every non-null property of dataObj becomes an equality condition
@@ -944,7 +944,7 @@ namespace BelnoLin.VE
         /// </summary>
         public List<PAYABLE_DIST> LoadLike(PAYABLE_DIST dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
         /// <summary>
         /// Like LoadBy, but each non-null property is compared with LIKE. Values are passed

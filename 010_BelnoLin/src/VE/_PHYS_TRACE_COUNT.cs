@@ -539,9 +539,9 @@ namespace BelnoLin.VE
             // Both load events are raised even when no row was found. Handlers then receive the
             // unsaved key-only object.
             if (OnLoadEvent != null)
-                OnLoadEvent((object) phystracecount, new EventArgs());
+                OnLoadEvent(phystracecount, new EventArgs());
             if (OnSingleLoadEvent != null)
-                OnSingleLoadEvent((object) phystracecount, new EventArgs());
+                OnSingleLoadEvent(phystracecount, new EventArgs());
             return phystracecount;
         }
         
@@ -849,7 +849,7 @@ namespace BelnoLin.VE
                 // OnLoadEvent fires once for each row as it is read, while the reader is still
                 // open.
                 if (OnLoadEvent != null)
-                    OnLoadEvent((object) retObj, new EventArgs());
+                    OnLoadEvent(retObj, new EventArgs());
                 #endregion Collection Populate
             }
             //close reader
@@ -861,7 +861,7 @@ namespace BelnoLin.VE
             // OnMultiLoadEvent fires once with the whole list as the sender. It also fires when
             // the list is empty.
             if (OnMultiLoadEvent != null)
-                OnMultiLoadEvent((object) phystracecountList, new EventArgs());
+                OnMultiLoadEvent(phystracecountList, new EventArgs());
             return phystracecountList;
         }
 
@@ -1164,7 +1164,7 @@ namespace BelnoLin.VE
                 phystracecountList.Add(retObj);
                 // OnLoadEvent fires for each row before the list is complete.
                 if (OnLoadEvent != null)
-                    OnLoadEvent((object) retObj, new EventArgs());
+                    OnLoadEvent(retObj, new EventArgs());
                 #endregion Collection Populate
             }
             //close reader
@@ -1175,7 +1175,7 @@ namespace BelnoLin.VE
             cmd.Dispose();
             // OnMultiLoadEvent fires once with the whole list, even when it is empty.
             if (OnMultiLoadEvent != null)
-                OnMultiLoadEvent((object) phystracecountList, new EventArgs());
+                OnMultiLoadEvent(phystracecountList, new EventArgs());
             return phystracecountList;
         }
 

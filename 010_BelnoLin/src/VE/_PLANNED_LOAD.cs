@@ -476,7 +476,7 @@ namespace BelnoLin.VE
 		/// <remarks>Won't return arrays or nulls</remarks>
 		public List<PLANNED_LOAD> LoadBy(PLANNED_LOAD dataObj)
 		{
-			return this.LoadBy(dataObj, (string)null);
+			return this.LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -712,7 +712,7 @@ namespace BelnoLin.VE
 		/// <remarks>Won't return arrays or nulls</remarks>
 		public List<PLANNED_LOAD> LoadLike(PLANNED_LOAD dataObj)
 		{
-			return this.LoadLike(dataObj, (string)null);
+			return this.LoadLike(dataObj, null);
 		}
 
 		/// <summary>

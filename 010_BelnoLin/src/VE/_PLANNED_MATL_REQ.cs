@@ -431,7 +431,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<PLANNED_MATL_REQ> LoadBy(PLANNED_MATL_REQ dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -631,7 +631,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<PLANNED_MATL_REQ> LoadLike(PLANNED_MATL_REQ dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

@@ -221,7 +221,7 @@ namespace BelnoLin.VE
 			
 		    if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["PART_ID"];
                 // The first condition added opens with WHERE and every later one with AND,
                 // whichever columns exist in the schema.
                 if (whereOperator == string.Empty ) whereOperator = "WHERE"; else whereOperator = "AND";
@@ -236,7 +236,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["SEQ_NO"];
                 if (whereOperator == string.Empty ) whereOperator = "WHERE"; else whereOperator = "AND";
 
                 if (seqNo_!=null)
@@ -249,7 +249,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldObj = _TableObjectSchema.Fields["WAREHOUSE_ID"];
                 if (whereOperator == string.Empty ) whereOperator = "WHERE"; else whereOperator = "AND";
 
                 if (warehouseId_!=null )
@@ -316,7 +316,7 @@ namespace BelnoLin.VE
 		    // findable.
 		    if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["PART_ID"];
                 if (whereOperator == string.Empty ) whereOperator = "WHERE"; else whereOperator = "AND";
 
                 if (partId_!=null )
@@ -329,7 +329,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["SEQ_NO"];
                 if (whereOperator == string.Empty ) whereOperator = "WHERE"; else whereOperator = "AND";
 
                 if (seqNo_!=null)
@@ -342,7 +342,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldObj = _TableObjectSchema.Fields["WAREHOUSE_ID"];
                 if (whereOperator == string.Empty ) whereOperator = "WHERE"; else whereOperator = "AND";
 
                 if (warehouseId_!=null )
@@ -429,7 +429,7 @@ namespace BelnoLin.VE
 		/// <si_ce>2006-01-16</si_ce>
 		public List<PLANNED_ORDER> LoadBy ( PLANNED_ORDER dataObj )
 		{
-			return LoadBy( dataObj, (string)null);
+			return LoadBy( dataObj, null);
 		}
 
 		/// <summary>
@@ -463,7 +463,7 @@ namespace BelnoLin.VE
 			
 		    if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["PART_ID"];
 
                 // The WHERE/AND choice is made only when a condition is actually added. This
                 // differs from SelectCount and Load, which add a test for every key column.
@@ -477,7 +477,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["SEQ_NO"];
 
                 if (dataObj.SEQ_NO != null )
                 {
@@ -489,7 +489,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WANT_DATE"];
+                fieldObj = _TableObjectSchema.Fields["WANT_DATE"];
 
                 if (dataObj.WANT_DATE != null )
                 {
@@ -501,7 +501,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ORDER_QTY"];
+                fieldObj = _TableObjectSchema.Fields["ORDER_QTY"];
 
                 if (dataObj.ORDER_QTY != null )
                 {
@@ -513,7 +513,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_PART_ID"];
 
                 if (dataObj.MAIN_PART_ID != null )
                 {
@@ -525,7 +525,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_SEQ_NO"];
 
                 if (dataObj.MAIN_SEQ_NO != null )
                 {
@@ -537,7 +537,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SCHEDULE_ID"];
+                fieldObj = _TableObjectSchema.Fields["SCHEDULE_ID"];
 
                 if (dataObj.SCHEDULE_ID != null )
                 {
@@ -549,7 +549,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldObj = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 
                 if (dataObj.WAREHOUSE_ID != null )
                 {
@@ -561,7 +561,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CODE"];
+                fieldObj = _TableObjectSchema.Fields["WBS_CODE"];
 
                 if (dataObj.WBS_CODE != null )
                 {
@@ -652,7 +652,7 @@ namespace BelnoLin.VE
 		/// <si_ce>2006-01-16</si_ce>
 		public List<PLANNED_ORDER> LoadLike ( PLANNED_ORDER dataObj )
 		{
-			return LoadLike( dataObj, (string)null);
+			return LoadLike( dataObj, null);
 		}
 
 		/// <summary>
@@ -685,7 +685,7 @@ namespace BelnoLin.VE
 			
 		    if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["PART_ID"];
 
                 if (dataObj.PART_ID != null )
                 {
@@ -697,7 +697,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["SEQ_NO"];
 
                 if (dataObj.SEQ_NO != null )
                 {
@@ -709,7 +709,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WANT_DATE"];
+                fieldObj = _TableObjectSchema.Fields["WANT_DATE"];
 
                 if (dataObj.WANT_DATE != null )
                 {
@@ -721,7 +721,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ORDER_QTY"];
+                fieldObj = _TableObjectSchema.Fields["ORDER_QTY"];
 
                 if (dataObj.ORDER_QTY != null )
                 {
@@ -733,7 +733,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_PART_ID"];
 
                 if (dataObj.MAIN_PART_ID != null )
                 {
@@ -745,7 +745,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_SEQ_NO"];
 
                 if (dataObj.MAIN_SEQ_NO != null )
                 {
@@ -757,7 +757,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SCHEDULE_ID"];
+                fieldObj = _TableObjectSchema.Fields["SCHEDULE_ID"];
 
                 if (dataObj.SCHEDULE_ID != null )
                 {
@@ -769,7 +769,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldObj = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 
                 if (dataObj.WAREHOUSE_ID != null )
                 {
@@ -781,7 +781,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CODE"];
+                fieldObj = _TableObjectSchema.Fields["WBS_CODE"];
 
                 if (dataObj.WBS_CODE != null )
                 {
@@ -875,7 +875,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlDelete.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["PART_ID"];
 				cmdDel.Parameters.Add(GetParameter( fieldObj , _PART_ID ));
 			}
 		
@@ -886,7 +886,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlDelete.AppendFormat("AND SEQ_NO = {0}SEQ_NO ", ParameterPrefix);
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["SEQ_NO"];
 				cmdDel.Parameters.Add(GetParameter( fieldObj , _SEQ_NO ));
 			}
 		
@@ -897,7 +897,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlDelete.AppendFormat("AND WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix);
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldObj = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 				cmdDel.Parameters.Add(GetParameter( fieldObj , _WAREHOUSE_ID ));
 			}
 		
@@ -930,7 +930,7 @@ namespace BelnoLin.VE
 		    // are.
 		    if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE") && !DNUFields.Contains("WANT_DATE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WANT_DATE"];
+                fieldObj = _TableObjectSchema.Fields["WANT_DATE"];
                 sqlUpdate.AppendFormat("{1} WANT_DATE = {0}WANT_DATE ", ParameterPrefix, alreadyAdded ? "," : "SET");
                 cmdUpd.Parameters.Add(GetParameter( fieldObj , _WANT_DATE));
                 alreadyAdded = true;
@@ -938,7 +938,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY") && !DNUFields.Contains("ORDER_QTY"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ORDER_QTY"];
+                fieldObj = _TableObjectSchema.Fields["ORDER_QTY"];
                 sqlUpdate.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ", ParameterPrefix, alreadyAdded ? "," : "SET");
                 cmdUpd.Parameters.Add(GetParameter( fieldObj , _ORDER_QTY));
                 alreadyAdded = true;
@@ -946,7 +946,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_PART_ID") && !DNUFields.Contains("MAIN_PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_PART_ID"];
                 sqlUpdate.AppendFormat("{1} MAIN_PART_ID = {0}MAIN_PART_ID ", ParameterPrefix, alreadyAdded ? "," : "SET");
                 cmdUpd.Parameters.Add(GetParameter( fieldObj , _MAIN_PART_ID));
                 alreadyAdded = true;
@@ -954,7 +954,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_SEQ_NO") && !DNUFields.Contains("MAIN_SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_SEQ_NO"];
                 sqlUpdate.AppendFormat("{1} MAIN_SEQ_NO = {0}MAIN_SEQ_NO ", ParameterPrefix, alreadyAdded ? "," : "SET");
                 cmdUpd.Parameters.Add(GetParameter( fieldObj , _MAIN_SEQ_NO));
                 alreadyAdded = true;
@@ -962,7 +962,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_ID") && !DNUFields.Contains("SCHEDULE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SCHEDULE_ID"];
+                fieldObj = _TableObjectSchema.Fields["SCHEDULE_ID"];
                 sqlUpdate.AppendFormat("{1} SCHEDULE_ID = {0}SCHEDULE_ID ", ParameterPrefix, alreadyAdded ? "," : "SET");
                 cmdUpd.Parameters.Add(GetParameter( fieldObj , _SCHEDULE_ID));
                 alreadyAdded = true;
@@ -970,7 +970,7 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE") && !DNUFields.Contains("WBS_CODE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CODE"];
+                fieldObj = _TableObjectSchema.Fields["WBS_CODE"];
                 sqlUpdate.AppendFormat("{1} WBS_CODE = {0}WBS_CODE ", ParameterPrefix, alreadyAdded ? "," : "SET");
                 cmdUpd.Parameters.Add(GetParameter( fieldObj , _WBS_CODE));
                 alreadyAdded = true;
@@ -986,7 +986,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlUpdate.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["PART_ID"];
 				cmdUpd.Parameters.Add(GetParameter( fieldObj , _PART_ID ));
 			}
 		
@@ -997,7 +997,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlUpdate.AppendFormat("AND SEQ_NO = {0}SEQ_NO ", ParameterPrefix);
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["SEQ_NO"];
 				cmdUpd.Parameters.Add(GetParameter( fieldObj , _SEQ_NO ));
 			}
 		
@@ -1008,7 +1008,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlUpdate.AppendFormat("AND WAREHOUSE_ID = {0}WAREHOUSE_ID ", ParameterPrefix);
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldObj = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 				cmdUpd.Parameters.Add(GetParameter( fieldObj , _WAREHOUSE_ID ));
 			}
 		
@@ -1049,63 +1049,63 @@ namespace BelnoLin.VE
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["PART_ID"];
                 sqlInsert.AppendFormat(" {0}PART_ID ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _PART_ID));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["SEQ_NO"];
                 sqlInsert.AppendFormat(", {0}SEQ_NO ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _SEQ_NO));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WANT_DATE"];
+                fieldObj = _TableObjectSchema.Fields["WANT_DATE"];
                 sqlInsert.AppendFormat(", {0}WANT_DATE ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _WANT_DATE));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ORDER_QTY"];
+                fieldObj = _TableObjectSchema.Fields["ORDER_QTY"];
                 sqlInsert.AppendFormat(", {0}ORDER_QTY ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _ORDER_QTY));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_PART_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_PART_ID"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_PART_ID"];
                 sqlInsert.AppendFormat(", {0}MAIN_PART_ID ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _MAIN_PART_ID));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("MAIN_SEQ_NO"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MAIN_SEQ_NO"];
+                fieldObj = _TableObjectSchema.Fields["MAIN_SEQ_NO"];
                 sqlInsert.AppendFormat(", {0}MAIN_SEQ_NO ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _MAIN_SEQ_NO));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("SCHEDULE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SCHEDULE_ID"];
+                fieldObj = _TableObjectSchema.Fields["SCHEDULE_ID"];
                 sqlInsert.AppendFormat(", {0}SCHEDULE_ID ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _SCHEDULE_ID));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldObj = _TableObjectSchema.Fields["WAREHOUSE_ID"];
                 sqlInsert.AppendFormat(", {0}WAREHOUSE_ID ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _WAREHOUSE_ID));
             }
 		
 		    if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE"))
             {
-                fieldObj = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CODE"];
+                fieldObj = _TableObjectSchema.Fields["WBS_CODE"];
                 sqlInsert.AppendFormat(", {0}WBS_CODE ", ParameterPrefix);
                 cmdIns.Parameters.Add(GetParameter( fieldObj , _WBS_CODE));
             }

@@ -248,10 +248,10 @@ namespace BelnoLin.VE {
 					if (this._TableObjectSchema.Fields.ContainsKey("FORECAST_ID")) {
 						// DBNull becomes a C# null, and other values are converted from their
 						// runtime type to the field type by ConvertType.
-						if (dr["FORECAST_ID"] == System.DBNull.Value) newDataObject._FORECAST_ID = (string)null; else newDataObject._FORECAST_ID = (System.String)this.ConvertType(dr["FORECAST_ID"],dr["FORECAST_ID"].GetType(),typeof(System.String));
+						if (dr["FORECAST_ID"] == System.DBNull.Value) newDataObject._FORECAST_ID = null; else newDataObject._FORECAST_ID = (System.String)this.ConvertType(dr["FORECAST_ID"],dr["FORECAST_ID"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("PART_ID")) {
-						if (dr["PART_ID"] == System.DBNull.Value) newDataObject._PART_ID = (string)null; else newDataObject._PART_ID = (System.String)this.ConvertType(dr["PART_ID"],dr["PART_ID"].GetType(),typeof(System.String));
+						if (dr["PART_ID"] == System.DBNull.Value) newDataObject._PART_ID = null; else newDataObject._PART_ID = (System.String)this.ConvertType(dr["PART_ID"],dr["PART_ID"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("REQUIRED_DATE")) {
 						if (dr["REQUIRED_DATE"] == System.DBNull.Value) newDataObject._REQUIRED_DATE = null; else newDataObject._REQUIRED_DATE = (System.Nullable<System.DateTime>)this.ConvertType(dr["REQUIRED_DATE"],dr["REQUIRED_DATE"].GetType(),typeof(Nullable<System.DateTime>));
@@ -260,10 +260,10 @@ namespace BelnoLin.VE {
 						if (dr["REQUIRED_QTY"] == System.DBNull.Value) newDataObject._REQUIRED_QTY = null; else newDataObject._REQUIRED_QTY = (System.Nullable<System.Decimal>)this.ConvertType(dr["REQUIRED_QTY"],dr["REQUIRED_QTY"].GetType(),typeof(Nullable<System.Decimal>));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("ACTIVE")) {
-						if (dr["ACTIVE"] == System.DBNull.Value) newDataObject._ACTIVE = (string)null; else newDataObject._ACTIVE = (System.String)this.ConvertType(dr["ACTIVE"],dr["ACTIVE"].GetType(),typeof(System.String));
+						if (dr["ACTIVE"] == System.DBNull.Value) newDataObject._ACTIVE = null; else newDataObject._ACTIVE = (System.String)this.ConvertType(dr["ACTIVE"],dr["ACTIVE"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID")) {
-						if (dr["WAREHOUSE_ID"] == System.DBNull.Value) newDataObject._WAREHOUSE_ID = (string)null; else newDataObject._WAREHOUSE_ID = (System.String)this.ConvertType(dr["WAREHOUSE_ID"],dr["WAREHOUSE_ID"].GetType(),typeof(System.String));
+						if (dr["WAREHOUSE_ID"] == System.DBNull.Value) newDataObject._WAREHOUSE_ID = null; else newDataObject._WAREHOUSE_ID = (System.String)this.ConvertType(dr["WAREHOUSE_ID"],dr["WAREHOUSE_ID"].GetType(),typeof(System.String));
 					}
 					rtn = newDataObject;
 					break;
@@ -385,10 +385,10 @@ namespace BelnoLin.VE {
 					PLANNING_FORECAST newDataObject = new PLANNING_FORECAST(this.Database);
 					newDataObject._DataElementState=DataRowState.Unchanged;
 					if (this._TableObjectSchema.Fields.ContainsKey("FORECAST_ID")) {
-						if (dr["FORECAST_ID"] == System.DBNull.Value) newDataObject._FORECAST_ID = (string)null; else newDataObject._FORECAST_ID = (System.String)this.ConvertType(dr["FORECAST_ID"],dr["FORECAST_ID"].GetType(),typeof(System.String));
+						if (dr["FORECAST_ID"] == System.DBNull.Value) newDataObject._FORECAST_ID = null; else newDataObject._FORECAST_ID = (System.String)this.ConvertType(dr["FORECAST_ID"],dr["FORECAST_ID"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("PART_ID")) {
-						if (dr["PART_ID"] == System.DBNull.Value) newDataObject._PART_ID = (string)null; else newDataObject._PART_ID = (System.String)this.ConvertType(dr["PART_ID"],dr["PART_ID"].GetType(),typeof(System.String));
+						if (dr["PART_ID"] == System.DBNull.Value) newDataObject._PART_ID = null; else newDataObject._PART_ID = (System.String)this.ConvertType(dr["PART_ID"],dr["PART_ID"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("REQUIRED_DATE")) {
 						if (dr["REQUIRED_DATE"] == System.DBNull.Value) newDataObject._REQUIRED_DATE = null; else newDataObject._REQUIRED_DATE = (System.Nullable<System.DateTime>)this.ConvertType(dr["REQUIRED_DATE"],dr["REQUIRED_DATE"].GetType(),typeof(Nullable<System.DateTime>));
@@ -397,10 +397,10 @@ namespace BelnoLin.VE {
 						if (dr["REQUIRED_QTY"] == System.DBNull.Value) newDataObject._REQUIRED_QTY = null; else newDataObject._REQUIRED_QTY = (System.Nullable<System.Decimal>)this.ConvertType(dr["REQUIRED_QTY"],dr["REQUIRED_QTY"].GetType(),typeof(Nullable<System.Decimal>));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("ACTIVE")) {
-						if (dr["ACTIVE"] == System.DBNull.Value) newDataObject._ACTIVE = (string)null; else newDataObject._ACTIVE = (System.String)this.ConvertType(dr["ACTIVE"],dr["ACTIVE"].GetType(),typeof(System.String));
+						if (dr["ACTIVE"] == System.DBNull.Value) newDataObject._ACTIVE = null; else newDataObject._ACTIVE = (System.String)this.ConvertType(dr["ACTIVE"],dr["ACTIVE"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID")) {
-						if (dr["WAREHOUSE_ID"] == System.DBNull.Value) newDataObject._WAREHOUSE_ID = (string)null; else newDataObject._WAREHOUSE_ID = (System.String)this.ConvertType(dr["WAREHOUSE_ID"],dr["WAREHOUSE_ID"].GetType(),typeof(System.String));
+						if (dr["WAREHOUSE_ID"] == System.DBNull.Value) newDataObject._WAREHOUSE_ID = null; else newDataObject._WAREHOUSE_ID = (System.String)this.ConvertType(dr["WAREHOUSE_ID"],dr["WAREHOUSE_ID"].GetType(),typeof(System.String));
 					}
 					rtn.Add(newDataObject);
 					// OnLoadEvent fires once per row as it is read, while the reader is still
@@ -511,10 +511,10 @@ namespace BelnoLin.VE {
 					PLANNING_FORECAST newDataObject = new PLANNING_FORECAST(this.Database);
 					newDataObject._DataElementState=DataRowState.Unchanged;
 					if (this._TableObjectSchema.Fields.ContainsKey("FORECAST_ID")) {
-						if (dr["FORECAST_ID"] == System.DBNull.Value) newDataObject._FORECAST_ID = (string)null; else newDataObject._FORECAST_ID = (System.String)this.ConvertType(dr["FORECAST_ID"],dr["FORECAST_ID"].GetType(),typeof(System.String));
+						if (dr["FORECAST_ID"] == System.DBNull.Value) newDataObject._FORECAST_ID = null; else newDataObject._FORECAST_ID = (System.String)this.ConvertType(dr["FORECAST_ID"],dr["FORECAST_ID"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("PART_ID")) {
-						if (dr["PART_ID"] == System.DBNull.Value) newDataObject._PART_ID = (string)null; else newDataObject._PART_ID = (System.String)this.ConvertType(dr["PART_ID"],dr["PART_ID"].GetType(),typeof(System.String));
+						if (dr["PART_ID"] == System.DBNull.Value) newDataObject._PART_ID = null; else newDataObject._PART_ID = (System.String)this.ConvertType(dr["PART_ID"],dr["PART_ID"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("REQUIRED_DATE")) {
 						if (dr["REQUIRED_DATE"] == System.DBNull.Value) newDataObject._REQUIRED_DATE = null; else newDataObject._REQUIRED_DATE = (System.Nullable<System.DateTime>)this.ConvertType(dr["REQUIRED_DATE"],dr["REQUIRED_DATE"].GetType(),typeof(Nullable<System.DateTime>));
@@ -523,10 +523,10 @@ namespace BelnoLin.VE {
 						if (dr["REQUIRED_QTY"] == System.DBNull.Value) newDataObject._REQUIRED_QTY = null; else newDataObject._REQUIRED_QTY = (System.Nullable<System.Decimal>)this.ConvertType(dr["REQUIRED_QTY"],dr["REQUIRED_QTY"].GetType(),typeof(Nullable<System.Decimal>));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("ACTIVE")) {
-						if (dr["ACTIVE"] == System.DBNull.Value) newDataObject._ACTIVE = (string)null; else newDataObject._ACTIVE = (System.String)this.ConvertType(dr["ACTIVE"],dr["ACTIVE"].GetType(),typeof(System.String));
+						if (dr["ACTIVE"] == System.DBNull.Value) newDataObject._ACTIVE = null; else newDataObject._ACTIVE = (System.String)this.ConvertType(dr["ACTIVE"],dr["ACTIVE"].GetType(),typeof(System.String));
 					}
 					if (this._TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID")) {
-						if (dr["WAREHOUSE_ID"] == System.DBNull.Value) newDataObject._WAREHOUSE_ID = (string)null; else newDataObject._WAREHOUSE_ID = (System.String)this.ConvertType(dr["WAREHOUSE_ID"],dr["WAREHOUSE_ID"].GetType(),typeof(System.String));
+						if (dr["WAREHOUSE_ID"] == System.DBNull.Value) newDataObject._WAREHOUSE_ID = null; else newDataObject._WAREHOUSE_ID = (System.String)this.ConvertType(dr["WAREHOUSE_ID"],dr["WAREHOUSE_ID"].GetType(),typeof(System.String));
 					}
 					rtn.Add(newDataObject);
 					if (OnLoadEvent!=null) OnLoadEvent(newDataObject, new EventArgs());

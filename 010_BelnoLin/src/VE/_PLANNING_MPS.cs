@@ -180,7 +180,7 @@ namespace BelnoLin.VE
                     // still runs against a table that lacks a column.
                     if (_TableObjectSchema.Fields.ContainsKey("PLANNING_PART_ID"))
                     {
-                        fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["PLANNING_PART_ID"]));
+                        fieldObjDef = _TableObjectSchema.Fields["PLANNING_PART_ID"];
 
                         // The first condition written opens the WHERE clause and each later one is
                         // joined with AND; the keyword is picked before the null check because
@@ -206,7 +206,7 @@ namespace BelnoLin.VE
                
                     if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
                     {
-                        fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WANT_DATE"]));
+                        fieldObjDef = _TableObjectSchema.Fields["WANT_DATE"];
 
                         if (tempWhere == string.Empty) tempWhere = "WHERE";
                         else tempWhere = "AND";
@@ -225,7 +225,7 @@ namespace BelnoLin.VE
                
                     if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
                     {
-                        fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WAREHOUSE_ID"]));
+                        fieldObjDef = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 
                         if (tempWhere == string.Empty) tempWhere = "WHERE";
                         else tempWhere = "AND";
@@ -284,7 +284,7 @@ namespace BelnoLin.VE
                
                     if (_TableObjectSchema.Fields.ContainsKey("PLANNING_PART_ID"))
                     {
-                        fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["PLANNING_PART_ID"]));
+                        fieldObjDef = _TableObjectSchema.Fields["PLANNING_PART_ID"];
 
                         if (tempWhere == string.Empty) tempWhere = "WHERE";
                         else tempWhere = "AND";
@@ -303,7 +303,7 @@ namespace BelnoLin.VE
                
                     if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
                     {
-                        fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WANT_DATE"]));
+                        fieldObjDef = _TableObjectSchema.Fields["WANT_DATE"];
 
                         if (tempWhere == string.Empty) tempWhere = "WHERE";
                         else tempWhere = "AND";
@@ -322,7 +322,7 @@ namespace BelnoLin.VE
                
                     if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
                     {
-                        fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WAREHOUSE_ID"]));
+                        fieldObjDef = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 
                         if (tempWhere == string.Empty) tempWhere = "WHERE";
                         else tempWhere = "AND";
@@ -430,7 +430,7 @@ namespace BelnoLin.VE
            
                		    if (_TableObjectSchema.Fields.ContainsKey("PLANNING_PART_ID"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["PLANNING_PART_ID"]));
+                            fieldObjDef = _TableObjectSchema.Fields["PLANNING_PART_ID"];
 
                             // Unlike SelectCount and Load, a null property here is left out of the
                             // filter instead of being matched as IS NULL, so a blank template
@@ -449,7 +449,7 @@ namespace BelnoLin.VE
                
                		    if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WANT_DATE"]));
+                            fieldObjDef = _TableObjectSchema.Fields["WANT_DATE"];
 
                             if (dataObj.WANT_DATE != null)
                             {
@@ -463,7 +463,7 @@ namespace BelnoLin.VE
                
                		    if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["ORDER_QTY"]));
+                            fieldObjDef = _TableObjectSchema.Fields["ORDER_QTY"];
 
                             if (dataObj.ORDER_QTY != null)
                             {
@@ -477,7 +477,7 @@ namespace BelnoLin.VE
                
                		    if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WAREHOUSE_ID"]));
+                            fieldObjDef = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 
                             if (dataObj.WAREHOUSE_ID != null)
                             {
@@ -587,7 +587,7 @@ namespace BelnoLin.VE
            
                		    if (_TableObjectSchema.Fields.ContainsKey("PLANNING_PART_ID"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["PLANNING_PART_ID"]));
+                            fieldObjDef = _TableObjectSchema.Fields["PLANNING_PART_ID"];
 
                             // Each property that is set is compared with LIKE, so a string value
                             // may hold wildcards such as '%' or '_' to match patterns; a value
@@ -604,7 +604,7 @@ namespace BelnoLin.VE
                
                		    if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WANT_DATE"]));
+                            fieldObjDef = _TableObjectSchema.Fields["WANT_DATE"];
 
                             if (dataObj.WANT_DATE != null)
                             {
@@ -621,7 +621,7 @@ namespace BelnoLin.VE
                
                		    if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["ORDER_QTY"]));
+                            fieldObjDef = _TableObjectSchema.Fields["ORDER_QTY"];
 
                             if (dataObj.ORDER_QTY != null)
                             {
@@ -635,7 +635,7 @@ namespace BelnoLin.VE
                
                		    if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
                         {
-                            fieldObjDef = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WAREHOUSE_ID"]));
+                            fieldObjDef = _TableObjectSchema.Fields["WAREHOUSE_ID"];
 
                             if (dataObj.WAREHOUSE_ID != null)
                             {
@@ -734,7 +734,7 @@ namespace BelnoLin.VE
                {
                
                sqlCText.AppendFormat("WHERE PLANNING_PART_ID = {0}PLANNING_PART_ID ",ParameterPrefix);
-               tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["PLANNING_PART_ID"]));
+               tempField = _TableObjectSchema.Fields["PLANNING_PART_ID"];
                sqlComm.Parameters.Add(GetParameter(tempField, _PLANNING_PART_ID));
                }
 
@@ -746,7 +746,7 @@ namespace BelnoLin.VE
                {
                
                sqlCText.AppendFormat("AND WANT_DATE = {0}WANT_DATE ",ParameterPrefix);
-               tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WANT_DATE"]));
+               tempField = _TableObjectSchema.Fields["WANT_DATE"];
                sqlComm.Parameters.Add(GetParameter(tempField, _WANT_DATE));
                }
 
@@ -758,7 +758,7 @@ namespace BelnoLin.VE
                {
                
                sqlCText.AppendFormat("AND WAREHOUSE_ID = {0}WAREHOUSE_ID ",ParameterPrefix);
-               tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WAREHOUSE_ID"]));
+               tempField = _TableObjectSchema.Fields["WAREHOUSE_ID"];
                sqlComm.Parameters.Add(GetParameter(tempField, _WAREHOUSE_ID));
                }
 
@@ -784,7 +784,7 @@ namespace BelnoLin.VE
                // goes straight to WHERE.
                if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY") && DNUFields.Contains("ORDER_QTY") == false)
                {
-                tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["ORDER_QTY"])); 
+                tempField = _TableObjectSchema.Fields["ORDER_QTY"]; 
                 // The format places the parameter prefix at {0} and the keyword at {1}: SET comes
                 // before the first column and a comma before each one after it.
                 sqlCText.AppendFormat("{1} ORDER_QTY = {0}ORDER_QTY ",ParameterPrefix,(columnWritten)? ",": "SET");
@@ -802,7 +802,7 @@ namespace BelnoLin.VE
                {
                
                sqlCText.AppendFormat("WHERE PLANNING_PART_ID = {0}PLANNING_PART_ID ",ParameterPrefix);
-               tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["PLANNING_PART_ID"]));
+               tempField = _TableObjectSchema.Fields["PLANNING_PART_ID"];
                sqlComm.Parameters.Add(GetParameter(tempField, _PLANNING_PART_ID));
                }
 
@@ -814,7 +814,7 @@ namespace BelnoLin.VE
                {
                
                sqlCText.AppendFormat("AND WANT_DATE = {0}WANT_DATE ",ParameterPrefix);
-               tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WANT_DATE"]));
+               tempField = _TableObjectSchema.Fields["WANT_DATE"];
                sqlComm.Parameters.Add(GetParameter(tempField, _WANT_DATE));
                }
 
@@ -826,7 +826,7 @@ namespace BelnoLin.VE
                {
                
                sqlCText.AppendFormat("AND WAREHOUSE_ID = {0}WAREHOUSE_ID ",ParameterPrefix);
-               tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WAREHOUSE_ID"]));
+               tempField = _TableObjectSchema.Fields["WAREHOUSE_ID"];
                sqlComm.Parameters.Add(GetParameter(tempField, _WAREHOUSE_ID));
                }
 
@@ -857,7 +857,7 @@ namespace BelnoLin.VE
 
            if (_TableObjectSchema.Fields.ContainsKey("PLANNING_PART_ID"))
            {
-           tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["PLANNING_PART_ID"]));           
+           tempField = _TableObjectSchema.Fields["PLANNING_PART_ID"];           
            sqlCText.AppendFormat(" {0}PLANNING_PART_ID ",ParameterPrefix);
            // Null members go to GetParameter as they are; how they turn into a database null is
            // left to that call.
@@ -866,21 +866,21 @@ namespace BelnoLin.VE
 
            if (_TableObjectSchema.Fields.ContainsKey("WANT_DATE"))
            {
-           tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WANT_DATE"]));           
+           tempField = _TableObjectSchema.Fields["WANT_DATE"];           
            sqlCText.AppendFormat(", {0}WANT_DATE ",ParameterPrefix);
            sqlComm.Parameters.Add(GetParameter(tempField,_WANT_DATE));
            }
 
            if (_TableObjectSchema.Fields.ContainsKey("ORDER_QTY"))
            {
-           tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["ORDER_QTY"]));           
+           tempField = _TableObjectSchema.Fields["ORDER_QTY"];           
            sqlCText.AppendFormat(", {0}ORDER_QTY ",ParameterPrefix);
            sqlComm.Parameters.Add(GetParameter(tempField,_ORDER_QTY));
            }
 
            if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
            {
-           tempField = ((BelnoLin.Schema.FieldObjectDefinition)(_TableObjectSchema.Fields["WAREHOUSE_ID"]));           
+           tempField = _TableObjectSchema.Fields["WAREHOUSE_ID"];           
            sqlCText.AppendFormat(", {0}WAREHOUSE_ID ",ParameterPrefix);
            sqlComm.Parameters.Add(GetParameter(tempField,_WAREHOUSE_ID));
            }

@@ -132,7 +132,7 @@ namespace BelnoLin.VE
 			String sqlClause = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fieldObjectDef = _TableObjectSchema.Fields["ID"];
 				// sqlClause makes the first condition WHERE and any later one AND.
 				if (sqlClause == String.Empty) sqlClause = "WHERE"; else sqlClause = "AND";
 				if (id_ != null)
@@ -182,7 +182,7 @@ namespace BelnoLin.VE
 			String sqlClause = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fieldObjectDef = _TableObjectSchema.Fields["ID"];
 				if (sqlClause == String.Empty) sqlClause = "WHERE"; else sqlClause = "AND";
 				if (id_ != null)
 				{
@@ -281,7 +281,7 @@ namespace BelnoLin.VE
 			String sqlClause = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fieldObjectDef = _TableObjectSchema.Fields["ID"];
 				// Only properties that are not null become conditions. A filter object whose
 				// properties are all null, with no extra condition, selects every row.
 				if (dataObj.ID != null)
@@ -293,7 +293,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldObjectDef = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (sqlClause == String.Empty) sqlClause = "WHERE"; else sqlClause = "AND";
@@ -391,7 +391,7 @@ namespace BelnoLin.VE
 			String sqlClause = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fieldObjectDef = _TableObjectSchema.Fields["ID"];
 				if (dataObj.ID != null)
 				{
 					if (sqlClause == String.Empty) sqlClause = "WHERE"; else sqlClause = "AND";
@@ -403,7 +403,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldObjectDef = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (sqlClause == String.Empty) sqlClause = "WHERE"; else sqlClause = "AND";
@@ -470,7 +470,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sql.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-					FieldObjectDefinition fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+					FieldObjectDefinition fieldObjectDef = _TableObjectSchema.Fields["ID"];
 					Command.Parameters.Add(GetParameter(fieldObjectDef, _ID));
 				}
 
@@ -499,7 +499,7 @@ namespace BelnoLin.VE
 			// are joined with commas.
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldObjectDef = _TableObjectSchema.Fields["DESCRIPTION"];
 				sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, columnWritten == true ? "," : "SET"); 
 				Command.Parameters.Add(GetParameter(fieldObjectDef, _DESCRIPTION));
 				columnWritten = true;
@@ -515,7 +515,7 @@ namespace BelnoLin.VE
 				{
 
 					sql.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-					fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+					fieldObjectDef = _TableObjectSchema.Fields["ID"];
 					Command.Parameters.Add(GetParameter(fieldObjectDef, _ID));
 				}
 
@@ -548,13 +548,13 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fieldObjectDef;
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-			fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+			fieldObjectDef = _TableObjectSchema.Fields["ID"];
 				sql.AppendFormat(" {0}ID ", ParameterPrefix); 
 				Command.Parameters.Add(GetParameter(fieldObjectDef, _ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fieldObjectDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldObjectDef = _TableObjectSchema.Fields["DESCRIPTION"];
 				sql.AppendFormat(", {0}DESCRIPTION ", ParameterPrefix); 
 				Command.Parameters.Add(GetParameter(fieldObjectDef, _DESCRIPTION));
 			}

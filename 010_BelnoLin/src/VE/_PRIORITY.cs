@@ -271,7 +271,7 @@ namespace BelnoLin.VE
 		    public  List<PRIORITY> LoadBy(PRIORITY dataObj
 		               )
 		   {
-				return LoadBy(dataObj, (String)null);
+				return LoadBy(dataObj, null);
 
 		    }
 
@@ -402,7 +402,7 @@ namespace BelnoLin.VE
 
 		    public  List<PRIORITY> LoadLike(PRIORITY dataObj)
 		      {
-				return LoadLike(dataObj, (String)null);
+				return LoadLike(dataObj, null);
 
 		    }
 

@@ -311,7 +311,7 @@ namespace BelnoLin.VE
 		public List<PROFILES> LoadBy(PROFILES dataObj)
 		{
 			
-		return this.LoadBy(dataObj, (string)null);
+		return this.LoadBy(dataObj, null);
 						
 		}
 
@@ -483,7 +483,7 @@ namespace BelnoLin.VE
 		public List<PROFILES> LoadLike(PROFILES dataObj)
 		{
 			
-		return this.LoadLike(dataObj, (string)null);
+		return this.LoadLike(dataObj, null);
 						
 		}
 

@@ -259,7 +259,7 @@ namespace BelnoLin.VE
 						if(reader["SOURCE_BATCH_ID"] == DBNull.Value)
 							_row._SOURCE_BATCH_ID = null;
 						else
-							_row._SOURCE_BATCH_ID = (System.String)ConvertType((object)reader["SOURCE_BATCH_ID"], reader["SOURCE_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._SOURCE_BATCH_ID = (System.String)ConvertType(reader["SOURCE_BATCH_ID"], reader["SOURCE_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("PROJECT_BATCH_ID"))
@@ -267,7 +267,7 @@ namespace BelnoLin.VE
 						if(reader["PROJECT_BATCH_ID"] == DBNull.Value)
 							_row._PROJECT_BATCH_ID = null;
 						else
-							_row._PROJECT_BATCH_ID = (System.String)ConvertType((object)reader["PROJECT_BATCH_ID"], reader["PROJECT_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._PROJECT_BATCH_ID = (System.String)ConvertType(reader["PROJECT_BATCH_ID"], reader["PROJECT_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("USER_ID"))
@@ -275,7 +275,7 @@ namespace BelnoLin.VE
 						if(reader["USER_ID"] == DBNull.Value)
 							_row._USER_ID = null;
 						else
-							_row._USER_ID = (System.String)ConvertType((object)reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String)); 
+							_row._USER_ID = (System.String)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("PROJ_BURD_BATCH_ID"))
@@ -283,7 +283,7 @@ namespace BelnoLin.VE
 						if(reader["PROJ_BURD_BATCH_ID"] == DBNull.Value)
 							_row._PROJ_BURD_BATCH_ID = null;
 						else
-							_row._PROJ_BURD_BATCH_ID = (System.String)ConvertType((object)reader["PROJ_BURD_BATCH_ID"], reader["PROJ_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._PROJ_BURD_BATCH_ID = (System.String)ConvertType(reader["PROJ_BURD_BATCH_ID"], reader["PROJ_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("COMM_BURD_BATCH_ID"))
@@ -291,7 +291,7 @@ namespace BelnoLin.VE
 						if(reader["COMM_BURD_BATCH_ID"] == DBNull.Value)
 							_row._COMM_BURD_BATCH_ID = null;
 						else
-							_row._COMM_BURD_BATCH_ID = (System.String)ConvertType((object)reader["COMM_BURD_BATCH_ID"], reader["COMM_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._COMM_BURD_BATCH_ID = (System.String)ConvertType(reader["COMM_BURD_BATCH_ID"], reader["COMM_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					// Only the first row read is kept, and the loop then stops. If no row matches,
@@ -460,7 +460,7 @@ namespace BelnoLin.VE
 						if(reader["SOURCE_BATCH_ID"] == DBNull.Value)
 							_row._SOURCE_BATCH_ID = null;
 						else
-							_row._SOURCE_BATCH_ID = (System.String)ConvertType((object)reader["SOURCE_BATCH_ID"], reader["SOURCE_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._SOURCE_BATCH_ID = (System.String)ConvertType(reader["SOURCE_BATCH_ID"], reader["SOURCE_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("PROJECT_BATCH_ID"))
@@ -468,7 +468,7 @@ namespace BelnoLin.VE
 						if(reader["PROJECT_BATCH_ID"] == DBNull.Value)
 							_row._PROJECT_BATCH_ID = null;
 						else
-							_row._PROJECT_BATCH_ID = (System.String)ConvertType((object)reader["PROJECT_BATCH_ID"], reader["PROJECT_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._PROJECT_BATCH_ID = (System.String)ConvertType(reader["PROJECT_BATCH_ID"], reader["PROJECT_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("USER_ID"))
@@ -476,7 +476,7 @@ namespace BelnoLin.VE
 						if(reader["USER_ID"] == DBNull.Value)
 							_row._USER_ID = null;
 						else
-							_row._USER_ID = (System.String)ConvertType((object)reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String)); 
+							_row._USER_ID = (System.String)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					
@@ -485,7 +485,7 @@ namespace BelnoLin.VE
 						if(reader["PROJ_BURD_BATCH_ID"] == DBNull.Value)
 							_row._PROJ_BURD_BATCH_ID = null;
 						else
-							_row._PROJ_BURD_BATCH_ID = (System.String)ConvertType((object)reader["PROJ_BURD_BATCH_ID"], reader["PROJ_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._PROJ_BURD_BATCH_ID = (System.String)ConvertType(reader["PROJ_BURD_BATCH_ID"], reader["PROJ_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					
@@ -494,7 +494,7 @@ namespace BelnoLin.VE
 						if(reader["COMM_BURD_BATCH_ID"] == DBNull.Value)
 							_row._COMM_BURD_BATCH_ID = null;
 						else
-							_row._COMM_BURD_BATCH_ID = (System.String)ConvertType((object)reader["COMM_BURD_BATCH_ID"], reader["COMM_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._COMM_BURD_BATCH_ID = (System.String)ConvertType(reader["COMM_BURD_BATCH_ID"], reader["COMM_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 
@@ -654,7 +654,7 @@ namespace BelnoLin.VE
 						if(reader["SOURCE_BATCH_ID"] == DBNull.Value)
 							_row._SOURCE_BATCH_ID = null;
 						else
-							_row._SOURCE_BATCH_ID = (System.String)ConvertType((object)reader["SOURCE_BATCH_ID"], reader["SOURCE_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._SOURCE_BATCH_ID = (System.String)ConvertType(reader["SOURCE_BATCH_ID"], reader["SOURCE_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("PROJECT_BATCH_ID"))
@@ -662,7 +662,7 @@ namespace BelnoLin.VE
 						if(reader["PROJECT_BATCH_ID"] == DBNull.Value)
 							_row._PROJECT_BATCH_ID = null;
 						else
-							_row._PROJECT_BATCH_ID = (System.String)ConvertType((object)reader["PROJECT_BATCH_ID"], reader["PROJECT_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._PROJECT_BATCH_ID = (System.String)ConvertType(reader["PROJECT_BATCH_ID"], reader["PROJECT_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					if(_TableObjectSchema.Fields.ContainsKey("USER_ID"))
@@ -670,7 +670,7 @@ namespace BelnoLin.VE
 						if(reader["USER_ID"] == DBNull.Value)
 							_row._USER_ID = null;
 						else
-							_row._USER_ID = (System.String)ConvertType((object)reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String)); 
+							_row._USER_ID = (System.String)ConvertType(reader["USER_ID"], reader["USER_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					
@@ -679,7 +679,7 @@ namespace BelnoLin.VE
 						if(reader["PROJ_BURD_BATCH_ID"] == DBNull.Value)
 							_row._PROJ_BURD_BATCH_ID = null;
 						else
-							_row._PROJ_BURD_BATCH_ID = (System.String)ConvertType((object)reader["PROJ_BURD_BATCH_ID"], reader["PROJ_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._PROJ_BURD_BATCH_ID = (System.String)ConvertType(reader["PROJ_BURD_BATCH_ID"], reader["PROJ_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 					
@@ -688,7 +688,7 @@ namespace BelnoLin.VE
 						if(reader["COMM_BURD_BATCH_ID"] == DBNull.Value)
 							_row._COMM_BURD_BATCH_ID = null;
 						else
-							_row._COMM_BURD_BATCH_ID = (System.String)ConvertType((object)reader["COMM_BURD_BATCH_ID"], reader["COMM_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
+							_row._COMM_BURD_BATCH_ID = (System.String)ConvertType(reader["COMM_BURD_BATCH_ID"], reader["COMM_BURD_BATCH_ID"].GetType(), typeof(System.String)); 
 					}
 					
 

@@ -269,7 +269,7 @@ namespace BelnoLin.VE {
          // The first condition written gets WHERE and every later one gets AND. Example: with type
          // "W" and everything else null, the text is "WHERE WORKORDER_TYPE = :WORKORDER_TYPE AND
          // WORKORDER_BASE_ID IS NULL AND ...", assuming ":" as the prefix.
-         string whichCondition = ( String ) string.Empty;
+         string whichCondition = string.Empty;
          // A column missing from the schema adds no condition at all, so it is not constrained.
          if ( _TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") ) {
             fod = _TableObjectSchema.Fields["WORKORDER_TYPE"];
@@ -411,7 +411,7 @@ namespace BelnoLin.VE {
         if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE")) sqlStmt.Append(",WBS_CODE ");
          sqlStmt.Append("FROM PROJECT_BUDGET ");
          FieldObjectDefinition fod;
-         string whichCondition = ( String ) string.Empty;
+         string whichCondition = string.Empty;
          // Same WHERE/AND and null handling as in SelectCount. Keep the two methods matching, so
          // that Save(true) and Load agree on which row a key denotes.
          if ( _TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") ) {
@@ -600,7 +600,7 @@ namespace BelnoLin.VE {
          FieldObjectDefinition fod;
          // The WHERE/AND keyword changes only when a condition is actually written. That is why it
          // is chosen inside the null test here rather than before it.
-         string whichCondition = (string) string.Empty;
+         string whichCondition = string.Empty;
          if ( _TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") ) {
             fod = _TableObjectSchema.Fields["WORKORDER_TYPE"];
             if ( dataObj.WORKORDER_TYPE != null ) {
@@ -806,7 +806,7 @@ namespace BelnoLin.VE {
         if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE")) sqlStmt.Append(",WBS_CODE ");
          sqlStmt.Append("FROM PROJECT_BUDGET ");
          FieldObjectDefinition fod;
-         string whichCondition = (string) string.Empty;
+         string whichCondition = string.Empty;
          // Null properties are skipped here as in LoadBy, so they place no limit on the search.
          if ( _TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE") ) {
             fod = _TableObjectSchema.Fields["WORKORDER_TYPE"];

@@ -1036,7 +1036,7 @@ namespace BelnoLin.VE
         /// </summary>
         public List<PROJECT_DIST> LoadBy(PROJECT_DIST dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
         /// <summary>
         /// Loads a list <see cref="PROJECT_DIST"/> object from the database, based on the attributes that are set.
@@ -1556,7 +1556,7 @@ namespace BelnoLin.VE
         /// </summary>
         public List<PROJECT_DIST> LoadLike(PROJECT_DIST dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
         /// <summary>
         /// Loads a list <see cref="PROJECT_DIST"/> object from the database, based on the attributes that are set, using the LIKE clause in the select for each attribute that is not null.

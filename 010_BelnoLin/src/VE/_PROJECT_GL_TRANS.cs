@@ -2011,7 +2011,7 @@ namespace BelnoLin.VE
 				deleteSql.AppendFormat("WHERE USER_ID = {0}USER_ID ", ParameterPrefix);
 				// This indexer is reached without a ContainsKey check, so the schema has to
 				// contain USER_ID whenever the key is non-null.
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+				fld = _TableObjectSchema.Fields["USER_ID"];
 				cmd.Parameters.Add(GetParameter(fld, this._USER_ID));
 			}
 			// ID is always joined with AND because the USER_ID clause above always opens the
@@ -2025,7 +2025,7 @@ namespace BelnoLin.VE
 				deleteSql.AppendFormat("AND ID = {0}ID ", ParameterPrefix);
 				// As with USER_ID, the schema has to contain ID when a value is set, or this
 				// lookup throws.
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fld = _TableObjectSchema.Fields["ID"];
 				cmd.Parameters.Add(GetParameter(fld, this._ID));
 			}
 			
@@ -2296,7 +2296,7 @@ namespace BelnoLin.VE
 			else
 			{
 				updateSql.AppendFormat("WHERE USER_ID = {0}USER_ID ", ParameterPrefix);
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+				fld = _TableObjectSchema.Fields["USER_ID"];
 				cmd.Parameters.Add(GetParameter(fld, this._USER_ID));
 			}
 			// The ID condition always follows the USER_ID condition with AND. Both are required to
@@ -2308,7 +2308,7 @@ namespace BelnoLin.VE
 			else
 			{
 				updateSql.AppendFormat("AND ID = {0}ID ", ParameterPrefix);
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				fld = _TableObjectSchema.Fields["ID"];
 				cmd.Parameters.Add(GetParameter(fld, this._ID));
 			}
 			

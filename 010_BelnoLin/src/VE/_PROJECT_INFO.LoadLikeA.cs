@@ -31,7 +31,7 @@ namespace BelnoLin.VE
         {
             // The cast to string picks the overload taking an SQL clause, so no extra clause is
             // appended.
-            return  this.LoadLike( dataObj, (string)null);
+            return  this.LoadLike( dataObj, null);
         
         }
     }

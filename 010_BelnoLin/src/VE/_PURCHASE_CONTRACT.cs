@@ -324,7 +324,7 @@ namespace BelnoLin.VE
         /// <returns>List</returns>
         public List<PURCHASE_CONTRACT> LoadBy(PURCHASE_CONTRACT dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -534,7 +534,7 @@ namespace BelnoLin.VE
         /// <returns>List</returns>
         public List<PURCHASE_CONTRACT> LoadLike(PURCHASE_CONTRACT dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 
         /// <summary>

@@ -715,7 +715,7 @@ namespace BelnoLin.VE
         public override void _SQLDeleteRow(IDbTransaction tx)
         {
             this.Database.Transaction = tx;
-            IDbCommand deleteCmd = (IDbCommand)this.CreateNewCommand;
+            IDbCommand deleteCmd = CreateNewCommand;
             StringBuilder sqlClause = new StringBuilder();
             sqlClause.Append("DELETE ");
             sqlClause.Append("FROM PURC_LINE_BINARY ");

@@ -395,7 +395,7 @@ public PURC_LINE_TRC_CTL Load(string purcOrderId_, decimal? purcOrderLineNo_)
 		if (purcOrderLineNo_ != null)
 		{
 			sql.AppendFormat ("{0} PURC_ORDER_LINE_NO = {1}PURC_ORDER_LINE_NO ", strWhereAppendWord, ParameterPrefix);
-			dbcmd.Parameters.Add (this.GetParameter(fld, (object)purcOrderLineNo_));
+			dbcmd.Parameters.Add (this.GetParameter(fld, purcOrderLineNo_));
 		}
 		else
 		{
@@ -602,7 +602,7 @@ public List<PURC_LINE_TRC_CTL> LoadBy(PURC_LINE_TRC_CTL dataObj, string appendSq
 		{
 			if (strWhereAppendWord == string.Empty) { strWhereAppendWord = "WHERE"; } else { strWhereAppendWord = "AND"; }
 			sql.AppendFormat ("{0} PURC_ORDER_LINE_NO = {1}PURC_ORDER_LINE_NO ", strWhereAppendWord, ParameterPrefix);
-			dbcmd.Parameters.Add (this.GetParameter(fld, (object)dataObj.PURC_ORDER_LINE_NO));
+			dbcmd.Parameters.Add (this.GetParameter(fld, dataObj.PURC_ORDER_LINE_NO));
 		}
 	}
 
@@ -997,7 +997,7 @@ public List<PURC_LINE_TRC_CTL> LoadLike(PURC_LINE_TRC_CTL dataObj, string append
 		{
 			if (strWhereAppendWord == string.Empty) { strWhereAppendWord = "WHERE"; } else { strWhereAppendWord = "AND"; }
 			sql.AppendFormat ("{0} PURC_ORDER_LINE_NO LIKE {1}PURC_ORDER_LINE_NO ", strWhereAppendWord, ParameterPrefix);
-			dbcmd.Parameters.Add (this.GetParameter(fld, (object)dataObj.PURC_ORDER_LINE_NO));
+			dbcmd.Parameters.Add (this.GetParameter(fld, dataObj.PURC_ORDER_LINE_NO));
 		}
 	}
 
@@ -1332,7 +1332,7 @@ public List<PURC_LINE_TRC_CTL> LoadLike(PURC_LINE_TRC_CTL dataObj, string append
 			{
 				sql.AppendFormat (@"AND PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ", ParameterPrefix);
 				fld = this._TableObjectSchema.Fields["PURC_ORDER_LINE_NO"];
-				dbcmd.Parameters.Add (this.GetParameter(fld, (object)this._PURC_ORDER_LINE_NO));
+				dbcmd.Parameters.Add (this.GetParameter(fld, _PURC_ORDER_LINE_NO));
 			}
 
 			dbcmd.CommandText = sql.ToString();
@@ -1531,7 +1531,7 @@ public List<PURC_LINE_TRC_CTL> LoadLike(PURC_LINE_TRC_CTL dataObj, string append
 			{
 				sql.AppendFormat (@"AND PURC_ORDER_LINE_NO = {0}PURC_ORDER_LINE_NO ", ParameterPrefix);
 				fld = this._TableObjectSchema.Fields["PURC_ORDER_LINE_NO"];
-				dbcmd.Parameters.Add (this.GetParameter(fld, (object)this._PURC_ORDER_LINE_NO));
+				dbcmd.Parameters.Add (this.GetParameter(fld, _PURC_ORDER_LINE_NO));
 			}
 
 			dbcmd.CommandText = sql.ToString();
@@ -1609,7 +1609,7 @@ public List<PURC_LINE_TRC_CTL> LoadLike(PURC_LINE_TRC_CTL dataObj, string append
 			{
 				fld = this._TableObjectSchema.Fields["PURC_ORDER_LINE_NO"];
 				sql.AppendFormat (", {0}PURC_ORDER_LINE_NO ", ParameterPrefix);
-				dbcmd.Parameters.Add (this.GetParameter(fld, (object)this._PURC_ORDER_LINE_NO));
+				dbcmd.Parameters.Add (this.GetParameter(fld, _PURC_ORDER_LINE_NO));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey ("SERIAL_ID_CTL"))
 			{

@@ -249,7 +249,7 @@ namespace BelnoLin.VE
     }
 //declare LoadBy methods taking certain fields    
     public List<PURC_ORDER_BINARY> LoadBy(PURC_ORDER_BINARY dataObj) {
-      return LoadBy(dataObj, (string)null);
+      return LoadBy(dataObj, null);
     }
     /// <summary>
     /// Query by example: each non-null field of dataObj adds an equality condition, and null fields
@@ -371,7 +371,7 @@ namespace BelnoLin.VE
     }
     //declare LoadLike methods taking certain fields    
     public List<PURC_ORDER_BINARY> LoadLike(PURC_ORDER_BINARY dataObj) {
-      return LoadLike(dataObj, (string)null);
+      return LoadLike(dataObj, null);
     }
     /// <summary>
     /// This works like LoadBy but uses LIKE, so the caller's values must include any % or _

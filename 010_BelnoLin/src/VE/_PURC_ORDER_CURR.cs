@@ -188,7 +188,7 @@ namespace BelnoLin.VE
 			string paramConj = String.Empty;
 			FieldObjectDefinition f;
 			if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				f = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				// The first key column present in the schema opens the WHERE clause and the later
 				// one adds AND. If neither key is in the schema, every row is counted.
 				if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
@@ -198,7 +198,7 @@ namespace BelnoLin.VE
 				} else strSelect.AppendFormat("{0} PURC_ORDER_ID IS NULL ", paramConj, this.ParameterPrefix);
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				f = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 				if (currencyId_ != null) {
 					strSelect.AppendFormat("{0} CURRENCY_ID = {1}CURRENCY_ID ", paramConj, this.ParameterPrefix);
@@ -238,7 +238,7 @@ namespace BelnoLin.VE
 			string paramConj = String.Empty;
 			FieldObjectDefinition f;
 			if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				f = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 				if (purcOrderId_ != null) {
 					strSelect.AppendFormat("{0} PURC_ORDER_ID = {1}PURC_ORDER_ID ", paramConj, this.ParameterPrefix);
@@ -246,7 +246,7 @@ namespace BelnoLin.VE
 				} else strSelect.AppendFormat("{0} PURC_ORDER_ID IS NULL ", paramConj, this.ParameterPrefix);
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				f = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 				if (currencyId_ != null) {
 					strSelect.AppendFormat("{0} CURRENCY_ID = {1}CURRENCY_ID ", paramConj, this.ParameterPrefix);
@@ -334,7 +334,7 @@ namespace BelnoLin.VE
 			string paramConj = String.Empty;
 			FieldObjectDefinition f;
 			if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				f = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				// A null property adds no condition at all; it does not mean IS NULL. If every
 				// property is null, all rows are returned, further filtered only by
 				// appendSqlWhere.
@@ -345,7 +345,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				f = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (dataObj.CURRENCY_ID != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} CURRENCY_ID = {1}CURRENCY_ID ", paramConj, this.ParameterPrefix);
@@ -353,7 +353,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				f = _TableObjectSchema.Fields["AMOUNT"];
 				if (dataObj.AMOUNT != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} AMOUNT = {1}AMOUNT ", paramConj, this.ParameterPrefix);
@@ -361,7 +361,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["SELL_RATE"];
+				f = _TableObjectSchema.Fields["SELL_RATE"];
 				if (dataObj.SELL_RATE != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} SELL_RATE = {1}SELL_RATE ", paramConj, this.ParameterPrefix);
@@ -369,7 +369,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["BUY_RATE"];
+				f = _TableObjectSchema.Fields["BUY_RATE"];
 				if (dataObj.BUY_RATE != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} BUY_RATE = {1}BUY_RATE ", paramConj, this.ParameterPrefix);
@@ -457,7 +457,7 @@ namespace BelnoLin.VE
 			string paramConj = String.Empty;
 			FieldObjectDefinition f;
 			if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				f = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				if (dataObj.PURC_ORDER_ID != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					// LIKE only matches patterns if the caller puts the wildcards in the property
@@ -467,7 +467,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				f = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if (dataObj.CURRENCY_ID != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} CURRENCY_ID LIKE {1}CURRENCY_ID ", paramConj, this.ParameterPrefix);
@@ -475,7 +475,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				f = _TableObjectSchema.Fields["AMOUNT"];
 				if (dataObj.AMOUNT != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} AMOUNT LIKE {1}AMOUNT ", paramConj, this.ParameterPrefix);
@@ -483,7 +483,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["SELL_RATE"];
+				f = _TableObjectSchema.Fields["SELL_RATE"];
 				if (dataObj.SELL_RATE != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} SELL_RATE LIKE {1}SELL_RATE ", paramConj, this.ParameterPrefix);
@@ -491,7 +491,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["BUY_RATE"];
+				f = _TableObjectSchema.Fields["BUY_RATE"];
 				if (dataObj.BUY_RATE != null) {
 					if (paramConj == String.Empty) paramConj = "WHERE"; else paramConj = "AND";
 					strSelect.AppendFormat("{0} BUY_RATE LIKE {1}BUY_RATE ", paramConj, this.ParameterPrefix);
@@ -558,14 +558,14 @@ namespace BelnoLin.VE
 				strSQLCommand.AppendFormat("WHERE PURC_ORDER_ID = {0}PURC_ORDER_ID ", this.ParameterPrefix);
 				// Unlike the SELECT methods, this reads the key field definitions without
 				// ContainsKey, so both key columns must be present in the schema.
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				f = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				dbCommand.Parameters.Add(GetParameter(f, this._PURC_ORDER_ID));
 			}
 			if (this._CURRENCY_ID == null) {
 				strSQLCommand.Append("AND CURRENCY_ID IS NULL ");
 			} else {
 				strSQLCommand.AppendFormat("AND CURRENCY_ID = {0}CURRENCY_ID ", this.ParameterPrefix);
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				f = _TableObjectSchema.Fields["CURRENCY_ID"];
 				dbCommand.Parameters.Add(GetParameter(f, this._CURRENCY_ID));
 			}
 
@@ -593,7 +593,7 @@ namespace BelnoLin.VE
 			// Key columns are never in the SET list, and columns listed in DNUFields are skipped
 			// as well. The first column written gets "SET" and the rest get a comma.
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				f = _TableObjectSchema.Fields["AMOUNT"];
 				strSQLCommand.AppendFormat("{1} AMOUNT = {0}AMOUNT ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				// Parameters are added in the same order as their placeholders appear in the
 				// statement: SET values first, then the keys.
@@ -601,13 +601,13 @@ namespace BelnoLin.VE
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE") && !DNUFields.Contains("SELL_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["SELL_RATE"];
+				f = _TableObjectSchema.Fields["SELL_RATE"];
 				strSQLCommand.AppendFormat("{1} SELL_RATE = {0}SELL_RATE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(f, this._SELL_RATE));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE") && !DNUFields.Contains("BUY_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["BUY_RATE"];
+				f = _TableObjectSchema.Fields["BUY_RATE"];
 				strSQLCommand.AppendFormat("{1} BUY_RATE = {0}BUY_RATE ", this.ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(f, this._BUY_RATE));
 				columnWritten = true;
@@ -619,14 +619,14 @@ namespace BelnoLin.VE
 				strSQLCommand.Append("WHERE PURC_ORDER_ID IS NULL ");
 			} else {
 				strSQLCommand.AppendFormat("WHERE PURC_ORDER_ID = {0}PURC_ORDER_ID ", this.ParameterPrefix);
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				f = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				dbCommand.Parameters.Add(GetParameter(f, this._PURC_ORDER_ID));
 			}
 			if (this._CURRENCY_ID == null) {
 				strSQLCommand.Append("AND CURRENCY_ID IS NULL ");
 			} else {
 				strSQLCommand.AppendFormat("AND CURRENCY_ID = {0}CURRENCY_ID ", this.ParameterPrefix);
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				f = _TableObjectSchema.Fields["CURRENCY_ID"];
 				dbCommand.Parameters.Add(GetParameter(f, this._CURRENCY_ID));
 			}
 
@@ -659,27 +659,27 @@ namespace BelnoLin.VE
 			
 			FieldObjectDefinition f;
 			if (_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				f = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				strSQLCommand.AppendFormat(" {0}PURC_ORDER_ID ", this.ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(f, this._PURC_ORDER_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				f = _TableObjectSchema.Fields["CURRENCY_ID"];
 				strSQLCommand.AppendFormat(", {0}CURRENCY_ID ", this.ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(f, this._CURRENCY_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AMOUNT")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				f = _TableObjectSchema.Fields["AMOUNT"];
 				strSQLCommand.AppendFormat(", {0}AMOUNT ", this.ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(f, this._AMOUNT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SELL_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["SELL_RATE"];
+				f = _TableObjectSchema.Fields["SELL_RATE"];
 				strSQLCommand.AppendFormat(", {0}SELL_RATE ", this.ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(f, this._SELL_RATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BUY_RATE")) {
-				f = (FieldObjectDefinition)_TableObjectSchema.Fields["BUY_RATE"];
+				f = _TableObjectSchema.Fields["BUY_RATE"];
 				strSQLCommand.AppendFormat(", {0}BUY_RATE ", this.ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(f, this._BUY_RATE));
 			}

@@ -150,7 +150,7 @@ namespace BelnoLin.VE
           sb.AppendFormat("{0} PURC_ORDER_ID = {1}PURC_ORDER_ID ", whereAdded, ParameterPrefix);
           // The parameter is added in the same branch as its placeholder. The two stay paired
           // one-to-one, and their order matches the order of the text.
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PURC_ORDER_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PURC_ORDER_ID));
         }
       }
 
@@ -163,7 +163,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} LINE_NO = {1}LINE_NO ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.LINE_NO));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.LINE_NO));
         }
       }
 
@@ -174,7 +174,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PART_ID = {1}PART_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PART_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PART_ID));
         }
       }
 
@@ -185,7 +185,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} VENDOR_PART_ID = {1}VENDOR_PART_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.VENDOR_PART_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.VENDOR_PART_ID));
         }
       }
 
@@ -196,7 +196,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} SERVICE_ID = {1}SERVICE_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.SERVICE_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.SERVICE_ID));
         }
       }
 
@@ -209,7 +209,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_ORDER_QTY = {1}USER_ORDER_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_ORDER_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_ORDER_QTY));
         }
       }
 
@@ -220,7 +220,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} ORDER_QTY = {1}ORDER_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.ORDER_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.ORDER_QTY));
         }
       }
 
@@ -231,7 +231,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PURCHASE_UM = {1}PURCHASE_UM ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PURCHASE_UM));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PURCHASE_UM));
         }
       }
 
@@ -242,7 +242,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} UNIT_PRICE = {1}UNIT_PRICE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.UNIT_PRICE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.UNIT_PRICE));
         }
       }
 
@@ -253,7 +253,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TRADE_DISC_PERCENT = {1}TRADE_DISC_PERCENT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TRADE_DISC_PERCENT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TRADE_DISC_PERCENT));
         }
       }
 
@@ -264,7 +264,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} FIXED_CHARGE = {1}FIXED_CHARGE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.FIXED_CHARGE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.FIXED_CHARGE));
         }
       }
 
@@ -275,7 +275,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EST_FREIGHT = {1}EST_FREIGHT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EST_FREIGHT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EST_FREIGHT));
         }
       }
 
@@ -286,7 +286,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} GL_EXPENSE_ACCT_ID = {1}GL_EXPENSE_ACCT_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.GL_EXPENSE_ACCT_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.GL_EXPENSE_ACCT_ID));
         }
       }
 
@@ -297,7 +297,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} SALES_TAX_GROUP_ID = {1}SALES_TAX_GROUP_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.SALES_TAX_GROUP_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.SALES_TAX_GROUP_ID));
         }
       }
 
@@ -308,7 +308,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PRODUCT_CODE = {1}PRODUCT_CODE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PRODUCT_CODE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PRODUCT_CODE));
         }
       }
 
@@ -319,7 +319,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} COMMODITY_CODE = {1}COMMODITY_CODE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.COMMODITY_CODE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.COMMODITY_CODE));
         }
       }
 
@@ -332,7 +332,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} DESIRED_RECV_DATE = {1}DESIRED_RECV_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.DESIRED_RECV_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.DESIRED_RECV_DATE));
         }
       }
 
@@ -343,7 +343,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} LINE_STATUS = {1}LINE_STATUS ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.LINE_STATUS));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.LINE_STATUS));
         }
       }
 
@@ -354,7 +354,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} LAST_RECEIVED_DATE = {1}LAST_RECEIVED_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.LAST_RECEIVED_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.LAST_RECEIVED_DATE));
         }
       }
 
@@ -365,7 +365,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TOTAL_ACT_FREIGHT = {1}TOTAL_ACT_FREIGHT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TOTAL_ACT_FREIGHT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TOTAL_ACT_FREIGHT));
         }
       }
 
@@ -376,7 +376,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TOTAL_USR_RECD_QTY = {1}TOTAL_USR_RECD_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TOTAL_USR_RECD_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TOTAL_USR_RECD_QTY));
         }
       }
 
@@ -387,7 +387,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TOTAL_RECEIVED_QTY = {1}TOTAL_RECEIVED_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TOTAL_RECEIVED_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TOTAL_RECEIVED_QTY));
         }
       }
 
@@ -398,7 +398,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TOTAL_AMT_RECVD = {1}TOTAL_AMT_RECVD ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TOTAL_AMT_RECVD));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TOTAL_AMT_RECVD));
         }
       }
 
@@ -409,7 +409,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TOTAL_AMT_ORDERED = {1}TOTAL_AMT_ORDERED ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TOTAL_AMT_ORDERED));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TOTAL_AMT_ORDERED));
         }
       }
 
@@ -420,7 +420,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} MFG_NAME = {1}MFG_NAME ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.MFG_NAME));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.MFG_NAME));
         }
       }
 
@@ -431,7 +431,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} MFG_PART_ID = {1}MFG_PART_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.MFG_PART_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.MFG_PART_ID));
         }
       }
 
@@ -442,7 +442,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PROMISE_DATE = {1}PROMISE_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PROMISE_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PROMISE_DATE));
         }
       }
 
@@ -453,7 +453,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PIECE_COUNT = {1}PIECE_COUNT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PIECE_COUNT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PIECE_COUNT));
         }
       }
 
@@ -464,7 +464,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} LENGTH = {1}LENGTH ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.LENGTH));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.LENGTH));
         }
       }
 
@@ -475,7 +475,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} WIDTH = {1}WIDTH ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.WIDTH));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.WIDTH));
         }
       }
 
@@ -486,7 +486,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} HEIGHT = {1}HEIGHT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.HEIGHT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.HEIGHT));
         }
       }
 
@@ -497,7 +497,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} DIMENSIONS_UM = {1}DIMENSIONS_UM ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.DIMENSIONS_UM));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.DIMENSIONS_UM));
         }
       }
 
@@ -508,7 +508,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} VAT_CODE = {1}VAT_CODE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.VAT_CODE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.VAT_CODE));
         }
       }
 
@@ -519,7 +519,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TOTAL_DISPATCH_QTY = {1}TOTAL_DISPATCH_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TOTAL_DISPATCH_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TOTAL_DISPATCH_QTY));
         }
       }
 
@@ -530,7 +530,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TOTAL_USR_DISP_QTY = {1}TOTAL_USR_DISP_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TOTAL_USR_DISP_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TOTAL_USR_DISP_QTY));
         }
       }
 
@@ -541,7 +541,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} MINIMUM_CHARGE = {1}MINIMUM_CHARGE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.MINIMUM_CHARGE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.MINIMUM_CHARGE));
         }
       }
 
@@ -552,7 +552,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} LAST_DISPATCH_DATE = {1}LAST_DISPATCH_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.LAST_DISPATCH_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.LAST_DISPATCH_DATE));
         }
       }
 
@@ -563,7 +563,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_BLANKET_QTY = {1}EDI_BLANKET_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_BLANKET_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_BLANKET_QTY));
         }
       }
 
@@ -574,7 +574,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_BLANKET_USRQTY = {1}EDI_BLANKET_USRQTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_BLANKET_USRQTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_BLANKET_USRQTY));
         }
       }
 
@@ -585,7 +585,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_ACCUM_QTY_REL = {1}EDI_ACCUM_QTY_REL ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_ACCUM_QTY_REL));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_ACCUM_QTY_REL));
         }
       }
 
@@ -596,7 +596,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_ACCUM_USR_REL = {1}EDI_ACCUM_USR_REL ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_ACCUM_USR_REL));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_ACCUM_USR_REL));
         }
       }
 
@@ -607,7 +607,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_ACCUM_QTY_REC = {1}EDI_ACCUM_QTY_REC ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_ACCUM_QTY_REC));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_ACCUM_QTY_REC));
         }
       }
 
@@ -618,7 +618,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_ACCUM_USR_REC = {1}EDI_ACCUM_USR_REC ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_ACCUM_USR_REC));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_ACCUM_USR_REC));
         }
       }
 
@@ -629,7 +629,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_LAST_REC_DATE = {1}EDI_LAST_REC_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_LAST_REC_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_LAST_REC_DATE));
         }
       }
 
@@ -640,7 +640,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_RELEASE_NO = {1}EDI_RELEASE_NO ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_RELEASE_NO));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_RELEASE_NO));
         }
       }
 
@@ -651,7 +651,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_RELEASE_DATE = {1}EDI_RELEASE_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_RELEASE_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_RELEASE_DATE));
         }
       }
 
@@ -662,7 +662,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_QTY_RELEASED = {1}EDI_QTY_RELEASED ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_QTY_RELEASED));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_QTY_RELEASED));
         }
       }
 
@@ -673,7 +673,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_USR_QTY_REL = {1}EDI_USR_QTY_REL ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_USR_QTY_REL));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_USR_QTY_REL));
         }
       }
 
@@ -684,7 +684,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} EDI_REQ_REL_DATE = {1}EDI_REQ_REL_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.EDI_REQ_REL_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.EDI_REQ_REL_DATE));
         }
       }
 
@@ -695,7 +695,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} SHIPTO_ID = {1}SHIPTO_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.SHIPTO_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.SHIPTO_ID));
         }
       }
 
@@ -706,7 +706,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} WAREHOUSE_ID = {1}WAREHOUSE_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.WAREHOUSE_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.WAREHOUSE_ID));
         }
       }
 
@@ -717,7 +717,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} WIP_VAS_REQUIRED = {1}WIP_VAS_REQUIRED ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.WIP_VAS_REQUIRED));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.WIP_VAS_REQUIRED));
         }
       }
 
@@ -728,7 +728,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} ALLOCATED_QTY = {1}ALLOCATED_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.ALLOCATED_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.ALLOCATED_QTY));
         }
       }
 
@@ -739,7 +739,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} FULFILLED_QTY = {1}FULFILLED_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.FULFILLED_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.FULFILLED_QTY));
         }
       }
 
@@ -750,7 +750,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} HTS_CODE = {1}HTS_CODE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.HTS_CODE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.HTS_CODE));
         }
       }
 
@@ -761,7 +761,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} ORIG_COUNTRY_ID = {1}ORIG_COUNTRY_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.ORIG_COUNTRY_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.ORIG_COUNTRY_ID));
         }
       }
 
@@ -772,7 +772,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_1 = {1}USER_1 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_1));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_1));
         }
       }
 
@@ -783,7 +783,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_2 = {1}USER_2 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_2));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_2));
         }
       }
 
@@ -794,7 +794,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_3 = {1}USER_3 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_3));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_3));
         }
       }
 
@@ -805,7 +805,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_4 = {1}USER_4 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_4));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_4));
         }
       }
 
@@ -816,7 +816,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_5 = {1}USER_5 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_5));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_5));
         }
       }
 
@@ -827,7 +827,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_6 = {1}USER_6 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_6));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_6));
         }
       }
 
@@ -838,7 +838,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_7 = {1}USER_7 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_7));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_7));
         }
       }
 
@@ -849,7 +849,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_8 = {1}USER_8 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_8));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_8));
         }
       }
 
@@ -860,7 +860,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_9 = {1}USER_9 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_9));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_9));
         }
       }
 
@@ -871,7 +871,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} USER_10 = {1}USER_10 ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.USER_10));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.USER_10));
         }
       }
 
@@ -882,7 +882,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} SITE_ID = {1}SITE_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.SITE_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.SITE_ID));
         }
       }
 
@@ -893,7 +893,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} POSTING_CANDIDATE = {1}POSTING_CANDIDATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.POSTING_CANDIDATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.POSTING_CANDIDATE));
         }
       }
 
@@ -904,7 +904,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} UDF_LAYOUT_ID = {1}UDF_LAYOUT_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.UDF_LAYOUT_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.UDF_LAYOUT_ID));
         }
       }
 
@@ -915,7 +915,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} VAT_CATEGORY = {1}VAT_CATEGORY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.VAT_CATEGORY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.VAT_CATEGORY));
         }
       }
 
@@ -926,7 +926,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} VAT_AMOUNT = {1}VAT_AMOUNT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.VAT_AMOUNT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.VAT_AMOUNT));
         }
       }
 
@@ -937,7 +937,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} VAT_RCV_AMOUNT = {1}VAT_RCV_AMOUNT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.VAT_RCV_AMOUNT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.VAT_RCV_AMOUNT));
         }
       }
 
@@ -948,7 +948,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} WBS_CODE = {1}WBS_CODE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.WBS_CODE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.WBS_CODE));
         }
       }
 
@@ -959,7 +959,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} DEPARTMENT_ID = {1}DEPARTMENT_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.DEPARTMENT_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.DEPARTMENT_ID));
         }
       }
 
@@ -970,7 +970,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PART_GL_ACCOUNT = {1}PART_GL_ACCOUNT ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PART_GL_ACCOUNT));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PART_GL_ACCOUNT));
         }
       }
 
@@ -981,7 +981,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} COST_CATEGORY_ID = {1}COST_CATEGORY_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.COST_CATEGORY_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.COST_CATEGORY_ID));
         }
       }
 
@@ -992,7 +992,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PROJ_REF_SEQ_NO = {1}PROJ_REF_SEQ_NO ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PROJ_REF_SEQ_NO));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PROJ_REF_SEQ_NO));
         }
       }
 
@@ -1003,7 +1003,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PROJ_REF_SUB_ID = {1}PROJ_REF_SUB_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PROJ_REF_SUB_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PROJ_REF_SUB_ID));
         }
       }
 
@@ -1014,7 +1014,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} DISPATCH_ADDR_ID = {1}DISPATCH_ADDR_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.DISPATCH_ADDR_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.DISPATCH_ADDR_ID));
         }
       }
 
@@ -1025,7 +1025,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} SHIPFROM_ID = {1}SHIPFROM_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.SHIPFROM_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.SHIPFROM_ID));
         }
       }
 
@@ -1036,7 +1036,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} QA_QTY = {1}QA_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.QA_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.QA_QTY));
         }
       }
 
@@ -1047,7 +1047,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} OWNER_ID = {1}OWNER_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.OWNER_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.OWNER_ID));
         }
       }
 
@@ -1058,7 +1058,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TRACE_QTY = {1}TRACE_QTY ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TRACE_QTY));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TRACE_QTY));
         }
       }
 
@@ -1069,7 +1069,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} DISPATCHED = {1}DISPATCHED ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.DISPATCHED));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.DISPATCHED));
         }
       }
 
@@ -1080,7 +1080,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} TRANS_CATEGORY_ID = {1}TRANS_CATEGORY_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.TRANS_CATEGORY_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.TRANS_CATEGORY_ID));
         }
       }
 
@@ -1091,7 +1091,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} ORIG_STAGE_REVISION_ID = {1}ORIG_STAGE_REVISION_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.ORIG_STAGE_REVISION_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.ORIG_STAGE_REVISION_ID));
         }
       }
 
@@ -1102,7 +1102,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} CONSIGNED_WHS_ID = {1}CONSIGNED_WHS_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.CONSIGNED_WHS_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.CONSIGNED_WHS_ID));
         }
       }
 
@@ -1113,7 +1113,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} CONSIGNED_LOC_ID = {1}CONSIGNED_LOC_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.CONSIGNED_LOC_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.CONSIGNED_LOC_ID));
         }
       }
 
@@ -1124,7 +1124,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} STATUS_EFF_DATE = {1}STATUS_EFF_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.STATUS_EFF_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.STATUS_EFF_DATE));
         }
       }
 
@@ -1135,7 +1135,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} PROMISE_SHIP_DATE = {1}PROMISE_SHIP_DATE ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.PROMISE_SHIP_DATE));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.PROMISE_SHIP_DATE));
         }
       }
 
@@ -1146,7 +1146,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} SPECIAL_PRICE_AUTH = {1}SPECIAL_PRICE_AUTH ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.SPECIAL_PRICE_AUTH));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.SPECIAL_PRICE_AUTH));
         }
       }
 
@@ -1157,7 +1157,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} CONTRACT_ID = {1}CONTRACT_ID ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.CONTRACT_ID));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.CONTRACT_ID));
         }
       }
 
@@ -1168,7 +1168,7 @@ namespace BelnoLin.VE
         {
           if (whereAdded == string.Empty) whereAdded = "WHERE"; else whereAdded = "AND";
           sb.AppendFormat("{0} CONTRACT_LINE_NO = {1}CONTRACT_LINE_NO ", whereAdded, ParameterPrefix);
-          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, (object)dataObj.CONTRACT_LINE_NO));
+          dbCmd.Parameters.Add(GetParameter(fieldObjectDefinition, dataObj.CONTRACT_LINE_NO));
         }
       }
 

@@ -287,7 +287,7 @@ namespace BelnoLin.VE
         public List<PURC_ORDER_REQ> LoadBy(PURC_ORDER_REQ dataObj)
         {
             // The cast to string picks this overload; a bare null would be ambiguous.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
         public List<PURC_ORDER_REQ> LoadBy(PURC_ORDER_REQ dataObj, string appendSqlWhere)
         {
@@ -392,7 +392,7 @@ namespace BelnoLin.VE
         // LoadLike
         public List<PURC_ORDER_REQ> LoadLike(PURC_ORDER_REQ dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
         public List<PURC_ORDER_REQ> LoadLike(PURC_ORDER_REQ dataObj, string appendSqlWhere)
         {

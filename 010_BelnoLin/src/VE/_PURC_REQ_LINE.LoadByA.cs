@@ -22,7 +22,7 @@ namespace BelnoLin.VE
         public List<PURC_REQ_LINE> LoadBy(PURC_REQ_LINE dataObj)
         {
             // The string cast selects the overload taking an append clause.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
         #endregion Search
     }

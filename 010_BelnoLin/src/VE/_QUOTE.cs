@@ -806,7 +806,7 @@ namespace BelnoLin.VE
 			// update whenever the table holds any rows.
 			if(this._TableObjectSchema.Fields.ContainsKey("ID") ) 
 			{
-				fieldName = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+				fieldName = this._TableObjectSchema.Fields["ID"];
 				// This branch always sets "WHERE" here, since whereClause starts empty and ID is
 				// the only key tested.
 				if(whereClause == string.Empty)

@@ -311,7 +311,7 @@ namespace BelnoLin.VE
 			String sqlWhereKeyword = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_ID"];
 				// The first condition written gets WHERE and every later one gets AND. The keyword
 				// is chosen before the null test because both branches write a condition.
 				if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -327,7 +327,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
 				if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
 				if (quoteLineNo_ != null)
 				{
@@ -338,7 +338,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
 				if (seqNo_ != null)
 				{
@@ -440,7 +440,7 @@ namespace BelnoLin.VE
 			String sqlWhereKeyword = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_ID"];
 				if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
 				if (quoteId_ != null)
 				{
@@ -451,7 +451,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
 				if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
 				if (quoteLineNo_ != null)
 				{
@@ -462,7 +462,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
 				if (seqNo_ != null)
 				{
@@ -742,7 +742,7 @@ namespace BelnoLin.VE
 			String sqlWhereKeyword = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_ID"];
 				// Unlike SelectCount, the WHERE/AND keyword is chosen inside the null test,
 				// because a null property writes no condition.
 				if (dataObj.QUOTE_ID != null)
@@ -754,7 +754,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
 				if (dataObj.QUOTE_LINE_NO != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -764,7 +764,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				if (dataObj.SEQ_NO != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -774,7 +774,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				if (dataObj.TYPE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -784,7 +784,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RQD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RQD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["RQD_OPT"];
 				if (dataObj.RQD_OPT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -794,7 +794,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["STD_OPT"];
 				if (dataObj.STD_OPT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -804,7 +804,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_ID"];
 				if (dataObj.SERIES_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -814,7 +814,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_DESCR"];
 				if (dataObj.SERIES_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -824,7 +824,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_ID"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_ID"];
 				if (dataObj.MODEL_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -834,7 +834,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_DESCR"];
 				if (dataObj.MODEL_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -844,7 +844,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE"];
 				if (dataObj.SALES_CODE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -854,7 +854,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE_DESCR"];
 				if (dataObj.SALES_CODE_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -864,7 +864,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_ID"];
 				if (dataObj.CATEGORY_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -874,7 +874,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_DESCR"];
 				if (dataObj.CATEGORY_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -884,7 +884,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_TEXT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_TEXT"];
+				fieldDef = _TableObjectSchema.Fields["USER_TEXT"];
 				if (dataObj.USER_TEXT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -894,7 +894,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_0"];
 				if (dataObj.DIM_UM_0 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -904,7 +904,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_0"];
 				if (dataObj.DIM_VALUE_0 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -914,7 +914,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_1"];
 				if (dataObj.DIM_UM_1 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -924,7 +924,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_1"];
 				if (dataObj.DIM_VALUE_1 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -934,7 +934,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_2"];
 				if (dataObj.DIM_UM_2 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -944,7 +944,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_2"];
 				if (dataObj.DIM_VALUE_2 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -954,7 +954,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_3"];
 				if (dataObj.DIM_UM_3 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -964,7 +964,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_3"];
 				if (dataObj.DIM_VALUE_3 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -974,7 +974,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+				fieldDef = _TableObjectSchema.Fields["QTY"];
 				if (dataObj.QTY != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -984,7 +984,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISCOUNT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISCOUNT"];
+				fieldDef = _TableObjectSchema.Fields["TRADE_DISCOUNT"];
 				if (dataObj.TRADE_DISCOUNT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -994,7 +994,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISCOUNT_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["DISCOUNT_TYPE"];
 				if (dataObj.DISCOUNT_TYPE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1004,7 +1004,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["PART_ID"];
 				if (dataObj.PART_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1014,7 +1014,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENG_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENG_ID"];
+				fieldDef = _TableObjectSchema.Fields["ENG_ID"];
 				if (dataObj.ENG_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1024,7 +1024,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("COPY_SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COPY_SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["COPY_SEQ_NO"];
 				if (dataObj.COPY_SEQ_NO != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1034,7 +1034,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+				fieldDef = _TableObjectSchema.Fields["UNIT_PRICE"];
 				if (dataObj.UNIT_PRICE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1315,7 +1315,7 @@ namespace BelnoLin.VE
 			String sqlWhereKeyword = String.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_ID"];
 				if (dataObj.QUOTE_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1327,7 +1327,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
 				if (dataObj.QUOTE_LINE_NO != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1337,7 +1337,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				if (dataObj.SEQ_NO != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1347,7 +1347,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				if (dataObj.TYPE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1357,7 +1357,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RQD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RQD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["RQD_OPT"];
 				if (dataObj.RQD_OPT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1367,7 +1367,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["STD_OPT"];
 				if (dataObj.STD_OPT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1377,7 +1377,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_ID"];
 				if (dataObj.SERIES_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1387,7 +1387,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_DESCR"];
 				if (dataObj.SERIES_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1397,7 +1397,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_ID"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_ID"];
 				if (dataObj.MODEL_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1407,7 +1407,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_DESCR"];
 				if (dataObj.MODEL_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1417,7 +1417,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE"];
 				if (dataObj.SALES_CODE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1427,7 +1427,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE_DESCR"];
 				if (dataObj.SALES_CODE_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1437,7 +1437,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_ID"];
 				if (dataObj.CATEGORY_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1447,7 +1447,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_DESCR"];
 				if (dataObj.CATEGORY_DESCR != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1457,7 +1457,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_TEXT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_TEXT"];
+				fieldDef = _TableObjectSchema.Fields["USER_TEXT"];
 				if (dataObj.USER_TEXT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1467,7 +1467,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_0"];
 				if (dataObj.DIM_UM_0 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1477,7 +1477,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_0"];
 				if (dataObj.DIM_VALUE_0 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1487,7 +1487,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_1"];
 				if (dataObj.DIM_UM_1 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1497,7 +1497,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_1"];
 				if (dataObj.DIM_VALUE_1 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1507,7 +1507,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_2"];
 				if (dataObj.DIM_UM_2 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1517,7 +1517,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_2"];
 				if (dataObj.DIM_VALUE_2 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1527,7 +1527,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_3"];
 				if (dataObj.DIM_UM_3 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1537,7 +1537,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_3"];
 				if (dataObj.DIM_VALUE_3 != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1547,7 +1547,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+				fieldDef = _TableObjectSchema.Fields["QTY"];
 				if (dataObj.QTY != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1557,7 +1557,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISCOUNT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISCOUNT"];
+				fieldDef = _TableObjectSchema.Fields["TRADE_DISCOUNT"];
 				if (dataObj.TRADE_DISCOUNT != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1567,7 +1567,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISCOUNT_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["DISCOUNT_TYPE"];
 				if (dataObj.DISCOUNT_TYPE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1577,7 +1577,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["PART_ID"];
 				if (dataObj.PART_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1587,7 +1587,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENG_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENG_ID"];
+				fieldDef = _TableObjectSchema.Fields["ENG_ID"];
 				if (dataObj.ENG_ID != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1597,7 +1597,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("COPY_SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COPY_SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["COPY_SEQ_NO"];
 				if (dataObj.COPY_SEQ_NO != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1607,7 +1607,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+				fieldDef = _TableObjectSchema.Fields["UNIT_PRICE"];
 				if (dataObj.UNIT_PRICE != null)
 				{
 					if (sqlWhereKeyword == String.Empty) sqlWhereKeyword = "WHERE"; else sqlWhereKeyword = "AND";
@@ -1816,7 +1816,7 @@ namespace BelnoLin.VE
 				sql.AppendFormat("WHERE QUOTE_ID = {0}QUOTE_ID ", ParameterPrefix);
 				// Indexes the schema directly without ContainsKey, so each key column must be in
 				// the schema.
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_ID"];
 				cmd.Parameters.Add(GetParameter(fieldDef, _QUOTE_ID));
 			}
 			if (_QUOTE_LINE_NO == null)
@@ -1826,7 +1826,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND QUOTE_LINE_NO = {0}QUOTE_LINE_NO ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
 				cmd.Parameters.Add(GetParameter(fieldDef, _QUOTE_LINE_NO));
 			}
 			if (_SEQ_NO == null)
@@ -1836,7 +1836,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND SEQ_NO = {0}SEQ_NO ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				cmd.Parameters.Add(GetParameter(fieldDef, _SEQ_NO));
 			}
 			cmd.CommandText = sql.ToString();
@@ -1864,7 +1864,7 @@ namespace BelnoLin.VE
 			// DNUFields lists columns that the update must leave untouched.
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE") && !DNUFields.Contains("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				sql.AppendFormat("{1} TYPE = {0}TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				// Null values are passed as parameters like any other value, so a null field
 				// overwrites the stored value.
@@ -1873,182 +1873,182 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RQD_OPT") && !DNUFields.Contains("RQD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RQD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["RQD_OPT"];
 				sql.AppendFormat("{1} RQD_OPT = {0}RQD_OPT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _RQD_OPT));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_OPT") && !DNUFields.Contains("STD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["STD_OPT"];
 				sql.AppendFormat("{1} STD_OPT = {0}STD_OPT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _STD_OPT));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_ID") && !DNUFields.Contains("SERIES_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_ID"];
 				sql.AppendFormat("{1} SERIES_ID = {0}SERIES_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SERIES_ID));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_DESCR") && !DNUFields.Contains("SERIES_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_DESCR"];
 				sql.AppendFormat("{1} SERIES_DESCR = {0}SERIES_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SERIES_DESCR));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_ID") && !DNUFields.Contains("MODEL_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_ID"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_ID"];
 				sql.AppendFormat("{1} MODEL_ID = {0}MODEL_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _MODEL_ID));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_DESCR") && !DNUFields.Contains("MODEL_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_DESCR"];
 				sql.AppendFormat("{1} MODEL_DESCR = {0}MODEL_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _MODEL_DESCR));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE") && !DNUFields.Contains("SALES_CODE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE"];
 				sql.AppendFormat("{1} SALES_CODE = {0}SALES_CODE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SALES_CODE));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE_DESCR") && !DNUFields.Contains("SALES_CODE_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE_DESCR"];
 				sql.AppendFormat("{1} SALES_CODE_DESCR = {0}SALES_CODE_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _SALES_CODE_DESCR));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_ID") && !DNUFields.Contains("CATEGORY_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_ID"];
 				sql.AppendFormat("{1} CATEGORY_ID = {0}CATEGORY_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _CATEGORY_ID));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_DESCR") && !DNUFields.Contains("CATEGORY_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_DESCR"];
 				sql.AppendFormat("{1} CATEGORY_DESCR = {0}CATEGORY_DESCR ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _CATEGORY_DESCR));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_TEXT") && !DNUFields.Contains("USER_TEXT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_TEXT"];
+				fieldDef = _TableObjectSchema.Fields["USER_TEXT"];
 				sql.AppendFormat("{1} USER_TEXT = {0}USER_TEXT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _USER_TEXT));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_0") && !DNUFields.Contains("DIM_UM_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_0"];
 				sql.AppendFormat("{1} DIM_UM_0 = {0}DIM_UM_0 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_0));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_0") && !DNUFields.Contains("DIM_VALUE_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_0"];
 				sql.AppendFormat("{1} DIM_VALUE_0 = {0}DIM_VALUE_0 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_0));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_1") && !DNUFields.Contains("DIM_UM_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_1"];
 				sql.AppendFormat("{1} DIM_UM_1 = {0}DIM_UM_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_1));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_1") && !DNUFields.Contains("DIM_VALUE_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_1"];
 				sql.AppendFormat("{1} DIM_VALUE_1 = {0}DIM_VALUE_1 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_1));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_2") && !DNUFields.Contains("DIM_UM_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_2"];
 				sql.AppendFormat("{1} DIM_UM_2 = {0}DIM_UM_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_2));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_2") && !DNUFields.Contains("DIM_VALUE_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_2"];
 				sql.AppendFormat("{1} DIM_VALUE_2 = {0}DIM_VALUE_2 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_2));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_3") && !DNUFields.Contains("DIM_UM_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_3"];
 				sql.AppendFormat("{1} DIM_UM_3 = {0}DIM_UM_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_3));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_3") && !DNUFields.Contains("DIM_VALUE_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_3"];
 				sql.AppendFormat("{1} DIM_VALUE_3 = {0}DIM_VALUE_3 ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_3));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY") && !DNUFields.Contains("QTY"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+				fieldDef = _TableObjectSchema.Fields["QTY"];
 				sql.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _QTY));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISCOUNT") && !DNUFields.Contains("TRADE_DISCOUNT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISCOUNT"];
+				fieldDef = _TableObjectSchema.Fields["TRADE_DISCOUNT"];
 				sql.AppendFormat("{1} TRADE_DISCOUNT = {0}TRADE_DISCOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _TRADE_DISCOUNT));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_TYPE") && !DNUFields.Contains("DISCOUNT_TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISCOUNT_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["DISCOUNT_TYPE"];
 				sql.AppendFormat("{1} DISCOUNT_TYPE = {0}DISCOUNT_TYPE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _DISCOUNT_TYPE));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID") && !DNUFields.Contains("PART_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["PART_ID"];
 				sql.AppendFormat("{1} PART_ID = {0}PART_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _PART_ID));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENG_ID") && !DNUFields.Contains("ENG_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENG_ID"];
+				fieldDef = _TableObjectSchema.Fields["ENG_ID"];
 				sql.AppendFormat("{1} ENG_ID = {0}ENG_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _ENG_ID));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("COPY_SEQ_NO") && !DNUFields.Contains("COPY_SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COPY_SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["COPY_SEQ_NO"];
 				sql.AppendFormat("{1} COPY_SEQ_NO = {0}COPY_SEQ_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _COPY_SEQ_NO));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !DNUFields.Contains("UNIT_PRICE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+				fieldDef = _TableObjectSchema.Fields["UNIT_PRICE"];
 				sql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldDef, _UNIT_PRICE));
 				columnWritten = true;
@@ -2062,7 +2062,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("WHERE QUOTE_ID = {0}QUOTE_ID ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_ID"];
 				cmd.Parameters.Add(GetParameter(fieldDef, _QUOTE_ID));
 			}
 			if (_QUOTE_LINE_NO == null)
@@ -2072,7 +2072,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND QUOTE_LINE_NO = {0}QUOTE_LINE_NO ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
 				cmd.Parameters.Add(GetParameter(fieldDef, _QUOTE_LINE_NO));
 			}
 			if (_SEQ_NO == null)
@@ -2082,7 +2082,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("AND SEQ_NO = {0}SEQ_NO ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				cmd.Parameters.Add(GetParameter(fieldDef, _SEQ_NO));
 			}
 			cmd.CommandText = sql.ToString();
@@ -2167,7 +2167,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fieldDef;
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_ID"];
 				// Like the column list, the first value has no leading comma, so QUOTE_ID must be
 				// in the schema.
 				sql.AppendFormat (" {0}QUOTE_ID ", ParameterPrefix);
@@ -2175,175 +2175,175 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
 				sql.AppendFormat (", {0}QUOTE_LINE_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _QUOTE_LINE_NO));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["SEQ_NO"];
 				sql.AppendFormat (", {0}SEQ_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _SEQ_NO));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				sql.AppendFormat (", {0}TYPE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RQD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RQD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["RQD_OPT"];
 				sql.AppendFormat (", {0}RQD_OPT ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _RQD_OPT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STD_OPT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STD_OPT"];
+				fieldDef = _TableObjectSchema.Fields["STD_OPT"];
 				sql.AppendFormat (", {0}STD_OPT ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _STD_OPT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_ID"];
 				sql.AppendFormat (", {0}SERIES_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _SERIES_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERIES_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SERIES_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SERIES_DESCR"];
 				sql.AppendFormat (", {0}SERIES_DESCR ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _SERIES_DESCR));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_ID"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_ID"];
 				sql.AppendFormat (", {0}MODEL_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _MODEL_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MODEL_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODEL_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["MODEL_DESCR"];
 				sql.AppendFormat (", {0}MODEL_DESCR ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _MODEL_DESCR));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE"];
 				sql.AppendFormat (", {0}SALES_CODE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _SALES_CODE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SALES_CODE_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_CODE_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["SALES_CODE_DESCR"];
 				sql.AppendFormat (", {0}SALES_CODE_DESCR ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _SALES_CODE_DESCR));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_ID"];
 				sql.AppendFormat (", {0}CATEGORY_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _CATEGORY_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CATEGORY_DESCR"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CATEGORY_DESCR"];
+				fieldDef = _TableObjectSchema.Fields["CATEGORY_DESCR"];
 				sql.AppendFormat (", {0}CATEGORY_DESCR ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _CATEGORY_DESCR));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_TEXT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_TEXT"];
+				fieldDef = _TableObjectSchema.Fields["USER_TEXT"];
 				sql.AppendFormat (", {0}USER_TEXT ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _USER_TEXT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_0"];
 				sql.AppendFormat (", {0}DIM_UM_0 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_0));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_0"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_0"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_0"];
 				sql.AppendFormat (", {0}DIM_VALUE_0 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_0));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_1"];
 				sql.AppendFormat (", {0}DIM_UM_1 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_1));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_1"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_1"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_1"];
 				sql.AppendFormat (", {0}DIM_VALUE_1 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_1));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_2"];
 				sql.AppendFormat (", {0}DIM_UM_2 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_2));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_2"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_2"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_2"];
 				sql.AppendFormat (", {0}DIM_VALUE_2 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_2));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_UM_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_UM_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_UM_3"];
 				sql.AppendFormat (", {0}DIM_UM_3 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_UM_3));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DIM_VALUE_3"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_VALUE_3"];
+				fieldDef = _TableObjectSchema.Fields["DIM_VALUE_3"];
 				sql.AppendFormat (", {0}DIM_VALUE_3 ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DIM_VALUE_3));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+				fieldDef = _TableObjectSchema.Fields["QTY"];
 				sql.AppendFormat (", {0}QTY ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _QTY));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISCOUNT"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISCOUNT"];
+				fieldDef = _TableObjectSchema.Fields["TRADE_DISCOUNT"];
 				sql.AppendFormat (", {0}TRADE_DISCOUNT ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _TRADE_DISCOUNT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DISCOUNT_TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISCOUNT_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["DISCOUNT_TYPE"];
 				sql.AppendFormat (", {0}DISCOUNT_TYPE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _DISCOUNT_TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["PART_ID"];
 				sql.AppendFormat (", {0}PART_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _PART_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ENG_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENG_ID"];
+				fieldDef = _TableObjectSchema.Fields["ENG_ID"];
 				sql.AppendFormat (", {0}ENG_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _ENG_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("COPY_SEQ_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COPY_SEQ_NO"];
+				fieldDef = _TableObjectSchema.Fields["COPY_SEQ_NO"];
 				sql.AppendFormat (", {0}COPY_SEQ_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _COPY_SEQ_NO));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+				fieldDef = _TableObjectSchema.Fields["UNIT_PRICE"];
 				sql.AppendFormat (", {0}UNIT_PRICE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldDef, _UNIT_PRICE));
 			}

@@ -276,15 +276,15 @@ namespace BelnoLin.VE
                         // Fields are assigned through the private members rather than the
                         // properties. This skips NotifyChanged, so loading does not mark BITS or
                         // BITS_LENGTH as changed.
-                        if (rdr1["QUOTE_ID"] == DBNull.Value) t._QUOTE_ID = (string)null; else t._QUOTE_ID = (string)ConvertType(rdr1["QUOTE_ID"], rdr1["QUOTE_ID"].GetType(), typeof(string));
+                        if (rdr1["QUOTE_ID"] == DBNull.Value) t._QUOTE_ID = null; else t._QUOTE_ID = (string)ConvertType(rdr1["QUOTE_ID"], rdr1["QUOTE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TYPE")) 
                     {
-                        if (rdr1["TYPE"] == DBNull.Value) t._TYPE = (string)null; else t._TYPE = (string)ConvertType(rdr1["TYPE"], rdr1["TYPE"].GetType(), typeof(string));
+                        if (rdr1["TYPE"] == DBNull.Value) t._TYPE = null; else t._TYPE = (string)ConvertType(rdr1["TYPE"], rdr1["TYPE"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("BITS")) 
                     {
-                        if (rdr1["BITS"] == DBNull.Value) t._BITS = (byte[])null; else t._BITS = (byte[])ConvertType(rdr1["BITS"], rdr1["BITS"].GetType(), typeof(byte[]));
+                        if (rdr1["BITS"] == DBNull.Value) t._BITS = null; else t._BITS = (byte[])ConvertType(rdr1["BITS"], rdr1["BITS"].GetType(), typeof(byte[]));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) 
                     {
@@ -418,15 +418,15 @@ namespace BelnoLin.VE
 
                     if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID")) 
                     {
-                        if (rdr1["QUOTE_ID"] == DBNull.Value) t._QUOTE_ID = (string)null; else t._QUOTE_ID = (string)ConvertType(rdr1["QUOTE_ID"], rdr1["QUOTE_ID"].GetType(), typeof(string));
+                        if (rdr1["QUOTE_ID"] == DBNull.Value) t._QUOTE_ID = null; else t._QUOTE_ID = (string)ConvertType(rdr1["QUOTE_ID"], rdr1["QUOTE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TYPE")) 
                     {
-                        if (rdr1["TYPE"] == DBNull.Value) t._TYPE = (string)null; else t._TYPE = (string)ConvertType(rdr1["TYPE"], rdr1["TYPE"].GetType(), typeof(string));
+                        if (rdr1["TYPE"] == DBNull.Value) t._TYPE = null; else t._TYPE = (string)ConvertType(rdr1["TYPE"], rdr1["TYPE"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("BITS")) 
                     {
-                        if (rdr1["BITS"] == DBNull.Value) t._BITS = (byte[])null; else t._BITS = (byte[])ConvertType(rdr1["BITS"], rdr1["BITS"].GetType(), typeof(byte[]));
+                        if (rdr1["BITS"] == DBNull.Value) t._BITS = null; else t._BITS = (byte[])ConvertType(rdr1["BITS"], rdr1["BITS"].GetType(), typeof(byte[]));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) 
                     {
@@ -552,15 +552,15 @@ namespace BelnoLin.VE
 
                     if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID")) 
                     {
-                        if (rdr1["QUOTE_ID"] == DBNull.Value) t._QUOTE_ID = (string)null; else t._QUOTE_ID = (string)ConvertType(rdr1["QUOTE_ID"], rdr1["QUOTE_ID"].GetType(), typeof(string));
+                        if (rdr1["QUOTE_ID"] == DBNull.Value) t._QUOTE_ID = null; else t._QUOTE_ID = (string)ConvertType(rdr1["QUOTE_ID"], rdr1["QUOTE_ID"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("TYPE")) 
                     {
-                        if (rdr1["TYPE"] == DBNull.Value) t._TYPE = (string)null; else t._TYPE = (string)ConvertType(rdr1["TYPE"], rdr1["TYPE"].GetType(), typeof(string));
+                        if (rdr1["TYPE"] == DBNull.Value) t._TYPE = null; else t._TYPE = (string)ConvertType(rdr1["TYPE"], rdr1["TYPE"].GetType(), typeof(string));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("BITS")) 
                     {
-                        if (rdr1["BITS"] == DBNull.Value) t._BITS = (byte[])null; else t._BITS = (byte[])ConvertType(rdr1["BITS"], rdr1["BITS"].GetType(), typeof(byte[]));
+                        if (rdr1["BITS"] == DBNull.Value) t._BITS = null; else t._BITS = (byte[])ConvertType(rdr1["BITS"], rdr1["BITS"].GetType(), typeof(byte[]));
                     }
                     if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) 
                     {

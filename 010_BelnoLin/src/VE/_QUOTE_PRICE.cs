@@ -579,7 +579,7 @@ namespace BelnoLin.VE
          //QUOTE_ID (string) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+            fod = _TableObjectSchema.Fields["QUOTE_ID"];
             if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
 
             if (quoteId_ != null)
@@ -594,7 +594,7 @@ namespace BelnoLin.VE
          //QUOTE_LINE_NO (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+            fod = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
             if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
 
             if (quoteLineNo_ != null)
@@ -609,7 +609,7 @@ namespace BelnoLin.VE
          //QTY (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QTY"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+            fod = _TableObjectSchema.Fields["QTY"];
             if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
 
             if (qty_ != null)
@@ -738,7 +738,7 @@ namespace BelnoLin.VE
          //QUOTE_ID (string) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+            fod = _TableObjectSchema.Fields["QUOTE_ID"];
             if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
 
             if (quoteId_ != null)
@@ -753,7 +753,7 @@ namespace BelnoLin.VE
          //QUOTE_LINE_NO (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+            fod = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
             if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
 
             if (quoteLineNo_ != null)
@@ -768,7 +768,7 @@ namespace BelnoLin.VE
          //QTY (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QTY"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+            fod = _TableObjectSchema.Fields["QTY"];
             if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";
 
             if (qty_ != null)
@@ -1143,7 +1143,7 @@ namespace BelnoLin.VE
          //QUOTE_ID (string) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+            fod = _TableObjectSchema.Fields["QUOTE_ID"];
             if (dataObj.QUOTE_ID != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1156,7 +1156,7 @@ namespace BelnoLin.VE
          //QUOTE_LINE_NO (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+            fod = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
             if (dataObj.QUOTE_LINE_NO != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1169,7 +1169,7 @@ namespace BelnoLin.VE
          //QTY (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QTY"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+            fod = _TableObjectSchema.Fields["QTY"];
             if (dataObj.QTY != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1182,7 +1182,7 @@ namespace BelnoLin.VE
          //CALC_UNIT_COST (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_COST"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_COST"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_COST"];
             if (dataObj.CALC_UNIT_COST != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1195,7 +1195,7 @@ namespace BelnoLin.VE
          //CALC_UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_PRICE"];
             if (dataObj.CALC_UNIT_PRICE != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1208,7 +1208,7 @@ namespace BelnoLin.VE
          //UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["UNIT_PRICE"];
             if (dataObj.UNIT_PRICE != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1221,7 +1221,7 @@ namespace BelnoLin.VE
          //SELLING_UM (string) 
          if (_TableObjectSchema.Fields.ContainsKey("SELLING_UM"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SELLING_UM"];
+            fod = _TableObjectSchema.Fields["SELLING_UM"];
             if (dataObj.SELLING_UM != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1234,7 +1234,7 @@ namespace BelnoLin.VE
          //PUR_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_PERCENT"];
             if (dataObj.PUR_MATL_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1247,7 +1247,7 @@ namespace BelnoLin.VE
          //FAB_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_PERCENT"];
             if (dataObj.FAB_MATL_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1260,7 +1260,7 @@ namespace BelnoLin.VE
          //LABOR_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_PERCENT"];
+            fod = _TableObjectSchema.Fields["LABOR_PERCENT"];
             if (dataObj.LABOR_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1273,7 +1273,7 @@ namespace BelnoLin.VE
          //BURDEN_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_PERCENT"];
+            fod = _TableObjectSchema.Fields["BURDEN_PERCENT"];
             if (dataObj.BURDEN_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1286,7 +1286,7 @@ namespace BelnoLin.VE
          //SERVICE_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_PERCENT"];
+            fod = _TableObjectSchema.Fields["SERVICE_PERCENT"];
             if (dataObj.SERVICE_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1299,7 +1299,7 @@ namespace BelnoLin.VE
          //PUR_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_MARKUP"];
             if (dataObj.PUR_MATL_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1312,7 +1312,7 @@ namespace BelnoLin.VE
          //FAB_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_MARKUP"];
             if (dataObj.FAB_MATL_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1325,7 +1325,7 @@ namespace BelnoLin.VE
          //LABOR_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_MARKUP"];
+            fod = _TableObjectSchema.Fields["LABOR_MARKUP"];
             if (dataObj.LABOR_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1338,7 +1338,7 @@ namespace BelnoLin.VE
          //BURDEN_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_MARKUP"];
+            fod = _TableObjectSchema.Fields["BURDEN_MARKUP"];
             if (dataObj.BURDEN_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1351,7 +1351,7 @@ namespace BelnoLin.VE
          //SERVICE_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_MARKUP"];
+            fod = _TableObjectSchema.Fields["SERVICE_MARKUP"];
             if (dataObj.SERVICE_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1364,7 +1364,7 @@ namespace BelnoLin.VE
          //IN_PROFORMA (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_PROFORMA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_PROFORMA"];
+            fod = _TableObjectSchema.Fields["IN_PROFORMA"];
             if (dataObj.IN_PROFORMA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1377,7 +1377,7 @@ namespace BelnoLin.VE
          //CREATE_DATE (DateTime?) 
          if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+            fod = _TableObjectSchema.Fields["CREATE_DATE"];
             if (dataObj.CREATE_DATE != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1390,7 +1390,7 @@ namespace BelnoLin.VE
          //PUR_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_GSA"];
             if (dataObj.PUR_MATL_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1403,7 +1403,7 @@ namespace BelnoLin.VE
          //FAB_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_GSA"];
             if (dataObj.FAB_MATL_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1416,7 +1416,7 @@ namespace BelnoLin.VE
          //LABOR_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_GSA"];
+            fod = _TableObjectSchema.Fields["LABOR_GSA"];
             if (dataObj.LABOR_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1429,7 +1429,7 @@ namespace BelnoLin.VE
          //BURDEN_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_GSA"];
+            fod = _TableObjectSchema.Fields["BURDEN_GSA"];
             if (dataObj.BURDEN_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1442,7 +1442,7 @@ namespace BelnoLin.VE
          //SERVICE_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_GSA"];
+            fod = _TableObjectSchema.Fields["SERVICE_GSA"];
             if (dataObj.SERVICE_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1455,7 +1455,7 @@ namespace BelnoLin.VE
          //TRADE_DISC_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISC_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
+            fod = _TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
             if (dataObj.TRADE_DISC_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1468,7 +1468,7 @@ namespace BelnoLin.VE
          //IN_TOTAL (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_TOTAL"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TOTAL"];
+            fod = _TableObjectSchema.Fields["IN_TOTAL"];
             if (dataObj.IN_TOTAL != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1845,7 +1845,7 @@ namespace BelnoLin.VE
          //QUOTE_ID (string) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+            fod = _TableObjectSchema.Fields["QUOTE_ID"];
             if (dataObj.QUOTE_ID != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1858,7 +1858,7 @@ namespace BelnoLin.VE
          //QUOTE_LINE_NO (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+            fod = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
             if (dataObj.QUOTE_LINE_NO != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1871,7 +1871,7 @@ namespace BelnoLin.VE
          //QTY (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QTY"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+            fod = _TableObjectSchema.Fields["QTY"];
             if (dataObj.QTY != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1884,7 +1884,7 @@ namespace BelnoLin.VE
          //CALC_UNIT_COST (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_COST"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_COST"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_COST"];
             if (dataObj.CALC_UNIT_COST != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1897,7 +1897,7 @@ namespace BelnoLin.VE
          //CALC_UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_PRICE"];
             if (dataObj.CALC_UNIT_PRICE != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1910,7 +1910,7 @@ namespace BelnoLin.VE
          //UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["UNIT_PRICE"];
             if (dataObj.UNIT_PRICE != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1923,7 +1923,7 @@ namespace BelnoLin.VE
          //SELLING_UM (string) 
          if (_TableObjectSchema.Fields.ContainsKey("SELLING_UM"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SELLING_UM"];
+            fod = _TableObjectSchema.Fields["SELLING_UM"];
             if (dataObj.SELLING_UM != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1936,7 +1936,7 @@ namespace BelnoLin.VE
          //PUR_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_PERCENT"];
             if (dataObj.PUR_MATL_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1949,7 +1949,7 @@ namespace BelnoLin.VE
          //FAB_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_PERCENT"];
             if (dataObj.FAB_MATL_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1962,7 +1962,7 @@ namespace BelnoLin.VE
          //LABOR_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_PERCENT"];
+            fod = _TableObjectSchema.Fields["LABOR_PERCENT"];
             if (dataObj.LABOR_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1975,7 +1975,7 @@ namespace BelnoLin.VE
          //BURDEN_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_PERCENT"];
+            fod = _TableObjectSchema.Fields["BURDEN_PERCENT"];
             if (dataObj.BURDEN_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -1988,7 +1988,7 @@ namespace BelnoLin.VE
          //SERVICE_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_PERCENT"];
+            fod = _TableObjectSchema.Fields["SERVICE_PERCENT"];
             if (dataObj.SERVICE_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2001,7 +2001,7 @@ namespace BelnoLin.VE
          //PUR_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_MARKUP"];
             if (dataObj.PUR_MATL_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2014,7 +2014,7 @@ namespace BelnoLin.VE
          //FAB_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_MARKUP"];
             if (dataObj.FAB_MATL_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2027,7 +2027,7 @@ namespace BelnoLin.VE
          //LABOR_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_MARKUP"];
+            fod = _TableObjectSchema.Fields["LABOR_MARKUP"];
             if (dataObj.LABOR_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2040,7 +2040,7 @@ namespace BelnoLin.VE
          //BURDEN_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_MARKUP"];
+            fod = _TableObjectSchema.Fields["BURDEN_MARKUP"];
             if (dataObj.BURDEN_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2053,7 +2053,7 @@ namespace BelnoLin.VE
          //SERVICE_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_MARKUP"];
+            fod = _TableObjectSchema.Fields["SERVICE_MARKUP"];
             if (dataObj.SERVICE_MARKUP != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2066,7 +2066,7 @@ namespace BelnoLin.VE
          //IN_PROFORMA (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_PROFORMA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_PROFORMA"];
+            fod = _TableObjectSchema.Fields["IN_PROFORMA"];
             if (dataObj.IN_PROFORMA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2079,7 +2079,7 @@ namespace BelnoLin.VE
          //CREATE_DATE (DateTime?) 
          if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+            fod = _TableObjectSchema.Fields["CREATE_DATE"];
             if (dataObj.CREATE_DATE != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2092,7 +2092,7 @@ namespace BelnoLin.VE
          //PUR_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_GSA"];
             if (dataObj.PUR_MATL_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2105,7 +2105,7 @@ namespace BelnoLin.VE
          //FAB_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_GSA"];
             if (dataObj.FAB_MATL_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2118,7 +2118,7 @@ namespace BelnoLin.VE
          //LABOR_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_GSA"];
+            fod = _TableObjectSchema.Fields["LABOR_GSA"];
             if (dataObj.LABOR_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2131,7 +2131,7 @@ namespace BelnoLin.VE
          //BURDEN_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_GSA"];
+            fod = _TableObjectSchema.Fields["BURDEN_GSA"];
             if (dataObj.BURDEN_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2144,7 +2144,7 @@ namespace BelnoLin.VE
          //SERVICE_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_GSA"];
+            fod = _TableObjectSchema.Fields["SERVICE_GSA"];
             if (dataObj.SERVICE_GSA != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2157,7 +2157,7 @@ namespace BelnoLin.VE
          //TRADE_DISC_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISC_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
+            fod = _TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
             if (dataObj.TRADE_DISC_PERCENT != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2170,7 +2170,7 @@ namespace BelnoLin.VE
          //IN_TOTAL (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_TOTAL"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TOTAL"];
+            fod = _TableObjectSchema.Fields["IN_TOTAL"];
             if (dataObj.IN_TOTAL != null) 
             {
                if (sqlWhere == string.Empty) sqlWhere = "WHERE"; else sqlWhere = "AND";  
@@ -2439,7 +2439,7 @@ namespace BelnoLin.VE
          else
          { 
             sbSql.AppendFormat("WHERE QUOTE_ID = {0}QUOTE_ID ", ParameterPrefix);
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+            fod = _TableObjectSchema.Fields["QUOTE_ID"];
             dbcmd.Parameters.Add(GetParameter(fod, _QUOTE_ID));
          }
 
@@ -2449,7 +2449,7 @@ namespace BelnoLin.VE
          else
          { 
             sbSql.AppendFormat("AND QUOTE_LINE_NO = {0}QUOTE_LINE_NO ", ParameterPrefix);
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+            fod = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
             dbcmd.Parameters.Add(GetParameter(fod, _QUOTE_LINE_NO));
          }
 
@@ -2459,7 +2459,7 @@ namespace BelnoLin.VE
          else
          { 
             sbSql.AppendFormat("AND QTY = {0}QTY ", ParameterPrefix);
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+            fod = _TableObjectSchema.Fields["QTY"];
             dbcmd.Parameters.Add(GetParameter(fod, _QTY));
          }
 
@@ -2490,7 +2490,7 @@ namespace BelnoLin.VE
          //CALC_UNIT_COST (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_COST") && !DNUFields.Contains("CALC_UNIT_COST"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_COST"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_COST"];
             
             sbSql.AppendFormat("{1} CALC_UNIT_COST = {0}CALC_UNIT_COST ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _CALC_UNIT_COST));
@@ -2502,7 +2502,7 @@ namespace BelnoLin.VE
          //CALC_UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_PRICE") && !DNUFields.Contains("CALC_UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_PRICE"];
             
             sbSql.AppendFormat("{1} CALC_UNIT_PRICE = {0}CALC_UNIT_PRICE ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _CALC_UNIT_PRICE));
@@ -2514,7 +2514,7 @@ namespace BelnoLin.VE
          //UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE") && !DNUFields.Contains("UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["UNIT_PRICE"];
             
             sbSql.AppendFormat("{1} UNIT_PRICE = {0}UNIT_PRICE ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _UNIT_PRICE));
@@ -2526,7 +2526,7 @@ namespace BelnoLin.VE
          //SELLING_UM (string) 
          if (_TableObjectSchema.Fields.ContainsKey("SELLING_UM") && !DNUFields.Contains("SELLING_UM"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SELLING_UM"];
+            fod = _TableObjectSchema.Fields["SELLING_UM"];
             
             sbSql.AppendFormat("{1} SELLING_UM = {0}SELLING_UM ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _SELLING_UM));
@@ -2538,7 +2538,7 @@ namespace BelnoLin.VE
          //PUR_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_PERCENT") && !DNUFields.Contains("PUR_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_PERCENT"];
             
             sbSql.AppendFormat("{1} PUR_MATL_PERCENT = {0}PUR_MATL_PERCENT ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _PUR_MATL_PERCENT));
@@ -2550,7 +2550,7 @@ namespace BelnoLin.VE
          //FAB_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_PERCENT") && !DNUFields.Contains("FAB_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_PERCENT"];
             
             sbSql.AppendFormat("{1} FAB_MATL_PERCENT = {0}FAB_MATL_PERCENT ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _FAB_MATL_PERCENT));
@@ -2562,7 +2562,7 @@ namespace BelnoLin.VE
          //LABOR_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_PERCENT") && !DNUFields.Contains("LABOR_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_PERCENT"];
+            fod = _TableObjectSchema.Fields["LABOR_PERCENT"];
             
             sbSql.AppendFormat("{1} LABOR_PERCENT = {0}LABOR_PERCENT ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _LABOR_PERCENT));
@@ -2574,7 +2574,7 @@ namespace BelnoLin.VE
          //BURDEN_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_PERCENT") && !DNUFields.Contains("BURDEN_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_PERCENT"];
+            fod = _TableObjectSchema.Fields["BURDEN_PERCENT"];
             
             sbSql.AppendFormat("{1} BURDEN_PERCENT = {0}BURDEN_PERCENT ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _BURDEN_PERCENT));
@@ -2586,7 +2586,7 @@ namespace BelnoLin.VE
          //SERVICE_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_PERCENT") && !DNUFields.Contains("SERVICE_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_PERCENT"];
+            fod = _TableObjectSchema.Fields["SERVICE_PERCENT"];
             
             sbSql.AppendFormat("{1} SERVICE_PERCENT = {0}SERVICE_PERCENT ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _SERVICE_PERCENT));
@@ -2598,7 +2598,7 @@ namespace BelnoLin.VE
          //PUR_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_MARKUP") && !DNUFields.Contains("PUR_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_MARKUP"];
             
             sbSql.AppendFormat("{1} PUR_MATL_MARKUP = {0}PUR_MATL_MARKUP ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _PUR_MATL_MARKUP));
@@ -2610,7 +2610,7 @@ namespace BelnoLin.VE
          //FAB_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_MARKUP") && !DNUFields.Contains("FAB_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_MARKUP"];
             
             sbSql.AppendFormat("{1} FAB_MATL_MARKUP = {0}FAB_MATL_MARKUP ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _FAB_MATL_MARKUP));
@@ -2622,7 +2622,7 @@ namespace BelnoLin.VE
          //LABOR_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_MARKUP") && !DNUFields.Contains("LABOR_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_MARKUP"];
+            fod = _TableObjectSchema.Fields["LABOR_MARKUP"];
             
             sbSql.AppendFormat("{1} LABOR_MARKUP = {0}LABOR_MARKUP ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _LABOR_MARKUP));
@@ -2634,7 +2634,7 @@ namespace BelnoLin.VE
          //BURDEN_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_MARKUP") && !DNUFields.Contains("BURDEN_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_MARKUP"];
+            fod = _TableObjectSchema.Fields["BURDEN_MARKUP"];
             
             sbSql.AppendFormat("{1} BURDEN_MARKUP = {0}BURDEN_MARKUP ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _BURDEN_MARKUP));
@@ -2646,7 +2646,7 @@ namespace BelnoLin.VE
          //SERVICE_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_MARKUP") && !DNUFields.Contains("SERVICE_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_MARKUP"];
+            fod = _TableObjectSchema.Fields["SERVICE_MARKUP"];
             
             sbSql.AppendFormat("{1} SERVICE_MARKUP = {0}SERVICE_MARKUP ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _SERVICE_MARKUP));
@@ -2658,7 +2658,7 @@ namespace BelnoLin.VE
          //IN_PROFORMA (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_PROFORMA") && !DNUFields.Contains("IN_PROFORMA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_PROFORMA"];
+            fod = _TableObjectSchema.Fields["IN_PROFORMA"];
             
             sbSql.AppendFormat("{1} IN_PROFORMA = {0}IN_PROFORMA ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _IN_PROFORMA));
@@ -2670,7 +2670,7 @@ namespace BelnoLin.VE
          //CREATE_DATE (DateTime?) 
          if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+            fod = _TableObjectSchema.Fields["CREATE_DATE"];
             
             sbSql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _CREATE_DATE));
@@ -2682,7 +2682,7 @@ namespace BelnoLin.VE
          //PUR_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_GSA") && !DNUFields.Contains("PUR_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_GSA"];
             
             sbSql.AppendFormat("{1} PUR_MATL_GSA = {0}PUR_MATL_GSA ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _PUR_MATL_GSA));
@@ -2694,7 +2694,7 @@ namespace BelnoLin.VE
          //FAB_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_GSA") && !DNUFields.Contains("FAB_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_GSA"];
             
             sbSql.AppendFormat("{1} FAB_MATL_GSA = {0}FAB_MATL_GSA ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _FAB_MATL_GSA));
@@ -2706,7 +2706,7 @@ namespace BelnoLin.VE
          //LABOR_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_GSA") && !DNUFields.Contains("LABOR_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_GSA"];
+            fod = _TableObjectSchema.Fields["LABOR_GSA"];
             
             sbSql.AppendFormat("{1} LABOR_GSA = {0}LABOR_GSA ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _LABOR_GSA));
@@ -2718,7 +2718,7 @@ namespace BelnoLin.VE
          //BURDEN_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_GSA") && !DNUFields.Contains("BURDEN_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_GSA"];
+            fod = _TableObjectSchema.Fields["BURDEN_GSA"];
             
             sbSql.AppendFormat("{1} BURDEN_GSA = {0}BURDEN_GSA ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _BURDEN_GSA));
@@ -2730,7 +2730,7 @@ namespace BelnoLin.VE
          //SERVICE_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_GSA") && !DNUFields.Contains("SERVICE_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_GSA"];
+            fod = _TableObjectSchema.Fields["SERVICE_GSA"];
             
             sbSql.AppendFormat("{1} SERVICE_GSA = {0}SERVICE_GSA ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _SERVICE_GSA));
@@ -2742,7 +2742,7 @@ namespace BelnoLin.VE
          //TRADE_DISC_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISC_PERCENT") && !DNUFields.Contains("TRADE_DISC_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
+            fod = _TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
             
             sbSql.AppendFormat("{1} TRADE_DISC_PERCENT = {0}TRADE_DISC_PERCENT ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _TRADE_DISC_PERCENT));
@@ -2754,7 +2754,7 @@ namespace BelnoLin.VE
          //IN_TOTAL (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_TOTAL") && !DNUFields.Contains("IN_TOTAL"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TOTAL"];
+            fod = _TableObjectSchema.Fields["IN_TOTAL"];
             
             sbSql.AppendFormat("{1} IN_TOTAL = {0}IN_TOTAL ", ParameterPrefix, hasCommandField ? "," : "SET");
             dbcmd.Parameters.Add(GetParameter(fod, _IN_TOTAL));
@@ -2769,7 +2769,7 @@ namespace BelnoLin.VE
          else
          { 
             sbSql.AppendFormat("WHERE QUOTE_ID = {0}QUOTE_ID ", ParameterPrefix);
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+            fod = _TableObjectSchema.Fields["QUOTE_ID"];
             dbcmd.Parameters.Add(GetParameter(fod, _QUOTE_ID));
          }
 
@@ -2779,7 +2779,7 @@ namespace BelnoLin.VE
          else
          { 
             sbSql.AppendFormat("AND QUOTE_LINE_NO = {0}QUOTE_LINE_NO ", ParameterPrefix);
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+            fod = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
             dbcmd.Parameters.Add(GetParameter(fod, _QUOTE_LINE_NO));
          }
 
@@ -2789,7 +2789,7 @@ namespace BelnoLin.VE
          else
          { 
             sbSql.AppendFormat("AND QTY = {0}QTY ", ParameterPrefix);
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+            fod = _TableObjectSchema.Fields["QTY"];
             dbcmd.Parameters.Add(GetParameter(fod, _QTY));
          }
 
@@ -2900,182 +2900,182 @@ namespace BelnoLin.VE
          //QUOTE_ID (string) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_ID"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+            fod = _TableObjectSchema.Fields["QUOTE_ID"];
             sbSql.AppendFormat(" {0}QUOTE_ID ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _QUOTE_ID));
          }
          //QUOTE_LINE_NO (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QUOTE_LINE_NO"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_LINE_NO"];
+            fod = _TableObjectSchema.Fields["QUOTE_LINE_NO"];
             sbSql.AppendFormat(", {0}QUOTE_LINE_NO ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _QUOTE_LINE_NO));
          }
          //QTY (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("QTY"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+            fod = _TableObjectSchema.Fields["QTY"];
             sbSql.AppendFormat(", {0}QTY ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _QTY));
          }
          //CALC_UNIT_COST (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_COST"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_COST"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_COST"];
             sbSql.AppendFormat(", {0}CALC_UNIT_COST ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _CALC_UNIT_COST));
          }
          //CALC_UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("CALC_UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["CALC_UNIT_PRICE"];
             sbSql.AppendFormat(", {0}CALC_UNIT_PRICE ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _CALC_UNIT_PRICE));
          }
          //UNIT_PRICE (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE"];
+            fod = _TableObjectSchema.Fields["UNIT_PRICE"];
             sbSql.AppendFormat(", {0}UNIT_PRICE ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _UNIT_PRICE));
          }
          //SELLING_UM (string) 
          if (_TableObjectSchema.Fields.ContainsKey("SELLING_UM"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SELLING_UM"];
+            fod = _TableObjectSchema.Fields["SELLING_UM"];
             sbSql.AppendFormat(", {0}SELLING_UM ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _SELLING_UM));
          }
          //PUR_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_PERCENT"];
             sbSql.AppendFormat(", {0}PUR_MATL_PERCENT ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _PUR_MATL_PERCENT));
          }
          //FAB_MATL_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_PERCENT"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_PERCENT"];
             sbSql.AppendFormat(", {0}FAB_MATL_PERCENT ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _FAB_MATL_PERCENT));
          }
          //LABOR_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_PERCENT"];
+            fod = _TableObjectSchema.Fields["LABOR_PERCENT"];
             sbSql.AppendFormat(", {0}LABOR_PERCENT ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _LABOR_PERCENT));
          }
          //BURDEN_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_PERCENT"];
+            fod = _TableObjectSchema.Fields["BURDEN_PERCENT"];
             sbSql.AppendFormat(", {0}BURDEN_PERCENT ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _BURDEN_PERCENT));
          }
          //SERVICE_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_PERCENT"];
+            fod = _TableObjectSchema.Fields["SERVICE_PERCENT"];
             sbSql.AppendFormat(", {0}SERVICE_PERCENT ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _SERVICE_PERCENT));
          }
          //PUR_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_MARKUP"];
             sbSql.AppendFormat(", {0}PUR_MATL_MARKUP ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _PUR_MATL_MARKUP));
          }
          //FAB_MATL_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_MARKUP"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_MARKUP"];
             sbSql.AppendFormat(", {0}FAB_MATL_MARKUP ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _FAB_MATL_MARKUP));
          }
          //LABOR_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_MARKUP"];
+            fod = _TableObjectSchema.Fields["LABOR_MARKUP"];
             sbSql.AppendFormat(", {0}LABOR_MARKUP ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _LABOR_MARKUP));
          }
          //BURDEN_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_MARKUP"];
+            fod = _TableObjectSchema.Fields["BURDEN_MARKUP"];
             sbSql.AppendFormat(", {0}BURDEN_MARKUP ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _BURDEN_MARKUP));
          }
          //SERVICE_MARKUP (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_MARKUP"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_MARKUP"];
+            fod = _TableObjectSchema.Fields["SERVICE_MARKUP"];
             sbSql.AppendFormat(", {0}SERVICE_MARKUP ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _SERVICE_MARKUP));
          }
          //IN_PROFORMA (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_PROFORMA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_PROFORMA"];
+            fod = _TableObjectSchema.Fields["IN_PROFORMA"];
             sbSql.AppendFormat(", {0}IN_PROFORMA ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _IN_PROFORMA));
          }
          //CREATE_DATE (DateTime?) 
          if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+            fod = _TableObjectSchema.Fields["CREATE_DATE"];
             sbSql.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _CREATE_DATE));
          }
          //PUR_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("PUR_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["PUR_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["PUR_MATL_GSA"];
             sbSql.AppendFormat(", {0}PUR_MATL_GSA ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _PUR_MATL_GSA));
          }
          //FAB_MATL_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("FAB_MATL_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["FAB_MATL_GSA"];
+            fod = _TableObjectSchema.Fields["FAB_MATL_GSA"];
             sbSql.AppendFormat(", {0}FAB_MATL_GSA ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _FAB_MATL_GSA));
          }
          //LABOR_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("LABOR_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LABOR_GSA"];
+            fod = _TableObjectSchema.Fields["LABOR_GSA"];
             sbSql.AppendFormat(", {0}LABOR_GSA ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _LABOR_GSA));
          }
          //BURDEN_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("BURDEN_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_GSA"];
+            fod = _TableObjectSchema.Fields["BURDEN_GSA"];
             sbSql.AppendFormat(", {0}BURDEN_GSA ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _BURDEN_GSA));
          }
          //SERVICE_GSA (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("SERVICE_GSA"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["SERVICE_GSA"];
+            fod = _TableObjectSchema.Fields["SERVICE_GSA"];
             sbSql.AppendFormat(", {0}SERVICE_GSA ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _SERVICE_GSA));
          }
          //TRADE_DISC_PERCENT (decimal?) 
          if (_TableObjectSchema.Fields.ContainsKey("TRADE_DISC_PERCENT"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
+            fod = _TableObjectSchema.Fields["TRADE_DISC_PERCENT"];
             sbSql.AppendFormat(", {0}TRADE_DISC_PERCENT ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _TRADE_DISC_PERCENT));
          }
          //IN_TOTAL (string) 
          if (_TableObjectSchema.Fields.ContainsKey("IN_TOTAL"))
          {
-            fod = (FieldObjectDefinition)_TableObjectSchema.Fields["IN_TOTAL"];
+            fod = _TableObjectSchema.Fields["IN_TOTAL"];
             sbSql.AppendFormat(", {0}IN_TOTAL ", ParameterPrefix);
             dbcmd.Parameters.Add(GetParameter(fod, _IN_TOTAL));
          }

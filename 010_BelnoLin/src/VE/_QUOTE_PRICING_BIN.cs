@@ -239,7 +239,7 @@ namespace BelnoLin.VE {
             
             // QUOTE_ID [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("QUOTE_ID") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+                fod = _TableObjectSchema.Fields["QUOTE_ID"];
                     
                 // The first column found in the schema opens the clause with WHERE, and each later
                 // one joins with AND. If the schema holds neither key column, no WHERE is written
@@ -264,7 +264,7 @@ namespace BelnoLin.VE {
             
             // TYPE [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("TYPE") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fod = _TableObjectSchema.Fields["TYPE"];
                     
                 if( append == string.Empty )
                     append = "WHERE";
@@ -319,7 +319,7 @@ namespace BelnoLin.VE {
             
             // QUOTE_ID [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("QUOTE_ID") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+                fod = _TableObjectSchema.Fields["QUOTE_ID"];
     
                 if( append == string.Empty )
                     append = "WHERE";
@@ -338,7 +338,7 @@ namespace BelnoLin.VE {
             
             // TYPE [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("TYPE") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fod = _TableObjectSchema.Fields["TYPE"];
     
                 if( append == string.Empty )
                     append = "WHERE";
@@ -424,7 +424,7 @@ namespace BelnoLin.VE {
             
             // QUOTE_ID [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("QUOTE_ID") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+                fod = _TableObjectSchema.Fields["QUOTE_ID"];
     
                 // Unlike Load, a null property here means "no filter on this column", not IS NULL.
                 // An object with every property null returns the whole table.
@@ -441,7 +441,7 @@ namespace BelnoLin.VE {
             
             // TYPE [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("TYPE") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fod = _TableObjectSchema.Fields["TYPE"];
     
                 if( dataObj.TYPE != null ) {
                     if( append == string.Empty )
@@ -454,7 +454,7 @@ namespace BelnoLin.VE {
                 }
             }
             if( _TableObjectSchema.Fields.ContainsKey("BITS") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+                fod = _TableObjectSchema.Fields["BITS"];
     
                 if( dataObj.BITS != null ) {
                     if( append == string.Empty )
@@ -468,7 +468,7 @@ namespace BelnoLin.VE {
                 }
             }
             if( _TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+                fod = _TableObjectSchema.Fields["BITS_LENGTH"];
     
                 if( dataObj.BITS_LENGTH != null ) {
                     if( append == string.Empty )
@@ -556,7 +556,7 @@ namespace BelnoLin.VE {
             
             // QUOTE_ID [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("QUOTE_ID") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+                fod = _TableObjectSchema.Fields["QUOTE_ID"];
     
                 if( dataObj.QUOTE_ID != null ) {
                     if( append == string.Empty )
@@ -573,7 +573,7 @@ namespace BelnoLin.VE {
             
             // TYPE [Primary Key]
             if( _TableObjectSchema.Fields.ContainsKey("TYPE") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fod = _TableObjectSchema.Fields["TYPE"];
     
                 if( dataObj.TYPE != null ) {
                     if( append == string.Empty )
@@ -586,7 +586,7 @@ namespace BelnoLin.VE {
                 }
             }
             if( _TableObjectSchema.Fields.ContainsKey("BITS") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+                fod = _TableObjectSchema.Fields["BITS"];
     
                 if( dataObj.BITS != null ) {
                     if( append == string.Empty )
@@ -599,7 +599,7 @@ namespace BelnoLin.VE {
                 }
             }
             if( _TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+                fod = _TableObjectSchema.Fields["BITS_LENGTH"];
     
                 if( dataObj.BITS_LENGTH != null ) {
                     if( append == string.Empty )
@@ -687,7 +687,7 @@ namespace BelnoLin.VE {
                 sqlBuilder.AppendFormat("WHERE QUOTE_ID = {0}QUOTE_ID ", ParameterPrefix);
                 // Unlike the Load methods, the delete and update paths read the key definitions
                 // from the schema without checking ContainsKey.
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+                fod = _TableObjectSchema.Fields["QUOTE_ID"];
                 dbcmd.Parameters.Add( GetParameter( fod, _QUOTE_ID ) );
             }
             
@@ -696,7 +696,7 @@ namespace BelnoLin.VE {
                 sqlBuilder.Append("AND TYPE IS NULL ");
             }else {
                 sqlBuilder.AppendFormat("AND TYPE = {0}TYPE ", ParameterPrefix);
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fod = _TableObjectSchema.Fields["TYPE"];
                 dbcmd.Parameters.Add( GetParameter( fod, _TYPE ) );
             }
             
@@ -724,7 +724,7 @@ namespace BelnoLin.VE {
             
             // Set BITS
             if( _TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+                fod = _TableObjectSchema.Fields["BITS"];
                 // The format arguments are listed in reverse: {1} is SET for the first assignment
                 // and a comma for each later one. If both columns are skipped, no SET clause is
                 // written at all.
@@ -735,7 +735,7 @@ namespace BelnoLin.VE {
             
             // Set BITS_LENGTH
             if( _TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+                fod = _TableObjectSchema.Fields["BITS_LENGTH"];
                 sqlBuilder.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, addComma ? "," : "SET" );
                 dbcmd.Parameters.Add( GetParameter( fod, _BITS_LENGTH ) );
                 addComma = true;
@@ -748,7 +748,7 @@ namespace BelnoLin.VE {
                 sqlBuilder.Append("WHERE QUOTE_ID IS NULL ");
             }else {
                 sqlBuilder.AppendFormat("WHERE QUOTE_ID = {0}QUOTE_ID ", ParameterPrefix);
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+                fod = _TableObjectSchema.Fields["QUOTE_ID"];
                 dbcmd.Parameters.Add( GetParameter( fod, _QUOTE_ID ) );
             }
             
@@ -757,7 +757,7 @@ namespace BelnoLin.VE {
                 sqlBuilder.Append("AND TYPE IS NULL ");
             }else {
                 sqlBuilder.AppendFormat("AND TYPE = {0}TYPE ", ParameterPrefix);
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fod = _TableObjectSchema.Fields["TYPE"];
                 dbcmd.Parameters.Add( GetParameter( fod, _TYPE ) );
             }
             dbcmd.CommandText = sqlBuilder.ToString();
@@ -791,24 +791,24 @@ namespace BelnoLin.VE {
 
             FieldObjectDefinition fod;
             if( _TableObjectSchema.Fields.ContainsKey("QUOTE_ID") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["QUOTE_ID"];
+                fod = _TableObjectSchema.Fields["QUOTE_ID"];
                 // A null key or value is passed as a parameter rather than written as the literal
                 // NULL. How null is converted depends on GetParameter.
                 sqlBuilder.AppendFormat(" {0}QUOTE_ID ", ParameterPrefix);
                 dbcmd.Parameters.Add( GetParameter( fod, _QUOTE_ID ) );
             }
             if( _TableObjectSchema.Fields.ContainsKey("TYPE") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fod = _TableObjectSchema.Fields["TYPE"];
                 sqlBuilder.AppendFormat(", {0}TYPE ", ParameterPrefix);
                 dbcmd.Parameters.Add( GetParameter( fod, _TYPE ) );
             }
             if( _TableObjectSchema.Fields.ContainsKey("BITS") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+                fod = _TableObjectSchema.Fields["BITS"];
                 sqlBuilder.AppendFormat(", {0}BITS ", ParameterPrefix);
                 dbcmd.Parameters.Add( GetParameter( fod, _BITS ) );
             }
             if( _TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") ) {
-                fod = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+                fod = _TableObjectSchema.Fields["BITS_LENGTH"];
                 sqlBuilder.AppendFormat(", {0}BITS_LENGTH ", ParameterPrefix);
                 dbcmd.Parameters.Add( GetParameter( fod, _BITS_LENGTH ) );
             }

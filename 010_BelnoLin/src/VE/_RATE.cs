@@ -319,7 +319,7 @@ namespace BelnoLin.VE
 
         public List<RATE> LoadBy( RATE dataObj )
 		{
-            return LoadBy( dataObj, (string)null );
+            return LoadBy( dataObj, null);
 		}
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace BelnoLin.VE
 
         public List<RATE> LoadLike( RATE dataObj )
 		{
-			return LoadLike( dataObj, (string)null );
+			return LoadLike( dataObj, null);
 		}
 
         /// <summary>

@@ -431,7 +431,7 @@ namespace BelnoLin.VE
 		{
 			// The cast to string chooses this overload over any other two-argument LoadLike that
 			// could accept null.
-			return this.LoadLike(dataObj, (string)null);
+			return this.LoadLike(dataObj, null);
 		}
 		
 		public List<RCR_RECV_SHARE> LoadLike(RCR_RECV_SHARE dataObj, String appendSqlWhere)

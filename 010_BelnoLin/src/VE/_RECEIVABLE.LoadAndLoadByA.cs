@@ -339,7 +339,7 @@ namespace BelnoLin.VE
 		{
 			// The cast keeps a null literal bound to the overload whose second parameter is a
 			// string.
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 	}
 }

@@ -388,7 +388,7 @@ namespace BelnoLin.VE
 			return new ArrayList(list);
 		}
 		public List<RECEIVER> LoadBy(RECEIVER dataObj)
-		{ return LoadBy(dataObj,(string)null); }
+		{ return LoadBy(dataObj, null); }
 		/// <summary>
 		/// Query by example: each non-null property of dataObj adds an "= value" condition joined
 		/// with AND, and null properties are ignored. If every property is null and appendSqlWhere
@@ -676,7 +676,7 @@ namespace BelnoLin.VE
 			return new ArrayList(list);
 		}
 		public List<RECEIVER> LoadLike(RECEIVER dataObj)
-		{ return LoadLike(dataObj,(string)null); }
+		{ return LoadLike(dataObj, null); }
 		/// <summary>
 		/// Same as LoadBy, but each non-null property is compared with LIKE. Wildcards such as % or
 		/// _ inside the values therefore act as patterns, and a value without wildcards behaves as

@@ -599,7 +599,7 @@ namespace BelnoLin.VE
 				// text.
 				sql.AppendFormat("WHERE RECEIVER_ID = {0}RECEIVER_ID ", this.ParameterPrefix);
                 field = this._TableObjectSchema.Fields["RECEIVER_ID"];
-				cmd.Parameters.Add(this.GetParameter(field, (Object)this._RECEIVER_ID));
+				cmd.Parameters.Add(this.GetParameter(field, _RECEIVER_ID));
 			}
             if (this._RECEIVER_LINE_NO == null)
             {
@@ -609,7 +609,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("AND RECEIVER_LINE_NO = {0}RECEIVER_LINE_NO ", this.ParameterPrefix);
                 field = this._TableObjectSchema.Fields["RECEIVER_LINE_NO"];
-				cmd.Parameters.Add(this.GetParameter(field, (Object)this._RECEIVER_LINE_NO));
+				cmd.Parameters.Add(this.GetParameter(field, _RECEIVER_LINE_NO));
 			}
             if (this._TYPE == null)
             {
@@ -619,7 +619,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("AND TYPE = {0}TYPE ", this.ParameterPrefix);
                 field = this._TableObjectSchema.Fields["TYPE"];
-				cmd.Parameters.Add(this.GetParameter(field, (Object)this._TYPE));
+				cmd.Parameters.Add(this.GetParameter(field, _TYPE));
 			}
 
 			cmd.CommandText = sql.ToString();
@@ -673,7 +673,7 @@ namespace BelnoLin.VE
                 // A non-null key requires that column in the schema, since the indexer throws if
                 // it is missing.
                 field = this._TableObjectSchema.Fields["RECEIVER_ID"];
-				cmd.Parameters.Add(this.GetParameter(field, (Object)this._RECEIVER_ID));
+				cmd.Parameters.Add(this.GetParameter(field, _RECEIVER_ID));
 			}
             if (this._RECEIVER_LINE_NO == null)
             {
@@ -683,7 +683,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("AND RECEIVER_LINE_NO = {0}RECEIVER_LINE_NO ", this.ParameterPrefix);
                 field = this._TableObjectSchema.Fields["RECEIVER_LINE_NO"];
-				cmd.Parameters.Add(this.GetParameter(field, (Object)this._RECEIVER_LINE_NO));
+				cmd.Parameters.Add(this.GetParameter(field, _RECEIVER_LINE_NO));
 			}
             if (this._TYPE == null)
             {
@@ -693,7 +693,7 @@ namespace BelnoLin.VE
 			{
 				sql.AppendFormat("AND TYPE = {0}TYPE ", this.ParameterPrefix);
                 field = this._TableObjectSchema.Fields["TYPE"];
-				cmd.Parameters.Add(this.GetParameter(field, (Object)this._TYPE));
+				cmd.Parameters.Add(this.GetParameter(field, _TYPE));
 
 			}
 			

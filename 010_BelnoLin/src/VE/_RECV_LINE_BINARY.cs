@@ -180,7 +180,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INVOICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
 				// The first condition added opens with WHERE and every later one with AND. This
 				// keeps the clause valid whichever schema columns are present.
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -195,7 +195,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RECV_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RECV_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["RECV_LINE_NO"];
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
 				else SQLAppendWhere = "AND";
 				if(recvLineNo_ != null)
@@ -208,7 +208,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
 				else SQLAppendWhere = "AND";
 				if(type_ != null)
@@ -262,7 +262,7 @@ namespace BelnoLin.VE
 			string SQLAppendWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INVOICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
 				else SQLAppendWhere = "AND";
 				// Null keys match IS NULL here, unlike LoadBy, where null properties are left out
@@ -277,7 +277,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RECV_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RECV_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["RECV_LINE_NO"];
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
 				else SQLAppendWhere = "AND";
 				if(recvLineNo_ != null)
@@ -290,7 +290,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
 				else SQLAppendWhere = "AND";
 				if(type_ != null)
@@ -412,7 +412,7 @@ namespace BelnoLin.VE
 			string SQLAppendWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INVOICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
 				if( dataObj.INVOICE_ID != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -423,7 +423,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RECV_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RECV_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["RECV_LINE_NO"];
 				if( dataObj.RECV_LINE_NO != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -434,7 +434,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				if( dataObj.TYPE != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -445,7 +445,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				fieldDef = _TableObjectSchema.Fields["BITS"];
 				if( dataObj.BITS != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -456,7 +456,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				fieldDef = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if( dataObj.BITS_LENGTH != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -572,7 +572,7 @@ namespace BelnoLin.VE
 			string SQLAppendWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INVOICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
 				if( dataObj.INVOICE_ID != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -583,7 +583,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RECV_LINE_NO"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RECV_LINE_NO"];
+				fieldDef = _TableObjectSchema.Fields["RECV_LINE_NO"];
 				if( dataObj.RECV_LINE_NO != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -594,7 +594,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fieldDef = _TableObjectSchema.Fields["TYPE"];
 				if( dataObj.TYPE != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -605,7 +605,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				fieldDef = _TableObjectSchema.Fields["BITS"];
 				if( dataObj.BITS != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -616,7 +616,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-				fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				fieldDef = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if( dataObj.BITS_LENGTH != null)
 				{
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; 
@@ -708,7 +708,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SqlString.AppendFormat("WHERE INVOICE_ID = {0}INVOICE_ID ",ParameterPrefix);
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INVOICE_ID"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_INVOICE_ID));
 			}
 			if (_RECV_LINE_NO == null)
@@ -718,7 +718,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SqlString.AppendFormat("AND RECV_LINE_NO = {0}RECV_LINE_NO ",ParameterPrefix);
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RECV_LINE_NO"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["RECV_LINE_NO"];
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_RECV_LINE_NO));
 			}
 			if (_TYPE == null)
@@ -728,7 +728,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SqlString.AppendFormat("AND TYPE = {0}TYPE ",ParameterPrefix);
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["TYPE"];
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_TYPE));
 			}
 
@@ -753,14 +753,14 @@ namespace BelnoLin.VE
 			// starts with SET and each later one with a comma.
 			if(_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["BITS"];
 				SqlString.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_BITS));
 				columnWritten = true;
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["BITS_LENGTH"];
 				SqlString.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_BITS_LENGTH));
 				columnWritten = true;
@@ -775,7 +775,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SqlString.AppendFormat("WHERE INVOICE_ID = {0}INVOICE_ID ",ParameterPrefix);
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INVOICE_ID"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_INVOICE_ID));
 			}
 			if (_RECV_LINE_NO == null)
@@ -785,7 +785,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SqlString.AppendFormat("AND RECV_LINE_NO = {0}RECV_LINE_NO ",ParameterPrefix);
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RECV_LINE_NO"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["RECV_LINE_NO"];
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_RECV_LINE_NO));
 			}
 			if (_TYPE == null)
@@ -795,7 +795,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SqlString.AppendFormat("AND TYPE = {0}TYPE ",ParameterPrefix);
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["TYPE"];
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_TYPE));
 			}
 
@@ -832,31 +832,31 @@ namespace BelnoLin.VE
 			// on insert.
 			if (_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
 			{
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INVOICE_ID"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["INVOICE_ID"];
 				SqlString.AppendFormat(" {0}INVOICE_ID ", ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_INVOICE_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RECV_LINE_NO"))
 			{
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RECV_LINE_NO"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["RECV_LINE_NO"];
 				SqlString.AppendFormat(", {0}RECV_LINE_NO ", ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_RECV_LINE_NO));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["TYPE"];
 				SqlString.AppendFormat(", {0}TYPE ", ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["BITS"];
 				SqlString.AppendFormat(", {0}BITS ", ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_BITS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-				FieldObjectDefinition fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				FieldObjectDefinition fieldDef = _TableObjectSchema.Fields["BITS_LENGTH"];
 				SqlString.AppendFormat(", {0}BITS_LENGTH ", ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(fieldDef,_BITS_LENGTH));
 			}

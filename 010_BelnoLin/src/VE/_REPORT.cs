@@ -259,7 +259,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                field = this._TableObjectSchema.Fields["ID"];
 
                 if (strAnd == string.Empty)
                     strAnd = "WHERE";
@@ -333,7 +333,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                field = this._TableObjectSchema.Fields["ID"];
 
                 if (strAnd == string.Empty)
                     strAnd = "WHERE";
@@ -504,7 +504,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                field = this._TableObjectSchema.Fields["ID"];
                 // Null properties are left out of the filter, so there is no way to search for
                 // NULL here. If every property is null and appendSqlWhere is empty, no WHERE
                 // clause is written and every row is returned.
@@ -521,7 +521,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DESCRIPTION"];
+                field = this._TableObjectSchema.Fields["DESCRIPTION"];
                 if (dataObj.DESCRIPTION != null)
                 {
                     if (strAnd == string.Empty)
@@ -535,7 +535,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("TITLE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TITLE"];
+                field = this._TableObjectSchema.Fields["TITLE"];
                 if (dataObj.TITLE != null)
                 {
                     if (strAnd == string.Empty)
@@ -549,7 +549,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("GROUP_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["GROUP_NAME"];
+                field = this._TableObjectSchema.Fields["GROUP_NAME"];
                 if (dataObj.GROUP_NAME != null)
                 {
                     if (strAnd == string.Empty)
@@ -563,7 +563,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("REPORT_FILE_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
+                field = this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
                 if (dataObj.REPORT_FILE_NAME != null)
                 {
                     if (strAnd == string.Empty)
@@ -577,7 +577,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("COLUMN_COUNT"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COLUMN_COUNT"];
+                field = this._TableObjectSchema.Fields["COLUMN_COUNT"];
                 if (dataObj.COLUMN_COUNT != null)
                 {
                     if (strAnd == string.Empty)
@@ -591,7 +591,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR"];
+                field = this._TableObjectSchema.Fields["DIVISOR"];
                 if (dataObj.DIVISOR != null)
                 {
                     if (strAnd == string.Empty)
@@ -605,7 +605,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR_DESCR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR_DESCR"];
+                field = this._TableObjectSchema.Fields["DIVISOR_DESCR"];
                 if (dataObj.DIVISOR_DESCR != null)
                 {
                     if (strAnd == string.Empty)
@@ -619,7 +619,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SEND_BUDGETS"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SEND_BUDGETS"];
+                field = this._TableObjectSchema.Fields["SEND_BUDGETS"];
                 if (dataObj.SEND_BUDGETS != null)
                 {
                     if (strAnd == string.Empty)
@@ -793,7 +793,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                field = this._TableObjectSchema.Fields["ID"];
                 if (dataObj.ID != null)
                 {
                     if (strAnd == string.Empty)
@@ -807,7 +807,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DESCRIPTION"];
+                field = this._TableObjectSchema.Fields["DESCRIPTION"];
                 if (dataObj.DESCRIPTION != null)
                 {
                     if (strAnd == string.Empty)
@@ -821,7 +821,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("TITLE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TITLE"];
+                field = this._TableObjectSchema.Fields["TITLE"];
                 if (dataObj.TITLE != null)
                 {
                     if (strAnd == string.Empty)
@@ -835,7 +835,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("GROUP_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["GROUP_NAME"];
+                field = this._TableObjectSchema.Fields["GROUP_NAME"];
                 if (dataObj.GROUP_NAME != null)
                 {
                     if (strAnd == string.Empty)
@@ -849,7 +849,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("REPORT_FILE_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
+                field = this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
                 if (dataObj.REPORT_FILE_NAME != null)
                 {
                     if (strAnd == string.Empty)
@@ -863,7 +863,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("COLUMN_COUNT"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COLUMN_COUNT"];
+                field = this._TableObjectSchema.Fields["COLUMN_COUNT"];
                 if (dataObj.COLUMN_COUNT != null)
                 {
                     if (strAnd == string.Empty)
@@ -879,7 +879,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR"];
+                field = this._TableObjectSchema.Fields["DIVISOR"];
                 if (dataObj.DIVISOR != null)
                 {
                     if (strAnd == string.Empty)
@@ -893,7 +893,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR_DESCR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR_DESCR"];
+                field = this._TableObjectSchema.Fields["DIVISOR_DESCR"];
                 if (dataObj.DIVISOR_DESCR != null)
                 {
                     if (strAnd == string.Empty)
@@ -907,7 +907,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("SEND_BUDGETS"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SEND_BUDGETS"];
+                field = this._TableObjectSchema.Fields["SEND_BUDGETS"];
                 if (dataObj.SEND_BUDGETS != null)
                 {
                     if (strAnd == string.Empty)
@@ -1049,7 +1049,7 @@ namespace BelnoLin.VE
                 SQLString.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
                 // This indexes the ID field directly, without the ContainsKey check used
                 // elsewhere. The schema must contain ID for a non-null key.
-                FieldObjectDefinition field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                FieldObjectDefinition field = this._TableObjectSchema.Fields["ID"];
                 comm.Parameters.Add(GetParameter(field, ID));
             }
 
@@ -1081,56 +1081,56 @@ namespace BelnoLin.VE
             commaNeeded = commaNeeded = false;
             if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DESCRIPTION"];
+                field = this._TableObjectSchema.Fields["DESCRIPTION"];
                 SQLString.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _DESCRIPTION));
                 commaNeeded = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("TITLE") && !DNUFields.Contains("TITLE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TITLE"];
+                field = this._TableObjectSchema.Fields["TITLE"];
                 SQLString.AppendFormat("{1} TITLE = {0}TITLE ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _TITLE));
                 commaNeeded = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("GROUP_NAME") && !DNUFields.Contains("GROUP_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["GROUP_NAME"];
+                field = this._TableObjectSchema.Fields["GROUP_NAME"];
                 SQLString.AppendFormat("{1} GROUP_NAME = {0}GROUP_NAME ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _GROUP_NAME));
                 commaNeeded = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("REPORT_FILE_NAME") && !DNUFields.Contains("REPORT_FILE_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
+                field = this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
                 SQLString.AppendFormat("{1} REPORT_FILE_NAME = {0}REPORT_FILE_NAME ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _REPORT_FILE_NAME));
                 commaNeeded = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("COLUMN_COUNT") && !DNUFields.Contains("COLUMN_COUNT"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COLUMN_COUNT"];
+                field = this._TableObjectSchema.Fields["COLUMN_COUNT"];
                 SQLString.AppendFormat("{1} COLUMN_COUNT = {0}COLUMN_COUNT ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _COLUMN_COUNT));
                 commaNeeded = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR") && !DNUFields.Contains("DIVISOR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR"];
+                field = this._TableObjectSchema.Fields["DIVISOR"];
                 SQLString.AppendFormat("{1} DIVISOR = {0}DIVISOR ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _DIVISOR));
                 commaNeeded = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR_DESCR") && !DNUFields.Contains("DIVISOR_DESCR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR_DESCR"];
+                field = this._TableObjectSchema.Fields["DIVISOR_DESCR"];
                 SQLString.AppendFormat("{1} DIVISOR_DESCR = {0}DIVISOR_DESCR ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _DIVISOR_DESCR));
                 commaNeeded = true;
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SEND_BUDGETS") && !DNUFields.Contains("SEND_BUDGETS"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SEND_BUDGETS"];
+                field = this._TableObjectSchema.Fields["SEND_BUDGETS"];
                 SQLString.AppendFormat("{1} SEND_BUDGETS = {0}SEND_BUDGETS ", ParameterPrefix, (commaNeeded ? ",": "SET")); 
                 comm.Parameters.Add(GetParameter(field, _SEND_BUDGETS));
                 commaNeeded = true;
@@ -1146,7 +1146,7 @@ namespace BelnoLin.VE
             else
             {
                 SQLString.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                field = this._TableObjectSchema.Fields["ID"];
                 comm.Parameters.Add(GetParameter(field, ID));
             }
 
@@ -1199,7 +1199,7 @@ namespace BelnoLin.VE
 
             if (this._TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ID"];
+                field = this._TableObjectSchema.Fields["ID"];
                 // ID is the first value and has no leading comma. Each later value starts with ",
                 // ", which matches the column list above.
                 SQLString.AppendFormat(" {0}ID ", ParameterPrefix);
@@ -1207,49 +1207,49 @@ namespace BelnoLin.VE
             }
             if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DESCRIPTION"];
+                field = this._TableObjectSchema.Fields["DESCRIPTION"];
                 SQLString.AppendFormat(", {0}DESCRIPTION ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _DESCRIPTION));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("TITLE"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["TITLE"];
+                field = this._TableObjectSchema.Fields["TITLE"];
                 SQLString.AppendFormat(", {0}TITLE ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _TITLE));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("GROUP_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["GROUP_NAME"];
+                field = this._TableObjectSchema.Fields["GROUP_NAME"];
                 SQLString.AppendFormat(", {0}GROUP_NAME ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _GROUP_NAME));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("REPORT_FILE_NAME"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
+                field = this._TableObjectSchema.Fields["REPORT_FILE_NAME"];
                 SQLString.AppendFormat(", {0}REPORT_FILE_NAME ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _REPORT_FILE_NAME));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("COLUMN_COUNT"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["COLUMN_COUNT"];
+                field = this._TableObjectSchema.Fields["COLUMN_COUNT"];
                 SQLString.AppendFormat(", {0}COLUMN_COUNT ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _COLUMN_COUNT));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR"];
+                field = this._TableObjectSchema.Fields["DIVISOR"];
                 SQLString.AppendFormat(", {0}DIVISOR ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _DIVISOR));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("DIVISOR_DESCR"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["DIVISOR_DESCR"];
+                field = this._TableObjectSchema.Fields["DIVISOR_DESCR"];
                 SQLString.AppendFormat(", {0}DIVISOR_DESCR ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _DIVISOR_DESCR));
             }
             if (this._TableObjectSchema.Fields.ContainsKey("SEND_BUDGETS"))
             {
-                field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SEND_BUDGETS"];
+                field = this._TableObjectSchema.Fields["SEND_BUDGETS"];
                 SQLString.AppendFormat(", {0}SEND_BUDGETS ", ParameterPrefix);
                 comm.Parameters.Add(GetParameter(field, _SEND_BUDGETS));
             }

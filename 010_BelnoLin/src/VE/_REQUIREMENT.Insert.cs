@@ -236,7 +236,7 @@ namespace BelnoLin.VE
                 // The key is tested with ContainsKey just above, so this lookup runs only for
                 // columns the schema has. The cast expects every entry in Fields to be a
                 // FieldObjectDefinition; any other entry type makes the cast throw at runtime.
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_TYPE"];
                 // ParameterPrefix is put in front of the column name to form the placeholder. For
                 // example, with a prefix p the text becomes " pWORKORDER_TYPE ". The name passed
                 // to GetParameter through fieldDef and the placeholder written here have to refer
@@ -251,7 +251,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
                 // From the second column on, each placeholder starts with ", " so it follows the
                 // one before it. For example, with prefix p and the three columns from the example
                 // above, the VALUES part reads " pWORKORDER_TYPE , pWORKORDER_BASE_ID , pPART_ID
@@ -261,43 +261,43 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
                 query.AppendFormat(", {0}WORKORDER_LOT_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WORKORDER_LOT_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
                 query.AppendFormat(", {0}WORKORDER_SPLIT_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WORKORDER_SPLIT_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                fieldDef = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
                 query.AppendFormat(", {0}WORKORDER_SUB_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WORKORDER_SUB_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+                fieldDef = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
                 query.AppendFormat(", {0}OPERATION_SEQ_NO ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._OPERATION_SEQ_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+                fieldDef = _TableObjectSchema.Fields["PIECE_NO"];
                 query.AppendFormat(", {0}PIECE_NO ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._PIECE_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SUBORD_WO_SUB_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SUBORD_WO_SUB_ID"];
+                fieldDef = _TableObjectSchema.Fields["SUBORD_WO_SUB_ID"];
                 query.AppendFormat(", {0}SUBORD_WO_SUB_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._SUBORD_WO_SUB_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+                fieldDef = _TableObjectSchema.Fields["PART_ID"];
                 query.AppendFormat(", {0}PART_ID ", this.ParameterPrefix);
                 // PART_ID is bound the same way as the other columns. How a null or empty field
                 // value becomes a database value is left to GetParameter, so this block treats it
@@ -306,61 +306,61 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("REFERENCE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REFERENCE"];
+                fieldDef = _TableObjectSchema.Fields["REFERENCE"];
                 query.AppendFormat(", {0}REFERENCE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._REFERENCE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+                fieldDef = _TableObjectSchema.Fields["STATUS"];
                 query.AppendFormat(", {0}STATUS ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._STATUS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_PER"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_PER"];
+                fieldDef = _TableObjectSchema.Fields["QTY_PER"];
                 query.AppendFormat(", {0}QTY_PER ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._QTY_PER));
             }
             if (_TableObjectSchema.Fields.ContainsKey("QTY_PER_TYPE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_PER_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["QTY_PER_TYPE"];
                 query.AppendFormat(", {0}QTY_PER_TYPE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._QTY_PER_TYPE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("FIXED_QTY"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["FIXED_QTY"];
+                fieldDef = _TableObjectSchema.Fields["FIXED_QTY"];
                 query.AppendFormat(", {0}FIXED_QTY ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._FIXED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SCRAP_PERCENT"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SCRAP_PERCENT"];
+                fieldDef = _TableObjectSchema.Fields["SCRAP_PERCENT"];
                 query.AppendFormat(", {0}SCRAP_PERCENT ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._SCRAP_PERCENT));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DIMENSIONS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSIONS"];
+                fieldDef = _TableObjectSchema.Fields["DIMENSIONS"];
                 query.AppendFormat(", {0}DIMENSIONS ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DIMENSIONS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DIM_EXPRESSION"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DIM_EXPRESSION"];
+                fieldDef = _TableObjectSchema.Fields["DIM_EXPRESSION"];
                 query.AppendFormat(", {0}DIM_EXPRESSION ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DIM_EXPRESSION));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USAGE_UM"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USAGE_UM"];
+                fieldDef = _TableObjectSchema.Fields["USAGE_UM"];
                 query.AppendFormat(", {0}USAGE_UM ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USAGE_UM));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EFFECTIVE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EFFECTIVE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["EFFECTIVE_DATE"];
                 query.AppendFormat(", {0}EFFECTIVE_DATE ", this.ParameterPrefix);
                 // Date columns such as EFFECTIVE_DATE pass the raw field value to GetParameter
                 // like every other column. Any conversion of an unset date to a database null, or
@@ -369,241 +369,241 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("DISCONTINUE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISCONTINUE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["DISCONTINUE_DATE"];
                 query.AppendFormat(", {0}DISCONTINUE_DATE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DISCONTINUE_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CALC_QTY"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_QTY"];
+                fieldDef = _TableObjectSchema.Fields["CALC_QTY"];
                 query.AppendFormat(", {0}CALC_QTY ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._CALC_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ISSUED_QTY"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ISSUED_QTY"];
+                fieldDef = _TableObjectSchema.Fields["ISSUED_QTY"];
                 query.AppendFormat(", {0}ISSUED_QTY ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ISSUED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REQUIRED_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REQUIRED_DATE"];
+                fieldDef = _TableObjectSchema.Fields["REQUIRED_DATE"];
                 query.AppendFormat(", {0}REQUIRED_DATE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._REQUIRED_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CLOSE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CLOSE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["CLOSE_DATE"];
                 query.AppendFormat(", {0}CLOSE_DATE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._CLOSE_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_MATERIAL_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_MATERIAL_COST"];
+                fieldDef = _TableObjectSchema.Fields["UNIT_MATERIAL_COST"];
                 query.AppendFormat(", {0}UNIT_MATERIAL_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._UNIT_MATERIAL_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_LABOR_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_LABOR_COST"];
+                fieldDef = _TableObjectSchema.Fields["UNIT_LABOR_COST"];
                 query.AppendFormat(", {0}UNIT_LABOR_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._UNIT_LABOR_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_BURDEN_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_BURDEN_COST"];
+                fieldDef = _TableObjectSchema.Fields["UNIT_BURDEN_COST"];
                 query.AppendFormat(", {0}UNIT_BURDEN_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._UNIT_BURDEN_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UNIT_SERVICE_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_SERVICE_COST"];
+                fieldDef = _TableObjectSchema.Fields["UNIT_SERVICE_COST"];
                 query.AppendFormat(", {0}UNIT_SERVICE_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._UNIT_SERVICE_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("BURDEN_PERCENT"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_PERCENT"];
+                fieldDef = _TableObjectSchema.Fields["BURDEN_PERCENT"];
                 query.AppendFormat(", {0}BURDEN_PERCENT ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._BURDEN_PERCENT));
             }
             if (_TableObjectSchema.Fields.ContainsKey("BURDEN_PER_UNIT"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BURDEN_PER_UNIT"];
+                fieldDef = _TableObjectSchema.Fields["BURDEN_PER_UNIT"];
                 query.AppendFormat(", {0}BURDEN_PER_UNIT ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._BURDEN_PER_UNIT));
             }
             if (_TableObjectSchema.Fields.ContainsKey("FIXED_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["FIXED_COST"];
+                fieldDef = _TableObjectSchema.Fields["FIXED_COST"];
                 query.AppendFormat(", {0}FIXED_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._FIXED_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DRAWING_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DRAWING_ID"];
+                fieldDef = _TableObjectSchema.Fields["DRAWING_ID"];
                 query.AppendFormat(", {0}DRAWING_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DRAWING_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DRAWING_REV_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DRAWING_REV_NO"];
+                fieldDef = _TableObjectSchema.Fields["DRAWING_REV_NO"];
                 query.AppendFormat(", {0}DRAWING_REV_NO ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DRAWING_REV_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_ID"];
+                fieldDef = _TableObjectSchema.Fields["VENDOR_ID"];
                 query.AppendFormat(", {0}VENDOR_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._VENDOR_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("VENDOR_PART_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_PART_ID"];
+                fieldDef = _TableObjectSchema.Fields["VENDOR_PART_ID"];
                 query.AppendFormat(", {0}VENDOR_PART_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._VENDOR_PART_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_MATERIAL_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_MATERIAL_COST"];
+                fieldDef = _TableObjectSchema.Fields["EST_MATERIAL_COST"];
                 query.AppendFormat(", {0}EST_MATERIAL_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._EST_MATERIAL_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_LABOR_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_LABOR_COST"];
+                fieldDef = _TableObjectSchema.Fields["EST_LABOR_COST"];
                 query.AppendFormat(", {0}EST_LABOR_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._EST_LABOR_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_BURDEN_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_BURDEN_COST"];
+                fieldDef = _TableObjectSchema.Fields["EST_BURDEN_COST"];
                 query.AppendFormat(", {0}EST_BURDEN_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._EST_BURDEN_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_SERVICE_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_SERVICE_COST"];
+                fieldDef = _TableObjectSchema.Fields["EST_SERVICE_COST"];
                 query.AppendFormat(", {0}EST_SERVICE_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._EST_SERVICE_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_MATERIAL_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_MATERIAL_COST"];
+                fieldDef = _TableObjectSchema.Fields["REM_MATERIAL_COST"];
                 query.AppendFormat(", {0}REM_MATERIAL_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._REM_MATERIAL_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_LABOR_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_LABOR_COST"];
+                fieldDef = _TableObjectSchema.Fields["REM_LABOR_COST"];
                 query.AppendFormat(", {0}REM_LABOR_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._REM_LABOR_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_BURDEN_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_BURDEN_COST"];
+                fieldDef = _TableObjectSchema.Fields["REM_BURDEN_COST"];
                 query.AppendFormat(", {0}REM_BURDEN_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._REM_BURDEN_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_SERVICE_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_SERVICE_COST"];
+                fieldDef = _TableObjectSchema.Fields["REM_SERVICE_COST"];
                 query.AppendFormat(", {0}REM_SERVICE_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._REM_SERVICE_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_MATERIAL_COST"];
+                fieldDef = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
                 query.AppendFormat(", {0}ACT_MATERIAL_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ACT_MATERIAL_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_LABOR_COST"];
+                fieldDef = _TableObjectSchema.Fields["ACT_LABOR_COST"];
                 query.AppendFormat(", {0}ACT_LABOR_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ACT_LABOR_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_BURDEN_COST"];
+                fieldDef = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
                 query.AppendFormat(", {0}ACT_BURDEN_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ACT_BURDEN_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_SERVICE_COST"];
+                fieldDef = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
                 query.AppendFormat(", {0}ACT_SERVICE_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ACT_SERVICE_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("MFG_NAME"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MFG_NAME"];
+                fieldDef = _TableObjectSchema.Fields["MFG_NAME"];
                 query.AppendFormat(", {0}MFG_NAME ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._MFG_NAME));
             }
             if (_TableObjectSchema.Fields.ContainsKey("MFG_PART_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MFG_PART_ID"];
+                fieldDef = _TableObjectSchema.Fields["MFG_PART_ID"];
                 query.AppendFormat(", {0}MFG_PART_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._MFG_PART_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROTECT_COST"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROTECT_COST"];
+                fieldDef = _TableObjectSchema.Fields["PROTECT_COST"];
                 query.AppendFormat(", {0}PROTECT_COST ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._PROTECT_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("LENGTH"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LENGTH"];
+                fieldDef = _TableObjectSchema.Fields["LENGTH"];
                 query.AppendFormat(", {0}LENGTH ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._LENGTH));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WIDTH"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WIDTH"];
+                fieldDef = _TableObjectSchema.Fields["WIDTH"];
                 query.AppendFormat(", {0}WIDTH ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WIDTH));
             }
             if (_TableObjectSchema.Fields.ContainsKey("HEIGHT"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["HEIGHT"];
+                fieldDef = _TableObjectSchema.Fields["HEIGHT"];
                 query.AppendFormat(", {0}HEIGHT ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._HEIGHT));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DRAWING_FILE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DRAWING_FILE"];
+                fieldDef = _TableObjectSchema.Fields["DRAWING_FILE"];
                 query.AppendFormat(", {0}DRAWING_FILE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DRAWING_FILE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WAREHOUSE_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WAREHOUSE_ID"];
+                fieldDef = _TableObjectSchema.Fields["WAREHOUSE_ID"];
                 query.AppendFormat(", {0}WAREHOUSE_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WAREHOUSE_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ALLOCATED_QTY"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ALLOCATED_QTY"];
+                fieldDef = _TableObjectSchema.Fields["ALLOCATED_QTY"];
                 query.AppendFormat(", {0}ALLOCATED_QTY ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ALLOCATED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("FULFILLED_QTY"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["FULFILLED_QTY"];
+                fieldDef = _TableObjectSchema.Fields["FULFILLED_QTY"];
                 query.AppendFormat(", {0}FULFILLED_QTY ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._FULFILLED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PLANNING_LEADTIME"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PLANNING_LEADTIME"];
+                fieldDef = _TableObjectSchema.Fields["PLANNING_LEADTIME"];
                 query.AppendFormat(", {0}PLANNING_LEADTIME ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._PLANNING_LEADTIME));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REQUIRED_FOR_SETUP"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REQUIRED_FOR_SETUP"];
+                fieldDef = _TableObjectSchema.Fields["REQUIRED_FOR_SETUP"];
                 query.AppendFormat(", {0}REQUIRED_FOR_SETUP ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._REQUIRED_FOR_SETUP));
             }
@@ -612,151 +612,151 @@ namespace BelnoLin.VE
             // digits.
             if (_TableObjectSchema.Fields.ContainsKey("USER_1"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_1"];
+                fieldDef = _TableObjectSchema.Fields["USER_1"];
                 query.AppendFormat(", {0}USER_1 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_1));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_2"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_2"];
+                fieldDef = _TableObjectSchema.Fields["USER_2"];
                 query.AppendFormat(", {0}USER_2 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_2));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_3"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_3"];
+                fieldDef = _TableObjectSchema.Fields["USER_3"];
                 query.AppendFormat(", {0}USER_3 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_3));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_4"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_4"];
+                fieldDef = _TableObjectSchema.Fields["USER_4"];
                 query.AppendFormat(", {0}USER_4 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_4));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_5"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_5"];
+                fieldDef = _TableObjectSchema.Fields["USER_5"];
                 query.AppendFormat(", {0}USER_5 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_5));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_6"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_6"];
+                fieldDef = _TableObjectSchema.Fields["USER_6"];
                 query.AppendFormat(", {0}USER_6 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_6));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_7"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_7"];
+                fieldDef = _TableObjectSchema.Fields["USER_7"];
                 query.AppendFormat(", {0}USER_7 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_7));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_8"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_8"];
+                fieldDef = _TableObjectSchema.Fields["USER_8"];
                 query.AppendFormat(", {0}USER_8 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_8));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_9"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_9"];
+                fieldDef = _TableObjectSchema.Fields["USER_9"];
                 query.AppendFormat(", {0}USER_9 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_9));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USER_10"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_10"];
+                fieldDef = _TableObjectSchema.Fields["USER_10"];
                 query.AppendFormat(", {0}USER_10 ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._USER_10));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+                fieldDef = _TableObjectSchema.Fields["SITE_ID"];
                 query.AppendFormat(", {0}SITE_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._SITE_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UDF_LAYOUT_ID"];
+                fieldDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
                 query.AppendFormat(", {0}UDF_LAYOUT_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._UDF_LAYOUT_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CALC_FIXED_SCRAP"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CALC_FIXED_SCRAP"];
+                fieldDef = _TableObjectSchema.Fields["CALC_FIXED_SCRAP"];
                 query.AppendFormat(", {0}CALC_FIXED_SCRAP ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._CALC_FIXED_SCRAP));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CODE"];
+                fieldDef = _TableObjectSchema.Fields["WBS_CODE"];
                 query.AppendFormat(", {0}WBS_CODE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WBS_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_DESCRIPTION"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WBS_DESCRIPTION"];
+                fieldDef = _TableObjectSchema.Fields["WBS_DESCRIPTION"];
                 query.AppendFormat(", {0}WBS_DESCRIPTION ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WBS_DESCRIPTION));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CLIN"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CLIN"];
+                fieldDef = _TableObjectSchema.Fields["WBS_CLIN"];
                 query.AppendFormat(", {0}WBS_CLIN ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WBS_CLIN));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CUSTOMER_WBS"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CUSTOMER_WBS"];
+                fieldDef = _TableObjectSchema.Fields["WBS_CUSTOMER_WBS"];
                 query.AppendFormat(", {0}WBS_CUSTOMER_WBS ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WBS_CUSTOMER_WBS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CDRL"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WBS_CDRL"];
+                fieldDef = _TableObjectSchema.Fields["WBS_CDRL"];
                 query.AppendFormat(", {0}WBS_CDRL ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WBS_CDRL));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_TDC"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WBS_TDC"];
+                fieldDef = _TableObjectSchema.Fields["WBS_TDC"];
                 query.AppendFormat(", {0}WBS_TDC ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._WBS_TDC));
             }
             if (_TableObjectSchema.Fields.ContainsKey("INHERIT_WAREHOUSE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INHERIT_WAREHOUSE"];
+                fieldDef = _TableObjectSchema.Fields["INHERIT_WAREHOUSE"];
                 query.AppendFormat(", {0}INHERIT_WAREHOUSE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._INHERIT_WAREHOUSE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOCATION_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LOCATION_ID"];
+                fieldDef = _TableObjectSchema.Fields["LOCATION_ID"];
                 query.AppendFormat(", {0}LOCATION_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._LOCATION_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DUE_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DUE_DATE"];
+                fieldDef = _TableObjectSchema.Fields["DUE_DATE"];
                 query.AppendFormat(", {0}DUE_DATE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DUE_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DISPATCHED"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCHED"];
+                fieldDef = _TableObjectSchema.Fields["DISPATCHED"];
                 query.AppendFormat(", {0}DISPATCHED ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._DISPATCHED));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ORIG_STAGE_REVISION_ID"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ORIG_STAGE_REVISION_ID"];
+                fieldDef = _TableObjectSchema.Fields["ORIG_STAGE_REVISION_ID"];
                 query.AppendFormat(", {0}ORIG_STAGE_REVISION_ID ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ORIG_STAGE_REVISION_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS_EFF_DATE"];
+                fieldDef = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
                 query.AppendFormat(", {0}STATUS_EFF_DATE ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._STATUS_EFF_DATE));
             }
@@ -764,7 +764,7 @@ namespace BelnoLin.VE
             // of the column list so that both lists close on the same column.
             if (_TableObjectSchema.Fields.ContainsKey("ALT_PART_PARENT_PIECE_NO"))
             {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ALT_PART_PARENT_PIECE_NO"];
+                fieldDef = _TableObjectSchema.Fields["ALT_PART_PARENT_PIECE_NO"];
                 query.AppendFormat(", {0}ALT_PART_PARENT_PIECE_NO ", this.ParameterPrefix);
                 createCommand.Parameters.Add(GetParameter(fieldDef, this._ALT_PART_PARENT_PIECE_NO));
             }

@@ -28,7 +28,7 @@ namespace BelnoLin.VE
         {
             // The (string) cast selects the overload taking a string filter, so a null filter
             // means no extra query text.
-            return LoadBy(dataObj, (string) null);
+            return LoadBy(dataObj, null);
         }
     }
 }

@@ -264,7 +264,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				// The first condition added opens with WHERE and every later one with AND. For
 				// example, with all seven columns present the query reads "WHERE WORKORDER_TYPE
 				// ... AND WORKORDER_BASE_ID ... AND PIECE_NO ...".
@@ -285,7 +285,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderBaseId_ != null)
@@ -301,7 +301,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderLotId_ != null)
@@ -317,7 +317,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderSplitId_ != null)
@@ -333,7 +333,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderSubId_ != null)
@@ -349,7 +349,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				queryField = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (operationSeqNo_ != null)
@@ -365,7 +365,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+				queryField = _TableObjectSchema.Fields["PIECE_NO"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (pieceNo_ != null)
@@ -425,7 +425,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				// Null key arguments are handled as in SelectCount: null matches only NULL
@@ -443,7 +443,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderBaseId_ != null)
@@ -459,7 +459,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderLotId_ != null)
@@ -475,7 +475,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderSplitId_ != null)
@@ -491,7 +491,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (workorderSubId_ != null)
@@ -507,7 +507,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				queryField = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (operationSeqNo_ != null)
@@ -523,7 +523,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+				queryField = _TableObjectSchema.Fields["PIECE_NO"];
 				if (currentOp == string.Empty) currentOp = "WHERE";
 				else currentOp = "AND";
 				if (pieceNo_ != null)
@@ -655,7 +655,7 @@ namespace BelnoLin.VE
 			string currentOp = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				// WHERE/AND is chosen only when a condition is actually added, so skipped columns
 				// leave no dangling keyword.
 				if (dataObj.WORKORDER_TYPE != null)
@@ -668,7 +668,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				if (dataObj.WORKORDER_BASE_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -679,7 +679,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				if (dataObj.WORKORDER_LOT_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -690,7 +690,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				if (dataObj.WORKORDER_SPLIT_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -701,7 +701,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				if (dataObj.WORKORDER_SUB_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -712,7 +712,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				queryField = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				if (dataObj.OPERATION_SEQ_NO != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -723,7 +723,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+				queryField = _TableObjectSchema.Fields["PIECE_NO"];
 				if (dataObj.PIECE_NO != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -735,7 +735,7 @@ namespace BelnoLin.VE
 			// Unlike the key lookups, OWNER_ID can also be used as a filter here.
 			if (_TableObjectSchema.Fields.ContainsKey("OWNER_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["OWNER_ID"];
+				queryField = _TableObjectSchema.Fields["OWNER_ID"];
 				if (dataObj.OWNER_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -863,7 +863,7 @@ namespace BelnoLin.VE
 			string currentOp = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				if (dataObj.WORKORDER_TYPE != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -874,7 +874,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				if (dataObj.WORKORDER_BASE_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -885,7 +885,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				if (dataObj.WORKORDER_LOT_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -896,7 +896,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				if (dataObj.WORKORDER_SPLIT_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -907,7 +907,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				queryField = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				if (dataObj.WORKORDER_SUB_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -918,7 +918,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				queryField = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				if (dataObj.OPERATION_SEQ_NO != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -931,7 +931,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+				queryField = _TableObjectSchema.Fields["PIECE_NO"];
 				if (dataObj.PIECE_NO != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -942,7 +942,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OWNER_ID"))
 			{
-				queryField = (FieldObjectDefinition)_TableObjectSchema.Fields["OWNER_ID"];
+				queryField = _TableObjectSchema.Fields["OWNER_ID"];
 				if (dataObj.OWNER_ID != null)
 				{
 					if (currentOp == string.Empty) currentOp = "WHERE";
@@ -1044,7 +1044,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("WHERE WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix);
-				keyField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				keyField = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				activeCommand.Parameters.Add(GetParameter(keyField, _WORKORDER_TYPE));
 			}
 			if (_WORKORDER_BASE_ID == null)
@@ -1054,7 +1054,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix);
-				keyField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				keyField = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				activeCommand.Parameters.Add(GetParameter(keyField, _WORKORDER_BASE_ID));
 			}
 			if (_WORKORDER_LOT_ID == null)
@@ -1064,7 +1064,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix);
-				keyField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				keyField = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				activeCommand.Parameters.Add(GetParameter(keyField, _WORKORDER_LOT_ID));
 			}
 			if (_WORKORDER_SPLIT_ID == null)
@@ -1074,7 +1074,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
-				keyField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				keyField = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				activeCommand.Parameters.Add(GetParameter(keyField, _WORKORDER_SPLIT_ID));
 			}
 			if (_WORKORDER_SUB_ID == null)
@@ -1084,7 +1084,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix);
-				keyField = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				keyField = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				activeCommand.Parameters.Add(GetParameter(keyField, _WORKORDER_SUB_ID));
 			}
 			if (_OPERATION_SEQ_NO == null)
@@ -1094,7 +1094,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix);
-				keyField = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				keyField = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				activeCommand.Parameters.Add(GetParameter(keyField, _OPERATION_SEQ_NO));
 			}
 			if (_PIECE_NO == null)
@@ -1104,7 +1104,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND PIECE_NO = {0}PIECE_NO ", ParameterPrefix);
-				keyField = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+				keyField = _TableObjectSchema.Fields["PIECE_NO"];
 				activeCommand.Parameters.Add(GetParameter(keyField, _PIECE_NO));
 			}
 			activeCommand.CommandText = sb.ToString();
@@ -1132,7 +1132,7 @@ namespace BelnoLin.VE
 			// OWNER_ID is skipped when it is missing from the schema or listed in DNUFields.
 			if (_TableObjectSchema.Fields.ContainsKey("OWNER_ID") && !DNUFields.Contains("OWNER_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["OWNER_ID"];
+				field = _TableObjectSchema.Fields["OWNER_ID"];
 				// Placeholder {1} takes SET for the first assignment and a comma afterwards; {0}
 				// is the parameter prefix.
 				sb.AppendFormat("{1} OWNER_ID = {0}OWNER_ID ", ParameterPrefix, (hasAddedField ? "," : "SET"));
@@ -1148,7 +1148,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("WHERE WORKORDER_TYPE = {0}WORKORDER_TYPE ", ParameterPrefix);
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_TYPE));
 			}
 			if (_WORKORDER_BASE_ID == null)
@@ -1158,7 +1158,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", ParameterPrefix);
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_BASE_ID));
 			}
 			if (_WORKORDER_LOT_ID == null)
@@ -1168,7 +1168,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", ParameterPrefix);
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_LOT_ID));
 			}
 			if (_WORKORDER_SPLIT_ID == null)
@@ -1178,7 +1178,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_SPLIT_ID));
 			}
 			if (_WORKORDER_SUB_ID == null)
@@ -1188,7 +1188,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", ParameterPrefix);
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_SUB_ID));
 			}
 			if (_OPERATION_SEQ_NO == null)
@@ -1198,7 +1198,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND OPERATION_SEQ_NO = {0}OPERATION_SEQ_NO ", ParameterPrefix);
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				field = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				activeCommand.Parameters.Add(GetParameter(field, _OPERATION_SEQ_NO));
 			}
 			if (_PIECE_NO == null)
@@ -1208,7 +1208,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND PIECE_NO = {0}PIECE_NO ", ParameterPrefix);
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+				field = _TableObjectSchema.Fields["PIECE_NO"];
 				activeCommand.Parameters.Add(GetParameter(field, _PIECE_NO));
 			}
 			
@@ -1248,7 +1248,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				// The first value has no leading comma, matching WORKORDER_TYPE being first in the
 				// column list.
 				sb.AppendFormat(" {0}WORKORDER_TYPE ", ParameterPrefix);
@@ -1257,49 +1257,49 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				sb.AppendFormat(", {0}WORKORDER_BASE_ID ", ParameterPrefix);
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_BASE_ID));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				sb.AppendFormat(", {0}WORKORDER_LOT_ID ", ParameterPrefix);
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_LOT_ID));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				sb.AppendFormat(", {0}WORKORDER_SPLIT_ID ", ParameterPrefix);
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_SPLIT_ID));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				sb.AppendFormat(", {0}WORKORDER_SUB_ID ", ParameterPrefix);
 				activeCommand.Parameters.Add(GetParameter(field, _WORKORDER_SUB_ID));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATION_SEQ_NO"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["OPERATION_SEQ_NO"];
+				field = _TableObjectSchema.Fields["OPERATION_SEQ_NO"];
 				sb.AppendFormat(", {0}OPERATION_SEQ_NO ", ParameterPrefix);
 				activeCommand.Parameters.Add(GetParameter(field, _OPERATION_SEQ_NO));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("PIECE_NO"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["PIECE_NO"];
+				field = _TableObjectSchema.Fields["PIECE_NO"];
 				sb.AppendFormat(", {0}PIECE_NO ", ParameterPrefix);
 				activeCommand.Parameters.Add(GetParameter(field, _PIECE_NO));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("OWNER_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["OWNER_ID"];
+				field = _TableObjectSchema.Fields["OWNER_ID"];
 				sb.AppendFormat(", {0}OWNER_ID ", ParameterPrefix);
 				activeCommand.Parameters.Add(GetParameter(field, _OWNER_ID));
 			}

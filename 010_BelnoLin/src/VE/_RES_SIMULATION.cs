@@ -649,7 +649,7 @@ namespace BelnoLin.VE
 		/// <returns>Object List</returns>
         public List<RES_SIMULATION> LoadBy(RES_SIMULATION dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 		/// <summary>
 		/// Load using the object's properties
@@ -1183,7 +1183,7 @@ namespace BelnoLin.VE
 		/// <returns>Object List</returns>
         public List<RES_SIMULATION> LoadLike(RES_SIMULATION dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 		/// <summary>
 		/// LoadLike using the object's properties

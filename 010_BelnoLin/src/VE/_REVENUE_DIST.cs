@@ -1494,7 +1494,7 @@ namespace BelnoLin.VE
                 sqlStr.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
                 // The cast only restates the value's type; the lookup itself throws if ID is not
                 // in the schema.
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _ID));
             }			
             if (_LINE_NO == null)
@@ -1504,7 +1504,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND LINE_NO = {0}LINE_NO ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LINE_NO"];
+                fieldDef = _TableObjectSchema.Fields["LINE_NO"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _LINE_NO));
             }			
             if (_PROJECT_ID == null)
@@ -1514,7 +1514,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND PROJECT_ID = {0}PROJECT_ID ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROJECT_ID"];
+                fieldDef = _TableObjectSchema.Fields["PROJECT_ID"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _PROJECT_ID));
             }			
             if (_ENTRY_NO == null)
@@ -1524,7 +1524,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND ENTRY_NO = {0}ENTRY_NO ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTRY_NO"];
+                fieldDef = _TableObjectSchema.Fields["ENTRY_NO"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _ENTRY_NO));
             }			
             if (_CURRENCY_ID == null)
@@ -1534,7 +1534,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+                fieldDef = _TableObjectSchema.Fields["CURRENCY_ID"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _CURRENCY_ID));
             }			
 
@@ -1696,7 +1696,7 @@ namespace BelnoLin.VE
             {
                 // The key clause is appended after SET and built exactly as in _SQLDeleteRow.
                 sqlStr.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _ID));
             }			
             if (_LINE_NO == null)
@@ -1706,7 +1706,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND LINE_NO = {0}LINE_NO ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LINE_NO"];
+                fieldDef = _TableObjectSchema.Fields["LINE_NO"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _LINE_NO));
             }			
             if (_PROJECT_ID == null)
@@ -1716,7 +1716,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND PROJECT_ID = {0}PROJECT_ID ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PROJECT_ID"];
+                fieldDef = _TableObjectSchema.Fields["PROJECT_ID"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _PROJECT_ID));
             }			
             if (_ENTRY_NO == null)
@@ -1726,7 +1726,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND ENTRY_NO = {0}ENTRY_NO ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTRY_NO"];
+                fieldDef = _TableObjectSchema.Fields["ENTRY_NO"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _ENTRY_NO));
             }			
             if (_CURRENCY_ID == null)
@@ -1736,7 +1736,7 @@ namespace BelnoLin.VE
             else
             {
                 sqlStr.AppendFormat("AND CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix);
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+                fieldDef = _TableObjectSchema.Fields["CURRENCY_ID"];
                 cmd.Parameters.Add(this.GetParameter(fieldDef, _CURRENCY_ID));
             }			
 

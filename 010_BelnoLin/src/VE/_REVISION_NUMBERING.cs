@@ -315,7 +315,7 @@ namespace BelnoLin.VE
 
 		public List<REVISION_NUMBERING> LoadBy(REVISION_NUMBERING dataObj)
 		{
-			return this.LoadBy(dataObj, (String)null);
+			return this.LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -437,7 +437,7 @@ namespace BelnoLin.VE
 
 		public List<REVISION_NUMBERING> LoadLike(REVISION_NUMBERING dataObj)
 		{
-			return this.LoadLike(dataObj, (String)null);
+			return this.LoadLike(dataObj, null);
 		}
 
 		/// <summary>

@@ -402,13 +402,13 @@ namespace BelnoLin.VE
                     if (this._TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 					    _rfq_vendorObj._VENDOR_ID = (reader["VENDOR_ID"] == DBNull.Value ? null : (string)ConvertType(reader["VENDOR_ID"], reader["VENDOR_ID"].GetType(), typeof(string)));
                     if (this._TableObjectSchema.Fields.ContainsKey("QUOTED_DATE"))
-					    _rfq_vendorObj._QUOTED_DATE = (reader["QUOTED_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["QUOTED_DATE"], reader["QUOTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._QUOTED_DATE = (reader["QUOTED_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["QUOTED_DATE"], reader["QUOTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE"))
-					    _rfq_vendorObj._EXPIRATION_DATE = (reader["EXPIRATION_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["EXPIRATION_DATE"], reader["EXPIRATION_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._EXPIRATION_DATE = (reader["EXPIRATION_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["EXPIRATION_DATE"], reader["EXPIRATION_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("FOLLOWUP_DATE"))
-					    _rfq_vendorObj._FOLLOWUP_DATE = (reader["FOLLOWUP_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["FOLLOWUP_DATE"], reader["FOLLOWUP_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._FOLLOWUP_DATE = (reader["FOLLOWUP_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["FOLLOWUP_DATE"], reader["FOLLOWUP_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPECTED_DATE"))
-					    _rfq_vendorObj._EXPECTED_DATE = (reader["EXPECTED_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["EXPECTED_DATE"], reader["EXPECTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._EXPECTED_DATE = (reader["EXPECTED_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["EXPECTED_DATE"], reader["EXPECTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("NAME"))
 					    _rfq_vendorObj._NAME = (reader["NAME"] == DBNull.Value ? null : (string)ConvertType(reader["NAME"], reader["NAME"].GetType(), typeof(string)));
                     if (this._TableObjectSchema.Fields.ContainsKey("ADDR_1"))
@@ -892,13 +892,13 @@ namespace BelnoLin.VE
                     if (this._TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 					    _rfq_vendorObj._VENDOR_ID = (reader["VENDOR_ID"] == DBNull.Value ? null : (string)ConvertType(reader["VENDOR_ID"], reader["VENDOR_ID"].GetType(), typeof(string)));
                     if (this._TableObjectSchema.Fields.ContainsKey("QUOTED_DATE"))
-					    _rfq_vendorObj._QUOTED_DATE = (reader["QUOTED_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["QUOTED_DATE"], reader["QUOTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._QUOTED_DATE = (reader["QUOTED_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["QUOTED_DATE"], reader["QUOTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE"))
-					    _rfq_vendorObj._EXPIRATION_DATE = (reader["EXPIRATION_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["EXPIRATION_DATE"], reader["EXPIRATION_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._EXPIRATION_DATE = (reader["EXPIRATION_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["EXPIRATION_DATE"], reader["EXPIRATION_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("FOLLOWUP_DATE"))
-					    _rfq_vendorObj._FOLLOWUP_DATE = (reader["FOLLOWUP_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["FOLLOWUP_DATE"], reader["FOLLOWUP_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._FOLLOWUP_DATE = (reader["FOLLOWUP_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["FOLLOWUP_DATE"], reader["FOLLOWUP_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPECTED_DATE"))
-					    _rfq_vendorObj._EXPECTED_DATE = (reader["EXPECTED_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["EXPECTED_DATE"], reader["EXPECTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._EXPECTED_DATE = (reader["EXPECTED_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["EXPECTED_DATE"], reader["EXPECTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("NAME"))
 					    _rfq_vendorObj._NAME = (reader["NAME"] == DBNull.Value ? null : (string)ConvertType(reader["NAME"], reader["NAME"].GetType(), typeof(string)));
                     if (this._TableObjectSchema.Fields.ContainsKey("ADDR_1"))
@@ -1369,13 +1369,13 @@ namespace BelnoLin.VE
                     if (this._TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 					    _rfq_vendorObj._VENDOR_ID = (reader["VENDOR_ID"] == DBNull.Value ? null : (string)ConvertType(reader["VENDOR_ID"], reader["VENDOR_ID"].GetType(), typeof(string)));
                     if (this._TableObjectSchema.Fields.ContainsKey("QUOTED_DATE"))
-					    _rfq_vendorObj._QUOTED_DATE = (reader["QUOTED_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["QUOTED_DATE"], reader["QUOTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._QUOTED_DATE = (reader["QUOTED_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["QUOTED_DATE"], reader["QUOTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE"))
-					    _rfq_vendorObj._EXPIRATION_DATE = (reader["EXPIRATION_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["EXPIRATION_DATE"], reader["EXPIRATION_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._EXPIRATION_DATE = (reader["EXPIRATION_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["EXPIRATION_DATE"], reader["EXPIRATION_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("FOLLOWUP_DATE"))
-					    _rfq_vendorObj._FOLLOWUP_DATE = (reader["FOLLOWUP_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["FOLLOWUP_DATE"], reader["FOLLOWUP_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._FOLLOWUP_DATE = (reader["FOLLOWUP_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["FOLLOWUP_DATE"], reader["FOLLOWUP_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPECTED_DATE"))
-					    _rfq_vendorObj._EXPECTED_DATE = (reader["EXPECTED_DATE"] == DBNull.Value ? (DateTime?)null : (Nullable<DateTime>)ConvertType(reader["EXPECTED_DATE"], reader["EXPECTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
+					    _rfq_vendorObj._EXPECTED_DATE = (reader["EXPECTED_DATE"] == DBNull.Value ? null : (Nullable<DateTime>)ConvertType(reader["EXPECTED_DATE"], reader["EXPECTED_DATE"].GetType(), typeof(Nullable<DateTime>)));
                     if (this._TableObjectSchema.Fields.ContainsKey("NAME"))
 					    _rfq_vendorObj._NAME = (reader["NAME"] == DBNull.Value ? null : (string)ConvertType(reader["NAME"], reader["NAME"].GetType(), typeof(string)));
                     if (this._TableObjectSchema.Fields.ContainsKey("ADDR_1"))

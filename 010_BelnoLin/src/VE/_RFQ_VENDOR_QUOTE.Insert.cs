@@ -144,7 +144,7 @@ namespace BelnoLin.VE
 				// GetParameter is passed the column's schema definition along with the field
 				// value, so the parameter is built from the table's own description of that
 				// column, not from the C# type of the value alone.
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["RFQ_ID"];
+				fieldA = _TableObjectSchema.Fields["RFQ_ID"];
 				// This matches the first column in the column list, so it carries no leading
 				// comma. Every later placeholder starts with ", ".
 				sb.AppendFormat(" {0}RFQ_ID ",this.ParameterPrefix);
@@ -156,21 +156,21 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_ID"];
+				fieldA = _TableObjectSchema.Fields["VENDOR_ID"];
 				sb.AppendFormat(", {0}VENDOR_ID ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._VENDOR_ID));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("RFQ_LINE_NO"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["RFQ_LINE_NO"];
+				fieldA = _TableObjectSchema.Fields["RFQ_LINE_NO"];
 				sb.AppendFormat(", {0}RFQ_LINE_NO ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._RFQ_LINE_NO));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldA = _TableObjectSchema.Fields["CURRENCY_ID"];
 				sb.AppendFormat(", {0}CURRENCY_ID ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._CURRENCY_ID));
 			}
@@ -179,70 +179,70 @@ namespace BelnoLin.VE
 			// above.
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_1"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_1"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_1"];
 				sb.AppendFormat(", {0}QTY_BREAK_1 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_1));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_2"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_2"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_2"];
 				sb.AppendFormat(", {0}QTY_BREAK_2 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_2));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_3"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_3"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_3"];
 				sb.AppendFormat(", {0}QTY_BREAK_3 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_3));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_4"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_4"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_4"];
 				sb.AppendFormat(", {0}QTY_BREAK_4 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_4));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_5"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_5"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_5"];
 				sb.AppendFormat(", {0}QTY_BREAK_5 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_5));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_6"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_6"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_6"];
 				sb.AppendFormat(", {0}QTY_BREAK_6 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_6));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_7"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_7"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_7"];
 				sb.AppendFormat(", {0}QTY_BREAK_7 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_7));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_8"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_8"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_8"];
 				sb.AppendFormat(", {0}QTY_BREAK_8 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_8));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_9"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_9"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_9"];
 				sb.AppendFormat(", {0}QTY_BREAK_9 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_9));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_10"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["QTY_BREAK_10"];
+				fieldA = _TableObjectSchema.Fields["QTY_BREAK_10"];
 				sb.AppendFormat(", {0}QTY_BREAK_10 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._QTY_BREAK_10));
 			}
@@ -251,77 +251,77 @@ namespace BelnoLin.VE
 			// The price at index n is the price for quantity break n.
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_1"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_1"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_1"];
 				sb.AppendFormat(", {0}UNIT_PRICE_1 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_1));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_2"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_2"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_2"];
 				sb.AppendFormat(", {0}UNIT_PRICE_2 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_2));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_3"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_3"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_3"];
 				sb.AppendFormat(", {0}UNIT_PRICE_3 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_3));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_4"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_4"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_4"];
 				sb.AppendFormat(", {0}UNIT_PRICE_4 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_4));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_5"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_5"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_5"];
 				sb.AppendFormat(", {0}UNIT_PRICE_5 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_5));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_6"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_6"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_6"];
 				sb.AppendFormat(", {0}UNIT_PRICE_6 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_6));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_7"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_7"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_7"];
 				sb.AppendFormat(", {0}UNIT_PRICE_7 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_7));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_8"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_8"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_8"];
 				sb.AppendFormat(", {0}UNIT_PRICE_8 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_8));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_9"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_9"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_9"];
 				sb.AppendFormat(", {0}UNIT_PRICE_9 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_9));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_10"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_10"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_10"];
 				sb.AppendFormat(", {0}UNIT_PRICE_10 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_10));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_UNIT_PRICE"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_UNIT_PRICE"];
+				fieldA = _TableObjectSchema.Fields["DEFAULT_UNIT_PRICE"];
 				sb.AppendFormat(", {0}DEFAULT_UNIT_PRICE ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._DEFAULT_UNIT_PRICE));
 			}
@@ -330,91 +330,91 @@ namespace BelnoLin.VE
 			// UNIT_PRICE_CURR columns.
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_1"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_1"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_1"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_1 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_1));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_2"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_2"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_2"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_2 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_2));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_3"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_3"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_3"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_3 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_3));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_4"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_4"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_4"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_4 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_4));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_5"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_5"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_5"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_5 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_5));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_6"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_6"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_6"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_6 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_6));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_7"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_7"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_7"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_7 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_7));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_8"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_8"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_8"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_8 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_8));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_9"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_9"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_9"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_9 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_9));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_10"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["UNIT_PRICE_CURR_10"];
+				fieldA = _TableObjectSchema.Fields["UNIT_PRICE_CURR_10"];
 				sb.AppendFormat(", {0}UNIT_PRICE_CURR_10 ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._UNIT_PRICE_CURR_10));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("DEF_UNIT_PRICE_CURR"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_UNIT_PRICE_CURR"];
+				fieldA = _TableObjectSchema.Fields["DEF_UNIT_PRICE_CURR"];
 				sb.AppendFormat(", {0}DEF_UNIT_PRICE_CURR ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._DEF_UNIT_PRICE_CURR));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("PURCHASE_UM"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["PURCHASE_UM"];
+				fieldA = _TableObjectSchema.Fields["PURCHASE_UM"];
 				sb.AppendFormat(", {0}PURCHASE_UM ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._PURCHASE_UM));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("COMMENTS"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["COMMENTS"];
+				fieldA = _TableObjectSchema.Fields["COMMENTS"];
 				sb.AppendFormat(", {0}COMMENTS ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._COMMENTS));
 			}
@@ -423,49 +423,49 @@ namespace BelnoLin.VE
 			// schema has it, so a status can be stored without its effective date, or the reverse.
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+				fieldA = _TableObjectSchema.Fields["STATUS"];
 				sb.AppendFormat(", {0}STATUS ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._STATUS));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("BASE_CHARGE"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["BASE_CHARGE"];
+				fieldA = _TableObjectSchema.Fields["BASE_CHARGE"];
 				sb.AppendFormat(", {0}BASE_CHARGE ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._BASE_CHARGE));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("MINIMUM_CHARGE"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["MINIMUM_CHARGE"];
+				fieldA = _TableObjectSchema.Fields["MINIMUM_CHARGE"];
 				sb.AppendFormat(", {0}MINIMUM_CHARGE ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._MINIMUM_CHARGE));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("VENDOR_PART_ID"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_PART_ID"];
+				fieldA = _TableObjectSchema.Fields["VENDOR_PART_ID"];
 				sb.AppendFormat(", {0}VENDOR_PART_ID ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._VENDOR_PART_ID));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS_EFF_DATE"];
+				fieldA = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
 				sb.AppendFormat(", {0}STATUS_EFF_DATE ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._STATUS_EFF_DATE));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("CONTRACT_LINE_NO"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTRACT_LINE_NO"];
+				fieldA = _TableObjectSchema.Fields["CONTRACT_LINE_NO"];
 				sb.AppendFormat(", {0}CONTRACT_LINE_NO ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._CONTRACT_LINE_NO));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("VENDOR_CLIN"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_CLIN"];
+				fieldA = _TableObjectSchema.Fields["VENDOR_CLIN"];
 				sb.AppendFormat(", {0}VENDOR_CLIN ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._VENDOR_CLIN));
 			}
@@ -474,14 +474,14 @@ namespace BelnoLin.VE
 			// Nothing here compares the two dates.
 			if (_TableObjectSchema.Fields.ContainsKey("EFFECTIVE_DATE"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["EFFECTIVE_DATE"];
+				fieldA = _TableObjectSchema.Fields["EFFECTIVE_DATE"];
 				sb.AppendFormat(", {0}EFFECTIVE_DATE ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._EFFECTIVE_DATE));
 			}
 
 			if (_TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE"))
 			{
-				fieldA = (FieldObjectDefinition)_TableObjectSchema.Fields["EXPIRATION_DATE"];
+				fieldA = _TableObjectSchema.Fields["EXPIRATION_DATE"];
 				sb.AppendFormat(", {0}EXPIRATION_DATE ",this.ParameterPrefix);
 				comm.Parameters.Add(this.GetParameter(fieldA, this._EXPIRATION_DATE));
 			}

@@ -20,7 +20,7 @@ namespace BelnoLin.VE
 		public System.Collections.Generic.List<RFQ_VENDOR_QUOTE> LoadLike(RFQ_VENDOR_QUOTE dataObj)
 		{
 			// Passes null so that no extra SQL is appended.
-			return LoadLike((RFQ_VENDOR_QUOTE)dataObj, null);
+			return LoadLike(dataObj, null);
 		}
 	}
 }

@@ -195,7 +195,7 @@ namespace BelnoLin.VE
 			string wherePredicate = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_ID"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_ID"];
+				fld = _TableObjectSchema.Fields["RMA_ID"];
 
 				// wherePredicate starts empty, so the first condition written opens with WHERE and
 				// each later one with AND. Reordering these blocks keeps the SQL valid for that
@@ -216,7 +216,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_LINE_NO"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_LINE_NO"];
+				fld = _TableObjectSchema.Fields["RMA_LINE_NO"];
 
 				if (wherePredicate == string.Empty)
 					wherePredicate = "WHERE";
@@ -234,7 +234,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fld = _TableObjectSchema.Fields["TYPE"];
 
 				if (wherePredicate == string.Empty)
 					wherePredicate = "WHERE";
@@ -289,7 +289,7 @@ namespace BelnoLin.VE
 			string wherePredicate = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_ID"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_ID"];
+				fld = _TableObjectSchema.Fields["RMA_ID"];
 
 				if (wherePredicate == string.Empty)
 					wherePredicate = "WHERE";
@@ -307,7 +307,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_LINE_NO"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_LINE_NO"];
+				fld = _TableObjectSchema.Fields["RMA_LINE_NO"];
 
 				if (wherePredicate == string.Empty)
 					wherePredicate = "WHERE";
@@ -325,7 +325,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fld = _TableObjectSchema.Fields["TYPE"];
 
 				if (wherePredicate == string.Empty)
 					wherePredicate = "WHERE";
@@ -455,7 +455,7 @@ namespace BelnoLin.VE
 			string wherePredicate = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_ID"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_ID"];
+				fld = _TableObjectSchema.Fields["RMA_ID"];
 				// Unlike Load and SelectCount, a null property here means "no filter" rather than
 				// IS NULL. An object with every property null therefore returns every row in the
 				// table, and rows with null columns cannot be picked out this way.
@@ -472,7 +472,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_LINE_NO"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_LINE_NO"];
+				fld = _TableObjectSchema.Fields["RMA_LINE_NO"];
 				if (dataObj.RMA_LINE_NO.HasValue)
 				{
 					if (wherePredicate == string.Empty)
@@ -486,7 +486,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fld = _TableObjectSchema.Fields["TYPE"];
 				if (dataObj.TYPE != null)
 				{
 					if (wherePredicate == string.Empty)
@@ -500,7 +500,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				fld = _TableObjectSchema.Fields["BITS"];
 				if (dataObj.BITS != null)
 				{
 					if (wherePredicate == string.Empty)
@@ -516,7 +516,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				fld = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if (dataObj.BITS_LENGTH.HasValue)
 				{
 					if (wherePredicate == string.Empty)
@@ -645,7 +645,7 @@ namespace BelnoLin.VE
 			string wherePredicate = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_ID"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_ID"];
+				fld = _TableObjectSchema.Fields["RMA_ID"];
 				if (dataObj.RMA_ID != null)
 				{
 					if (wherePredicate == string.Empty)
@@ -662,7 +662,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_LINE_NO"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_LINE_NO"];
+				fld = _TableObjectSchema.Fields["RMA_LINE_NO"];
 				if (dataObj.RMA_LINE_NO.HasValue)
 				{
 					if (wherePredicate == string.Empty)
@@ -676,7 +676,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fld = _TableObjectSchema.Fields["TYPE"];
 				if (dataObj.TYPE != null)
 				{
 					if (wherePredicate == string.Empty)
@@ -690,7 +690,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				fld = _TableObjectSchema.Fields["BITS"];
 				if (dataObj.BITS != null)
 				{
 					if (wherePredicate == string.Empty)
@@ -704,7 +704,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				fld = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if (dataObj.BITS_LENGTH.HasValue)
 				{
 					if (wherePredicate == string.Empty)
@@ -861,7 +861,7 @@ namespace BelnoLin.VE
 			// stay as they are.
 			if (_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				fld = _TableObjectSchema.Fields["BITS"];
 				// columnWritten is set to true only after a column has been written, so the first
 				// assigned column opens with SET and every later one with a comma. If both BITS
 				// and BITS_LENGTH are missing from the schema or listed in DNUFields, no SET
@@ -872,7 +872,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				fld = _TableObjectSchema.Fields["BITS_LENGTH"];
 				sqlStmt.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, columnWritten ? "," : "SET");
 				dbCommand.Parameters.Add(GetParameter(fld, _BITS_LENGTH));
 				columnWritten = true;
@@ -943,7 +943,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_ID"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_ID"];
+				fld = _TableObjectSchema.Fields["RMA_ID"];
 				sqlStmt.AppendFormat(" {0}RMA_ID ", ParameterPrefix);
 				// Every column present in the schema is inserted, null values included. Nothing is
 				// skipped because it is null, unlike in the LoadBy filters.
@@ -951,25 +951,25 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("RMA_LINE_NO"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["RMA_LINE_NO"];
+				fld = _TableObjectSchema.Fields["RMA_LINE_NO"];
 				sqlStmt.AppendFormat(", {0}RMA_LINE_NO ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fld, _RMA_LINE_NO));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("TYPE"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+				fld = _TableObjectSchema.Fields["TYPE"];
 				sqlStmt.AppendFormat(", {0}TYPE ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fld, _TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS"];
+				fld = _TableObjectSchema.Fields["BITS"];
 				sqlStmt.AppendFormat(", {0}BITS ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fld, _BITS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH"))
 			{
-				fld = (FieldObjectDefinition)_TableObjectSchema.Fields["BITS_LENGTH"];
+				fld = _TableObjectSchema.Fields["BITS_LENGTH"];
 				sqlStmt.AppendFormat(", {0}BITS_LENGTH ", ParameterPrefix);
 				dbCommand.Parameters.Add(GetParameter(fld, _BITS_LENGTH));
 			}

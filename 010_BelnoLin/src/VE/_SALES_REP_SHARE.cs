@@ -113,7 +113,7 @@ namespace BelnoLin.VE
 			// Each key column is filtered only if the loaded schema knows it. The first filter
 			// added writes WHERE and each later one writes AND.
 			if( _TableObjectSchema.Fields.ContainsKey( "SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SALESREP_ID"];
 				if( whereTerm == string.Empty )
 					whereTerm = "WHERE";
 				else
@@ -131,7 +131,7 @@ namespace BelnoLin.VE
 			}
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SHARE_SALESREP_ID"];
 				if( whereTerm == string.Empty )
 					whereTerm = "WHERE";
 				else
@@ -178,7 +178,7 @@ namespace BelnoLin.VE
 			string whereTerm = string.Empty;
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SALESREP_ID"];
 				if( whereTerm == string.Empty )
 					whereTerm = "WHERE";
 				else
@@ -195,7 +195,7 @@ namespace BelnoLin.VE
 			}
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SHARE_SALESREP_ID"];
 				if( whereTerm == string.Empty )
 					whereTerm = "WHERE";
 				else
@@ -259,7 +259,7 @@ namespace BelnoLin.VE
 		}
 		public System.Collections.Generic.List<SALES_REP_SHARE> LoadBy(SALES_REP_SHARE dataObj)
 		{
-			return LoadBy( dataObj, (string)null );
+			return LoadBy( dataObj, null);
 		}
 		public System.Collections.Generic.List<SALES_REP_SHARE> LoadBy(SALES_REP_SHARE dataObj, string appendSqlWhere)
 		{
@@ -280,7 +280,7 @@ namespace BelnoLin.VE
 			string whereTerm = string.Empty;
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SALESREP_ID"];
 				// In LoadBy a null field means "no filter on this column", unlike Load and
 				// SelectCount, where a null key means IS NULL. An object with every field null
 				// returns the whole table, or only what appendSqlWhere keeps.
@@ -296,7 +296,7 @@ namespace BelnoLin.VE
 			}
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SHARE_SALESREP_ID"];
 				if( dataObj.SHARE_SALESREP_ID != null )
 				{
 					if( whereTerm == string.Empty )
@@ -309,7 +309,7 @@ namespace BelnoLin.VE
 			}
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_PERCENT" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_PERCENT" ];
+				fodef = _TableObjectSchema.Fields["SHARE_PERCENT"];
 				if( dataObj.SHARE_PERCENT != null )
 				{
 					if( whereTerm == string.Empty )
@@ -374,7 +374,7 @@ namespace BelnoLin.VE
 		}
 		public System.Collections.Generic.List<SALES_REP_SHARE> LoadLike(SALES_REP_SHARE dataObj)
 		{
-			return LoadLike( dataObj, (string)null );
+			return LoadLike( dataObj, null);
 		}
 		public System.Collections.Generic.List<SALES_REP_SHARE> LoadLike(SALES_REP_SHARE dataObj, string appendSqlWhere)
 		{
@@ -395,7 +395,7 @@ namespace BelnoLin.VE
 			string whereTerm = string.Empty;
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SALESREP_ID"];
 				// Each non-null field is compared with LIKE, so the value given can hold the
 				// database's wildcard characters. A value without wildcards behaves like an
 				// equality test.
@@ -411,7 +411,7 @@ namespace BelnoLin.VE
 			}
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_SALESREP_ID" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SHARE_SALESREP_ID"];
 				if( dataObj.SHARE_SALESREP_ID != null )
 				{
 					if( whereTerm == string.Empty )
@@ -424,7 +424,7 @@ namespace BelnoLin.VE
 			}
 			
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_PERCENT" ) ) {
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_PERCENT" ];
+				fodef = _TableObjectSchema.Fields["SHARE_PERCENT"];
 				if( dataObj.SHARE_PERCENT != null )
 				{
 					if( whereTerm == string.Empty )
@@ -501,7 +501,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat( "WHERE SALESREP_ID = {0}SALESREP_ID ", ParameterPrefix );
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SALESREP_ID"];
 				cmd.Parameters.Add( GetParameter(fodef, _SALESREP_ID) );
 			}
 			if( _SHARE_SALESREP_ID == null)
@@ -511,7 +511,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat( "AND SHARE_SALESREP_ID = {0}SHARE_SALESREP_ID ", ParameterPrefix );
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SHARE_SALESREP_ID"];
 				cmd.Parameters.Add( GetParameter(fodef, _SHARE_SALESREP_ID) );
 			}
 			cmd.CommandText = sb.ToString();
@@ -534,7 +534,7 @@ namespace BelnoLin.VE
 			// skipped.
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_PERCENT" ) && !this.DNUFields.Contains( "SHARE_PERCENT" ) )
 			{
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_PERCENT" ];
+				fodef = _TableObjectSchema.Fields["SHARE_PERCENT"];
 				// The first column written gets SET and any later one gets a comma. With only one
 				// updatable column, this line always writes SET.
 				sb.AppendFormat( "{1} SHARE_PERCENT = {0}SHARE_PERCENT ", ParameterPrefix, columnWritten ? "," : "SET" );
@@ -550,7 +550,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat( "WHERE SALESREP_ID = {0}SALESREP_ID ", ParameterPrefix );
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SALESREP_ID"];
 				cmd.Parameters.Add( GetParameter(fodef, _SALESREP_ID) );
 			}
 			if( _SHARE_SALESREP_ID == null)
@@ -560,7 +560,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat( "AND SHARE_SALESREP_ID = {0}SHARE_SALESREP_ID ", ParameterPrefix );
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SHARE_SALESREP_ID"];
 				cmd.Parameters.Add( GetParameter(fodef, _SHARE_SALESREP_ID) );
 			}
 			cmd.CommandText = sb.ToString();
@@ -585,7 +585,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fodef;
 			if( _TableObjectSchema.Fields.ContainsKey( "SALESREP_ID" ) )
 			{
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SALESREP_ID"];
 				sb.AppendFormat(" {0}SALESREP_ID ", ParameterPrefix );
 				// Null fields are passed as parameters here rather than skipped, so a null key or
 				// percentage is inserted as it stands.
@@ -593,13 +593,13 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_SALESREP_ID" ) )
 			{
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_SALESREP_ID" ];
+				fodef = _TableObjectSchema.Fields["SHARE_SALESREP_ID"];
 				sb.AppendFormat(", {0}SHARE_SALESREP_ID ", ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(fodef, _SHARE_SALESREP_ID) );
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "SHARE_PERCENT" ) )
 			{
-				fodef = (FieldObjectDefinition)_TableObjectSchema.Fields[ "SHARE_PERCENT" ];
+				fodef = _TableObjectSchema.Fields["SHARE_PERCENT"];
 				sb.AppendFormat(", {0}SHARE_PERCENT ", ParameterPrefix );
 				cmd.Parameters.Add( GetParameter(fodef, _SHARE_PERCENT) );
 			}

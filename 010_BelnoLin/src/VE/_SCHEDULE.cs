@@ -412,7 +412,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field= _TableObjectSchema.Fields["ID"];
 				if (addOn==string.Empty)
 					addOn="WHERE";
 				else
@@ -515,7 +515,7 @@ namespace BelnoLin.VE
 			// The key filter works like SelectCount: a null id_ matches rows whose ID is NULL.
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field= _TableObjectSchema.Fields["ID"];
 				if (addOn==string.Empty)
 					addOn="WHERE";
 				else
@@ -813,7 +813,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field= _TableObjectSchema.Fields["ID"];
 				if (dataObj.ID != null)
 				{
 					if (addOn==string.Empty)
@@ -827,7 +827,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field= _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (addOn==string.Empty)
@@ -841,7 +841,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+				field= _TableObjectSchema.Fields["CREATE_DATE"];
 				if (dataObj.CREATE_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -855,7 +855,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_START_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_START_DATE"];
 				if (dataObj.GLOBAL_START_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -869,7 +869,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_END_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_END_DATE"];
 				if (dataObj.GLOBAL_END_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -883,7 +883,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_COUNT"];
+				field= _TableObjectSchema.Fields["GLOBAL_COUNT"];
 				if (dataObj.GLOBAL_COUNT != null)
 				{
 					if (addOn==string.Empty)
@@ -897,7 +897,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_START_DATE"];
+				field= _TableObjectSchema.Fields["SORT_START_DATE"];
 				if (dataObj.SORT_START_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -911,7 +911,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_END_DATE"];
+				field= _TableObjectSchema.Fields["SORT_END_DATE"];
 				if (dataObj.SORT_END_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -925,7 +925,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_COUNT"];
+				field= _TableObjectSchema.Fields["SORT_COUNT"];
 				if (dataObj.SORT_COUNT != null)
 				{
 					if (addOn==string.Empty)
@@ -939,7 +939,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATIONS"];
+				field= _TableObjectSchema.Fields["OPERATIONS"];
 				if (dataObj.OPERATIONS != null)
 				{
 					if (addOn==string.Empty)
@@ -953,7 +953,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIREMENTS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["REQUIREMENTS"];
+				field= _TableObjectSchema.Fields["REQUIREMENTS"];
 				if (dataObj.REQUIREMENTS != null)
 				{
 					if (addOn==string.Empty)
@@ -967,7 +967,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORK_ORDERS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WORK_ORDERS"];
+				field= _TableObjectSchema.Fields["WORK_ORDERS"];
 				if (dataObj.WORK_ORDERS != null)
 				{
 					if (addOn==string.Empty)
@@ -981,7 +981,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_ID"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_ID"];
 				if (dataObj.BOTTLENECK_ID != null)
 				{
 					if (addOn==string.Empty)
@@ -995,7 +995,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_DELAY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_DELAY"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_DELAY"];
 				if (dataObj.BOTTLENECK_DELAY != null)
 				{
 					if (addOn==string.Empty)
@@ -1009,7 +1009,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DELAYED_OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DELAYED_OPERATIONS"];
+				field= _TableObjectSchema.Fields["DELAYED_OPERATIONS"];
 				if (dataObj.DELAYED_OPERATIONS != null)
 				{
 					if (addOn==string.Empty)
@@ -1023,7 +1023,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INFINITE_CAPACITY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INFINITE_CAPACITY"];
+				field= _TableObjectSchema.Fields["INFINITE_CAPACITY"];
 				if (dataObj.INFINITE_CAPACITY != null)
 				{
 					if (addOn==string.Empty)
@@ -1037,7 +1037,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MATERIALS_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MATERIALS_CHECKED"];
+				field= _TableObjectSchema.Fields["MATERIALS_CHECKED"];
 				if (dataObj.MATERIALS_CHECKED != null)
 				{
 					if (addOn==string.Empty)
@@ -1051,7 +1051,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ACTIVE"];
+				field= _TableObjectSchema.Fields["ACTIVE"];
 				if (dataObj.ACTIVE != null)
 				{
 					if (addOn==string.Empty)
@@ -1065,7 +1065,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AS_OF_DATETIME"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["AS_OF_DATETIME"];
+				field= _TableObjectSchema.Fields["AS_OF_DATETIME"];
 				if (dataObj.AS_OF_DATETIME != null)
 				{
 					if (addOn==string.Empty)
@@ -1079,7 +1079,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICES_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SERVICES_CHECKED"];
+				field= _TableObjectSchema.Fields["SERVICES_CHECKED"];
 				if (dataObj.SERVICES_CHECKED != null)
 				{
 					if (addOn==string.Empty)
@@ -1093,7 +1093,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MASTER_SCHEDULE_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
+				field= _TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
 				if (dataObj.MASTER_SCHEDULE_ID != null)
 				{
 					if (addOn==string.Empty)
@@ -1107,7 +1107,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HARD_RELEASE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["HARD_RELEASE_DATE"];
+				field= _TableObjectSchema.Fields["HARD_RELEASE_DATE"];
 				if (dataObj.HARD_RELEASE_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -1121,7 +1121,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CCR_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+				field= _TableObjectSchema.Fields["CCR_ID"];
 				if (dataObj.CCR_ID != null)
 				{
 					if (addOn==string.Empty)
@@ -1330,7 +1330,7 @@ namespace BelnoLin.VE
 			dbcmd.Dispose();
 
 			if (OnMultiLoadEvent != null)
-				OnMultiLoadEvent((System.Collections.Generic.List<SCHEDULE>)aReturn, new EventArgs()); 
+				OnMultiLoadEvent(aReturn, new EventArgs()); 
 
 			return aReturn;
 		}
@@ -1412,7 +1412,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field= _TableObjectSchema.Fields["ID"];
 				if (dataObj.ID != null)
 				{
 					if (addOn==string.Empty)
@@ -1426,7 +1426,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field= _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (addOn==string.Empty)
@@ -1440,7 +1440,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+				field= _TableObjectSchema.Fields["CREATE_DATE"];
 				if (dataObj.CREATE_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -1454,7 +1454,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_START_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_START_DATE"];
 				if (dataObj.GLOBAL_START_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -1468,7 +1468,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_END_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_END_DATE"];
 				if (dataObj.GLOBAL_END_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -1482,7 +1482,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_COUNT"];
+				field= _TableObjectSchema.Fields["GLOBAL_COUNT"];
 				if (dataObj.GLOBAL_COUNT != null)
 				{
 					if (addOn==string.Empty)
@@ -1496,7 +1496,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_START_DATE"];
+				field= _TableObjectSchema.Fields["SORT_START_DATE"];
 				if (dataObj.SORT_START_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -1510,7 +1510,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_END_DATE"];
+				field= _TableObjectSchema.Fields["SORT_END_DATE"];
 				if (dataObj.SORT_END_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -1524,7 +1524,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_COUNT"];
+				field= _TableObjectSchema.Fields["SORT_COUNT"];
 				if (dataObj.SORT_COUNT != null)
 				{
 					if (addOn==string.Empty)
@@ -1538,7 +1538,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATIONS"];
+				field= _TableObjectSchema.Fields["OPERATIONS"];
 				if (dataObj.OPERATIONS != null)
 				{
 					if (addOn==string.Empty)
@@ -1552,7 +1552,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIREMENTS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["REQUIREMENTS"];
+				field= _TableObjectSchema.Fields["REQUIREMENTS"];
 				if (dataObj.REQUIREMENTS != null)
 				{
 					if (addOn==string.Empty)
@@ -1566,7 +1566,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORK_ORDERS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WORK_ORDERS"];
+				field= _TableObjectSchema.Fields["WORK_ORDERS"];
 				if (dataObj.WORK_ORDERS != null)
 				{
 					if (addOn==string.Empty)
@@ -1580,7 +1580,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_ID"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_ID"];
 				if (dataObj.BOTTLENECK_ID != null)
 				{
 					if (addOn==string.Empty)
@@ -1594,7 +1594,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_DELAY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_DELAY"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_DELAY"];
 				if (dataObj.BOTTLENECK_DELAY != null)
 				{
 					if (addOn==string.Empty)
@@ -1608,7 +1608,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DELAYED_OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DELAYED_OPERATIONS"];
+				field= _TableObjectSchema.Fields["DELAYED_OPERATIONS"];
 				if (dataObj.DELAYED_OPERATIONS != null)
 				{
 					if (addOn==string.Empty)
@@ -1622,7 +1622,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INFINITE_CAPACITY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INFINITE_CAPACITY"];
+				field= _TableObjectSchema.Fields["INFINITE_CAPACITY"];
 				if (dataObj.INFINITE_CAPACITY != null)
 				{
 					if (addOn==string.Empty)
@@ -1636,7 +1636,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MATERIALS_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MATERIALS_CHECKED"];
+				field= _TableObjectSchema.Fields["MATERIALS_CHECKED"];
 				if (dataObj.MATERIALS_CHECKED != null)
 				{
 					if (addOn==string.Empty)
@@ -1650,7 +1650,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ACTIVE"];
+				field= _TableObjectSchema.Fields["ACTIVE"];
 				if (dataObj.ACTIVE != null)
 				{
 					if (addOn==string.Empty)
@@ -1664,7 +1664,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AS_OF_DATETIME"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["AS_OF_DATETIME"];
+				field= _TableObjectSchema.Fields["AS_OF_DATETIME"];
 				if (dataObj.AS_OF_DATETIME != null)
 				{
 					if (addOn==string.Empty)
@@ -1678,7 +1678,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICES_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SERVICES_CHECKED"];
+				field= _TableObjectSchema.Fields["SERVICES_CHECKED"];
 				if (dataObj.SERVICES_CHECKED != null)
 				{
 					if (addOn==string.Empty)
@@ -1692,7 +1692,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MASTER_SCHEDULE_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
+				field= _TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
 				if (dataObj.MASTER_SCHEDULE_ID != null)
 				{
 					if (addOn==string.Empty)
@@ -1706,7 +1706,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HARD_RELEASE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["HARD_RELEASE_DATE"];
+				field= _TableObjectSchema.Fields["HARD_RELEASE_DATE"];
 				if (dataObj.HARD_RELEASE_DATE != null)
 				{
 					if (addOn==string.Empty)
@@ -1720,7 +1720,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CCR_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+				field= _TableObjectSchema.Fields["CCR_ID"];
 				if (dataObj.CCR_ID != null)
 				{
 					if (addOn==string.Empty)
@@ -1925,7 +1925,7 @@ namespace BelnoLin.VE
 			dbcmd.Dispose();
 
 			if (OnMultiLoadEvent != null)
-				OnMultiLoadEvent((System.Collections.Generic.List<SCHEDULE>)aReturn, new EventArgs()); 
+				OnMultiLoadEvent(aReturn, new EventArgs()); 
 
 			return aReturn;
 		}
@@ -1953,7 +1953,7 @@ namespace BelnoLin.VE
 			{
 				sbSQL.AppendFormat("WHERE ID = {0}ID ",ParameterPrefix);
 				BelnoLin.Schema.FieldObjectDefinition field;
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field= _TableObjectSchema.Fields["ID"];
 				dbcmd.Parameters.Add(GetParameter(field, _ID));
 			}
 
@@ -1989,154 +1989,154 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field= _TableObjectSchema.Fields["DESCRIPTION"];
 				sbSQL.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+				field= _TableObjectSchema.Fields["CREATE_DATE"];
 				sbSQL.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_START_DATE") && !DNUFields.Contains("GLOBAL_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_START_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_START_DATE"];
 				sbSQL.AppendFormat("{1} GLOBAL_START_DATE = {0}GLOBAL_START_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_START_DATE));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_END_DATE") && !DNUFields.Contains("GLOBAL_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_END_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_END_DATE"];
 				sbSQL.AppendFormat("{1} GLOBAL_END_DATE = {0}GLOBAL_END_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_END_DATE));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_COUNT") && !DNUFields.Contains("GLOBAL_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_COUNT"];
+				field= _TableObjectSchema.Fields["GLOBAL_COUNT"];
 				sbSQL.AppendFormat("{1} GLOBAL_COUNT = {0}GLOBAL_COUNT ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_COUNT));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_START_DATE") && !DNUFields.Contains("SORT_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_START_DATE"];
+				field= _TableObjectSchema.Fields["SORT_START_DATE"];
 				sbSQL.AppendFormat("{1} SORT_START_DATE = {0}SORT_START_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_START_DATE));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_END_DATE") && !DNUFields.Contains("SORT_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_END_DATE"];
+				field= _TableObjectSchema.Fields["SORT_END_DATE"];
 				sbSQL.AppendFormat("{1} SORT_END_DATE = {0}SORT_END_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_END_DATE));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_COUNT") && !DNUFields.Contains("SORT_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_COUNT"];
+				field= _TableObjectSchema.Fields["SORT_COUNT"];
 				sbSQL.AppendFormat("{1} SORT_COUNT = {0}SORT_COUNT ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_COUNT));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATIONS") && !DNUFields.Contains("OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATIONS"];
+				field= _TableObjectSchema.Fields["OPERATIONS"];
 				sbSQL.AppendFormat("{1} OPERATIONS = {0}OPERATIONS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _OPERATIONS));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIREMENTS") && !DNUFields.Contains("REQUIREMENTS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["REQUIREMENTS"];
+				field= _TableObjectSchema.Fields["REQUIREMENTS"];
 				sbSQL.AppendFormat("{1} REQUIREMENTS = {0}REQUIREMENTS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _REQUIREMENTS));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORK_ORDERS") && !DNUFields.Contains("WORK_ORDERS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WORK_ORDERS"];
+				field= _TableObjectSchema.Fields["WORK_ORDERS"];
 				sbSQL.AppendFormat("{1} WORK_ORDERS = {0}WORK_ORDERS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _WORK_ORDERS));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_ID") && !DNUFields.Contains("BOTTLENECK_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_ID"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_ID"];
 				sbSQL.AppendFormat("{1} BOTTLENECK_ID = {0}BOTTLENECK_ID ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _BOTTLENECK_ID));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_DELAY") && !DNUFields.Contains("BOTTLENECK_DELAY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_DELAY"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_DELAY"];
 				sbSQL.AppendFormat("{1} BOTTLENECK_DELAY = {0}BOTTLENECK_DELAY ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _BOTTLENECK_DELAY));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DELAYED_OPERATIONS") && !DNUFields.Contains("DELAYED_OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DELAYED_OPERATIONS"];
+				field= _TableObjectSchema.Fields["DELAYED_OPERATIONS"];
 				sbSQL.AppendFormat("{1} DELAYED_OPERATIONS = {0}DELAYED_OPERATIONS ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _DELAYED_OPERATIONS));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INFINITE_CAPACITY") && !DNUFields.Contains("INFINITE_CAPACITY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INFINITE_CAPACITY"];
+				field= _TableObjectSchema.Fields["INFINITE_CAPACITY"];
 				sbSQL.AppendFormat("{1} INFINITE_CAPACITY = {0}INFINITE_CAPACITY ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _INFINITE_CAPACITY));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MATERIALS_CHECKED") && !DNUFields.Contains("MATERIALS_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MATERIALS_CHECKED"];
+				field= _TableObjectSchema.Fields["MATERIALS_CHECKED"];
 				sbSQL.AppendFormat("{1} MATERIALS_CHECKED = {0}MATERIALS_CHECKED ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _MATERIALS_CHECKED));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE") && !DNUFields.Contains("ACTIVE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ACTIVE"];
+				field= _TableObjectSchema.Fields["ACTIVE"];
 				sbSQL.AppendFormat("{1} ACTIVE = {0}ACTIVE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _ACTIVE));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AS_OF_DATETIME") && !DNUFields.Contains("AS_OF_DATETIME"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["AS_OF_DATETIME"];
+				field= _TableObjectSchema.Fields["AS_OF_DATETIME"];
 				sbSQL.AppendFormat("{1} AS_OF_DATETIME = {0}AS_OF_DATETIME ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _AS_OF_DATETIME));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICES_CHECKED") && !DNUFields.Contains("SERVICES_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SERVICES_CHECKED"];
+				field= _TableObjectSchema.Fields["SERVICES_CHECKED"];
 				sbSQL.AppendFormat("{1} SERVICES_CHECKED = {0}SERVICES_CHECKED ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _SERVICES_CHECKED));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MASTER_SCHEDULE_ID") && !DNUFields.Contains("MASTER_SCHEDULE_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
+				field= _TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
 				sbSQL.AppendFormat("{1} MASTER_SCHEDULE_ID = {0}MASTER_SCHEDULE_ID ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _MASTER_SCHEDULE_ID));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HARD_RELEASE_DATE") && !DNUFields.Contains("HARD_RELEASE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["HARD_RELEASE_DATE"];
+				field= _TableObjectSchema.Fields["HARD_RELEASE_DATE"];
 				sbSQL.AppendFormat("{1} HARD_RELEASE_DATE = {0}HARD_RELEASE_DATE ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _HARD_RELEASE_DATE));
 				columnWritten=true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CCR_ID") && !DNUFields.Contains("CCR_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+				field= _TableObjectSchema.Fields["CCR_ID"];
 				sbSQL.AppendFormat("{1} CCR_ID = {0}CCR_ID ",ParameterPrefix, columnWritten?",":"SET");
 				dbcmd.Parameters.Add(GetParameter(field, _CCR_ID));
 				columnWritten=true;
@@ -2152,7 +2152,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sbSQL.AppendFormat("WHERE ID = {0}ID ",ParameterPrefix);
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field= _TableObjectSchema.Fields["ID"];
 				dbcmd.Parameters.Add(GetParameter(field, _ID));
 			}
 
@@ -2233,7 +2233,7 @@ namespace BelnoLin.VE
 			BelnoLin.Schema.FieldObjectDefinition field;
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field= _TableObjectSchema.Fields["ID"];
 				sbSQL.AppendFormat(" {0}ID ",ParameterPrefix);
 				// Unlike the update, the insert writes ID and ignores DNUFields; every schema
 				// column is sent, and nulls are passed to GetParameter as they are.
@@ -2241,133 +2241,133 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				field= _TableObjectSchema.Fields["DESCRIPTION"];
 				sbSQL.AppendFormat(", {0}DESCRIPTION ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _DESCRIPTION));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+				field= _TableObjectSchema.Fields["CREATE_DATE"];
 				sbSQL.AppendFormat(", {0}CREATE_DATE ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _CREATE_DATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_START_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_START_DATE"];
 				sbSQL.AppendFormat(", {0}GLOBAL_START_DATE ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_START_DATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_END_DATE"];
+				field= _TableObjectSchema.Fields["GLOBAL_END_DATE"];
 				sbSQL.AppendFormat(", {0}GLOBAL_END_DATE ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_END_DATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("GLOBAL_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["GLOBAL_COUNT"];
+				field= _TableObjectSchema.Fields["GLOBAL_COUNT"];
 				sbSQL.AppendFormat(", {0}GLOBAL_COUNT ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _GLOBAL_COUNT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_START_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_START_DATE"];
+				field= _TableObjectSchema.Fields["SORT_START_DATE"];
 				sbSQL.AppendFormat(", {0}SORT_START_DATE ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_START_DATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_END_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_END_DATE"];
+				field= _TableObjectSchema.Fields["SORT_END_DATE"];
 				sbSQL.AppendFormat(", {0}SORT_END_DATE ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_END_DATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SORT_COUNT"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SORT_COUNT"];
+				field= _TableObjectSchema.Fields["SORT_COUNT"];
 				sbSQL.AppendFormat(", {0}SORT_COUNT ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _SORT_COUNT));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["OPERATIONS"];
+				field= _TableObjectSchema.Fields["OPERATIONS"];
 				sbSQL.AppendFormat(", {0}OPERATIONS ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _OPERATIONS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REQUIREMENTS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["REQUIREMENTS"];
+				field= _TableObjectSchema.Fields["REQUIREMENTS"];
 				sbSQL.AppendFormat(", {0}REQUIREMENTS ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _REQUIREMENTS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORK_ORDERS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["WORK_ORDERS"];
+				field= _TableObjectSchema.Fields["WORK_ORDERS"];
 				sbSQL.AppendFormat(", {0}WORK_ORDERS ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _WORK_ORDERS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_ID"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_ID"];
 				sbSQL.AppendFormat(", {0}BOTTLENECK_ID ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _BOTTLENECK_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("BOTTLENECK_DELAY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["BOTTLENECK_DELAY"];
+				field= _TableObjectSchema.Fields["BOTTLENECK_DELAY"];
 				sbSQL.AppendFormat(", {0}BOTTLENECK_DELAY ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _BOTTLENECK_DELAY));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DELAYED_OPERATIONS"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DELAYED_OPERATIONS"];
+				field= _TableObjectSchema.Fields["DELAYED_OPERATIONS"];
 				sbSQL.AppendFormat(", {0}DELAYED_OPERATIONS ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _DELAYED_OPERATIONS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("INFINITE_CAPACITY"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["INFINITE_CAPACITY"];
+				field= _TableObjectSchema.Fields["INFINITE_CAPACITY"];
 				sbSQL.AppendFormat(", {0}INFINITE_CAPACITY ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _INFINITE_CAPACITY));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MATERIALS_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MATERIALS_CHECKED"];
+				field= _TableObjectSchema.Fields["MATERIALS_CHECKED"];
 				sbSQL.AppendFormat(", {0}MATERIALS_CHECKED ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _MATERIALS_CHECKED));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACTIVE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ACTIVE"];
+				field= _TableObjectSchema.Fields["ACTIVE"];
 				sbSQL.AppendFormat(", {0}ACTIVE ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _ACTIVE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("AS_OF_DATETIME"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["AS_OF_DATETIME"];
+				field= _TableObjectSchema.Fields["AS_OF_DATETIME"];
 				sbSQL.AppendFormat(", {0}AS_OF_DATETIME ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _AS_OF_DATETIME));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SERVICES_CHECKED"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["SERVICES_CHECKED"];
+				field= _TableObjectSchema.Fields["SERVICES_CHECKED"];
 				sbSQL.AppendFormat(", {0}SERVICES_CHECKED ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _SERVICES_CHECKED));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MASTER_SCHEDULE_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
+				field= _TableObjectSchema.Fields["MASTER_SCHEDULE_ID"];
 				sbSQL.AppendFormat(", {0}MASTER_SCHEDULE_ID ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _MASTER_SCHEDULE_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HARD_RELEASE_DATE"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["HARD_RELEASE_DATE"];
+				field= _TableObjectSchema.Fields["HARD_RELEASE_DATE"];
 				sbSQL.AppendFormat(", {0}HARD_RELEASE_DATE ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _HARD_RELEASE_DATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CCR_ID"))
 			{
-				field=(BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["CCR_ID"];
+				field= _TableObjectSchema.Fields["CCR_ID"];
 				sbSQL.AppendFormat(", {0}CCR_ID ",ParameterPrefix);
 				dbcmd.Parameters.Add(GetParameter(field, _CCR_ID));
 			}

@@ -188,7 +188,7 @@ namespace BelnoLin.VE
 			// The first condition that is added gets WHERE, and every later one gets AND.
 			String prefix = string.Empty; //"AND" or "WHERE" 
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_ID"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -204,7 +204,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -220,7 +220,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TYPE"];
+				field = _TableObjectSchema.Fields["TYPE"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -236,7 +236,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SEQ_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SEQ_NO"];
+				field = _TableObjectSchema.Fields["SEQ_NO"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -314,7 +314,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			String prefix = string.Empty; //"AND" or "WHERE" 
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_ID"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -329,7 +329,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -344,7 +344,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TYPE"];
+				field = _TableObjectSchema.Fields["TYPE"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -359,7 +359,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SEQ_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SEQ_NO"];
+				field = _TableObjectSchema.Fields["SEQ_NO"];
 				if(prefix == string.Empty)
 					prefix = "WHERE";
 				else
@@ -493,7 +493,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			String prefix = string.Empty; //"AND" or "WHERE" 
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_ID"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
 				if(dataObj.CUST_ORDER_ID != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -506,7 +506,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				if(dataObj.CUST_ORDER_LINE_NO != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -519,7 +519,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TYPE"];
+				field = _TableObjectSchema.Fields["TYPE"];
 				if(dataObj.TYPE != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -532,7 +532,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SEQ_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SEQ_NO"];
+				field = _TableObjectSchema.Fields["SEQ_NO"];
 				if(dataObj.SEQ_NO != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -545,7 +545,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS_LENGTH"];
+				field = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if(dataObj.BITS_LENGTH != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -558,7 +558,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS"];
+				field = _TableObjectSchema.Fields["BITS"];
 				if(dataObj.BITS != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -697,7 +697,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition field;
 			String prefix = string.Empty; //"AND" or "WHERE" 
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_ID"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
 				if(dataObj.CUST_ORDER_ID != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -710,7 +710,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				if(dataObj.CUST_ORDER_LINE_NO != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -723,7 +723,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TYPE"];
+				field = _TableObjectSchema.Fields["TYPE"];
 				if(dataObj.TYPE != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -736,7 +736,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SEQ_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SEQ_NO"];
+				field = _TableObjectSchema.Fields["SEQ_NO"];
 				if(dataObj.SEQ_NO != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -749,7 +749,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS_LENGTH"];
+				field = _TableObjectSchema.Fields["BITS_LENGTH"];
 				if(dataObj.BITS_LENGTH != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -762,7 +762,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS"];
+				field = _TableObjectSchema.Fields["BITS"];
 				if(dataObj.BITS != null) {
 					if(prefix == string.Empty)
 						prefix = "WHERE";
@@ -879,7 +879,7 @@ namespace BelnoLin.VE
 			}
 			else {
 				SQL.AppendFormat("WHERE CUST_ORDER_ID = {0}CUST_ORDER_ID ",ParameterPrefix);
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_ID"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
 				cmd.Parameters.Add(this.GetParameter(field,_CUST_ORDER_ID));
 			}
 			
@@ -888,7 +888,7 @@ namespace BelnoLin.VE
 			}
 			else {
 				SQL.AppendFormat("AND CUST_ORDER_LINE_NO = {0}CUST_ORDER_LINE_NO ",ParameterPrefix);
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				cmd.Parameters.Add(this.GetParameter(field,_CUST_ORDER_LINE_NO));
 			}
 			
@@ -897,7 +897,7 @@ namespace BelnoLin.VE
 			}
 			else {
 				SQL.AppendFormat("AND TYPE = {0}TYPE ",ParameterPrefix);
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TYPE"];
+				field = _TableObjectSchema.Fields["TYPE"];
 				cmd.Parameters.Add(this.GetParameter(field,_TYPE));
 			}
 			
@@ -906,7 +906,7 @@ namespace BelnoLin.VE
 			}
 			else {
 				SQL.AppendFormat("AND SEQ_NO = {0}SEQ_NO ",ParameterPrefix);
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SEQ_NO"];
+				field = _TableObjectSchema.Fields["SEQ_NO"];
 				cmd.Parameters.Add(this.GetParameter(field,_SEQ_NO));
 			}
 		
@@ -932,7 +932,7 @@ namespace BelnoLin.VE
 			// written, it still starts with SET.
 			bool columnWritten = false; // Used to have all the fields within the set and not leaving a reminant "," from an optional field.
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH") && !DNUFields.Contains("BITS_LENGTH")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS_LENGTH"];
+				field = _TableObjectSchema.Fields["BITS_LENGTH"];
 
 				SQL.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(this.GetParameter(field,_BITS_LENGTH));
@@ -941,7 +941,7 @@ namespace BelnoLin.VE
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS") && !DNUFields.Contains("BITS")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS"];
+				field = _TableObjectSchema.Fields["BITS"];
 
 				SQL.AppendFormat("{1} BITS = {0}BITS ",ParameterPrefix,columnWritten?",":"SET");
 				cmd.Parameters.Add(this.GetParameter(field,_BITS));
@@ -956,7 +956,7 @@ namespace BelnoLin.VE
                 SQL.Append("WHERE CUST_ORDER_ID IS NULL ");
             }
 			else {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_ID"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
                 SQL.AppendFormat("WHERE CUST_ORDER_ID = {0}CUST_ORDER_ID ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(field,_CUST_ORDER_ID));
 			}
@@ -964,7 +964,7 @@ namespace BelnoLin.VE
                 SQL.Append("AND CUST_ORDER_LINE_NO IS NULL ");
             }
 			else {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
                 SQL.AppendFormat("AND CUST_ORDER_LINE_NO = {0}CUST_ORDER_LINE_NO ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(field,_CUST_ORDER_LINE_NO));
 			}
@@ -972,7 +972,7 @@ namespace BelnoLin.VE
                 SQL.Append("AND TYPE IS NULL ");
             }
 			else {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TYPE"];
+				field = _TableObjectSchema.Fields["TYPE"];
                 SQL.AppendFormat("AND TYPE = {0}TYPE ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(field,_TYPE));
 			}
@@ -980,7 +980,7 @@ namespace BelnoLin.VE
                 SQL.Append("AND SEQ_NO IS NULL ");
             }
 			else {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SEQ_NO"];
+				field = _TableObjectSchema.Fields["SEQ_NO"];
                 SQL.AppendFormat("AND SEQ_NO = {0}SEQ_NO ",ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(field,_SEQ_NO));
 			}
@@ -1029,42 +1029,42 @@ namespace BelnoLin.VE
 			SQL.Append("VALUES ( ");
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_ID"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_ID"];
 
 				SQL.AppendFormat(" {0}CUST_ORDER_ID ",ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field,_CUST_ORDER_ID));
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				field = _TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 
 				SQL.AppendFormat(", {0}CUST_ORDER_LINE_NO ",ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field,_CUST_ORDER_LINE_NO));
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("TYPE")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["TYPE"];
+				field = _TableObjectSchema.Fields["TYPE"];
 
 				SQL.AppendFormat(", {0}TYPE ",ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field,_TYPE));
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SEQ_NO")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["SEQ_NO"];
+				field = _TableObjectSchema.Fields["SEQ_NO"];
 
 				SQL.AppendFormat(", {0}SEQ_NO ",ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field,_SEQ_NO));
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS_LENGTH")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS_LENGTH"];
+				field = _TableObjectSchema.Fields["BITS_LENGTH"];
 
 				SQL.AppendFormat(", {0}BITS_LENGTH ",ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field,_BITS_LENGTH));
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("BITS")) {
-				field = (FieldObjectDefinition) _TableObjectSchema.Fields["BITS"];
+				field = _TableObjectSchema.Fields["BITS"];
 
 				SQL.AppendFormat(", {0}BITS ",ParameterPrefix);
 				cmd.Parameters.Add(this.GetParameter(field,_BITS));

@@ -1276,7 +1276,7 @@ namespace BelnoLin.VE
                     // Each row raises OnLoadEvent with the new object as sender. After the reader
                     // closes, OnMultiLoadEvent fires once with the whole list, even when the list
                     // is empty.
-                    myList.Add((SERVICE)curObject);
+                    myList.Add(curObject);
  
                     if (OnLoadEvent != null)
                         OnLoadEvent(curObject, new EventArgs());
@@ -1849,7 +1849,7 @@ namespace BelnoLin.VE
  
                     }
  
-                    myList.Add((SERVICE)curObject);
+                    myList.Add(curObject);
  
                     if (OnLoadEvent != null)
                         OnLoadEvent(curObject, new EventArgs());

@@ -411,7 +411,7 @@ namespace BelnoLin.VE
 		/// </returns>
 		public List<SERVICE_BINARY> LoadBy(SERVICE_BINARY dataObj)
 		{
-			return LoadBy(dataObj, (string) null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -602,7 +602,7 @@ namespace BelnoLin.VE
 		/// </returns>
 		public List<SERVICE_BINARY> LoadLike(SERVICE_BINARY dataObj)
 		{
-			return LoadLike(dataObj, (string) null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/// <summary>

@@ -584,7 +584,7 @@ namespace BelnoLin.VE
         public List<SERVICE_CHARGE> LoadBy(SERVICE_CHARGE dataObj)
         {
             // The cast on null picks the string overload of LoadBy.
-            return this.LoadBy(dataObj, (string)null);
+            return this.LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace BelnoLin.VE
         /// <returns>Generic List of SERVICE_CHARGE data objects</returns>
         public List<SERVICE_CHARGE> LoadLike(SERVICE_CHARGE dataObj)
         {
-            return this.LoadLike(dataObj, (string)null);
+            return this.LoadLike(dataObj, null);
         }
 
 

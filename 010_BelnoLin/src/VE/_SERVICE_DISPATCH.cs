@@ -528,7 +528,7 @@ namespace BelnoLin.VE
 			// table.
 			if(_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				param = _TableObjectSchema.Fields["ID"];
 				
 				// whereSet starts empty, so the first condition gets WHERE and any later one gets
 				// AND. Here there is only one condition, so this always yields WHERE.
@@ -629,7 +629,7 @@ namespace BelnoLin.VE
 			// with a NULL ID.
 			if(_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				param = _TableObjectSchema.Fields["ID"];
 				
 				if(whereSet == string.Empty)
 					whereSet = "WHERE";
@@ -938,7 +938,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				param = _TableObjectSchema.Fields["ID"];
 				// The template's ID is tested through the property, which here behaves like the
 				// field. An ID set on the template narrows the result to that key.
 				if(dataObj.ID != null)
@@ -955,7 +955,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				param = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				if(dataObj.PURC_ORDER_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -970,7 +970,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_ID"];
+				param = _TableObjectSchema.Fields["VENDOR_ID"];
 				if(dataObj.VENDOR_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -985,7 +985,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("DISPATCHED_DATE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCHED_DATE"];
+				param = _TableObjectSchema.Fields["DISPATCHED_DATE"];
 				// Date conditions compare the full DateTime value, including the time part, so a
 				// date-only value matches only rows stored at exactly midnight.
 				if(dataObj.DISPATCHED_DATE != null)
@@ -1002,7 +1002,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["PRINTED_DATE"];
+				param = _TableObjectSchema.Fields["PRINTED_DATE"];
 				if(dataObj.PRINTED_DATE != null)
 				{
 					if(whereSet == string.Empty)
@@ -1017,7 +1017,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_TO_ADDR_NO"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_TO_ADDR_NO"];
+				param = _TableObjectSchema.Fields["SHIP_TO_ADDR_NO"];
 				if(dataObj.SHIP_TO_ADDR_NO != null)
 				{
 					if(whereSet == string.Empty)
@@ -1032,7 +1032,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_FROM_ADDR_NO"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_FROM_ADDR_NO"];
+				param = _TableObjectSchema.Fields["SHIP_FROM_ADDR_NO"];
 				if(dataObj.SHIP_FROM_ADDR_NO != null)
 				{
 					if(whereSet == string.Empty)
@@ -1047,7 +1047,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["FREE_ON_BOARD"];
+				param = _TableObjectSchema.Fields["FREE_ON_BOARD"];
 				if(dataObj.FREE_ON_BOARD != null)
 				{
 					if(whereSet == string.Empty)
@@ -1062,7 +1062,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_VIA"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_VIA"];
+				param = _TableObjectSchema.Fields["SHIP_VIA"];
 				if(dataObj.SHIP_VIA != null)
 				{
 					if(whereSet == string.Empty)
@@ -1077,7 +1077,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+				param = _TableObjectSchema.Fields["USER_ID"];
 				if(dataObj.USER_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1092,7 +1092,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+				param = _TableObjectSchema.Fields["CREATE_DATE"];
 				if(dataObj.CREATE_DATE != null)
 				{
 					if(whereSet == string.Empty)
@@ -1107,7 +1107,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["MARKED_FOR_PURGE"];
+				param = _TableObjectSchema.Fields["MARKED_FOR_PURGE"];
 				if(dataObj.MARKED_FOR_PURGE != null)
 				{
 					if(whereSet == string.Empty)
@@ -1122,7 +1122,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_REASON_CD"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_REASON_CD"];
+				param = _TableObjectSchema.Fields["SHIP_REASON_CD"];
 				if(dataObj.SHIP_REASON_CD != null)
 				{
 					if(whereSet == string.Empty)
@@ -1137,7 +1137,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("CARRIER_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["CARRIER_ID"];
+				param = _TableObjectSchema.Fields["CARRIER_ID"];
 				if(dataObj.CARRIER_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1152,7 +1152,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("FREIGHT_TERMS"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["FREIGHT_TERMS"];
+				param = _TableObjectSchema.Fields["FREIGHT_TERMS"];
 				if(dataObj.FREIGHT_TERMS != null)
 				{
 					if(whereSet == string.Empty)
@@ -1167,7 +1167,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("DISPATCH_ADDR_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_ADDR_ID"];
+				param = _TableObjectSchema.Fields["DISPATCH_ADDR_ID"];
 				if(dataObj.DISPATCH_ADDR_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1182,7 +1182,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("TARE_WEIGHT"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["TARE_WEIGHT"];
+				param = _TableObjectSchema.Fields["TARE_WEIGHT"];
 				if(dataObj.TARE_WEIGHT != null)
 				{
 					if(whereSet == string.Empty)
@@ -1197,7 +1197,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_NET_WEIGHT"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_NET_WEIGHT"];
+				param = _TableObjectSchema.Fields["TOTAL_NET_WEIGHT"];
 				if(dataObj.TOTAL_NET_WEIGHT != null)
 				{
 					if(whereSet == string.Empty)
@@ -1212,7 +1212,7 @@ namespace BelnoLin.VE
 		
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_GROSS_WEIGHT"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"];
+				param = _TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"];
 				if(dataObj.TOTAL_GROSS_WEIGHT != null)
 				{
 					if(whereSet == string.Empty)
@@ -1519,7 +1519,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				param = _TableObjectSchema.Fields["ID"];
 				if(dataObj.ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1535,7 +1535,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("PURC_ORDER_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["PURC_ORDER_ID"];
+				param = _TableObjectSchema.Fields["PURC_ORDER_ID"];
 				if(dataObj.PURC_ORDER_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1549,7 +1549,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_ID"];
+				param = _TableObjectSchema.Fields["VENDOR_ID"];
 				if(dataObj.VENDOR_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1563,7 +1563,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("DISPATCHED_DATE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCHED_DATE"];
+				param = _TableObjectSchema.Fields["DISPATCHED_DATE"];
 				if(dataObj.DISPATCHED_DATE != null)
 				{
 					if(whereSet == string.Empty)
@@ -1579,7 +1579,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["PRINTED_DATE"];
+				param = _TableObjectSchema.Fields["PRINTED_DATE"];
 				if(dataObj.PRINTED_DATE != null)
 				{
 					if(whereSet == string.Empty)
@@ -1593,7 +1593,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_TO_ADDR_NO"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_TO_ADDR_NO"];
+				param = _TableObjectSchema.Fields["SHIP_TO_ADDR_NO"];
 				if(dataObj.SHIP_TO_ADDR_NO != null)
 				{
 					if(whereSet == string.Empty)
@@ -1607,7 +1607,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_FROM_ADDR_NO"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_FROM_ADDR_NO"];
+				param = _TableObjectSchema.Fields["SHIP_FROM_ADDR_NO"];
 				if(dataObj.SHIP_FROM_ADDR_NO != null)
 				{
 					if(whereSet == string.Empty)
@@ -1621,7 +1621,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["FREE_ON_BOARD"];
+				param = _TableObjectSchema.Fields["FREE_ON_BOARD"];
 				if(dataObj.FREE_ON_BOARD != null)
 				{
 					if(whereSet == string.Empty)
@@ -1635,7 +1635,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_VIA"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_VIA"];
+				param = _TableObjectSchema.Fields["SHIP_VIA"];
 				if(dataObj.SHIP_VIA != null)
 				{
 					if(whereSet == string.Empty)
@@ -1649,7 +1649,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+				param = _TableObjectSchema.Fields["USER_ID"];
 				if(dataObj.USER_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1663,7 +1663,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+				param = _TableObjectSchema.Fields["CREATE_DATE"];
 				if(dataObj.CREATE_DATE != null)
 				{
 					if(whereSet == string.Empty)
@@ -1677,7 +1677,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["MARKED_FOR_PURGE"];
+				param = _TableObjectSchema.Fields["MARKED_FOR_PURGE"];
 				if(dataObj.MARKED_FOR_PURGE != null)
 				{
 					if(whereSet == string.Empty)
@@ -1691,7 +1691,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_REASON_CD"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_REASON_CD"];
+				param = _TableObjectSchema.Fields["SHIP_REASON_CD"];
 				if(dataObj.SHIP_REASON_CD != null)
 				{
 					if(whereSet == string.Empty)
@@ -1705,7 +1705,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("CARRIER_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["CARRIER_ID"];
+				param = _TableObjectSchema.Fields["CARRIER_ID"];
 				if(dataObj.CARRIER_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1719,7 +1719,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("FREIGHT_TERMS"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["FREIGHT_TERMS"];
+				param = _TableObjectSchema.Fields["FREIGHT_TERMS"];
 				if(dataObj.FREIGHT_TERMS != null)
 				{
 					if(whereSet == string.Empty)
@@ -1733,7 +1733,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("DISPATCH_ADDR_ID"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_ADDR_ID"];
+				param = _TableObjectSchema.Fields["DISPATCH_ADDR_ID"];
 				if(dataObj.DISPATCH_ADDR_ID != null)
 				{
 					if(whereSet == string.Empty)
@@ -1747,7 +1747,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("TARE_WEIGHT"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["TARE_WEIGHT"];
+				param = _TableObjectSchema.Fields["TARE_WEIGHT"];
 				if(dataObj.TARE_WEIGHT != null)
 				{
 					if(whereSet == string.Empty)
@@ -1761,7 +1761,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_NET_WEIGHT"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_NET_WEIGHT"];
+				param = _TableObjectSchema.Fields["TOTAL_NET_WEIGHT"];
 				if(dataObj.TOTAL_NET_WEIGHT != null)
 				{
 					if(whereSet == string.Empty)
@@ -1775,7 +1775,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("TOTAL_GROSS_WEIGHT"))
 			{
-				param = (FieldObjectDefinition)_TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"];
+				param = _TableObjectSchema.Fields["TOTAL_GROSS_WEIGHT"];
 				if(dataObj.TOTAL_GROSS_WEIGHT != null)
 				{
 					if(whereSet == string.Empty)

@@ -499,7 +499,7 @@ namespace BelnoLin.VE
       if (OnSingleLoadEvent != null)
         OnSingleLoadEvent(ret, new EventArgs());
 
-      return (SERVICE_RCPT_CURR)ret;
+      return ret;
     }
 
 

@@ -107,7 +107,7 @@ namespace BelnoLin.VE
       }
       if (receiverLineNo_.HasValue)
       {
-        _RECEIVER_LINE_NO = (Decimal)receiverLineNo_.Value;
+        _RECEIVER_LINE_NO = receiverLineNo_.Value;
       }
       if (dispatchId_ != null)
       {
@@ -115,7 +115,7 @@ namespace BelnoLin.VE
       }
       if (dispatchLineNo_.HasValue)
       {
-        _DISPATCH_LINE_NO = (Decimal)dispatchLineNo_.Value;
+        _DISPATCH_LINE_NO = dispatchLineNo_.Value;
       }
     }
 
@@ -728,7 +728,7 @@ namespace BelnoLin.VE
       else
       {
         sqlDelete.AppendFormat("WHERE RECEIVER_ID = {0}RECEIVER_ID ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVER_ID"];
+        fld = _TableObjectSchema.Fields["RECEIVER_ID"];
         cmd.Parameters.Add(GetParameter(fld, _RECEIVER_ID));
       }
       if (!_RECEIVER_LINE_NO.HasValue)
@@ -738,7 +738,7 @@ namespace BelnoLin.VE
       else
       {
         sqlDelete.AppendFormat("AND RECEIVER_LINE_NO = {0}RECEIVER_LINE_NO ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVER_LINE_NO"];
+        fld = _TableObjectSchema.Fields["RECEIVER_LINE_NO"];
         cmd.Parameters.Add(GetParameter(fld, _RECEIVER_LINE_NO));
       }
       if (_DISPATCH_ID == null)
@@ -748,7 +748,7 @@ namespace BelnoLin.VE
       else
       {
         sqlDelete.AppendFormat("AND DISPATCH_ID = {0}DISPATCH_ID ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_ID"];
+        fld = _TableObjectSchema.Fields["DISPATCH_ID"];
         cmd.Parameters.Add(GetParameter(fld, _DISPATCH_ID));
       }
       if (!_DISPATCH_LINE_NO.HasValue)
@@ -758,7 +758,7 @@ namespace BelnoLin.VE
       else
       {
         sqlDelete.AppendFormat("AND DISPATCH_LINE_NO = {0}DISPATCH_LINE_NO ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_LINE_NO"];
+        fld = _TableObjectSchema.Fields["DISPATCH_LINE_NO"];
         cmd.Parameters.Add(GetParameter(fld, _DISPATCH_LINE_NO));
       }
       cmd.CommandText = sqlDelete.ToString();
@@ -799,7 +799,7 @@ namespace BelnoLin.VE
       else
       {
         sqlUpdate.AppendFormat("WHERE RECEIVER_ID = {0}RECEIVER_ID ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVER_ID"];
+        fld = _TableObjectSchema.Fields["RECEIVER_ID"];
         cmd.Parameters.Add(GetParameter(fld, _RECEIVER_ID));
       }
       if (!_RECEIVER_LINE_NO.HasValue)
@@ -809,7 +809,7 @@ namespace BelnoLin.VE
       else
       {
         sqlUpdate.AppendFormat("AND RECEIVER_LINE_NO = {0}RECEIVER_LINE_NO ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVER_LINE_NO"];
+        fld = _TableObjectSchema.Fields["RECEIVER_LINE_NO"];
         cmd.Parameters.Add(GetParameter(fld, _RECEIVER_LINE_NO));
       }
       if (_DISPATCH_ID == null)
@@ -819,7 +819,7 @@ namespace BelnoLin.VE
       else
       {
         sqlUpdate.AppendFormat("AND DISPATCH_ID = {0}DISPATCH_ID ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_ID"];
+        fld = _TableObjectSchema.Fields["DISPATCH_ID"];
         cmd.Parameters.Add(GetParameter(fld, _DISPATCH_ID));
       }
       if (!_DISPATCH_LINE_NO.HasValue)
@@ -829,7 +829,7 @@ namespace BelnoLin.VE
       else
       {
         sqlUpdate.AppendFormat("AND DISPATCH_LINE_NO = {0}DISPATCH_LINE_NO ", ParameterPrefix);
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_LINE_NO"];
+        fld = _TableObjectSchema.Fields["DISPATCH_LINE_NO"];
         cmd.Parameters.Add(GetParameter(fld, _DISPATCH_LINE_NO));
       }
       cmd.CommandText = sqlUpdate.ToString();
@@ -861,31 +861,31 @@ namespace BelnoLin.VE
       Schema.FieldObjectDefinition fld;
       if (_TableObjectSchema.Fields.ContainsKey("RECEIVER_ID"))
       {
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVER_ID"];
+        fld = _TableObjectSchema.Fields["RECEIVER_ID"];
         sqlInsert.AppendFormat(" {0}RECEIVER_ID ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fld, _RECEIVER_ID));
       }
       if (_TableObjectSchema.Fields.ContainsKey("RECEIVER_LINE_NO"))
       {
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["RECEIVER_LINE_NO"];
+        fld = _TableObjectSchema.Fields["RECEIVER_LINE_NO"];
         sqlInsert.AppendFormat(", {0}RECEIVER_LINE_NO ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fld, _RECEIVER_LINE_NO));
       }
       if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_ID"))
       {
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_ID"];
+        fld = _TableObjectSchema.Fields["DISPATCH_ID"];
         sqlInsert.AppendFormat(", {0}DISPATCH_ID ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fld, _DISPATCH_ID));
       }
       if (_TableObjectSchema.Fields.ContainsKey("DISPATCH_LINE_NO"))
       {
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_LINE_NO"];
+        fld = _TableObjectSchema.Fields["DISPATCH_LINE_NO"];
         sqlInsert.AppendFormat(", {0}DISPATCH_LINE_NO ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fld, _DISPATCH_LINE_NO));
       }
       if (_TableObjectSchema.Fields.ContainsKey("QTY"))
       {
-        fld = (Schema.FieldObjectDefinition)_TableObjectSchema.Fields["QTY"];
+        fld = _TableObjectSchema.Fields["QTY"];
         sqlInsert.AppendFormat(", {0}QTY ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fld, _QTY));
       }

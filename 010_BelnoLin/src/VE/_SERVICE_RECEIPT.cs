@@ -856,7 +856,7 @@ namespace BelnoLin.VE
 		}
 		public List<SERVICE_RECEIPT> LoadBy(SERVICE_RECEIPT dataObj)
 		{
-   			return LoadBy(dataObj, (String)null);
+   			return LoadBy(dataObj, null);
 		}
 		/// <summary>
 		/// Query by example: every non-null property of dataObj adds an equality condition, joined
@@ -1451,7 +1451,7 @@ namespace BelnoLin.VE
 		}
 		public List<SERVICE_RECEIPT> LoadLike(SERVICE_RECEIPT dataObj)
 		{
-   			return LoadLike(dataObj, (String)null);
+   			return LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// Same as LoadBy except that each non-null property is compared with LIKE instead of "=".

@@ -118,7 +118,7 @@ namespace BelnoLin.VE
 			// counted.
 			if (_TableObjectSchema.Fields.ContainsKey("NAME"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				TableField = _TableObjectSchema.Fields["NAME"];
 				if(setWhere == string.Empty) setWhere = "WHERE";
 				else setWhere = "AND";
 
@@ -165,7 +165,7 @@ namespace BelnoLin.VE
 			string setWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("NAME"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				TableField = _TableObjectSchema.Fields["NAME"];
 				if(setWhere == string.Empty) setWhere = "WHERE";
 				else setWhere = "AND";
 
@@ -256,7 +256,7 @@ namespace BelnoLin.VE
 			// NAME 
 			if (_TableObjectSchema.Fields.ContainsKey("NAME"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				TableField = _TableObjectSchema.Fields["NAME"];
 				if(dataObj.NAME != null)
 				{
 					if(setWhere == string.Empty) setWhere = "WHERE";
@@ -269,7 +269,7 @@ namespace BelnoLin.VE
 			// SETTING_VALUE 
 			if (_TableObjectSchema.Fields.ContainsKey("SETTING_VALUE"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTING_VALUE"];
+				TableField = _TableObjectSchema.Fields["SETTING_VALUE"];
 				if(dataObj.SETTING_VALUE != null)
 				{
 					if(setWhere == string.Empty) setWhere = "WHERE";
@@ -361,7 +361,7 @@ namespace BelnoLin.VE
 			// NAME 
 			if (_TableObjectSchema.Fields.ContainsKey("NAME"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				TableField = _TableObjectSchema.Fields["NAME"];
 				if(dataObj.NAME != null)
 				{
 					if(setWhere == string.Empty) setWhere = "WHERE";
@@ -374,7 +374,7 @@ namespace BelnoLin.VE
 			// SETTING_VALUE 
 			if (_TableObjectSchema.Fields.ContainsKey("SETTING_VALUE"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTING_VALUE"];
+				TableField = _TableObjectSchema.Fields["SETTING_VALUE"];
 				if(dataObj.SETTING_VALUE != null)
 				{
 					if(setWhere == string.Empty) setWhere = "WHERE";
@@ -448,7 +448,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("WHERE NAME = {0}NAME ", ParameterPrefix);
-				FieldObjectDefinition TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				FieldObjectDefinition TableField = _TableObjectSchema.Fields["NAME"];
 				cmd.Parameters.Add(GetParameter(TableField,_NAME));
 			}
 			cmd.CommandText = SQL.ToString();
@@ -484,7 +484,7 @@ namespace BelnoLin.VE
 			// SETTING_VALUE
 			if (_TableObjectSchema.Fields.ContainsKey("SETTING_VALUE") && !DNUFields.Contains("SETTING_VALUE"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTING_VALUE"];
+				TableField = _TableObjectSchema.Fields["SETTING_VALUE"];
 				// The first column written gets SET and any later ones get a comma. injectComma
 				// carries that state.
 				SQL.AppendFormat("{1} SETTING_VALUE = {0}SETTING_VALUE ", ParameterPrefix,injectComma ? ",":"SET");
@@ -500,7 +500,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQL.AppendFormat("WHERE NAME = {0}NAME ", ParameterPrefix);
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				TableField = _TableObjectSchema.Fields["NAME"];
 				cmd.Parameters.Add(GetParameter(TableField,_NAME));
 			}
 			cmd.CommandText = SQL.ToString();
@@ -532,7 +532,7 @@ namespace BelnoLin.VE
 			
 			if (_TableObjectSchema.Fields.ContainsKey("NAME"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				TableField = _TableObjectSchema.Fields["NAME"];
 				SQL.AppendFormat(" {0}NAME ", ParameterPrefix);
 				// A null field is still passed as a parameter, so the column is written from the
 				// field's value rather than being left out of the insert.
@@ -540,7 +540,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("SETTING_VALUE"))
 			{
-				TableField = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTING_VALUE"];
+				TableField = _TableObjectSchema.Fields["SETTING_VALUE"];
 				SQL.AppendFormat(", {0}SETTING_VALUE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(TableField,_SETTING_VALUE));
 			}

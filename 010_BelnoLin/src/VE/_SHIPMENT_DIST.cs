@@ -735,7 +735,7 @@ namespace BelnoLin.VE
 		/// <returns>IList of SHIPMENT_DIST</returns>
 		public List<SHIPMENT_DIST> LoadBy(SHIPMENT_DIST dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -1101,7 +1101,7 @@ namespace BelnoLin.VE
 		/// <returns>IList of SHIPMENT_DIST</returns>
 		public List<SHIPMENT_DIST> LoadLike(SHIPMENT_DIST dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

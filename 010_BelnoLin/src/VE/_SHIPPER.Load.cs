@@ -185,56 +185,56 @@ namespace BelnoLin.VE
 						// empty Nullable for date and number fields, rather than being handed to
 						// ConvertType.
 						if (colReader["PACKLIST_ID"] == DBNull.Value)
-							myProduct._PACKLIST_ID = (System.String)null;
+							myProduct._PACKLIST_ID = null;
 						else
 							myProduct._PACKLIST_ID = (System.String)ConvertType(colReader["PACKLIST_ID"], colReader["PACKLIST_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID"))
 					{
 						if (colReader["CUST_ORDER_ID"] == DBNull.Value)
-							myProduct._CUST_ORDER_ID = (System.String)null;
+							myProduct._CUST_ORDER_ID = null;
 						else
 							myProduct._CUST_ORDER_ID = (System.String)ConvertType(colReader["CUST_ORDER_ID"], colReader["CUST_ORDER_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("SHIPPED_DATE"))
 					{
 						if (colReader["SHIPPED_DATE"] == DBNull.Value)
-							myProduct._SHIPPED_DATE = (System.Nullable<DateTime>)null;
+							myProduct._SHIPPED_DATE = null;
 						else
 							myProduct._SHIPPED_DATE = (System.Nullable<DateTime>)ConvertType(colReader["SHIPPED_DATE"], colReader["SHIPPED_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("INVOICE_ID"))
 					{
 						if (colReader["INVOICE_ID"] == DBNull.Value)
-							myProduct._INVOICE_ID = (System.String)null;
+							myProduct._INVOICE_ID = null;
 						else
 							myProduct._INVOICE_ID = (System.String)ConvertType(colReader["INVOICE_ID"], colReader["INVOICE_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("INVOICED_DATE"))
 					{
 						if (colReader["INVOICED_DATE"] == DBNull.Value)
-							myProduct._INVOICED_DATE = (System.Nullable<DateTime>)null;
+							myProduct._INVOICED_DATE = null;
 						else
 							myProduct._INVOICED_DATE = (System.Nullable<DateTime>)ConvertType(colReader["INVOICED_DATE"], colReader["INVOICED_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 					{
 						if (colReader["CREATE_DATE"] == DBNull.Value)
-							myProduct._CREATE_DATE = (System.Nullable<DateTime>)null;
+							myProduct._CREATE_DATE = null;
 						else
 							myProduct._CREATE_DATE = (System.Nullable<DateTime>)ConvertType(colReader["CREATE_DATE"], colReader["CREATE_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 					{
 						if (colReader["USER_ID"] == DBNull.Value)
-							myProduct._USER_ID = (System.String)null;
+							myProduct._USER_ID = null;
 						else
 							myProduct._USER_ID = (System.String)ConvertType(colReader["USER_ID"], colReader["USER_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
 					{
 						if (colReader["MARKED_FOR_PURGE"] == DBNull.Value)
-							myProduct._MARKED_FOR_PURGE = (System.String)null;
+							myProduct._MARKED_FOR_PURGE = null;
 						else
 							myProduct._MARKED_FOR_PURGE = (System.String)ConvertType(colReader["MARKED_FOR_PURGE"], colReader["MARKED_FOR_PURGE"].GetType(), typeof(System.String));
 					}
@@ -242,42 +242,42 @@ namespace BelnoLin.VE
 					{
 						// LONG_DESCRIPTION is kept as raw bytes, with no text decoding here.
 						if (colReader["LONG_DESCRIPTION"] == DBNull.Value)
-							myProduct._LONG_DESCRIPTION = (System.Byte[])null;
+							myProduct._LONG_DESCRIPTION = null;
 						else
 							myProduct._LONG_DESCRIPTION = (System.Byte[])ConvertType(colReader["LONG_DESCRIPTION"], colReader["LONG_DESCRIPTION"].GetType(), typeof(System.Byte[]));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("BOL_ID"))
 					{
 						if (colReader["BOL_ID"] == DBNull.Value)
-							myProduct._BOL_ID = (System.String)null;
+							myProduct._BOL_ID = null;
 						else
 							myProduct._BOL_ID = (System.String)ConvertType(colReader["BOL_ID"], colReader["BOL_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("ASN_ID"))
 					{
 						if (colReader["ASN_ID"] == DBNull.Value)
-							myProduct._ASN_ID = (System.String)null;
+							myProduct._ASN_ID = null;
 						else
 							myProduct._ASN_ID = (System.String)ConvertType(colReader["ASN_ID"], colReader["ASN_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("PRINTED_DATE"))
 					{
 						if (colReader["PRINTED_DATE"] == DBNull.Value)
-							myProduct._PRINTED_DATE = (System.Nullable<DateTime>)null;
+							myProduct._PRINTED_DATE = null;
 						else
 							myProduct._PRINTED_DATE = (System.Nullable<DateTime>)ConvertType(colReader["PRINTED_DATE"], colReader["PRINTED_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("STATUS"))
 					{
 						if (colReader["STATUS"] == DBNull.Value)
-							myProduct._STATUS = (System.String)null;
+							myProduct._STATUS = null;
 						else
 							myProduct._STATUS = (System.String)ConvertType(colReader["STATUS"], colReader["STATUS"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("STATUS_USER_ID"))
 					{
 						if (colReader["STATUS_USER_ID"] == DBNull.Value)
-							myProduct._STATUS_USER_ID = (System.String)null;
+							myProduct._STATUS_USER_ID = null;
 						else
 							myProduct._STATUS_USER_ID = (System.String)ConvertType(colReader["STATUS_USER_ID"], colReader["STATUS_USER_ID"].GetType(), typeof(System.String));
 					}
@@ -286,168 +286,168 @@ namespace BelnoLin.VE
 						// Number columns such as SHIP_TO_ADDR_NO and the weights are held as
 						// Nullable Decimal, which keeps the database's exact values.
 						if (colReader["SHIP_TO_ADDR_NO"] == DBNull.Value)
-							myProduct._SHIP_TO_ADDR_NO = (System.Nullable<Decimal>)null;
+							myProduct._SHIP_TO_ADDR_NO = null;
 						else
 							myProduct._SHIP_TO_ADDR_NO = (System.Nullable<Decimal>)ConvertType(colReader["SHIP_TO_ADDR_NO"], colReader["SHIP_TO_ADDR_NO"].GetType(), typeof(System.Nullable<Decimal>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD"))
 					{
 						if (colReader["FREE_ON_BOARD"] == DBNull.Value)
-							myProduct._FREE_ON_BOARD = (System.String)null;
+							myProduct._FREE_ON_BOARD = null;
 						else
 							myProduct._FREE_ON_BOARD = (System.String)ConvertType(colReader["FREE_ON_BOARD"], colReader["FREE_ON_BOARD"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("SHIP_VIA"))
 					{
 						if (colReader["SHIP_VIA"] == DBNull.Value)
-							myProduct._SHIP_VIA = (System.String)null;
+							myProduct._SHIP_VIA = null;
 						else
 							myProduct._SHIP_VIA = (System.String)ConvertType(colReader["SHIP_VIA"], colReader["SHIP_VIA"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("SALES_TAX_GROUP_ID"))
 					{
 						if (colReader["SALES_TAX_GROUP_ID"] == DBNull.Value)
-							myProduct._SALES_TAX_GROUP_ID = (System.String)null;
+							myProduct._SALES_TAX_GROUP_ID = null;
 						else
 							myProduct._SALES_TAX_GROUP_ID = (System.String)ConvertType(colReader["SALES_TAX_GROUP_ID"], colReader["SALES_TAX_GROUP_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("ENTITY_ID"))
 					{
 						if (colReader["ENTITY_ID"] == DBNull.Value)
-							myProduct._ENTITY_ID = (System.String)null;
+							myProduct._ENTITY_ID = null;
 						else
 							myProduct._ENTITY_ID = (System.String)ConvertType(colReader["ENTITY_ID"], colReader["ENTITY_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("ESL_REPORT_NO"))
 					{
 						if (colReader["ESL_REPORT_NO"] == DBNull.Value)
-							myProduct._ESL_REPORT_NO = (System.Nullable<Decimal>)null;
+							myProduct._ESL_REPORT_NO = null;
 						else
 							myProduct._ESL_REPORT_NO = (System.Nullable<Decimal>)ConvertType(colReader["ESL_REPORT_NO"], colReader["ESL_REPORT_NO"].GetType(), typeof(System.Nullable<Decimal>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("ESL_FILENAME"))
 					{
 						if (colReader["ESL_FILENAME"] == DBNull.Value)
-							myProduct._ESL_FILENAME = (System.String)null;
+							myProduct._ESL_FILENAME = null;
 						else
 							myProduct._ESL_FILENAME = (System.String)ConvertType(colReader["ESL_FILENAME"], colReader["ESL_FILENAME"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("SHIP_REASON_CD"))
 					{
 						if (colReader["SHIP_REASON_CD"] == DBNull.Value)
-							myProduct._SHIP_REASON_CD = (System.String)null;
+							myProduct._SHIP_REASON_CD = null;
 						else
 							myProduct._SHIP_REASON_CD = (System.String)ConvertType(colReader["SHIP_REASON_CD"], colReader["SHIP_REASON_CD"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("CUSTOMS_DOC_ID"))
 					{
 						if (colReader["CUSTOMS_DOC_ID"] == DBNull.Value)
-							myProduct._CUSTOMS_DOC_ID = (System.String)null;
+							myProduct._CUSTOMS_DOC_ID = null;
 						else
 							myProduct._CUSTOMS_DOC_ID = (System.String)ConvertType(colReader["CUSTOMS_DOC_ID"], colReader["CUSTOMS_DOC_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("POOL_CODE"))
 					{
 						if (colReader["POOL_CODE"] == DBNull.Value)
-							myProduct._POOL_CODE = (System.String)null;
+							myProduct._POOL_CODE = null;
 						else
 							myProduct._POOL_CODE = (System.String)ConvertType(colReader["POOL_CODE"], colReader["POOL_CODE"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("VEHICLE_NUMBER"))
 					{
 						if (colReader["VEHICLE_NUMBER"] == DBNull.Value)
-							myProduct._VEHICLE_NUMBER = (System.String)null;
+							myProduct._VEHICLE_NUMBER = null;
 						else
 							myProduct._VEHICLE_NUMBER = (System.String)ConvertType(colReader["VEHICLE_NUMBER"], colReader["VEHICLE_NUMBER"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("INTER_CONSIGNEE"))
 					{
 						if (colReader["INTER_CONSIGNEE"] == DBNull.Value)
-							myProduct._INTER_CONSIGNEE = (System.String)null;
+							myProduct._INTER_CONSIGNEE = null;
 						else
 							myProduct._INTER_CONSIGNEE = (System.String)ConvertType(colReader["INTER_CONSIGNEE"], colReader["INTER_CONSIGNEE"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("TARE_WEIGHT"))
 					{
 						if (colReader["TARE_WEIGHT"] == DBNull.Value)
-							myProduct._TARE_WEIGHT = (System.Nullable<Decimal>)null;
+							myProduct._TARE_WEIGHT = null;
 						else
 							myProduct._TARE_WEIGHT = (System.Nullable<Decimal>)ConvertType(colReader["TARE_WEIGHT"], colReader["TARE_WEIGHT"].GetType(), typeof(System.Nullable<Decimal>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("TOTAL_NET_WEIGHT"))
 					{
 						if (colReader["TOTAL_NET_WEIGHT"] == DBNull.Value)
-							myProduct._TOTAL_NET_WEIGHT = (System.Nullable<Decimal>)null;
+							myProduct._TOTAL_NET_WEIGHT = null;
 						else
 							myProduct._TOTAL_NET_WEIGHT = (System.Nullable<Decimal>)ConvertType(colReader["TOTAL_NET_WEIGHT"], colReader["TOTAL_NET_WEIGHT"].GetType(), typeof(System.Nullable<Decimal>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("TOTAL_GROSS_WEIGHT"))
 					{
 						if (colReader["TOTAL_GROSS_WEIGHT"] == DBNull.Value)
-							myProduct._TOTAL_GROSS_WEIGHT = (System.Nullable<Decimal>)null;
+							myProduct._TOTAL_GROSS_WEIGHT = null;
 						else
 							myProduct._TOTAL_GROSS_WEIGHT = (System.Nullable<Decimal>)ConvertType(colReader["TOTAL_GROSS_WEIGHT"], colReader["TOTAL_GROSS_WEIGHT"].GetType(), typeof(System.Nullable<Decimal>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("SHIPPED_TIME"))
 					{
 						if (colReader["SHIPPED_TIME"] == DBNull.Value)
-							myProduct._SHIPPED_TIME = (System.Nullable<DateTime>)null;
+							myProduct._SHIPPED_TIME = null;
 						else
 							myProduct._SHIPPED_TIME = (System.Nullable<DateTime>)ConvertType(colReader["SHIPPED_TIME"], colReader["SHIPPED_TIME"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("EXPECTED_DEL_DATE"))
 					{
 						if (colReader["EXPECTED_DEL_DATE"] == DBNull.Value)
-							myProduct._EXPECTED_DEL_DATE = (System.Nullable<DateTime>)null;
+							myProduct._EXPECTED_DEL_DATE = null;
 						else
 							myProduct._EXPECTED_DEL_DATE = (System.Nullable<DateTime>)ConvertType(colReader["EXPECTED_DEL_DATE"], colReader["EXPECTED_DEL_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("EXPECTED_DEL_TIME"))
 					{
 						if (colReader["EXPECTED_DEL_TIME"] == DBNull.Value)
-							myProduct._EXPECTED_DEL_TIME = (System.Nullable<DateTime>)null;
+							myProduct._EXPECTED_DEL_TIME = null;
 						else
 							myProduct._EXPECTED_DEL_TIME = (System.Nullable<DateTime>)ConvertType(colReader["EXPECTED_DEL_TIME"], colReader["EXPECTED_DEL_TIME"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("WAYBILL_NUMBER"))
 					{
 						if (colReader["WAYBILL_NUMBER"] == DBNull.Value)
-							myProduct._WAYBILL_NUMBER = (System.String)null;
+							myProduct._WAYBILL_NUMBER = null;
 						else
 							myProduct._WAYBILL_NUMBER = (System.String)ConvertType(colReader["WAYBILL_NUMBER"], colReader["WAYBILL_NUMBER"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("WSA_ID"))
 					{
 						if (colReader["WSA_ID"] == DBNull.Value)
-							myProduct._WSA_ID = (System.String)null;
+							myProduct._WSA_ID = null;
 						else
 							myProduct._WSA_ID = (System.String)ConvertType(colReader["WSA_ID"], colReader["WSA_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("LOAD_START_DATE"))
 					{
 						if (colReader["LOAD_START_DATE"] == DBNull.Value)
-							myProduct._LOAD_START_DATE = (System.Nullable<DateTime>)null;
+							myProduct._LOAD_START_DATE = null;
 						else
 							myProduct._LOAD_START_DATE = (System.Nullable<DateTime>)ConvertType(colReader["LOAD_START_DATE"], colReader["LOAD_START_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("LOAD_START_TIME"))
 					{
 						if (colReader["LOAD_START_TIME"] == DBNull.Value)
-							myProduct._LOAD_START_TIME = (System.Nullable<DateTime>)null;
+							myProduct._LOAD_START_TIME = null;
 						else
 							myProduct._LOAD_START_TIME = (System.Nullable<DateTime>)ConvertType(colReader["LOAD_START_TIME"], colReader["LOAD_START_TIME"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("LOAD_COMPLETE_DATE"))
 					{
 						if (colReader["LOAD_COMPLETE_DATE"] == DBNull.Value)
-							myProduct._LOAD_COMPLETE_DATE = (System.Nullable<DateTime>)null;
+							myProduct._LOAD_COMPLETE_DATE = null;
 						else
 							myProduct._LOAD_COMPLETE_DATE = (System.Nullable<DateTime>)ConvertType(colReader["LOAD_COMPLETE_DATE"], colReader["LOAD_COMPLETE_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("LOAD_COMPLETE_TIME"))
 					{
 						if (colReader["LOAD_COMPLETE_TIME"] == DBNull.Value)
-							myProduct._LOAD_COMPLETE_TIME = (System.Nullable<DateTime>)null;
+							myProduct._LOAD_COMPLETE_TIME = null;
 						else
 							myProduct._LOAD_COMPLETE_TIME = (System.Nullable<DateTime>)ConvertType(colReader["LOAD_COMPLETE_TIME"], colReader["LOAD_COMPLETE_TIME"].GetType(), typeof(System.Nullable<DateTime>));
 					}
@@ -456,112 +456,112 @@ namespace BelnoLin.VE
 						// LOAD_DURATION is stored in a Nullable DateTime, like the date and time
 						// columns.
 						if (colReader["LOAD_DURATION"] == DBNull.Value)
-							myProduct._LOAD_DURATION = (System.Nullable<DateTime>)null;
+							myProduct._LOAD_DURATION = null;
 						else
 							myProduct._LOAD_DURATION = (System.Nullable<DateTime>)ConvertType(colReader["LOAD_DURATION"], colReader["LOAD_DURATION"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("SALESREP_ID"))
 					{
 						if (colReader["SALESREP_ID"] == DBNull.Value)
-							myProduct._SALESREP_ID = (System.String)null;
+							myProduct._SALESREP_ID = null;
 						else
 							myProduct._SALESREP_ID = (System.String)ConvertType(colReader["SALESREP_ID"], colReader["SALESREP_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_1"))
 					{
 						if (colReader["USER_1"] == DBNull.Value)
-							myProduct._USER_1 = (System.String)null;
+							myProduct._USER_1 = null;
 						else
 							myProduct._USER_1 = (System.String)ConvertType(colReader["USER_1"], colReader["USER_1"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_2"))
 					{
 						if (colReader["USER_2"] == DBNull.Value)
-							myProduct._USER_2 = (System.String)null;
+							myProduct._USER_2 = null;
 						else
 							myProduct._USER_2 = (System.String)ConvertType(colReader["USER_2"], colReader["USER_2"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_3"))
 					{
 						if (colReader["USER_3"] == DBNull.Value)
-							myProduct._USER_3 = (System.String)null;
+							myProduct._USER_3 = null;
 						else
 							myProduct._USER_3 = (System.String)ConvertType(colReader["USER_3"], colReader["USER_3"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_4"))
 					{
 						if (colReader["USER_4"] == DBNull.Value)
-							myProduct._USER_4 = (System.String)null;
+							myProduct._USER_4 = null;
 						else
 							myProduct._USER_4 = (System.String)ConvertType(colReader["USER_4"], colReader["USER_4"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_5"))
 					{
 						if (colReader["USER_5"] == DBNull.Value)
-							myProduct._USER_5 = (System.String)null;
+							myProduct._USER_5 = null;
 						else
 							myProduct._USER_5 = (System.String)ConvertType(colReader["USER_5"], colReader["USER_5"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_6"))
 					{
 						if (colReader["USER_6"] == DBNull.Value)
-							myProduct._USER_6 = (System.String)null;
+							myProduct._USER_6 = null;
 						else
 							myProduct._USER_6 = (System.String)ConvertType(colReader["USER_6"], colReader["USER_6"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_7"))
 					{
 						if (colReader["USER_7"] == DBNull.Value)
-							myProduct._USER_7 = (System.String)null;
+							myProduct._USER_7 = null;
 						else
 							myProduct._USER_7 = (System.String)ConvertType(colReader["USER_7"], colReader["USER_7"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_8"))
 					{
 						if (colReader["USER_8"] == DBNull.Value)
-							myProduct._USER_8 = (System.String)null;
+							myProduct._USER_8 = null;
 						else
 							myProduct._USER_8 = (System.String)ConvertType(colReader["USER_8"], colReader["USER_8"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_9"))
 					{
 						if (colReader["USER_9"] == DBNull.Value)
-							myProduct._USER_9 = (System.String)null;
+							myProduct._USER_9 = null;
 						else
 							myProduct._USER_9 = (System.String)ConvertType(colReader["USER_9"], colReader["USER_9"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("USER_10"))
 					{
 						if (colReader["USER_10"] == DBNull.Value)
-							myProduct._USER_10 = (System.String)null;
+							myProduct._USER_10 = null;
 						else
 							myProduct._USER_10 = (System.String)ConvertType(colReader["USER_10"], colReader["USER_10"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 					{
 						if (colReader["SITE_ID"] == DBNull.Value)
-							myProduct._SITE_ID = (System.String)null;
+							myProduct._SITE_ID = null;
 						else
 							myProduct._SITE_ID = (System.String)ConvertType(colReader["SITE_ID"], colReader["SITE_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
 					{
 						if (colReader["UDF_LAYOUT_ID"] == DBNull.Value)
-							myProduct._UDF_LAYOUT_ID = (System.String)null;
+							myProduct._UDF_LAYOUT_ID = null;
 						else
 							myProduct._UDF_LAYOUT_ID = (System.String)ConvertType(colReader["UDF_LAYOUT_ID"], colReader["UDF_LAYOUT_ID"].GetType(), typeof(System.String));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 					{
 						if (colReader["STATUS_EFF_DATE"] == DBNull.Value)
-							myProduct._STATUS_EFF_DATE = (System.Nullable<DateTime>)null;
+							myProduct._STATUS_EFF_DATE = null;
 						else
 							myProduct._STATUS_EFF_DATE = (System.Nullable<DateTime>)ConvertType(colReader["STATUS_EFF_DATE"], colReader["STATUS_EFF_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}
 					if(_TableObjectSchema.Fields.ContainsKey("ACTUAL_DEL_DATE"))
 					{
 						if (colReader["ACTUAL_DEL_DATE"] == DBNull.Value)
-							myProduct._ACTUAL_DEL_DATE = (System.Nullable<DateTime>)null;
+							myProduct._ACTUAL_DEL_DATE = null;
 						else
 							myProduct._ACTUAL_DEL_DATE = (System.Nullable<DateTime>)ConvertType(colReader["ACTUAL_DEL_DATE"], colReader["ACTUAL_DEL_DATE"].GetType(), typeof(System.Nullable<DateTime>));
 					}

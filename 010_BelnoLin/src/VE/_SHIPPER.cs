@@ -734,7 +734,7 @@ public abstract partial class _SHIPPER : BaseDomainObject
     public new void Save(DataRowState rowState)
     {
         if ( OnSaveEvent != null ) OnSaveEvent(this, new EventArgs());
-        base.Save((DataRowState)rowState);
+        base.Save(rowState);
         if ( OnAfterSaveEvent != null ) OnAfterSaveEvent(this, new EventArgs());
     }
     #endregion
@@ -759,7 +759,7 @@ public abstract partial class _SHIPPER : BaseDomainObject
          // table as an update.
          if (_TableObjectSchema.Fields.ContainsKey("PACKLIST_ID")) 
          {
-             fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PACKLIST_ID"];
+             fieldDef = _TableObjectSchema.Fields["PACKLIST_ID"];
              // whereAnd starts empty here, so the first condition always gets WHERE. The AND
              // branch is there for a second key field.
              if (whereAnd == String.Empty) whereAnd = "WHERE"; else whereAnd = "AND";

@@ -15,7 +15,7 @@ namespace BelnoLin.VE
         public System.Collections.Generic.List<SHIPPER_LINE> LoadLike(SHIPPER_LINE dataObj)
         {
             // The string cast selects the two-argument overload.
-            return this.LoadLike(dataObj, (string)null);
+            return this.LoadLike(dataObj, null);
         }
     }
 }

@@ -403,7 +403,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_ID"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_ID"];
+                fieldDefinition = this._TableObjectSchema.Fields["CARTON_ID"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -429,7 +429,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_LINE_NO"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_LINE_NO"];
+                fieldDefinition = this._TableObjectSchema.Fields["CARTON_LINE_NO"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -453,7 +453,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_ID"];
+                fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_ID"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -477,7 +477,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -567,7 +567,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_ID"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_ID"];
+                fieldDefinition = this._TableObjectSchema.Fields["CARTON_ID"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (whereCondition == string.Empty) 
@@ -594,7 +594,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_LINE_NO"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_LINE_NO"];
+                fieldDefinition = this._TableObjectSchema.Fields["CARTON_LINE_NO"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (whereCondition == string.Empty) 
@@ -620,7 +620,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_ID"];
+                fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_ID"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (whereCondition == string.Empty) 
@@ -646,7 +646,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
             {
                 //in the description for the car, we need to find out what type of field it is
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
 
                 //Query is formed differently for NULL values than it is for non-null values. 
                 if (whereCondition == string.Empty) 
@@ -861,7 +861,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("BOL_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["BOL_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["BOL_ID"];
 				// Null fields add no condition, so a search object with every field null returns
 				// every row. A null value can never be searched for here.
 				if (dataObj.BOL_ID != null)
@@ -878,7 +878,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("TARE_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["TARE_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["TARE_ID"];
 				if (dataObj.TARE_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -893,7 +893,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PALLET_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PALLET_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["PALLET_ID"];
 				if (dataObj.PALLET_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -908,7 +908,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["CARTON_ID"];
 				// Key fields filter only when they are set; unlike Load, a null key adds no IS
 				// NULL condition.
 				if (dataObj.CARTON_ID != null)
@@ -925,7 +925,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_LINE_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CARTON_LINE_NO"];
 				if (dataObj.CARTON_LINE_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -940,7 +940,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_ID"];
 				if (dataObj.CUST_ORDER_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -955,7 +955,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				if (dataObj.CUST_ORDER_LINE_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -970,7 +970,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_DEL_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
 				if (dataObj.CUST_ORDER_DEL_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -985,7 +985,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_ID"];
 				if (dataObj.PACKLIST_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1000,7 +1000,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
 				if (dataObj.PACKLIST_LINE_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1015,7 +1015,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("QTY"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["QTY"];
+				fieldDefinition = this._TableObjectSchema.Fields["QTY"];
 				if (dataObj.QTY != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1224,7 +1224,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("BOL_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["BOL_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["BOL_ID"];
 				// Null fields add no LIKE condition, so a search object with every field null
 				// returns every row.
 				if (dataObj.BOL_ID != null)
@@ -1243,7 +1243,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("TARE_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["TARE_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["TARE_ID"];
 				if (dataObj.TARE_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1258,7 +1258,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PALLET_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PALLET_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["PALLET_ID"];
 				if (dataObj.PALLET_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1273,7 +1273,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["CARTON_ID"];
 				if (dataObj.CARTON_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1288,7 +1288,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CARTON_LINE_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CARTON_LINE_NO"];
 				if (dataObj.CARTON_LINE_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1303,7 +1303,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_ID"];
 				if (dataObj.CUST_ORDER_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1318,7 +1318,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				if (dataObj.CUST_ORDER_LINE_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1333,7 +1333,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_DEL_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
 				if (dataObj.CUST_ORDER_DEL_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1348,7 +1348,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_ID"];
 				if (dataObj.PACKLIST_ID != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1363,7 +1363,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
 				if (dataObj.PACKLIST_LINE_NO != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1378,7 +1378,7 @@ namespace BelnoLin.VE
             if (this._TableObjectSchema.Fields.ContainsKey("QTY"))
 			{
 				//in the description for the car, we need to find out what type of field it is
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["QTY"];
+				fieldDefinition = this._TableObjectSchema.Fields["QTY"];
 				if (dataObj.QTY != null)
 				{
 					if (sqlAndOr == string.Empty) sqlAndOr = "WHERE";
@@ -1563,7 +1563,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("WHERE CARTON_ID = {0}CARTON_ID ", ParameterPrefix);
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_ID"];
+                fieldDefinition = this._TableObjectSchema.Fields["CARTON_ID"];
                 command.Parameters.Add(GetParameter(fieldDefinition, this._CARTON_ID));
             }
             //
@@ -1576,7 +1576,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("AND CARTON_LINE_NO = {0}CARTON_LINE_NO ", ParameterPrefix);
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_LINE_NO"];
+                fieldDefinition = this._TableObjectSchema.Fields["CARTON_LINE_NO"];
                 command.Parameters.Add(GetParameter(fieldDefinition, this._CARTON_LINE_NO));
             }
             //
@@ -1589,7 +1589,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("AND PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix);
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_ID"];
+                fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_ID"];
                 command.Parameters.Add(GetParameter(fieldDefinition, this._PACKLIST_ID));
             }
             //
@@ -1602,7 +1602,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("AND PACKLIST_LINE_NO = {0}PACKLIST_LINE_NO ", ParameterPrefix);
-                fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 command.Parameters.Add(GetParameter(fieldDefinition, this._PACKLIST_LINE_NO));
             }
             	
@@ -1640,7 +1640,7 @@ namespace BelnoLin.VE
 			// update cannot change a row's key.
 			if (this._TableObjectSchema.Fields.ContainsKey("BOL_ID") && !this.DNUFields.Contains("BOL_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["BOL_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["BOL_ID"];
 				// The first included field writes SET and each later one writes a comma. For
 				// example, with only TARE_ID excluded the result is "SET BOL_ID = ... , PALLET_ID
 				// = ...".
@@ -1650,42 +1650,42 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TARE_ID") && !this.DNUFields.Contains("TARE_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["TARE_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["TARE_ID"];
 				builder.AppendFormat("{1} TARE_ID = {0}TARE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._TARE_ID));
 				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PALLET_ID") && !this.DNUFields.Contains("PALLET_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PALLET_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["PALLET_ID"];
 				builder.AppendFormat("{1} PALLET_ID = {0}PALLET_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._PALLET_ID));
 				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID") && !this.DNUFields.Contains("CUST_ORDER_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_ID"];
 				builder.AppendFormat("{1} CUST_ORDER_ID = {0}CUST_ORDER_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_ID));
 				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO") && !this.DNUFields.Contains("CUST_ORDER_LINE_NO"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				builder.AppendFormat("{1} CUST_ORDER_LINE_NO = {0}CUST_ORDER_LINE_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_LINE_NO));
 				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_DEL_NO") && !this.DNUFields.Contains("CUST_ORDER_DEL_NO"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
 				builder.AppendFormat("{1} CUST_ORDER_DEL_NO = {0}CUST_ORDER_DEL_NO ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_DEL_NO));
 				columnWritten = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("QTY") && !this.DNUFields.Contains("QTY"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["QTY"];
+				fieldDefinition = this._TableObjectSchema.Fields["QTY"];
 				builder.AppendFormat("{1} QTY = {0}QTY ", ParameterPrefix, columnWritten ? "," : "SET");
 				command.Parameters.Add(GetParameter(fieldDefinition, this._QTY));
 				columnWritten = true;
@@ -1704,7 +1704,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("WHERE CARTON_ID = {0}CARTON_ID ", ParameterPrefix);
-                fieldObjDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_ID"];
+                fieldObjDef = this._TableObjectSchema.Fields["CARTON_ID"];
                 command.Parameters.Add(GetParameter(fieldObjDef, this._CARTON_ID));
             }
             //
@@ -1717,7 +1717,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("AND CARTON_LINE_NO = {0}CARTON_LINE_NO ", ParameterPrefix);
-                fieldObjDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_LINE_NO"];
+                fieldObjDef = this._TableObjectSchema.Fields["CARTON_LINE_NO"];
                 command.Parameters.Add(GetParameter(fieldObjDef, this._CARTON_LINE_NO));
             }
             //
@@ -1730,7 +1730,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("AND PACKLIST_ID = {0}PACKLIST_ID ", ParameterPrefix);
-                fieldObjDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_ID"];
+                fieldObjDef = this._TableObjectSchema.Fields["PACKLIST_ID"];
                 command.Parameters.Add(GetParameter(fieldObjDef, this._PACKLIST_ID));
             }
             //
@@ -1743,7 +1743,7 @@ namespace BelnoLin.VE
             else
             {
                 builder.AppendFormat("AND PACKLIST_LINE_NO = {0}PACKLIST_LINE_NO ", ParameterPrefix);
-                fieldObjDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+                fieldObjDef = this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
                 command.Parameters.Add(GetParameter(fieldObjDef, this._PACKLIST_LINE_NO));
             }
             
@@ -1793,7 +1793,7 @@ namespace BelnoLin.VE
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("BOL_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["BOL_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["BOL_ID"];
 				// The first value has no leading comma, matching the first column in the list
 				// above.
 				builder.AppendFormat(" {0}BOL_ID ", ParameterPrefix);
@@ -1801,61 +1801,61 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("TARE_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["TARE_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["TARE_ID"];
 				builder.AppendFormat(", {0}TARE_ID ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._TARE_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PALLET_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PALLET_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["PALLET_ID"];
 				builder.AppendFormat(", {0}PALLET_ID ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._PALLET_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CARTON_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["CARTON_ID"];
 				builder.AppendFormat(", {0}CARTON_ID ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CARTON_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CARTON_LINE_NO"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CARTON_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CARTON_LINE_NO"];
 				builder.AppendFormat(", {0}CARTON_LINE_NO ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CARTON_LINE_NO));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_ID"];
 				builder.AppendFormat(", {0}CUST_ORDER_ID ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_LINE_NO"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_LINE_NO"];
 				builder.AppendFormat(", {0}CUST_ORDER_LINE_NO ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_LINE_NO));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("CUST_ORDER_DEL_NO"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["CUST_ORDER_DEL_NO"];
 				builder.AppendFormat(", {0}CUST_ORDER_DEL_NO ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._CUST_ORDER_DEL_NO));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_ID"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_ID"];
+				fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_ID"];
 				builder.AppendFormat(", {0}PACKLIST_ID ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._PACKLIST_ID));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PACKLIST_LINE_NO"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
+				fieldDefinition = this._TableObjectSchema.Fields["PACKLIST_LINE_NO"];
 				builder.AppendFormat(", {0}PACKLIST_LINE_NO ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._PACKLIST_LINE_NO));
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("QTY"))
 			{
-				fieldDefinition = (FieldObjectDefinition)this._TableObjectSchema.Fields["QTY"];
+				fieldDefinition = this._TableObjectSchema.Fields["QTY"];
 				builder.AppendFormat(", {0}QTY ", ParameterPrefix);
 				command.Parameters.Add(GetParameter(fieldDefinition, this._QTY));
 			}

@@ -323,7 +323,7 @@ namespace BelnoLin.VE
         {
 		    // The command is taken from CreateNewCommand. It is disposed only on the success path
 		    // at the end.
-		    IDbCommand cmd = CreateNewCommand as IDbCommand;
+		    IDbCommand cmd = CreateNewCommand;
             int count = 0;
             StringBuilder sb = new StringBuilder();
 
@@ -341,7 +341,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_NO"))
             {
                 //Get a reference to the field
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_NO"];
+                field = _TableObjectSchema.Fields["ADDR_NO"];
                 //prefix is determined in this way (and not hard coded as AND) as in V7 onwards
                 //we have the possibility of including "WHERE 1 = 1" prior to entering here
                 //if prior parameter additions (such as primary key not-null conditions) can be very costly
@@ -381,7 +381,7 @@ namespace BelnoLin.VE
             // asked for when nothing was found.
             SHIPTO_ADDRESS obj = new SHIPTO_ADDRESS(Database);
             obj.ADDR_NO = addrNo_;
-            IDbCommand cmd = CreateNewCommand as IDbCommand;
+            IDbCommand cmd = CreateNewCommand;
             StringBuilder sb = new StringBuilder();
 
             //Build SQL Statement
@@ -417,7 +417,7 @@ namespace BelnoLin.VE
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_NO"))
             {
                 //Get a reference to the field
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_NO"];
+                field = _TableObjectSchema.Fields["ADDR_NO"];
                 //prefix is determined in this way (and not hard coded as AND) as in V7 onwards
                 //we have the possibility of including "WHERE 1 = 1" prior to entering here
                 //if prior parameter additions (such as primary key not-null conditions) can be very costly
@@ -512,7 +512,7 @@ namespace BelnoLin.VE
         //LoadBy
         public List<SHIPTO_ADDRESS> LoadBy(SHIPTO_ADDRESS dataObj, string appendSqlWhere)
         {
-		    IDbCommand cmd = CreateNewCommand as IDbCommand;
+		    IDbCommand cmd = CreateNewCommand;
             List<SHIPTO_ADDRESS> localList = new List<SHIPTO_ADDRESS>();
             StringBuilder sb = new StringBuilder();
 
@@ -546,7 +546,7 @@ namespace BelnoLin.VE
             //Construct WHERE
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_NO"];
+                field = _TableObjectSchema.Fields["ADDR_NO"];
                 // Only non-null properties of dataObj become filters, and each one is combined
                 // with AND. If every property is null and no extra SQL is given, there is no WHERE
                 // clause and every row is returned. Because a null means "no filter", this method
@@ -565,7 +565,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                field = _TableObjectSchema.Fields["NAME"];
                 if (dataObj.NAME != null)
                 {
                     if (prefix == "")
@@ -578,7 +578,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_1"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_1"];
+                field = _TableObjectSchema.Fields["ADDR_1"];
                 if (dataObj.ADDR_1 != null)
                 {
                     if (prefix == "")
@@ -591,7 +591,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_2"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_2"];
+                field = _TableObjectSchema.Fields["ADDR_2"];
                 if (dataObj.ADDR_2 != null)
                 {
                     if (prefix == "")
@@ -604,7 +604,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_3"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_3"];
+                field = _TableObjectSchema.Fields["ADDR_3"];
                 if (dataObj.ADDR_3 != null)
                 {
                     if (prefix == "")
@@ -617,7 +617,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CITY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CITY"];
+                field = _TableObjectSchema.Fields["CITY"];
                 if (dataObj.CITY != null)
                 {
                     if (prefix == "")
@@ -630,7 +630,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATE"];
+                field = _TableObjectSchema.Fields["STATE"];
                 if (dataObj.STATE != null)
                 {
                     if (prefix == "")
@@ -643,7 +643,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ZIPCODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ZIPCODE"];
+                field = _TableObjectSchema.Fields["ZIPCODE"];
                 if (dataObj.ZIPCODE != null)
                 {
                     if (prefix == "")
@@ -656,7 +656,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY"];
+                field = _TableObjectSchema.Fields["COUNTRY"];
                 if (dataObj.COUNTRY != null)
                 {
                     if (prefix == "")
@@ -669,7 +669,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 if (dataObj.ARRIVAL_CODE != null)
                 {
                     if (prefix == "")
@@ -682,7 +682,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                field = _TableObjectSchema.Fields["TRANS_CODE"];
                 if (dataObj.TRANS_CODE != null)
                 {
                     if (prefix == "")
@@ -695,7 +695,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["COUNTRY_ID"];
                 if (dataObj.COUNTRY_ID != null)
                 {
                     if (prefix == "")
@@ -708,7 +708,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 if (dataObj.NATURE_OF_TRANS != null)
                 {
                     if (prefix == "")
@@ -721,7 +721,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 if (dataObj.MODE_OF_TRANSPORT != null)
                 {
                     if (prefix == "")
@@ -734,7 +734,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIRET_NUMBER"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SIRET_NUMBER"];
+                field = _TableObjectSchema.Fields["SIRET_NUMBER"];
                 if (dataObj.SIRET_NUMBER != null)
                 {
                     if (prefix == "")
@@ -747,7 +747,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIPTO_ID"];
+                field = _TableObjectSchema.Fields["SHIPTO_ID"];
                 if (dataObj.SHIPTO_ID != null)
                 {
                     if (prefix == "")
@@ -760,7 +760,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_CODE"];
+                field = _TableObjectSchema.Fields["VAT_CODE"];
                 if (dataObj.VAT_CODE != null)
                 {
                     if (prefix == "")
@@ -773,7 +773,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_OVERRIDE_SEQ"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
+                field = _TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
                 if (dataObj.VAT_OVERRIDE_SEQ != null)
                 {
                     if (prefix == "")
@@ -856,7 +856,7 @@ namespace BelnoLin.VE
         //LoadLike
         public List<SHIPTO_ADDRESS> LoadLike(SHIPTO_ADDRESS dataObj, string appendSqlWhere)
         {
-		    IDbCommand cmd = CreateNewCommand as IDbCommand;
+		    IDbCommand cmd = CreateNewCommand;
             List<SHIPTO_ADDRESS> localList = new List<SHIPTO_ADDRESS>();
             StringBuilder sb = new StringBuilder();
 
@@ -890,7 +890,7 @@ namespace BelnoLin.VE
             //Construct WHERE
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_NO"];
+                field = _TableObjectSchema.Fields["ADDR_NO"];
                 // The method follows the same rules as LoadBy, but uses LIKE. The caller supplies
                 // any wildcards inside the property values, because none are added here.
                 if (dataObj.ADDR_NO != null)
@@ -907,7 +907,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                field = _TableObjectSchema.Fields["NAME"];
                 if (dataObj.NAME != null)
                 {
                     if (prefix == "")
@@ -920,7 +920,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_1"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_1"];
+                field = _TableObjectSchema.Fields["ADDR_1"];
                 if (dataObj.ADDR_1 != null)
                 {
                     if (prefix == "")
@@ -933,7 +933,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_2"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_2"];
+                field = _TableObjectSchema.Fields["ADDR_2"];
                 if (dataObj.ADDR_2 != null)
                 {
                     if (prefix == "")
@@ -946,7 +946,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_3"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_3"];
+                field = _TableObjectSchema.Fields["ADDR_3"];
                 if (dataObj.ADDR_3 != null)
                 {
                     if (prefix == "")
@@ -959,7 +959,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("CITY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CITY"];
+                field = _TableObjectSchema.Fields["CITY"];
                 if (dataObj.CITY != null)
                 {
                     if (prefix == "")
@@ -972,7 +972,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATE"];
+                field = _TableObjectSchema.Fields["STATE"];
                 if (dataObj.STATE != null)
                 {
                     if (prefix == "")
@@ -985,7 +985,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ZIPCODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ZIPCODE"];
+                field = _TableObjectSchema.Fields["ZIPCODE"];
                 if (dataObj.ZIPCODE != null)
                 {
                     if (prefix == "")
@@ -998,7 +998,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY"];
+                field = _TableObjectSchema.Fields["COUNTRY"];
                 if (dataObj.COUNTRY != null)
                 {
                     if (prefix == "")
@@ -1011,7 +1011,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 if (dataObj.ARRIVAL_CODE != null)
                 {
                     if (prefix == "")
@@ -1024,7 +1024,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                field = _TableObjectSchema.Fields["TRANS_CODE"];
                 if (dataObj.TRANS_CODE != null)
                 {
                     if (prefix == "")
@@ -1037,7 +1037,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["COUNTRY_ID"];
                 if (dataObj.COUNTRY_ID != null)
                 {
                     if (prefix == "")
@@ -1050,7 +1050,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 if (dataObj.NATURE_OF_TRANS != null)
                 {
                     if (prefix == "")
@@ -1063,7 +1063,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 if (dataObj.MODE_OF_TRANSPORT != null)
                 {
                     if (prefix == "")
@@ -1076,7 +1076,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIRET_NUMBER"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SIRET_NUMBER"];
+                field = _TableObjectSchema.Fields["SIRET_NUMBER"];
                 if (dataObj.SIRET_NUMBER != null)
                 {
                     if (prefix == "")
@@ -1089,7 +1089,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIPTO_ID"];
+                field = _TableObjectSchema.Fields["SHIPTO_ID"];
                 if (dataObj.SHIPTO_ID != null)
                 {
                     if (prefix == "")
@@ -1102,7 +1102,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_CODE"];
+                field = _TableObjectSchema.Fields["VAT_CODE"];
                 if (dataObj.VAT_CODE != null)
                 {
                     if (prefix == "")
@@ -1115,7 +1115,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_OVERRIDE_SEQ"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
+                field = _TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
                 if (dataObj.VAT_OVERRIDE_SEQ != null)
                 {
                     if (prefix == "")
@@ -1184,7 +1184,7 @@ namespace BelnoLin.VE
             // The transaction is set on the shared Database before the command is created. This
             // lets the new command join the caller's transaction.
             Database.Transaction = tx;
-		    IDbCommand cmd = CreateNewCommand as IDbCommand;
+		    IDbCommand cmd = CreateNewCommand;
             StringBuilder sb = new StringBuilder();
 
             //Build SQL Statement
@@ -1201,7 +1201,7 @@ namespace BelnoLin.VE
                 sb.AppendFormat("WHERE ADDR_NO = {0}ADDR_NO ", ParameterPrefix);
                 // The schema must contain ADDR_NO here, because it is looked up without a
                 // ContainsKey check.
-                FieldObjectDefinition field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_NO"];
+                FieldObjectDefinition field = _TableObjectSchema.Fields["ADDR_NO"];
                 cmd.Parameters.Add(GetParameter(field, _ADDR_NO));
             }
 
@@ -1218,7 +1218,7 @@ namespace BelnoLin.VE
             // The transaction is set before the command is created, for the same reason as in
             // delete.
             Database.Transaction = tx;
-		    IDbCommand cmd = CreateNewCommand as IDbCommand;
+		    IDbCommand cmd = CreateNewCommand;
             StringBuilder sb = new StringBuilder();
 
             //Build SQL Statement
@@ -1236,119 +1236,119 @@ namespace BelnoLin.VE
             // This order must be kept if the provider binds parameters by position.
             if (_TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                field = _TableObjectSchema.Fields["NAME"];
                 sb.AppendFormat("{1} NAME = {0}NAME ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _NAME));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_1") && !DNUFields.Contains("ADDR_1"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_1"];
+                field = _TableObjectSchema.Fields["ADDR_1"];
                 sb.AppendFormat("{1} ADDR_1 = {0}ADDR_1 ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ADDR_1));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_2") && !DNUFields.Contains("ADDR_2"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_2"];
+                field = _TableObjectSchema.Fields["ADDR_2"];
                 sb.AppendFormat("{1} ADDR_2 = {0}ADDR_2 ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ADDR_2));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_3") && !DNUFields.Contains("ADDR_3"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_3"];
+                field = _TableObjectSchema.Fields["ADDR_3"];
                 sb.AppendFormat("{1} ADDR_3 = {0}ADDR_3 ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ADDR_3));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CITY") && !DNUFields.Contains("CITY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CITY"];
+                field = _TableObjectSchema.Fields["CITY"];
                 sb.AppendFormat("{1} CITY = {0}CITY ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _CITY));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATE") && !DNUFields.Contains("STATE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATE"];
+                field = _TableObjectSchema.Fields["STATE"];
                 sb.AppendFormat("{1} STATE = {0}STATE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _STATE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ZIPCODE") && !DNUFields.Contains("ZIPCODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ZIPCODE"];
+                field = _TableObjectSchema.Fields["ZIPCODE"];
                 sb.AppendFormat("{1} ZIPCODE = {0}ZIPCODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ZIPCODE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY") && !DNUFields.Contains("COUNTRY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY"];
+                field = _TableObjectSchema.Fields["COUNTRY"];
                 sb.AppendFormat("{1} COUNTRY = {0}COUNTRY ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _COUNTRY));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE") && !DNUFields.Contains("ARRIVAL_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 sb.AppendFormat("{1} ARRIVAL_CODE = {0}ARRIVAL_CODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _ARRIVAL_CODE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE") && !DNUFields.Contains("TRANS_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                field = _TableObjectSchema.Fields["TRANS_CODE"];
                 sb.AppendFormat("{1} TRANS_CODE = {0}TRANS_CODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _TRANS_CODE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY_ID") && !DNUFields.Contains("COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["COUNTRY_ID"];
                 sb.AppendFormat("{1} COUNTRY_ID = {0}COUNTRY_ID ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _COUNTRY_ID));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS") && !DNUFields.Contains("NATURE_OF_TRANS"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 sb.AppendFormat("{1} NATURE_OF_TRANS = {0}NATURE_OF_TRANS ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _NATURE_OF_TRANS));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT") && !DNUFields.Contains("MODE_OF_TRANSPORT"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 sb.AppendFormat("{1} MODE_OF_TRANSPORT = {0}MODE_OF_TRANSPORT ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _MODE_OF_TRANSPORT));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIRET_NUMBER") && !DNUFields.Contains("SIRET_NUMBER"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SIRET_NUMBER"];
+                field = _TableObjectSchema.Fields["SIRET_NUMBER"];
                 sb.AppendFormat("{1} SIRET_NUMBER = {0}SIRET_NUMBER ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _SIRET_NUMBER));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID") && !DNUFields.Contains("SHIPTO_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIPTO_ID"];
+                field = _TableObjectSchema.Fields["SHIPTO_ID"];
                 sb.AppendFormat("{1} SHIPTO_ID = {0}SHIPTO_ID ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _SHIPTO_ID));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_CODE") && !DNUFields.Contains("VAT_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_CODE"];
+                field = _TableObjectSchema.Fields["VAT_CODE"];
                 sb.AppendFormat("{1} VAT_CODE = {0}VAT_CODE ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _VAT_CODE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_OVERRIDE_SEQ") && !DNUFields.Contains("VAT_OVERRIDE_SEQ"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
+                field = _TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
                 sb.AppendFormat("{1} VAT_OVERRIDE_SEQ = {0}VAT_OVERRIDE_SEQ ", ParameterPrefix, columnWritten == true ? "," : "SET");
                 cmd.Parameters.Add(GetParameter(field, _VAT_OVERRIDE_SEQ));
                 columnWritten = true;
@@ -1364,7 +1364,7 @@ namespace BelnoLin.VE
                 // place at the end of the statement text.
                 sb.AppendFormat("WHERE ADDR_NO = {0}ADDR_NO ", ParameterPrefix);
                 // This lookup also assumes ADDR_NO is present in the schema.
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_NO"];
+                field = _TableObjectSchema.Fields["ADDR_NO"];
                 cmd.Parameters.Add(GetParameter(field, _ADDR_NO));
             }
 
@@ -1382,7 +1382,7 @@ namespace BelnoLin.VE
             // The transaction is set before the command is created so that the insert runs inside
             // the caller's transaction.
             Database.Transaction = tx;
-		    IDbCommand cmd = CreateNewCommand as IDbCommand;
+		    IDbCommand cmd = CreateNewCommand;
             StringBuilder sb = new StringBuilder();
 
             //Build SQL Statement
@@ -1413,7 +1413,7 @@ namespace BelnoLin.VE
             FieldObjectDefinition field;
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_NO"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_NO"];
+                field = _TableObjectSchema.Fields["ADDR_NO"];
                 // ADDR_NO has no leading comma because it is the first value. Every following
                 // value starts with ", ". If ADDR_NO is absent from the schema, the VALUES list
                 // would open with a comma, just as the column list does.
@@ -1424,103 +1424,103 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                field = _TableObjectSchema.Fields["NAME"];
                 sb.AppendFormat(", {0}NAME ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _NAME));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_1"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_1"];
+                field = _TableObjectSchema.Fields["ADDR_1"];
                 sb.AppendFormat(", {0}ADDR_1 ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _ADDR_1));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_2"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_2"];
+                field = _TableObjectSchema.Fields["ADDR_2"];
                 sb.AppendFormat(", {0}ADDR_2 ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _ADDR_2));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ADDR_3"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_3"];
+                field = _TableObjectSchema.Fields["ADDR_3"];
                 sb.AppendFormat(", {0}ADDR_3 ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _ADDR_3));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CITY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["CITY"];
+                field = _TableObjectSchema.Fields["CITY"];
                 sb.AppendFormat(", {0}CITY ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _CITY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATE"];
+                field = _TableObjectSchema.Fields["STATE"];
                 sb.AppendFormat(", {0}STATE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _STATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ZIPCODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ZIPCODE"];
+                field = _TableObjectSchema.Fields["ZIPCODE"];
                 sb.AppendFormat(", {0}ZIPCODE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _ZIPCODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY"];
+                field = _TableObjectSchema.Fields["COUNTRY"];
                 sb.AppendFormat(", {0}COUNTRY ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _COUNTRY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                field = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 sb.AppendFormat(", {0}ARRIVAL_CODE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _ARRIVAL_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("TRANS_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                field = _TableObjectSchema.Fields["TRANS_CODE"];
                 sb.AppendFormat(", {0}TRANS_CODE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _TRANS_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("COUNTRY_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY_ID"];
+                field = _TableObjectSchema.Fields["COUNTRY_ID"];
                 sb.AppendFormat(", {0}COUNTRY_ID ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _COUNTRY_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                field = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 sb.AppendFormat(", {0}NATURE_OF_TRANS ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _NATURE_OF_TRANS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                field = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 sb.AppendFormat(", {0}MODE_OF_TRANSPORT ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _MODE_OF_TRANSPORT));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SIRET_NUMBER"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SIRET_NUMBER"];
+                field = _TableObjectSchema.Fields["SIRET_NUMBER"];
                 sb.AppendFormat(", {0}SIRET_NUMBER ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _SIRET_NUMBER));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIPTO_ID"];
+                field = _TableObjectSchema.Fields["SHIPTO_ID"];
                 sb.AppendFormat(", {0}SHIPTO_ID ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _SHIPTO_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_CODE"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_CODE"];
+                field = _TableObjectSchema.Fields["VAT_CODE"];
                 sb.AppendFormat(", {0}VAT_CODE ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _VAT_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("VAT_OVERRIDE_SEQ"))
             {
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
+                field = _TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
                 sb.AppendFormat(", {0}VAT_OVERRIDE_SEQ ", ParameterPrefix);
                 cmd.Parameters.Add(GetParameter(field, _VAT_OVERRIDE_SEQ));
             }

@@ -339,7 +339,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public System.Collections.ArrayList LoadByA( object dataObj , string SQLAppend = null ) 
         { 
-            List<SHIP_REASON> recordList = (List<SHIP_REASON>) LoadBy( (SHIP_REASON) dataObj , SQLAppend);
+            List<SHIP_REASON> recordList = LoadBy((SHIP_REASON)dataObj, SQLAppend);
 			return new System.Collections.ArrayList(recordList);
         }	
 
@@ -506,7 +506,7 @@ namespace BelnoLin.VE
 		
 		public System.Collections.ArrayList LoadLikeA( object dataObj , string SQLAppend = null) 
         { 
-            List<SHIP_REASON> recordList = (List<SHIP_REASON>) LoadLike( (SHIP_REASON) dataObj , SQLAppend);
+            List<SHIP_REASON> recordList = LoadLike((SHIP_REASON)dataObj, SQLAppend);
 			return new System.Collections.ArrayList(recordList);
         }	
 

@@ -362,7 +362,7 @@ namespace BelnoLin.VE
         public List<SHOP_GROUP> LoadBy(SHOP_GROUP dataObj)
         {
             // Same as the two-argument LoadBy with no extra condition appended.
-            return LoadBy(dataObj,(string)null);
+            return LoadBy(dataObj, null);
         }
         
         /// <summary> 
@@ -520,7 +520,7 @@ namespace BelnoLin.VE
         public List<SHOP_GROUP> LoadLike(SHOP_GROUP dataObj)
         {
             // Same as the two-argument LoadLike with no extra condition appended.
-            return LoadLike(dataObj,(string)null);
+            return LoadLike(dataObj, null);
         }
         
         /// <summary> 

@@ -474,7 +474,7 @@ namespace BelnoLin.VE
 		{
 			// The null is cast to string so that the call binds to the overload that takes the SQL
 			// suffix, and not back to this method.
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 	}
 }

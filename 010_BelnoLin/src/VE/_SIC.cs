@@ -100,7 +100,7 @@ namespace BelnoLin.VE
 			string whereStr = string.Empty;
 			if( _TableObjectSchema.Fields.ContainsKey( "CODE" ) )
 			{
-				fieldProps = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldProps = _TableObjectSchema.Fields["CODE"];
 				// whereStr is always empty at this point, so the clause always opens with WHERE.
 				// The branch keeps the same shape as the multi-field searches.
 				if( whereStr == string.Empty)
@@ -144,7 +144,7 @@ namespace BelnoLin.VE
 			string whereStr = string.Empty;
 			if( _TableObjectSchema.Fields.ContainsKey( "CODE" ) )
 			{
-				fieldProps = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldProps = _TableObjectSchema.Fields["CODE"];
 				if( whereStr == string.Empty)
 					whereStr = "WHERE";
 				else
@@ -234,7 +234,7 @@ namespace BelnoLin.VE
 			string whereStr = string.Empty;
 			if( _TableObjectSchema.Fields.ContainsKey( "CODE" ) )
 			{
-				fieldProps = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldProps = _TableObjectSchema.Fields["CODE"];
 				if (dataObj.CODE  != null)
 				{
 					if( whereStr == string.Empty)
@@ -247,7 +247,7 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) )
 			{
-				fieldProps = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldProps = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION  != null)
 				{
 					if( whereStr == string.Empty)
@@ -338,7 +338,7 @@ namespace BelnoLin.VE
 			string whereStr = string.Empty;
 			if( _TableObjectSchema.Fields.ContainsKey( "CODE" ) )
 			{
-				fieldProps = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldProps = _TableObjectSchema.Fields["CODE"];
 				if (dataObj.CODE  != null)
 				{
 					if( whereStr == string.Empty)
@@ -351,7 +351,7 @@ namespace BelnoLin.VE
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) )
 			{
-				fieldProps = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldProps = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION  != null)
 				{
 					if( whereStr == string.Empty)
@@ -423,7 +423,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sbSQL.Append( "WHERE CODE = " + ParameterPrefix + "CODE " );
-				FieldObjectDefinition fieldprops = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				FieldObjectDefinition fieldprops = _TableObjectSchema.Fields["CODE"];
 				cnobj.Parameters.Add(GetParameter(fieldprops, _CODE));
 			}
 			cnobj.CommandText = sbSQL.ToString();
@@ -444,7 +444,7 @@ namespace BelnoLin.VE
 			// because it is the key that selects the row.
 			if( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) && DNUFields.Contains("DESCRIPTION") == false )
 			{
-				fieldprops2 = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldprops2 = _TableObjectSchema.Fields["DESCRIPTION"];
 				sbSQL.AppendFormat("{0} DESCRIPTION = "+ ParameterPrefix +"DESCRIPTION ", delimIt?",":"SET");
 				cnobj.Parameters.Add(GetParameter(fieldprops2, _DESCRIPTION));
 				delimIt = true;
@@ -460,7 +460,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sbSQL.Append( "WHERE CODE = " + ParameterPrefix + "CODE " );
-				fieldprops2 = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldprops2 = _TableObjectSchema.Fields["CODE"];
 				cnobj.Parameters.Add(GetParameter(fieldprops2, _CODE));
 			}
 			cnobj.CommandText = sbSQL.ToString();
@@ -484,13 +484,13 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fieldprops;
 			if( _TableObjectSchema.Fields.ContainsKey( "CODE" ) )
 			{
-				fieldprops = (FieldObjectDefinition)_TableObjectSchema.Fields["CODE"];
+				fieldprops = _TableObjectSchema.Fields["CODE"];
 				sbSQL.AppendFormat( " {0}CODE ", ParameterPrefix);
 				cnobj.Parameters.Add(GetParameter(fieldprops, _CODE));
 			}
 			if( _TableObjectSchema.Fields.ContainsKey( "DESCRIPTION" ) )
 			{
-				fieldprops = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+				fieldprops = _TableObjectSchema.Fields["DESCRIPTION"];
 				sbSQL.AppendFormat( ", {0}DESCRIPTION ", ParameterPrefix);
 				cnobj.Parameters.Add(GetParameter(fieldprops, _DESCRIPTION));
 			}

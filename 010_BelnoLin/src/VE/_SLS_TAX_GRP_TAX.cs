@@ -487,7 +487,7 @@ namespace BelnoLin.VE
                 strSQL.AppendFormat("WHERE SALES_TAX_GROUP_ID = {0}SALES_TAX_GROUP_ID ",ParameterPrefix);
                 // The schema lookup here has no ContainsKey guard, unlike the select builders, so
                 // the column must be present in the schema.
-                column = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_GROUP_ID"];
+                column = _TableObjectSchema.Fields["SALES_TAX_GROUP_ID"];
                 dbCmd.Parameters.Add(GetParameter(column, _SALES_TAX_GROUP_ID));
             }
 
@@ -498,7 +498,7 @@ namespace BelnoLin.VE
             else
             {
                 strSQL.AppendFormat("AND SALES_TAX_ID = {0}SALES_TAX_ID ",ParameterPrefix);
-                column = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_ID"];
+                column = _TableObjectSchema.Fields["SALES_TAX_ID"];
                 dbCmd.Parameters.Add(GetParameter(column, _SALES_TAX_ID));
             }
 
@@ -526,7 +526,7 @@ namespace BelnoLin.VE
             else
             {
                 strSQL.AppendFormat("WHERE SALES_TAX_GROUP_ID = {0}SALES_TAX_GROUP_ID ",ParameterPrefix);
-                column = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_GROUP_ID"];
+                column = _TableObjectSchema.Fields["SALES_TAX_GROUP_ID"];
                 dbCmd.Parameters.Add(GetParameter(column, _SALES_TAX_GROUP_ID));
             }
 
@@ -537,7 +537,7 @@ namespace BelnoLin.VE
             else
             {
                 strSQL.AppendFormat("AND SALES_TAX_ID = {0}SALES_TAX_ID ",ParameterPrefix);
-                column = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_ID"];
+                column = _TableObjectSchema.Fields["SALES_TAX_ID"];
                 dbCmd.Parameters.Add(GetParameter(column, _SALES_TAX_ID));
             }
 
@@ -565,7 +565,7 @@ namespace BelnoLin.VE
             FieldObjectDefinition column;
             if (_TableObjectSchema.Fields.ContainsKey("SALES_TAX_GROUP_ID"))
             {
-                column = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_GROUP_ID"];
+                column = _TableObjectSchema.Fields["SALES_TAX_GROUP_ID"];
                 strSQL.AppendFormat(" {0}SALES_TAX_GROUP_ID ",ParameterPrefix);
                 // A null field is passed to GetParameter as it is, and the row is inserted with
                 // whatever GetParameter makes of a null value.
@@ -573,7 +573,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SALES_TAX_ID"))
             {
-                column = (FieldObjectDefinition)_TableObjectSchema.Fields["SALES_TAX_ID"];
+                column = _TableObjectSchema.Fields["SALES_TAX_ID"];
                 // The leading comma assumes a SALES_TAX_GROUP_ID value was written first, matching
                 // the column list above.
                 strSQL.AppendFormat(", {0}SALES_TAX_ID ",ParameterPrefix);

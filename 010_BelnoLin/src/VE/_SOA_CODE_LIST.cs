@@ -429,7 +429,7 @@ namespace BelnoLin.VE
     public System.Collections.ArrayList LoadByA(object dataObj, string SQLAppend = null)
     {
       System.Collections.Generic.List<SOA_CODE_LIST> myList = LoadBy((SOA_CODE_LIST)dataObj, SQLAppend);
-      return (ArrayList)new ArrayList(myList);
+      return new ArrayList(myList);
     }
     /// <summary>
     /// Load a list of SOA_CODE_LIST Objects whose properties match the values set in the filter object.
@@ -688,7 +688,7 @@ namespace BelnoLin.VE
     public System.Collections.ArrayList LoadLikeA(object dataObj, string SQLAppend = null)
     {
       System.Collections.Generic.List<SOA_CODE_LIST> myList = LoadLike((SOA_CODE_LIST)dataObj, SQLAppend);
-      return (ArrayList)new ArrayList(myList);
+      return new ArrayList(myList);
     }
     /// <summary>
     /// Load a List of SOA_CODE_LIST Objects Based on PropertyName That Matchs Partial Values using the LIKE SQL command. 

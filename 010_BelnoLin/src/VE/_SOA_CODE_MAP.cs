@@ -656,7 +656,7 @@ if (veCode_ != null) { _VE_CODE = veCode_; }
             // The cast throws InvalidCastException if dataObj is not a SOA_CODE_MAP. The ArrayList
             // is a new collection holding the same objects as the list.
             List<SOA_CODE_MAP> result = LoadBy((SOA_CODE_MAP)dataObj, SQLAppend);
-    return new System.Collections.ArrayList(result as System.Collections.ICollection);
+    return new System.Collections.ArrayList(result);
 
         }
 
@@ -686,7 +686,7 @@ if (veCode_ != null) { _VE_CODE = veCode_; }
         {
             // The cast to string chooses the two-argument overload without ambiguity, and a null
             // means nothing is appended.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 		/// <remarks>
         /// Generated on Apr. 17, 2017
@@ -927,7 +927,7 @@ if (veCode_ != null) { _VE_CODE = veCode_; }
         public System.Collections.ArrayList LoadLikeA(object dataObj, string SQLAppend = null)
         {
             List<SOA_CODE_MAP> result = LoadLike((SOA_CODE_MAP)dataObj, SQLAppend);
-    return new System.Collections.ArrayList(result as System.Collections.ICollection);
+    return new System.Collections.ArrayList(result);
 
         }
 
@@ -955,7 +955,7 @@ if (veCode_ != null) { _VE_CODE = veCode_; }
         /// <returns>List&lt;SOA_CODE_MAP&gt;</returns>
         public System.Collections.Generic.List<SOA_CODE_MAP> LoadLike(SOA_CODE_MAP dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 		/// <remarks>
         /// Generated on Apr. 17, 2017

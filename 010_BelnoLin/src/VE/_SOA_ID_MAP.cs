@@ -683,7 +683,7 @@ namespace BelnoLin.VE
 		/// <param name="dataObj">Filters the results returned to only those records matching the non-null values of this parameter.</param>
 		public System.Collections.Generic.List<SOA_ID_MAP> LoadBy(SOA_ID_MAP dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		
@@ -1177,7 +1177,7 @@ namespace BelnoLin.VE
 		/// </returns>
 		public System.Collections.Generic.List<SOA_ID_MAP> LoadLike(SOA_ID_MAP dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		

@@ -287,7 +287,7 @@ namespace BelnoLin.VE
             // is no WHERE clause and the whole table is counted.
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                td = _TableObjectSchema.Fields["ID"];
                 // The first filtered column opens with WHERE and each later one with AND. The same
                 // rule is used in every query builder below.
                 if (AndOr == string.Empty)
@@ -305,7 +305,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                td = _TableObjectSchema.Fields["NAME"];
                 if (AndOr == string.Empty)
                     AndOr = "WHERE";
                 else AndOr = "AND";
@@ -372,7 +372,7 @@ namespace BelnoLin.VE
             // ID is null.
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                td = _TableObjectSchema.Fields["ID"];
                 if (AndOr == string.Empty)
                     AndOr = "WHERE";
                 else AndOr = "AND";
@@ -386,7 +386,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                td = _TableObjectSchema.Fields["NAME"];
                 if (AndOr == string.Empty)
                     AndOr = "WHERE";
                 else AndOr = "AND";
@@ -553,7 +553,7 @@ namespace BelnoLin.VE
             string AndOr = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				td = _TableObjectSchema.Fields["ID"];
 				// Unlike SelectCount and Load, a null value here drops the filter instead of
 				// testing IS NULL.
 				if (dataObj.ID != null)
@@ -567,7 +567,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				td = _TableObjectSchema.Fields["NAME"];
 				if (dataObj.NAME != null)
 				{
 					if (AndOr == string.Empty)
@@ -579,7 +579,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SOR"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["SOR"];
+				td = _TableObjectSchema.Fields["SOR"];
 				if (dataObj.SOR != null)
 				{
 					if (AndOr == string.Empty)
@@ -591,7 +591,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SYNC_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["SYNC_IO"];
+				td = _TableObjectSchema.Fields["SYNC_IO"];
 				if (dataObj.SYNC_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -603,7 +603,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROCESS_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_IO"];
+				td = _TableObjectSchema.Fields["PROCESS_IO"];
 				if (dataObj.PROCESS_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -615,7 +615,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("GET_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["GET_IO"];
+				td = _TableObjectSchema.Fields["GET_IO"];
 				if (dataObj.GET_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -627,7 +627,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOAD_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["LOAD_IO"];
+				td = _TableObjectSchema.Fields["LOAD_IO"];
 				if (dataObj.LOAD_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -639,7 +639,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NOUN_TYPE"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["NOUN_TYPE"];
+				td = _TableObjectSchema.Fields["NOUN_TYPE"];
 				if (dataObj.NOUN_TYPE != null)
 				{
 					if (AndOr == string.Empty)
@@ -651,7 +651,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ID_GRANULARITY"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID_GRANULARITY"];
+				td = _TableObjectSchema.Fields["ID_GRANULARITY"];
 				if (dataObj.ID_GRANULARITY != null)
 				{
 					if (AndOr == string.Empty)
@@ -663,7 +663,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("USE_GEN_SERVICE"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["USE_GEN_SERVICE"];
+				td = _TableObjectSchema.Fields["USE_GEN_SERVICE"];
 				if (dataObj.USE_GEN_SERVICE != null)
 				{
 					if (AndOr == string.Empty)
@@ -675,7 +675,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPTIONS"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["OPTIONS"];
+				td = _TableObjectSchema.Fields["OPTIONS"];
 				if (dataObj.OPTIONS != null)
 				{
 					if (AndOr == string.Empty)
@@ -687,7 +687,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SETTINGS"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTINGS"];
+				td = _TableObjectSchema.Fields["SETTINGS"];
 				if (dataObj.SETTINGS != null)
 				{
 					if (AndOr == string.Empty)
@@ -854,7 +854,7 @@ namespace BelnoLin.VE
             string AndOr = string.Empty;
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				td = _TableObjectSchema.Fields["ID"];
 				if (dataObj.ID != null)
 				{
 					if (AndOr == string.Empty)
@@ -868,7 +868,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				td = _TableObjectSchema.Fields["NAME"];
 				if (dataObj.NAME != null)
 				{
 					if (AndOr == string.Empty)
@@ -880,7 +880,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SOR"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["SOR"];
+				td = _TableObjectSchema.Fields["SOR"];
 				if (dataObj.SOR != null)
 				{
 					if (AndOr == string.Empty)
@@ -892,7 +892,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SYNC_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["SYNC_IO"];
+				td = _TableObjectSchema.Fields["SYNC_IO"];
 				if (dataObj.SYNC_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -904,7 +904,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROCESS_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_IO"];
+				td = _TableObjectSchema.Fields["PROCESS_IO"];
 				if (dataObj.PROCESS_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -916,7 +916,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("GET_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["GET_IO"];
+				td = _TableObjectSchema.Fields["GET_IO"];
 				if (dataObj.GET_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -928,7 +928,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOAD_IO"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["LOAD_IO"];
+				td = _TableObjectSchema.Fields["LOAD_IO"];
 				if (dataObj.LOAD_IO != null)
 				{
 					if (AndOr == string.Empty)
@@ -940,7 +940,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NOUN_TYPE"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["NOUN_TYPE"];
+				td = _TableObjectSchema.Fields["NOUN_TYPE"];
 				if (dataObj.NOUN_TYPE != null)
 				{
 					if (AndOr == string.Empty)
@@ -952,7 +952,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("ID_GRANULARITY"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID_GRANULARITY"];
+				td = _TableObjectSchema.Fields["ID_GRANULARITY"];
 				if (dataObj.ID_GRANULARITY != null)
 				{
 					if (AndOr == string.Empty)
@@ -964,7 +964,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("USE_GEN_SERVICE"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["USE_GEN_SERVICE"];
+				td = _TableObjectSchema.Fields["USE_GEN_SERVICE"];
 				if (dataObj.USE_GEN_SERVICE != null)
 				{
 					if (AndOr == string.Empty)
@@ -976,7 +976,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPTIONS"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["OPTIONS"];
+				td = _TableObjectSchema.Fields["OPTIONS"];
 				if (dataObj.OPTIONS != null)
 				{
 					if (AndOr == string.Empty)
@@ -988,7 +988,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("SETTINGS"))
             {
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTINGS"];
+				td = _TableObjectSchema.Fields["SETTINGS"];
 				if (dataObj.SETTINGS != null)
 				{
 					if (AndOr == string.Empty)
@@ -1113,7 +1113,7 @@ namespace BelnoLin.VE
 				whereClause.AppendFormat("WHERE ID = {0}ID ",ParameterPrefix);
 				// Unlike the query builders, this reads the key definitions without checking
 				// ContainsKey, so the schema must list ID and NAME.
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				td = _TableObjectSchema.Fields["ID"];
 				dbCommand.Parameters.Add(GetParameter(td,_ID));
 			}
 
@@ -1124,7 +1124,7 @@ namespace BelnoLin.VE
 			else
 			{
 				whereClause.AppendFormat("AND NAME = {0}NAME ",ParameterPrefix);
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				td = _TableObjectSchema.Fields["NAME"];
 				dbCommand.Parameters.Add(GetParameter(td,_NAME));
 			}
 			dbCommand.CommandText = whereClause.ToString();
@@ -1150,70 +1150,70 @@ namespace BelnoLin.VE
             // values.
             if (_TableObjectSchema.Fields.ContainsKey("SOR") && !DNUFields.Contains("SOR"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["SOR"];
+                td = _TableObjectSchema.Fields["SOR"];
                 setStatement.AppendFormat("{1} SOR = {0}SOR ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._SOR));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SYNC_IO") && !DNUFields.Contains("SYNC_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["SYNC_IO"];
+                td = _TableObjectSchema.Fields["SYNC_IO"];
                 setStatement.AppendFormat("{1} SYNC_IO = {0}SYNC_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._SYNC_IO));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROCESS_IO") && !DNUFields.Contains("PROCESS_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_IO"];
+                td = _TableObjectSchema.Fields["PROCESS_IO"];
                 setStatement.AppendFormat("{1} PROCESS_IO = {0}PROCESS_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._PROCESS_IO));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("GET_IO") && !DNUFields.Contains("GET_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["GET_IO"];
+                td = _TableObjectSchema.Fields["GET_IO"];
                 setStatement.AppendFormat("{1} GET_IO = {0}GET_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._GET_IO));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOAD_IO") && !DNUFields.Contains("LOAD_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["LOAD_IO"];
+                td = _TableObjectSchema.Fields["LOAD_IO"];
                 setStatement.AppendFormat("{1} LOAD_IO = {0}LOAD_IO ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._LOAD_IO));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("NOUN_TYPE") && !DNUFields.Contains("NOUN_TYPE"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["NOUN_TYPE"];
+                td = _TableObjectSchema.Fields["NOUN_TYPE"];
                 setStatement.AppendFormat("{1} NOUN_TYPE = {0}NOUN_TYPE ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._NOUN_TYPE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("ID_GRANULARITY") && !DNUFields.Contains("ID_GRANULARITY"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID_GRANULARITY"];
+                td = _TableObjectSchema.Fields["ID_GRANULARITY"];
                 setStatement.AppendFormat("{1} ID_GRANULARITY = {0}ID_GRANULARITY ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._ID_GRANULARITY));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("USE_GEN_SERVICE") && !DNUFields.Contains("USE_GEN_SERVICE"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["USE_GEN_SERVICE"];
+                td = _TableObjectSchema.Fields["USE_GEN_SERVICE"];
                 setStatement.AppendFormat("{1} USE_GEN_SERVICE = {0}USE_GEN_SERVICE ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._USE_GEN_SERVICE));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPTIONS") && !DNUFields.Contains("OPTIONS"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["OPTIONS"];
+                td = _TableObjectSchema.Fields["OPTIONS"];
                 setStatement.AppendFormat("{1} OPTIONS = {0}OPTIONS ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._OPTIONS));
                 columnWritten = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("SETTINGS") && !DNUFields.Contains("SETTINGS"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTINGS"];
+                td = _TableObjectSchema.Fields["SETTINGS"];
                 setStatement.AppendFormat("{1} SETTINGS = {0}SETTINGS ", ParameterPrefix, ((columnWritten) ? "," : "SET"));
                 dbCommand.Parameters.Add(GetParameter(td, this._SETTINGS));
                 columnWritten = true;
@@ -1228,7 +1228,7 @@ namespace BelnoLin.VE
 			else
 			{
 				whereClause.AppendFormat("WHERE ID = {0}ID ",ParameterPrefix);
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				td = _TableObjectSchema.Fields["ID"];
 				dbCommand.Parameters.Add(GetParameter(td,_ID));
 			}
 
@@ -1239,7 +1239,7 @@ namespace BelnoLin.VE
 			else
 			{
 				whereClause.AppendFormat("AND NAME = {0}NAME ",ParameterPrefix);
-				td = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+				td = _TableObjectSchema.Fields["NAME"];
 				dbCommand.Parameters.Add(GetParameter(td,_NAME));
 			}
 			// If every non-key column is excluded, the text has no SET part and the statement
@@ -1290,7 +1290,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition td;
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                td = _TableObjectSchema.Fields["ID"];
                 // ID's placeholder has no leading comma because it is first, matching the column
                 // list above.
                 sqlClause.AppendFormat(" {0}ID ", ParameterPrefix);
@@ -1298,67 +1298,67 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("NAME"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                td = _TableObjectSchema.Fields["NAME"];
                 sqlClause.AppendFormat(", {0}NAME ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._NAME));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SOR"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["SOR"];
+                td = _TableObjectSchema.Fields["SOR"];
                 sqlClause.AppendFormat(", {0}SOR ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._SOR));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SYNC_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["SYNC_IO"];
+                td = _TableObjectSchema.Fields["SYNC_IO"];
                 sqlClause.AppendFormat(", {0}SYNC_IO ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._SYNC_IO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROCESS_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_IO"];
+                td = _TableObjectSchema.Fields["PROCESS_IO"];
                 sqlClause.AppendFormat(", {0}PROCESS_IO ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._PROCESS_IO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("GET_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["GET_IO"];
+                td = _TableObjectSchema.Fields["GET_IO"];
                 sqlClause.AppendFormat(", {0}GET_IO ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._GET_IO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("LOAD_IO"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["LOAD_IO"];
+                td = _TableObjectSchema.Fields["LOAD_IO"];
                 sqlClause.AppendFormat(", {0}LOAD_IO ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._LOAD_IO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("NOUN_TYPE"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["NOUN_TYPE"];
+                td = _TableObjectSchema.Fields["NOUN_TYPE"];
                 sqlClause.AppendFormat(", {0}NOUN_TYPE ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._NOUN_TYPE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ID_GRANULARITY"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["ID_GRANULARITY"];
+                td = _TableObjectSchema.Fields["ID_GRANULARITY"];
                 sqlClause.AppendFormat(", {0}ID_GRANULARITY ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._ID_GRANULARITY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("USE_GEN_SERVICE"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["USE_GEN_SERVICE"];
+                td = _TableObjectSchema.Fields["USE_GEN_SERVICE"];
                 sqlClause.AppendFormat(", {0}USE_GEN_SERVICE ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._USE_GEN_SERVICE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("OPTIONS"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["OPTIONS"];
+                td = _TableObjectSchema.Fields["OPTIONS"];
                 sqlClause.AppendFormat(", {0}OPTIONS ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._OPTIONS));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SETTINGS"))
             {
-                td = (FieldObjectDefinition)_TableObjectSchema.Fields["SETTINGS"];
+                td = _TableObjectSchema.Fields["SETTINGS"];
                 sqlClause.AppendFormat(", {0}SETTINGS ", ParameterPrefix);
                 dbCommand.Parameters.Add(GetParameter(td, this._SETTINGS));
             }

@@ -209,7 +209,7 @@ namespace BelnoLin.VE {
 		}
 
 		public List<TERRITORY> LoadBy(TERRITORY dataObj) {
-			return LoadBy(dataObj, (string) null);
+			return LoadBy(dataObj, null);
 		}
 
 
@@ -298,7 +298,7 @@ namespace BelnoLin.VE {
 		}
 
 		public List<TERRITORY> LoadLike(TERRITORY dataObj) {
-			return LoadLike(dataObj, (string) null);
+			return LoadLike(dataObj, null);
 		}
 
 		public List<TERRITORY> LoadLike(TERRITORY dataObj, String appendSqlWhere) {

@@ -150,7 +150,7 @@ namespace BelnoLin.VE
 			{
 				// The backing field is set directly, so no change notification is raised for the
 				// key at construction. A null argument leaves the key unset.
-				_EVENT_ID = (decimal?)eventId_.Value;
+				_EVENT_ID = eventId_.Value;
 			}
 		}
 

@@ -160,7 +160,7 @@ namespace BelnoLin.VE {
 			string fieldNameSeperator = string.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("ID")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  foDefinition = _TableObjectSchema.Fields["ID"];
 			  // Only one condition is ever added here, so the separator is always WHERE. The
 			  // pattern is kept so it matches the multi-field builders below.
 			  if (fieldNameSeperator == string.Empty)
@@ -213,7 +213,7 @@ namespace BelnoLin.VE {
 			string fieldNameSeperator = string.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("ID")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  foDefinition = _TableObjectSchema.Fields["ID"];
 			  if (fieldNameSeperator == string.Empty)
 				fieldNameSeperator = "WHERE"; 
 			  else
@@ -340,7 +340,7 @@ namespace BelnoLin.VE {
 			string fieldNameSeperator = string.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("ID")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  foDefinition = _TableObjectSchema.Fields["ID"];
 			  // The WHERE or AND separator is chosen only once a condition is actually added, so
 			  // the first condition added gets WHERE whichever field it is.
 			  if (dataObj.ID != null) {
@@ -353,7 +353,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+			  foDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 			  if (dataObj.DESCRIPTION != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -364,7 +364,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+			  foDefinition = _TableObjectSchema.Fields["STATUS"];
 			  if (dataObj.STATUS != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -375,7 +375,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
+			  foDefinition = _TableObjectSchema.Fields["CREATE_DATE"];
 			  if (dataObj.CREATE_DATE != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -386,7 +386,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_UPDATE")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["LAST_UPDATE"];
+			  foDefinition = _TableObjectSchema.Fields["LAST_UPDATE"];
 			  if (dataObj.LAST_UPDATE != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -397,7 +397,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_REPORTED")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["QTY_REPORTED"];
+			  foDefinition = _TableObjectSchema.Fields["QTY_REPORTED"];
 			  if (dataObj.QTY_REPORTED != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -408,7 +408,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HOURS_REPORTED")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["HOURS_REPORTED"];
+			  foDefinition = _TableObjectSchema.Fields["HOURS_REPORTED"];
 			  if (dataObj.HOURS_REPORTED != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -538,7 +538,7 @@ namespace BelnoLin.VE {
 			string fieldNameSeperator = string.Empty;
 
 			if (_TableObjectSchema.Fields.ContainsKey("ID")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  foDefinition = _TableObjectSchema.Fields["ID"];
 			  // The parameter receives the raw property value; no wildcards are added here.
 			  if (dataObj.ID != null) {
  			      if (fieldNameSeperator == string.Empty)
@@ -550,7 +550,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+			  foDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 			  if (dataObj.DESCRIPTION != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -561,7 +561,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+			  foDefinition = _TableObjectSchema.Fields["STATUS"];
 			  if (dataObj.STATUS != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -572,7 +572,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
+			  foDefinition = _TableObjectSchema.Fields["CREATE_DATE"];
 			  if (dataObj.CREATE_DATE != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -583,7 +583,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_UPDATE")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["LAST_UPDATE"];
+			  foDefinition = _TableObjectSchema.Fields["LAST_UPDATE"];
 			  if (dataObj.LAST_UPDATE != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -594,7 +594,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_REPORTED")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["QTY_REPORTED"];
+			  foDefinition = _TableObjectSchema.Fields["QTY_REPORTED"];
 			  if (dataObj.QTY_REPORTED != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -605,7 +605,7 @@ namespace BelnoLin.VE {
 			  }
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HOURS_REPORTED")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["HOURS_REPORTED"];
+			  foDefinition = _TableObjectSchema.Fields["HOURS_REPORTED"];
 			  if (dataObj.HOURS_REPORTED != null) {
  			      if (fieldNameSeperator == string.Empty)
 				    fieldNameSeperator = "WHERE"; 
@@ -713,7 +713,7 @@ namespace BelnoLin.VE {
 			  sql.Append("WHERE ID IS NULL ");
 			} else {
 			  sql.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-			  FieldObjectDefinition foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  FieldObjectDefinition foDefinition = _TableObjectSchema.Fields["ID"];
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _ID));
 			}
 			dbCommand.CommandText = sql.ToString();
@@ -738,37 +738,37 @@ namespace BelnoLin.VE {
 			// columns left out by DNUFields still gives valid syntax.
 			bool columnWritten = false;
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION")) {
-				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+				foDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 				sql.AppendFormat ("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _DESCRIPTION));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS")) {
-				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+				foDefinition = _TableObjectSchema.Fields["STATUS"];
 				sql.AppendFormat ("{1} STATUS = {0}STATUS ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _STATUS));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE")) {
-				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
+				foDefinition = _TableObjectSchema.Fields["CREATE_DATE"];
 				sql.AppendFormat ("{1} CREATE_DATE = {0}CREATE_DATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _CREATE_DATE));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_UPDATE") && !DNUFields.Contains("LAST_UPDATE")) {
-				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["LAST_UPDATE"];
+				foDefinition = _TableObjectSchema.Fields["LAST_UPDATE"];
 				sql.AppendFormat ("{1} LAST_UPDATE = {0}LAST_UPDATE ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _LAST_UPDATE));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_REPORTED") && !DNUFields.Contains("QTY_REPORTED")) {
-				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["QTY_REPORTED"];
+				foDefinition = _TableObjectSchema.Fields["QTY_REPORTED"];
 				sql.AppendFormat ("{1} QTY_REPORTED = {0}QTY_REPORTED ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _QTY_REPORTED));
 				columnWritten = true;
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HOURS_REPORTED") && !DNUFields.Contains("HOURS_REPORTED")) {
-				foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["HOURS_REPORTED"];
+				foDefinition = _TableObjectSchema.Fields["HOURS_REPORTED"];
 				sql.AppendFormat ("{1} HOURS_REPORTED = {0}HOURS_REPORTED ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				dbCommand.Parameters.Add(GetParameter(foDefinition, _HOURS_REPORTED));
 				columnWritten = true;
@@ -779,7 +779,7 @@ namespace BelnoLin.VE {
 			  sql.Append("WHERE ID IS NULL ");
 			} else {
 			  sql.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  foDefinition = _TableObjectSchema.Fields["ID"];
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _ID));
 			}
 			// Parameters were added in the same order their placeholders appear in the SQL, which
@@ -814,39 +814,39 @@ namespace BelnoLin.VE {
 			FieldObjectDefinition foDefinition;
 			
 			if (_TableObjectSchema.Fields.ContainsKey("ID")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  foDefinition = _TableObjectSchema.Fields["ID"];
 			  // ID is written without a leading comma and every later value with one. This relies
 			  // on ID being present in the schema, as in the column list above.
 			  sql.AppendFormat(" {0}ID ", ParameterPrefix);
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+			  foDefinition = _TableObjectSchema.Fields["DESCRIPTION"];
 			  sql.AppendFormat(", {0}DESCRIPTION ", ParameterPrefix);
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _DESCRIPTION));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+			  foDefinition = _TableObjectSchema.Fields["STATUS"];
 			  sql.AppendFormat(", {0}STATUS ", ParameterPrefix);
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _STATUS));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["CREATE_DATE"];
+			  foDefinition = _TableObjectSchema.Fields["CREATE_DATE"];
 			  sql.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _CREATE_DATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("LAST_UPDATE")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["LAST_UPDATE"];
+			  foDefinition = _TableObjectSchema.Fields["LAST_UPDATE"];
 			  sql.AppendFormat(", {0}LAST_UPDATE ", ParameterPrefix);
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _LAST_UPDATE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("QTY_REPORTED")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["QTY_REPORTED"];
+			  foDefinition = _TableObjectSchema.Fields["QTY_REPORTED"];
 			  sql.AppendFormat(", {0}QTY_REPORTED ", ParameterPrefix);
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _QTY_REPORTED));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("HOURS_REPORTED")) {
-			  foDefinition = (FieldObjectDefinition) _TableObjectSchema.Fields["HOURS_REPORTED"];
+			  foDefinition = _TableObjectSchema.Fields["HOURS_REPORTED"];
 			  sql.AppendFormat(", {0}HOURS_REPORTED ", ParameterPrefix);
 			  dbCommand.Parameters.Add(GetParameter(foDefinition, _HOURS_REPORTED));
 			}

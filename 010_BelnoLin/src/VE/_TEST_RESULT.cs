@@ -854,7 +854,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<TEST_RESULT> LoadBy(TEST_RESULT dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -1456,7 +1456,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<TEST_RESULT> LoadLike(TEST_RESULT dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/// <summary>

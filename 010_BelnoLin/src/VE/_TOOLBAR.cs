@@ -414,7 +414,7 @@ namespace BelnoLin.VE
 					}
 					// Only the first row read is kept. The break stops reading, so any further
 					// rows matching the key are ignored.
-					TOOLBAR = (TOOLBAR) newTOOLBAR;
+					TOOLBAR = newTOOLBAR;
 					break;
 				}
 				dr.Close();
@@ -650,10 +650,10 @@ namespace BelnoLin.VE
 						else
 							newTOOLBAR._ADD_ENTRY_TO_TOOLBAR = (string) ConvertType(dr["ADD_ENTRY_TO_TOOLBAR"], dr["ADD_ENTRY_TO_TOOLBAR"].GetType(), typeof(string));
 					}
-					objListReturn.Add((TOOLBAR) newTOOLBAR);
+					objListReturn.Add(newTOOLBAR);
 					// OnLoadEvent fires once per row as each is read. OnMultiLoadEvent fires once
 					// afterwards with the whole list, even when the list is empty.
-					if (OnLoadEvent != null) OnLoadEvent((TOOLBAR) newTOOLBAR, new EventArgs());
+					if (OnLoadEvent != null) OnLoadEvent(newTOOLBAR, new EventArgs());
 				}
 				dr.Close();
 			}
@@ -882,8 +882,8 @@ namespace BelnoLin.VE
 						else
 							newTOOLBAR._ADD_ENTRY_TO_TOOLBAR = (string) ConvertType(dr["ADD_ENTRY_TO_TOOLBAR"], dr["ADD_ENTRY_TO_TOOLBAR"].GetType(), typeof(string));
 					}
-					objListReturn.Add((TOOLBAR) newTOOLBAR);
-					if (OnLoadEvent != null) OnLoadEvent((TOOLBAR) newTOOLBAR, new EventArgs());
+					objListReturn.Add(newTOOLBAR);
+					if (OnLoadEvent != null) OnLoadEvent(newTOOLBAR, new EventArgs());
 				}
 				dr.Close();
 			}

@@ -167,474 +167,474 @@ namespace BelnoLin.VE
                     {
                         // A database null becomes a C# null. Any other value goes through
                         // ConvertType, using its actual runtime type as the source type.
-                        if (le["PART_ID"] == (object)DBNull.Value) obj._PART_ID = null;
+                        if (le["PART_ID"] == DBNull.Value) obj._PART_ID = null;
                         else obj._PART_ID = (System.String)ConvertType(le["PART_ID"], le["PART_ID"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NUMBERING_ID"))
                     {
-                        if (le["NUMBERING_ID"] == (object)DBNull.Value) obj._NUMBERING_ID = null;
+                        if (le["NUMBERING_ID"] == DBNull.Value) obj._NUMBERING_ID = null;
                         else obj._NUMBERING_ID = (System.String)ConvertType(le["NUMBERING_ID"], le["NUMBERING_ID"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APPLY_TO_REC"))
                     {
-                        if (le["APPLY_TO_REC"] == (object)DBNull.Value) obj._APPLY_TO_REC = null;
+                        if (le["APPLY_TO_REC"] == DBNull.Value) obj._APPLY_TO_REC = null;
                         else obj._APPLY_TO_REC = (System.String)ConvertType(le["APPLY_TO_REC"], le["APPLY_TO_REC"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APPLY_TO_ISSUE"))
                     {
-                        if (le["APPLY_TO_ISSUE"] == (object)DBNull.Value) obj._APPLY_TO_ISSUE = null;
+                        if (le["APPLY_TO_ISSUE"] == DBNull.Value) obj._APPLY_TO_ISSUE = null;
                         else obj._APPLY_TO_ISSUE = (System.String)ConvertType(le["APPLY_TO_ISSUE"], le["APPLY_TO_ISSUE"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APPLY_TO_ADJ"))
                     {
-                        if (le["APPLY_TO_ADJ"] == (object)DBNull.Value) obj._APPLY_TO_ADJ = null;
+                        if (le["APPLY_TO_ADJ"] == DBNull.Value) obj._APPLY_TO_ADJ = null;
                         else obj._APPLY_TO_ADJ = (System.String)ConvertType(le["APPLY_TO_ADJ"], le["APPLY_TO_ADJ"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APPLY_TO_LABOR"))
                     {
-                        if (le["APPLY_TO_LABOR"] == (object)DBNull.Value) obj._APPLY_TO_LABOR = null;
+                        if (le["APPLY_TO_LABOR"] == DBNull.Value) obj._APPLY_TO_LABOR = null;
                         else obj._APPLY_TO_LABOR = (System.String)ConvertType(le["APPLY_TO_LABOR"], le["APPLY_TO_LABOR"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("PRE_ASSIGN"))
                     {
-                        if (le["PRE_ASSIGN"] == (object)DBNull.Value) obj._PRE_ASSIGN = null;
+                        if (le["PRE_ASSIGN"] == DBNull.Value) obj._PRE_ASSIGN = null;
                         else obj._PRE_ASSIGN = (System.String)ConvertType(le["PRE_ASSIGN"], le["PRE_ASSIGN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("ASSIGN_METHOD"))
                     {
-                        if (le["ASSIGN_METHOD"] == (object)DBNull.Value) obj._ASSIGN_METHOD = null;
+                        if (le["ASSIGN_METHOD"] == DBNull.Value) obj._ASSIGN_METHOD = null;
                         else obj._ASSIGN_METHOD = (System.String)ConvertType(le["ASSIGN_METHOD"], le["ASSIGN_METHOD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("TRACE_ID_LABEL"))
                     {
-                        if (le["TRACE_ID_LABEL"] == (object)DBNull.Value) obj._TRACE_ID_LABEL = null;
+                        if (le["TRACE_ID_LABEL"] == DBNull.Value) obj._TRACE_ID_LABEL = null;
                         else obj._TRACE_ID_LABEL = (System.String)ConvertType(le["TRACE_ID_LABEL"], le["TRACE_ID_LABEL"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_LABEL_1"))
                     {
-                        if (le["APROPERTY_LABEL_1"] == (object)DBNull.Value) obj._APROPERTY_LABEL_1 = null;
+                        if (le["APROPERTY_LABEL_1"] == DBNull.Value) obj._APROPERTY_LABEL_1 = null;
                         else obj._APROPERTY_LABEL_1 = (System.String)ConvertType(le["APROPERTY_LABEL_1"], le["APROPERTY_LABEL_1"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_LABEL_2"))
                     {
-                        if (le["APROPERTY_LABEL_2"] == (object)DBNull.Value) obj._APROPERTY_LABEL_2 = null;
+                        if (le["APROPERTY_LABEL_2"] == DBNull.Value) obj._APROPERTY_LABEL_2 = null;
                         else obj._APROPERTY_LABEL_2 = (System.String)ConvertType(le["APROPERTY_LABEL_2"], le["APROPERTY_LABEL_2"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_LABEL_3"))
                     {
-                        if (le["APROPERTY_LABEL_3"] == (object)DBNull.Value) obj._APROPERTY_LABEL_3 = null;
+                        if (le["APROPERTY_LABEL_3"] == DBNull.Value) obj._APROPERTY_LABEL_3 = null;
                         else obj._APROPERTY_LABEL_3 = (System.String)ConvertType(le["APROPERTY_LABEL_3"], le["APROPERTY_LABEL_3"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_LABEL_4"))
                     {
-                        if (le["APROPERTY_LABEL_4"] == (object)DBNull.Value) obj._APROPERTY_LABEL_4 = null;
+                        if (le["APROPERTY_LABEL_4"] == DBNull.Value) obj._APROPERTY_LABEL_4 = null;
                         else obj._APROPERTY_LABEL_4 = (System.String)ConvertType(le["APROPERTY_LABEL_4"], le["APROPERTY_LABEL_4"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_LABEL_5"))
                     {
-                        if (le["APROPERTY_LABEL_5"] == (object)DBNull.Value) obj._APROPERTY_LABEL_5 = null;
+                        if (le["APROPERTY_LABEL_5"] == DBNull.Value) obj._APROPERTY_LABEL_5 = null;
                         else obj._APROPERTY_LABEL_5 = (System.String)ConvertType(le["APROPERTY_LABEL_5"], le["APROPERTY_LABEL_5"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_1_REQD"))
                     {
-                        if (le["APROPERTY_1_REQD"] == (object)DBNull.Value) obj._APROPERTY_1_REQD = null;
+                        if (le["APROPERTY_1_REQD"] == DBNull.Value) obj._APROPERTY_1_REQD = null;
                         else obj._APROPERTY_1_REQD = (System.String)ConvertType(le["APROPERTY_1_REQD"], le["APROPERTY_1_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_2_REQD"))
                     {
-                        if (le["APROPERTY_2_REQD"] == (object)DBNull.Value) obj._APROPERTY_2_REQD = null;
+                        if (le["APROPERTY_2_REQD"] == DBNull.Value) obj._APROPERTY_2_REQD = null;
                         else obj._APROPERTY_2_REQD = (System.String)ConvertType(le["APROPERTY_2_REQD"], le["APROPERTY_2_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_3_REQD"))
                     {
-                        if (le["APROPERTY_3_REQD"] == (object)DBNull.Value) obj._APROPERTY_3_REQD = null;
+                        if (le["APROPERTY_3_REQD"] == DBNull.Value) obj._APROPERTY_3_REQD = null;
                         else obj._APROPERTY_3_REQD = (System.String)ConvertType(le["APROPERTY_3_REQD"], le["APROPERTY_3_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_4_REQD"))
                     {
-                        if (le["APROPERTY_4_REQD"] == (object)DBNull.Value) obj._APROPERTY_4_REQD = null;
+                        if (le["APROPERTY_4_REQD"] == DBNull.Value) obj._APROPERTY_4_REQD = null;
                         else obj._APROPERTY_4_REQD = (System.String)ConvertType(le["APROPERTY_4_REQD"], le["APROPERTY_4_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_5_REQD"))
                     {
-                        if (le["APROPERTY_5_REQD"] == (object)DBNull.Value) obj._APROPERTY_5_REQD = null;
+                        if (le["APROPERTY_5_REQD"] == DBNull.Value) obj._APROPERTY_5_REQD = null;
                         else obj._APROPERTY_5_REQD = (System.String)ConvertType(le["APROPERTY_5_REQD"], le["APROPERTY_5_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_LABEL_1"))
                     {
-                        if (le["NPROPERTY_LABEL_1"] == (object)DBNull.Value) obj._NPROPERTY_LABEL_1 = null;
+                        if (le["NPROPERTY_LABEL_1"] == DBNull.Value) obj._NPROPERTY_LABEL_1 = null;
                         else obj._NPROPERTY_LABEL_1 = (System.String)ConvertType(le["NPROPERTY_LABEL_1"], le["NPROPERTY_LABEL_1"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_LABEL_2"))
                     {
-                        if (le["NPROPERTY_LABEL_2"] == (object)DBNull.Value) obj._NPROPERTY_LABEL_2 = null;
+                        if (le["NPROPERTY_LABEL_2"] == DBNull.Value) obj._NPROPERTY_LABEL_2 = null;
                         else obj._NPROPERTY_LABEL_2 = (System.String)ConvertType(le["NPROPERTY_LABEL_2"], le["NPROPERTY_LABEL_2"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_LABEL_3"))
                     {
-                        if (le["NPROPERTY_LABEL_3"] == (object)DBNull.Value) obj._NPROPERTY_LABEL_3 = null;
+                        if (le["NPROPERTY_LABEL_3"] == DBNull.Value) obj._NPROPERTY_LABEL_3 = null;
                         else obj._NPROPERTY_LABEL_3 = (System.String)ConvertType(le["NPROPERTY_LABEL_3"], le["NPROPERTY_LABEL_3"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_LABEL_4"))
                     {
-                        if (le["NPROPERTY_LABEL_4"] == (object)DBNull.Value) obj._NPROPERTY_LABEL_4 = null;
+                        if (le["NPROPERTY_LABEL_4"] == DBNull.Value) obj._NPROPERTY_LABEL_4 = null;
                         else obj._NPROPERTY_LABEL_4 = (System.String)ConvertType(le["NPROPERTY_LABEL_4"], le["NPROPERTY_LABEL_4"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_LABEL_5"))
                     {
-                        if (le["NPROPERTY_LABEL_5"] == (object)DBNull.Value) obj._NPROPERTY_LABEL_5 = null;
+                        if (le["NPROPERTY_LABEL_5"] == DBNull.Value) obj._NPROPERTY_LABEL_5 = null;
                         else obj._NPROPERTY_LABEL_5 = (System.String)ConvertType(le["NPROPERTY_LABEL_5"], le["NPROPERTY_LABEL_5"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_1_REQD"))
                     {
-                        if (le["NPROPERTY_1_REQD"] == (object)DBNull.Value) obj._NPROPERTY_1_REQD = null;
+                        if (le["NPROPERTY_1_REQD"] == DBNull.Value) obj._NPROPERTY_1_REQD = null;
                         else obj._NPROPERTY_1_REQD = (System.String)ConvertType(le["NPROPERTY_1_REQD"], le["NPROPERTY_1_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_2_REQD"))
                     {
-                        if (le["NPROPERTY_2_REQD"] == (object)DBNull.Value) obj._NPROPERTY_2_REQD = null;
+                        if (le["NPROPERTY_2_REQD"] == DBNull.Value) obj._NPROPERTY_2_REQD = null;
                         else obj._NPROPERTY_2_REQD = (System.String)ConvertType(le["NPROPERTY_2_REQD"], le["NPROPERTY_2_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_3_REQD"))
                     {
-                        if (le["NPROPERTY_3_REQD"] == (object)DBNull.Value) obj._NPROPERTY_3_REQD = null;
+                        if (le["NPROPERTY_3_REQD"] == DBNull.Value) obj._NPROPERTY_3_REQD = null;
                         else obj._NPROPERTY_3_REQD = (System.String)ConvertType(le["NPROPERTY_3_REQD"], le["NPROPERTY_3_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_4_REQD"))
                     {
-                        if (le["NPROPERTY_4_REQD"] == (object)DBNull.Value) obj._NPROPERTY_4_REQD = null;
+                        if (le["NPROPERTY_4_REQD"] == DBNull.Value) obj._NPROPERTY_4_REQD = null;
                         else obj._NPROPERTY_4_REQD = (System.String)ConvertType(le["NPROPERTY_4_REQD"], le["NPROPERTY_4_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_5_REQD"))
                     {
-                        if (le["NPROPERTY_5_REQD"] == (object)DBNull.Value) obj._NPROPERTY_5_REQD = null;
+                        if (le["NPROPERTY_5_REQD"] == DBNull.Value) obj._NPROPERTY_5_REQD = null;
                         else obj._NPROPERTY_5_REQD = (System.String)ConvertType(le["NPROPERTY_5_REQD"], le["NPROPERTY_5_REQD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("MAX_LOT_QTY"))
                     {
                         // This is converted to a nullable decimal so that a null stored value and
                         // zero stay distinct.
-                        if (le["MAX_LOT_QTY"] == (object)DBNull.Value) obj._MAX_LOT_QTY = null;
+                        if (le["MAX_LOT_QTY"] == DBNull.Value) obj._MAX_LOT_QTY = null;
                         else obj._MAX_LOT_QTY = (System.Decimal?)ConvertType(le["MAX_LOT_QTY"], le["MAX_LOT_QTY"].GetType(), typeof(System.Decimal?));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("SHELF_LIFE"))
                     {
-                        if (le["SHELF_LIFE"] == (object)DBNull.Value) obj._SHELF_LIFE = null;
+                        if (le["SHELF_LIFE"] == DBNull.Value) obj._SHELF_LIFE = null;
                         else obj._SHELF_LIFE = (System.Decimal?)ConvertType(le["SHELF_LIFE"], le["SHELF_LIFE"].GetType(), typeof(System.Decimal?));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COMMENTS"))
                     {
-                        if (le["COMMENTS"] == (object)DBNull.Value) obj._COMMENTS = null;
+                        if (le["COMMENTS"] == DBNull.Value) obj._COMMENTS = null;
                         else obj._COMMENTS = (System.String)ConvertType(le["COMMENTS"], le["COMMENTS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("DEF_LBL_FORMAT_ID"))
                     {
-                        if (le["DEF_LBL_FORMAT_ID"] == (object)DBNull.Value) obj._DEF_LBL_FORMAT_ID = null;
+                        if (le["DEF_LBL_FORMAT_ID"] == DBNull.Value) obj._DEF_LBL_FORMAT_ID = null;
                         else obj._DEF_LBL_FORMAT_ID = (System.String)ConvertType(le["DEF_LBL_FORMAT_ID"], le["DEF_LBL_FORMAT_ID"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_1_EDIT"))
                     {
-                        if (le["APROPERTY_1_EDIT"] == (object)DBNull.Value) obj._APROPERTY_1_EDIT = null;
+                        if (le["APROPERTY_1_EDIT"] == DBNull.Value) obj._APROPERTY_1_EDIT = null;
                         else obj._APROPERTY_1_EDIT = (System.String)ConvertType(le["APROPERTY_1_EDIT"], le["APROPERTY_1_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_2_EDIT"))
                     {
-                        if (le["APROPERTY_2_EDIT"] == (object)DBNull.Value) obj._APROPERTY_2_EDIT = null;
+                        if (le["APROPERTY_2_EDIT"] == DBNull.Value) obj._APROPERTY_2_EDIT = null;
                         else obj._APROPERTY_2_EDIT = (System.String)ConvertType(le["APROPERTY_2_EDIT"], le["APROPERTY_2_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_3_EDIT"))
                     {
-                        if (le["APROPERTY_3_EDIT"] == (object)DBNull.Value) obj._APROPERTY_3_EDIT = null;
+                        if (le["APROPERTY_3_EDIT"] == DBNull.Value) obj._APROPERTY_3_EDIT = null;
                         else obj._APROPERTY_3_EDIT = (System.String)ConvertType(le["APROPERTY_3_EDIT"], le["APROPERTY_3_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_4_EDIT"))
                     {
-                        if (le["APROPERTY_4_EDIT"] == (object)DBNull.Value) obj._APROPERTY_4_EDIT = null;
+                        if (le["APROPERTY_4_EDIT"] == DBNull.Value) obj._APROPERTY_4_EDIT = null;
                         else obj._APROPERTY_4_EDIT = (System.String)ConvertType(le["APROPERTY_4_EDIT"], le["APROPERTY_4_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_5_EDIT"))
                     {
-                        if (le["APROPERTY_5_EDIT"] == (object)DBNull.Value) obj._APROPERTY_5_EDIT = null;
+                        if (le["APROPERTY_5_EDIT"] == DBNull.Value) obj._APROPERTY_5_EDIT = null;
                         else obj._APROPERTY_5_EDIT = (System.String)ConvertType(le["APROPERTY_5_EDIT"], le["APROPERTY_5_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_1_EDIT"))
                     {
-                        if (le["NPROPERTY_1_EDIT"] == (object)DBNull.Value) obj._NPROPERTY_1_EDIT = null;
+                        if (le["NPROPERTY_1_EDIT"] == DBNull.Value) obj._NPROPERTY_1_EDIT = null;
                         else obj._NPROPERTY_1_EDIT = (System.String)ConvertType(le["NPROPERTY_1_EDIT"], le["NPROPERTY_1_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_2_EDIT"))
                     {
-                        if (le["NPROPERTY_2_EDIT"] == (object)DBNull.Value) obj._NPROPERTY_2_EDIT = null;
+                        if (le["NPROPERTY_2_EDIT"] == DBNull.Value) obj._NPROPERTY_2_EDIT = null;
                         else obj._NPROPERTY_2_EDIT = (System.String)ConvertType(le["NPROPERTY_2_EDIT"], le["NPROPERTY_2_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_3_EDIT"))
                     {
-                        if (le["NPROPERTY_3_EDIT"] == (object)DBNull.Value) obj._NPROPERTY_3_EDIT = null;
+                        if (le["NPROPERTY_3_EDIT"] == DBNull.Value) obj._NPROPERTY_3_EDIT = null;
                         else obj._NPROPERTY_3_EDIT = (System.String)ConvertType(le["NPROPERTY_3_EDIT"], le["NPROPERTY_3_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_4_EDIT"))
                     {
-                        if (le["NPROPERTY_4_EDIT"] == (object)DBNull.Value) obj._NPROPERTY_4_EDIT = null;
+                        if (le["NPROPERTY_4_EDIT"] == DBNull.Value) obj._NPROPERTY_4_EDIT = null;
                         else obj._NPROPERTY_4_EDIT = (System.String)ConvertType(le["NPROPERTY_4_EDIT"], le["NPROPERTY_4_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_5_EDIT"))
                     {
-                        if (le["NPROPERTY_5_EDIT"] == (object)DBNull.Value) obj._NPROPERTY_5_EDIT = null;
+                        if (le["NPROPERTY_5_EDIT"] == DBNull.Value) obj._NPROPERTY_5_EDIT = null;
                         else obj._NPROPERTY_5_EDIT = (System.String)ConvertType(le["NPROPERTY_5_EDIT"], le["NPROPERTY_5_EDIT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_1_VIS"))
                     {
-                        if (le["APROPERTY_1_VIS"] == (object)DBNull.Value) obj._APROPERTY_1_VIS = null;
+                        if (le["APROPERTY_1_VIS"] == DBNull.Value) obj._APROPERTY_1_VIS = null;
                         else obj._APROPERTY_1_VIS = (System.String)ConvertType(le["APROPERTY_1_VIS"], le["APROPERTY_1_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_2_VIS"))
                     {
-                        if (le["APROPERTY_2_VIS"] == (object)DBNull.Value) obj._APROPERTY_2_VIS = null;
+                        if (le["APROPERTY_2_VIS"] == DBNull.Value) obj._APROPERTY_2_VIS = null;
                         else obj._APROPERTY_2_VIS = (System.String)ConvertType(le["APROPERTY_2_VIS"], le["APROPERTY_2_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_3_VIS"))
                     {
-                        if (le["APROPERTY_3_VIS"] == (object)DBNull.Value) obj._APROPERTY_3_VIS = null;
+                        if (le["APROPERTY_3_VIS"] == DBNull.Value) obj._APROPERTY_3_VIS = null;
                         else obj._APROPERTY_3_VIS = (System.String)ConvertType(le["APROPERTY_3_VIS"], le["APROPERTY_3_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_4_VIS"))
                     {
-                        if (le["APROPERTY_4_VIS"] == (object)DBNull.Value) obj._APROPERTY_4_VIS = null;
+                        if (le["APROPERTY_4_VIS"] == DBNull.Value) obj._APROPERTY_4_VIS = null;
                         else obj._APROPERTY_4_VIS = (System.String)ConvertType(le["APROPERTY_4_VIS"], le["APROPERTY_4_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_5_VIS"))
                     {
-                        if (le["APROPERTY_5_VIS"] == (object)DBNull.Value) obj._APROPERTY_5_VIS = null;
+                        if (le["APROPERTY_5_VIS"] == DBNull.Value) obj._APROPERTY_5_VIS = null;
                         else obj._APROPERTY_5_VIS = (System.String)ConvertType(le["APROPERTY_5_VIS"], le["APROPERTY_5_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_1_VIS"))
                     {
-                        if (le["NPROPERTY_1_VIS"] == (object)DBNull.Value) obj._NPROPERTY_1_VIS = null;
+                        if (le["NPROPERTY_1_VIS"] == DBNull.Value) obj._NPROPERTY_1_VIS = null;
                         else obj._NPROPERTY_1_VIS = (System.String)ConvertType(le["NPROPERTY_1_VIS"], le["NPROPERTY_1_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_2_VIS"))
                     {
-                        if (le["NPROPERTY_2_VIS"] == (object)DBNull.Value) obj._NPROPERTY_2_VIS = null;
+                        if (le["NPROPERTY_2_VIS"] == DBNull.Value) obj._NPROPERTY_2_VIS = null;
                         else obj._NPROPERTY_2_VIS = (System.String)ConvertType(le["NPROPERTY_2_VIS"], le["NPROPERTY_2_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_3_VIS"))
                     {
-                        if (le["NPROPERTY_3_VIS"] == (object)DBNull.Value) obj._NPROPERTY_3_VIS = null;
+                        if (le["NPROPERTY_3_VIS"] == DBNull.Value) obj._NPROPERTY_3_VIS = null;
                         else obj._NPROPERTY_3_VIS = (System.String)ConvertType(le["NPROPERTY_3_VIS"], le["NPROPERTY_3_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_4_VIS"))
                     {
-                        if (le["NPROPERTY_4_VIS"] == (object)DBNull.Value) obj._NPROPERTY_4_VIS = null;
+                        if (le["NPROPERTY_4_VIS"] == DBNull.Value) obj._NPROPERTY_4_VIS = null;
                         else obj._NPROPERTY_4_VIS = (System.String)ConvertType(le["NPROPERTY_4_VIS"], le["NPROPERTY_4_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_5_VIS"))
                     {
-                        if (le["NPROPERTY_5_VIS"] == (object)DBNull.Value) obj._NPROPERTY_5_VIS = null;
+                        if (le["NPROPERTY_5_VIS"] == DBNull.Value) obj._NPROPERTY_5_VIS = null;
                         else obj._NPROPERTY_5_VIS = (System.String)ConvertType(le["NPROPERTY_5_VIS"], le["NPROPERTY_5_VIS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("EDIT_EXP_DATE"))
                     {
-                        if (le["EDIT_EXP_DATE"] == (object)DBNull.Value) obj._EDIT_EXP_DATE = null;
+                        if (le["EDIT_EXP_DATE"] == DBNull.Value) obj._EDIT_EXP_DATE = null;
                         else obj._EDIT_EXP_DATE = (System.String)ConvertType(le["EDIT_EXP_DATE"], le["EDIT_EXP_DATE"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("AUTO_FILL_TRACE"))
                     {
-                        if (le["AUTO_FILL_TRACE"] == (object)DBNull.Value) obj._AUTO_FILL_TRACE = null;
+                        if (le["AUTO_FILL_TRACE"] == DBNull.Value) obj._AUTO_FILL_TRACE = null;
                         else obj._AUTO_FILL_TRACE = (System.String)ConvertType(le["AUTO_FILL_TRACE"], le["AUTO_FILL_TRACE"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APPLY_TO_SERVDISP"))
                     {
-                        if (le["APPLY_TO_SERVDISP"] == (object)DBNull.Value) obj._APPLY_TO_SERVDISP = null;
+                        if (le["APPLY_TO_SERVDISP"] == DBNull.Value) obj._APPLY_TO_SERVDISP = null;
                         else obj._APPLY_TO_SERVDISP = (System.String)ConvertType(le["APPLY_TO_SERVDISP"], le["APPLY_TO_SERVDISP"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APPLY_TO_SERVREC"))
                     {
-                        if (le["APPLY_TO_SERVREC"] == (object)DBNull.Value) obj._APPLY_TO_SERVREC = null;
+                        if (le["APPLY_TO_SERVREC"] == DBNull.Value) obj._APPLY_TO_SERVREC = null;
                         else obj._APPLY_TO_SERVREC = (System.String)ConvertType(le["APPLY_TO_SERVREC"], le["APPLY_TO_SERVREC"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("OWNERSHIP"))
                     {
-                        if (le["OWNERSHIP"] == (object)DBNull.Value) obj._OWNERSHIP = null;
+                        if (le["OWNERSHIP"] == DBNull.Value) obj._OWNERSHIP = null;
                         else obj._OWNERSHIP = (System.String)ConvertType(le["OWNERSHIP"], le["OWNERSHIP"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("LOT"))
                     {
-                        if (le["LOT"] == (object)DBNull.Value) obj._LOT = null;
+                        if (le["LOT"] == DBNull.Value) obj._LOT = null;
                         else obj._LOT = (System.String)ConvertType(le["LOT"], le["LOT"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("SERIAL"))
                     {
-                        if (le["SERIAL"] == (object)DBNull.Value) obj._SERIAL = null;
+                        if (le["SERIAL"] == DBNull.Value) obj._SERIAL = null;
                         else obj._SERIAL = (System.String)ConvertType(le["SERIAL"], le["SERIAL"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_OWNERS"))
                     {
-                        if (le["COLOCATE_OWNERS"] == (object)DBNull.Value) obj._COLOCATE_OWNERS = null;
+                        if (le["COLOCATE_OWNERS"] == DBNull.Value) obj._COLOCATE_OWNERS = null;
                         else obj._COLOCATE_OWNERS = (System.String)ConvertType(le["COLOCATE_OWNERS"], le["COLOCATE_OWNERS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_LOTS"))
                     {
-                        if (le["COLOCATE_LOTS"] == (object)DBNull.Value) obj._COLOCATE_LOTS = null;
+                        if (le["COLOCATE_LOTS"] == DBNull.Value) obj._COLOCATE_LOTS = null;
                         else obj._COLOCATE_LOTS = (System.String)ConvertType(le["COLOCATE_LOTS"], le["COLOCATE_LOTS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPIRATION"))
                     {
-                        if (le["EXPIRATION"] == (object)DBNull.Value) obj._EXPIRATION = null;
+                        if (le["EXPIRATION"] == DBNull.Value) obj._EXPIRATION = null;
                         else obj._EXPIRATION = (System.String)ConvertType(le["EXPIRATION"], le["EXPIRATION"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_ALPHAS"))
                     {
-                        if (le["COLOCATE_ALPHAS"] == (object)DBNull.Value) obj._COLOCATE_ALPHAS = null;
+                        if (le["COLOCATE_ALPHAS"] == DBNull.Value) obj._COLOCATE_ALPHAS = null;
                         else obj._COLOCATE_ALPHAS = (System.String)ConvertType(le["COLOCATE_ALPHAS"], le["COLOCATE_ALPHAS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_NUMERICS"))
                     {
-                        if (le["COLOCATE_NUMERICS"] == (object)DBNull.Value) obj._COLOCATE_NUMERICS = null;
+                        if (le["COLOCATE_NUMERICS"] == DBNull.Value) obj._COLOCATE_NUMERICS = null;
                         else obj._COLOCATE_NUMERICS = (System.String)ConvertType(le["COLOCATE_NUMERICS"], le["COLOCATE_NUMERICS"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("ACCEPT_EXPIRED_RCV"))
                     {
-                        if (le["ACCEPT_EXPIRED_RCV"] == (object)DBNull.Value) obj._ACCEPT_EXPIRED_RCV = null;
+                        if (le["ACCEPT_EXPIRED_RCV"] == DBNull.Value) obj._ACCEPT_EXPIRED_RCV = null;
                         else obj._ACCEPT_EXPIRED_RCV = (System.String)ConvertType(le["ACCEPT_EXPIRED_RCV"], le["ACCEPT_EXPIRED_RCV"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("OWNERSHIP_KNOWN"))
                     {
-                        if (le["OWNERSHIP_KNOWN"] == (object)DBNull.Value) obj._OWNERSHIP_KNOWN = null;
+                        if (le["OWNERSHIP_KNOWN"] == DBNull.Value) obj._OWNERSHIP_KNOWN = null;
                         else obj._OWNERSHIP_KNOWN = (System.String)ConvertType(le["OWNERSHIP_KNOWN"], le["OWNERSHIP_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("LOT_KNOWN"))
                     {
-                        if (le["LOT_KNOWN"] == (object)DBNull.Value) obj._LOT_KNOWN = null;
+                        if (le["LOT_KNOWN"] == DBNull.Value) obj._LOT_KNOWN = null;
                         else obj._LOT_KNOWN = (System.String)ConvertType(le["LOT_KNOWN"], le["LOT_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("SERIAL_KNOWN"))
                     {
-                        if (le["SERIAL_KNOWN"] == (object)DBNull.Value) obj._SERIAL_KNOWN = null;
+                        if (le["SERIAL_KNOWN"] == DBNull.Value) obj._SERIAL_KNOWN = null;
                         else obj._SERIAL_KNOWN = (System.String)ConvertType(le["SERIAL_KNOWN"], le["SERIAL_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("EXPIRATION_KNOWN"))
                     {
-                        if (le["EXPIRATION_KNOWN"] == (object)DBNull.Value) obj._EXPIRATION_KNOWN = null;
+                        if (le["EXPIRATION_KNOWN"] == DBNull.Value) obj._EXPIRATION_KNOWN = null;
                         else obj._EXPIRATION_KNOWN = (System.String)ConvertType(le["EXPIRATION_KNOWN"], le["EXPIRATION_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_1_KNOWN"))
                     {
-                        if (le["APROPERTY_1_KNOWN"] == (object)DBNull.Value) obj._APROPERTY_1_KNOWN = null;
+                        if (le["APROPERTY_1_KNOWN"] == DBNull.Value) obj._APROPERTY_1_KNOWN = null;
                         else obj._APROPERTY_1_KNOWN = (System.String)ConvertType(le["APROPERTY_1_KNOWN"], le["APROPERTY_1_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_2_KNOWN"))
                     {
-                        if (le["APROPERTY_2_KNOWN"] == (object)DBNull.Value) obj._APROPERTY_2_KNOWN = null;
+                        if (le["APROPERTY_2_KNOWN"] == DBNull.Value) obj._APROPERTY_2_KNOWN = null;
                         else obj._APROPERTY_2_KNOWN = (System.String)ConvertType(le["APROPERTY_2_KNOWN"], le["APROPERTY_2_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_3_KNOWN"))
                     {
-                        if (le["APROPERTY_3_KNOWN"] == (object)DBNull.Value) obj._APROPERTY_3_KNOWN = null;
+                        if (le["APROPERTY_3_KNOWN"] == DBNull.Value) obj._APROPERTY_3_KNOWN = null;
                         else obj._APROPERTY_3_KNOWN = (System.String)ConvertType(le["APROPERTY_3_KNOWN"], le["APROPERTY_3_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_4_KNOWN"))
                     {
-                        if (le["APROPERTY_4_KNOWN"] == (object)DBNull.Value) obj._APROPERTY_4_KNOWN = null;
+                        if (le["APROPERTY_4_KNOWN"] == DBNull.Value) obj._APROPERTY_4_KNOWN = null;
                         else obj._APROPERTY_4_KNOWN = (System.String)ConvertType(le["APROPERTY_4_KNOWN"], le["APROPERTY_4_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("APROPERTY_5_KNOWN"))
                     {
-                        if (le["APROPERTY_5_KNOWN"] == (object)DBNull.Value) obj._APROPERTY_5_KNOWN = null;
+                        if (le["APROPERTY_5_KNOWN"] == DBNull.Value) obj._APROPERTY_5_KNOWN = null;
                         else obj._APROPERTY_5_KNOWN = (System.String)ConvertType(le["APROPERTY_5_KNOWN"], le["APROPERTY_5_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_1_KNOWN"))
                     {
-                        if (le["NPROPERTY_1_KNOWN"] == (object)DBNull.Value) obj._NPROPERTY_1_KNOWN = null;
+                        if (le["NPROPERTY_1_KNOWN"] == DBNull.Value) obj._NPROPERTY_1_KNOWN = null;
                         else obj._NPROPERTY_1_KNOWN = (System.String)ConvertType(le["NPROPERTY_1_KNOWN"], le["NPROPERTY_1_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_2_KNOWN"))
                     {
-                        if (le["NPROPERTY_2_KNOWN"] == (object)DBNull.Value) obj._NPROPERTY_2_KNOWN = null;
+                        if (le["NPROPERTY_2_KNOWN"] == DBNull.Value) obj._NPROPERTY_2_KNOWN = null;
                         else obj._NPROPERTY_2_KNOWN = (System.String)ConvertType(le["NPROPERTY_2_KNOWN"], le["NPROPERTY_2_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_3_KNOWN"))
                     {
-                        if (le["NPROPERTY_3_KNOWN"] == (object)DBNull.Value) obj._NPROPERTY_3_KNOWN = null;
+                        if (le["NPROPERTY_3_KNOWN"] == DBNull.Value) obj._NPROPERTY_3_KNOWN = null;
                         else obj._NPROPERTY_3_KNOWN = (System.String)ConvertType(le["NPROPERTY_3_KNOWN"], le["NPROPERTY_3_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_4_KNOWN"))
                     {
-                        if (le["NPROPERTY_4_KNOWN"] == (object)DBNull.Value) obj._NPROPERTY_4_KNOWN = null;
+                        if (le["NPROPERTY_4_KNOWN"] == DBNull.Value) obj._NPROPERTY_4_KNOWN = null;
                         else obj._NPROPERTY_4_KNOWN = (System.String)ConvertType(le["NPROPERTY_4_KNOWN"], le["NPROPERTY_4_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("NPROPERTY_5_KNOWN"))
                     {
-                        if (le["NPROPERTY_5_KNOWN"] == (object)DBNull.Value) obj._NPROPERTY_5_KNOWN = null;
+                        if (le["NPROPERTY_5_KNOWN"] == DBNull.Value) obj._NPROPERTY_5_KNOWN = null;
                         else obj._NPROPERTY_5_KNOWN = (System.String)ConvertType(le["NPROPERTY_5_KNOWN"], le["NPROPERTY_5_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COUNT_DETAIL"))
                     {
-                        if (le["COUNT_DETAIL"] == (object)DBNull.Value) obj._COUNT_DETAIL = null;
+                        if (le["COUNT_DETAIL"] == DBNull.Value) obj._COUNT_DETAIL = null;
                         else obj._COUNT_DETAIL = (System.String)ConvertType(le["COUNT_DETAIL"], le["COUNT_DETAIL"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("PRODUCTION"))
                     {
-                        if (le["PRODUCTION"] == (object)DBNull.Value) obj._PRODUCTION = null;
+                        if (le["PRODUCTION"] == DBNull.Value) obj._PRODUCTION = null;
                         else obj._PRODUCTION = (System.String)ConvertType(le["PRODUCTION"], le["PRODUCTION"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("PRODUCTION_KNOWN"))
                     {
-                        if (le["PRODUCTION_KNOWN"] == (object)DBNull.Value) obj._PRODUCTION_KNOWN = null;
+                        if (le["PRODUCTION_KNOWN"] == DBNull.Value) obj._PRODUCTION_KNOWN = null;
                         else obj._PRODUCTION_KNOWN = (System.String)ConvertType(le["PRODUCTION_KNOWN"], le["PRODUCTION_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_PROD"))
                     {
-                        if (le["COLOCATE_PROD"] == (object)DBNull.Value) obj._COLOCATE_PROD = null;
+                        if (le["COLOCATE_PROD"] == DBNull.Value) obj._COLOCATE_PROD = null;
                         else obj._COLOCATE_PROD = (System.String)ConvertType(le["COLOCATE_PROD"], le["COLOCATE_PROD"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("RECEIVE_BY"))
                     {
-                        if (le["RECEIVE_BY"] == (object)DBNull.Value) obj._RECEIVE_BY = null;
+                        if (le["RECEIVE_BY"] == DBNull.Value) obj._RECEIVE_BY = null;
                         else obj._RECEIVE_BY = (System.String)ConvertType(le["RECEIVE_BY"], le["RECEIVE_BY"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("RECEIVE_BY_KNOWN"))
                     {
-                        if (le["RECEIVE_BY_KNOWN"] == (object)DBNull.Value) obj._RECEIVE_BY_KNOWN = null;
+                        if (le["RECEIVE_BY_KNOWN"] == DBNull.Value) obj._RECEIVE_BY_KNOWN = null;
                         else obj._RECEIVE_BY_KNOWN = (System.String)ConvertType(le["RECEIVE_BY_KNOWN"], le["RECEIVE_BY_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_REC_BY"))
                     {
-                        if (le["COLOCATE_REC_BY"] == (object)DBNull.Value) obj._COLOCATE_REC_BY = null;
+                        if (le["COLOCATE_REC_BY"] == DBNull.Value) obj._COLOCATE_REC_BY = null;
                         else obj._COLOCATE_REC_BY = (System.String)ConvertType(le["COLOCATE_REC_BY"], le["COLOCATE_REC_BY"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("AVAILABLE"))
                     {
-                        if (le["AVAILABLE"] == (object)DBNull.Value) obj._AVAILABLE = null;
+                        if (le["AVAILABLE"] == DBNull.Value) obj._AVAILABLE = null;
                         else obj._AVAILABLE = (System.String)ConvertType(le["AVAILABLE"], le["AVAILABLE"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("AVAILABLE_KNOWN"))
                     {
-                        if (le["AVAILABLE_KNOWN"] == (object)DBNull.Value) obj._AVAILABLE_KNOWN = null;
+                        if (le["AVAILABLE_KNOWN"] == DBNull.Value) obj._AVAILABLE_KNOWN = null;
                         else obj._AVAILABLE_KNOWN = (System.String)ConvertType(le["AVAILABLE_KNOWN"], le["AVAILABLE_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_AVAILABLE"))
                     {
-                        if (le["COLOCATE_AVAILABLE"] == (object)DBNull.Value) obj._COLOCATE_AVAILABLE = null;
+                        if (le["COLOCATE_AVAILABLE"] == DBNull.Value) obj._COLOCATE_AVAILABLE = null;
                         else obj._COLOCATE_AVAILABLE = (System.String)ConvertType(le["COLOCATE_AVAILABLE"], le["COLOCATE_AVAILABLE"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("SHIP_BY"))
                     {
-                        if (le["SHIP_BY"] == (object)DBNull.Value) obj._SHIP_BY = null;
+                        if (le["SHIP_BY"] == DBNull.Value) obj._SHIP_BY = null;
                         else obj._SHIP_BY = (System.String)ConvertType(le["SHIP_BY"], le["SHIP_BY"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("SHIP_BY_KNOWN"))
                     {
-                        if (le["SHIP_BY_KNOWN"] == (object)DBNull.Value) obj._SHIP_BY_KNOWN = null;
+                        if (le["SHIP_BY_KNOWN"] == DBNull.Value) obj._SHIP_BY_KNOWN = null;
                         else obj._SHIP_BY_KNOWN = (System.String)ConvertType(le["SHIP_BY_KNOWN"], le["SHIP_BY_KNOWN"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("COLOCATE_SHIP_BY"))
                     {
-                        if (le["COLOCATE_SHIP_BY"] == (object)DBNull.Value) obj._COLOCATE_SHIP_BY = null;
+                        if (le["COLOCATE_SHIP_BY"] == DBNull.Value) obj._COLOCATE_SHIP_BY = null;
                         else obj._COLOCATE_SHIP_BY = (System.String)ConvertType(le["COLOCATE_SHIP_BY"], le["COLOCATE_SHIP_BY"].GetType(), typeof(System.String));
                     }
                     if (this._TableObjectSchema.Fields.ContainsKey("SITE_ID"))
                     {
-                        if (le["SITE_ID"] == (object)DBNull.Value) obj._SITE_ID = null;
+                        if (le["SITE_ID"] == DBNull.Value) obj._SITE_ID = null;
                         else obj._SITE_ID = (System.String)ConvertType(le["SITE_ID"], le["SITE_ID"].GetType(), typeof(System.String));
                     }
                     // The populated row replaces the placeholder, so the PART_ID on the result

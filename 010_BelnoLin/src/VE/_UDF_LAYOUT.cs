@@ -192,7 +192,7 @@ namespace BelnoLin.VE
 			// is counted.
 			if(_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				curTable = _TableObjectSchema.Fields["ID"];
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; else SQLAppendWhere = "AND";
 				if (id_ != null)
 				{
@@ -225,7 +225,7 @@ namespace BelnoLin.VE
 		{
 			// This default object is returned when no row matches, with ID copied from the
 			// argument.
-			UDF_LAYOUT retObject = new UDF_LAYOUT((DatabaseConnection)Database);
+			UDF_LAYOUT retObject = new UDF_LAYOUT(Database);
 			retObject.ID = id_;
 			IDbCommand selectCommand = CreateNewCommand;
 			StringBuilder SQLBuilder = new StringBuilder();
@@ -238,7 +238,7 @@ namespace BelnoLin.VE
 			string SQLAppendWhere = string.Empty;
 			if(_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				curTable = _TableObjectSchema.Fields["ID"];
 				if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; else SQLAppendWhere = "AND";
 				if (id_ != null)
 				{
@@ -255,7 +255,7 @@ namespace BelnoLin.VE
 			{
 				while (dbReader.Read())
 				{
-					UDF_LAYOUT loadSingleObject = new UDF_LAYOUT((DatabaseConnection)Database);
+					UDF_LAYOUT loadSingleObject = new UDF_LAYOUT(Database);
 					loadSingleObject._DataElementState = DataRowState.Unchanged;
 					if(_TableObjectSchema.Fields.ContainsKey("ID")) {
 						// A DBNull in the column is stored as null, never as an empty string.
@@ -314,7 +314,7 @@ namespace BelnoLin.VE
 		public List<UDF_LAYOUT> LoadBy(UDF_LAYOUT dataObj)
 		{
 			// The cast to string picks the two-argument overload with no extra SQL.
-			return LoadBy(dataObj, (string) null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -337,7 +337,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition curTable;
 			string SQLAppendWhere = string.Empty;
 			if(_TableObjectSchema.Fields.ContainsKey("ID")) {
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				curTable = _TableObjectSchema.Fields["ID"];
 				// A null property adds no filter. If every property is null and appendSqlWhere is
 				// empty, all rows are returned. An empty string is not null, so it still filters
 				// on ID = ''.
@@ -349,7 +349,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LABELS")) {
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["UDF_LABELS"];
+				curTable = _TableObjectSchema.Fields["UDF_LABELS"];
 				if(dataObj.UDF_LABELS != null) {
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; else SQLAppendWhere = "AND";
 					SQLBuilder.AppendFormat("{0} UDF_LABELS = {1}UDF_LABELS ", SQLAppendWhere, ParameterPrefix);
@@ -370,7 +370,7 @@ namespace BelnoLin.VE
 			{
 				while (dbReader.Read())
 				{
-					UDF_LAYOUT loadSingleObject = new UDF_LAYOUT((DatabaseConnection)Database);
+					UDF_LAYOUT loadSingleObject = new UDF_LAYOUT(Database);
 					// Rows read from the table start Unchanged, so a later Save() does nothing
 					// until a field or the row state changes.
 					loadSingleObject._DataElementState = DataRowState.Unchanged;
@@ -425,7 +425,7 @@ namespace BelnoLin.VE
 
 		public List<UDF_LAYOUT> LoadLike(UDF_LAYOUT dataObj)
 		{
-			return LoadLike(dataObj, (string) null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>
@@ -448,7 +448,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition curTable;
 			string SQLAppendWhere = string.Empty;
 			if(_TableObjectSchema.Fields.ContainsKey("ID")) {
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				curTable = _TableObjectSchema.Fields["ID"];
 				if(dataObj.ID != null) {
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; else SQLAppendWhere = "AND";
 					// LIKE uses the value exactly as given, so any wildcards must already be in
@@ -460,7 +460,7 @@ namespace BelnoLin.VE
 				}
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LABELS")) {
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["UDF_LABELS"];
+				curTable = _TableObjectSchema.Fields["UDF_LABELS"];
 				if(dataObj.UDF_LABELS != null) {
 					if(SQLAppendWhere == string.Empty) SQLAppendWhere = "WHERE"; else SQLAppendWhere = "AND";
 					SQLBuilder.AppendFormat("{0} UDF_LABELS LIKE {1}UDF_LABELS ", SQLAppendWhere, ParameterPrefix);
@@ -479,7 +479,7 @@ namespace BelnoLin.VE
 			{
 				while (dbReader.Read())
 				{
-					UDF_LAYOUT loadSingleObject = new UDF_LAYOUT((DatabaseConnection)Database);
+					UDF_LAYOUT loadSingleObject = new UDF_LAYOUT(Database);
 					loadSingleObject._DataElementState = DataRowState.Unchanged;
 					if(_TableObjectSchema.Fields.ContainsKey("ID")) {
 						if(dbReader["ID"] == DBNull.Value) loadSingleObject._ID = null;
@@ -528,7 +528,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQLBuilder.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				curTable = _TableObjectSchema.Fields["ID"];
 				deleteCommand.Parameters.Add(GetParameter(curTable, _ID));
 			}
 
@@ -554,7 +554,7 @@ namespace BelnoLin.VE
 				// Only UDF_LABELS is written, and it is left out when it appears in DNUFields. ID
 				// is used only in the WHERE clause and is never changed by an update.
 				if(_TableObjectSchema.Fields.ContainsKey("UDF_LABELS") && !this.DNUFields.Contains("UDF_LABELS")) {
-					curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["UDF_LABELS"];
+					curTable = _TableObjectSchema.Fields["UDF_LABELS"];
 					SQLBuilder.AppendFormat("{1} UDF_LABELS = {0}UDF_LABELS ", ParameterPrefix, columnWritten ? "," : "SET");
 					updateCommand.Parameters.Add(GetParameter(curTable, _UDF_LABELS));
 					columnWritten = true;
@@ -565,7 +565,7 @@ namespace BelnoLin.VE
 			else
 			{
 				SQLBuilder.AppendFormat("WHERE ID = {0}ID ", ParameterPrefix);
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				curTable = _TableObjectSchema.Fields["ID"];
 				updateCommand.Parameters.Add(GetParameter(curTable, _ID));
 			}
 
@@ -596,7 +596,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition curTable;
 			if(_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				curTable = _TableObjectSchema.Fields["ID"];
 				SQLBuilder.AppendFormat(" {0}ID ", ParameterPrefix);
 				
 				// _ID is bound even when it is null, so the value the parameter carries for null
@@ -605,7 +605,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("UDF_LABELS"))
 			{
-				curTable = (FieldObjectDefinition)_TableObjectSchema.Fields["UDF_LABELS"];
+				curTable = _TableObjectSchema.Fields["UDF_LABELS"];
 				SQLBuilder.AppendFormat(", {0}UDF_LABELS ", ParameterPrefix);
 				
 				insertCommand.Parameters.Add(GetParameter(curTable, _UDF_LABELS));

@@ -222,7 +222,7 @@ namespace BelnoLin.VE {
 		/// This function will return a List of UNITS_CONVERSION's with table values that match the passed UNITS_CONVERSION's LE values
 		/// <param name="dataObj">An LE of UNITS_CONVERSION objects with default values that match objects to return</param> 
 		public List<UNITS_CONVERSION> LoadBy(UNITS_CONVERSION dataObj) { 
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// This function will return a List of UNITS_CONVERSION's with table values that match the passed UNITS_CONVERSION's LE values and an appended SQL statement
@@ -310,7 +310,7 @@ namespace BelnoLin.VE {
 		/// This function will return a List of UNITS_CONVERSION's with table values that are LIKE the passed UNITS_CONVERSION's LE values
 		/// <param name="dataObj">An LE of UNITS_CONVERSION objects with default values that match objects to return</param>
 		public List<UNITS_CONVERSION> LoadLike(UNITS_CONVERSION dataObj) { 
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// This function will return a List of UNITS_CONVERSION's with table values that are LIKE the passed UNITS_CONVERSION's LE values and an appended SQL statement

@@ -263,7 +263,7 @@ namespace BelnoLin.VE
 
 		public List<UNP_MNT_URGENCY> LoadBy(UNP_MNT_URGENCY dataObj)
 		{
-			return LoadBy(dataObj,(string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -364,7 +364,7 @@ namespace BelnoLin.VE
 
 		public List<UNP_MNT_URGENCY> LoadLike(UNP_MNT_URGENCY dataObj)
 		{
-			return LoadLike(dataObj,(string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/// <summary>

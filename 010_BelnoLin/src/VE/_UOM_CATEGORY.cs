@@ -228,7 +228,7 @@ namespace BelnoLin.VE
 
 		public List<UOM_CATEGORY> LoadBy(UOM_CATEGORY dataObj)
 		{
-			return LoadBy(dataObj,(string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -308,7 +308,7 @@ namespace BelnoLin.VE
 
 		public List<UOM_CATEGORY> LoadLike(UOM_CATEGORY dataObj)
 		{
-			return LoadLike(dataObj,(string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/// <summary>

@@ -487,7 +487,7 @@ namespace BelnoLin.VE
 				sbSql.Append("WHERE PART_ID IS NULL ");
 			} else {
 				sbSql.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-				FieldObjectDefinition _fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+				FieldObjectDefinition _fieldDef = this._TableObjectSchema.Fields["PART_ID"];
 				cmd.Parameters.Add(GetParameter(_fieldDef, this._PART_ID));
 			}
 
@@ -514,7 +514,7 @@ namespace BelnoLin.VE
 			// without one.
 			if (_TableObjectSchema.Fields.ContainsKey("CALC_VALUE") && !DNUFields.Contains("CALC_VALUE"))
 			{
-				_fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["CALC_VALUE"];
+				_fieldDef = this._TableObjectSchema.Fields["CALC_VALUE"];
 				sbSql.AppendFormat("{1} CALC_VALUE = {0}CALC_VALUE ", ParameterPrefix, columnWritten ? "," : "SET"); 
 				cmd.Parameters.Add(GetParameter(_fieldDef, this._CALC_VALUE));
 				columnWritten = true;
@@ -526,7 +526,7 @@ namespace BelnoLin.VE
 				sbSql.Append("WHERE PART_ID IS NULL ");
 			} else {
 				sbSql.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-				_fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+				_fieldDef = this._TableObjectSchema.Fields["PART_ID"];
 				cmd.Parameters.Add(GetParameter(_fieldDef, this._PART_ID));
 			}
 
@@ -555,14 +555,14 @@ namespace BelnoLin.VE
 			FieldObjectDefinition _fieldDef;
 			if (_TableObjectSchema.Fields.ContainsKey("PART_ID"))
 			{
-				_fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["PART_ID"];
+				_fieldDef = this._TableObjectSchema.Fields["PART_ID"];
 
 				sbSql.AppendFormat( " {0}PART_ID ", ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(_fieldDef, this._PART_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("CALC_VALUE"))
 			{
-				_fieldDef = (FieldObjectDefinition)this._TableObjectSchema.Fields["CALC_VALUE"];
+				_fieldDef = this._TableObjectSchema.Fields["CALC_VALUE"];
 
 				sbSql.AppendFormat( ", {0}CALC_VALUE ", ParameterPrefix );
 				cmd.Parameters.Add(GetParameter(_fieldDef, this._CALC_VALUE));

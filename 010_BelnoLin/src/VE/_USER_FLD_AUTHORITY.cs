@@ -434,7 +434,7 @@ namespace BelnoLin.VE
         { 
             // Casts dataObj to USER_FLD_AUTHORITY, so passing any other type throws
             // InvalidCastException before any query runs.
-            ArrayList targetList = new ArrayList((ICollection)this.LoadBy((USER_FLD_AUTHORITY)dataObj, SQLAppend));
+            ArrayList targetList = new ArrayList(this.LoadBy((USER_FLD_AUTHORITY)dataObj, SQLAppend));
             return targetList;
         }
         
@@ -627,7 +627,7 @@ namespace BelnoLin.VE
         { 
             // Same cast as LoadByA. The result is copied into an ArrayList for callers that use
             // non-generic lists.
-            ArrayList targetList = new ArrayList((ICollection)this.LoadLike((USER_FLD_AUTHORITY)dataObj, SQLAppend));
+            ArrayList targetList = new ArrayList(this.LoadLike((USER_FLD_AUTHORITY)dataObj, SQLAppend));
             return targetList;
         }
         

@@ -726,7 +726,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("WHERE USER_ID = {0}USER_ID ", ParameterPrefix);
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+                field = _TableObjectSchema.Fields["USER_ID"];
                 command.Parameters.Add(this.GetParameter(field, _USER_ID));
             }
             if (_PROGRAM_ID == null)
@@ -736,7 +736,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("AND PROGRAM_ID = {0}PROGRAM_ID ", ParameterPrefix);
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_ID"];
+                field = _TableObjectSchema.Fields["PROGRAM_ID"];
                 command.Parameters.Add(this.GetParameter(field, _PROGRAM_ID));
             }
             if (_PROGRAM_COMPONENT == null)
@@ -746,7 +746,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("AND PROGRAM_COMPONENT = {0}PROGRAM_COMPONENT ", ParameterPrefix);
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_COMPONENT"];
+                field = _TableObjectSchema.Fields["PROGRAM_COMPONENT"];
                 command.Parameters.Add(this.GetParameter(field, _PROGRAM_COMPONENT));
             }
 
@@ -768,7 +768,7 @@ namespace BelnoLin.VE
             // by an update.
             if (_TableObjectSchema.Fields.ContainsKey("PERMISSION") && !DNUFields.Contains("PERMISSION"))
             {
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PERMISSION"];
+                field = _TableObjectSchema.Fields["PERMISSION"];
                 // The first column written gets "SET" and each later one gets a comma, so the
                 // clause stays valid whichever of PERMISSION and PROFILE_STRING is present in the
                 // schema or left out through DNUFields.
@@ -778,7 +778,7 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROFILE_STRING") && !DNUFields.Contains("PROFILE_STRING"))
             {
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROFILE_STRING"];
+                field = _TableObjectSchema.Fields["PROFILE_STRING"];
                 sql.AppendFormat("{1} PROFILE_STRING = {0}PROFILE_STRING ", ParameterPrefix, columnWritten ? "," : "SET");
                 command.Parameters.Add(this.GetParameter(field, _PROFILE_STRING));
                 columnWritten = true;
@@ -794,7 +794,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("WHERE USER_ID = {0}USER_ID ", ParameterPrefix);
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+                field = _TableObjectSchema.Fields["USER_ID"];
                 command.Parameters.Add(this.GetParameter(field, _USER_ID));
             }
             if (_PROGRAM_ID == null)
@@ -804,7 +804,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("AND PROGRAM_ID = {0}PROGRAM_ID ", ParameterPrefix);
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_ID"];
+                field = _TableObjectSchema.Fields["PROGRAM_ID"];
                 command.Parameters.Add(this.GetParameter(field, _PROGRAM_ID));
             }
             if (_PROGRAM_COMPONENT == null)
@@ -814,7 +814,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("AND PROGRAM_COMPONENT = {0}PROGRAM_COMPONENT ", ParameterPrefix);
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_COMPONENT"];
+                field = _TableObjectSchema.Fields["PROGRAM_COMPONENT"];
                 command.Parameters.Add(this.GetParameter(field, _PROGRAM_COMPONENT));
             }
 
@@ -842,7 +842,7 @@ namespace BelnoLin.VE
             BelnoLin.Schema.FieldObjectDefinition field;
             if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
             {
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+                field = _TableObjectSchema.Fields["USER_ID"];
                 sql.AppendFormat(" {0}USER_ID ", ParameterPrefix);
                 // Null fields are still passed as parameters here, so how a null reaches the
                 // database depends on GetParameter.
@@ -850,25 +850,25 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROGRAM_ID"))
             {
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_ID"];
+                field = _TableObjectSchema.Fields["PROGRAM_ID"];
                 sql.AppendFormat(", {0}PROGRAM_ID ", ParameterPrefix);
                 command.Parameters.Add(this.GetParameter(field, _PROGRAM_ID));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROGRAM_COMPONENT"))
             {
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_COMPONENT"];
+                field = _TableObjectSchema.Fields["PROGRAM_COMPONENT"];
                 sql.AppendFormat(", {0}PROGRAM_COMPONENT ", ParameterPrefix);
                 command.Parameters.Add(this.GetParameter(field, _PROGRAM_COMPONENT));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PERMISSION"))
             {
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PERMISSION"];
+                field = _TableObjectSchema.Fields["PERMISSION"];
                 sql.AppendFormat(", {0}PERMISSION ", ParameterPrefix);
                 command.Parameters.Add(this.GetParameter(field, _PERMISSION));
             }
             if (_TableObjectSchema.Fields.ContainsKey("PROFILE_STRING"))
             {
-                field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROFILE_STRING"];
+                field = _TableObjectSchema.Fields["PROFILE_STRING"];
                 sql.AppendFormat(", {0}PROFILE_STRING ", ParameterPrefix);
                 command.Parameters.Add(this.GetParameter(field, _PROFILE_STRING));
             }

@@ -589,7 +589,7 @@ namespace BelnoLin.VE
                     if (clause == string.Empty) clause = "WHERE";
                     else clause = "AND";
                     sql.AppendFormat("{0} BITS_LENGTH = {1}BITS_LENGTH ", clause, ParameterPrefix);
-                    cmd.Parameters.Add(GetParameter(field,  (object)dataObj.BITS_LENGTH));
+                    cmd.Parameters.Add(GetParameter(field, dataObj.BITS_LENGTH));
                 }
             }
             // appendSqlWhere is placed in the SQL text exactly as given, joined with AND, or with
@@ -730,7 +730,7 @@ namespace BelnoLin.VE
                     if (clause == string.Empty) clause = "WHERE";
                     else clause = "AND";
                     sql.AppendFormat("{0} BITS_LENGTH LIKE {1}BITS_LENGTH ", clause, ParameterPrefix);
-                    cmd.Parameters.Add(GetParameter(field,  (object)dataObj.BITS_LENGTH));
+                    cmd.Parameters.Add(GetParameter(field, dataObj.BITS_LENGTH));
                 }
             }
             // The extra condition is appended verbatim, exactly as in LoadBy.
@@ -869,7 +869,7 @@ namespace BelnoLin.VE
                 sql.AppendFormat("{1} BITS_LENGTH = {0}BITS_LENGTH ", ParameterPrefix, (columnWritten ? "," : "SET"));
                 // A null BITS_LENGTH is still sent as a parameter, so the column is written as
                 // NULL rather than skipped.
-                cmd.Parameters.Add(GetParameter(field, (object)_BITS_LENGTH));
+                cmd.Parameters.Add(GetParameter(field, _BITS_LENGTH));
                 columnWritten = true;
             }
 
@@ -952,7 +952,7 @@ namespace BelnoLin.VE
             {
                 field = _TableObjectSchema.Fields["BITS_LENGTH"];
                 sql.AppendFormat(", {0}BITS_LENGTH ", ParameterPrefix);
-                cmd.Parameters.Add(GetParameter(field, (object)_BITS_LENGTH));
+                cmd.Parameters.Add(GetParameter(field, _BITS_LENGTH));
             }
 
             // Each parameter name is the prefix followed by the column name, so the names must

@@ -669,7 +669,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("WHERE PART_ID = {0}PART_ID ",this.ParameterPrefix);
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+				obj = _TableObjectSchema.Fields["PART_ID"];
 				cmd.Parameters.Add(GetParameter(obj,_PART_ID));
 			}
 			if(_VENDOR_ID == null)
@@ -677,7 +677,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("AND VENDOR_ID = {0}VENDOR_ID ",this.ParameterPrefix);
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_ID"];
+				obj = _TableObjectSchema.Fields["VENDOR_ID"];
 				cmd.Parameters.Add(GetParameter(obj,_VENDOR_ID));
 			}
 			cmd.CommandText = sqlStmt.ToString();
@@ -703,7 +703,7 @@ namespace BelnoLin.VE
 
 			if(this._TableObjectSchema.Fields.ContainsKey("VENDOR_PART_ID") && !this.DNUFields.Contains("VENDOR_PART_ID"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_PART_ID"];
+				obj = _TableObjectSchema.Fields["VENDOR_PART_ID"];
 				sqlStmt.AppendFormat("{1} VENDOR_PART_ID = {0}VENDOR_PART_ID ", this.ParameterPrefix,columnWritten ? "," :  "SET");
 				cmd.Parameters.Add(GetParameter(obj,_VENDOR_PART_ID));
 				columnWritten = true;
@@ -711,7 +711,7 @@ namespace BelnoLin.VE
 
 			if(this._TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION") && !this.DNUFields.Contains("LONG_DESCRIPTION"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["LONG_DESCRIPTION"];
+				obj = _TableObjectSchema.Fields["LONG_DESCRIPTION"];
 				sqlStmt.AppendFormat("{1} LONG_DESCRIPTION = {0}LONG_DESCRIPTION ", this.ParameterPrefix,columnWritten ? "," :  "SET");
 				cmd.Parameters.Add(GetParameter(obj,_LONG_DESCRIPTION));
 				columnWritten = true;
@@ -719,7 +719,7 @@ namespace BelnoLin.VE
 
 			if(this._TableObjectSchema.Fields.ContainsKey("LEADTIME_BUFFER") && !this.DNUFields.Contains("LEADTIME_BUFFER"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["LEADTIME_BUFFER"];
+				obj = _TableObjectSchema.Fields["LEADTIME_BUFFER"];
 				sqlStmt.AppendFormat("{1} LEADTIME_BUFFER = {0}LEADTIME_BUFFER ", this.ParameterPrefix,columnWritten ? "," :  "SET");
 				cmd.Parameters.Add(GetParameter(obj,_LEADTIME_BUFFER));
 				columnWritten = true;
@@ -731,7 +731,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("WHERE PART_ID = {0}PART_ID ",this.ParameterPrefix);
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+				obj = _TableObjectSchema.Fields["PART_ID"];
 				cmd.Parameters.Add(GetParameter(obj,_PART_ID));
 			}
 			if(_VENDOR_ID == null)
@@ -739,7 +739,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sqlStmt.AppendFormat("AND VENDOR_ID = {0}VENDOR_ID ",this.ParameterPrefix);
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_ID"];
+				obj = _TableObjectSchema.Fields["VENDOR_ID"];
 				cmd.Parameters.Add(GetParameter(obj,_VENDOR_ID));
 			}
 			cmd.CommandText = sqlStmt.ToString();
@@ -781,35 +781,35 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("PART_ID"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["PART_ID"];
+				obj = _TableObjectSchema.Fields["PART_ID"];
 				sqlStmt.AppendFormat(" {0}PART_ID ",this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(obj,_PART_ID));
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_ID"];
+				obj = _TableObjectSchema.Fields["VENDOR_ID"];
 				sqlStmt.AppendFormat(", {0}VENDOR_ID ",this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(obj,_VENDOR_ID));
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_PART_ID"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_PART_ID"];
+				obj = _TableObjectSchema.Fields["VENDOR_PART_ID"];
 				sqlStmt.AppendFormat(", {0}VENDOR_PART_ID ",this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(obj,_VENDOR_PART_ID));
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["LONG_DESCRIPTION"];
+				obj = _TableObjectSchema.Fields["LONG_DESCRIPTION"];
 				sqlStmt.AppendFormat(", {0}LONG_DESCRIPTION ",this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(obj,_LONG_DESCRIPTION));
 			}
 
 			if(_TableObjectSchema.Fields.ContainsKey("LEADTIME_BUFFER"))
 			{
-				obj = (FieldObjectDefinition)_TableObjectSchema.Fields["LEADTIME_BUFFER"];
+				obj = _TableObjectSchema.Fields["LEADTIME_BUFFER"];
 				sqlStmt.AppendFormat(", {0}LEADTIME_BUFFER ",this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(obj,_LEADTIME_BUFFER));
 			}

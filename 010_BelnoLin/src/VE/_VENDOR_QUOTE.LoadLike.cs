@@ -82,7 +82,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} VENDOR_ID LIKE {1}VENDOR_ID ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.VENDOR_ID));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.VENDOR_ID));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("VENDOR_PART_ID"))
@@ -92,7 +92,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} VENDOR_PART_ID LIKE {1}VENDOR_PART_ID ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.VENDOR_PART_ID));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.VENDOR_PART_ID));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("MFG_NAME"))
@@ -102,7 +102,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} MFG_NAME LIKE {1}MFG_NAME ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.MFG_NAME));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.MFG_NAME));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("MFG_PART_ID"))
@@ -112,7 +112,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} MFG_PART_ID LIKE {1}MFG_PART_ID ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.MFG_PART_ID));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.MFG_PART_ID));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
@@ -122,7 +122,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} CURRENCY_ID LIKE {1}CURRENCY_ID ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.CURRENCY_ID));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.CURRENCY_ID));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_1"))
@@ -132,7 +132,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_1 LIKE {1}QTY_BREAK_1 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_1));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_1));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_2"))
@@ -142,7 +142,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_2 LIKE {1}QTY_BREAK_2 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_2));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_2));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_3"))
@@ -152,7 +152,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_3 LIKE {1}QTY_BREAK_3 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_3));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_3));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_4"))
@@ -162,7 +162,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_4 LIKE {1}QTY_BREAK_4 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_4));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_4));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_5"))
@@ -172,7 +172,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_5 LIKE {1}QTY_BREAK_5 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_5));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_5));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_6"))
@@ -182,7 +182,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_6 LIKE {1}QTY_BREAK_6 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_6));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_6));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_7"))
@@ -192,7 +192,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_7 LIKE {1}QTY_BREAK_7 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_7));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_7));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_8"))
@@ -202,7 +202,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_8 LIKE {1}QTY_BREAK_8 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_8));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_8));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_9"))
@@ -212,7 +212,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_9 LIKE {1}QTY_BREAK_9 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_9));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_9));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QTY_BREAK_10"))
@@ -222,7 +222,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QTY_BREAK_10 LIKE {1}QTY_BREAK_10 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QTY_BREAK_10));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QTY_BREAK_10));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_1"))
@@ -232,7 +232,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_1 LIKE {1}UNIT_PRICE_1 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_1));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_1));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_2"))
@@ -242,7 +242,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_2 LIKE {1}UNIT_PRICE_2 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_2));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_2));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_3"))
@@ -252,7 +252,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_3 LIKE {1}UNIT_PRICE_3 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_3));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_3));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_4"))
@@ -262,7 +262,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_4 LIKE {1}UNIT_PRICE_4 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_4));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_4));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_5"))
@@ -272,7 +272,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_5 LIKE {1}UNIT_PRICE_5 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_5));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_5));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_6"))
@@ -282,7 +282,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_6 LIKE {1}UNIT_PRICE_6 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_6));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_6));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_7"))
@@ -292,7 +292,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_7 LIKE {1}UNIT_PRICE_7 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_7));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_7));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_8"))
@@ -302,7 +302,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_8 LIKE {1}UNIT_PRICE_8 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_8));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_8));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_9"))
@@ -312,7 +312,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_9 LIKE {1}UNIT_PRICE_9 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_9));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_9));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_10"))
@@ -322,7 +322,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_10 LIKE {1}UNIT_PRICE_10 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_10));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_10));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("DEFAULT_UNIT_PRICE"))
@@ -332,7 +332,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} DEFAULT_UNIT_PRICE LIKE {1}DEFAULT_UNIT_PRICE ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.DEFAULT_UNIT_PRICE));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.DEFAULT_UNIT_PRICE));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_1"))
@@ -342,7 +342,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_1 LIKE {1}UNIT_PRICE_CURR_1 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_1));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_1));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_2"))
@@ -352,7 +352,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_2 LIKE {1}UNIT_PRICE_CURR_2 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_2));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_2));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_3"))
@@ -362,7 +362,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_3 LIKE {1}UNIT_PRICE_CURR_3 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_3));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_3));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_4"))
@@ -372,7 +372,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_4 LIKE {1}UNIT_PRICE_CURR_4 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_4));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_4));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_5"))
@@ -382,7 +382,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_5 LIKE {1}UNIT_PRICE_CURR_5 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_5));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_5));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_6"))
@@ -392,7 +392,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_6 LIKE {1}UNIT_PRICE_CURR_6 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_6));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_6));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_7"))
@@ -402,7 +402,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_7 LIKE {1}UNIT_PRICE_CURR_7 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_7));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_7));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_8"))
@@ -412,7 +412,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_8 LIKE {1}UNIT_PRICE_CURR_8 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_8));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_8));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_9"))
@@ -422,7 +422,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_9 LIKE {1}UNIT_PRICE_CURR_9 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_9));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_9));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("UNIT_PRICE_CURR_10"))
@@ -432,7 +432,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} UNIT_PRICE_CURR_10 LIKE {1}UNIT_PRICE_CURR_10 ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.UNIT_PRICE_CURR_10));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.UNIT_PRICE_CURR_10));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("DEF_UNIT_PRICE_CURR"))
@@ -442,7 +442,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} DEF_UNIT_PRICE_CURR LIKE {1}DEF_UNIT_PRICE_CURR ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.DEF_UNIT_PRICE_CURR));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.DEF_UNIT_PRICE_CURR));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("PURCHASE_UM"))
@@ -452,7 +452,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} PURCHASE_UM LIKE {1}PURCHASE_UM ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.PURCHASE_UM));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.PURCHASE_UM));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("QUOTE_DATE"))
@@ -462,7 +462,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} QUOTE_DATE LIKE {1}QUOTE_DATE ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.QUOTE_DATE));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.QUOTE_DATE));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("LONG_DESCRIPTION"))
@@ -472,7 +472,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} LONG_DESCRIPTION LIKE {1}LONG_DESCRIPTION ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.LONG_DESCRIPTION));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.LONG_DESCRIPTION));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("CONTRACT_ID"))
@@ -482,7 +482,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} CONTRACT_ID LIKE {1}CONTRACT_ID ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.CONTRACT_ID));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.CONTRACT_ID));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("CONTRACT_LINE_NO"))
@@ -492,7 +492,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} CONTRACT_LINE_NO LIKE {1}CONTRACT_LINE_NO ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.CONTRACT_LINE_NO));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.CONTRACT_LINE_NO));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("VENDOR_CLIN"))
@@ -502,7 +502,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} VENDOR_CLIN LIKE {1}VENDOR_CLIN ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.VENDOR_CLIN));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.VENDOR_CLIN));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("EFFECTIVE_DATE"))
@@ -512,7 +512,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} EFFECTIVE_DATE LIKE {1}EFFECTIVE_DATE ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.EFFECTIVE_DATE));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.EFFECTIVE_DATE));
               }
             }
             if(_TableObjectSchema.Fields.ContainsKey("EXPIRATION_DATE"))
@@ -522,7 +522,7 @@ namespace BelnoLin.VE
               {
               if (SQLsWhere == String.Empty) SQLsWhere = "WHERE"; else SQLsWhere = "AND";
               SQLBuilder.AppendFormat("{0} EXPIRATION_DATE LIKE {1}EXPIRATION_DATE ", SQLsWhere,ParameterPrefix);  
-              cmd.Parameters.Add(GetParameter(fieldObj,(object)dataObj.EXPIRATION_DATE));
+              cmd.Parameters.Add(GetParameter(fieldObj, dataObj.EXPIRATION_DATE));
               }
             }
 			if(!String.IsNullOrEmpty(appendSqlWhere))

@@ -179,7 +179,7 @@ namespace BelnoLin.VE
 				if (eventId_ != null)
 				{					strSql.AppendFormat("{0} EVENT_ID = {1}EVENT_ID ", strAppend, ParameterPrefix);					cmd.Parameters.Add(GetParameter(fd, eventId_));				}				else					strSql.AppendFormat("{0} EVENT_ID IS NULL ", strAppend, ParameterPrefix);			}
 			cmd.CommandText = strSql.ToString();
-			using (IDataReader rdr = (IDataReader)cmd.ExecuteReader())
+			using (IDataReader rdr = cmd.ExecuteReader())
 			{
 			while(rdr.Read()) 
 			{
@@ -325,7 +325,7 @@ namespace BelnoLin.VE
 			
 
 			cmd.CommandText = strSql.ToString();
-			using (IDataReader rdr = (IDataReader)cmd.ExecuteReader())
+			using (IDataReader rdr = cmd.ExecuteReader())
 			{
 			while(rdr.Read()) 
 			{
@@ -459,7 +459,7 @@ namespace BelnoLin.VE
 			
 
 			cmd.CommandText = strSql.ToString();
-			using (IDataReader rdr = (IDataReader)cmd.ExecuteReader())
+			using (IDataReader rdr = cmd.ExecuteReader())
 			{
 			while(rdr.Read()) 
 			{

@@ -792,7 +792,7 @@ namespace BelnoLin.VE {
 		/// </summary>
 		public List<VMDI_LAYOUT> LoadBy(VMDI_LAYOUT dataObj)
 		{
-    		return LoadBy(dataObj, (string) null);
+    		return LoadBy(dataObj, null);
 		}  	
 		
 		/// <summary>
@@ -1326,7 +1326,7 @@ namespace BelnoLin.VE {
 		/// </summary>
 		public List<VMDI_LAYOUT> LoadLike(VMDI_LAYOUT dataObj)
 		{
-    		return LoadLike(dataObj, (string) null);
+    		return LoadLike(dataObj, null);
 		}  	
 		
 		/// <summary>

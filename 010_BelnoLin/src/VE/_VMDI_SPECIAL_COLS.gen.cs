@@ -275,7 +275,7 @@ public abstract class _VMDI_SPECIAL_COLS : BaseDomainObject {
     return new ArrayList(al);
   }
   public List<VMDI_SPECIAL_COLS> LoadBy(VMDI_SPECIAL_COLS dataObj) {
-    return LoadBy(dataObj,(string) null);
+    return LoadBy(dataObj, null);
   }
   /// <summary>
   /// Query by example: every non-null property of dataObj becomes an equality filter and null
@@ -428,7 +428,7 @@ public abstract class _VMDI_SPECIAL_COLS : BaseDomainObject {
     return new ArrayList(al);
   }
   public List<VMDI_SPECIAL_COLS> LoadLike(VMDI_SPECIAL_COLS dataObj) {
-    return LoadLike(dataObj,(string) null);
+    return LoadLike(dataObj, null);
   }
   /// <summary>
   /// Same as LoadBy, but each non-null property is matched with LIKE. Wildcards have to be in the

@@ -572,7 +572,7 @@ namespace BelnoLin.VE
 					cmdText.AppendFormat("{0} WSA_TRANSMIT_DATE = {1}WSA_TRANSMIT_DATE ",WhereQualifier, ParameterPrefix);
 					// The nullable date is boxed as object, so a set value reaches GetParameter as
 					// a plain DateTime.
-					cmd.Parameters.Add(GetParameter(fldDef, (object)dataObj.WSA_TRANSMIT_DATE));
+					cmd.Parameters.Add(GetParameter(fldDef, dataObj.WSA_TRANSMIT_DATE));
 				}
 			}
 			
@@ -888,7 +888,7 @@ namespace BelnoLin.VE
 					// The date field is compared with LIKE as well, using the same bound value as
 					// in LoadBy.
 					cmdText.AppendFormat("{0} WSA_TRANSMIT_DATE LIKE {1}WSA_TRANSMIT_DATE ",WhereQualifier, ParameterPrefix);
-					cmd.Parameters.Add(GetParameter(fldDef, (object)dataObj.WSA_TRANSMIT_DATE));
+					cmd.Parameters.Add(GetParameter(fldDef, dataObj.WSA_TRANSMIT_DATE));
 				}
 			}
 			
@@ -1169,7 +1169,7 @@ namespace BelnoLin.VE
 			if(_TableObjectSchema.Fields.ContainsKey("WSA_TRANSMIT_DATE") && !DNUFields.Contains("WSA_TRANSMIT_DATE")){
 				fldDef = _TableObjectSchema.Fields["WSA_TRANSMIT_DATE"];
 				cmdText.AppendFormat("{1} WSA_TRANSMIT_DATE = {0}WSA_TRANSMIT_DATE ", ParameterPrefix, (columnWritten==false)?"SET":",");
-				cmd.Parameters.Add(GetParameter(fldDef,(object)_WSA_TRANSMIT_DATE));
+				cmd.Parameters.Add(GetParameter(fldDef, _WSA_TRANSMIT_DATE));
 				columnWritten = true;
 			}
 			
@@ -1376,7 +1376,7 @@ namespace BelnoLin.VE
 				fldDef = _TableObjectSchema.Fields["WSA_TRANSMIT_DATE"];
 				cmdText.AppendFormat(", {0}WSA_TRANSMIT_DATE ", ParameterPrefix);
 				// The nullable date is boxed as object, as in the query builders.
-				cmd.Parameters.Add(GetParameter(fldDef,(object)_WSA_TRANSMIT_DATE));
+				cmd.Parameters.Add(GetParameter(fldDef, _WSA_TRANSMIT_DATE));
 			}
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SHIP_DATE_CHG_RSN")){

@@ -230,7 +230,7 @@ namespace BelnoLin.VE {
 		/// </summary>
 		public int SelectCount( System.String workorderType_ , System.String workorderBaseId_ , System.String workorderLotId_ , System.String workorderSplitId_ , System.String workorderSubId_ , System.Nullable<System.DateTime> postingDate_ , System.String currencyId_ ) {
 			System.Data.IDbCommand cmd = this.CreateNewCommand;
-			int returnValue = (int)0; // Default value of datatype
+			int returnValue = 0; // Default value of datatype
 			StringBuilder sqlStr = new StringBuilder();
 			
 			sqlStr.Append("SELECT COUNT(*) ");

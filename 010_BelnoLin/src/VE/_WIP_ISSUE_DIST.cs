@@ -431,7 +431,7 @@ namespace BelnoLin.VE
         if (distNo_.HasValue)
         {
           sqlBuilder.AppendFormat("{0} DIST_NO = {1}DIST_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)distNo_));
+          cmd.Parameters.Add(GetParameter(field, distNo_));
         }
         else sqlBuilder.AppendFormat("{0} DIST_NO IS NULL ", whereOrAnd, ParameterPrefix);
       }
@@ -443,7 +443,7 @@ namespace BelnoLin.VE
         if (entryNo_.HasValue)
         {
           sqlBuilder.AppendFormat("{0} ENTRY_NO = {1}ENTRY_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)entryNo_));
+          cmd.Parameters.Add(GetParameter(field, entryNo_));
         }
         else sqlBuilder.AppendFormat("{0} ENTRY_NO IS NULL ", whereOrAnd, ParameterPrefix);
       }
@@ -580,7 +580,7 @@ namespace BelnoLin.VE
         if (distNo_.HasValue)
         {
           sqlBuilder.AppendFormat("{0} DIST_NO = {1}DIST_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)distNo_));
+          cmd.Parameters.Add(GetParameter(field, distNo_));
         }
         else sqlBuilder.AppendFormat("{0} DIST_NO IS NULL ", whereOrAnd, ParameterPrefix);
       }
@@ -592,7 +592,7 @@ namespace BelnoLin.VE
         if (entryNo_.HasValue)
         {
           sqlBuilder.AppendFormat("{0} ENTRY_NO = {1}ENTRY_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)entryNo_));
+          cmd.Parameters.Add(GetParameter(field, entryNo_));
         }
         else sqlBuilder.AppendFormat("{0} ENTRY_NO IS NULL ", whereOrAnd, ParameterPrefix);
       }
@@ -884,7 +884,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} DIST_NO = {1}DIST_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)dataObj.DIST_NO));
+          cmd.Parameters.Add(GetParameter(field, dataObj.DIST_NO));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("ENTRY_NO"))
@@ -895,7 +895,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} ENTRY_NO = {1}ENTRY_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)dataObj.ENTRY_NO));
+          cmd.Parameters.Add(GetParameter(field, dataObj.ENTRY_NO));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("AMOUNT"))
@@ -906,7 +906,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} AMOUNT = {1}AMOUNT ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)dataObj.AMOUNT));
+          cmd.Parameters.Add(GetParameter(field, dataObj.AMOUNT));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
@@ -961,7 +961,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} POSTING_DATE = {1}POSTING_DATE ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (DateTime?)dataObj.POSTING_DATE));
+          cmd.Parameters.Add(GetParameter(field, dataObj.POSTING_DATE));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID"))
@@ -983,7 +983,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} CREATE_DATE = {1}CREATE_DATE ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (DateTime?)dataObj.CREATE_DATE));
+          cmd.Parameters.Add(GetParameter(field, dataObj.CREATE_DATE));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
@@ -1295,7 +1295,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} DIST_NO LIKE {1}DIST_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)dataObj.DIST_NO));
+          cmd.Parameters.Add(GetParameter(field, dataObj.DIST_NO));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("ENTRY_NO"))
@@ -1306,7 +1306,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} ENTRY_NO LIKE {1}ENTRY_NO ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)dataObj.ENTRY_NO));
+          cmd.Parameters.Add(GetParameter(field, dataObj.ENTRY_NO));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("AMOUNT"))
@@ -1317,7 +1317,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} AMOUNT LIKE {1}AMOUNT ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (Decimal?)dataObj.AMOUNT));
+          cmd.Parameters.Add(GetParameter(field, dataObj.AMOUNT));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
@@ -1372,7 +1372,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} POSTING_DATE LIKE {1}POSTING_DATE ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (DateTime?)dataObj.POSTING_DATE));
+          cmd.Parameters.Add(GetParameter(field, dataObj.POSTING_DATE));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("BATCH_ID"))
@@ -1394,7 +1394,7 @@ namespace BelnoLin.VE
           if (whereOrAnd == string.Empty) whereOrAnd = "WHERE";
           else whereOrAnd = "AND";
           sqlBuilder.AppendFormat("{0} CREATE_DATE LIKE {1}CREATE_DATE ", whereOrAnd, ParameterPrefix);
-          cmd.Parameters.Add(GetParameter(field, (DateTime?)dataObj.CREATE_DATE));
+          cmd.Parameters.Add(GetParameter(field, dataObj.CREATE_DATE));
         }
       }
       if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))

@@ -477,7 +477,7 @@ namespace BelnoLin.VE
             // present the statement has no WHERE and counts the whole table.
             if (_TableObjectSchema.Fields.ContainsKey("SPID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SPID"];
+                field = _TableObjectSchema.Fields["SPID"];
 
                 if (_tmpAppend == string.Empty)
                     _tmpAppend = "WHERE";
@@ -505,7 +505,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 
                 if (_tmpAppend == string.Empty)
                     _tmpAppend = "WHERE";
@@ -526,7 +526,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 
                 if (_tmpAppend == string.Empty)
                     _tmpAppend = "WHERE";
@@ -547,7 +547,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 
                 if (_tmpAppend == string.Empty)
                     _tmpAppend = "WHERE";
@@ -568,7 +568,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 
                 if (_tmpAppend == string.Empty)
                     _tmpAppend = "WHERE";
@@ -589,7 +589,7 @@ namespace BelnoLin.VE
 
             if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 
                 if (_tmpAppend == string.Empty)
                     _tmpAppend = "WHERE";
@@ -697,7 +697,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SPID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SPID"];
+                field = _TableObjectSchema.Fields["SPID"];
 
 				if (_tmpAppend == string.Empty)
 				    _tmpAppend = "WHERE";
@@ -720,7 +720,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 
 				if (_tmpAppend == string.Empty)
 				    _tmpAppend = "WHERE";
@@ -741,7 +741,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 
 				if (_tmpAppend == string.Empty)
 				    _tmpAppend = "WHERE";
@@ -762,7 +762,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 
 				if (_tmpAppend == string.Empty)
 				    _tmpAppend = "WHERE";
@@ -783,7 +783,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 
 				if (_tmpAppend == string.Empty)
 				    _tmpAppend = "WHERE";
@@ -804,7 +804,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 
 				if (_tmpAppend == string.Empty)
 				    _tmpAppend = "WHERE";
@@ -1097,7 +1097,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SPID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["SPID"];
+				field = _TableObjectSchema.Fields["SPID"];
 
 				// Unlike SelectCount and Load, a null key here means "any value", not IS NULL.
 				// Rows whose key part is NULL cannot be selected through dataObj. Use
@@ -1116,7 +1116,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 
 				if (dataObj.WORKORDER_TYPE !=null)
 				{
@@ -1132,7 +1132,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 
 				if (dataObj.WORKORDER_BASE_ID !=null)
 				{
@@ -1148,7 +1148,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 
 				if (dataObj.WORKORDER_LOT_ID !=null)
 				{
@@ -1164,7 +1164,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 
 				if (dataObj.WORKORDER_SPLIT_ID !=null)
 				{
@@ -1180,7 +1180,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 
 				if (dataObj.WORKORDER_SUB_ID !=null)
 				{
@@ -1196,7 +1196,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_MAT_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_MAT_COST"];
 
 				// A cost filter compares exact decimal equality. Example: 10.5 matches a stored
 				// 10.50 but not 10.51.
@@ -1214,7 +1214,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_LAB_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_LAB_COST"];
 
 				if (dataObj.EST_ATL_LAB_COST !=null)
 				{
@@ -1230,7 +1230,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_BUR_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_BUR_COST"];
 
 				if (dataObj.EST_ATL_BUR_COST !=null)
 				{
@@ -1246,7 +1246,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_SER_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_SER_COST"];
 
 				if (dataObj.EST_ATL_SER_COST !=null)
 				{
@@ -1262,7 +1262,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_MAT_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_MAT_COST"];
 
 				if (dataObj.REM_ATL_MAT_COST !=null)
 				{
@@ -1278,7 +1278,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_LAB_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_LAB_COST"];
 
 				if (dataObj.REM_ATL_LAB_COST !=null)
 				{
@@ -1294,7 +1294,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_BUR_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_BUR_COST"];
 
 				if (dataObj.REM_ATL_BUR_COST !=null)
 				{
@@ -1310,7 +1310,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_SER_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_SER_COST"];
 
 				if (dataObj.REM_ATL_SER_COST !=null)
 				{
@@ -1326,7 +1326,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
 
 				if (dataObj.ACT_ATL_MAT_COST !=null)
 				{
@@ -1342,7 +1342,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
 
 				if (dataObj.ACT_ATL_LAB_COST !=null)
 				{
@@ -1358,7 +1358,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
 
 				if (dataObj.ACT_ATL_BUR_COST !=null)
 				{
@@ -1374,7 +1374,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_SER_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_SER_COST"];
 
 				if (dataObj.ACT_ATL_SER_COST !=null)
 				{
@@ -1390,7 +1390,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+				field = _TableObjectSchema.Fields["STATUS"];
 
 				if (dataObj.STATUS !=null)
 				{
@@ -1673,7 +1673,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SPID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["SPID"];
+				field = _TableObjectSchema.Fields["SPID"];
 
 				// A null property skips the filter here as in LoadBy, so NULL key parts are never
 				// matched by dataObj.
@@ -1691,7 +1691,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 
 				if (dataObj.WORKORDER_TYPE !=null)
 				{
@@ -1707,7 +1707,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 
 				if (dataObj.WORKORDER_BASE_ID !=null)
 				{
@@ -1723,7 +1723,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 
 				if (dataObj.WORKORDER_LOT_ID !=null)
 				{
@@ -1739,7 +1739,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 
 				if (dataObj.WORKORDER_SPLIT_ID !=null)
 				{
@@ -1755,7 +1755,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 
 				if (dataObj.WORKORDER_SUB_ID !=null)
 				{
@@ -1771,7 +1771,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_MAT_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_MAT_COST"];
 
 				if (dataObj.EST_ATL_MAT_COST !=null)
 				{
@@ -1789,7 +1789,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_LAB_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_LAB_COST"];
 
 				if (dataObj.EST_ATL_LAB_COST !=null)
 				{
@@ -1805,7 +1805,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_BUR_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_BUR_COST"];
 
 				if (dataObj.EST_ATL_BUR_COST !=null)
 				{
@@ -1821,7 +1821,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_SER_COST"];
+				field = _TableObjectSchema.Fields["EST_ATL_SER_COST"];
 
 				if (dataObj.EST_ATL_SER_COST !=null)
 				{
@@ -1837,7 +1837,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_MAT_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_MAT_COST"];
 
 				if (dataObj.REM_ATL_MAT_COST !=null)
 				{
@@ -1853,7 +1853,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_LAB_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_LAB_COST"];
 
 				if (dataObj.REM_ATL_LAB_COST !=null)
 				{
@@ -1869,7 +1869,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_BUR_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_BUR_COST"];
 
 				if (dataObj.REM_ATL_BUR_COST !=null)
 				{
@@ -1885,7 +1885,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_SER_COST"];
+				field = _TableObjectSchema.Fields["REM_ATL_SER_COST"];
 
 				if (dataObj.REM_ATL_SER_COST !=null)
 				{
@@ -1901,7 +1901,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
 
 				if (dataObj.ACT_ATL_MAT_COST !=null)
 				{
@@ -1917,7 +1917,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
 
 				if (dataObj.ACT_ATL_LAB_COST !=null)
 				{
@@ -1933,7 +1933,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
 
 				if (dataObj.ACT_ATL_BUR_COST !=null)
 				{
@@ -1949,7 +1949,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_SER_COST"];
+				field = _TableObjectSchema.Fields["ACT_ATL_SER_COST"];
 
 				if (dataObj.ACT_ATL_SER_COST !=null)
 				{
@@ -1965,7 +1965,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
 			{
-				field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+				field = _TableObjectSchema.Fields["STATUS"];
 
 				if (dataObj.STATUS !=null)
 				{
@@ -2187,7 +2187,7 @@ namespace BelnoLin.VE
 				sb.AppendFormat("WHERE SPID = {0}SPID ", this.ParameterPrefix);
 				// The schema indexer is used without ContainsKey. The delete assumes every key
 				// column is in the schema whenever its value is non-null.
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SPID"];
+				field = this._TableObjectSchema.Fields["SPID"];
 				cmd.Parameters.Add(GetParameter(field, _SPID));
 			}
 			// Every key condition after the first starts with AND, relying on the SPID clause
@@ -2199,7 +2199,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_TYPE = {0}WORKORDER_TYPE ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = this._TableObjectSchema.Fields["WORKORDER_TYPE"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_TYPE));
 			}
 			if (_WORKORDER_BASE_ID == null)
@@ -2209,7 +2209,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_BASE_ID));
 			}
 			if (_WORKORDER_LOT_ID == null)
@@ -2219,7 +2219,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_LOT_ID));
 			}
 			if (_WORKORDER_SPLIT_ID == null)
@@ -2229,7 +2229,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SPLIT_ID));
 			}
 			if (_WORKORDER_SUB_ID == null)
@@ -2239,7 +2239,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SUB_ID));
 			}
 
@@ -2276,7 +2276,7 @@ namespace BelnoLin.VE
 			// keeps its stored value.
 			if (this._TableObjectSchema.Fields.ContainsKey("EST_ATL_MAT_COST") && !DNUFields.Contains("EST_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EST_ATL_MAT_COST"];
+				field = this._TableObjectSchema.Fields["EST_ATL_MAT_COST"];
 				// The format arguments are reversed compared with the other builders: {0} is the
 				// prefix and {1} is SET or a comma.
 				sb.AppendFormat("{1} EST_ATL_MAT_COST = {0}EST_ATL_MAT_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
@@ -2287,84 +2287,84 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EST_ATL_LAB_COST") && !DNUFields.Contains("EST_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EST_ATL_LAB_COST"];
+				field = this._TableObjectSchema.Fields["EST_ATL_LAB_COST"];
 				sb.AppendFormat("{1} EST_ATL_LAB_COST = {0}EST_ATL_LAB_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _EST_ATL_LAB_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EST_ATL_BUR_COST") && !DNUFields.Contains("EST_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EST_ATL_BUR_COST"];
+				field = this._TableObjectSchema.Fields["EST_ATL_BUR_COST"];
 				sb.AppendFormat("{1} EST_ATL_BUR_COST = {0}EST_ATL_BUR_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _EST_ATL_BUR_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("EST_ATL_SER_COST") && !DNUFields.Contains("EST_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["EST_ATL_SER_COST"];
+				field = this._TableObjectSchema.Fields["EST_ATL_SER_COST"];
 				sb.AppendFormat("{1} EST_ATL_SER_COST = {0}EST_ATL_SER_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _EST_ATL_SER_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REM_ATL_MAT_COST") && !DNUFields.Contains("REM_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REM_ATL_MAT_COST"];
+				field = this._TableObjectSchema.Fields["REM_ATL_MAT_COST"];
 				sb.AppendFormat("{1} REM_ATL_MAT_COST = {0}REM_ATL_MAT_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_MAT_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REM_ATL_LAB_COST") && !DNUFields.Contains("REM_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REM_ATL_LAB_COST"];
+				field = this._TableObjectSchema.Fields["REM_ATL_LAB_COST"];
 				sb.AppendFormat("{1} REM_ATL_LAB_COST = {0}REM_ATL_LAB_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_LAB_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REM_ATL_BUR_COST") && !DNUFields.Contains("REM_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REM_ATL_BUR_COST"];
+				field = this._TableObjectSchema.Fields["REM_ATL_BUR_COST"];
 				sb.AppendFormat("{1} REM_ATL_BUR_COST = {0}REM_ATL_BUR_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_BUR_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("REM_ATL_SER_COST") && !DNUFields.Contains("REM_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["REM_ATL_SER_COST"];
+				field = this._TableObjectSchema.Fields["REM_ATL_SER_COST"];
 				sb.AppendFormat("{1} REM_ATL_SER_COST = {0}REM_ATL_SER_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_SER_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_ATL_MAT_COST") && !DNUFields.Contains("ACT_ATL_MAT_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
+				field = this._TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
 				sb.AppendFormat("{1} ACT_ATL_MAT_COST = {0}ACT_ATL_MAT_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_MAT_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_ATL_LAB_COST") && !DNUFields.Contains("ACT_ATL_LAB_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
+				field = this._TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
 				sb.AppendFormat("{1} ACT_ATL_LAB_COST = {0}ACT_ATL_LAB_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_LAB_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_ATL_BUR_COST") && !DNUFields.Contains("ACT_ATL_BUR_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
+				field = this._TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
 				sb.AppendFormat("{1} ACT_ATL_BUR_COST = {0}ACT_ATL_BUR_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_BUR_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("ACT_ATL_SER_COST") && !DNUFields.Contains("ACT_ATL_SER_COST"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["ACT_ATL_SER_COST"];
+				field = this._TableObjectSchema.Fields["ACT_ATL_SER_COST"];
 				sb.AppendFormat("{1} ACT_ATL_SER_COST = {0}ACT_ATL_SER_COST ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_SER_COST));
 				_hasSetStatement = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
 			{
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["STATUS"];
+				field = this._TableObjectSchema.Fields["STATUS"];
 				sb.AppendFormat("{1} STATUS = {0}STATUS ", this.ParameterPrefix, ((_hasSetStatement) ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _STATUS));
 				_hasSetStatement = true;
@@ -2380,7 +2380,7 @@ namespace BelnoLin.VE
 				sb.AppendFormat("WHERE SPID = {0}SPID ", this.ParameterPrefix);
 				// Key parameters are added after the SET parameters, in the same order as their
 				// placeholders appear in the text.
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["SPID"];
+				field = this._TableObjectSchema.Fields["SPID"];
 				cmd.Parameters.Add(GetParameter(field, _SPID));
 			}
 			if (_WORKORDER_TYPE == null)
@@ -2390,7 +2390,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_TYPE = {0}WORKORDER_TYPE ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_TYPE"];
+				field = this._TableObjectSchema.Fields["WORKORDER_TYPE"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_TYPE));
 			}
 			if (_WORKORDER_BASE_ID == null)
@@ -2400,7 +2400,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_BASE_ID = {0}WORKORDER_BASE_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_BASE_ID));
 			}
 			if (_WORKORDER_LOT_ID == null)
@@ -2410,7 +2410,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_LOT_ID = {0}WORKORDER_LOT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_LOT_ID));
 			}
 			if (_WORKORDER_SPLIT_ID == null)
@@ -2420,7 +2420,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SPLIT_ID = {0}WORKORDER_SPLIT_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SPLIT_ID));
 			}
 			if (_WORKORDER_SUB_ID == null)
@@ -2430,7 +2430,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND WORKORDER_SUB_ID = {0}WORKORDER_SUB_ID ", this.ParameterPrefix);
-				field = (FieldObjectDefinition)this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+				field = this._TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SUB_ID));
 			}
 
@@ -2507,7 +2507,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SPID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["SPID"];
+                field = _TableObjectSchema.Fields["SPID"];
 				// This value has no leading comma, which lines it up with the column list where
 				// SPID is also written without one.
 				sb.AppendFormat(" {0}SPID ", this.ParameterPrefix);
@@ -2515,109 +2515,109 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+                field = _TableObjectSchema.Fields["WORKORDER_TYPE"];
 				sb.AppendFormat(", {0}WORKORDER_TYPE ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_TYPE));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
 				sb.AppendFormat(", {0}WORKORDER_BASE_ID ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_BASE_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
 				sb.AppendFormat(", {0}WORKORDER_LOT_ID ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_LOT_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
 				sb.AppendFormat(", {0}WORKORDER_SPLIT_ID ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SPLIT_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+                field = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
 				sb.AppendFormat(", {0}WORKORDER_SUB_ID ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _WORKORDER_SUB_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_MAT_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_MAT_COST"];
+                field = _TableObjectSchema.Fields["EST_ATL_MAT_COST"];
 				sb.AppendFormat(", {0}EST_ATL_MAT_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _EST_ATL_MAT_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_LAB_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_LAB_COST"];
+                field = _TableObjectSchema.Fields["EST_ATL_LAB_COST"];
 				sb.AppendFormat(", {0}EST_ATL_LAB_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _EST_ATL_LAB_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_BUR_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_BUR_COST"];
+                field = _TableObjectSchema.Fields["EST_ATL_BUR_COST"];
 				sb.AppendFormat(", {0}EST_ATL_BUR_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _EST_ATL_BUR_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("EST_ATL_SER_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["EST_ATL_SER_COST"];
+                field = _TableObjectSchema.Fields["EST_ATL_SER_COST"];
 				sb.AppendFormat(", {0}EST_ATL_SER_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _EST_ATL_SER_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_MAT_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_MAT_COST"];
+                field = _TableObjectSchema.Fields["REM_ATL_MAT_COST"];
 				sb.AppendFormat(", {0}REM_ATL_MAT_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_MAT_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_LAB_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_LAB_COST"];
+                field = _TableObjectSchema.Fields["REM_ATL_LAB_COST"];
 				sb.AppendFormat(", {0}REM_ATL_LAB_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_LAB_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_BUR_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_BUR_COST"];
+                field = _TableObjectSchema.Fields["REM_ATL_BUR_COST"];
 				sb.AppendFormat(", {0}REM_ATL_BUR_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_BUR_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("REM_ATL_SER_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["REM_ATL_SER_COST"];
+                field = _TableObjectSchema.Fields["REM_ATL_SER_COST"];
 				sb.AppendFormat(", {0}REM_ATL_SER_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _REM_ATL_SER_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_MAT_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
+                field = _TableObjectSchema.Fields["ACT_ATL_MAT_COST"];
 				sb.AppendFormat(", {0}ACT_ATL_MAT_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_MAT_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_LAB_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
+                field = _TableObjectSchema.Fields["ACT_ATL_LAB_COST"];
 				sb.AppendFormat(", {0}ACT_ATL_LAB_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_LAB_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_BUR_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
+                field = _TableObjectSchema.Fields["ACT_ATL_BUR_COST"];
 				sb.AppendFormat(", {0}ACT_ATL_BUR_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_BUR_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ACT_ATL_SER_COST"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["ACT_ATL_SER_COST"];
+                field = _TableObjectSchema.Fields["ACT_ATL_SER_COST"];
 				sb.AppendFormat(", {0}ACT_ATL_SER_COST ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _ACT_ATL_SER_COST));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
 			{
-                field = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS"];
+                field = _TableObjectSchema.Fields["STATUS"];
 				sb.AppendFormat(", {0}STATUS ", this.ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _STATUS));
 			}

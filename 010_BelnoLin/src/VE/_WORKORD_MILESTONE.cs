@@ -224,7 +224,7 @@ namespace BelnoLin.VE
 			// Each query method makes its own command, sets its text, runs it, and disposes it
 			// when done. A command does not carry parameters from one query to the next.
 			IDbCommand dbcmd = CreateNewCommand;			
-			int selectCount = (int)0;
+			int selectCount = 0;
 			StringBuilder sql = new StringBuilder();
 			
 			sql.Append("SELECT COUNT(*) ");
@@ -236,7 +236,7 @@ namespace BelnoLin.VE
       
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_TYPE"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -252,7 +252,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -268,7 +268,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -284,7 +284,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -300,7 +300,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -316,7 +316,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["MILESTONE_ID"];
+        fieldObj = _TableObjectSchema.Fields["MILESTONE_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -395,7 +395,7 @@ namespace BelnoLin.VE
 			// matches only rows where that column is null.
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
 			{
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_TYPE"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -411,7 +411,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
 			{
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -427,7 +427,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
 			{
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -443,7 +443,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
 			{
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -459,7 +459,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
 			{
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -475,7 +475,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID"))
 			{
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["MILESTONE_ID"];
+        fieldObj = _TableObjectSchema.Fields["MILESTONE_ID"];
           if (whereOrAnd == string.Empty)
             whereOrAnd = "WHERE";
           else
@@ -506,77 +506,77 @@ namespace BelnoLin.VE
             // A DBNull becomes a C# null. Any other value is converted to String by ConvertType,
             // starting from the runtime type the reader reports.
             if (reader["WORKORDER_TYPE"] == DBNull.Value)
-              datainstance._WORKORDER_TYPE = (String)null;
+              datainstance._WORKORDER_TYPE = null;
             else
               datainstance._WORKORDER_TYPE = (String)ConvertType(reader["WORKORDER_TYPE"], reader["WORKORDER_TYPE"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
           {
             if (reader["WORKORDER_BASE_ID"] == DBNull.Value)
-              datainstance._WORKORDER_BASE_ID = (String)null;
+              datainstance._WORKORDER_BASE_ID = null;
             else
               datainstance._WORKORDER_BASE_ID = (String)ConvertType(reader["WORKORDER_BASE_ID"], reader["WORKORDER_BASE_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
           {
             if (reader["WORKORDER_LOT_ID"] == DBNull.Value)
-              datainstance._WORKORDER_LOT_ID = (String)null;
+              datainstance._WORKORDER_LOT_ID = null;
             else
               datainstance._WORKORDER_LOT_ID = (String)ConvertType(reader["WORKORDER_LOT_ID"], reader["WORKORDER_LOT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
           {
             if (reader["WORKORDER_SPLIT_ID"] == DBNull.Value)
-              datainstance._WORKORDER_SPLIT_ID = (String)null;
+              datainstance._WORKORDER_SPLIT_ID = null;
             else
               datainstance._WORKORDER_SPLIT_ID = (String)ConvertType(reader["WORKORDER_SPLIT_ID"], reader["WORKORDER_SPLIT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
           {
             if (reader["WORKORDER_SUB_ID"] == DBNull.Value)
-              datainstance._WORKORDER_SUB_ID = (String)null;
+              datainstance._WORKORDER_SUB_ID = null;
             else
               datainstance._WORKORDER_SUB_ID = (String)ConvertType(reader["WORKORDER_SUB_ID"], reader["WORKORDER_SUB_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID"))
           {
             if (reader["MILESTONE_ID"] == DBNull.Value)
-              datainstance._MILESTONE_ID = (String)null;
+              datainstance._MILESTONE_ID = null;
             else
               datainstance._MILESTONE_ID = (String)ConvertType(reader["MILESTONE_ID"], reader["MILESTONE_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
           {
             if (reader["DESCRIPTION"] == DBNull.Value)
-              datainstance._DESCRIPTION = (String)null;
+              datainstance._DESCRIPTION = null;
             else
               datainstance._DESCRIPTION = (String)ConvertType(reader["DESCRIPTION"], reader["DESCRIPTION"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("MAT_GL_ACCT_ID"))
           {
             if (reader["MAT_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._MAT_GL_ACCT_ID = (String)null;
+              datainstance._MAT_GL_ACCT_ID = null;
             else
               datainstance._MAT_GL_ACCT_ID = (String)ConvertType(reader["MAT_GL_ACCT_ID"], reader["MAT_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("LAB_GL_ACCT_ID"))
           {
             if (reader["LAB_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._LAB_GL_ACCT_ID = (String)null;
+              datainstance._LAB_GL_ACCT_ID = null;
             else
               datainstance._LAB_GL_ACCT_ID = (String)ConvertType(reader["LAB_GL_ACCT_ID"], reader["LAB_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("BUR_GL_ACCT_ID"))
           {
             if (reader["BUR_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._BUR_GL_ACCT_ID = (String)null;
+              datainstance._BUR_GL_ACCT_ID = null;
             else
               datainstance._BUR_GL_ACCT_ID = (String)ConvertType(reader["BUR_GL_ACCT_ID"], reader["BUR_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("SER_GL_ACCT_ID"))
           {
             if (reader["SER_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._SER_GL_ACCT_ID = (String)null;
+              datainstance._SER_GL_ACCT_ID = null;
             else
               datainstance._SER_GL_ACCT_ID = (String)ConvertType(reader["SER_GL_ACCT_ID"], reader["SER_GL_ACCT_ID"].GetType(), typeof(String));
           }
@@ -656,7 +656,7 @@ namespace BelnoLin.VE
       
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_TYPE"];
         // Unlike Load and SelectCount, a null here means "any value", not IS NULL.
         if (dataObj.WORKORDER_TYPE != null)
         {
@@ -670,7 +670,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
         if (dataObj.WORKORDER_BASE_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -683,7 +683,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
         if (dataObj.WORKORDER_LOT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -696,7 +696,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
         if (dataObj.WORKORDER_SPLIT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -709,7 +709,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
         if (dataObj.WORKORDER_SUB_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -722,7 +722,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["MILESTONE_ID"];
+        fieldObj = _TableObjectSchema.Fields["MILESTONE_ID"];
         if (dataObj.MILESTONE_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -735,7 +735,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+        fieldObj = _TableObjectSchema.Fields["DESCRIPTION"];
         if (dataObj.DESCRIPTION != null)
         {
           if (whereOrAnd == string.Empty)
@@ -748,7 +748,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("MAT_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["MAT_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["MAT_GL_ACCT_ID"];
         if (dataObj.MAT_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -761,7 +761,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("LAB_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["LAB_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["LAB_GL_ACCT_ID"];
         if (dataObj.LAB_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -774,7 +774,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("BUR_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["BUR_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["BUR_GL_ACCT_ID"];
         if (dataObj.BUR_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -787,7 +787,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("SER_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SER_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["SER_GL_ACCT_ID"];
         if (dataObj.SER_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -823,77 +823,77 @@ namespace BelnoLin.VE
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
           {
             if (reader["WORKORDER_TYPE"] == DBNull.Value)
-              datainstance._WORKORDER_TYPE = (String)null;
+              datainstance._WORKORDER_TYPE = null;
             else
               datainstance._WORKORDER_TYPE = (String)ConvertType(reader["WORKORDER_TYPE"], reader["WORKORDER_TYPE"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
           {
             if (reader["WORKORDER_BASE_ID"] == DBNull.Value)
-              datainstance._WORKORDER_BASE_ID = (String)null;
+              datainstance._WORKORDER_BASE_ID = null;
             else
               datainstance._WORKORDER_BASE_ID = (String)ConvertType(reader["WORKORDER_BASE_ID"], reader["WORKORDER_BASE_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
           {
             if (reader["WORKORDER_LOT_ID"] == DBNull.Value)
-              datainstance._WORKORDER_LOT_ID = (String)null;
+              datainstance._WORKORDER_LOT_ID = null;
             else
               datainstance._WORKORDER_LOT_ID = (String)ConvertType(reader["WORKORDER_LOT_ID"], reader["WORKORDER_LOT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
           {
             if (reader["WORKORDER_SPLIT_ID"] == DBNull.Value)
-              datainstance._WORKORDER_SPLIT_ID = (String)null;
+              datainstance._WORKORDER_SPLIT_ID = null;
             else
               datainstance._WORKORDER_SPLIT_ID = (String)ConvertType(reader["WORKORDER_SPLIT_ID"], reader["WORKORDER_SPLIT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
           {
             if (reader["WORKORDER_SUB_ID"] == DBNull.Value)
-              datainstance._WORKORDER_SUB_ID = (String)null;
+              datainstance._WORKORDER_SUB_ID = null;
             else
               datainstance._WORKORDER_SUB_ID = (String)ConvertType(reader["WORKORDER_SUB_ID"], reader["WORKORDER_SUB_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID"))
           {
             if (reader["MILESTONE_ID"] == DBNull.Value)
-              datainstance._MILESTONE_ID = (String)null;
+              datainstance._MILESTONE_ID = null;
             else
               datainstance._MILESTONE_ID = (String)ConvertType(reader["MILESTONE_ID"], reader["MILESTONE_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
           {
             if (reader["DESCRIPTION"] == DBNull.Value)
-              datainstance._DESCRIPTION = (String)null;
+              datainstance._DESCRIPTION = null;
             else
               datainstance._DESCRIPTION = (String)ConvertType(reader["DESCRIPTION"], reader["DESCRIPTION"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("MAT_GL_ACCT_ID"))
           {
             if (reader["MAT_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._MAT_GL_ACCT_ID = (String)null;
+              datainstance._MAT_GL_ACCT_ID = null;
             else
               datainstance._MAT_GL_ACCT_ID = (String)ConvertType(reader["MAT_GL_ACCT_ID"], reader["MAT_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("LAB_GL_ACCT_ID"))
           {
             if (reader["LAB_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._LAB_GL_ACCT_ID = (String)null;
+              datainstance._LAB_GL_ACCT_ID = null;
             else
               datainstance._LAB_GL_ACCT_ID = (String)ConvertType(reader["LAB_GL_ACCT_ID"], reader["LAB_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("BUR_GL_ACCT_ID"))
           {
             if (reader["BUR_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._BUR_GL_ACCT_ID = (String)null;
+              datainstance._BUR_GL_ACCT_ID = null;
             else
               datainstance._BUR_GL_ACCT_ID = (String)ConvertType(reader["BUR_GL_ACCT_ID"], reader["BUR_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("SER_GL_ACCT_ID"))
           {
             if (reader["SER_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._SER_GL_ACCT_ID = (String)null;
+              datainstance._SER_GL_ACCT_ID = null;
             else
               datainstance._SER_GL_ACCT_ID = (String)ConvertType(reader["SER_GL_ACCT_ID"], reader["SER_GL_ACCT_ID"].GetType(), typeof(String));
           }
@@ -976,7 +976,7 @@ namespace BelnoLin.VE
       
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_TYPE"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_TYPE"];
         if (dataObj.WORKORDER_TYPE != null)
         {
           if (whereOrAnd == string.Empty)
@@ -989,7 +989,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_BASE_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_BASE_ID"];
         if (dataObj.WORKORDER_BASE_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1002,7 +1002,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_LOT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_LOT_ID"];
         if (dataObj.WORKORDER_LOT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1015,7 +1015,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SPLIT_ID"];
         if (dataObj.WORKORDER_SPLIT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1028,7 +1028,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["WORKORDER_SUB_ID"];
+        fieldObj = _TableObjectSchema.Fields["WORKORDER_SUB_ID"];
         if (dataObj.WORKORDER_SUB_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1041,7 +1041,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["MILESTONE_ID"];
+        fieldObj = _TableObjectSchema.Fields["MILESTONE_ID"];
         if (dataObj.MILESTONE_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1054,7 +1054,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+        fieldObj = _TableObjectSchema.Fields["DESCRIPTION"];
         if (dataObj.DESCRIPTION != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1067,7 +1067,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("MAT_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["MAT_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["MAT_GL_ACCT_ID"];
         if (dataObj.MAT_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1080,7 +1080,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("LAB_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["LAB_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["LAB_GL_ACCT_ID"];
         if (dataObj.LAB_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1093,7 +1093,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("BUR_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["BUR_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["BUR_GL_ACCT_ID"];
         if (dataObj.BUR_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1106,7 +1106,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("SER_GL_ACCT_ID"))
       {
-        fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SER_GL_ACCT_ID"];
+        fieldObj = _TableObjectSchema.Fields["SER_GL_ACCT_ID"];
         if (dataObj.SER_GL_ACCT_ID != null)
         {
           if (whereOrAnd == string.Empty)
@@ -1139,77 +1139,77 @@ namespace BelnoLin.VE
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))
           {
             if (reader["WORKORDER_TYPE"] == DBNull.Value)
-              datainstance._WORKORDER_TYPE = (String)null;
+              datainstance._WORKORDER_TYPE = null;
             else
               datainstance._WORKORDER_TYPE = (String)ConvertType(reader["WORKORDER_TYPE"], reader["WORKORDER_TYPE"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))
           {
             if (reader["WORKORDER_BASE_ID"] == DBNull.Value)
-              datainstance._WORKORDER_BASE_ID = (String)null;
+              datainstance._WORKORDER_BASE_ID = null;
             else
               datainstance._WORKORDER_BASE_ID = (String)ConvertType(reader["WORKORDER_BASE_ID"], reader["WORKORDER_BASE_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))
           {
             if (reader["WORKORDER_LOT_ID"] == DBNull.Value)
-              datainstance._WORKORDER_LOT_ID = (String)null;
+              datainstance._WORKORDER_LOT_ID = null;
             else
               datainstance._WORKORDER_LOT_ID = (String)ConvertType(reader["WORKORDER_LOT_ID"], reader["WORKORDER_LOT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))
           {
             if (reader["WORKORDER_SPLIT_ID"] == DBNull.Value)
-              datainstance._WORKORDER_SPLIT_ID = (String)null;
+              datainstance._WORKORDER_SPLIT_ID = null;
             else
               datainstance._WORKORDER_SPLIT_ID = (String)ConvertType(reader["WORKORDER_SPLIT_ID"], reader["WORKORDER_SPLIT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))
           {
             if (reader["WORKORDER_SUB_ID"] == DBNull.Value)
-              datainstance._WORKORDER_SUB_ID = (String)null;
+              datainstance._WORKORDER_SUB_ID = null;
             else
               datainstance._WORKORDER_SUB_ID = (String)ConvertType(reader["WORKORDER_SUB_ID"], reader["WORKORDER_SUB_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_ID"))
           {
             if (reader["MILESTONE_ID"] == DBNull.Value)
-              datainstance._MILESTONE_ID = (String)null;
+              datainstance._MILESTONE_ID = null;
             else
               datainstance._MILESTONE_ID = (String)ConvertType(reader["MILESTONE_ID"], reader["MILESTONE_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
           {
             if (reader["DESCRIPTION"] == DBNull.Value)
-              datainstance._DESCRIPTION = (String)null;
+              datainstance._DESCRIPTION = null;
             else
               datainstance._DESCRIPTION = (String)ConvertType(reader["DESCRIPTION"], reader["DESCRIPTION"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("MAT_GL_ACCT_ID"))
           {
             if (reader["MAT_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._MAT_GL_ACCT_ID = (String)null;
+              datainstance._MAT_GL_ACCT_ID = null;
             else
               datainstance._MAT_GL_ACCT_ID = (String)ConvertType(reader["MAT_GL_ACCT_ID"], reader["MAT_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("LAB_GL_ACCT_ID"))
           {
             if (reader["LAB_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._LAB_GL_ACCT_ID = (String)null;
+              datainstance._LAB_GL_ACCT_ID = null;
             else
               datainstance._LAB_GL_ACCT_ID = (String)ConvertType(reader["LAB_GL_ACCT_ID"], reader["LAB_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("BUR_GL_ACCT_ID"))
           {
             if (reader["BUR_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._BUR_GL_ACCT_ID = (String)null;
+              datainstance._BUR_GL_ACCT_ID = null;
             else
               datainstance._BUR_GL_ACCT_ID = (String)ConvertType(reader["BUR_GL_ACCT_ID"], reader["BUR_GL_ACCT_ID"].GetType(), typeof(String));
           }
           if (_TableObjectSchema.Fields.ContainsKey("SER_GL_ACCT_ID"))
           {
             if (reader["SER_GL_ACCT_ID"] == DBNull.Value)
-              datainstance._SER_GL_ACCT_ID = (String)null;
+              datainstance._SER_GL_ACCT_ID = null;
             else
               datainstance._SER_GL_ACCT_ID = (String)ConvertType(reader["SER_GL_ACCT_ID"], reader["SER_GL_ACCT_ID"].GetType(), typeof(String));
           }

@@ -276,19 +276,19 @@ namespace BelnoLin.VE
                 // Numeric and date fields are cast to object before being passed to GetParameter,
                 // while string-like fields are passed as they are. The cast boxes the value type,
                 // so the current value is captured at this point.
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._GLOBAL_RANK));
+                cmd.Parameters.Add(this.GetParameter(fd, _GLOBAL_RANK));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESIRED_QTY"))
             {
                 fd = _TableObjectSchema.Fields["DESIRED_QTY"];
                 sb.AppendFormat(", {0}DESIRED_QTY ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._DESIRED_QTY));
+                cmd.Parameters.Add(this.GetParameter(fd, _DESIRED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("RECEIVED_QTY"))
             {
                 fd = _TableObjectSchema.Fields["RECEIVED_QTY"];
                 sb.AppendFormat(", {0}RECEIVED_QTY ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._RECEIVED_QTY));
+                cmd.Parameters.Add(this.GetParameter(fd, _RECEIVED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
@@ -296,31 +296,31 @@ namespace BelnoLin.VE
                 sb.AppendFormat(", {0}CREATE_DATE ", ParameterPrefix);
                 // CREATE_DATE is taken from the object as set by the caller. This method does not
                 // stamp it.
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._CREATE_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _CREATE_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESIRED_RLS_DATE"))
             {
                 fd = _TableObjectSchema.Fields["DESIRED_RLS_DATE"];
                 sb.AppendFormat(", {0}DESIRED_RLS_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._DESIRED_RLS_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _DESIRED_RLS_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESIRED_WANT_DATE"))
             {
                 fd = _TableObjectSchema.Fields["DESIRED_WANT_DATE"];
                 sb.AppendFormat(", {0}DESIRED_WANT_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._DESIRED_WANT_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _DESIRED_WANT_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CLOSE_DATE"))
             {
                 fd = _TableObjectSchema.Fields["CLOSE_DATE"];
                 sb.AppendFormat(", {0}CLOSE_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._CLOSE_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _CLOSE_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("COSTED_DATE"))
             {
                 fd = _TableObjectSchema.Fields["COSTED_DATE"];
                 sb.AppendFormat(", {0}COSTED_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._COSTED_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _COSTED_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
             {
@@ -344,7 +344,7 @@ namespace BelnoLin.VE
             {
                 fd = _TableObjectSchema.Fields["ENGINEERED_DATE"];
                 sb.AppendFormat(", {0}ENGINEERED_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._ENGINEERED_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _ENGINEERED_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DRAWING_ID"))
             {
@@ -428,91 +428,91 @@ namespace BelnoLin.VE
             {
                 fd = _TableObjectSchema.Fields["SCHED_START_DATE"];
                 sb.AppendFormat(", {0}SCHED_START_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._SCHED_START_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _SCHED_START_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("SCHED_FINISH_DATE"))
             {
                 fd = _TableObjectSchema.Fields["SCHED_FINISH_DATE"];
                 sb.AppendFormat(", {0}SCHED_FINISH_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._SCHED_FINISH_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _SCHED_FINISH_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("COULD_FINISH_DATE"))
             {
                 fd = _TableObjectSchema.Fields["COULD_FINISH_DATE"];
                 sb.AppendFormat(", {0}COULD_FINISH_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._COULD_FINISH_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _COULD_FINISH_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_MATERIAL_COST"))
             {
                 fd = _TableObjectSchema.Fields["EST_MATERIAL_COST"];
                 sb.AppendFormat(", {0}EST_MATERIAL_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._EST_MATERIAL_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _EST_MATERIAL_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_LABOR_COST"))
             {
                 fd = _TableObjectSchema.Fields["EST_LABOR_COST"];
                 sb.AppendFormat(", {0}EST_LABOR_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._EST_LABOR_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _EST_LABOR_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_BURDEN_COST"))
             {
                 fd = _TableObjectSchema.Fields["EST_BURDEN_COST"];
                 sb.AppendFormat(", {0}EST_BURDEN_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._EST_BURDEN_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _EST_BURDEN_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("EST_SERVICE_COST"))
             {
                 fd = _TableObjectSchema.Fields["EST_SERVICE_COST"];
                 sb.AppendFormat(", {0}EST_SERVICE_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._EST_SERVICE_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _EST_SERVICE_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_MATERIAL_COST"))
             {
                 fd = _TableObjectSchema.Fields["ACT_MATERIAL_COST"];
                 sb.AppendFormat(", {0}ACT_MATERIAL_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._ACT_MATERIAL_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _ACT_MATERIAL_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_LABOR_COST"))
             {
                 fd = _TableObjectSchema.Fields["ACT_LABOR_COST"];
                 sb.AppendFormat(", {0}ACT_LABOR_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._ACT_LABOR_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _ACT_LABOR_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_BURDEN_COST"))
             {
                 fd = _TableObjectSchema.Fields["ACT_BURDEN_COST"];
                 sb.AppendFormat(", {0}ACT_BURDEN_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._ACT_BURDEN_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _ACT_BURDEN_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ACT_SERVICE_COST"))
             {
                 fd = _TableObjectSchema.Fields["ACT_SERVICE_COST"];
                 sb.AppendFormat(", {0}ACT_SERVICE_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._ACT_SERVICE_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _ACT_SERVICE_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_MATERIAL_COST"))
             {
                 fd = _TableObjectSchema.Fields["REM_MATERIAL_COST"];
                 sb.AppendFormat(", {0}REM_MATERIAL_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._REM_MATERIAL_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _REM_MATERIAL_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_LABOR_COST"))
             {
                 fd = _TableObjectSchema.Fields["REM_LABOR_COST"];
                 sb.AppendFormat(", {0}REM_LABOR_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._REM_LABOR_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _REM_LABOR_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_BURDEN_COST"))
             {
                 fd = _TableObjectSchema.Fields["REM_BURDEN_COST"];
                 sb.AppendFormat(", {0}REM_BURDEN_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._REM_BURDEN_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _REM_BURDEN_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("REM_SERVICE_COST"))
             {
                 fd = _TableObjectSchema.Fields["REM_SERVICE_COST"];
                 sb.AppendFormat(", {0}REM_SERVICE_COST ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._REM_SERVICE_COST));
+                cmd.Parameters.Add(this.GetParameter(fd, _REM_SERVICE_COST));
             }
             if (_TableObjectSchema.Fields.ContainsKey("MARKED_FOR_PURGE"))
             {
@@ -524,7 +524,7 @@ namespace BelnoLin.VE
             {
                 fd = _TableObjectSchema.Fields["PRINTED_DATE"];
                 sb.AppendFormat(", {0}PRINTED_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._PRINTED_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _PRINTED_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DRAWING_FILE"))
             {
@@ -548,13 +548,13 @@ namespace BelnoLin.VE
             {
                 fd = _TableObjectSchema.Fields["ALLOCATED_QTY"];
                 sb.AppendFormat(", {0}ALLOCATED_QTY ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._ALLOCATED_QTY));
+                cmd.Parameters.Add(this.GetParameter(fd, _ALLOCATED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("FULFILLED_QTY"))
             {
                 fd = _TableObjectSchema.Fields["FULFILLED_QTY"];
                 sb.AppendFormat(", {0}FULFILLED_QTY ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._FULFILLED_QTY));
+                cmd.Parameters.Add(this.GetParameter(fd, _FULFILLED_QTY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("DEF_LBL_FORMAT_ID"))
             {
@@ -676,13 +676,13 @@ namespace BelnoLin.VE
             {
                 fd = _TableObjectSchema.Fields["MAX_QTY_COMPLETE"];
                 sb.AppendFormat(", {0}MAX_QTY_COMPLETE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._MAX_QTY_COMPLETE));
+                cmd.Parameters.Add(this.GetParameter(fd, _MAX_QTY_COMPLETE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CUSTOMER_PRIORITY"))
             {
                 fd = _TableObjectSchema.Fields["CUSTOMER_PRIORITY"];
                 sb.AppendFormat(", {0}CUSTOMER_PRIORITY ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._CUSTOMER_PRIORITY));
+                cmd.Parameters.Add(this.GetParameter(fd, _CUSTOMER_PRIORITY));
             }
             if (_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID"))
             {
@@ -708,7 +708,7 @@ namespace BelnoLin.VE
                 sb.AppendFormat(", {0}DBR_CODE ", ParameterPrefix);
                 // DBR_CODE is cast to object like the numeric fields, unlike its neighbours
                 // DBR_TYPE and DBR_PRIORITY.
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._DBR_CODE));
+                cmd.Parameters.Add(this.GetParameter(fd, _DBR_CODE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("WBS_CODE"))
             {
@@ -732,7 +732,7 @@ namespace BelnoLin.VE
             {
                 fd = _TableObjectSchema.Fields["MILESTONE_SEQ_NO"];
                 sb.AppendFormat(", {0}MILESTONE_SEQ_NO ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._MILESTONE_SEQ_NO));
+                cmd.Parameters.Add(this.GetParameter(fd, _MILESTONE_SEQ_NO));
             }
             if (_TableObjectSchema.Fields.ContainsKey("MILESTONE_SUB_ID"))
             {
@@ -768,7 +768,7 @@ namespace BelnoLin.VE
             {
                 fd = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
                 sb.AppendFormat(", {0}STATUS_EFF_DATE ", ParameterPrefix);
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._STATUS_EFF_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _STATUS_EFF_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("ALLOW_ALT_PARTS"))
             {
@@ -812,7 +812,7 @@ namespace BelnoLin.VE
                 sb.AppendFormat(", {0}UPDATE_DATE ", ParameterPrefix);
                 // UPDATE_DATE is the last column in both passes. A new column appended after it
                 // must also be appended after it in the column list.
-                cmd.Parameters.Add(this.GetParameter(fd, (object) this._UPDATE_DATE));
+                cmd.Parameters.Add(this.GetParameter(fd, _UPDATE_DATE));
             }
             // This closes the VALUES list. The column list was closed before "VALUES (".
             sb.Append(")");

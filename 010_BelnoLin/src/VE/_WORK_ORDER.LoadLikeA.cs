@@ -9,7 +9,7 @@ namespace BelnoLin.VE {
 		// The cast throws InvalidCastException when dataObj is not a WORK_ORDER; a null dataObj
 		// passes the cast unchanged.
 		List<WORK_ORDER> tmpCol = LoadLike( ( WORK_ORDER ) dataObj, SQLAppend );
-		ArrayList returnARl = new ArrayList(( ICollection) tmpCol);
+		ArrayList returnARl = new ArrayList(tmpCol);
 		return returnARl;
 		}
 		#endregion
@@ -19,7 +19,7 @@ namespace BelnoLin.VE {
 		public List<WORK_ORDER> LoadLike( WORK_ORDER dataObj ) {
 			// The string cast selects the two-argument overload, which runs with no extra SQL
 			// appended.
-			return LoadLike( dataObj, ( string ) null );
+			return LoadLike( dataObj, null);
 		}
 		#endregion
 		#endregion

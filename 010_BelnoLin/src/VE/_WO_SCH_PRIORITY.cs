@@ -559,7 +559,7 @@ namespace BelnoLin.VE
                     }
                     // The loaded row replaces the key-only object built above, so the caller gets
                     // a different instance depending on whether a match was found.
-                    returnObj = (WO_SCH_PRIORITY)dataObject;
+                    returnObj = dataObject;
                     break;
                 }
                 dataReader.Close();
@@ -775,7 +775,7 @@ namespace BelnoLin.VE
                         if(dataReader["GLOBAL_RANK"] == System.DBNull.Value) dataObject._GLOBAL_RANK = null;
                         else dataObject._GLOBAL_RANK = (Decimal?)ConvertType(dataReader["GLOBAL_RANK"],dataReader["GLOBAL_RANK"].GetType(),typeof(Decimal?));
                     }
-                    returnList.Add((WO_SCH_PRIORITY)dataObject);
+                    returnList.Add(dataObject);
         
                     // OnLoadEvent fires once per row, after that row is added to the list.
                     // Handlers see a fully populated object.
@@ -984,7 +984,7 @@ namespace BelnoLin.VE
                         if(dataReader["GLOBAL_RANK"] == System.DBNull.Value) dataObject._GLOBAL_RANK = null;
                         else dataObject._GLOBAL_RANK = (Decimal?)ConvertType(dataReader["GLOBAL_RANK"],dataReader["GLOBAL_RANK"].GetType(),typeof(Decimal?));
                     }
-                    returnList.Add((WO_SCH_PRIORITY)dataObject);
+                    returnList.Add(dataObject);
         
                     // OnLoadEvent fires once per row, as in LoadBy.
                     if (OnLoadEvent != null)

@@ -553,63 +553,63 @@ namespace BelnoLin.VE
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))            
           {
             if (rdr["WORKORDER_TYPE"] == System.DBNull.Value)
-              onerow._WORKORDER_TYPE = (string)null;
+              onerow._WORKORDER_TYPE = null;
             else
               onerow._WORKORDER_TYPE = (string)ConvertType(rdr["WORKORDER_TYPE"],rdr["WORKORDER_TYPE"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))            
           {
             if (rdr["WORKORDER_BASE_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_BASE_ID = (string)null;
+              onerow._WORKORDER_BASE_ID = null;
             else
               onerow._WORKORDER_BASE_ID = (string)ConvertType(rdr["WORKORDER_BASE_ID"],rdr["WORKORDER_BASE_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))            
           {
             if (rdr["WORKORDER_LOT_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_LOT_ID = (string)null;
+              onerow._WORKORDER_LOT_ID = null;
             else
               onerow._WORKORDER_LOT_ID = (string)ConvertType(rdr["WORKORDER_LOT_ID"],rdr["WORKORDER_LOT_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))            
           {
             if (rdr["WORKORDER_SPLIT_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_SPLIT_ID = (string)null;
+              onerow._WORKORDER_SPLIT_ID = null;
             else
               onerow._WORKORDER_SPLIT_ID = (string)ConvertType(rdr["WORKORDER_SPLIT_ID"],rdr["WORKORDER_SPLIT_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))            
           {
             if (rdr["WORKORDER_SUB_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_SUB_ID = (string)null;
+              onerow._WORKORDER_SUB_ID = null;
             else
               onerow._WORKORDER_SUB_ID = (string)ConvertType(rdr["WORKORDER_SUB_ID"],rdr["WORKORDER_SUB_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("ATTRIBUTE_ID"))            
           {
             if (rdr["ATTRIBUTE_ID"] == System.DBNull.Value)
-              onerow._ATTRIBUTE_ID = (string)null;
+              onerow._ATTRIBUTE_ID = null;
             else
               onerow._ATTRIBUTE_ID = (string)ConvertType(rdr["ATTRIBUTE_ID"],rdr["ATTRIBUTE_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("NUMERIC_VALUE"))            
           {
             if (rdr["NUMERIC_VALUE"] == System.DBNull.Value)
-              onerow._NUMERIC_VALUE = (decimal?)null;
+              onerow._NUMERIC_VALUE = null;
             else
               onerow._NUMERIC_VALUE = (decimal?)ConvertType(rdr["NUMERIC_VALUE"],rdr["NUMERIC_VALUE"].GetType(),typeof(decimal?));
           }
           if (_TableObjectSchema.Fields.ContainsKey("ALPHA_VALUE"))            
           {
             if (rdr["ALPHA_VALUE"] == System.DBNull.Value)
-              onerow._ALPHA_VALUE = (string)null;
+              onerow._ALPHA_VALUE = null;
             else
               onerow._ALPHA_VALUE = (string)ConvertType(rdr["ALPHA_VALUE"],rdr["ALPHA_VALUE"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("DATE_VALUE"))            
           {
             if (rdr["DATE_VALUE"] == System.DBNull.Value)
-              onerow._DATE_VALUE = (DateTime?)null;
+              onerow._DATE_VALUE = null;
             else
               onerow._DATE_VALUE = (DateTime?)ConvertType(rdr["DATE_VALUE"],rdr["DATE_VALUE"].GetType(),typeof(DateTime?));
           }
@@ -833,63 +833,63 @@ namespace BelnoLin.VE
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))            
           {
             if (rdr["WORKORDER_TYPE"] == System.DBNull.Value)
-              onerow._WORKORDER_TYPE = (string)null;
+              onerow._WORKORDER_TYPE = null;
             else
               onerow._WORKORDER_TYPE = (string)ConvertType(rdr["WORKORDER_TYPE"],rdr["WORKORDER_TYPE"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))            
           {
             if (rdr["WORKORDER_BASE_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_BASE_ID = (string)null;
+              onerow._WORKORDER_BASE_ID = null;
             else
               onerow._WORKORDER_BASE_ID = (string)ConvertType(rdr["WORKORDER_BASE_ID"],rdr["WORKORDER_BASE_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))            
           {
             if (rdr["WORKORDER_LOT_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_LOT_ID = (string)null;
+              onerow._WORKORDER_LOT_ID = null;
             else
               onerow._WORKORDER_LOT_ID = (string)ConvertType(rdr["WORKORDER_LOT_ID"],rdr["WORKORDER_LOT_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))            
           {
             if (rdr["WORKORDER_SPLIT_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_SPLIT_ID = (string)null;
+              onerow._WORKORDER_SPLIT_ID = null;
             else
               onerow._WORKORDER_SPLIT_ID = (string)ConvertType(rdr["WORKORDER_SPLIT_ID"],rdr["WORKORDER_SPLIT_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))            
           {
             if (rdr["WORKORDER_SUB_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_SUB_ID = (string)null;
+              onerow._WORKORDER_SUB_ID = null;
             else
               onerow._WORKORDER_SUB_ID = (string)ConvertType(rdr["WORKORDER_SUB_ID"],rdr["WORKORDER_SUB_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("ATTRIBUTE_ID"))            
           {
             if (rdr["ATTRIBUTE_ID"] == System.DBNull.Value)
-              onerow._ATTRIBUTE_ID = (string)null;
+              onerow._ATTRIBUTE_ID = null;
             else
               onerow._ATTRIBUTE_ID = (string)ConvertType(rdr["ATTRIBUTE_ID"],rdr["ATTRIBUTE_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("NUMERIC_VALUE"))            
           {
             if (rdr["NUMERIC_VALUE"] == System.DBNull.Value)
-              onerow._NUMERIC_VALUE = (decimal?)null;
+              onerow._NUMERIC_VALUE = null;
             else
               onerow._NUMERIC_VALUE = (decimal?)ConvertType(rdr["NUMERIC_VALUE"],rdr["NUMERIC_VALUE"].GetType(),typeof(decimal?));
           }
           if (_TableObjectSchema.Fields.ContainsKey("ALPHA_VALUE"))            
           {
             if (rdr["ALPHA_VALUE"] == System.DBNull.Value)
-              onerow._ALPHA_VALUE = (string)null;
+              onerow._ALPHA_VALUE = null;
             else
               onerow._ALPHA_VALUE = (string)ConvertType(rdr["ALPHA_VALUE"],rdr["ALPHA_VALUE"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("DATE_VALUE"))            
           {
             if (rdr["DATE_VALUE"] == System.DBNull.Value)
-              onerow._DATE_VALUE = (DateTime?)null;
+              onerow._DATE_VALUE = null;
             else
               onerow._DATE_VALUE = (DateTime?)ConvertType(rdr["DATE_VALUE"],rdr["DATE_VALUE"].GetType(),typeof(DateTime?));
           }
@@ -1112,63 +1112,63 @@ namespace BelnoLin.VE
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_TYPE"))            
           {
             if (rdr["WORKORDER_TYPE"] == System.DBNull.Value)
-              onerow._WORKORDER_TYPE = (string)null;
+              onerow._WORKORDER_TYPE = null;
             else
               onerow._WORKORDER_TYPE = (string)ConvertType(rdr["WORKORDER_TYPE"],rdr["WORKORDER_TYPE"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_BASE_ID"))            
           {
             if (rdr["WORKORDER_BASE_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_BASE_ID = (string)null;
+              onerow._WORKORDER_BASE_ID = null;
             else
               onerow._WORKORDER_BASE_ID = (string)ConvertType(rdr["WORKORDER_BASE_ID"],rdr["WORKORDER_BASE_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_LOT_ID"))            
           {
             if (rdr["WORKORDER_LOT_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_LOT_ID = (string)null;
+              onerow._WORKORDER_LOT_ID = null;
             else
               onerow._WORKORDER_LOT_ID = (string)ConvertType(rdr["WORKORDER_LOT_ID"],rdr["WORKORDER_LOT_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SPLIT_ID"))            
           {
             if (rdr["WORKORDER_SPLIT_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_SPLIT_ID = (string)null;
+              onerow._WORKORDER_SPLIT_ID = null;
             else
               onerow._WORKORDER_SPLIT_ID = (string)ConvertType(rdr["WORKORDER_SPLIT_ID"],rdr["WORKORDER_SPLIT_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("WORKORDER_SUB_ID"))            
           {
             if (rdr["WORKORDER_SUB_ID"] == System.DBNull.Value)
-              onerow._WORKORDER_SUB_ID = (string)null;
+              onerow._WORKORDER_SUB_ID = null;
             else
               onerow._WORKORDER_SUB_ID = (string)ConvertType(rdr["WORKORDER_SUB_ID"],rdr["WORKORDER_SUB_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("ATTRIBUTE_ID"))            
           {
             if (rdr["ATTRIBUTE_ID"] == System.DBNull.Value)
-              onerow._ATTRIBUTE_ID = (string)null;
+              onerow._ATTRIBUTE_ID = null;
             else
               onerow._ATTRIBUTE_ID = (string)ConvertType(rdr["ATTRIBUTE_ID"],rdr["ATTRIBUTE_ID"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("NUMERIC_VALUE"))            
           {
             if (rdr["NUMERIC_VALUE"] == System.DBNull.Value)
-              onerow._NUMERIC_VALUE = (decimal?)null;
+              onerow._NUMERIC_VALUE = null;
             else
               onerow._NUMERIC_VALUE = (decimal?)ConvertType(rdr["NUMERIC_VALUE"],rdr["NUMERIC_VALUE"].GetType(),typeof(decimal?));
           }
           if (_TableObjectSchema.Fields.ContainsKey("ALPHA_VALUE"))            
           {
             if (rdr["ALPHA_VALUE"] == System.DBNull.Value)
-              onerow._ALPHA_VALUE = (string)null;
+              onerow._ALPHA_VALUE = null;
             else
               onerow._ALPHA_VALUE = (string)ConvertType(rdr["ALPHA_VALUE"],rdr["ALPHA_VALUE"].GetType(),typeof(string));
           }
           if (_TableObjectSchema.Fields.ContainsKey("DATE_VALUE"))            
           {
             if (rdr["DATE_VALUE"] == System.DBNull.Value)
-              onerow._DATE_VALUE = (DateTime?)null;
+              onerow._DATE_VALUE = null;
             else
               onerow._DATE_VALUE = (DateTime?)ConvertType(rdr["DATE_VALUE"],rdr["DATE_VALUE"].GetType(),typeof(DateTime?));
           }

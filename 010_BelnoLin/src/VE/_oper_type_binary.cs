@@ -341,7 +341,7 @@ namespace BelnoLin.VE
 
 		public List< OPER_TYPE_BINARY > LoadBy(OPER_TYPE_BINARY dataObj)
 		{
-			return this.LoadBy(dataObj, (String)null);
+			return this.LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -503,7 +503,7 @@ namespace BelnoLin.VE
 
 		public List< OPER_TYPE_BINARY > LoadLike(OPER_TYPE_BINARY dataObj)
 		{
-			return this.LoadLike(dataObj, (String)null);
+			return this.LoadLike(dataObj, null);
 		}
 
 		/// <summary>

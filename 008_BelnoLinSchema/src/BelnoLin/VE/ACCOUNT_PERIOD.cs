@@ -27,14 +27,14 @@ namespace BelnoLin.VE
 				sb.Append("SELECT ACCT_YEAR, ACCT_PERIOD FROM ACCOUNT_PERIOD ");
 				FieldObjectDefinition s = _TableObjectSchema.Fields["SITE_ID"];
 				sb.AppendFormat("WHERE SITE_ID = {0}SITE_ID ", ParameterPrefix);
-				command.Parameters.Add(GetParameter(s, (object)siteID));
+				command.Parameters.Add(GetParameter(s, siteID));
 				FieldObjectDefinition d = _TableObjectSchema.Fields["BEGIN_DATE"];
 				// The parameter sits on the left so one date is tested against each row's
 				// inclusive BEGIN_DATE..END_DATE range.
 				sb.AppendFormat("AND {0}BEGIN_DATE BETWEEN BEGIN_DATE AND END_DATE", ParameterPrefix);
 				// Time of day is dropped so a transaction late on a period's last day still falls
 				// within END_DATE.
-				command.Parameters.Add(GetParameter(d, (object)transactionDate.Date));
+				command.Parameters.Add(GetParameter(d, transactionDate.Date));
 				command.CommandText = sb.ToString();
 
 				decimal acctYear = 0;

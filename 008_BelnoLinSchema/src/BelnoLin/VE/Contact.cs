@@ -413,7 +413,7 @@ namespace BelnoLin.VE
                     cust_contact.CUSTOMER_ID = CUSTOMER_ID;
                     // The link takes the next contact number from the customer contact entry. That
                     // number is then copied back to the entry so both rows share it.
-                    cust_contact.CONTACT_NO = (decimal?)c.NextContactNo(CUSTOMER_ID);
+                    cust_contact.CONTACT_NO = c.NextContactNo(CUSTOMER_ID);
                     cust_contact.CONTACT_ID = this.ID;
                     // A missing primary flag is saved as "N".
                     cust_contact.PRIMARY_CONTACT = c.PrimaryContact ?? "N";

@@ -1590,7 +1590,7 @@ namespace BelnoLin.VE
 
             // The key is assigned after validation, so a rejected row does not use up an ID query.
             if (TRANSACTION_ID == null)
-                TRANSACTION_ID = (decimal)NextTransactionID();
+                TRANSACTION_ID = NextTransactionID();
 
             if (PartSiteView != null)
             {

@@ -239,7 +239,7 @@ namespace BelnoLin.VE
                 {
                     // Loaded only when both location and warehouse IDs are set; otherwise an
                     // unloaded LOCATION comes back.
-                    _PrimaryLocation = new LOCATION(Database, (string)null, (string)null);
+                    _PrimaryLocation = new LOCATION(Database, null, null);
                     if (!String.IsNullOrEmpty(PRIMARY_LOC_ID) && !String.IsNullOrEmpty(PRIMARY_WHS_ID))
                         _PrimaryLocation = _PrimaryLocation.Load(PRIMARY_LOC_ID, PRIMARY_WHS_ID);
                     _PrimaryLocation.Parent = this;
@@ -436,11 +436,11 @@ namespace BelnoLin.VE
                 throw new Exception("Invalid BACKFLUSH_WHS_ID");
             // The location is checked against BACKFLUSH_WHS_ID as it stands, even when that
             // warehouse ID is empty.
-            if (!String.IsNullOrEmpty(BACKFLUSH_LOC_ID) && new LOCATION(Database, (string)null, (string)null).Load(BACKFLUSH_LOC_ID, BACKFLUSH_WHS_ID).RowState == DataRowState.Added)
+            if (!String.IsNullOrEmpty(BACKFLUSH_LOC_ID) && new LOCATION(Database, null, null).Load(BACKFLUSH_LOC_ID, BACKFLUSH_WHS_ID).RowState == DataRowState.Added)
                 throw new Exception("Invalid BACKFLUSH_LOC_ID");
             if (!String.IsNullOrEmpty(INSPECT_WHS_ID) && new WAREHOUSE(Database, null).Load(INSPECT_WHS_ID).RowState == DataRowState.Added)
                 throw new Exception("Invalid INSPECT_WHS_ID");
-            if (!String.IsNullOrEmpty(INSPECT_LOC_ID) && new LOCATION(Database, (string)null, (string)null).Load(INSPECT_LOC_ID, INSPECT_WHS_ID).RowState == DataRowState.Added)
+            if (!String.IsNullOrEmpty(INSPECT_LOC_ID) && new LOCATION(Database, null, null).Load(INSPECT_LOC_ID, INSPECT_WHS_ID).RowState == DataRowState.Added)
                 throw new Exception("Invalid INSPECT_LOC_ID");
             if (!String.IsNullOrEmpty(VAT_CODE))
             {

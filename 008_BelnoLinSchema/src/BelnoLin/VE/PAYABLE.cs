@@ -1912,7 +1912,7 @@ WHERE TRANSACTION_ID = " + ParameterPrefix + @"TRANSACTION_ID
                     // 31 becomes 28.
                     newLastDay = new DateTime((int)nextYearCounter, (int)nextMonthCounter, 1).AddDays(-1);
                     if (nTermsNetDays > newLastDay.Day)
-                        nTermsNetDays = (decimal?)newLastDay.Day;
+                        nTermsNetDays = newLastDay.Day;
                 }
 
                 dtDiscountDate = new DateTime((int)yearCounter, (int)monthCounter, (int)nTermsNetDays);
@@ -2047,13 +2047,13 @@ WHERE TRANSACTION_ID = " + ParameterPrefix + @"TRANSACTION_ID
 
                 if (!retVal.HasValue)
                 {
-                    retVal = (int)lngBytes[i];
+                    retVal = lngBytes[i];
                     continue;
                 }
 
                 if (lngBytes[i] < retVal)
                 {
-                    retVal = (int)lngBytes[i];
+                    retVal = lngBytes[i];
                 }
             }
 
@@ -2080,13 +2080,13 @@ WHERE TRANSACTION_ID = " + ParameterPrefix + @"TRANSACTION_ID
 
                 if (!retVal.HasValue)
                 {
-                    retVal = (int)lngBytes[i];
+                    retVal = lngBytes[i];
                     continue;
                 }
 
                 if (lngBytes[i] > retVal)
                 {
-                    retVal = (int)lngBytes[i];
+                    retVal = lngBytes[i];
                 }
             }
 
@@ -2335,7 +2335,7 @@ WHERE TRANSACTION_ID = " + ParameterPrefix + @"TRANSACTION_ID
                 // throw DivideByZeroException here.
                 if (SELL_RATE != null && BUY_RATE == null)
                 {
-                    BUY_RATE = (decimal)iONE / SELL_RATE;
+                    BUY_RATE = iONE / SELL_RATE;
                 }
                 if (SELL_RATE == null)
                     SELL_RATE = cur.SELL_RATE;

@@ -51,7 +51,7 @@ namespace BelnoLin.VE
 		{
 			if (this.BITS == null)
 				throw new Exception("BITS is a required field");
-			this.BITS_LENGTH = (Decimal)this.BITS.Length;
+			this.BITS_LENGTH = BITS.Length;
 			if (this.VOUCHER_ID == null)
 				throw new Exception("VOUCHER_ID is a required field");
 			if (this.TYPE == null)

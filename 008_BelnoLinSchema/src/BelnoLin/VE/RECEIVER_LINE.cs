@@ -261,7 +261,7 @@ namespace BelnoLin.VE
 			// Material cost is the order line unit price times the receiver's sell rate,
 			// times the received quantity, less the trade discount percent. Example: price 10, sell
 			// rate 1, quantity 5, discount 20 gives 10 * 5 * 80 / 100 = 40.
-			decimal matCost = (decimal) pol.UNIT_PRICE * (decimal) r.CurrencyExchange.SELL_RATE * (decimal) rl.RECEIVED_QTY * (((decimal) 100 - (decimal) pol.TRADE_DISC_PERCENT) / (decimal) 100);
+			decimal matCost = (decimal) pol.UNIT_PRICE * (decimal) r.CurrencyExchange.SELL_RATE * (decimal) rl.RECEIVED_QTY * ((100 - (decimal) pol.TRADE_DISC_PERCENT) / 100);
 
 			it.ActMaterialCostUnRounded = matCost;
 			if (r != null)

@@ -13,7 +13,7 @@ public class SERVICE_CHARGE : _SERVICE_CHARGE {
 	SITE _Site;
 	public SITE Site {
 		get {
-			if( _Site == null && (SITE_ID ?? "").Trim() != "" ) _Site = (SITE)new SITE(Database).Load(SITE_ID);
+			if( _Site == null && (SITE_ID ?? "").Trim() != "" ) _Site = new SITE(Database).Load(SITE_ID);
 			return _Site;
 		}
 	}

@@ -609,7 +609,7 @@ namespace BelnoLin.VE
         {
             // The cast to string picks the overload that takes SQLAppend. Without it, a bare null
             // could be ambiguous between overloads.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
         #endregion
     }

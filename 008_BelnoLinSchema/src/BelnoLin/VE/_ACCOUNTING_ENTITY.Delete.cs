@@ -27,7 +27,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sql.AppendFormat("WHERE ID = {0}ID ",ParameterPrefix);
-				FieldObjectDefinition FldDef= (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				FieldObjectDefinition FldDef= _TableObjectSchema.Fields["ID"];
 				Cmd.Parameters.Add(GetParameter(FldDef,_ID));
 			}
 

@@ -22,7 +22,7 @@ namespace BelnoLin.VE {
                     string prefix = string.Empty;
 
                         if (_TableObjectSchema.Fields.ContainsKey("ID")) {
-                            objFieldSchema = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                            objFieldSchema = _TableObjectSchema.Fields["ID"];
                             // prefix is always empty at this point, so the filter always starts
                             // with WHERE.
                             if (prefix == string.Empty)

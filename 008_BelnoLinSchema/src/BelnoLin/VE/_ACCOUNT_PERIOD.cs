@@ -223,7 +223,7 @@ namespace BelnoLin.VE {
 		/// </summary>
 		public void Save() {
 			OnSaveEvent?.Invoke(this, new System.EventArgs());
-			base.Save((DataRowState?)null);
+			base.Save(null);
 			OnAfterSaveEvent?.Invoke(this, new System.EventArgs());
 		}
 		

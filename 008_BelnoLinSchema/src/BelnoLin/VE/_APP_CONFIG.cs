@@ -151,12 +151,12 @@ namespace BelnoLin.VE
 		public void Save()
 		{
 			if( OnSaveEvent != null)
-				OnSaveEvent((this as _APP_CONFIG), new EventArgs());
+				OnSaveEvent(this, new EventArgs());
 
 			this.Save(null);
 
 			if(OnAfterSaveEvent != null)
-				OnAfterSaveEvent((this as _APP_CONFIG), new EventArgs());
+				OnAfterSaveEvent(this, new EventArgs());
 		}
 		/// <summary>
 		/// Raises the same event pair as Save(), but forces the given row state for the write.
@@ -164,14 +164,14 @@ namespace BelnoLin.VE
 		public void Save(System.Data.DataRowState rowState)
 		{
 			if( OnSaveEvent != null)
-				OnSaveEvent((this as _APP_CONFIG), new EventArgs());
+				OnSaveEvent(this, new EventArgs());
 			
 			// The cast to a nullable DataRowState selects the base overload. Without it, the call
 			// would bind back to this method and recurse until the stack overflows.
 			this.Save((System.Nullable<DataRowState>)rowState);
 
 			if(OnAfterSaveEvent != null)
-				OnAfterSaveEvent((this as _APP_CONFIG), new EventArgs());
+				OnAfterSaveEvent(this, new EventArgs());
 		}
 		/// <summary>
 		/// Counts rows matching id_ exactly. A null id_ counts rows with ID IS NULL. If the schema
@@ -358,10 +358,10 @@ namespace BelnoLin.VE
 
 			// Both events fire even when nothing was found, with the placeholder object as sender.
 			if( OnLoadEvent != null)
-				OnLoadEvent((objResponse as APP_CONFIG), new EventArgs());
+				OnLoadEvent(objResponse, new EventArgs());
 			
 			if( OnSingleLoadEvent != null)
-				OnSingleLoadEvent((objResponse as APP_CONFIG), new EventArgs());
+				OnSingleLoadEvent(objResponse, new EventArgs());
 			
 			return objResponse;
 		}
@@ -635,14 +635,14 @@ namespace BelnoLin.VE
 					// OnLoadEvent fires once per row as it is added. OnMultiLoadEvent fires once
 					// at the end, with the whole list as sender, even when the list is empty.
 					if( OnLoadEvent != null)
-						OnLoadEvent((de as APP_CONFIG), new EventArgs());
+						OnLoadEvent(de, new EventArgs());
 				}
 				reader.Close();
 			}
 			cmd.Dispose();
 
 			if( OnMultiLoadEvent != null)
-				OnMultiLoadEvent((objResponse as List<APP_CONFIG>), new EventArgs());
+				OnMultiLoadEvent(objResponse, new EventArgs());
 
 			return objResponse;
 		}
@@ -902,14 +902,14 @@ namespace BelnoLin.VE
 					}
 					objResponse.Add(de);
 					if( OnLoadEvent != null)
-						OnLoadEvent((de as APP_CONFIG), new EventArgs());
+						OnLoadEvent(de, new EventArgs());
 				}
 				reader.Close();
 			}
 			cmd.Dispose();
 
 			if( OnMultiLoadEvent != null)
-				OnMultiLoadEvent((objResponse as List<APP_CONFIG>), new EventArgs());
+				OnMultiLoadEvent(objResponse, new EventArgs());
 
 			return objResponse;
 		}

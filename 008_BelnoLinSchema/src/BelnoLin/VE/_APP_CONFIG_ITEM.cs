@@ -237,7 +237,7 @@ namespace BelnoLin.VE
 
             // Passing null makes the base class use the object's current row state to pick insert,
             // update or delete.
-            this.Save((DataRowState?)null);
+            this.Save(null);
 
             if(OnAfterSaveEvent != null)
                 OnAfterSaveEvent(this, new EventArgs());

@@ -292,7 +292,7 @@ namespace BelnoLin.VE
         }
 		public List<APP_CONFIG_USER> LoadBy(APP_CONFIG_USER dataObj)
         {
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
 		public List<APP_CONFIG_USER> LoadBy(APP_CONFIG_USER dataObj, string appendSqlWhere)
         {
@@ -418,7 +418,7 @@ namespace BelnoLin.VE
 
         public List<APP_CONFIG_USER> LoadLike(APP_CONFIG_USER dataObj)
         {
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 
         public List<APP_CONFIG_USER> LoadLike(APP_CONFIG_USER dataObj, string appendSqlWhere)
@@ -551,7 +551,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sbSQL.AppendFormat("WHERE PROGRAM_ID = {0}PROGRAM_ID ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_ID"];
+				field = _TableObjectSchema.Fields["PROGRAM_ID"];
 				cmd.Parameters.Add(GetParameter(field, _PROGRAM_ID));
 			}
 			if (_USER_ID == null)
@@ -559,7 +559,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sbSQL.AppendFormat("AND USER_ID = {0}USER_ID ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+				field = _TableObjectSchema.Fields["USER_ID"];
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
 			}
 			cmd.CommandText = sbSQL.ToString();
@@ -584,7 +584,7 @@ namespace BelnoLin.VE
 			// SQL.
 			if (_TableObjectSchema.Fields.ContainsKey("ID") && !DNUFields.Contains("ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field = _TableObjectSchema.Fields["ID"];
 				// columnWritten picks "SET" for the first assignment and "," for each one after it,
 				// so the assignments come out as SET a = .., b = ...
 				sbSQL.AppendFormat("{1} ID = {0}ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
@@ -593,7 +593,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_APP_CONFIG_ID") && !DNUFields.Contains("DEFAULT_APP_CONFIG_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_APP_CONFIG_ID"];
+				field = _TableObjectSchema.Fields["DEFAULT_APP_CONFIG_ID"];
 				sbSQL.AppendFormat("{1} DEFAULT_APP_CONFIG_ID = {0}DEFAULT_APP_CONFIG_ID ", ParameterPrefix, (columnWritten ? "," : "SET"));
 				cmd.Parameters.Add(GetParameter(field, _DEFAULT_APP_CONFIG_ID));
 				columnWritten = true;
@@ -607,7 +607,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sbSQL.AppendFormat("WHERE PROGRAM_ID = {0}PROGRAM_ID ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_ID"];
+				field = _TableObjectSchema.Fields["PROGRAM_ID"];
 				cmd.Parameters.Add(GetParameter(field, _PROGRAM_ID));
 			}
 			if (_USER_ID == null)
@@ -615,7 +615,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sbSQL.AppendFormat("AND USER_ID = {0}USER_ID ", ParameterPrefix);
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+				field = _TableObjectSchema.Fields["USER_ID"];
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
 			}
 			cmd.CommandText = sbSQL.ToString();
@@ -644,25 +644,25 @@ namespace BelnoLin.VE
 			// column list above, so columns and parameters stay paired.
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+				field = _TableObjectSchema.Fields["ID"];
 				sbSQL.AppendFormat(" {0}ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PROGRAM_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["PROGRAM_ID"];
+				field = _TableObjectSchema.Fields["PROGRAM_ID"];
 				sbSQL.AppendFormat(", {0}PROGRAM_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _PROGRAM_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("USER_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["USER_ID"];
+				field = _TableObjectSchema.Fields["USER_ID"];
 				sbSQL.AppendFormat(", {0}USER_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _USER_ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DEFAULT_APP_CONFIG_ID"))
 			{
-				field = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DEFAULT_APP_CONFIG_ID"];
+				field = _TableObjectSchema.Fields["DEFAULT_APP_CONFIG_ID"];
 				sbSQL.AppendFormat(", {0}DEFAULT_APP_CONFIG_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(field, _DEFAULT_APP_CONFIG_ID));
 			}

@@ -303,7 +303,7 @@ namespace BelnoLin.VE {
 		public void Save() {
 			if (OnSaveEvent != null) OnSaveEvent(this, new System.EventArgs());
 			// A null state makes the base save use the row's own state.
-			Save((DataRowState?)null);
+			Save(null);
 			if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new System.EventArgs());
 		}
 

@@ -153,8 +153,8 @@ namespace BelnoLin.VE
 			// check whether record exists by primary key
 			if (this._TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["CODE"];	
+				fieldDef =
+                    this._TableObjectSchema.Fields["CODE"];	
 				// whereFilter is always empty at this point, so the clause always starts with
 				// WHERE. The AND branch matters only if more key fields are added before it.
 				if (whereFilter == String.Empty) whereFilter = "WHERE";				else whereFilter = "AND";
@@ -206,8 +206,8 @@ namespace BelnoLin.VE
 			// filter for key fields
 			if (this._TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["CODE"];	
+				fieldDef =
+                    this._TableObjectSchema.Fields["CODE"];	
 				if (whereFilter == String.Empty) whereFilter = "WHERE";				else whereFilter = "AND";
 				if (code_ != null)				{
 					builder.AppendFormat("{0} CODE = {1}CODE ", 
@@ -289,8 +289,8 @@ namespace BelnoLin.VE
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["CODE"];
+				fieldDef =
+                    this._TableObjectSchema.Fields["CODE"];
 				// Properties left null on the filter object add no condition at all. A filter
 				// object with both fields null, and no appended text, loads every row of the
 				// table.
@@ -303,8 +303,8 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["DESCRIPTION"];
+				fieldDef =
+                    this._TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{					if (whereFilter == String.Empty) whereFilter = "WHERE";					else whereFilter = "AND";
 					builder.AppendFormat("{0} DESCRIPTION = {1}DESCRIPTION ", 
@@ -400,8 +400,8 @@ namespace BelnoLin.VE
 
 			if (this._TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["CODE"];
+				fieldDef =
+                    this._TableObjectSchema.Fields["CODE"];
 				if (dataObj.CODE != null)
 				{					if (whereFilter == String.Empty) whereFilter = "WHERE";					else whereFilter = "AND";
 					// The value is passed to LIKE unchanged, so any wildcards must be in the value
@@ -414,8 +414,8 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["DESCRIPTION"];
+				fieldDef =
+                    this._TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{					if (whereFilter == String.Empty) whereFilter = "WHERE";					else whereFilter = "AND";
 					builder.AppendFormat("{0} DESCRIPTION LIKE {1}DESCRIPTION ", 
@@ -517,8 +517,8 @@ namespace BelnoLin.VE
 			BelnoLin.Schema.FieldObjectDefinition     fieldDef;
 			builder.AppendFormat("WHERE CODE = {0}CODE ", 
 				this.ParameterPrefix);
-			fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-				this._TableObjectSchema.Fields["CODE"];
+			fieldDef =
+                this._TableObjectSchema.Fields["CODE"];
 			command.Parameters.Add(base.GetParameter(fieldDef, this._CODE));
 			}
 
@@ -578,8 +578,8 @@ namespace BelnoLin.VE
 			   			// comma.
 			   			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition) 
-					this._TableObjectSchema.Fields["DESCRIPTION"];
+				fieldDef =
+                    this._TableObjectSchema.Fields["DESCRIPTION"];
 				
 				builder.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ",
 					this.ParameterPrefix, columnWritten ? "," : "SET");
@@ -598,8 +598,8 @@ namespace BelnoLin.VE
 			{
 			builder.AppendFormat("WHERE CODE = {0}CODE ", 
 				this.ParameterPrefix);
-			fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-				this._TableObjectSchema.Fields["CODE"];
+			fieldDef =
+                this._TableObjectSchema.Fields["CODE"];
 			command.Parameters.Add(base.GetParameter(fieldDef, this._CODE));
 			}
 
@@ -663,8 +663,8 @@ namespace BelnoLin.VE
 			
 			if (this._TableObjectSchema.Fields.ContainsKey("CODE"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["CODE"];
+				fieldDef =
+                    this._TableObjectSchema.Fields["CODE"];
 				builder.AppendFormat(" {0}CODE ", 
 					this.ParameterPrefix);
 				// CODE is always sent as a parameter even when it is null. Whether a null key is
@@ -673,8 +673,8 @@ namespace BelnoLin.VE
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fieldDef = (BelnoLin.Schema.FieldObjectDefinition)
-					this._TableObjectSchema.Fields["DESCRIPTION"];
+				fieldDef =
+                    this._TableObjectSchema.Fields["DESCRIPTION"];
 				builder.AppendFormat(", {0}DESCRIPTION ", 
 					this.ParameterPrefix);
 				command.Parameters.Add(base.GetParameter(fieldDef, this._DESCRIPTION));

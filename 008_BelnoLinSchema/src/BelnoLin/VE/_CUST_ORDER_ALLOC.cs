@@ -858,7 +858,7 @@ namespace BelnoLin.VE
 			// joined with AND after any property conditions, or opens the WHERE clause when there
 			// are none. For example, with only PART_ID set and "QUANTITY > 0" appended, the clause
 			// becomes "WHERE PART_ID = <prefix>PART_ID AND QUANTITY > 0".
-			if(!string.IsNullOrEmpty((string)appendSqlWhere))
+			if(!string.IsNullOrEmpty(appendSqlWhere))
 			{
 				if(logicalOperator == string.Empty)
 					logicalOperator = "WHERE";
@@ -1136,7 +1136,7 @@ namespace BelnoLin.VE
 			
 			// The append string is handled as in LoadBy: it is inserted verbatim and joined with
 			// AND, or opens the WHERE clause when no pattern was emitted.
-			if(!string.IsNullOrEmpty((string)appendSqlWhere))
+			if(!string.IsNullOrEmpty(appendSqlWhere))
 			{
 				if(logicalOperator == string.Empty)
 					logicalOperator = "WHERE";

@@ -354,12 +354,12 @@ namespace BelnoLin.VE
 		public ArrayList LoadByA(object dataObj, string SQLAppend=null)
 		{
 			List<DASHBOARD_ITEM_AUTHORITY> resultList = LoadBy((DASHBOARD_ITEM_AUTHORITY)dataObj, SQLAppend);
-			return new ArrayList((ICollection)resultList);
+			return new ArrayList(resultList);
 		}
 		
 		public List<DASHBOARD_ITEM_AUTHORITY> LoadBy(DASHBOARD_ITEM_AUTHORITY dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -481,7 +481,7 @@ namespace BelnoLin.VE
 		public ArrayList LoadLikeA(object dataObj, string SQLAppend=null)
 		{
 			List<DASHBOARD_ITEM_AUTHORITY> resultList = LoadLike((DASHBOARD_ITEM_AUTHORITY)dataObj, SQLAppend);
-			return new ArrayList((ICollection)resultList);
+			return new ArrayList(resultList);
 		}
 		
 		public List<DASHBOARD_ITEM_AUTHORITY> LoadLike(DASHBOARD_ITEM_AUTHORITY dataObj)

@@ -180,7 +180,7 @@ namespace BelnoLin.VE
 			// The transaction is assigned to the connection before the command is created, and
 			// every write method keeps this order.
 			Database.Transaction = tx;
-			IDbCommand cmd = (IDbCommand) CreateNewCommand;
+			IDbCommand cmd = CreateNewCommand;
 			StringBuilder sb = new StringBuilder();
 			sb.Append("DELETE ");
 			sb.Append("FROM FINANCIAL_PERIOD ");
@@ -237,7 +237,7 @@ namespace BelnoLin.VE
 		public override void _SQLUpdateRow(IDbTransaction tx)
 		{
 			Database.Transaction = tx;
-			IDbCommand cmd = (IDbCommand) CreateNewCommand;
+			IDbCommand cmd = CreateNewCommand;
 			StringBuilder sb = new StringBuilder();
 			sb.Append("UPDATE FINANCIAL_PERIOD ");
 			FieldObjectDefinition fieldDefinition;
@@ -303,7 +303,7 @@ namespace BelnoLin.VE
 		public override void _SQLInsertRow(IDbTransaction tx)
 		{
 			Database.Transaction = tx;
-			IDbCommand cmd = (IDbCommand) CreateNewCommand;
+			IDbCommand cmd = CreateNewCommand;
 			StringBuilder sb = new StringBuilder();
 
 			// The column list and the VALUES list test the same schema fields in the same order.
@@ -368,7 +368,7 @@ namespace BelnoLin.VE
 				, decimal? acctYear_
 				, decimal? acctPeriod_)
 		{			
-			IDbCommand cmd = (IDbCommand) CreateNewCommand;
+			IDbCommand cmd = CreateNewCommand;
 			int returnValue= 0;
 			
 			StringBuilder sb = new StringBuilder();
@@ -451,7 +451,7 @@ namespace BelnoLin.VE
 			tmpObject.CALENDAR_ID = calendarId_;
 			tmpObject.ACCT_YEAR = acctYear_;
 			tmpObject.ACCT_PERIOD = acctPeriod_;
-			IDbCommand cmd = (IDbCommand) CreateNewCommand;
+			IDbCommand cmd = CreateNewCommand;
 			
 			StringBuilder sb = new StringBuilder();
 			sb.Append("SELECT ");
@@ -586,7 +586,7 @@ namespace BelnoLin.VE
 		/// <returns>FINANCIAL_PERIOD enumerated list.</returns>
 		public List<FINANCIAL_PERIOD> LoadBy(FINANCIAL_PERIOD dataObj, string appendSqlWhere)
 		{
-			IDbCommand cmd = (IDbCommand) CreateNewCommand;
+			IDbCommand cmd = CreateNewCommand;
 			List<FINANCIAL_PERIOD> results = new List<FINANCIAL_PERIOD>();
 			
 			StringBuilder sb = new StringBuilder();
@@ -739,7 +739,7 @@ namespace BelnoLin.VE
 		/// <returns>FINANCIAL_PERIOD enumerated list.</returns>		
 		public List<FINANCIAL_PERIOD> LoadLike(FINANCIAL_PERIOD dataObj, string appendSqlWhere)
 		{
-			IDbCommand cmd = (IDbCommand) CreateNewCommand;
+			IDbCommand cmd = CreateNewCommand;
 			List<FINANCIAL_PERIOD> results = new List<FINANCIAL_PERIOD>();
 			
 			StringBuilder sb = new StringBuilder();

@@ -175,7 +175,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["PROCESS_TYPE"];
 				// The first column present in the schema opens the clause with WHERE, and each
 				// later column is joined with AND. This holds whichever key columns happen to be
 				// missing.
@@ -198,7 +198,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ID"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceId_ != null)
 				{
@@ -213,7 +213,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_LINE_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceLineNo_.HasValue)
 				{
@@ -228,7 +228,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_DIST_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_DIST_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_DIST_NO"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceDistNo_.HasValue)
 				{
@@ -243,7 +243,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ENTRY_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceEntryNo_.HasValue)
 				{
@@ -258,7 +258,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (amountType_ != null)
 				{
@@ -273,7 +273,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fieldObj = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (glAccountId_ != null)
 				{
@@ -288,7 +288,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldObj = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (currencyId_ != null)
 				{
@@ -352,7 +352,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["PROCESS_TYPE"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				// As in SelectCount, a null key argument becomes IS NULL and does not widen the
 				// search.
@@ -369,7 +369,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ID"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceId_ != null)
 				{
@@ -384,7 +384,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_LINE_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceLineNo_.HasValue)
 				{
@@ -399,7 +399,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_DIST_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_DIST_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_DIST_NO"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceDistNo_.HasValue)
 				{
@@ -414,7 +414,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ENTRY_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (sourceEntryNo_.HasValue)
 				{
@@ -429,7 +429,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (amountType_ != null)
 				{
@@ -444,7 +444,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fieldObj = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (glAccountId_ != null)
 				{
@@ -459,7 +459,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldObj = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
 				if (currencyId_ != null)
 				{
@@ -533,7 +533,7 @@ namespace BelnoLin.VE
 		/*Select a collection of rows from the database matching the object passed in*/
 		public List<FIN_DIST_DETAIL> LoadBy(FIN_DIST_DETAIL dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/*Select a collection of rows from the database matching the object passed in*/
@@ -561,7 +561,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["PROCESS_TYPE"];
 				// The separator is only advanced when a condition is really appended. As a result,
 				// skipped columns do not leave a dangling WHERE or AND.
 				if(dataObj.PROCESS_TYPE  != null)
@@ -573,7 +573,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ID"];
 				if(dataObj.SOURCE_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -583,7 +583,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_LINE_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				if(dataObj.SOURCE_LINE_NO.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -593,7 +593,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_DIST_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_DIST_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_DIST_NO"];
 				if(dataObj.SOURCE_DIST_NO.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -603,7 +603,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ENTRY_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
 				if(dataObj.SOURCE_ENTRY_NO.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -613,7 +613,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				if(dataObj.AMOUNT_TYPE  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -623,7 +623,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fieldObj = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if(dataObj.GL_ACCOUNT_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -633,7 +633,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldObj = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if(dataObj.CURRENCY_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -643,7 +643,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SITE_ID"];
 				if(dataObj.SITE_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -653,7 +653,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT"];
 				if(dataObj.AMOUNT.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -724,7 +724,7 @@ namespace BelnoLin.VE
 		/*Select a collection of rows from the database and return an object collection like the object passed in*/
 		public List<FIN_DIST_DETAIL> LoadLike(FIN_DIST_DETAIL dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/*Select a collection of rows from the database and return an object collection like the object passed in*/
@@ -752,7 +752,7 @@ namespace BelnoLin.VE
 			
 			if(_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["PROCESS_TYPE"];
 				if(dataObj.PROCESS_TYPE  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -764,7 +764,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ID"];
 				if(dataObj.SOURCE_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -774,7 +774,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_LINE_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				if(dataObj.SOURCE_LINE_NO.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -784,7 +784,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_DIST_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_DIST_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_DIST_NO"];
 				if(dataObj.SOURCE_DIST_NO.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -794,7 +794,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ENTRY_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
 				if(dataObj.SOURCE_ENTRY_NO.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -804,7 +804,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				if(dataObj.AMOUNT_TYPE  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -814,7 +814,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fieldObj = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if(dataObj.GL_ACCOUNT_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -824,7 +824,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldObj = _TableObjectSchema.Fields["CURRENCY_ID"];
 				if(dataObj.CURRENCY_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -834,7 +834,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SITE_ID"];
 				if(dataObj.SITE_ID  != null)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -844,7 +844,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT"];
 				if(dataObj.AMOUNT.HasValue)
 				{
 					if(seperator == string.Empty) seperator = "WHERE"; else seperator = "AND";
@@ -922,7 +922,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("WHERE PROCESS_TYPE = {0}PROCESS_TYPE ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["PROCESS_TYPE"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _PROCESS_TYPE));
 			}
 			if(_SOURCE_ID == null)
@@ -932,7 +932,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_ID = {0}SOURCE_ID ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ID"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_ID));
 			}
 			if(_SOURCE_LINE_NO == null)
@@ -942,7 +942,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_LINE_NO = {0}SOURCE_LINE_NO ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_LINE_NO));
 			}
 			if(_SOURCE_DIST_NO == null)
@@ -952,7 +952,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_DIST_NO = {0}SOURCE_DIST_NO ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_DIST_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_DIST_NO"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_DIST_NO));
 			}
 			if(_SOURCE_ENTRY_NO == null)
@@ -962,7 +962,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_ENTRY_NO = {0}SOURCE_ENTRY_NO ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_ENTRY_NO));
 			}
 			if(_AMOUNT_TYPE == null)
@@ -972,7 +972,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _AMOUNT_TYPE));
 			}
 			if(_GL_ACCOUNT_ID == null)
@@ -982,7 +982,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fieldObj = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _GL_ACCOUNT_ID));
 			}
 			if(_CURRENCY_ID == null)
@@ -992,7 +992,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldObj = _TableObjectSchema.Fields["CURRENCY_ID"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _CURRENCY_ID));
 			}
 			
@@ -1021,7 +1021,7 @@ namespace BelnoLin.VE
 			// value.
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID") && !DNUFields.Contains("SITE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SITE_ID"];
 				sb.AppendFormat("{1} SITE_ID = {0}SITE_ID ", ParameterPrefix, columnWritten ? "," : "SET");
 				// The value is bound even when null, so a null SITE_ID or AMOUNT clears the
 				// column.
@@ -1030,7 +1030,7 @@ namespace BelnoLin.VE
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT") && !DNUFields.Contains("AMOUNT"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT"];
 				sb.AppendFormat("{1} AMOUNT = {0}AMOUNT ", ParameterPrefix, columnWritten ? "," : "SET");
 				cmd.Parameters.Add(GetParameter(fieldObj, _AMOUNT));
 				columnWritten = true;
@@ -1043,7 +1043,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("WHERE PROCESS_TYPE = {0}PROCESS_TYPE ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["PROCESS_TYPE"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _PROCESS_TYPE));
 			}
 			if(_SOURCE_ID == null)
@@ -1053,7 +1053,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_ID = {0}SOURCE_ID ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ID"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_ID));
 			}
 			if(_SOURCE_LINE_NO == null)
@@ -1063,7 +1063,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_LINE_NO = {0}SOURCE_LINE_NO ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_LINE_NO));
 			}
 			if(_SOURCE_DIST_NO == null)
@@ -1073,7 +1073,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_DIST_NO = {0}SOURCE_DIST_NO ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_DIST_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_DIST_NO"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_DIST_NO));
 			}
 			if(_SOURCE_ENTRY_NO == null)
@@ -1083,7 +1083,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND SOURCE_ENTRY_NO = {0}SOURCE_ENTRY_NO ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_ENTRY_NO));
 			}
 			if(_AMOUNT_TYPE == null)
@@ -1093,7 +1093,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND AMOUNT_TYPE = {0}AMOUNT_TYPE ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _AMOUNT_TYPE));
 			}
 			if(_GL_ACCOUNT_ID == null)
@@ -1103,7 +1103,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fieldObj = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _GL_ACCOUNT_ID));
 			}
 			if(_CURRENCY_ID == null)
@@ -1113,7 +1113,7 @@ namespace BelnoLin.VE
 			else
 			{
 				sb.AppendFormat("AND CURRENCY_ID = {0}CURRENCY_ID ", ParameterPrefix);
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldObj = _TableObjectSchema.Fields["CURRENCY_ID"];
 				cmd.Parameters.Add(GetParameter(fieldObj, _CURRENCY_ID));
 			}
 			
@@ -1151,61 +1151,61 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("PROCESS_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["PROCESS_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["PROCESS_TYPE"];
 				sb.AppendFormat(" {0}PROCESS_TYPE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _PROCESS_TYPE));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ID"];
 				sb.AppendFormat(", {0}SOURCE_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_ID));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_LINE_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_LINE_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_LINE_NO"];
 				sb.AppendFormat(", {0}SOURCE_LINE_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_LINE_NO));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_DIST_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_DIST_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_DIST_NO"];
 				sb.AppendFormat(", {0}SOURCE_DIST_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_DIST_NO));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SOURCE_ENTRY_NO"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
+				fieldObj = _TableObjectSchema.Fields["SOURCE_ENTRY_NO"];
 				sb.AppendFormat(", {0}SOURCE_ENTRY_NO ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _SOURCE_ENTRY_NO));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT_TYPE"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT_TYPE"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT_TYPE"];
 				sb.AppendFormat(", {0}AMOUNT_TYPE ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _AMOUNT_TYPE));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fieldObj = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				sb.AppendFormat(", {0}GL_ACCOUNT_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _GL_ACCOUNT_ID));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+				fieldObj = _TableObjectSchema.Fields["CURRENCY_ID"];
 				sb.AppendFormat(", {0}CURRENCY_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _CURRENCY_ID));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fieldObj = _TableObjectSchema.Fields["SITE_ID"];
 				sb.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _SITE_ID));
 			}
 			if(_TableObjectSchema.Fields.ContainsKey("AMOUNT"))
 			{
-				fieldObj = (FieldObjectDefinition)_TableObjectSchema.Fields["AMOUNT"];
+				fieldObj = _TableObjectSchema.Fields["AMOUNT"];
 				sb.AppendFormat(", {0}AMOUNT ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fieldObj, _AMOUNT));
 			}

@@ -488,7 +488,7 @@ namespace BelnoLin.VE {
 		/// <param name="dataObj">the typed object</param>
 		public List<GJ_LINE> LoadBy(GJ_LINE dataObj) {
 			// The explicit string cast picks the two-argument overload rather than this one.
-			return LoadBy(dataObj,(string)null);
+			return LoadBy(dataObj, null);
 		}
 		/// <summary>
 		/// Loads a collection using a shared typed object as a filter with an additional sql condition
@@ -803,7 +803,7 @@ namespace BelnoLin.VE {
 		/// <param name="dataObj">the typed object</param>
 		public List<GJ_LINE> LoadLike(GJ_LINE dataObj) {
 			// The explicit string cast picks the two-argument overload rather than this one.
-			return LoadLike(dataObj,(string)null);
+			return LoadLike(dataObj, null);
 		}
 		/// <summary>
 		/// Loads a collection using a shared typed object as a filter with an additional sql condition

@@ -180,7 +180,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fldDef = _TableObjectSchema.Fields["SITE_ID"];
 				// The first condition written opens with WHERE and each later one with AND. The
 				// same rule is used in every query builder here.
 				if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -196,7 +196,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("INTERFACE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INTERFACE_ID"];
+				fldDef = _TableObjectSchema.Fields["INTERFACE_ID"];
 				if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
 				else appendWhereOrAnd = "AND"; 
 				if (interfaceId_ != null)
@@ -257,7 +257,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fldDef = _TableObjectSchema.Fields["SITE_ID"];
 				if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
 				else appendWhereOrAnd = "AND"; 
 				if (siteId_ != null)
@@ -271,7 +271,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("INTERFACE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INTERFACE_ID"];
+				fldDef = _TableObjectSchema.Fields["INTERFACE_ID"];
 				if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
 				else appendWhereOrAnd = "AND"; 
 				if (interfaceId_ != null)
@@ -401,7 +401,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fldDef = _TableObjectSchema.Fields["SITE_ID"];
 				if (dataObj.SITE_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -413,7 +413,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("INTERFACE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INTERFACE_ID"];
+				fldDef = _TableObjectSchema.Fields["INTERFACE_ID"];
 				if (dataObj.INTERFACE_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -425,7 +425,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_GROUP_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_GROUP_ID"];
+				fldDef = _TableObjectSchema.Fields["GL_GROUP_ID"];
 				if (dataObj.GL_GROUP_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -437,7 +437,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if (dataObj.GL_ACCOUNT_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -563,7 +563,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+				fldDef = _TableObjectSchema.Fields["SITE_ID"];
 				if (dataObj.SITE_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -575,7 +575,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("INTERFACE_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INTERFACE_ID"];
+				fldDef = _TableObjectSchema.Fields["INTERFACE_ID"];
 				if (dataObj.INTERFACE_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -587,7 +587,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_GROUP_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_GROUP_ID"];
+				fldDef = _TableObjectSchema.Fields["GL_GROUP_ID"];
 				if (dataObj.GL_GROUP_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -599,7 +599,7 @@ namespace BelnoLin.VE
 
 			if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 			{
-				fldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+				fldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 				if (dataObj.GL_ACCOUNT_ID != null)
 				{
 					if (appendWhereOrAnd == String.Empty) appendWhereOrAnd = "WHERE";
@@ -699,7 +699,7 @@ namespace BelnoLin.VE
                 else
                 {
                     sql.AppendFormat("WHERE SITE_ID = {0}SITE_ID ", ParameterPrefix);
-                    fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+                    fldDef = _TableObjectSchema.Fields["SITE_ID"];
                     cmd.Parameters.Add(GetParameter(fldDef, this._SITE_ID));
                 }
 
@@ -710,7 +710,7 @@ namespace BelnoLin.VE
                 else
                 {
                     sql.AppendFormat("AND INTERFACE_ID = {0}INTERFACE_ID ", ParameterPrefix);
-                    fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["INTERFACE_ID"];
+                    fldDef = _TableObjectSchema.Fields["INTERFACE_ID"];
                     cmd.Parameters.Add(GetParameter(fldDef, this._INTERFACE_ID));
                 }
 
@@ -738,7 +738,7 @@ namespace BelnoLin.VE
 				// is written gets "SET" and later ones get a comma.
 				if ((_TableObjectSchema.Fields.ContainsKey("GL_GROUP_ID")) && (!DNUFields.Contains("GL_GROUP_ID")))
 				{
-					fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["GL_GROUP_ID"];
+					fldDef = _TableObjectSchema.Fields["GL_GROUP_ID"];
 					sql.AppendFormat("{1} GL_GROUP_ID = {0}GL_GROUP_ID ", ParameterPrefix, (appendComma) ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fldDef, this._GL_GROUP_ID));
 					appendComma = true;
@@ -746,7 +746,7 @@ namespace BelnoLin.VE
 
 				if ((_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID")) && (!DNUFields.Contains("GL_ACCOUNT_ID")))
 				{
-					fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+					fldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 					sql.AppendFormat("{1} GL_ACCOUNT_ID = {0}GL_ACCOUNT_ID ", ParameterPrefix, (appendComma) ? "," : "SET");
 					cmd.Parameters.Add(GetParameter(fldDef, this._GL_ACCOUNT_ID));
 					appendComma = true;
@@ -761,7 +761,7 @@ namespace BelnoLin.VE
                 else
                 {
                     sql.AppendFormat("WHERE SITE_ID = {0}SITE_ID ", ParameterPrefix);
-                    fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+                    fldDef = _TableObjectSchema.Fields["SITE_ID"];
                     cmd.Parameters.Add(GetParameter(fldDef, this._SITE_ID));
                 }
 
@@ -772,7 +772,7 @@ namespace BelnoLin.VE
                 else
                 {
                     sql.AppendFormat("AND INTERFACE_ID = {0}INTERFACE_ID ", ParameterPrefix);
-                    fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["INTERFACE_ID"];
+                    fldDef = _TableObjectSchema.Fields["INTERFACE_ID"];
                     cmd.Parameters.Add(GetParameter(fldDef, this._INTERFACE_ID));
                 }
 
@@ -814,28 +814,28 @@ namespace BelnoLin.VE
 
 				if (_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 				{
-					fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+					fldDef = _TableObjectSchema.Fields["SITE_ID"];
 					sql.AppendFormat(" {0}SITE_ID ", ParameterPrefix);
 					cmd.Parameters.Add(GetParameter(fldDef, this._SITE_ID));
 				}
 
 				if (_TableObjectSchema.Fields.ContainsKey("INTERFACE_ID"))
 				{
-					fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["INTERFACE_ID"];
+					fldDef = _TableObjectSchema.Fields["INTERFACE_ID"];
 					sql.AppendFormat(", {0}INTERFACE_ID ", ParameterPrefix);
 					cmd.Parameters.Add(GetParameter(fldDef, this._INTERFACE_ID));
 				}
 
 				if (_TableObjectSchema.Fields.ContainsKey("GL_GROUP_ID"))
 				{
-					fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["GL_GROUP_ID"];
+					fldDef = _TableObjectSchema.Fields["GL_GROUP_ID"];
 					sql.AppendFormat(", {0}GL_GROUP_ID ", ParameterPrefix);
 					cmd.Parameters.Add(GetParameter(fldDef, this._GL_GROUP_ID));
 				}
 
 				if (_TableObjectSchema.Fields.ContainsKey("GL_ACCOUNT_ID"))
 				{
-					fldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
+					fldDef = _TableObjectSchema.Fields["GL_ACCOUNT_ID"];
 					sql.AppendFormat(", {0}GL_ACCOUNT_ID ", ParameterPrefix);
 					cmd.Parameters.Add(GetParameter(fldDef, this._GL_ACCOUNT_ID));
 				}

@@ -643,7 +643,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
     /// <param name="dataObj">A GOTO_TABLE_COLUMN object with the criteria properties populated.</param>
     public List<GOTO_TABLE_COLUMN> LoadBy(GOTO_TABLE_COLUMN dataObj) 
     {
-        return LoadBy(dataObj, (string)null);
+        return LoadBy(dataObj, null);
     }
 
     /// <summary>
@@ -898,7 +898,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
     /// <param name="dataObj">A GOTO_TABLE_COLUMN object with the criteria properties populated.</param>
     public List<GOTO_TABLE_COLUMN> LoadLike(GOTO_TABLE_COLUMN dataObj) 
     {
-        return LoadLike(dataObj, (string)null);
+        return LoadLike(dataObj, null);
     }
 
     /// <summary>
@@ -1162,7 +1162,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("WHERE GOTO_VMPGM_PROGRAM_ID = {0}GOTO_VMPGM_PROGRAM_ID ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GOTO_VMPGM_PROGRAM_ID"];
+            fieldDef = _TableObjectSchema.Fields["GOTO_VMPGM_PROGRAM_ID"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _GOTO_VMPGM_PROGRAM_ID));
         }
 		// The WHERE clause is always opened by the first key column, so each later key column can
@@ -1172,7 +1172,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND GOTO_VMPGM_GOTO_ID = {0}GOTO_VMPGM_GOTO_ID ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GOTO_VMPGM_GOTO_ID"];
+            fieldDef = _TableObjectSchema.Fields["GOTO_VMPGM_GOTO_ID"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _GOTO_VMPGM_GOTO_ID));
         }
 		if (_TABLE_NAME == null) {
@@ -1180,7 +1180,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+            fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _TABLE_NAME));
         }
 		if (_COL_SEQ == null) {
@@ -1188,7 +1188,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND COL_SEQ = {0}COL_SEQ ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COL_SEQ"];
+            fieldDef = _TableObjectSchema.Fields["COL_SEQ"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _COL_SEQ));
         }
 		if (_COLUMN_NAME == null) {
@@ -1196,7 +1196,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND COLUMN_NAME = {0}COLUMN_NAME ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COLUMN_NAME"];
+            fieldDef = _TableObjectSchema.Fields["COLUMN_NAME"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _COLUMN_NAME));
         }
 
@@ -1230,19 +1230,19 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         // A column listed in DNUFields is left out of the UPDATE even when the schema has it, so
         // its stored value stays as it is whatever the property holds.
         if (_TableObjectSchema.Fields.ContainsKey("IS_PRIMARY")  && !DNUFields.Contains("IS_PRIMARY")) {
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PRIMARY"];
+            fieldDef = _TableObjectSchema.Fields["IS_PRIMARY"];
             sql.AppendFormat("{1} IS_PRIMARY = {0}IS_PRIMARY ", ParameterPrefix, columnWritten ? "," : "SET");
             dbCommand.Parameters.Add(GetParameter(fieldDef, _IS_PRIMARY));
             columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("IS_VALUE")  && !DNUFields.Contains("IS_VALUE")) {
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_VALUE"];
+            fieldDef = _TableObjectSchema.Fields["IS_VALUE"];
             sql.AppendFormat("{1} IS_VALUE = {0}IS_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
             dbCommand.Parameters.Add(GetParameter(fieldDef, _IS_VALUE));
             columnWritten = true;
         }
         if (_TableObjectSchema.Fields.ContainsKey("FIXED_VALUE")  && !DNUFields.Contains("FIXED_VALUE")) {
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["FIXED_VALUE"];
+            fieldDef = _TableObjectSchema.Fields["FIXED_VALUE"];
             sql.AppendFormat("{1} FIXED_VALUE = {0}FIXED_VALUE ", ParameterPrefix, columnWritten ? "," : "SET");
             dbCommand.Parameters.Add(GetParameter(fieldDef, _FIXED_VALUE));
             columnWritten = true;
@@ -1256,7 +1256,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("WHERE GOTO_VMPGM_PROGRAM_ID = {0}GOTO_VMPGM_PROGRAM_ID ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GOTO_VMPGM_PROGRAM_ID"];
+            fieldDef = _TableObjectSchema.Fields["GOTO_VMPGM_PROGRAM_ID"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _GOTO_VMPGM_PROGRAM_ID));
         }
 		if (_GOTO_VMPGM_GOTO_ID == null) {
@@ -1264,7 +1264,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND GOTO_VMPGM_GOTO_ID = {0}GOTO_VMPGM_GOTO_ID ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["GOTO_VMPGM_GOTO_ID"];
+            fieldDef = _TableObjectSchema.Fields["GOTO_VMPGM_GOTO_ID"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _GOTO_VMPGM_GOTO_ID));
         }
 		if (_TABLE_NAME == null) {
@@ -1272,7 +1272,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND TABLE_NAME = {0}TABLE_NAME ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TABLE_NAME"];
+            fieldDef = _TableObjectSchema.Fields["TABLE_NAME"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _TABLE_NAME));
         }
 		if (_COL_SEQ == null) {
@@ -1280,7 +1280,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND COL_SEQ = {0}COL_SEQ ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COL_SEQ"];
+            fieldDef = _TableObjectSchema.Fields["COL_SEQ"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _COL_SEQ));
         }
 		if (_COLUMN_NAME == null) {
@@ -1288,7 +1288,7 @@ public abstract class _GOTO_TABLE_COLUMN: BaseDomainObject
         }
 		else {
 			sql.AppendFormat("AND COLUMN_NAME = {0}COLUMN_NAME ", ParameterPrefix);
-            fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COLUMN_NAME"];
+            fieldDef = _TableObjectSchema.Fields["COLUMN_NAME"];
 			dbCommand.Parameters.Add(GetParameter(fieldDef, _COLUMN_NAME));
         }
 

@@ -99,7 +99,7 @@ namespace BelnoLin.VE
 				fieldDef = _TableObjectSchema.Fields["TRANSACTION_ID"];
 				// The key parameter is added last, so parameters stay in the same order as their
 				// names in the text.
-				dbCommand.Parameters.Add(GetParameter(fieldDef, (object)_TRANSACTION_ID));
+				dbCommand.Parameters.Add(GetParameter(fieldDef, _TRANSACTION_ID));
 			}
 
 			dbCommand.CommandText = dbText.ToString();

@@ -519,7 +519,7 @@ namespace BelnoLin.VE
             // The cast to a nullable state picks the base overload and passes null, which leaves
             // the row state as it already is. Without the cast the call would resolve back to one
             // of these wrappers.
-            Save((System.Data.DataRowState?)null);
+            Save(null);
             // This fires only after the base save returns. If the database call throws,
             // OnSaveEvent has fired but OnAfterSaveEvent does not.
             if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new System.EventArgs());

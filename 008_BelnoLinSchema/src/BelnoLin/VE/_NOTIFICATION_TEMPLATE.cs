@@ -91,7 +91,7 @@ namespace BelnoLin.VE {
     /// </summary>
     public void Save() {             if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
 
-      Save((System.Data.DataRowState?)null);      if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
+      Save(null);      if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
     }
     
     /// <summary>

@@ -176,7 +176,7 @@ namespace BelnoLin.VE
 
 			if ( _TableObjectSchema.Fields.ContainsKey("PART_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["PART_ID"];
+				fieldObject = _TableObjectSchema.Fields["PART_ID"];
 				// The first condition added opens the WHERE clause and each later one is joined
 				// with AND; if none of the key columns is in the schema, the count covers the
 				// whole table.
@@ -194,7 +194,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("BEGIN_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["BEGIN_DATE"];
+				fieldObject = _TableObjectSchema.Fields["BEGIN_DATE"];
 				if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
 				if ( beginDate_ != null )
 				{
@@ -207,7 +207,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("END_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["END_DATE"];
+				fieldObject = _TableObjectSchema.Fields["END_DATE"];
 				if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
 				if ( endDate_ != null )
 				{
@@ -220,7 +220,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldObject = _TableObjectSchema.Fields["SITE_ID"];
 				if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
 				if ( siteId_ != null )
 				{
@@ -271,7 +271,7 @@ namespace BelnoLin.VE
         
 			if ( _TableObjectSchema.Fields.ContainsKey("PART_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["PART_ID"];
+				fieldObject = _TableObjectSchema.Fields["PART_ID"];
 				if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
 				if ( partId_ != null )
 				{
@@ -284,7 +284,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("BEGIN_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["BEGIN_DATE"];
+				fieldObject = _TableObjectSchema.Fields["BEGIN_DATE"];
 				if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
 				if ( beginDate_ != null )
 				{
@@ -297,7 +297,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("END_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["END_DATE"];
+				fieldObject = _TableObjectSchema.Fields["END_DATE"];
 				if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
 				if ( endDate_ != null )
 				{
@@ -310,7 +310,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldObject = _TableObjectSchema.Fields["SITE_ID"];
 				if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
 				if ( siteId_ != null )
 				{
@@ -425,7 +425,7 @@ namespace BelnoLin.VE
         
 			if ( _TableObjectSchema.Fields.ContainsKey("PART_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["PART_ID"];
+				fieldObject = _TableObjectSchema.Fields["PART_ID"];
 				if (dataObj.PART_ID != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -435,7 +435,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("BEGIN_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["BEGIN_DATE"];
+				fieldObject = _TableObjectSchema.Fields["BEGIN_DATE"];
 				if (dataObj.BEGIN_DATE != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -445,7 +445,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("END_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["END_DATE"];
+				fieldObject = _TableObjectSchema.Fields["END_DATE"];
 				if (dataObj.END_DATE != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -455,7 +455,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("REPLENISH_LEVEL") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["REPLENISH_LEVEL"];
+				fieldObject = _TableObjectSchema.Fields["REPLENISH_LEVEL"];
 				if (dataObj.REPLENISH_LEVEL != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -465,7 +465,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("IS_RECURRING") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RECURRING"];
+				fieldObject = _TableObjectSchema.Fields["IS_RECURRING"];
 				if (dataObj.IS_RECURRING != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -475,7 +475,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldObject = _TableObjectSchema.Fields["SITE_ID"];
 				if (dataObj.SITE_ID != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -587,7 +587,7 @@ namespace BelnoLin.VE
         
 			if ( _TableObjectSchema.Fields.ContainsKey("PART_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["PART_ID"];
+				fieldObject = _TableObjectSchema.Fields["PART_ID"];
 				if (dataObj.PART_ID != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -597,7 +597,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("BEGIN_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["BEGIN_DATE"];
+				fieldObject = _TableObjectSchema.Fields["BEGIN_DATE"];
 				if (dataObj.BEGIN_DATE != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -607,7 +607,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("END_DATE") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["END_DATE"];
+				fieldObject = _TableObjectSchema.Fields["END_DATE"];
 				if (dataObj.END_DATE != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -617,7 +617,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("REPLENISH_LEVEL") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["REPLENISH_LEVEL"];
+				fieldObject = _TableObjectSchema.Fields["REPLENISH_LEVEL"];
 				if (dataObj.REPLENISH_LEVEL != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -627,7 +627,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("IS_RECURRING") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RECURRING"];
+				fieldObject = _TableObjectSchema.Fields["IS_RECURRING"];
 				if (dataObj.IS_RECURRING != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -637,7 +637,7 @@ namespace BelnoLin.VE
 			}
 			if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") )
 			{
-				fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldObject = _TableObjectSchema.Fields["SITE_ID"];
 				if (dataObj.SITE_ID != null)
 				{
 					if (operand == String.Empty)  operand = "WHERE"; else operand = "AND";
@@ -726,7 +726,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["PART_ID"];
+					fieldObject = _TableObjectSchema.Fields["PART_ID"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _PART_ID));
 				}
 				if ( _BEGIN_DATE == null ) 
@@ -736,7 +736,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("AND BEGIN_DATE = {0}BEGIN_DATE ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["BEGIN_DATE"];
+					fieldObject = _TableObjectSchema.Fields["BEGIN_DATE"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _BEGIN_DATE));
 				}
 				if ( _END_DATE == null ) 
@@ -746,7 +746,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("AND END_DATE = {0}END_DATE ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["END_DATE"];
+					fieldObject = _TableObjectSchema.Fields["END_DATE"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _END_DATE));
 				}
 				if ( _SITE_ID == null ) 
@@ -756,7 +756,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("AND SITE_ID = {0}SITE_ID ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+					fieldObject = _TableObjectSchema.Fields["SITE_ID"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _SITE_ID));
 				}
 				cmdWork.CommandText = sqlSB.ToString();
@@ -785,7 +785,7 @@ namespace BelnoLin.VE
 				// stays as it is.
 				if ( _TableObjectSchema.Fields.ContainsKey("REPLENISH_LEVEL") && !(DNUFields.Contains("REPLENISH_LEVEL")) )
 				{
-			 		fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["REPLENISH_LEVEL"];
+			 		fieldObject = _TableObjectSchema.Fields["REPLENISH_LEVEL"];
 					// The first assigned column opens the SET clause and each later one is
 					// preceded by a comma; columnWritten records whether a column has been written
 					// yet.
@@ -796,7 +796,7 @@ namespace BelnoLin.VE
 
 				if ( _TableObjectSchema.Fields.ContainsKey("IS_RECURRING") && !(DNUFields.Contains("IS_RECURRING")) )
 				{
-			 		fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RECURRING"];
+			 		fieldObject = _TableObjectSchema.Fields["IS_RECURRING"];
 					sqlSB.AppendFormat("{1} IS_RECURRING = {0}IS_RECURRING ",ParameterPrefix,columnWritten ? "," : "SET");
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_IS_RECURRING));
 					columnWritten = true;
@@ -811,7 +811,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("WHERE PART_ID = {0}PART_ID ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["PART_ID"];
+					fieldObject = _TableObjectSchema.Fields["PART_ID"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _PART_ID));
 				}
 				if ( _BEGIN_DATE == null ) 
@@ -821,7 +821,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("AND BEGIN_DATE = {0}BEGIN_DATE ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["BEGIN_DATE"];
+					fieldObject = _TableObjectSchema.Fields["BEGIN_DATE"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _BEGIN_DATE));
 				}
 				if ( _END_DATE == null ) 
@@ -831,7 +831,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("AND END_DATE = {0}END_DATE ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["END_DATE"];
+					fieldObject = _TableObjectSchema.Fields["END_DATE"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _END_DATE));
 				}
 				if ( _SITE_ID == null ) 
@@ -841,7 +841,7 @@ namespace BelnoLin.VE
 				else
 				{
 					sqlSB.AppendFormat("AND SITE_ID = {0}SITE_ID ", ParameterPrefix);
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+					fieldObject = _TableObjectSchema.Fields["SITE_ID"];
 					cmdWork.Parameters.Add(this.GetParameter(fieldObject, _SITE_ID));
 				}
 				cmdWork.CommandText = sqlSB.ToString();
@@ -874,37 +874,37 @@ namespace BelnoLin.VE
 				FieldObjectDefinition fieldObject;
 				if ( _TableObjectSchema.Fields.ContainsKey("PART_ID") )
 				{
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["PART_ID"];
+					fieldObject = _TableObjectSchema.Fields["PART_ID"];
 					sqlSB.AppendFormat(" {0}PART_ID ", ParameterPrefix);
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_PART_ID));
 				}
 				if ( _TableObjectSchema.Fields.ContainsKey("BEGIN_DATE") )
 				{
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["BEGIN_DATE"];
+					fieldObject = _TableObjectSchema.Fields["BEGIN_DATE"];
 					sqlSB.AppendFormat(", {0}BEGIN_DATE ", ParameterPrefix);
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_BEGIN_DATE));
 				}
 				if ( _TableObjectSchema.Fields.ContainsKey("END_DATE") )
 				{
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["END_DATE"];
+					fieldObject = _TableObjectSchema.Fields["END_DATE"];
 					sqlSB.AppendFormat(", {0}END_DATE ", ParameterPrefix);
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_END_DATE));
 				}
 				if ( _TableObjectSchema.Fields.ContainsKey("REPLENISH_LEVEL") )
 				{
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["REPLENISH_LEVEL"];
+					fieldObject = _TableObjectSchema.Fields["REPLENISH_LEVEL"];
 					sqlSB.AppendFormat(", {0}REPLENISH_LEVEL ", ParameterPrefix);
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_REPLENISH_LEVEL));
 				}
 				if ( _TableObjectSchema.Fields.ContainsKey("IS_RECURRING") )
 				{
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RECURRING"];
+					fieldObject = _TableObjectSchema.Fields["IS_RECURRING"];
 					sqlSB.AppendFormat(", {0}IS_RECURRING ", ParameterPrefix);
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_IS_RECURRING));
 				}
 				if ( _TableObjectSchema.Fields.ContainsKey("SITE_ID") )
 				{
-					fieldObject = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+					fieldObject = _TableObjectSchema.Fields["SITE_ID"];
 					sqlSB.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
 					cmdWork.Parameters.Add(GetParameter(fieldObject,_SITE_ID));
 				}

@@ -26,7 +26,7 @@ namespace BelnoLin.VE
 		public List<PART_SITE> LoadBy(PART_SITE dataObj)
 		{
 			// The cast to string picks the overload that takes an append clause.
-			return LoadBy(dataObj, (string) null);
+			return LoadBy(dataObj, null);
 		}
 
 	}

@@ -164,7 +164,7 @@ namespace BelnoLin.VE {
 			if(OnSaveEvent != null) OnSaveEvent(this,new EventArgs());
 			// The cast to a null DataRowState lets the base save choose insert or update from the
 			// current row state; without the cast the call would bind back to this overload.
-			Save((System.Nullable<System.Data.DataRowState>) null);
+			Save(null);
 			// The after-save event is raised only if the save returns normally; an exception from
 			// the write skips it.
 			if(OnAfterSaveEvent != null) OnAfterSaveEvent(this,new EventArgs());

@@ -996,7 +996,7 @@ namespace BelnoLin.VE
 				// Raised for each line right after it joins the list and before the next row is
 				// read, so the reader is still open while handlers run. A handler that throws ends
 				// the load, and no list is returned.
-				if (OnLoadEvent != null) { OnLoadEvent((BaseDomainObject)tempLISTObj, new EventArgs());  }
+				if (OnLoadEvent != null) { OnLoadEvent(tempLISTObj, new EventArgs());  }
 			}
 			// Closed here, once every row has been mapped and raised, before the command is
 			// disposed and the batch event fires.

@@ -822,7 +822,7 @@ namespace BelnoLin.VE
             if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
             // The null is cast to DataRowState? so it binds to the nullable overload with no
             // explicit action. The save then rests on the state the object already holds.
-            Save((DataRowState?)null);
+            Save(null);
             // This runs only when the save above returns normally. If the save throws, handlers of
             // OnAfterSaveEvent are not called.
             if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());

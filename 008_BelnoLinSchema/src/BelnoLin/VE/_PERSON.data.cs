@@ -186,7 +186,7 @@ namespace BelnoLin.VE
                 // counted.
                 if (_TableObjectSchema.Fields.ContainsKey("ID"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                    field_ = _TableObjectSchema.Fields["ID"];
                     if (whereCmdBit == string.Empty)
                         whereCmdBit = "WHERE";
                     else
@@ -250,7 +250,7 @@ namespace BelnoLin.VE
 
                 if (_TableObjectSchema.Fields.ContainsKey("ID"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                    field_ = _TableObjectSchema.Fields["ID"];
                     if (whereCmdBit == string.Empty)
                         whereCmdBit = "WHERE";
                     else
@@ -382,7 +382,7 @@ namespace BelnoLin.VE
 
                 if (_TableObjectSchema.Fields.ContainsKey("ID"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                    field_ = _TableObjectSchema.Fields["ID"];
 
                     // Only properties that are not null become filters, so a null property never
                     // produces an "IS NULL" test. An object with every property null and no
@@ -399,7 +399,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("NAME"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                    field_ = _TableObjectSchema.Fields["NAME"];
 
                     if (dataObj.NAME != null)
                     {
@@ -413,7 +413,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_APPROVER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_APPROVER"];
+                    field_ = _TableObjectSchema.Fields["IS_APPROVER"];
 
                     if (dataObj.IS_APPROVER != null)
                     {
@@ -427,7 +427,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_BUYER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_BUYER"];
+                    field_ = _TableObjectSchema.Fields["IS_BUYER"];
 
                     if (dataObj.IS_BUYER != null)
                     {
@@ -441,7 +441,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_PLANNER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PLANNER"];
+                    field_ = _TableObjectSchema.Fields["IS_PLANNER"];
 
                     if (dataObj.IS_PLANNER != null)
                     {
@@ -455,7 +455,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_REQUESTER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_REQUESTER"];
+                    field_ = _TableObjectSchema.Fields["IS_REQUESTER"];
 
                     if (dataObj.IS_REQUESTER != null)
                     {
@@ -589,7 +589,7 @@ namespace BelnoLin.VE
 
                 if (_TableObjectSchema.Fields.ContainsKey("ID"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                    field_ = _TableObjectSchema.Fields["ID"];
 
                     if (dataObj.ID != null)
                     {
@@ -606,7 +606,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("NAME"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                    field_ = _TableObjectSchema.Fields["NAME"];
 
                     if (dataObj.NAME != null)
                     {
@@ -620,7 +620,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_APPROVER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_APPROVER"];
+                    field_ = _TableObjectSchema.Fields["IS_APPROVER"];
 
                     if (dataObj.IS_APPROVER != null)
                     {
@@ -634,7 +634,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_BUYER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_BUYER"];
+                    field_ = _TableObjectSchema.Fields["IS_BUYER"];
 
                     if (dataObj.IS_BUYER != null)
                     {
@@ -648,7 +648,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_PLANNER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PLANNER"];
+                    field_ = _TableObjectSchema.Fields["IS_PLANNER"];
 
                     if (dataObj.IS_PLANNER != null)
                     {
@@ -662,7 +662,7 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_REQUESTER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_REQUESTER"];
+                    field_ = _TableObjectSchema.Fields["IS_REQUESTER"];
 
                     if (dataObj.IS_REQUESTER != null)
                     {
@@ -775,7 +775,7 @@ namespace BelnoLin.VE
                 else
                 {
                     sqlCmd.AppendFormat("WHERE ID = {0}ID ",  ParameterPrefix);
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                    field_ = _TableObjectSchema.Fields["ID"];
                     cmd.Parameters.Add(GetParameter(field_,  _ID));
                 }
 
@@ -811,7 +811,7 @@ namespace BelnoLin.VE
                 // statement is not valid SQL.
                 if (_TableObjectSchema.Fields.ContainsKey("NAME") && !DNUFields.Contains("NAME"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                    field_ = _TableObjectSchema.Fields["NAME"];
                     // The first field written opens the clause with SET and every later one is
                     // prefixed with a comma, so field order does not matter for the syntax.
                     sqlCmd.AppendFormat("{1} NAME = {0}NAME ",  ParameterPrefix, hasPreviousUpdateField ? "," : "SET");
@@ -820,28 +820,28 @@ namespace BelnoLin.VE
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_APPROVER") && !DNUFields.Contains("IS_APPROVER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_APPROVER"];
+                    field_ = _TableObjectSchema.Fields["IS_APPROVER"];
                     sqlCmd.AppendFormat("{1} IS_APPROVER = {0}IS_APPROVER ",  ParameterPrefix, hasPreviousUpdateField ? "," : "SET");
                     cmd.Parameters.Add(GetParameter(field_,  _IS_APPROVER));
                     hasPreviousUpdateField = true;
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_BUYER") && !DNUFields.Contains("IS_BUYER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_BUYER"];
+                    field_ = _TableObjectSchema.Fields["IS_BUYER"];
                     sqlCmd.AppendFormat("{1} IS_BUYER = {0}IS_BUYER ",  ParameterPrefix, hasPreviousUpdateField ? "," : "SET");
                     cmd.Parameters.Add(GetParameter(field_,  _IS_BUYER));
                     hasPreviousUpdateField = true;
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_PLANNER") && !DNUFields.Contains("IS_PLANNER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PLANNER"];
+                    field_ = _TableObjectSchema.Fields["IS_PLANNER"];
                     sqlCmd.AppendFormat("{1} IS_PLANNER = {0}IS_PLANNER ",  ParameterPrefix, hasPreviousUpdateField ? "," : "SET");
                     cmd.Parameters.Add(GetParameter(field_,  _IS_PLANNER));
                     hasPreviousUpdateField = true;
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_REQUESTER") && !DNUFields.Contains("IS_REQUESTER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_REQUESTER"];
+                    field_ = _TableObjectSchema.Fields["IS_REQUESTER"];
                     sqlCmd.AppendFormat("{1} IS_REQUESTER = {0}IS_REQUESTER ",  ParameterPrefix, hasPreviousUpdateField ? "," : "SET");
                     cmd.Parameters.Add(GetParameter(field_,  _IS_REQUESTER));
                     hasPreviousUpdateField = true;
@@ -856,7 +856,7 @@ namespace BelnoLin.VE
                 else
                 {
                     sqlCmd.AppendFormat("WHERE ID = {0}ID ",  ParameterPrefix);
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                    field_ = _TableObjectSchema.Fields["ID"];
                     cmd.Parameters.Add(GetParameter(field_,  _ID));
                 }
 
@@ -902,37 +902,37 @@ namespace BelnoLin.VE
 
                 if (_TableObjectSchema.Fields.ContainsKey("ID"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                    field_ = _TableObjectSchema.Fields["ID"];
                     sqlCmd.AppendFormat(" {0}ID ",  ParameterPrefix);
                     cmd.Parameters.Add(GetParameter(field_,  _ID));
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("NAME"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                    field_ = _TableObjectSchema.Fields["NAME"];
                     sqlCmd.AppendFormat(", {0}NAME ",  ParameterPrefix);
                     cmd.Parameters.Add(GetParameter(field_,  _NAME));
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_APPROVER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_APPROVER"];
+                    field_ = _TableObjectSchema.Fields["IS_APPROVER"];
                     sqlCmd.AppendFormat(", {0}IS_APPROVER ",  ParameterPrefix);
                     cmd.Parameters.Add(GetParameter(field_,  _IS_APPROVER));
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_BUYER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_BUYER"];
+                    field_ = _TableObjectSchema.Fields["IS_BUYER"];
                     sqlCmd.AppendFormat(", {0}IS_BUYER ",  ParameterPrefix);
                     cmd.Parameters.Add(GetParameter(field_,  _IS_BUYER));
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_PLANNER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_PLANNER"];
+                    field_ = _TableObjectSchema.Fields["IS_PLANNER"];
                     sqlCmd.AppendFormat(", {0}IS_PLANNER ",  ParameterPrefix);
                     cmd.Parameters.Add(GetParameter(field_,  _IS_PLANNER));
                 }
                 if (_TableObjectSchema.Fields.ContainsKey("IS_REQUESTER"))
                 {
-                    field_ = (FieldObjectDefinition)_TableObjectSchema.Fields["IS_REQUESTER"];
+                    field_ = _TableObjectSchema.Fields["IS_REQUESTER"];
                     sqlCmd.AppendFormat(", {0}IS_REQUESTER ",  ParameterPrefix);
                     cmd.Parameters.Add(GetParameter(field_,  _IS_REQUESTER));
                 }

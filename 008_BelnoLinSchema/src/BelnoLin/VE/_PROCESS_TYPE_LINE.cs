@@ -247,7 +247,7 @@ namespace BelnoLin.VE
         public void Save()
 		{
             if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
-            Save((DataRowState?)null);
+            Save(null);
             if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
 		}
         /// <summary>

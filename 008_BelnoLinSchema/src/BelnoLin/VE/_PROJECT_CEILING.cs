@@ -538,7 +538,7 @@ public abstract class _PROJECT_CEILING : BaseDomainObject
 		/// <param name="dataObj"></param>
 		public List<PROJECT_CEILING> LoadBy(PROJECT_CEILING dataObj)
 		{
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 
 		/// <summary>
@@ -790,7 +790,7 @@ public abstract class _PROJECT_CEILING : BaseDomainObject
         /// <param name="dataObj"></param>
         public List<PROJECT_CEILING> LoadLike(PROJECT_CEILING dataObj)
 		{
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 
 		/// <summary>

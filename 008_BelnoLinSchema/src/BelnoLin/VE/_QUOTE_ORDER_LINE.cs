@@ -267,7 +267,7 @@ namespace BelnoLin.VE {
             // A null state lets the base class choose INSERT, UPDATE or DELETE from the object's
             // own state. OnAfterSaveEvent sits after the call, so it only runs when the write
             // returned normally.
-            Save((DataRowState?)null); if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs()); 
+            Save(null); if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs()); 
         }
 
 		/// <summary>
@@ -624,7 +624,7 @@ namespace BelnoLin.VE {
         /// </summary>
         public List<QUOTE_ORDER_LINE> LoadBy(QUOTE_ORDER_LINE dataObj) {
             // The cast picks the two-argument overload with no extra SQL.
-            return LoadBy(dataObj, (String)null);
+            return LoadBy(dataObj, null);
         }
 
         /// <summary>
@@ -1024,7 +1024,7 @@ namespace BelnoLin.VE {
         /// </summary>
         public List<QUOTE_ORDER_LINE> LoadLike(QUOTE_ORDER_LINE dataObj) {
             // The cast picks the two-argument overload with no extra SQL.
-            return LoadLike(dataObj, (String)null);
+            return LoadLike(dataObj, null);
         }
 
         /// <summary>

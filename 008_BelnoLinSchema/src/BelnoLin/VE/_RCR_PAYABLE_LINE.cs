@@ -464,7 +464,7 @@ namespace BelnoLin.VE
 			if (OnSaveEvent != null)
 				OnSaveEvent(this, new System.EventArgs());
 			//
-			this.Save((DataRowState?)null);
+			this.Save(null);
 			//
 			if (OnAfterSaveEvent != null)
 				OnAfterSaveEvent(this, new System.EventArgs());

@@ -201,7 +201,7 @@ namespace BelnoLin.VE
         /// </summary>
         public void Save() {
             if (OnSaveEvent != null) OnSaveEvent(this, new System.EventArgs());
-            Save((DataRowState?)null);
+            Save(null);
             if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new System.EventArgs());
         }
         public void Save(DataRowState rowState) {

@@ -275,7 +275,7 @@ namespace BelnoLin.VE
 			if(OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
 			// The cast picks the nullable overload, so this call does not recurse into the
 			// Save(DataRowState) overload below.
-			Save((System.Data.DataRowState?)null);
+			Save(null);
 
 			if(OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
 			}
@@ -306,7 +306,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SITE_ID"];
 				// The first condition opens with WHERE and each later one with AND. The string is
 				// re-tested for every column, so the order in which columns are checked does not
 				// matter.
@@ -329,7 +329,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_ID"];
 				if(where == string.Empty)
 					where = "WHERE";
 				else
@@ -410,7 +410,7 @@ namespace BelnoLin.VE
 			// SelectCount counts.
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SITE_ID"];
 				if(where == string.Empty)
 					where = "WHERE";
 				else
@@ -425,7 +425,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_ID"];
 				if(where == string.Empty)
 					where = "WHERE";
 				else
@@ -650,7 +650,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SITE_ID"];
 				// Here a null field means "no filter on this column", unlike Load and SelectCount,
 				// which turn a null key into IS NULL. A probe object with every field null selects
 				// the whole table, apart from any appendSqlWhere text.
@@ -666,7 +666,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_ID"];
 				if(dataObj.SERVICE_ID != null)
 					{
 					if(where == string.Empty)
@@ -679,7 +679,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VENDOR_ID"];
+				fieldDef = _TableObjectSchema.Fields["VENDOR_ID"];
 				if(dataObj.VENDOR_ID != null)
 					{
 					if(where == string.Empty)
@@ -692,7 +692,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_MIN_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_MIN_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_MIN_CHARGE"];
 				if(dataObj.EST_MIN_CHARGE != null)
 					{
 					if(where == string.Empty)
@@ -705,7 +705,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_BASE_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_BASE_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_BASE_CHARGE"];
 				if(dataObj.EST_BASE_CHARGE != null)
 					{
 					if(where == string.Empty)
@@ -718,7 +718,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_PART_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_PART_ID"];
 				if(dataObj.SERVICE_PART_ID != null)
 					{
 					if(where == string.Empty)
@@ -731,7 +731,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("PLAN_TRANSIT_DAYS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
+				fieldDef = _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
 				if(dataObj.PLAN_TRANSIT_DAYS != null)
 					{
 					if(where == string.Empty)
@@ -744,7 +744,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SCHEDULE_RANK"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SCHEDULE_RANK"];
+				fieldDef = _TableObjectSchema.Fields["SCHEDULE_RANK"];
 				if(dataObj.SCHEDULE_RANK != null)
 					{
 					if(where == string.Empty)
@@ -757,7 +757,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN"];
+				fieldDef = _TableObjectSchema.Fields["RUN"];
 				if(dataObj.RUN != null)
 					{
 					if(where == string.Empty)
@@ -770,7 +770,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN_TYPE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["RUN_TYPE"];
 				if(dataObj.RUN_TYPE != null)
 					{
 					if(where == string.Empty)
@@ -783,7 +783,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("LOAD_SIZE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
 				if(dataObj.LOAD_SIZE_QTY != null)
 					{
 					if(where == string.Empty)
@@ -796,7 +796,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("MINIMUM_MOVE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
 				if(dataObj.MINIMUM_MOVE_QTY != null)
 					{
 					if(where == string.Empty)
@@ -809,7 +809,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_COST_PER_UNIT"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
+				fieldDef = _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
 				if(dataObj.EST_COST_PER_UNIT != null)
 					{
 					if(where == string.Empty)
@@ -822,7 +822,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+				fieldDef = _TableObjectSchema.Fields["STATUS"];
 				if(dataObj.STATUS != null)
 					{
 					if(where == string.Empty)
@@ -835,7 +835,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("VAT_CODE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VAT_CODE"];
+				fieldDef = _TableObjectSchema.Fields["VAT_CODE"];
 				if(dataObj.VAT_CODE != null)
 					{
 					if(where == string.Empty)
@@ -848,7 +848,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
+				fieldDef = _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
 				if(dataObj.INTRASTAT_INCLUDE != null)
 					{
 					if(where == string.Empty)
@@ -861,7 +861,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS_EFF_DATE"];
+				fieldDef = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
 				if(dataObj.STATUS_EFF_DATE != null)
 					{
 					if(where == string.Empty)
@@ -874,7 +874,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
 				if(dataObj.BID_RATE_CATEGORY_ID != null)
 					{
 					if(where == string.Empty)
@@ -1098,7 +1098,7 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SITE_ID"];
 				// As in LoadBy, a null field adds no condition. Only the fields set on the probe
 				// object narrow the search.
 				if(dataObj.SITE_ID != null)
@@ -1116,7 +1116,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_ID"];
 				if(dataObj.SERVICE_ID != null)
 					{
 					if(where == string.Empty)
@@ -1129,7 +1129,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VENDOR_ID"];
+				fieldDef = _TableObjectSchema.Fields["VENDOR_ID"];
 				if(dataObj.VENDOR_ID != null)
 					{
 					if(where == string.Empty)
@@ -1142,7 +1142,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_MIN_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_MIN_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_MIN_CHARGE"];
 				if(dataObj.EST_MIN_CHARGE != null)
 					{
 					if(where == string.Empty)
@@ -1157,7 +1157,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_BASE_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_BASE_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_BASE_CHARGE"];
 				if(dataObj.EST_BASE_CHARGE != null)
 					{
 					if(where == string.Empty)
@@ -1170,7 +1170,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_PART_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_PART_ID"];
 				if(dataObj.SERVICE_PART_ID != null)
 					{
 					if(where == string.Empty)
@@ -1183,7 +1183,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("PLAN_TRANSIT_DAYS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
+				fieldDef = _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
 				if(dataObj.PLAN_TRANSIT_DAYS != null)
 					{
 					if(where == string.Empty)
@@ -1196,7 +1196,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SCHEDULE_RANK"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SCHEDULE_RANK"];
+				fieldDef = _TableObjectSchema.Fields["SCHEDULE_RANK"];
 				if(dataObj.SCHEDULE_RANK != null)
 					{
 					if(where == string.Empty)
@@ -1209,7 +1209,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN"];
+				fieldDef = _TableObjectSchema.Fields["RUN"];
 				if(dataObj.RUN != null)
 					{
 					if(where == string.Empty)
@@ -1222,7 +1222,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN_TYPE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["RUN_TYPE"];
 				if(dataObj.RUN_TYPE != null)
 					{
 					if(where == string.Empty)
@@ -1235,7 +1235,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("LOAD_SIZE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
 				if(dataObj.LOAD_SIZE_QTY != null)
 					{
 					if(where == string.Empty)
@@ -1248,7 +1248,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("MINIMUM_MOVE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
 				if(dataObj.MINIMUM_MOVE_QTY != null)
 					{
 					if(where == string.Empty)
@@ -1261,7 +1261,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_COST_PER_UNIT"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
+				fieldDef = _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
 				if(dataObj.EST_COST_PER_UNIT != null)
 					{
 					if(where == string.Empty)
@@ -1274,7 +1274,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+				fieldDef = _TableObjectSchema.Fields["STATUS"];
 				if(dataObj.STATUS != null)
 					{
 					if(where == string.Empty)
@@ -1287,7 +1287,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("VAT_CODE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VAT_CODE"];
+				fieldDef = _TableObjectSchema.Fields["VAT_CODE"];
 				if(dataObj.VAT_CODE != null)
 					{
 					if(where == string.Empty)
@@ -1300,7 +1300,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
+				fieldDef = _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
 				if(dataObj.INTRASTAT_INCLUDE != null)
 					{
 					if(where == string.Empty)
@@ -1313,7 +1313,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS_EFF_DATE"];
+				fieldDef = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
 				if(dataObj.STATUS_EFF_DATE != null)
 					{
 					if(where == string.Empty)
@@ -1326,7 +1326,7 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
 				if(dataObj.BID_RATE_CATEGORY_ID != null)
 					{
 					if(where == string.Empty)
@@ -1497,7 +1497,7 @@ namespace BelnoLin.VE
 				// The key definitions are read with the indexer, without a ContainsKey test. This
 				// code therefore requires SITE_ID and SERVICE_ID to be present in the loaded
 				// schema.
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SITE_ID"];
 				cmd.Parameters.Add (GetParameter(fieldDef, _SITE_ID));
 				}
 
@@ -1510,7 +1510,7 @@ namespace BelnoLin.VE
 			else
 				{
 				sql.AppendFormat("AND SERVICE_ID = {0}SERVICE_ID ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_ID"];
 				cmd.Parameters.Add (GetParameter(fieldDef, _SERVICE_ID));
 				}
 			cmd.CommandText = sql.ToString();
@@ -1536,7 +1536,7 @@ namespace BelnoLin.VE
 			// a column in DNUFields leaves its stored value unchanged on update.
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_ID") && !DNUFields.Contains("VENDOR_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VENDOR_ID"];
+				fieldDef = _TableObjectSchema.Fields["VENDOR_ID"];
 				// The first column written gets SET and each later one gets a comma. If every
 				// non-key column were skipped, no SET clause would be produced.
 				sql.AppendFormat ("{1} VENDOR_ID = {0}VENDOR_ID ", ParameterPrefix, (needComma? ",":"SET"));
@@ -1546,105 +1546,105 @@ namespace BelnoLin.VE
 
 			if(_TableObjectSchema.Fields.ContainsKey("EST_MIN_CHARGE") && !DNUFields.Contains("EST_MIN_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_MIN_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_MIN_CHARGE"];
 				sql.AppendFormat ("{1} EST_MIN_CHARGE = {0}EST_MIN_CHARGE ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _EST_MIN_CHARGE));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_BASE_CHARGE") && !DNUFields.Contains("EST_BASE_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_BASE_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_BASE_CHARGE"];
 				sql.AppendFormat ("{1} EST_BASE_CHARGE = {0}EST_BASE_CHARGE ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _EST_BASE_CHARGE));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_PART_ID") && !DNUFields.Contains("SERVICE_PART_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_PART_ID"];
 				sql.AppendFormat ("{1} SERVICE_PART_ID = {0}SERVICE_PART_ID ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _SERVICE_PART_ID));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("PLAN_TRANSIT_DAYS") && !DNUFields.Contains("PLAN_TRANSIT_DAYS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
+				fieldDef = _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
 				sql.AppendFormat ("{1} PLAN_TRANSIT_DAYS = {0}PLAN_TRANSIT_DAYS ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _PLAN_TRANSIT_DAYS));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SCHEDULE_RANK") && !DNUFields.Contains("SCHEDULE_RANK"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SCHEDULE_RANK"];
+				fieldDef = _TableObjectSchema.Fields["SCHEDULE_RANK"];
 				sql.AppendFormat ("{1} SCHEDULE_RANK = {0}SCHEDULE_RANK ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _SCHEDULE_RANK));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN") && !DNUFields.Contains("RUN"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN"];
+				fieldDef = _TableObjectSchema.Fields["RUN"];
 				sql.AppendFormat ("{1} RUN = {0}RUN ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _RUN));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN_TYPE") && !DNUFields.Contains("RUN_TYPE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["RUN_TYPE"];
 				sql.AppendFormat ("{1} RUN_TYPE = {0}RUN_TYPE ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _RUN_TYPE));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("LOAD_SIZE_QTY") && !DNUFields.Contains("LOAD_SIZE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
 				sql.AppendFormat ("{1} LOAD_SIZE_QTY = {0}LOAD_SIZE_QTY ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _LOAD_SIZE_QTY));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("MINIMUM_MOVE_QTY") && !DNUFields.Contains("MINIMUM_MOVE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
 				sql.AppendFormat ("{1} MINIMUM_MOVE_QTY = {0}MINIMUM_MOVE_QTY ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _MINIMUM_MOVE_QTY));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_COST_PER_UNIT") && !DNUFields.Contains("EST_COST_PER_UNIT"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
+				fieldDef = _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
 				sql.AppendFormat ("{1} EST_COST_PER_UNIT = {0}EST_COST_PER_UNIT ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _EST_COST_PER_UNIT));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS") && !DNUFields.Contains("STATUS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+				fieldDef = _TableObjectSchema.Fields["STATUS"];
 				sql.AppendFormat ("{1} STATUS = {0}STATUS ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _STATUS));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("VAT_CODE") && !DNUFields.Contains("VAT_CODE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VAT_CODE"];
+				fieldDef = _TableObjectSchema.Fields["VAT_CODE"];
 				sql.AppendFormat ("{1} VAT_CODE = {0}VAT_CODE ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _VAT_CODE));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE") && !DNUFields.Contains("INTRASTAT_INCLUDE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
+				fieldDef = _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
 				sql.AppendFormat ("{1} INTRASTAT_INCLUDE = {0}INTRASTAT_INCLUDE ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _INTRASTAT_INCLUDE));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE") && !DNUFields.Contains("STATUS_EFF_DATE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS_EFF_DATE"];
+				fieldDef = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
 				sql.AppendFormat ("{1} STATUS_EFF_DATE = {0}STATUS_EFF_DATE ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _STATUS_EFF_DATE));
 				needComma = true;
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID") && !DNUFields.Contains("BID_RATE_CATEGORY_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
 				sql.AppendFormat ("{1} BID_RATE_CATEGORY_ID = {0}BID_RATE_CATEGORY_ID ", ParameterPrefix, (needComma? ",":"SET"));
 				cmd.Parameters.Add (GetParameter(fieldDef, _BID_RATE_CATEGORY_ID));
 				needComma = true;
@@ -1661,7 +1661,7 @@ namespace BelnoLin.VE
 				// The SET values come first and the two keys come last. Providers that bind by
 				// position rely on this order.
 				sql.AppendFormat("WHERE SITE_ID = {0}SITE_ID ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SITE_ID"];
 				cmd.Parameters.Add (GetParameter(fieldDef, _SITE_ID));
 				}
 			if(_SERVICE_ID == null)
@@ -1671,7 +1671,7 @@ namespace BelnoLin.VE
 			else
 				{
 				sql.AppendFormat("AND SERVICE_ID = {0}SERVICE_ID ", ParameterPrefix);
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_ID"];
 				cmd.Parameters.Add (GetParameter(fieldDef, _SERVICE_ID));
 				}
 			cmd.CommandText = sql.ToString();
@@ -1734,7 +1734,7 @@ namespace BelnoLin.VE
 			FieldObjectDefinition fieldDef;
 			if(_TableObjectSchema.Fields.ContainsKey("SITE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SITE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SITE_ID"];
 				// Only the first value has no leading comma, matching the SITE_ID entry in the
 				// column list.
 				sql.AppendFormat (" {0}SITE_ID ", ParameterPrefix);
@@ -1744,103 +1744,103 @@ namespace BelnoLin.VE
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_ID"];
 				sql.AppendFormat (", {0}SERVICE_ID ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _SERVICE_ID));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("VENDOR_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VENDOR_ID"];
+				fieldDef = _TableObjectSchema.Fields["VENDOR_ID"];
 				sql.AppendFormat (", {0}VENDOR_ID ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _VENDOR_ID));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_MIN_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_MIN_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_MIN_CHARGE"];
 				sql.AppendFormat (", {0}EST_MIN_CHARGE ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _EST_MIN_CHARGE));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_BASE_CHARGE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_BASE_CHARGE"];
+				fieldDef = _TableObjectSchema.Fields["EST_BASE_CHARGE"];
 				sql.AppendFormat (", {0}EST_BASE_CHARGE ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _EST_BASE_CHARGE));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SERVICE_PART_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SERVICE_PART_ID"];
+				fieldDef = _TableObjectSchema.Fields["SERVICE_PART_ID"];
 				sql.AppendFormat (", {0}SERVICE_PART_ID ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _SERVICE_PART_ID));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("PLAN_TRANSIT_DAYS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
+				fieldDef = _TableObjectSchema.Fields["PLAN_TRANSIT_DAYS"];
 				sql.AppendFormat (", {0}PLAN_TRANSIT_DAYS ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _PLAN_TRANSIT_DAYS));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("SCHEDULE_RANK"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["SCHEDULE_RANK"];
+				fieldDef = _TableObjectSchema.Fields["SCHEDULE_RANK"];
 				sql.AppendFormat (", {0}SCHEDULE_RANK ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _SCHEDULE_RANK));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN"];
+				fieldDef = _TableObjectSchema.Fields["RUN"];
 				sql.AppendFormat (", {0}RUN ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _RUN));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("RUN_TYPE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["RUN_TYPE"];
+				fieldDef = _TableObjectSchema.Fields["RUN_TYPE"];
 				sql.AppendFormat (", {0}RUN_TYPE ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _RUN_TYPE));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("LOAD_SIZE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["LOAD_SIZE_QTY"];
 				sql.AppendFormat (", {0}LOAD_SIZE_QTY ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _LOAD_SIZE_QTY));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("MINIMUM_MOVE_QTY"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
+				fieldDef = _TableObjectSchema.Fields["MINIMUM_MOVE_QTY"];
 				sql.AppendFormat (", {0}MINIMUM_MOVE_QTY ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _MINIMUM_MOVE_QTY));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("EST_COST_PER_UNIT"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
+				fieldDef = _TableObjectSchema.Fields["EST_COST_PER_UNIT"];
 				sql.AppendFormat (", {0}EST_COST_PER_UNIT ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _EST_COST_PER_UNIT));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS"];
+				fieldDef = _TableObjectSchema.Fields["STATUS"];
 				sql.AppendFormat (", {0}STATUS ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _STATUS));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("VAT_CODE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["VAT_CODE"];
+				fieldDef = _TableObjectSchema.Fields["VAT_CODE"];
 				sql.AppendFormat (", {0}VAT_CODE ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _VAT_CODE));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("INTRASTAT_INCLUDE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
+				fieldDef = _TableObjectSchema.Fields["INTRASTAT_INCLUDE"];
 				sql.AppendFormat (", {0}INTRASTAT_INCLUDE ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _INTRASTAT_INCLUDE));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["STATUS_EFF_DATE"];
+				fieldDef = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
 				sql.AppendFormat (", {0}STATUS_EFF_DATE ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _STATUS_EFF_DATE));
 				}
 			if(_TableObjectSchema.Fields.ContainsKey("BID_RATE_CATEGORY_ID"))
 				{
-				fieldDef = (FieldObjectDefinition) _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
+				fieldDef = _TableObjectSchema.Fields["BID_RATE_CATEGORY_ID"];
 				sql.AppendFormat (", {0}BID_RATE_CATEGORY_ID ", ParameterPrefix);
 				cmd.Parameters.Add (GetParameter(fieldDef, _BID_RATE_CATEGORY_ID));
 				}

@@ -58,7 +58,7 @@ namespace BelnoLin.VE
 				// text; ParameterPrefix supplies the provider's marker, so with a ':' prefix the
 				// clause reads "WHERE ID = :ID".
 				qry.AppendFormat("WHERE ID = {0}ID ",ParameterPrefix); 
-				Schema.FieldObjectDefinition fdef = (Schema.FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+				Schema.FieldObjectDefinition fdef = _TableObjectSchema.Fields["ID"];
 				cmd.Parameters.Add(GetParameter(fdef,_ID));
 			}
 			cmd.CommandText = qry.ToString();

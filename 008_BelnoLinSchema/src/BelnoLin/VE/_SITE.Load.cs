@@ -321,7 +321,7 @@ namespace BelnoLin.VE {
 			// that goes into the SQL text comes from the fixed literals in this method, not from
 			// caller input.
 			if (_TableObjectSchema.Fields.ContainsKey("ID")) {
-			  field_ = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+			  field_ = _TableObjectSchema.Fields["ID"];
 			  // delimiter_ starts empty, so the first condition gets WHERE and any later one would
 			  // get AND. With a single key column, this always yields WHERE.
 			  if (delimiter_ == String.Empty)

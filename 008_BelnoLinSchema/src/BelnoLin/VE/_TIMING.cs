@@ -260,7 +260,7 @@ namespace BelnoLin.VE
 			// OnSaveEvent fires before the base save and OnAfterSaveEvent after it. If the base
 			// save throws, the after-event is not raised.
 			if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
-			Save((DataRowState?)null);
+			Save(null);
 			if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
 		}
 		/// <summary>

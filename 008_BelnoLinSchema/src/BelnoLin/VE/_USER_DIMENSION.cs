@@ -133,7 +133,7 @@ namespace BelnoLin.VE
 			if (_USER_DIMENSION.OnSaveEvent != null)
 				_USER_DIMENSION.OnSaveEvent(this, new EventArgs());
 
-			Save((DataRowState?) null);	
+			Save(null);	
 
 			// fire after save event
 			if (_USER_DIMENSION.OnAfterSaveEvent != null)
@@ -173,7 +173,7 @@ namespace BelnoLin.VE
 			string sqlAndWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DIMENSION"];
+				fld = _TableObjectSchema.Fields["DIMENSION"];
 				// The first condition is prefixed with WHERE and each later one with AND. The
 				// order of these blocks sets the order of both the text and the parameters.
 				if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -187,7 +187,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+				fld = _TableObjectSchema.Fields["ID"];
 				if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
 				if (id_ != null)
 				{
@@ -231,7 +231,7 @@ namespace BelnoLin.VE
 			string sqlAndWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DIMENSION"];
+				fld = _TableObjectSchema.Fields["DIMENSION"];
 				if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
 				if (dimension_ != null)
 				{
@@ -243,7 +243,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+				fld = _TableObjectSchema.Fields["ID"];
 				if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
 				if (id_ != null)
 				{
@@ -364,7 +364,7 @@ namespace BelnoLin.VE
 			string sqlAndWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DIMENSION"];
+				fld = _TableObjectSchema.Fields["DIMENSION"];
 				if (dataObj.DIMENSION != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -374,7 +374,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+				fld = _TableObjectSchema.Fields["ID"];
 				if (dataObj.ID != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -384,7 +384,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+				fld = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -394,7 +394,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_SUMMARY"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_SUMMARY"];
+				fld = _TableObjectSchema.Fields["IS_SUMMARY"];
 				if (dataObj.IS_SUMMARY != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -404,7 +404,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_RESERVED"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RESERVED"];
+				fld = _TableObjectSchema.Fields["IS_RESERVED"];
 				if (dataObj.IS_RESERVED != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -414,7 +414,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PARENT_DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["PARENT_DIMENSION"];
+				fld = _TableObjectSchema.Fields["PARENT_DIMENSION"];
 				if (dataObj.PARENT_DIMENSION != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -533,7 +533,7 @@ namespace BelnoLin.VE
 			string sqlAndWhere = string.Empty;
 			if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DIMENSION"];
+				fld = _TableObjectSchema.Fields["DIMENSION"];
 				if (dataObj.DIMENSION != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -543,7 +543,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+				fld = _TableObjectSchema.Fields["ID"];
 				if (dataObj.ID != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -553,7 +553,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+				fld = _TableObjectSchema.Fields["DESCRIPTION"];
 				if (dataObj.DESCRIPTION != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -563,7 +563,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_SUMMARY"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_SUMMARY"];
+				fld = _TableObjectSchema.Fields["IS_SUMMARY"];
 				if (dataObj.IS_SUMMARY != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -573,7 +573,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_RESERVED"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RESERVED"];
+				fld = _TableObjectSchema.Fields["IS_RESERVED"];
 				if (dataObj.IS_RESERVED != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -583,7 +583,7 @@ namespace BelnoLin.VE
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PARENT_DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["PARENT_DIMENSION"];
+				fld = _TableObjectSchema.Fields["PARENT_DIMENSION"];
 				if (dataObj.PARENT_DIMENSION != null)
 				{
 					if (sqlAndWhere == string.Empty) sqlAndWhere = "WHERE"; else sqlAndWhere = "AND";
@@ -682,7 +682,7 @@ if (!_DIMENSION.HasValue)
 else
 {
 	sbSql.AppendFormat("WHERE DIMENSION = {0}DIMENSION ", ParameterPrefix);
-	fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DIMENSION"];
+	fld = _TableObjectSchema.Fields["DIMENSION"];
 	cmd.Parameters.Add(GetParameter(fld, _DIMENSION));
 }
 if (_ID == null)
@@ -692,7 +692,7 @@ if (_ID == null)
 else
 {
 	sbSql.AppendFormat("AND ID = {0}ID ", ParameterPrefix);
-	fld = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+	fld = _TableObjectSchema.Fields["ID"];
 	cmd.Parameters.Add(GetParameter(fld, _ID));
 }
 			cmd.CommandText = sbSql.ToString();
@@ -719,7 +719,7 @@ else
 			hasPrevious = false;
 			if (this._TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !this.DNUFields.Contains("DESCRIPTION"))
 			{
-				fld = (FieldObjectDefinition) this._TableObjectSchema.Fields["DESCRIPTION"];
+				fld = this._TableObjectSchema.Fields["DESCRIPTION"];
 				// SET opens the first assignment and later ones are joined with commas.
 				// hasPrevious records whether SET has already been written.
 				sbSql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", ParameterPrefix, (hasPrevious) ? "," : "SET");
@@ -728,21 +728,21 @@ else
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("IS_SUMMARY") && !this.DNUFields.Contains("IS_SUMMARY"))
 			{
-				fld = (FieldObjectDefinition) this._TableObjectSchema.Fields["IS_SUMMARY"];
+				fld = this._TableObjectSchema.Fields["IS_SUMMARY"];
 				sbSql.AppendFormat("{1} IS_SUMMARY = {0}IS_SUMMARY ", ParameterPrefix, (hasPrevious) ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fld, this._IS_SUMMARY));
 				hasPrevious = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("IS_RESERVED") && !this.DNUFields.Contains("IS_RESERVED"))
 			{
-				fld = (FieldObjectDefinition) this._TableObjectSchema.Fields["IS_RESERVED"];
+				fld = this._TableObjectSchema.Fields["IS_RESERVED"];
 				sbSql.AppendFormat("{1} IS_RESERVED = {0}IS_RESERVED ", ParameterPrefix, (hasPrevious) ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fld, this._IS_RESERVED));
 				hasPrevious = true;
 			}
 			if (this._TableObjectSchema.Fields.ContainsKey("PARENT_DIMENSION") && !this.DNUFields.Contains("PARENT_DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) this._TableObjectSchema.Fields["PARENT_DIMENSION"];
+				fld = this._TableObjectSchema.Fields["PARENT_DIMENSION"];
 				sbSql.AppendFormat("{1} PARENT_DIMENSION = {0}PARENT_DIMENSION ", ParameterPrefix, (hasPrevious) ? "," : "SET");
 				cmd.Parameters.Add(this.GetParameter(fld, this._PARENT_DIMENSION));
 				hasPrevious = true;
@@ -756,7 +756,7 @@ if (!_DIMENSION.HasValue)
 else
 {
 	sbSql.AppendFormat("WHERE DIMENSION = {0}DIMENSION ", ParameterPrefix);
-	fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DIMENSION"];
+	fld = _TableObjectSchema.Fields["DIMENSION"];
 	cmd.Parameters.Add(GetParameter(fld, _DIMENSION));
 }
 if (_ID == null)
@@ -766,7 +766,7 @@ if (_ID == null)
 else
 {
 	sbSql.AppendFormat("AND ID = {0}ID ", ParameterPrefix);
-	fld = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+	fld = _TableObjectSchema.Fields["ID"];
 	cmd.Parameters.Add(GetParameter(fld, _ID));
 }
 			cmd.CommandText = sbSql.ToString();
@@ -807,37 +807,37 @@ else
 			// passed through GetParameter as it is.
 			if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DIMENSION"];
+				fld = _TableObjectSchema.Fields["DIMENSION"];
 				sbSql.AppendFormat(" {0}DIMENSION ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fld, _DIMENSION));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("ID"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["ID"];
+				fld = _TableObjectSchema.Fields["ID"];
 				sbSql.AppendFormat(", {0}ID ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fld, _ID));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["DESCRIPTION"];
+				fld = _TableObjectSchema.Fields["DESCRIPTION"];
 				sbSql.AppendFormat(", {0}DESCRIPTION ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fld, _DESCRIPTION));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_SUMMARY"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_SUMMARY"];
+				fld = _TableObjectSchema.Fields["IS_SUMMARY"];
 				sbSql.AppendFormat(", {0}IS_SUMMARY ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fld, _IS_SUMMARY));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("IS_RESERVED"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["IS_RESERVED"];
+				fld = _TableObjectSchema.Fields["IS_RESERVED"];
 				sbSql.AppendFormat(", {0}IS_RESERVED ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fld, _IS_RESERVED));
 			}
 			if (_TableObjectSchema.Fields.ContainsKey("PARENT_DIMENSION"))
 			{
-				fld = (FieldObjectDefinition) _TableObjectSchema.Fields["PARENT_DIMENSION"];
+				fld = _TableObjectSchema.Fields["PARENT_DIMENSION"];
 				sbSql.AppendFormat(", {0}PARENT_DIMENSION ", ParameterPrefix);
 				cmd.Parameters.Add(GetParameter(fld, _PARENT_DIMENSION));
 			}

@@ -80,7 +80,7 @@ namespace BelnoLin.VE
       // The cast to the nullable type picks the base class overload, and this call sits between
       // the two events, so handlers on OnSaveEvent see the object before it is written and
       // OnAfterSaveEvent runs only if the base save does not throw.
-      Save((DataRowState?) null);
+      Save(null);
       if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
     }
 
@@ -109,7 +109,7 @@ namespace BelnoLin.VE
       // table.
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION"];
 
         if (varAppend == string.Empty) varAppend = "WHERE"; else varAppend = "AND";
 
@@ -166,7 +166,7 @@ namespace BelnoLin.VE
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION"];
 
         if (varAppend == string.Empty) varAppend = "WHERE"; else varAppend = "AND";
 
@@ -265,7 +265,7 @@ namespace BelnoLin.VE
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION"];
 
         if (dataObj.DIMENSION != null)
         {
@@ -276,7 +276,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION_LABEL"];
 
         if (dataObj.DIMENSION_LABEL != null)
         {
@@ -370,7 +370,7 @@ namespace BelnoLin.VE
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION"];
 
         if (dataObj.DIMENSION != null)
         {
@@ -381,7 +381,7 @@ namespace BelnoLin.VE
       }
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION_LABEL"];
 
         if (dataObj.DIMENSION_LABEL != null)
         {
@@ -491,7 +491,7 @@ namespace BelnoLin.VE
       // produced and the statement lacks one.
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL") && !DNUFields.Contains("DIMENSION_LABEL"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION_LABEL"];
 
         // The arguments are swapped relative to the other format calls: {1} takes "SET" for the
         // first column and "," afterwards, and {0} takes the parameter prefix.
@@ -508,7 +508,7 @@ namespace BelnoLin.VE
       else
       {
         stringBldr.AppendFormat("WHERE DIMENSION = {0}DIMENSION ", ParameterPrefix);
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION"];
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION));
       }
 
@@ -544,14 +544,14 @@ namespace BelnoLin.VE
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION"];
         stringBldr.AppendFormat(" {0}DIMENSION ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION));
       }
 
       if (_TableObjectSchema.Fields.ContainsKey("DIMENSION_LABEL"))
       {
-        fieldDef = (BelnoLin.Schema.FieldObjectDefinition)_TableObjectSchema.Fields["DIMENSION_LABEL"];
+        fieldDef = _TableObjectSchema.Fields["DIMENSION_LABEL"];
         stringBldr.AppendFormat(", {0}DIMENSION_LABEL ", ParameterPrefix);
         cmd.Parameters.Add(GetParameter(fieldDef, _DIMENSION_LABEL));
       }

@@ -123,7 +123,7 @@ namespace BelnoLin.VE {
 			if (OnSaveEvent != null) {
 				OnSaveEvent(this, new EventArgs());
 			}
-			Save((DataRowState?)null);
+			Save(null);
 			if (OnAfterSaveEvent != null) {
 				OnAfterSaveEvent(this, new EventArgs());
 			}

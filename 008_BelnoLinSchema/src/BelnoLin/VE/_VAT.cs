@@ -293,7 +293,7 @@ namespace BelnoLin.VE
             if (OnSaveEvent != null)
                 OnSaveEvent(this, new System.EventArgs());
             // Passing a null DataRowState lets the base class decide from the current row state.
-            Save((DataRowState?)null);
+            Save(null);
             if (OnAfterSaveEvent != null)
                 OnAfterSaveEvent(this, new System.EventArgs());
         }

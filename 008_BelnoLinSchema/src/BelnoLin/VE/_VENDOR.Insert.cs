@@ -181,7 +181,7 @@ namespace BelnoLin.VE {
             if(_TableObjectSchema.Fields.ContainsKey("ID")) {
                 // The schema entry is cast to FieldObjectDefinition. An entry of any other type
                 // throws InvalidCastException here, before anything has been executed.
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                fieldDef = _TableObjectSchema.Fields["ID"];
                 // The placeholder is the parameter prefix joined directly to the column name. With
                 // a prefix of ':' this appends " :ID ". The name has to be the one GetParameter
                 // gives the parameter built from the same fieldDef, or the placeholder finds no
@@ -196,49 +196,49 @@ namespace BelnoLin.VE {
             // From here on every placeholder starts with ", " because ID has already opened the
             // list. This holds only as long as ID is present.
             if(_TableObjectSchema.Fields.ContainsKey("NAME")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["NAME"];
+                fieldDef = _TableObjectSchema.Fields["NAME"];
                 Sql.AppendFormat(", {0}NAME ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _NAME)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("ADDR_1")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_1"];
+                fieldDef = _TableObjectSchema.Fields["ADDR_1"];
                 Sql.AppendFormat(", {0}ADDR_1 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _ADDR_1)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("ADDR_2")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_2"];
+                fieldDef = _TableObjectSchema.Fields["ADDR_2"];
                 Sql.AppendFormat(", {0}ADDR_2 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _ADDR_2)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("ADDR_3")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ADDR_3"];
+                fieldDef = _TableObjectSchema.Fields["ADDR_3"];
                 Sql.AppendFormat(", {0}ADDR_3 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _ADDR_3)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CITY")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CITY"];
+                fieldDef = _TableObjectSchema.Fields["CITY"];
                 Sql.AppendFormat(", {0}CITY ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CITY)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("STATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATE"];
+                fieldDef = _TableObjectSchema.Fields["STATE"];
                 Sql.AppendFormat(", {0}STATE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _STATE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("ZIPCODE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ZIPCODE"];
+                fieldDef = _TableObjectSchema.Fields["ZIPCODE"];
                 Sql.AppendFormat(", {0}ZIPCODE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _ZIPCODE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("COUNTRY")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY"];
+                fieldDef = _TableObjectSchema.Fields["COUNTRY"];
                 Sql.AppendFormat(", {0}COUNTRY ", ParameterPrefix);
                 // The value is read through this., which resolves to the same instance field as
                 // the unqualified reads in the other blocks.
@@ -246,134 +246,134 @@ namespace BelnoLin.VE {
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_FIRST_NAME")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FIRST_NAME"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_FIRST_NAME"];
                 Sql.AppendFormat(", {0}CONTACT_FIRST_NAME ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_FIRST_NAME)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_LAST_NAME")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_LAST_NAME"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_LAST_NAME"];
                 Sql.AppendFormat(", {0}CONTACT_LAST_NAME ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_LAST_NAME)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_INITIAL")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_INITIAL"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_INITIAL"];
                 Sql.AppendFormat(", {0}CONTACT_INITIAL ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_INITIAL)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_POSITION")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_POSITION"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_POSITION"];
                 Sql.AppendFormat(", {0}CONTACT_POSITION ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_POSITION)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_HONORIFIC")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_HONORIFIC"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_HONORIFIC"];
                 Sql.AppendFormat(", {0}CONTACT_HONORIFIC ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_HONORIFIC)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_SALUTATION")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_SALUTATION"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_SALUTATION"];
                 Sql.AppendFormat(", {0}CONTACT_SALUTATION ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_SALUTATION)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_PHONE"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_PHONE"];
                 Sql.AppendFormat(", {0}CONTACT_PHONE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_PHONE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_FAX")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_FAX"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_FAX"];
                 Sql.AppendFormat(", {0}CONTACT_FAX ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_FAX)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_NAME")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_NAME"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_NAME"];
                 Sql.AppendFormat(", {0}REMIT_TO_NAME ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_NAME)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ADDR_1")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_ADDR_1"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_ADDR_1"];
                 Sql.AppendFormat(", {0}REMIT_TO_ADDR_1 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_ADDR_1)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ADDR_2")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_ADDR_2"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_ADDR_2"];
                 Sql.AppendFormat(", {0}REMIT_TO_ADDR_2 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_ADDR_2)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ADDR_3")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_ADDR_3"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_ADDR_3"];
                 Sql.AppendFormat(", {0}REMIT_TO_ADDR_3 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_ADDR_3)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_CITY")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_CITY"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_CITY"];
                 Sql.AppendFormat(", {0}REMIT_TO_CITY ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_CITY)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_STATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_STATE"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_STATE"];
                 Sql.AppendFormat(", {0}REMIT_TO_STATE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_STATE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_ZIPCODE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_ZIPCODE"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_ZIPCODE"];
                 Sql.AppendFormat(", {0}REMIT_TO_ZIPCODE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_ZIPCODE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_COUNTRY")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_COUNTRY"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_COUNTRY"];
                 Sql.AppendFormat(", {0}REMIT_TO_COUNTRY ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REMIT_TO_COUNTRY)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("FREE_ON_BOARD")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["FREE_ON_BOARD"];
+                fieldDef = _TableObjectSchema.Fields["FREE_ON_BOARD"];
                 Sql.AppendFormat(", {0}FREE_ON_BOARD ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _FREE_ON_BOARD)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("SHIP_VIA")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIP_VIA"];
+                fieldDef = _TableObjectSchema.Fields["SHIP_VIA"];
                 Sql.AppendFormat(", {0}SHIP_VIA ", ParameterPrefix);
                 // The this. qualifier makes no difference to which field is read.
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, this._SHIP_VIA)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("BUYER")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["BUYER"];
+                fieldDef = _TableObjectSchema.Fields["BUYER"];
                 Sql.AppendFormat(", {0}BUYER ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _BUYER)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REPORT_1099_MISC")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REPORT_1099_MISC"];
+                fieldDef = _TableObjectSchema.Fields["REPORT_1099_MISC"];
                 Sql.AppendFormat(", {0}REPORT_1099_MISC ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _REPORT_1099_MISC)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_NET_TYPE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_NET_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_NET_TYPE"];
                 Sql.AppendFormat(", {0}TERMS_NET_TYPE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TERMS_NET_TYPE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_NET_DAYS")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_NET_DAYS"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_NET_DAYS"];
                 Sql.AppendFormat(", {0}TERMS_NET_DAYS ", ParameterPrefix);
                 // Values such as day counts, percentages and dates are handed to GetParameter
                 // exactly as stored on the instance. This method does no range check or conversion
@@ -383,91 +383,91 @@ namespace BelnoLin.VE {
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_NET_DATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_NET_DATE"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_NET_DATE"];
                 Sql.AppendFormat(", {0}TERMS_NET_DATE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TERMS_NET_DATE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_TYPE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_DISC_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_DISC_TYPE"];
                 Sql.AppendFormat(", {0}TERMS_DISC_TYPE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TERMS_DISC_TYPE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_DAYS")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_DISC_DAYS"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_DISC_DAYS"];
                 Sql.AppendFormat(", {0}TERMS_DISC_DAYS ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TERMS_DISC_DAYS)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_DATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_DISC_DATE"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_DISC_DATE"];
                 Sql.AppendFormat(", {0}TERMS_DISC_DATE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TERMS_DISC_DATE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_DISC_PERCENT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_DISC_PERCENT"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_DISC_PERCENT"];
                 Sql.AppendFormat(", {0}TERMS_DISC_PERCENT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TERMS_DISC_PERCENT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TERMS_DESCRIPTION")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TERMS_DESCRIPTION"];
+                fieldDef = _TableObjectSchema.Fields["TERMS_DESCRIPTION"];
                 Sql.AppendFormat(", {0}TERMS_DESCRIPTION ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TERMS_DESCRIPTION)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CURRENCY_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CURRENCY_ID"];
+                fieldDef = _TableObjectSchema.Fields["CURRENCY_ID"];
                 Sql.AppendFormat(", {0}CURRENCY_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CURRENCY_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TAX_ID_NUMBER")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TAX_ID_NUMBER"];
+                fieldDef = _TableObjectSchema.Fields["TAX_ID_NUMBER"];
                 Sql.AppendFormat(", {0}TAX_ID_NUMBER ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TAX_ID_NUMBER)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("SITE_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SITE_ID"];
+                fieldDef = _TableObjectSchema.Fields["SITE_ID"];
                 Sql.AppendFormat(", {0}SITE_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _SITE_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_EXP_GL_ACCT_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_EXP_GL_ACCT_ID"];
+                fieldDef = _TableObjectSchema.Fields["DEF_EXP_GL_ACCT_ID"];
                 Sql.AppendFormat(", {0}DEF_EXP_GL_ACCT_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_EXP_GL_ACCT_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_SLS_TAX_GRP_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_SLS_TAX_GRP_ID"];
+                fieldDef = _TableObjectSchema.Fields["DEF_SLS_TAX_GRP_ID"];
                 Sql.AppendFormat(", {0}DEF_SLS_TAX_GRP_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_SLS_TAX_GRP_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("MATCH_TYPE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MATCH_TYPE"];
+                fieldDef = _TableObjectSchema.Fields["MATCH_TYPE"];
                 Sql.AppendFormat(", {0}MATCH_TYPE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _MATCH_TYPE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("MATCH_HIGH_PCT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MATCH_HIGH_PCT"];
+                fieldDef = _TableObjectSchema.Fields["MATCH_HIGH_PCT"];
                 Sql.AppendFormat(", {0}MATCH_HIGH_PCT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _MATCH_HIGH_PCT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("MATCH_LOW_PCT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MATCH_LOW_PCT"];
+                fieldDef = _TableObjectSchema.Fields["MATCH_LOW_PCT"];
                 Sql.AppendFormat(", {0}MATCH_LOW_PCT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _MATCH_LOW_PCT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("LAST_ORDER_DATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["LAST_ORDER_DATE"];
+                fieldDef = _TableObjectSchema.Fields["LAST_ORDER_DATE"];
                 Sql.AppendFormat(", {0}LAST_ORDER_DATE ", ParameterPrefix);
                 // Date fields are passed as stored on the instance. Nothing here stamps the
                 // current time into them, so the caller must set OPEN_DATE, MODIFY_DATE and
@@ -476,13 +476,13 @@ namespace BelnoLin.VE {
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("OPEN_DATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["OPEN_DATE"];
+                fieldDef = _TableObjectSchema.Fields["OPEN_DATE"];
                 Sql.AppendFormat(", {0}OPEN_DATE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _OPEN_DATE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("MODIFY_DATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODIFY_DATE"];
+                fieldDef = _TableObjectSchema.Fields["MODIFY_DATE"];
                 Sql.AppendFormat(", {0}MODIFY_DATE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _MODIFY_DATE)); 
             }
@@ -490,170 +490,170 @@ namespace BelnoLin.VE {
             // The ten numbered user columns are checked one by one, like every other column. A
             // schema that defines only some of them writes only those.
             if(_TableObjectSchema.Fields.ContainsKey("USER_1")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_1"];
+                fieldDef = _TableObjectSchema.Fields["USER_1"];
                 Sql.AppendFormat(", {0}USER_1 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_1)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_2")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_2"];
+                fieldDef = _TableObjectSchema.Fields["USER_2"];
                 Sql.AppendFormat(", {0}USER_2 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_2)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_3")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_3"];
+                fieldDef = _TableObjectSchema.Fields["USER_3"];
                 Sql.AppendFormat(", {0}USER_3 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_3)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_4")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_4"];
+                fieldDef = _TableObjectSchema.Fields["USER_4"];
                 Sql.AppendFormat(", {0}USER_4 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_4)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_5")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_5"];
+                fieldDef = _TableObjectSchema.Fields["USER_5"];
                 Sql.AppendFormat(", {0}USER_5 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_5)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_6")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_6"];
+                fieldDef = _TableObjectSchema.Fields["USER_6"];
                 Sql.AppendFormat(", {0}USER_6 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_6)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_7")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_7"];
+                fieldDef = _TableObjectSchema.Fields["USER_7"];
                 Sql.AppendFormat(", {0}USER_7 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_7)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_8")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_8"];
+                fieldDef = _TableObjectSchema.Fields["USER_8"];
                 Sql.AppendFormat(", {0}USER_8 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_8)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_9")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_9"];
+                fieldDef = _TableObjectSchema.Fields["USER_9"];
                 Sql.AppendFormat(", {0}USER_9 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_9)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("USER_10")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["USER_10"];
+                fieldDef = _TableObjectSchema.Fields["USER_10"];
                 Sql.AppendFormat(", {0}USER_10 ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _USER_10)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("ENTITY_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ENTITY_ID"];
+                fieldDef = _TableObjectSchema.Fields["ENTITY_ID"];
                 Sql.AppendFormat(", {0}ENTITY_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _ENTITY_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_PAYB_ACCT_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_PAYB_ACCT_ID"];
+                fieldDef = _TableObjectSchema.Fields["DEF_PAYB_ACCT_ID"];
                 Sql.AppendFormat(", {0}DEF_PAYB_ACCT_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_PAYB_ACCT_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("UDF_LAYOUT_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["UDF_LAYOUT_ID"];
+                fieldDef = _TableObjectSchema.Fields["UDF_LAYOUT_ID"];
                 Sql.AppendFormat(", {0}UDF_LAYOUT_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _UDF_LAYOUT_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("ARRIVAL_CODE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ARRIVAL_CODE"];
+                fieldDef = _TableObjectSchema.Fields["ARRIVAL_CODE"];
                 Sql.AppendFormat(", {0}ARRIVAL_CODE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _ARRIVAL_CODE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TRANS_CODE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TRANS_CODE"];
+                fieldDef = _TableObjectSchema.Fields["TRANS_CODE"];
                 Sql.AppendFormat(", {0}TRANS_CODE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TRANS_CODE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("COUNTRY_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["COUNTRY_ID"];
+                fieldDef = _TableObjectSchema.Fields["COUNTRY_ID"];
                 Sql.AppendFormat(", {0}COUNTRY_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _COUNTRY_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("NATURE_OF_TRANS")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["NATURE_OF_TRANS"];
+                fieldDef = _TableObjectSchema.Fields["NATURE_OF_TRANS"];
                 Sql.AppendFormat(", {0}NATURE_OF_TRANS ", ParameterPrefix);
                 // The this. qualifier makes no difference to which field is read.
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, this._NATURE_OF_TRANS)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("MODE_OF_TRANSPORT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
+                fieldDef = _TableObjectSchema.Fields["MODE_OF_TRANSPORT"];
                 Sql.AppendFormat(", {0}MODE_OF_TRANSPORT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, this._MODE_OF_TRANSPORT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("SIRET_NUMBER")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SIRET_NUMBER"];
+                fieldDef = _TableObjectSchema.Fields["SIRET_NUMBER"];
                 Sql.AppendFormat(", {0}SIRET_NUMBER ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _SIRET_NUMBER)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_REGISTRATION")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_REGISTRATION"];
+                fieldDef = _TableObjectSchema.Fields["VAT_REGISTRATION"];
                 Sql.AppendFormat(", {0}VAT_REGISTRATION ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_REGISTRATION)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_BOOK_CODE_I")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_BOOK_CODE_I"];
+                fieldDef = _TableObjectSchema.Fields["VAT_BOOK_CODE_I"];
                 Sql.AppendFormat(", {0}VAT_BOOK_CODE_I ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_BOOK_CODE_I)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_BOOK_CODE_M")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_BOOK_CODE_M"];
+                fieldDef = _TableObjectSchema.Fields["VAT_BOOK_CODE_M"];
                 Sql.AppendFormat(", {0}VAT_BOOK_CODE_M ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_BOOK_CODE_M)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_EXEMPT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_EXEMPT"];
+                fieldDef = _TableObjectSchema.Fields["VAT_EXEMPT"];
                 Sql.AppendFormat(", {0}VAT_EXEMPT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_EXEMPT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("WITHHOLDING_CODE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WITHHOLDING_CODE"];
+                fieldDef = _TableObjectSchema.Fields["WITHHOLDING_CODE"];
                 Sql.AppendFormat(", {0}WITHHOLDING_CODE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _WITHHOLDING_CODE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VEND_BANK_ACCT_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
+                fieldDef = _TableObjectSchema.Fields["VEND_BANK_ACCT_ID"];
                 Sql.AppendFormat(", {0}VEND_BANK_ACCT_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VEND_BANK_ACCT_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("PAYEE_REF_CODE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PAYEE_REF_CODE"];
+                fieldDef = _TableObjectSchema.Fields["PAYEE_REF_CODE"];
                 Sql.AppendFormat(", {0}PAYEE_REF_CODE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _PAYEE_REF_CODE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("PAYMENT_METHOD")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PAYMENT_METHOD"];
+                fieldDef = _TableObjectSchema.Fields["PAYMENT_METHOD"];
                 Sql.AppendFormat(", {0}PAYMENT_METHOD ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _PAYMENT_METHOD)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("TYPE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["TYPE"];
+                fieldDef = _TableObjectSchema.Fields["TYPE"];
                 Sql.AppendFormat(", {0}TYPE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _TYPE)); 
             }
@@ -661,236 +661,236 @@ namespace BelnoLin.VE {
             // Personal fields like this one are written only when the schema lists the column, the
             // same as every other field. Nothing in this method treats them differently.
             if(_TableObjectSchema.Fields.ContainsKey("SOCIAL_SECURITY_NO")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SOCIAL_SECURITY_NO"];
+                fieldDef = _TableObjectSchema.Fields["SOCIAL_SECURITY_NO"];
                 Sql.AppendFormat(", {0}SOCIAL_SECURITY_NO ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _SOCIAL_SECURITY_NO)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DATE_OF_BIRTH")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DATE_OF_BIRTH"];
+                fieldDef = _TableObjectSchema.Fields["DATE_OF_BIRTH"];
                 Sql.AppendFormat(", {0}DATE_OF_BIRTH ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DATE_OF_BIRTH)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("SEX")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SEX"];
+                fieldDef = _TableObjectSchema.Fields["SEX"];
                 Sql.AppendFormat(", {0}SEX ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _SEX)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("PLACE_OF_BIRTH")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PLACE_OF_BIRTH"];
+                fieldDef = _TableObjectSchema.Fields["PLACE_OF_BIRTH"];
                 Sql.AppendFormat(", {0}PLACE_OF_BIRTH ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _PLACE_OF_BIRTH)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("STATE_OF_BIRTH")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATE_OF_BIRTH"];
+                fieldDef = _TableObjectSchema.Fields["STATE_OF_BIRTH"];
                 Sql.AppendFormat(", {0}STATE_OF_BIRTH ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _STATE_OF_BIRTH)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("PRIORITY")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PRIORITY"];
+                fieldDef = _TableObjectSchema.Fields["PRIORITY"];
                 Sql.AppendFormat(", {0}PRIORITY ", ParameterPrefix);
                 // The this. qualifier makes no difference to which field is read.
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, this._PRIORITY)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_EXP_ACCT_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_EXP_ACCT_ID"];
+                fieldDef = _TableObjectSchema.Fields["DEF_EXP_ACCT_ID"];
                 Sql.AppendFormat(", {0}DEF_EXP_ACCT_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_EXP_ACCT_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("QA_PERCENTAGE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["QA_PERCENTAGE"];
+                fieldDef = _TableObjectSchema.Fields["QA_PERCENTAGE"];
                 Sql.AppendFormat(", {0}QA_PERCENTAGE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _QA_PERCENTAGE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("PREF_ORDER_MEDIUM")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PREF_ORDER_MEDIUM"];
+                fieldDef = _TableObjectSchema.Fields["PREF_ORDER_MEDIUM"];
                 Sql.AppendFormat(", {0}PREF_ORDER_MEDIUM ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _PREF_ORDER_MEDIUM)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_CARRIER_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_CARRIER_ID"];
+                fieldDef = _TableObjectSchema.Fields["DEF_CARRIER_ID"];
                 Sql.AppendFormat(", {0}DEF_CARRIER_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_CARRIER_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_MOBILE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_MOBILE"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_MOBILE"];
                 Sql.AppendFormat(", {0}CONTACT_MOBILE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_MOBILE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_EMAIL")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_EMAIL"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_EMAIL"];
                 Sql.AppendFormat(", {0}CONTACT_EMAIL ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_EMAIL)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_TRANS_CURRENCY")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_TRANS_CURRENCY"];
+                fieldDef = _TableObjectSchema.Fields["DEF_TRANS_CURRENCY"];
                 Sql.AppendFormat(", {0}DEF_TRANS_CURRENCY ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_TRANS_CURRENCY)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_LBL_FORMAT_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_LBL_FORMAT_ID"];
+                fieldDef = _TableObjectSchema.Fields["DEF_LBL_FORMAT_ID"];
                 Sql.AppendFormat(", {0}DEF_LBL_FORMAT_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_LBL_FORMAT_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_DISCOUNTED")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_DISCOUNTED"];
+                fieldDef = _TableObjectSchema.Fields["VAT_DISCOUNTED"];
                 Sql.AppendFormat(", {0}VAT_DISCOUNTED ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_DISCOUNTED)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_ALWAYS_DISC")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_ALWAYS_DISC"];
+                fieldDef = _TableObjectSchema.Fields["VAT_ALWAYS_DISC"];
                 Sql.AppendFormat(", {0}VAT_ALWAYS_DISC ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_ALWAYS_DISC)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_CODE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_CODE"];
+                fieldDef = _TableObjectSchema.Fields["VAT_CODE"];
                 Sql.AppendFormat(", {0}VAT_CODE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_CODE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VAT_OVERRIDE_SEQ")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
+                fieldDef = _TableObjectSchema.Fields["VAT_OVERRIDE_SEQ"];
                 Sql.AppendFormat(", {0}VAT_OVERRIDE_SEQ ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VAT_OVERRIDE_SEQ)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("RETURN_TRANS")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["RETURN_TRANS"];
+                fieldDef = _TableObjectSchema.Fields["RETURN_TRANS"];
                 Sql.AppendFormat(", {0}RETURN_TRANS ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _RETURN_TRANS)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("WEB_URL")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["WEB_URL"];
+                fieldDef = _TableObjectSchema.Fields["WEB_URL"];
                 Sql.AppendFormat(", {0}WEB_URL ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _WEB_URL)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("SHIPTO_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["SHIPTO_ID"];
+                fieldDef = _TableObjectSchema.Fields["SHIPTO_ID"];
                 Sql.AppendFormat(", {0}SHIPTO_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _SHIPTO_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DISPATCH_ADDR_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISPATCH_ADDR_ID"];
+                fieldDef = _TableObjectSchema.Fields["DISPATCH_ADDR_ID"];
                 Sql.AppendFormat(", {0}DISPATCH_ADDR_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DISPATCH_ADDR_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DISP_PALLET_REQ")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DISP_PALLET_REQ"];
+                fieldDef = _TableObjectSchema.Fields["DISP_PALLET_REQ"];
                 Sql.AppendFormat(", {0}DISP_PALLET_REQ ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DISP_PALLET_REQ)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("ACTIVE_FLAG")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["ACTIVE_FLAG"];
+                fieldDef = _TableObjectSchema.Fields["ACTIVE_FLAG"];
                 Sql.AppendFormat(", {0}ACTIVE_FLAG ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _ACTIVE_FLAG)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("STATUS_EFF_DATE")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["STATUS_EFF_DATE"];
+                fieldDef = _TableObjectSchema.Fields["STATUS_EFF_DATE"];
                 Sql.AppendFormat(", {0}STATUS_EFF_DATE ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _STATUS_EFF_DATE)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("DEF_TERMS_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["DEF_TERMS_ID"];
+                fieldDef = _TableObjectSchema.Fields["DEF_TERMS_ID"];
                 Sql.AppendFormat(", {0}DEF_TERMS_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _DEF_TERMS_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VENDOR_GROUP_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_GROUP_ID"];
+                fieldDef = _TableObjectSchema.Fields["VENDOR_GROUP_ID"];
                 Sql.AppendFormat(", {0}VENDOR_GROUP_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VENDOR_GROUP_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("INTERNAL_VENDOR")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["INTERNAL_VENDOR"];
+                fieldDef = _TableObjectSchema.Fields["INTERNAL_VENDOR"];
                 Sql.AppendFormat(", {0}INTERNAL_VENDOR ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _INTERNAL_VENDOR)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("PREVENT_EDIT_PO_RECEIPT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["PREVENT_EDIT_PO_RECEIPT"];
+                fieldDef = _TableObjectSchema.Fields["PREVENT_EDIT_PO_RECEIPT"];
                 Sql.AppendFormat(", {0}PREVENT_EDIT_PO_RECEIPT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _PREVENT_EDIT_PO_RECEIPT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("CONTACT_PHONE_EXT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["CONTACT_PHONE_EXT"];
+                fieldDef = _TableObjectSchema.Fields["CONTACT_PHONE_EXT"];
                 Sql.AppendFormat(", {0}CONTACT_PHONE_EXT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _CONTACT_PHONE_EXT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("EMAIL_VEND_ON_NEW_ORDER")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMAIL_VEND_ON_NEW_ORDER"];
+                fieldDef = _TableObjectSchema.Fields["EMAIL_VEND_ON_NEW_ORDER"];
                 Sql.AppendFormat(", {0}EMAIL_VEND_ON_NEW_ORDER ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _EMAIL_VEND_ON_NEW_ORDER)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("EMAIL_VEND_ON_CHG_ORDER")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMAIL_VEND_ON_CHG_ORDER"];
+                fieldDef = _TableObjectSchema.Fields["EMAIL_VEND_ON_CHG_ORDER"];
                 Sql.AppendFormat(", {0}EMAIL_VEND_ON_CHG_ORDER ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _EMAIL_VEND_ON_CHG_ORDER)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("EMAIL_VEND_ON_PO_RECEIPT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMAIL_VEND_ON_PO_RECEIPT"];
+                fieldDef = _TableObjectSchema.Fields["EMAIL_VEND_ON_PO_RECEIPT"];
                 Sql.AppendFormat(", {0}EMAIL_VEND_ON_PO_RECEIPT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _EMAIL_VEND_ON_PO_RECEIPT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_NEW_ORDER")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMAIL_EMPL_ON_NEW_ORDER"];
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_NEW_ORDER"];
                 Sql.AppendFormat(", {0}EMAIL_EMPL_ON_NEW_ORDER ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _EMAIL_EMPL_ON_NEW_ORDER)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_CHG_ORDER")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMAIL_EMPL_ON_CHG_ORDER"];
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_CHG_ORDER"];
                 Sql.AppendFormat(", {0}EMAIL_EMPL_ON_CHG_ORDER ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _EMAIL_EMPL_ON_CHG_ORDER)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_PO_RECEIPT")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMAIL_EMPL_ON_PO_RECEIPT"];
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_PO_RECEIPT"];
                 Sql.AppendFormat(", {0}EMAIL_EMPL_ON_PO_RECEIPT ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _EMAIL_EMPL_ON_PO_RECEIPT)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("EMAIL_EMPL_ON_INV_PAID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["EMAIL_EMPL_ON_INV_PAID"];
+                fieldDef = _TableObjectSchema.Fields["EMAIL_EMPL_ON_INV_PAID"];
                 Sql.AppendFormat(", {0}EMAIL_EMPL_ON_INV_PAID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _EMAIL_EMPL_ON_INV_PAID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("VENDOR_COUNTRY_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["VENDOR_COUNTRY_ID"];
+                fieldDef = _TableObjectSchema.Fields["VENDOR_COUNTRY_ID"];
                 Sql.AppendFormat(", {0}VENDOR_COUNTRY_ID ", ParameterPrefix);
                 SQLCMD.Parameters.Add(GetParameter(fieldDef, _VENDOR_COUNTRY_ID)); 
             }
 
             if(_TableObjectSchema.Fields.ContainsKey("REMIT_TO_COUNTRY_ID")) {
-                fieldDef = (FieldObjectDefinition)_TableObjectSchema.Fields["REMIT_TO_COUNTRY_ID"];
+                fieldDef = _TableObjectSchema.Fields["REMIT_TO_COUNTRY_ID"];
                 Sql.AppendFormat(", {0}REMIT_TO_COUNTRY_ID ", ParameterPrefix);
                 // This is the last column. Its block must stay in step with the final entry of the
                 // column list above.

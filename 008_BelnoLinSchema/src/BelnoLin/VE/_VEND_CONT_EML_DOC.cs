@@ -306,7 +306,7 @@ namespace BelnoLin.VE
 				// Only the first row is used; the break stops reading, so if more than one row
 				// matches the key, the rest are ignored. With no matching row, the object built
 				// above, holding just the three key values, is returned instead.
-				retVal = (VEND_CONT_EML_DOC)newRetVal;
+				retVal = newRetVal;
 			        break;
 			    }
 			    // Close is followed by the using block disposing the reader; the command is

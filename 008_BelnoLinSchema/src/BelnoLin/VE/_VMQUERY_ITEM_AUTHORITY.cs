@@ -247,7 +247,7 @@ namespace BelnoLin.VE {
 		/// <para>To get the VMQUERY_ITEM_AUTHORITY from database and to populate the List.</para>
 		/// </summary>
 		public List<VMQUERY_ITEM_AUTHORITY> LoadBy(VMQUERY_ITEM_AUTHORITY dataObj) {
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -352,7 +352,7 @@ namespace BelnoLin.VE {
 		/// <para>To get the VMQUERY_ITEM_AUTHORITY from database and to populate the List.</para>
 		/// </summary>
 		public List<VMQUERY_ITEM_AUTHORITY> LoadLike(VMQUERY_ITEM_AUTHORITY dataObj) {
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/// <summary>

@@ -12,7 +12,7 @@ namespace BelnoLin.VE {
         public List<VR_ANALYTIC_CONFIG> LoadBy(VR_ANALYTIC_CONFIG dataObj) {
             // The string cast selects the two-argument overload; a null query append adds no extra
             // query text.
-            return LoadBy(dataObj, (string)null);
+            return LoadBy(dataObj, null);
         }
     }
 }

@@ -47,7 +47,7 @@ namespace BelnoLin.VE
         {
             // The explicit string cast selects the overload that takes query text, passing null so
             // nothing is appended after the where clause.
-            return LoadLike(dataObj, (string)null);
+            return LoadLike(dataObj, null);
         }
 
         #endregion

@@ -365,7 +365,7 @@ namespace BelnoLin.VE {
 			if (OnSaveEvent != null) OnSaveEvent(this, new EventArgs());
 			// The cast to DataRowState? selects the base-class overload. Without it, this call
 			// would resolve back to Save(DataRowState) in this class instead of doing the write.
-			Save((DataRowState?)null);
+			Save(null);
 			if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
 		}
 		//! <summary>

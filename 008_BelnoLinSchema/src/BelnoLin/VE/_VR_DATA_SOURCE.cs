@@ -349,67 +349,67 @@ namespace BelnoLin.VE
 						// DBNull maps to a C# null. Any other value is passed through ConvertType
 						// so that provider types, such as a numeric ID, become the declared
 						// property type.
-						if (inRdr["ID"] == DBNull.Value) theData._ID = (String)null;
+						if (inRdr["ID"] == DBNull.Value) theData._ID = null;
 						else theData._ID = (String)ConvertType(inRdr["ID"], inRdr["ID"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE"))
 					{
-						if (inRdr["SOURCE_TYPE"] == DBNull.Value) theData._SOURCE_TYPE = (Decimal?)null;
+						if (inRdr["SOURCE_TYPE"] == DBNull.Value) theData._SOURCE_TYPE = null;
 						else theData._SOURCE_TYPE = (Decimal?)ConvertType(inRdr["SOURCE_TYPE"], inRdr["SOURCE_TYPE"].GetType(), typeof(System.Decimal?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("SCOPE_TYPE"))
 					{
-						if (inRdr["SCOPE_TYPE"] == DBNull.Value) theData._SCOPE_TYPE = (Decimal?)null;
+						if (inRdr["SCOPE_TYPE"] == DBNull.Value) theData._SCOPE_TYPE = null;
 						else theData._SCOPE_TYPE = (Decimal?)ConvertType(inRdr["SCOPE_TYPE"], inRdr["SCOPE_TYPE"].GetType(), typeof(System.Decimal?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 					{
-						if (inRdr["DESCRIPTION"] == DBNull.Value) theData._DESCRIPTION = (String)null;
+						if (inRdr["DESCRIPTION"] == DBNull.Value) theData._DESCRIPTION = null;
 						else theData._DESCRIPTION = (String)ConvertType(inRdr["DESCRIPTION"], inRdr["DESCRIPTION"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("USE_ANSI_92_JOIN"))
 					{
-						if (inRdr["USE_ANSI_92_JOIN"] == DBNull.Value) theData._USE_ANSI_92_JOIN = (String)null;
+						if (inRdr["USE_ANSI_92_JOIN"] == DBNull.Value) theData._USE_ANSI_92_JOIN = null;
 						else theData._USE_ANSI_92_JOIN = (String)ConvertType(inRdr["USE_ANSI_92_JOIN"], inRdr["USE_ANSI_92_JOIN"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
 					{
-						if (inRdr["STATUS"] == DBNull.Value) theData._STATUS = (String)null;
+						if (inRdr["STATUS"] == DBNull.Value) theData._STATUS = null;
 						else theData._STATUS = (String)ConvertType(inRdr["STATUS"], inRdr["STATUS"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("FILTER_TEXT"))
 					{
-						if (inRdr["FILTER_TEXT"] == DBNull.Value) theData._FILTER_TEXT = (String)null;
+						if (inRdr["FILTER_TEXT"] == DBNull.Value) theData._FILTER_TEXT = null;
 						else theData._FILTER_TEXT = (String)ConvertType(inRdr["FILTER_TEXT"], inRdr["FILTER_TEXT"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("CREATED_BY"))
 					{
-						if (inRdr["CREATED_BY"] == DBNull.Value) theData._CREATED_BY = (String)null;
+						if (inRdr["CREATED_BY"] == DBNull.Value) theData._CREATED_BY = null;
 						else theData._CREATED_BY = (String)ConvertType(inRdr["CREATED_BY"], inRdr["CREATED_BY"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED_BY"))
 					{
-						if (inRdr["LAST_MODIFIED_BY"] == DBNull.Value) theData._LAST_MODIFIED_BY = (String)null;
+						if (inRdr["LAST_MODIFIED_BY"] == DBNull.Value) theData._LAST_MODIFIED_BY = null;
 						else theData._LAST_MODIFIED_BY = (String)ConvertType(inRdr["LAST_MODIFIED_BY"], inRdr["LAST_MODIFIED_BY"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED"))
 					{
-						if (inRdr["LAST_MODIFIED"] == DBNull.Value) theData._LAST_MODIFIED = (DateTime?)null;
+						if (inRdr["LAST_MODIFIED"] == DBNull.Value) theData._LAST_MODIFIED = null;
 						else theData._LAST_MODIFIED = (DateTime?)ConvertType(inRdr["LAST_MODIFIED"], inRdr["LAST_MODIFIED"].GetType(), typeof(System.DateTime?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 					{
-						if (inRdr["CREATE_DATE"] == DBNull.Value) theData._CREATE_DATE = (DateTime?)null;
+						if (inRdr["CREATE_DATE"] == DBNull.Value) theData._CREATE_DATE = null;
 						else theData._CREATE_DATE = (DateTime?)ConvertType(inRdr["CREATE_DATE"], inRdr["CREATE_DATE"].GetType(), typeof(System.DateTime?));
 					}
                     returnObj = theData;
@@ -678,67 +678,67 @@ namespace BelnoLin.VE
 
 					if (_TableObjectSchema.Fields.ContainsKey("ID"))
 					{
-						if (inRdr["ID"] == DBNull.Value) theData._ID = (String)null;
+						if (inRdr["ID"] == DBNull.Value) theData._ID = null;
 						else theData._ID = (String)ConvertType(inRdr["ID"], inRdr["ID"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE"))
 					{
-						if (inRdr["SOURCE_TYPE"] == DBNull.Value) theData._SOURCE_TYPE = (Decimal?)null;
+						if (inRdr["SOURCE_TYPE"] == DBNull.Value) theData._SOURCE_TYPE = null;
 						else theData._SOURCE_TYPE = (Decimal?)ConvertType(inRdr["SOURCE_TYPE"], inRdr["SOURCE_TYPE"].GetType(), typeof(System.Decimal?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("SCOPE_TYPE"))
 					{
-						if (inRdr["SCOPE_TYPE"] == DBNull.Value) theData._SCOPE_TYPE = (Decimal?)null;
+						if (inRdr["SCOPE_TYPE"] == DBNull.Value) theData._SCOPE_TYPE = null;
 						else theData._SCOPE_TYPE = (Decimal?)ConvertType(inRdr["SCOPE_TYPE"], inRdr["SCOPE_TYPE"].GetType(), typeof(System.Decimal?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 					{
-						if (inRdr["DESCRIPTION"] == DBNull.Value) theData._DESCRIPTION = (String)null;
+						if (inRdr["DESCRIPTION"] == DBNull.Value) theData._DESCRIPTION = null;
 						else theData._DESCRIPTION = (String)ConvertType(inRdr["DESCRIPTION"], inRdr["DESCRIPTION"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("USE_ANSI_92_JOIN"))
 					{
-						if (inRdr["USE_ANSI_92_JOIN"] == DBNull.Value) theData._USE_ANSI_92_JOIN = (String)null;
+						if (inRdr["USE_ANSI_92_JOIN"] == DBNull.Value) theData._USE_ANSI_92_JOIN = null;
 						else theData._USE_ANSI_92_JOIN = (String)ConvertType(inRdr["USE_ANSI_92_JOIN"], inRdr["USE_ANSI_92_JOIN"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
 					{
-						if (inRdr["STATUS"] == DBNull.Value) theData._STATUS = (String)null;
+						if (inRdr["STATUS"] == DBNull.Value) theData._STATUS = null;
 						else theData._STATUS = (String)ConvertType(inRdr["STATUS"], inRdr["STATUS"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("FILTER_TEXT"))
 					{
-						if (inRdr["FILTER_TEXT"] == DBNull.Value) theData._FILTER_TEXT = (String)null;
+						if (inRdr["FILTER_TEXT"] == DBNull.Value) theData._FILTER_TEXT = null;
 						else theData._FILTER_TEXT = (String)ConvertType(inRdr["FILTER_TEXT"], inRdr["FILTER_TEXT"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("CREATED_BY"))
 					{
-						if (inRdr["CREATED_BY"] == DBNull.Value) theData._CREATED_BY = (String)null;
+						if (inRdr["CREATED_BY"] == DBNull.Value) theData._CREATED_BY = null;
 						else theData._CREATED_BY = (String)ConvertType(inRdr["CREATED_BY"], inRdr["CREATED_BY"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED_BY"))
 					{
-						if (inRdr["LAST_MODIFIED_BY"] == DBNull.Value) theData._LAST_MODIFIED_BY = (String)null;
+						if (inRdr["LAST_MODIFIED_BY"] == DBNull.Value) theData._LAST_MODIFIED_BY = null;
 						else theData._LAST_MODIFIED_BY = (String)ConvertType(inRdr["LAST_MODIFIED_BY"], inRdr["LAST_MODIFIED_BY"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED"))
 					{
-						if (inRdr["LAST_MODIFIED"] == DBNull.Value) theData._LAST_MODIFIED = (DateTime?)null;
+						if (inRdr["LAST_MODIFIED"] == DBNull.Value) theData._LAST_MODIFIED = null;
 						else theData._LAST_MODIFIED = (DateTime?)ConvertType(inRdr["LAST_MODIFIED"], inRdr["LAST_MODIFIED"].GetType(), typeof(System.DateTime?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 					{
-						if (inRdr["CREATE_DATE"] == DBNull.Value) theData._CREATE_DATE = (DateTime?)null;
+						if (inRdr["CREATE_DATE"] == DBNull.Value) theData._CREATE_DATE = null;
 						else theData._CREATE_DATE = (DateTime?)ConvertType(inRdr["CREATE_DATE"], inRdr["CREATE_DATE"].GetType(), typeof(System.DateTime?));
 					}
                     resultSet.Add(theData);
@@ -998,67 +998,67 @@ namespace BelnoLin.VE
 
 					if (_TableObjectSchema.Fields.ContainsKey("ID"))
 					{
-						if (inRdr["ID"] == DBNull.Value) theData._ID = (String)null;
+						if (inRdr["ID"] == DBNull.Value) theData._ID = null;
 						else theData._ID = (String)ConvertType(inRdr["ID"], inRdr["ID"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("SOURCE_TYPE"))
 					{
-						if (inRdr["SOURCE_TYPE"] == DBNull.Value) theData._SOURCE_TYPE = (Decimal?)null;
+						if (inRdr["SOURCE_TYPE"] == DBNull.Value) theData._SOURCE_TYPE = null;
 						else theData._SOURCE_TYPE = (Decimal?)ConvertType(inRdr["SOURCE_TYPE"], inRdr["SOURCE_TYPE"].GetType(), typeof(System.Decimal?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("SCOPE_TYPE"))
 					{
-						if (inRdr["SCOPE_TYPE"] == DBNull.Value) theData._SCOPE_TYPE = (Decimal?)null;
+						if (inRdr["SCOPE_TYPE"] == DBNull.Value) theData._SCOPE_TYPE = null;
 						else theData._SCOPE_TYPE = (Decimal?)ConvertType(inRdr["SCOPE_TYPE"], inRdr["SCOPE_TYPE"].GetType(), typeof(System.Decimal?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
 					{
-						if (inRdr["DESCRIPTION"] == DBNull.Value) theData._DESCRIPTION = (String)null;
+						if (inRdr["DESCRIPTION"] == DBNull.Value) theData._DESCRIPTION = null;
 						else theData._DESCRIPTION = (String)ConvertType(inRdr["DESCRIPTION"], inRdr["DESCRIPTION"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("USE_ANSI_92_JOIN"))
 					{
-						if (inRdr["USE_ANSI_92_JOIN"] == DBNull.Value) theData._USE_ANSI_92_JOIN = (String)null;
+						if (inRdr["USE_ANSI_92_JOIN"] == DBNull.Value) theData._USE_ANSI_92_JOIN = null;
 						else theData._USE_ANSI_92_JOIN = (String)ConvertType(inRdr["USE_ANSI_92_JOIN"], inRdr["USE_ANSI_92_JOIN"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("STATUS"))
 					{
-						if (inRdr["STATUS"] == DBNull.Value) theData._STATUS = (String)null;
+						if (inRdr["STATUS"] == DBNull.Value) theData._STATUS = null;
 						else theData._STATUS = (String)ConvertType(inRdr["STATUS"], inRdr["STATUS"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("FILTER_TEXT"))
 					{
-						if (inRdr["FILTER_TEXT"] == DBNull.Value) theData._FILTER_TEXT = (String)null;
+						if (inRdr["FILTER_TEXT"] == DBNull.Value) theData._FILTER_TEXT = null;
 						else theData._FILTER_TEXT = (String)ConvertType(inRdr["FILTER_TEXT"], inRdr["FILTER_TEXT"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("CREATED_BY"))
 					{
-						if (inRdr["CREATED_BY"] == DBNull.Value) theData._CREATED_BY = (String)null;
+						if (inRdr["CREATED_BY"] == DBNull.Value) theData._CREATED_BY = null;
 						else theData._CREATED_BY = (String)ConvertType(inRdr["CREATED_BY"], inRdr["CREATED_BY"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED_BY"))
 					{
-						if (inRdr["LAST_MODIFIED_BY"] == DBNull.Value) theData._LAST_MODIFIED_BY = (String)null;
+						if (inRdr["LAST_MODIFIED_BY"] == DBNull.Value) theData._LAST_MODIFIED_BY = null;
 						else theData._LAST_MODIFIED_BY = (String)ConvertType(inRdr["LAST_MODIFIED_BY"], inRdr["LAST_MODIFIED_BY"].GetType(), typeof(System.String));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED"))
 					{
-						if (inRdr["LAST_MODIFIED"] == DBNull.Value) theData._LAST_MODIFIED = (DateTime?)null;
+						if (inRdr["LAST_MODIFIED"] == DBNull.Value) theData._LAST_MODIFIED = null;
 						else theData._LAST_MODIFIED = (DateTime?)ConvertType(inRdr["LAST_MODIFIED"], inRdr["LAST_MODIFIED"].GetType(), typeof(System.DateTime?));
 					}
 
 					if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
 					{
-						if (inRdr["CREATE_DATE"] == DBNull.Value) theData._CREATE_DATE = (DateTime?)null;
+						if (inRdr["CREATE_DATE"] == DBNull.Value) theData._CREATE_DATE = null;
 						else theData._CREATE_DATE = (DateTime?)ConvertType(inRdr["CREATE_DATE"], inRdr["CREATE_DATE"].GetType(), typeof(System.DateTime?));
 					}
                     resultSet.Add(theData);

@@ -517,7 +517,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<VR_DATA_SOURCE_COLUMN> LoadBy (VR_DATA_SOURCE_COLUMN dataObj) 
 		{
-			return this.LoadBy( dataObj, (String) null);
+			return this.LoadBy( dataObj, null);
 		}
 
 		/// <summary>
@@ -885,7 +885,7 @@ namespace BelnoLin.VE
 		/// </summary>
 		public List<VR_DATA_SOURCE_COLUMN> LoadLike (VR_DATA_SOURCE_COLUMN dataObj) 
 		{
-			return this.LoadLike( dataObj, (String) null);
+			return this.LoadLike( dataObj, null);
 		}
 
 		/// <summary>

@@ -1011,7 +1011,7 @@ namespace BelnoLin.VE
 		public List<VR_GRID_CONFIG> LoadBy(VR_GRID_CONFIG dataObj)
 		{
 			// The cast to string picks the two-argument overload with no extra conditions.
-			return LoadBy(dataObj, (string)null);
+			return LoadBy(dataObj, null);
 		}
 		
 		/// <summary>
@@ -1521,7 +1521,7 @@ namespace BelnoLin.VE
 		public List<VR_GRID_CONFIG> LoadLike(VR_GRID_CONFIG dataObj)
 		{
 			// The cast to string picks the two-argument overload with no extra conditions.
-			return LoadLike(dataObj, (string)null);
+			return LoadLike(dataObj, null);
 		}
 		
 		/// <summary>

@@ -130,7 +130,7 @@ namespace BelnoLin.VE
 			    OnSaveEvent(this,new EventArgs());
 			// The null state tells the base Save to use the row's own state. The overload below
 			// forces the given state instead.
-			Save((DataRowState?)null);
+			Save(null);
 			if (OnAfterSaveEvent != null)
 			    OnAfterSaveEvent(this,new EventArgs());
 		}

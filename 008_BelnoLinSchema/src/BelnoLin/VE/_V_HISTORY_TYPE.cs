@@ -255,7 +255,7 @@ namespace BelnoLin.VE
             // that overload to decide INSERT or UPDATE from the current row state. Without the
             // cast, the call would resolve back to this class's own Save(DataRowState) and repeat
             // the events.
-            Save((System.Data.DataRowState?)null);
+            Save(null);
             if (OnAfterSaveEvent != null) OnAfterSaveEvent(this, new EventArgs());
         }
 
@@ -790,7 +790,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("WHERE ID = {0}ID ", this.ParameterPrefix);
-                FieldObjectDefinition fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+                FieldObjectDefinition fod = _TableObjectSchema.Fields["ID"];
                 cmd.Parameters.Add(this.GetParameter(fod, _ID));
             }
             cmd.CommandText = sql.ToString();
@@ -818,35 +818,35 @@ namespace BelnoLin.VE
             // values. The first column written opens with SET and each later column with a comma.
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION") && !DNUFields.Contains("DESCRIPTION"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+               fod = _TableObjectSchema.Fields["DESCRIPTION"];
                 sql.AppendFormat("{1} DESCRIPTION = {0}DESCRIPTION ", this.ParameterPrefix, commaAppend ? "," : "SET");
                 cmd.Parameters.Add(this.GetParameter(fod, _DESCRIPTION));
                 commaAppend = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED") && !DNUFields.Contains("LAST_MODIFIED"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LAST_MODIFIED"];
+               fod = _TableObjectSchema.Fields["LAST_MODIFIED"];
                 sql.AppendFormat("{1} LAST_MODIFIED = {0}LAST_MODIFIED ", this.ParameterPrefix, commaAppend ? "," : "SET");
                 cmd.Parameters.Add(this.GetParameter(fod, _LAST_MODIFIED));
                 commaAppend = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("LAST_USER") && !DNUFields.Contains("LAST_USER"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LAST_USER"];
+               fod = _TableObjectSchema.Fields["LAST_USER"];
                 sql.AppendFormat("{1} LAST_USER = {0}LAST_USER ", this.ParameterPrefix, commaAppend ? "," : "SET");
                 cmd.Parameters.Add(this.GetParameter(fod, _LAST_USER));
                 commaAppend = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE") && !DNUFields.Contains("CREATE_DATE"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+               fod = _TableObjectSchema.Fields["CREATE_DATE"];
                 sql.AppendFormat("{1} CREATE_DATE = {0}CREATE_DATE ", this.ParameterPrefix, commaAppend ? "," : "SET");
                 cmd.Parameters.Add(this.GetParameter(fod, _CREATE_DATE));
                 commaAppend = true;
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATOR") && !DNUFields.Contains("CREATOR"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATOR"];
+               fod = _TableObjectSchema.Fields["CREATOR"];
                 sql.AppendFormat("{1} CREATOR = {0}CREATOR ", this.ParameterPrefix, commaAppend ? "," : "SET");
                 cmd.Parameters.Add(this.GetParameter(fod, _CREATOR));
                 commaAppend = true;
@@ -860,7 +860,7 @@ namespace BelnoLin.VE
             else
             {
                 sql.AppendFormat("WHERE ID = {0}ID ", this.ParameterPrefix);
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+               fod = _TableObjectSchema.Fields["ID"];
                 cmd.Parameters.Add(this.GetParameter(fod, _ID));
             }
 
@@ -899,7 +899,7 @@ namespace BelnoLin.VE
            FieldObjectDefinition fod;
             if (_TableObjectSchema.Fields.ContainsKey("ID"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["ID"];
+               fod = _TableObjectSchema.Fields["ID"];
                 sql.AppendFormat(" {0}ID ", this.ParameterPrefix);
                 // Every column in the schema is sent, nulls included, and DNUFields is not
                 // consulted for inserts.
@@ -907,31 +907,31 @@ namespace BelnoLin.VE
             }
             if (_TableObjectSchema.Fields.ContainsKey("DESCRIPTION"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["DESCRIPTION"];
+               fod = _TableObjectSchema.Fields["DESCRIPTION"];
                 sql.AppendFormat(", {0}DESCRIPTION ", this.ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(fod, _DESCRIPTION));
             }
             if (_TableObjectSchema.Fields.ContainsKey("LAST_MODIFIED"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LAST_MODIFIED"];
+               fod = _TableObjectSchema.Fields["LAST_MODIFIED"];
                 sql.AppendFormat(", {0}LAST_MODIFIED ", this.ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(fod, _LAST_MODIFIED));
             }
             if (_TableObjectSchema.Fields.ContainsKey("LAST_USER"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["LAST_USER"];
+               fod = _TableObjectSchema.Fields["LAST_USER"];
                 sql.AppendFormat(", {0}LAST_USER ", this.ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(fod, _LAST_USER));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATE_DATE"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATE_DATE"];
+               fod = _TableObjectSchema.Fields["CREATE_DATE"];
                 sql.AppendFormat(", {0}CREATE_DATE ", this.ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(fod, _CREATE_DATE));
             }
             if (_TableObjectSchema.Fields.ContainsKey("CREATOR"))
             {
-               fod = (FieldObjectDefinition)_TableObjectSchema.Fields["CREATOR"];
+               fod = _TableObjectSchema.Fields["CREATOR"];
                 sql.AppendFormat(", {0}CREATOR ", this.ParameterPrefix);
                 cmd.Parameters.Add(this.GetParameter(fod, _CREATOR));
             }

@@ -780,7 +780,7 @@ namespace BelnoLin.VE
 			// The cast picks the base overload taking a nullable state; without it the call would
 			// bind to this class's Save(DataRowState) and recurse. Null leaves the choice of state
 			// to the base class.
-			Save((System.Data.DataRowState?)null);
+			Save(null);
 			// OnAfterSaveEvent fires only if the base save returns without throwing; a failed save
 			// skips it.
 			if (OnAfterSaveEvent != null)
