@@ -39,12 +39,12 @@ namespace BelnoLin.Schema.Oracle1000
 					{
 						if(!retInit)
 						{
-							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID",typeof(string),14,true,(short)15)); 
-							ret.Add("CONTACT_NO",new FieldObjectDefinition("CONTACT_NO",typeof(decimal),13,false,(short)22)); 
-							ret.Add("CONTACT_ID",new FieldObjectDefinition("CONTACT_ID",typeof(string),14,true,(short)25)); 
+							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID",typeof(string),14,true, 15)); 
+							ret.Add("CONTACT_NO",new FieldObjectDefinition("CONTACT_NO",typeof(decimal),13,false, 22)); 
+							ret.Add("CONTACT_ID",new FieldObjectDefinition("CONTACT_ID",typeof(string),14,true, 25)); 
 							// Type code 11 marks a fixed one-character column, unlike code 14 for
 							// variable strings.
-							ret.Add("PRIMARY_CONTACT",new FieldObjectDefinition("PRIMARY_CONTACT",typeof(string),11,false,(short)1)); 
+							ret.Add("PRIMARY_CONTACT",new FieldObjectDefinition("PRIMARY_CONTACT",typeof(string),11,false, 1)); 
 							retInit = true;
 						}
 					}

@@ -40,12 +40,12 @@ namespace BelnoLin.Schema.Oracle1000
 					{
 						if(!retInit)
 						{
-							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID",typeof(string),14,true,(short)15)); 
-							ret.Add("CONTACT_NO",new FieldObjectDefinition("CONTACT_NO",typeof(decimal),13,true,(short)22)); 
-							ret.Add("DOCUMENT_TYPE",new FieldObjectDefinition("DOCUMENT_TYPE",typeof(string),14,true,(short)3)); 
-							ret.Add("CONTACT_ID",new FieldObjectDefinition("CONTACT_ID",typeof(string),14,false,(short)25)); 
-							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(string),14,false,(short)15)); 
-							ret.Add("CONTACT_EMAIL",new FieldObjectDefinition("CONTACT_EMAIL",typeof(string),14,false,(short)50)); 
+							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID",typeof(string),14,true, 15)); 
+							ret.Add("CONTACT_NO",new FieldObjectDefinition("CONTACT_NO",typeof(decimal),13,true, 22)); 
+							ret.Add("DOCUMENT_TYPE",new FieldObjectDefinition("DOCUMENT_TYPE",typeof(string),14,true, 3)); 
+							ret.Add("CONTACT_ID",new FieldObjectDefinition("CONTACT_ID",typeof(string),14,false, 25)); 
+							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(string),14,false, 15)); 
+							ret.Add("CONTACT_EMAIL",new FieldObjectDefinition("CONTACT_EMAIL",typeof(string),14,false, 50)); 
 							// Set only after all columns are added.
 							retInit = true;
 						}

@@ -37,8 +37,8 @@ namespace BelnoLin.Schema.Oracle1000
 					{
 						if(!retInit)
 						{
-							ret.Add("GROUP_ID",new FieldObjectDefinition("GROUP_ID",typeof(string),14,true,(short)15)); 
-							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID",typeof(string),14,true,(short)15)); 
+							ret.Add("GROUP_ID",new FieldObjectDefinition("GROUP_ID",typeof(string),14,true, 15)); 
+							ret.Add("CUSTOMER_ID",new FieldObjectDefinition("CUSTOMER_ID",typeof(string),14,true, 15)); 
 							// Set last, so readers that skip the lock see the full list.
 							retInit = true;
 						}

@@ -36,13 +36,13 @@ namespace BelnoLin.Schema.Oracle1000
 					{
 						if(!retInit)
 						{
-							ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID",typeof(string),14,true,(short)15)); 
-							ret.Add("CUST_ORDER_LINE_NO",new FieldObjectDefinition("CUST_ORDER_LINE_NO",typeof(decimal),13,true,(short)22)); 
-							ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(string),11,true,(short)1)); 
+							ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID",typeof(string),14,true, 15)); 
+							ret.Add("CUST_ORDER_LINE_NO",new FieldObjectDefinition("CUST_ORDER_LINE_NO",typeof(decimal),13,true, 22)); 
+							ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(string),11,true, 1)); 
 							// Binary column: byte[], type code 2 and size 0, since it has no fixed
 							// length. BITS_LENGTH stores its length as a separate column.
-							ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(byte[]),2,false,(short)0)); 
-							ret.Add("BITS_LENGTH",new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),13,false,(short)22)); 
+							ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(byte[]),2,false, 0)); 
+							ret.Add("BITS_LENGTH",new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),13,false, 22)); 
 							retInit = true;
 						}
 					}

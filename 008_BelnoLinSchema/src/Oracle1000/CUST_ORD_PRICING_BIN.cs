@@ -36,11 +36,11 @@ namespace BelnoLin.Schema.Oracle1000
 					{
 						if(!retInit)
 						{
-							ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID",typeof(string),14,true,(short)15)); 
-							ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(string),11,true,(short)1)); 
+							ret.Add("CUST_ORDER_ID",new FieldObjectDefinition("CUST_ORDER_ID",typeof(string),14,true, 15)); 
+							ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(string),11,true, 1)); 
 							// A binary column with size 0, and its length kept in BITS_LENGTH.
-							ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(byte[]),2,false,(short)0)); 
-							ret.Add("BITS_LENGTH",new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),13,false,(short)22)); 
+							ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(byte[]),2,false, 0)); 
+							ret.Add("BITS_LENGTH",new FieldObjectDefinition("BITS_LENGTH",typeof(decimal),13,false, 22)); 
 							retInit = true;
 						}
 					}

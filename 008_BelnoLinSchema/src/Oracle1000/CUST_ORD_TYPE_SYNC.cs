@@ -41,13 +41,13 @@ namespace BelnoLin.Schema.Oracle1000
 					{
 						if(!retInit)
 						{
-							ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(decimal),13,true,(short)22)); 
-							ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(string),11,false,(short)1)); 
-							ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),6,false,(short)7)); 
-							ret.Add("CUST_ORDER_TYPE",new FieldObjectDefinition("CUST_ORDER_TYPE",typeof(string),14,false,(short)20)); 
+							ret.Add("EVENT_ID",new FieldObjectDefinition("EVENT_ID",typeof(decimal),13,true, 22)); 
+							ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(string),11,false, 1)); 
+							ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),6,false, 7)); 
+							ret.Add("CUST_ORDER_TYPE",new FieldObjectDefinition("CUST_ORDER_TYPE",typeof(string),14,false, 20)); 
 							// EXCEPTION and TYPE are one-character columns with type code 11.
-							ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(string),11,false,(short)1)); 
-							ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(decimal),13,false,(short)22)); 
+							ret.Add("EXCEPTION",new FieldObjectDefinition("EXCEPTION",typeof(string),11,false, 1)); 
+							ret.Add("SUBSCRIPTIONS",new FieldObjectDefinition("SUBSCRIPTIONS",typeof(decimal),13,false, 22)); 
 							retInit = true;
 						}
 					}

@@ -17,7 +17,7 @@ namespace BelnoLin.Schema.Oracle1000
         {
             get
             {
-                return new ObjectVersion(10, 0, (int)0, EngineTypeEnum.Oracle);
+                return new ObjectVersion(10, 0, 0, EngineTypeEnum.Oracle);
             }
         }
 

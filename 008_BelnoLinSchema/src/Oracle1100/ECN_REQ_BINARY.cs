@@ -73,33 +73,33 @@ namespace BelnoLin.Schema.Oracle1100
 						// check, and only the first one to take the lock may fill the list.
 						if ( retInit == false )
 						{
-							ret.Add( "ECN_ID", new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 ) );
-							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 );
-							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)15 );
-							ret.Add( "LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "ECN_ENTRY_NO", new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)3 ) );
-							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)3 );
-							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)3 );
-							ret.Add( "OPERATION_SEQ_NO", new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "PIECE_NO", new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "TYPE", new FieldObjectDefinition( "TYPE", typeof( string ), (int)OracleDbType.Char, true, (int)1 ) );
-							ret["TYPE"] = new FieldObjectDefinition( "TYPE", typeof( string ), (int)OracleDbType.Char, true, (int)1 );
-							ret["TYPE"] = new FieldObjectDefinition( "TYPE", typeof( string ), (int)OracleDbType.NChar, true, (int)1 );
-							ret.Add( "BITS", new FieldObjectDefinition( "BITS", typeof( byte[] ), (int)OracleDbType.Blob, false, (int)0 ) );
-							ret["BITS"] = new FieldObjectDefinition( "BITS", typeof( byte[] ), (int)OracleDbType.Blob, false, (int)4000 );
-							ret["BITS"] = new FieldObjectDefinition( "BITS", typeof( byte[] ), (int)OracleDbType.Blob, false, (int)4000 );
-							ret.Add( "BITS_LENGTH", new FieldObjectDefinition( "BITS_LENGTH", typeof( decimal ), (int)OracleDbType.Decimal, false, (int)22 ) );
-							ret["BITS_LENGTH"] = new FieldObjectDefinition( "BITS_LENGTH", typeof( decimal ), (int)OracleDbType.Decimal, false, (int)22 );
-							ret["BITS_LENGTH"] = new FieldObjectDefinition( "BITS_LENGTH", typeof( decimal ), (int)OracleDbType.Decimal, false, (int)22 );
+							ret.Add( "ECN_ID", new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15) );
+							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15);
+							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 15);
+							ret.Add( "LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "ECN_ENTRY_NO", new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 3) );
+							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 3);
+							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 3);
+							ret.Add( "OPERATION_SEQ_NO", new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "PIECE_NO", new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "TYPE", new FieldObjectDefinition( "TYPE", typeof( string ), (int)OracleDbType.Char, true, 1) );
+							ret["TYPE"] = new FieldObjectDefinition( "TYPE", typeof( string ), (int)OracleDbType.Char, true, 1);
+							ret["TYPE"] = new FieldObjectDefinition( "TYPE", typeof( string ), (int)OracleDbType.NChar, true, 1);
+							ret.Add( "BITS", new FieldObjectDefinition( "BITS", typeof( byte[] ), (int)OracleDbType.Blob, false, 0) );
+							ret["BITS"] = new FieldObjectDefinition( "BITS", typeof( byte[] ), (int)OracleDbType.Blob, false, 4000);
+							ret["BITS"] = new FieldObjectDefinition( "BITS", typeof( byte[] ), (int)OracleDbType.Blob, false, 4000);
+							ret.Add( "BITS_LENGTH", new FieldObjectDefinition( "BITS_LENGTH", typeof( decimal ), (int)OracleDbType.Decimal, false, 22) );
+							ret["BITS_LENGTH"] = new FieldObjectDefinition( "BITS_LENGTH", typeof( decimal ), (int)OracleDbType.Decimal, false, 22);
+							ret["BITS_LENGTH"] = new FieldObjectDefinition( "BITS_LENGTH", typeof( decimal ), (int)OracleDbType.Decimal, false, 22);
 							
 							// Set only after every column has been added, so a thread that skips
 							// the lock never sees a half-filled list.

@@ -73,30 +73,30 @@ namespace BelnoLin.Schema.Oracle1100
 						// not fill the list again.
 						if ( retInit == false )
 						{
-							ret.Add( "ECN_ID", new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)15 ) );
-							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 );
-							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 );
-							ret.Add( "LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "ECN_ENTRY_NO", new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)3 ) );
-							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)3 );
-							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)3 );
-							ret.Add( "OPERATION_SEQ_NO", new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "PIECE_NO", new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "PART_ID", new FieldObjectDefinition( "PART_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)30 ) );
-							ret["PART_ID"] = new FieldObjectDefinition( "PART_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)30 );
-							ret["PART_ID"] = new FieldObjectDefinition( "PART_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)30 );
-							ret.Add( "RANK", new FieldObjectDefinition( "RANK", typeof( decimal ), (int)OracleDbType.Decimal, false, (int)22 ) );
-							ret["RANK"] = new FieldObjectDefinition( "RANK", typeof( decimal ), (int)OracleDbType.Decimal, false, (int)22 );
-							ret["RANK"] = new FieldObjectDefinition( "RANK", typeof( decimal ), (int)OracleDbType.Decimal, false, (int)22 );
+							ret.Add( "ECN_ID", new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 15) );
+							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15);
+							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15);
+							ret.Add( "LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "ECN_ENTRY_NO", new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 3) );
+							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 3);
+							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 3);
+							ret.Add( "OPERATION_SEQ_NO", new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "PIECE_NO", new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "PART_ID", new FieldObjectDefinition( "PART_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 30) );
+							ret["PART_ID"] = new FieldObjectDefinition( "PART_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 30);
+							ret["PART_ID"] = new FieldObjectDefinition( "PART_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 30);
+							ret.Add( "RANK", new FieldObjectDefinition( "RANK", typeof( decimal ), (int)OracleDbType.Decimal, false, 22) );
+							ret["RANK"] = new FieldObjectDefinition( "RANK", typeof( decimal ), (int)OracleDbType.Decimal, false, 22);
+							ret["RANK"] = new FieldObjectDefinition( "RANK", typeof( decimal ), (int)OracleDbType.Decimal, false, 22);
 							
 							// Set last, so the unlocked check above cannot let a reader through
 							// before all columns are in place.

@@ -72,36 +72,36 @@ namespace BelnoLin.Schema.Oracle1100
 						// finished filling the list while this one waited.
 						if ( retInit == false )
 						{
-							ret.Add( "ECN_ID", new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)15 ) );
-							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 );
-							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 );
-							ret.Add( "LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "ECN_ENTRY_NO", new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)3 ) );
-							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)3 );
-							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)3 );
-							ret.Add( "OPERATION_SEQ_NO", new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "PIECE_NO", new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 ) );
-							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, (int)22 );
-							ret.Add( "ID", new FieldObjectDefinition( "ID", typeof( string ), (int)OracleDbType.NVarchar2, true, (int)15 ) );
-							ret["ID"] = new FieldObjectDefinition( "ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 );
-							ret["ID"] = new FieldObjectDefinition( "ID", typeof( string ), (int)OracleDbType.Varchar2, true, (int)15 );
-							ret.Add( "X_COORDINATE", new FieldObjectDefinition( "X_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, (int)15 ) );
-							ret["X_COORDINATE"] = new FieldObjectDefinition( "X_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, (int)15 );
-							ret["X_COORDINATE"] = new FieldObjectDefinition( "X_COORDINATE", typeof( string ), (int)OracleDbType.NVarchar2, false, (int)15 );
-							ret.Add( "Y_COORDINATE", new FieldObjectDefinition( "Y_COORDINATE", typeof( string ), (int)OracleDbType.NVarchar2, false, (int)15 ) );
-							ret["Y_COORDINATE"] = new FieldObjectDefinition( "Y_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, (int)15 );
-							ret["Y_COORDINATE"] = new FieldObjectDefinition( "Y_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, (int)15 );
-							ret.Add( "DESCRIPTION", new FieldObjectDefinition( "DESCRIPTION", typeof( string ), (int)OracleDbType.Varchar2, false, (int)30 ) );
-							ret["DESCRIPTION"] = new FieldObjectDefinition( "DESCRIPTION", typeof( string ), (int)OracleDbType.Varchar2, false, (int)30 );
-							ret["DESCRIPTION"] = new FieldObjectDefinition( "DESCRIPTION", typeof( string ), (int)OracleDbType.NVarchar2, false, (int)30 );
+							ret.Add( "ECN_ID", new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 15) );
+							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15);
+							ret["ECN_ID"] = new FieldObjectDefinition( "ECN_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15);
+							ret.Add( "LINE_NO", new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["LINE_NO"] = new FieldObjectDefinition( "LINE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "ECN_ENTRY_NO", new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["ECN_ENTRY_NO"] = new FieldObjectDefinition( "ECN_ENTRY_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "WORKORDER_SUB_ID", new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 3) );
+							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.Varchar2, true, 3);
+							ret["WORKORDER_SUB_ID"] = new FieldObjectDefinition( "WORKORDER_SUB_ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 3);
+							ret.Add( "OPERATION_SEQ_NO", new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["OPERATION_SEQ_NO"] = new FieldObjectDefinition( "OPERATION_SEQ_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "PIECE_NO", new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22) );
+							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret["PIECE_NO"] = new FieldObjectDefinition( "PIECE_NO", typeof( decimal ), (int)OracleDbType.Decimal, true, 22);
+							ret.Add( "ID", new FieldObjectDefinition( "ID", typeof( string ), (int)OracleDbType.NVarchar2, true, 15) );
+							ret["ID"] = new FieldObjectDefinition( "ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15);
+							ret["ID"] = new FieldObjectDefinition( "ID", typeof( string ), (int)OracleDbType.Varchar2, true, 15);
+							ret.Add( "X_COORDINATE", new FieldObjectDefinition( "X_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, 15) );
+							ret["X_COORDINATE"] = new FieldObjectDefinition( "X_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, 15);
+							ret["X_COORDINATE"] = new FieldObjectDefinition( "X_COORDINATE", typeof( string ), (int)OracleDbType.NVarchar2, false, 15);
+							ret.Add( "Y_COORDINATE", new FieldObjectDefinition( "Y_COORDINATE", typeof( string ), (int)OracleDbType.NVarchar2, false, 15) );
+							ret["Y_COORDINATE"] = new FieldObjectDefinition( "Y_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, 15);
+							ret["Y_COORDINATE"] = new FieldObjectDefinition( "Y_COORDINATE", typeof( string ), (int)OracleDbType.Varchar2, false, 15);
+							ret.Add( "DESCRIPTION", new FieldObjectDefinition( "DESCRIPTION", typeof( string ), (int)OracleDbType.Varchar2, false, 30) );
+							ret["DESCRIPTION"] = new FieldObjectDefinition( "DESCRIPTION", typeof( string ), (int)OracleDbType.Varchar2, false, 30);
+							ret["DESCRIPTION"] = new FieldObjectDefinition( "DESCRIPTION", typeof( string ), (int)OracleDbType.NVarchar2, false, 30);
 							
 							// Marked done only after every column is added, so no reader skips the
 							// lock while the list is still partial.

@@ -45,12 +45,12 @@ namespace BelnoLin.Schema.Oracle1100
 	          // built the list must not add the same entries a second time.
 	          if(!retInit)															
 	          {
-				ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, (Boolean)true, 15));
-				ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, (Boolean)true, 15);
-				ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 126, (Boolean)true, 50));
-				ret["NAME"] = new FieldObjectDefinition("NAME", typeof(System.String), 119, (Boolean)true, 50);
-				ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 119, (Boolean)false, 250));
-				ret["SETTING_VALUE"] = new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 126, (Boolean)false, 250);
+				ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 119, true, 15));
+				ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(System.String), 126, true, 15);
+				ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 126, true, 50));
+				ret["NAME"] = new FieldObjectDefinition("NAME", typeof(System.String), 119, true, 50);
+				ret.Add("SETTING_VALUE", new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 119, false, 250));
+				ret["SETTING_VALUE"] = new FieldObjectDefinition("SETTING_VALUE", typeof(System.String), 126, false, 250);
 				  // Set last, so a thread that skips the lock never sees a list that is only
 				  // partly filled.
 				  retInit = true;

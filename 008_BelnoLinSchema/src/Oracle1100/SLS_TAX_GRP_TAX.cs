@@ -44,12 +44,12 @@ namespace BelnoLin.Schema.Oracle1100
 	          // again after another thread has finished building the list.
 	          if(!retInit)															
 	          {
-				ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 126, (Boolean)true, 15));
-				ret["SALES_TAX_GROUP_ID"] = new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 126, (Boolean)true, 15);
-				ret["SALES_TAX_GROUP_ID"] = new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 119, (Boolean)true, 15);
-				ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 119, (Boolean)true, 15));
-				ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, (Boolean)true, 15);
-				ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, (Boolean)true, 15);
+				ret.Add("SALES_TAX_GROUP_ID", new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 126, true, 15));
+				ret["SALES_TAX_GROUP_ID"] = new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 126, true, 15);
+				ret["SALES_TAX_GROUP_ID"] = new FieldObjectDefinition("SALES_TAX_GROUP_ID", typeof(System.String), 119, true, 15);
+				ret.Add("SALES_TAX_ID", new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 119, true, 15));
+				ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, true, 15);
+				ret["SALES_TAX_ID"] = new FieldObjectDefinition("SALES_TAX_ID", typeof(System.String), 126, true, 15);
 				  // Set last, so a thread that skips the lock never reads a list that is only
 				  // partly built.
 				  retInit = true;

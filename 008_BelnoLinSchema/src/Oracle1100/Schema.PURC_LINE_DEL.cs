@@ -139,7 +139,7 @@ namespace BelnoLin.Schema.Oracle1100
                     }
                 }
                 // The cast changes nothing, because the field already has this type.
-                return ret as SortedList<string, FieldObjectDefinition>;
+                return ret;
             }
         }
         #endregion

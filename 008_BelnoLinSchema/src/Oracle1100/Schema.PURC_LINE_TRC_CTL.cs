@@ -130,7 +130,7 @@ namespace BelnoLin.Schema.Oracle1100
                     }
                 }
                 // The cast is a no-op, because the field already has this type.
-                return ret as SortedList<string, FieldObjectDefinition>;
+                return ret;
             }
         }
         #endregion

@@ -118,7 +118,7 @@ namespace BelnoLin.Schema.Oracle1100
                     }
                 }
                 // The cast is redundant, because the field already has this type.
-                return ret as SortedList<string, FieldObjectDefinition>;
+                return ret;
             }
         }
         #endregion

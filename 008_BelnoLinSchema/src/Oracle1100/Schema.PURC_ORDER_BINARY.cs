@@ -74,7 +74,7 @@ namespace BelnoLin.Schema.Oracle1100
                     }
                 }
                 // The cast has no effect.
-                return ret as SortedList<string, FieldObjectDefinition>;
+                return ret;
             }
         }
         #endregion

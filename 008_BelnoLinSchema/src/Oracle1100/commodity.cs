@@ -30,15 +30,15 @@ namespace BelnoLin.Schema.Oracle1100
 						// the shared list.
 						if (!retInit)
 						{
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
-                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15);
-                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15);
-                            ret.Add("UNIV_PLAN_MATERIAL", new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)1));
-                            ret["UNIV_PLAN_MATERIAL"] = new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)1);
-                            ret["UNIV_PLAN_MATERIAL"] = new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)1);
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)80));
-                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80);
-                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)80);
+                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, 15));
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, 15);
+                            ret["CODE"] = new FieldObjectDefinition("CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, 15);
+                            ret.Add("UNIV_PLAN_MATERIAL", new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 1));
+                            ret["UNIV_PLAN_MATERIAL"] = new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 1);
+                            ret["UNIV_PLAN_MATERIAL"] = new FieldObjectDefinition("UNIV_PLAN_MATERIAL", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 1);
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 80));
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 80);
+                            ret["DESCRIPTION"] = new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 80);
 
 							// The flag is set last so that the list is published only after it is
 							// complete.

@@ -37,24 +37,24 @@ namespace BelnoLin.Schema.Oracle1100
 						// fill the list.
 						if (!retInit)
 						{
-                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22));
-                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22);
-                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, (int)22);
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1));
-                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1);
-                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1);
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7);
-                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7);
-                            ret.Add("COMMODITY_CODE", new FieldObjectDefinition("COMMODITY_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret["COMMODITY_CODE"] = new FieldObjectDefinition("COMMODITY_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15);
-                            ret["COMMODITY_CODE"] = new FieldObjectDefinition("COMMODITY_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15);
-                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1));
-                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, (int)1);
-                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, (int)1);
-                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22));
-                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22);
-                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, (int)22);
+                            ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, 22));
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, 22);
+                            ret["EVENT_ID"] = new FieldObjectDefinition("EVENT_ID", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, true, 22);
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, 1));
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, 1);
+                            ret["TYPE"] = new FieldObjectDefinition("TYPE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, 1);
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7);
+                            ret.Add("COMMODITY_CODE", new FieldObjectDefinition("COMMODITY_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 15));
+                            ret["COMMODITY_CODE"] = new FieldObjectDefinition("COMMODITY_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15);
+                            ret["COMMODITY_CODE"] = new FieldObjectDefinition("COMMODITY_CODE", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15);
+                            ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, 1));
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Char, false, 1);
+                            ret["EXCEPTION"] = new FieldObjectDefinition("EXCEPTION", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NChar, false, 1);
+                            ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, 22));
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, 22);
+                            ret["SUBSCRIPTIONS"] = new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Decimal, false, 22);
 
 							// The flag is published only after all columns are in place.
 							retInit = true;

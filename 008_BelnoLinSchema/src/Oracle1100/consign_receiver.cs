@@ -35,32 +35,32 @@ namespace BelnoLin.Schema.Oracle1100
 						// fill the list a second time.
 						if (!retInit)
 						{
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, (int)15));
-                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15);
-                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, (int)15);
-                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15);
-                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15);
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15);
-                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15);
-                            ret.Add("RECEIVED_DATE", new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret["RECEIVED_DATE"] = new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7);
-                            ret["RECEIVED_DATE"] = new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7);
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
-                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20);
-                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20);
-                            ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15));
-                            ret["CARRIER_ID"] = new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15);
-                            ret["CARRIER_ID"] = new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15);
-                            ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)20));
-                            ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20);
-                            ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)20);
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7));
-                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7);
-                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, (int)7);
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, (int)15));
-                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, (int)15);
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, true, 15));
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, 15);
+                            ret["ID"] = new FieldObjectDefinition("ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, true, 15);
+                            ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15));
+                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15);
+                            ret["PURC_ORDER_ID"] = new FieldObjectDefinition("PURC_ORDER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 15);
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 15));
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15);
+                            ret["CUSTOMER_ID"] = new FieldObjectDefinition("CUSTOMER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15);
+                            ret.Add("RECEIVED_DATE", new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7));
+                            ret["RECEIVED_DATE"] = new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7);
+                            ret["RECEIVED_DATE"] = new FieldObjectDefinition("RECEIVED_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7);
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 20));
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 20);
+                            ret["USER_ID"] = new FieldObjectDefinition("USER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 20);
+                            ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15));
+                            ret["CARRIER_ID"] = new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15);
+                            ret["CARRIER_ID"] = new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 15);
+                            ret.Add("BOL_ID", new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 20));
+                            ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 20);
+                            ret["BOL_ID"] = new FieldObjectDefinition("BOL_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 20);
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7));
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7);
+                            ret["CREATE_DATE"] = new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Date, false, 7);
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.NVarchar2, false, 15));
+                            ret["SITE_ID"] = new FieldObjectDefinition("SITE_ID", typeof(string), (int)Oracle.ManagedDataAccess.Types.OracleDbType.Varchar2, false, 15);
 
 							// The flag is set only once the list holds every column.
 							retInit = true;

@@ -43,11 +43,11 @@ namespace BelnoLin.Schema.Oracle800
                         {
                             // The fourth argument marks a key field; ID and RESOURCE_ID together
                             // form the key, so one row per pair.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, (short)10));
-                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), 14, true, (short)15));
-                            ret.Add("NORMAL", new FieldObjectDefinition("NORMAL", typeof(decimal), 13, false, (short)22));
-                            ret.Add("OVERTIME_1", new FieldObjectDefinition("OVERTIME_1", typeof(decimal), 13, false, (short)22));
-                            ret.Add("OVERTIME_2", new FieldObjectDefinition("OVERTIME_2", typeof(decimal), 13, false, (short)22));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 10));
+                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), 14, true, 15));
+                            ret.Add("NORMAL", new FieldObjectDefinition("NORMAL", typeof(decimal), 13, false, 22));
+                            ret.Add("OVERTIME_1", new FieldObjectDefinition("OVERTIME_1", typeof(decimal), 13, false, 22));
+                            ret.Add("OVERTIME_2", new FieldObjectDefinition("OVERTIME_2", typeof(decimal), 13, false, 22));
                             // Set only after every field is added, so a reader that sees true
                             // never gets a half-filled list.
                             retInit = true;

@@ -41,12 +41,12 @@ namespace BelnoLin.Schema.Oracle800
                         {
                             // MAINT_ID and CUSTOMER_ID together are the key, so each pair holds
                             // one discount row.
-                            ret.Add("MAINT_ID", new FieldObjectDefinition("MAINT_ID", typeof(string), 14, true, (short)15));
-                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 14, true, (short)15));
+                            ret.Add("MAINT_ID", new FieldObjectDefinition("MAINT_ID", typeof(string), 14, true, 15));
+                            ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(string), 14, true, 15));
                             // Numeric columns use type code 13 with size 22, while strings use
                             // code 14 with their character length as size.
-                            ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT", typeof(decimal), 13, false, (short)22));
-                            ret.Add("DISCOUNT_VALUE", new FieldObjectDefinition("DISCOUNT_VALUE", typeof(decimal), 13, false, (short)22));
+                            ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT", typeof(decimal), 13, false, 22));
+                            ret.Add("DISCOUNT_VALUE", new FieldObjectDefinition("DISCOUNT_VALUE", typeof(decimal), 13, false, 22));
                             retInit = true;
                         }
                     }

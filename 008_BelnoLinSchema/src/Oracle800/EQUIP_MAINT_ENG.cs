@@ -38,8 +38,8 @@ namespace BelnoLin.Schema.Oracle800
                         {
                             // The ID here is 3 characters, matching the ENG_ID columns in the
                             // profile and schedule tables.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, (short)3));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, (short)50));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 3));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 50));
                             // Set last so a true flag always means both fields are present.
                             retInit = true;
                         }

@@ -38,9 +38,9 @@ namespace BelnoLin.Schema.Oracle800
                         {
                             // Only ID is a key field; DESCRIPTION and MAINT_PRICE are plain
                             // columns.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, (short)15));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, (short)50));
-                            ret.Add("MAINT_PRICE", new FieldObjectDefinition("MAINT_PRICE", typeof(decimal), 13, false, (short)22));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 50));
+                            ret.Add("MAINT_PRICE", new FieldObjectDefinition("MAINT_PRICE", typeof(decimal), 13, false, 22));
                             retInit = true;
                         }
                     }

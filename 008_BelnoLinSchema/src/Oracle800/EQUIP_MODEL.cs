@@ -38,9 +38,9 @@ namespace BelnoLin.Schema.Oracle800
                         {
                             // ID and TYPE_ID are both flagged as key, so the same model ID may
                             // appear under different types.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, (short)15));
-                            ret.Add("TYPE_ID", new FieldObjectDefinition("TYPE_ID", typeof(string), 14, true, (short)15));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, (short)40));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("TYPE_ID", new FieldObjectDefinition("TYPE_ID", typeof(string), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 40));
                             // Set after all Adds so readers never see a partial list.
                             retInit = true;
                         }

@@ -37,10 +37,10 @@ namespace BelnoLin.Schema.Oracle800
                         if (!retInit)
                         {
                             // ID (10 chars) and PART_ID (30 chars) together form the key.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, (short)10));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 14, true, (short)30));
-                            ret.Add("PRICE", new FieldObjectDefinition("PRICE", typeof(decimal), 13, false, (short)22));
-                            ret.Add("DISCOUNT", new FieldObjectDefinition("DISCOUNT", typeof(decimal), 13, false, (short)22));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 10));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 14, true, 30));
+                            ret.Add("PRICE", new FieldObjectDefinition("PRICE", typeof(decimal), 13, false, 22));
+                            ret.Add("DISCOUNT", new FieldObjectDefinition("DISCOUNT", typeof(decimal), 13, false, 22));
                             // Flag set last so a true value means all four fields exist.
                             retInit = true;
                         }

@@ -38,12 +38,12 @@ namespace BelnoLin.Schema.Oracle800
                         {
                             // No field here is flagged as key, so this definition alone gives no
                             // unique row.
-                            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(string), 14, false, (short)30));
-                            ret.Add("EQUIP_ID", new FieldObjectDefinition("EQUIP_ID", typeof(string), 14, false, (short)15));
-                            ret.Add("EXCEPTION_MONTH", new FieldObjectDefinition("EXCEPTION_MONTH", typeof(decimal), 13, false, (short)22));
+                            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(string), 14, false, 30));
+                            ret.Add("EQUIP_ID", new FieldObjectDefinition("EQUIP_ID", typeof(string), 14, false, 15));
+                            ret.Add("EXCEPTION_MONTH", new FieldObjectDefinition("EXCEPTION_MONTH", typeof(decimal), 13, false, 22));
                             // Dates use type code 6 with size 7.
-                            ret.Add("FROM_DATE", new FieldObjectDefinition("FROM_DATE", typeof(DateTime), 6, false, (short)7));
-                            ret.Add("TO_DATE", new FieldObjectDefinition("TO_DATE", typeof(DateTime), 6, false, (short)7));
+                            ret.Add("FROM_DATE", new FieldObjectDefinition("FROM_DATE", typeof(DateTime), 6, false, 7));
+                            ret.Add("TO_DATE", new FieldObjectDefinition("TO_DATE", typeof(DateTime), 6, false, 7));
                             // Set last so readers never see a partial list.
                             retInit = true;
                         }

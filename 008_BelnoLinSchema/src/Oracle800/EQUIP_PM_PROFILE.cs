@@ -37,18 +37,18 @@ namespace BelnoLin.Schema.Oracle800
                         if (!retInit)
                         {
                             // Only PROFILE_ID is flagged as key.
-                            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(string), 14, true, (short)30));
-                            ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID", typeof(string), 14, false, (short)3));
+                            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(string), 14, true, 30));
+                            ret.Add("ENG_ID", new FieldObjectDefinition("ENG_ID", typeof(string), 14, false, 3));
                             // DESCRIPTION is held as bytes with type code 2 and size 0, unlike the
                             // string descriptions of other tables.
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(byte[]), 2, false, (short)0));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(byte[]), 2, false, 0));
                             // FREQ_TYPE is one character while FREQUENCY is a four-character
                             // string, not a number.
-                            ret.Add("FREQ_TYPE", new FieldObjectDefinition("FREQ_TYPE", typeof(string), 14, false, (short)1));
-                            ret.Add("FREQUENCY", new FieldObjectDefinition("FREQUENCY", typeof(string), 14, false, (short)4));
-                            ret.Add("GIVEN_DAY", new FieldObjectDefinition("GIVEN_DAY", typeof(decimal), 13, false, (short)22));
-                            ret.Add("GIVEN_DATE", new FieldObjectDefinition("GIVEN_DATE", typeof(decimal), 13, false, (short)22));
-                            ret.Add("GIVEN_MONTH", new FieldObjectDefinition("GIVEN_MONTH", typeof(decimal), 13, false, (short)22));
+                            ret.Add("FREQ_TYPE", new FieldObjectDefinition("FREQ_TYPE", typeof(string), 14, false, 1));
+                            ret.Add("FREQUENCY", new FieldObjectDefinition("FREQUENCY", typeof(string), 14, false, 4));
+                            ret.Add("GIVEN_DAY", new FieldObjectDefinition("GIVEN_DAY", typeof(decimal), 13, false, 22));
+                            ret.Add("GIVEN_DATE", new FieldObjectDefinition("GIVEN_DATE", typeof(decimal), 13, false, 22));
+                            ret.Add("GIVEN_MONTH", new FieldObjectDefinition("GIVEN_MONTH", typeof(decimal), 13, false, 22));
                             // Set after all eight Adds.
                             retInit = true;
                         }

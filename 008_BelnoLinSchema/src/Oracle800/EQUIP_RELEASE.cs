@@ -38,9 +38,9 @@ namespace BelnoLin.Schema.Oracle800
                         {
                             // EQUIP_ID and RELEASE_NO together are the key, so one equipment item
                             // can have many releases.
-                            ret.Add("EQUIP_ID", new FieldObjectDefinition("EQUIP_ID", typeof(string), 14, true, (short)15));
-                            ret.Add("RELEASE_NO", new FieldObjectDefinition("RELEASE_NO", typeof(string), 14, true, (short)30));
-                            ret.Add("RELEASE_DATE", new FieldObjectDefinition("RELEASE_DATE", typeof(DateTime), 6, false, (short)7));
+                            ret.Add("EQUIP_ID", new FieldObjectDefinition("EQUIP_ID", typeof(string), 14, true, 15));
+                            ret.Add("RELEASE_NO", new FieldObjectDefinition("RELEASE_NO", typeof(string), 14, true, 30));
+                            ret.Add("RELEASE_DATE", new FieldObjectDefinition("RELEASE_DATE", typeof(DateTime), 6, false, 7));
                             // Set after all Adds so readers see the whole list.
                             retInit = true;
                         }

@@ -36,8 +36,8 @@ namespace BelnoLin.Schema.Oracle800
                         if (!retInit)
                         {
                             // ID is the key; DESCRIPTION is 40 characters, as in EQUIP_MODEL.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, (short)15));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, (short)40));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 14, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 14, false, 40));
                             // Set last so readers never get a partial list.
                             retInit = true;
                         }

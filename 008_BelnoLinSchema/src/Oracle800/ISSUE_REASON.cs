@@ -41,9 +41,9 @@ namespace BelnoLin.Schema.Oracle800
 						{
 							// ID is the only key column. Sizes give the maximum text length, so ID
 							// holds up to 15 characters.
-							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)15));
-							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)80));
-							ret.Add("TYPE",new FieldObjectDefinition("TYPE", typeof(string), (int)fwConstants.FieldTypes.d_character, false, (int)1));
+							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 15));
+							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 80));
+							ret.Add("TYPE",new FieldObjectDefinition("TYPE", typeof(string), (int)fwConstants.FieldTypes.d_character, false, 1));
 							retInit = true;
 						}
 					}

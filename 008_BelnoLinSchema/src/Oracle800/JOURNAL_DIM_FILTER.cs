@@ -40,16 +40,16 @@ namespace BelnoLin.Schema.Oracle800
 						{
 							// The key is USER_ID, NAME and CRITERIA_TYPE together. IS_DEFAULT and
 							// the criteria columns are not part of it.
-							ret.Add("USER_ID",new FieldObjectDefinition("USER_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)20));
-							ret.Add("NAME",new FieldObjectDefinition("NAME", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)50));
-							ret.Add("CRITERIA_TYPE",new FieldObjectDefinition("CRITERIA_TYPE", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)50));
-							ret.Add("IS_DEFAULT",new FieldObjectDefinition("IS_DEFAULT", typeof(string), (int)fwConstants.FieldTypes.d_character, false, (int)1));
+							ret.Add("USER_ID",new FieldObjectDefinition("USER_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 20));
+							ret.Add("NAME",new FieldObjectDefinition("NAME", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 50));
+							ret.Add("CRITERIA_TYPE",new FieldObjectDefinition("CRITERIA_TYPE", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 50));
+							ret.Add("IS_DEFAULT",new FieldObjectDefinition("IS_DEFAULT", typeof(string), (int)fwConstants.FieldTypes.d_character, false, 1));
 							// The column name is CRITERIA_COMPARISN, spelled exactly this way, and
 							// generated SQL uses this exact name.
-							ret.Add("CRITERIA_COMPARISN",new FieldObjectDefinition("CRITERIA_COMPARISN", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)10));
+							ret.Add("CRITERIA_COMPARISN",new FieldObjectDefinition("CRITERIA_COMPARISN", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 10));
 							// This is the only binary column. It maps to byte[] and is declared
 							// with size 0, unlike the sized text and number columns.
-							ret.Add("CRITERIA_TEXT",new FieldObjectDefinition("CRITERIA_TEXT", typeof(byte[]), (int)fwConstants.FieldTypes.d_binary, false, (int)0));
+							ret.Add("CRITERIA_TEXT",new FieldObjectDefinition("CRITERIA_TEXT", typeof(byte[]), (int)fwConstants.FieldTypes.d_binary, false, 0));
 							retInit = true;
 						}
 					}

@@ -40,17 +40,17 @@ namespace BelnoLin.Schema.Oracle800
 						{
 							// ID alone is the key. SITE_ID below is an ordinary column in this
 							// table.
-							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)30));
-							ret.Add("LABEL_TYPE_ID",new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)30));
-							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)40));
+							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 30));
+							ret.Add("LABEL_TYPE_ID",new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 30));
+							ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 40));
 							// FORMAT_FILE_NAME allows up to 250 characters.
-							ret.Add("FORMAT_FILE_NAME",new FieldObjectDefinition("FORMAT_FILE_NAME", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)250));
+							ret.Add("FORMAT_FILE_NAME",new FieldObjectDefinition("FORMAT_FILE_NAME", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 250));
 							// LABEL_PRINTER_ID is numeric (decimal, size 22), while the other
 							// identifier columns here are text.
-							ret.Add("LABEL_PRINTER_ID",new FieldObjectDefinition("LABEL_PRINTER_ID", typeof(decimal), (int)fwConstants.FieldTypes.d_number, false, (int)22));
-							ret.Add("QTY_TO_PRINT",new FieldObjectDefinition("QTY_TO_PRINT", typeof(decimal), (int)fwConstants.FieldTypes.d_number, false, (int)22));
-							ret.Add("LABEL_MULT_FLAG",new FieldObjectDefinition("LABEL_MULT_FLAG", typeof(string), (int)fwConstants.FieldTypes.d_character, false, (int)1));
-							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)15));
+							ret.Add("LABEL_PRINTER_ID",new FieldObjectDefinition("LABEL_PRINTER_ID", typeof(decimal), (int)fwConstants.FieldTypes.d_number, false, 22));
+							ret.Add("QTY_TO_PRINT",new FieldObjectDefinition("QTY_TO_PRINT", typeof(decimal), (int)fwConstants.FieldTypes.d_number, false, 22));
+							ret.Add("LABEL_MULT_FLAG",new FieldObjectDefinition("LABEL_MULT_FLAG", typeof(string), (int)fwConstants.FieldTypes.d_character, false, 1));
+							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 15));
 							retInit = true;
 						}
 					}

@@ -40,11 +40,11 @@ namespace BelnoLin.Schema.Oracle800
 						{
 							// COLUMN_ID is added first but is not a key column. The key is
 							// LABEL_FIELD plus LABEL_FORMAT_ID.
-							ret.Add("COLUMN_ID",new FieldObjectDefinition("COLUMN_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)70));
-							ret.Add("LABEL_FIELD",new FieldObjectDefinition("LABEL_FIELD", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)50));
+							ret.Add("COLUMN_ID",new FieldObjectDefinition("COLUMN_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 70));
+							ret.Add("LABEL_FIELD",new FieldObjectDefinition("LABEL_FIELD", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 50));
 							// LABEL_FORMAT_ID has the same size, 30, as ID in LABEL_FORMAT.
-							ret.Add("LABEL_FORMAT_ID",new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)30));
-							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)15));
+							ret.Add("LABEL_FORMAT_ID",new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 30));
+							ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 15));
 							retInit = true;
 						}
 					}

@@ -41,8 +41,8 @@ namespace BelnoLin.Schema.Oracle800
 							// Both columns form the key, and there are no non-key columns.
 							// Generated update statements therefore have nothing to set beyond the
 							// key.
-							ret.Add("LABEL_GROUP_ID",new FieldObjectDefinition("LABEL_GROUP_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)30));
-							ret.Add("LABEL_FORMAT_ID",new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)30));
+							ret.Add("LABEL_GROUP_ID",new FieldObjectDefinition("LABEL_GROUP_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 30));
+							ret.Add("LABEL_FORMAT_ID",new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 30));
 							retInit = true;
 						}
 					}

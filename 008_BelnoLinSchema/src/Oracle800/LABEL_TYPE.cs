@@ -39,7 +39,7 @@ namespace BelnoLin.Schema.Oracle800
 						if(!retInit)
 						{
 							// The table's only column is the key ID, up to 30 characters.
-							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)30));
+							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 30));
 							retInit = true;
 						}
 					}

@@ -40,13 +40,13 @@ namespace BelnoLin.Schema.Oracle800
 						{
 							// The key is ID, LABEL_TYPE_ID and ID_ALIAS together. TABLE_LINKS is
 							// the only non-key column.
-							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)30));
-							ret.Add("LABEL_TYPE_ID",new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)30));
-							ret.Add("TABLE_LINKS",new FieldObjectDefinition("TABLE_LINKS", typeof(string), (int)fwConstants.FieldTypes.d_char, false, (int)250));
+							ret.Add("ID",new FieldObjectDefinition("ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 30));
+							ret.Add("LABEL_TYPE_ID",new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 30));
+							ret.Add("TABLE_LINKS",new FieldObjectDefinition("TABLE_LINKS", typeof(string), (int)fwConstants.FieldTypes.d_char, false, 250));
 							// ID_ALIAS is part of the key even though it is added after the
 							// non-key TABLE_LINKS. Key membership comes from the flag, not from
 							// the order of the Add calls.
-							ret.Add("ID_ALIAS",new FieldObjectDefinition("ID_ALIAS", typeof(string), (int)fwConstants.FieldTypes.d_char, true, (int)10));
+							ret.Add("ID_ALIAS",new FieldObjectDefinition("ID_ALIAS", typeof(string), (int)fwConstants.FieldTypes.d_char, true, 10));
 							retInit = true;
 						}
 					}

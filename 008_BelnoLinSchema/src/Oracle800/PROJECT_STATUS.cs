@@ -50,7 +50,7 @@ namespace BelnoLin.Schema.Oracle800
             {
               
               // CODE is both the key and the only column.
-              ret.Add(@"CODE",new FieldObjectDefinition(@"CODE",typeof(string),(int)14,true,(int)15));
+              ret.Add(@"CODE",new FieldObjectDefinition(@"CODE",typeof(string), 14, true, 15));
               retInit = true;
             }
           }

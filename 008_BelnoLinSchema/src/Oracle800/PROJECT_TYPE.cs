@@ -49,9 +49,9 @@ namespace BelnoLin.Schema.Oracle800
             {
               
               // CODE is the key column. The other two are plain attributes.
-              ret.Add(@"CODE",new FieldObjectDefinition(@"CODE",typeof(string),(int)14,true,(int)15));
-              ret.Add(@"DESCRIPTION",new FieldObjectDefinition(@"DESCRIPTION",typeof(string),(int)14,false,(int)80));
-              ret.Add(@"USE_FOR_COMMERCIAL",new FieldObjectDefinition(@"USE_FOR_COMMERCIAL",typeof(string),(int)11,false,(int)1));
+              ret.Add(@"CODE",new FieldObjectDefinition(@"CODE",typeof(string), 14, true, 15));
+              ret.Add(@"DESCRIPTION",new FieldObjectDefinition(@"DESCRIPTION",typeof(string), 14, false, 80));
+              ret.Add(@"USE_FOR_COMMERCIAL",new FieldObjectDefinition(@"USE_FOR_COMMERCIAL",typeof(string), 11, false, 1));
               retInit = true;
             }
           }

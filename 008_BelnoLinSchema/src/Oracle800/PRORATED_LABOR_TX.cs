@@ -50,9 +50,9 @@ namespace BelnoLin.Schema.Oracle800
               
               // PRORATE_ID and TRANSACTION_ID are both flagged as keys, so a row is identified
               // only by the pair. Neither column alone identifies a row.
-              ret.Add(@"PRORATE_ID",new FieldObjectDefinition(@"PRORATE_ID",typeof(decimal),(int)13,true,(int)22));
-              ret.Add(@"TRANSACTION_ID",new FieldObjectDefinition(@"TRANSACTION_ID",typeof(decimal),(int)13,true,(int)22));
-              ret.Add(@"PRORATE_TYPE",new FieldObjectDefinition(@"PRORATE_TYPE",typeof(string),(int)11,false,(int)1));
+              ret.Add(@"PRORATE_ID",new FieldObjectDefinition(@"PRORATE_ID",typeof(decimal), 13, true, 22));
+              ret.Add(@"TRANSACTION_ID",new FieldObjectDefinition(@"TRANSACTION_ID",typeof(decimal), 13, true, 22));
+              ret.Add(@"PRORATE_TYPE",new FieldObjectDefinition(@"PRORATE_TYPE",typeof(string), 11, false, 1));
               retInit = true;
             }
           }

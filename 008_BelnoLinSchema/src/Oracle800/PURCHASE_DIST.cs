@@ -35,20 +35,20 @@ namespace BelnoLin.Schema.Oracle800
 							// Three columns besides this one carry the key flag, so a row here is
 							// identified by four values together: PURC_ORDER_ID, DIST_NO, ENTRY_NO
 							// and CURRENCY_ID.
-							ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), (byte)14, true, 15));
-							ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), (byte)13, true, 22));
-							ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), (byte)13, true, 22));
-							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), (byte)13, false, 22));
-							ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(System.String), (byte)11, false, 2));
-							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), (byte)14, false, 30));
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), (byte)14, false, 15));
-							ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(System.String), (byte)11, false, 1));
-							ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), (byte)6, false, 7));
-							ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(System.String), (byte)14, false, 15));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (byte)6, false, 7));
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), (byte)14, false, 20));
-							ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), (byte)14, true, 15));
-							ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(System.String), (byte)11, false, 1));
+							ret.Add("PURC_ORDER_ID", new FieldObjectDefinition("PURC_ORDER_ID", typeof(System.String), 14, true, 15));
+							ret.Add("DIST_NO", new FieldObjectDefinition("DIST_NO", typeof(System.Decimal), 13, true, 22));
+							ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(System.Decimal), 13, true, 22));
+							ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(System.Decimal), 13, false, 22));
+							ret.Add("AMOUNT_TYPE", new FieldObjectDefinition("AMOUNT_TYPE", typeof(System.String), 11, false, 2));
+							ret.Add("GL_ACCOUNT_ID", new FieldObjectDefinition("GL_ACCOUNT_ID", typeof(System.String), 14, false, 30));
+							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), 14, false, 15));
+							ret.Add("POSTING_STATUS", new FieldObjectDefinition("POSTING_STATUS", typeof(System.String), 11, false, 1));
+							ret.Add("POSTING_DATE", new FieldObjectDefinition("POSTING_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("BATCH_ID", new FieldObjectDefinition("BATCH_ID", typeof(System.String), 14, false, 15));
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
+							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 14, false, 20));
+							ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(System.String), 14, true, 15));
+							ret.Add("NATIVE", new FieldObjectDefinition("NATIVE", typeof(System.String), 11, false, 1));
 							// Set only after every Add succeeds; if an Add throws, the flag stays
 							// false and the next caller retries on a list that already holds some
 							// keys.

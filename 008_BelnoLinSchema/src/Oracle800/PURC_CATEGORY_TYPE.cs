@@ -48,8 +48,8 @@ namespace BelnoLin.Schema.Oracle800
             {
               
               // CODE is the key column. DESCRIPTION is the only other column.
-              ret.Add(@"CODE",new FieldObjectDefinition(@"CODE",typeof(string),(int)14,true,(int)15));
-              ret.Add(@"DESCRIPTION",new FieldObjectDefinition(@"DESCRIPTION",typeof(string),(int)14,false,(int)80));
+              ret.Add(@"CODE",new FieldObjectDefinition(@"CODE",typeof(string), 14, true, 15));
+              ret.Add(@"DESCRIPTION",new FieldObjectDefinition(@"DESCRIPTION",typeof(string), 14, false, 80));
               retInit = true;
             }
           }

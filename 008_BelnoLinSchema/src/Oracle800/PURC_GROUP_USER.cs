@@ -50,13 +50,13 @@ namespace BelnoLin.Schema.Oracle800
               
               // PURC_REQ_ID, GROUP_TYPE and USER_ID together form the key. The same user may
               // therefore appear under several requests or group types.
-              ret.Add(@"PURC_REQ_ID",new FieldObjectDefinition(@"PURC_REQ_ID",typeof(string),(int)14,true,(int)15));
-              ret.Add(@"GROUP_TYPE",new FieldObjectDefinition(@"GROUP_TYPE",typeof(string),(int)14,true,(int)2));
-              ret.Add(@"USER_ID",new FieldObjectDefinition(@"USER_ID",typeof(string),(int)14,true,(int)20));
+              ret.Add(@"PURC_REQ_ID",new FieldObjectDefinition(@"PURC_REQ_ID",typeof(string), 14, true, 15));
+              ret.Add(@"GROUP_TYPE",new FieldObjectDefinition(@"GROUP_TYPE",typeof(string), 14, true, 2));
+              ret.Add(@"USER_ID",new FieldObjectDefinition(@"USER_ID",typeof(string), 14, true, 20));
               // IS_LEADER and USER_SIGNOFF are one-character flag columns using code 11.
-              ret.Add(@"IS_LEADER",new FieldObjectDefinition(@"IS_LEADER",typeof(string),(int)11,false,(int)1));
-              ret.Add(@"USER_SIGNOFF",new FieldObjectDefinition(@"USER_SIGNOFF",typeof(string),(int)11,false,(int)1));
-              ret.Add(@"CREATE_DATE",new FieldObjectDefinition(@"CREATE_DATE",typeof(System.DateTime),(int)6,false,(int)7));
+              ret.Add(@"IS_LEADER",new FieldObjectDefinition(@"IS_LEADER",typeof(string), 11, false, 1));
+              ret.Add(@"USER_SIGNOFF",new FieldObjectDefinition(@"USER_SIGNOFF",typeof(string), 11, false, 1));
+              ret.Add(@"CREATE_DATE",new FieldObjectDefinition(@"CREATE_DATE",typeof(System.DateTime), 6, false, 7));
               retInit = true;
             }
           }

@@ -50,12 +50,12 @@ namespace BelnoLin.Schema.Oracle800
               
               // PURC_REQ_ID and TYPE together form the key, so each request holds at most one row
               // per TYPE.
-              ret.Add(@"PURC_REQ_ID",new FieldObjectDefinition(@"PURC_REQ_ID",typeof(string),(int)14,true,(int)15));
-              ret.Add(@"TYPE",new FieldObjectDefinition(@"TYPE",typeof(string),(int)11,true,(int)1));
+              ret.Add(@"PURC_REQ_ID",new FieldObjectDefinition(@"PURC_REQ_ID",typeof(string), 14, true, 15));
+              ret.Add(@"TYPE",new FieldObjectDefinition(@"TYPE",typeof(string), 11, true, 1));
               // BITS is a byte array with size 0, unlike every other column. Its length is held
               // separately in BITS_LENGTH.
-              ret.Add(@"BITS",new FieldObjectDefinition(@"BITS",typeof(byte[]),(int)2,false,(int)0));
-              ret.Add(@"BITS_LENGTH",new FieldObjectDefinition(@"BITS_LENGTH",typeof(decimal),(int)13,false,(int)22));
+              ret.Add(@"BITS",new FieldObjectDefinition(@"BITS",typeof(byte[]), 2, false, 0));
+              ret.Add(@"BITS_LENGTH",new FieldObjectDefinition(@"BITS_LENGTH",typeof(decimal), 13, false, 22));
               retInit = true;
             }
           }

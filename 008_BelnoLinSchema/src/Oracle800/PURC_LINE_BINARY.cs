@@ -50,12 +50,12 @@ namespace BelnoLin.Schema.Oracle800
               
               // PURC_ORDER_ID, PURC_ORDER_LINE_NO and TYPE form a three-part key. The result is
               // one binary row per order line per TYPE.
-              ret.Add(@"PURC_ORDER_ID",new FieldObjectDefinition(@"PURC_ORDER_ID",typeof(string),(int)14,true,(int)15));
-              ret.Add(@"PURC_ORDER_LINE_NO",new FieldObjectDefinition(@"PURC_ORDER_LINE_NO",typeof(decimal),(int)13,true,(int)22));
-              ret.Add(@"TYPE",new FieldObjectDefinition(@"TYPE",typeof(string),(int)11,true,(int)1));
+              ret.Add(@"PURC_ORDER_ID",new FieldObjectDefinition(@"PURC_ORDER_ID",typeof(string), 14, true, 15));
+              ret.Add(@"PURC_ORDER_LINE_NO",new FieldObjectDefinition(@"PURC_ORDER_LINE_NO",typeof(decimal), 13, true, 22));
+              ret.Add(@"TYPE",new FieldObjectDefinition(@"TYPE",typeof(string), 11, true, 1));
               // BITS is the only byte array column and has size 0. BITS_LENGTH carries its length.
-              ret.Add(@"BITS",new FieldObjectDefinition(@"BITS",typeof(byte[]),(int)2,false,(int)0));
-              ret.Add(@"BITS_LENGTH",new FieldObjectDefinition(@"BITS_LENGTH",typeof(decimal),(int)13,false,(int)22));
+              ret.Add(@"BITS",new FieldObjectDefinition(@"BITS",typeof(byte[]), 2, false, 0));
+              ret.Add(@"BITS_LENGTH",new FieldObjectDefinition(@"BITS_LENGTH",typeof(decimal), 13, false, 22));
               retInit = true;
             }
           }

@@ -50,32 +50,32 @@ namespace BelnoLin.Schema.Oracle800
               
               // PURC_ORDER_ID, PURC_ORDER_LINE_NO and DEL_SCHED_LINE_NO form the key, so one order
               // line can carry many delivery schedule rows.
-              ret.Add(@"PURC_ORDER_ID",new FieldObjectDefinition(@"PURC_ORDER_ID",typeof(string),(int)14,true,(int)15));
-              ret.Add(@"PURC_ORDER_LINE_NO",new FieldObjectDefinition(@"PURC_ORDER_LINE_NO",typeof(decimal),(int)13,true,(int)22));
-              ret.Add(@"DEL_SCHED_LINE_NO",new FieldObjectDefinition(@"DEL_SCHED_LINE_NO",typeof(decimal),(int)13,true,(int)22));
-              ret.Add(@"DESIRED_RECV_DATE",new FieldObjectDefinition(@"DESIRED_RECV_DATE",typeof(System.DateTime),(int)6,false,(int)7));
-              ret.Add(@"ACTUAL_RECV_DATE",new FieldObjectDefinition(@"ACTUAL_RECV_DATE",typeof(System.DateTime),(int)6,false,(int)7));
+              ret.Add(@"PURC_ORDER_ID",new FieldObjectDefinition(@"PURC_ORDER_ID",typeof(string), 14, true, 15));
+              ret.Add(@"PURC_ORDER_LINE_NO",new FieldObjectDefinition(@"PURC_ORDER_LINE_NO",typeof(decimal), 13, true, 22));
+              ret.Add(@"DEL_SCHED_LINE_NO",new FieldObjectDefinition(@"DEL_SCHED_LINE_NO",typeof(decimal), 13, true, 22));
+              ret.Add(@"DESIRED_RECV_DATE",new FieldObjectDefinition(@"DESIRED_RECV_DATE",typeof(System.DateTime), 6, false, 7));
+              ret.Add(@"ACTUAL_RECV_DATE",new FieldObjectDefinition(@"ACTUAL_RECV_DATE",typeof(System.DateTime), 6, false, 7));
               // The quantity columns, both the USER_ and plain forms, are all decimal with code 13
               // and size 22. Any new quantity column should follow the same pattern.
-              ret.Add(@"USER_ORDER_QTY",new FieldObjectDefinition(@"USER_ORDER_QTY",typeof(decimal),(int)13,false,(int)22));
-              ret.Add(@"ORDER_QTY",new FieldObjectDefinition(@"ORDER_QTY",typeof(decimal),(int)13,false,(int)22));
-              ret.Add(@"RECEIVED_QTY",new FieldObjectDefinition(@"RECEIVED_QTY",typeof(decimal),(int)13,false,(int)22));
-              ret.Add(@"SHIPTO_ID",new FieldObjectDefinition(@"SHIPTO_ID",typeof(string),(int)14,false,(int)20));
-              ret.Add(@"RELEASE_NUMBER",new FieldObjectDefinition(@"RELEASE_NUMBER",typeof(string),(int)14,false,(int)30));
+              ret.Add(@"USER_ORDER_QTY",new FieldObjectDefinition(@"USER_ORDER_QTY",typeof(decimal), 13, false, 22));
+              ret.Add(@"ORDER_QTY",new FieldObjectDefinition(@"ORDER_QTY",typeof(decimal), 13, false, 22));
+              ret.Add(@"RECEIVED_QTY",new FieldObjectDefinition(@"RECEIVED_QTY",typeof(decimal), 13, false, 22));
+              ret.Add(@"SHIPTO_ID",new FieldObjectDefinition(@"SHIPTO_ID",typeof(string), 14, false, 20));
+              ret.Add(@"RELEASE_NUMBER",new FieldObjectDefinition(@"RELEASE_NUMBER",typeof(string), 14, false, 30));
               // USER_1 and USER_2 here are 30 long, not the 80 used for the same names in
               // PROJECT_INFO. Each table keeps its own sizes.
-              ret.Add(@"USER_1",new FieldObjectDefinition(@"USER_1",typeof(string),(int)14,false,(int)30));
-              ret.Add(@"USER_2",new FieldObjectDefinition(@"USER_2",typeof(string),(int)14,false,(int)30));
-              ret.Add(@"USER_RECEIVED_QTY",new FieldObjectDefinition(@"USER_RECEIVED_QTY",typeof(decimal),(int)13,false,(int)22));
-              ret.Add(@"PIECE_COUNT",new FieldObjectDefinition(@"PIECE_COUNT",typeof(decimal),(int)13,false,(int)22));
-              ret.Add(@"WAREHOUSE_ID",new FieldObjectDefinition(@"WAREHOUSE_ID",typeof(string),(int)14,false,(int)15));
+              ret.Add(@"USER_1",new FieldObjectDefinition(@"USER_1",typeof(string), 14, false, 30));
+              ret.Add(@"USER_2",new FieldObjectDefinition(@"USER_2",typeof(string), 14, false, 30));
+              ret.Add(@"USER_RECEIVED_QTY",new FieldObjectDefinition(@"USER_RECEIVED_QTY",typeof(decimal), 13, false, 22));
+              ret.Add(@"PIECE_COUNT",new FieldObjectDefinition(@"PIECE_COUNT",typeof(decimal), 13, false, 22));
+              ret.Add(@"WAREHOUSE_ID",new FieldObjectDefinition(@"WAREHOUSE_ID",typeof(string), 14, false, 15));
               // WIP_VAS_REQUIRED and DISPATCHED are one-character flag columns using code 11.
-              ret.Add(@"WIP_VAS_REQUIRED",new FieldObjectDefinition(@"WIP_VAS_REQUIRED",typeof(string),(int)11,false,(int)1));
-              ret.Add(@"ALLOCATED_QTY",new FieldObjectDefinition(@"ALLOCATED_QTY",typeof(decimal),(int)13,false,(int)22));
-              ret.Add(@"FULFILLED_QTY",new FieldObjectDefinition(@"FULFILLED_QTY",typeof(decimal),(int)13,false,(int)22));
-              ret.Add(@"DISPATCH_ADDR_ID",new FieldObjectDefinition(@"DISPATCH_ADDR_ID",typeof(string),(int)14,false,(int)20));
-              ret.Add(@"SHIPFROM_ID",new FieldObjectDefinition(@"SHIPFROM_ID",typeof(string),(int)14,false,(int)20));
-              ret.Add(@"DISPATCHED",new FieldObjectDefinition(@"DISPATCHED",typeof(string),(int)11,false,(int)1));
+              ret.Add(@"WIP_VAS_REQUIRED",new FieldObjectDefinition(@"WIP_VAS_REQUIRED",typeof(string), 11, false, 1));
+              ret.Add(@"ALLOCATED_QTY",new FieldObjectDefinition(@"ALLOCATED_QTY",typeof(decimal), 13, false, 22));
+              ret.Add(@"FULFILLED_QTY",new FieldObjectDefinition(@"FULFILLED_QTY",typeof(decimal), 13, false, 22));
+              ret.Add(@"DISPATCH_ADDR_ID",new FieldObjectDefinition(@"DISPATCH_ADDR_ID",typeof(string), 14, false, 20));
+              ret.Add(@"SHIPFROM_ID",new FieldObjectDefinition(@"SHIPFROM_ID",typeof(string), 14, false, 20));
+              ret.Add(@"DISPATCHED",new FieldObjectDefinition(@"DISPATCHED",typeof(string), 11, false, 1));
               // The flag is set only after all columns have been added, so no reader ever sees a
               // partial list.
               retInit = true;

@@ -25,12 +25,12 @@ namespace BelnoLin.Schema.Oracle800
 					{
 						if(!retInit)
 						{
-							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), (byte)14, true, 20));
-							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), (byte)14, true, 80));
+							ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), 14, true, 20));
+							ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(System.String), 14, true, 80));
 							// Binary column: type code 2 with size 0, where no fixed length is
 							// recorded.
-							ret.Add("QUERY", new FieldObjectDefinition("QUERY", typeof(System.Byte[]), (byte)2, false, 0));
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), (byte)6, false, 7));
+							ret.Add("QUERY", new FieldObjectDefinition("QUERY", typeof(System.Byte[]), 2, false, 0));
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), 6, false, 7));
 							retInit = true;
 						}
 					}

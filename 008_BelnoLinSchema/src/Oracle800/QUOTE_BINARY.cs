@@ -27,12 +27,12 @@ namespace BelnoLin.Schema.Oracle800
 					{
 						if(!retInit)
 						{
-							ret.Add("QUOTE_ID", new FieldObjectDefinition("QUOTE_ID", typeof(System.String), (byte)14, true, 15));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), (byte)11, true, 1));
+							ret.Add("QUOTE_ID", new FieldObjectDefinition("QUOTE_ID", typeof(System.String), 14, true, 15));
+							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), 11, true, 1));
 							// The blob column has size 0 since its length is not fixed; the length
 							// is kept separately in BITS_LENGTH.
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), (byte)2, false, 0));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), (byte)13, false, 22));
+							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), 2, false, 0));
+							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), 13, false, 22));
 							retInit = true;
 						}
 					}

@@ -62,22 +62,22 @@ namespace BelnoLin.Schema.Oracle901
                             // The fourth argument marks key membership. The last argument is the
                             // column size: 22 for NUMBER columns, and the character length for
                             // text columns.
-                            ret.Add("ECN_ID", new FieldObjectDefinition("ECN_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, (int)15));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, (int)22));
-                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, (int)22));
-                            ret.Add("DETAIL_TYPE", new FieldObjectDefinition("DETAIL_TYPE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, (int)22));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, (int)3));
-                            ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, (int)22));
-                            ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, (int)22));
-                            ret.Add("CHILD_NOTIFY", new FieldObjectDefinition("CHILD_NOTIFY", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, (int)1));
-                            ret.Add("LOCK_NOTIFY", new FieldObjectDefinition("LOCK_NOTIFY", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, (int)1));
-                            ret.Add("ECN_ACTION", new FieldObjectDefinition("ECN_ACTION", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, (int)1));
-                            ret.Add("RESTORED", new FieldObjectDefinition("RESTORED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, (int)1));
+                            ret.Add("ECN_ID", new FieldObjectDefinition("ECN_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+                            ret.Add("ENTRY_NO", new FieldObjectDefinition("ENTRY_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, true, 22));
+                            ret.Add("DETAIL_TYPE", new FieldObjectDefinition("DETAIL_TYPE", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 3));
+                            ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("REQ_PIECE_NO", new FieldObjectDefinition("REQ_PIECE_NO", typeof(decimal), (int)System.Data.OracleClient.OracleType.Number, false, 22));
+                            ret.Add("CHILD_NOTIFY", new FieldObjectDefinition("CHILD_NOTIFY", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("LOCK_NOTIFY", new FieldObjectDefinition("LOCK_NOTIFY", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("ECN_ACTION", new FieldObjectDefinition("ECN_ACTION", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
+                            ret.Add("RESTORED", new FieldObjectDefinition("RESTORED", typeof(string), (int)System.Data.OracleClient.OracleType.NChar, false, 1));
                             // Unlike the other columns, this one casts a DbType value rather than
                             // an OracleType value. Size 7 is the byte length of an Oracle DATE.
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)System.Data.DbType.DateTime, false, (int)7));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, (int)20));
-                            ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, (int)250));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)System.Data.DbType.DateTime, false, 7));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 20));
+                            ret.Add("COMMENTS", new FieldObjectDefinition("COMMENTS", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 250));
                             // Raised only after every Add has succeeded. If an Add throws, the
                             // flag stays false.
                             retInit = true;

@@ -40,8 +40,8 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (retInit == false)
                         {
-                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, (int)15));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, (int)80));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.OracleClient.OracleType.NVarChar, false, 80));
                             // Set last, so a non-null, filled list is what the unlocked check
                             // relies on.
                             retInit = true;

@@ -40,13 +40,13 @@ namespace BelnoLin.Schema.Oracle901
 						if (!retInit)
 						{
 					
-							ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(15))));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, true, ((System.Int32)(1))));
+							ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, true, 1));
 							// BITS is a Blob read as byte[], and its declared size is 0. The
 							// stored length sits in the separate BITS_LENGTH column.
-							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), System.Data.OracleClient.OracleType.Blob, false, ((System.Int32)(0))));
-							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, ((System.Int32)(22))));
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(15))));
+							ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(System.Byte[]), System.Data.OracleClient.OracleType.Blob, false, 0));
+							ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 15));
 						
 
 							// Set only after all columns are added.

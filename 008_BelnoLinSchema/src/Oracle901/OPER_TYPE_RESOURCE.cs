@@ -42,14 +42,14 @@ namespace BelnoLin.Schema.Oracle901
 						if (!retInit)
 						{
 					
-							ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(15))));
-							ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(15))));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, ((System.Int32)(1))));
-							ret.Add("PERCENT_DURATION", new FieldObjectDefinition("PERCENT_DURATION", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, ((System.Int32)(22))));
-							ret.Add("JUSTIFICATION", new FieldObjectDefinition("JUSTIFICATION", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, ((System.Int32)(1))));
+							ret.Add("OPERATION_TYPE_ID", new FieldObjectDefinition("OPERATION_TYPE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+							ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 15));
+							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, 1));
+							ret.Add("PERCENT_DURATION", new FieldObjectDefinition("PERCENT_DURATION", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+							ret.Add("JUSTIFICATION", new FieldObjectDefinition("JUSTIFICATION", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, 1));
 							// SITE_ID is part of the key here. In OPERATION it is an ordinary
 							// nullable column.
-							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(15))));
+							ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 15));
 						
 
 							// Set last so readers never see a half-built list.

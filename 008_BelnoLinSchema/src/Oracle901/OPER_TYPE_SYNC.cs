@@ -42,13 +42,13 @@ namespace BelnoLin.Schema.Oracle901
 						if (!retInit)
 						{
 					
-							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, true, ((System.Int32)(22))));
-							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, ((System.Int32)(1))));
+							ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, true, 22));
+							ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, 1));
 							// DateTime columns use size 7 in all these schemas.
-							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), System.Data.OracleClient.OracleType.DateTime, false, ((System.Int32)(7))));
-							ret.Add("OPER_TYPE_ID", new FieldObjectDefinition("OPER_TYPE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, false, ((System.Int32)(15))));
-							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, ((System.Int32)(1))));
-							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, ((System.Int32)(22))));
+							ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), System.Data.OracleClient.OracleType.DateTime, false, 7));
+							ret.Add("OPER_TYPE_ID", new FieldObjectDefinition("OPER_TYPE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, false, 15));
+							ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), System.Data.OracleClient.OracleType.NChar, false, 1));
+							ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, 22));
 						
 
 							// Set only after the last Add.

@@ -47,19 +47,19 @@ namespace BelnoLin.Schema.Oracle901
 						if (!retInit)
 						{
 
-							ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, true, ((System.Int32)(1))));
-							ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(30))));
-							ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(3))));
-							ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(3))));
-							ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(3))));
-							ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, true, ((System.Int32)(22))));
-							ret.Add("ATTRIBUTE_ID", new FieldObjectDefinition("ATTRIBUTE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, ((System.Int32)(15))));
+							ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(System.String), System.Data.OracleClient.OracleType.NChar, true, 1));
+							ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 30));
+							ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 3));
+							ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 3));
+							ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 3));
+							ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, true, 22));
+							ret.Add("ATTRIBUTE_ID", new FieldObjectDefinition("ATTRIBUTE_ID", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, true, 15));
 							// NUMERIC_VALUE, ALPHA_VALUE and DATE_VALUE are all nullable and not
 							// part of the key. One attribute row can therefore hold a value in any
 							// of the three typed columns.
-							ret.Add("NUMERIC_VALUE", new FieldObjectDefinition("NUMERIC_VALUE", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, ((System.Int32)(22))));
-							ret.Add("ALPHA_VALUE", new FieldObjectDefinition("ALPHA_VALUE", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, false, ((System.Int32)(30))));
-							ret.Add("DATE_VALUE", new FieldObjectDefinition("DATE_VALUE", typeof(System.DateTime), System.Data.OracleClient.OracleType.DateTime, false, ((System.Int32)(7))));
+							ret.Add("NUMERIC_VALUE", new FieldObjectDefinition("NUMERIC_VALUE", typeof(System.Decimal), System.Data.OracleClient.OracleType.Number, false, 22));
+							ret.Add("ALPHA_VALUE", new FieldObjectDefinition("ALPHA_VALUE", typeof(System.String), System.Data.OracleClient.OracleType.NVarChar, false, 30));
+							ret.Add("DATE_VALUE", new FieldObjectDefinition("DATE_VALUE", typeof(System.DateTime), System.Data.OracleClient.OracleType.DateTime, false, 7));
 						
 
 							// Set only after every column is added, so a thread passing the outer

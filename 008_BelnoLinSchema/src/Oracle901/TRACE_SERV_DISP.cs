@@ -27,15 +27,15 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)30));
-                            ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)30));
-                            ret.Add("DISPATCH_ID",new FieldObjectDefinition("DISPATCH_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
+                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 30));
+                            ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 30));
+                            ret.Add("DISPATCH_ID",new FieldObjectDefinition("DISPATCH_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
                             // The length 22 is Oracle's maximum NUMBER size in bytes, not a count
                             // of digits.
-                            ret.Add("DISP_LINE_NO",new FieldObjectDefinition("DISP_LINE_NO",typeof(System.Decimal),(int)iSQLtypes.Numeric,true,(int)22));
-                            ret.Add("DISPATCH_QTY",new FieldObjectDefinition("DISPATCH_QTY",typeof(System.Decimal),(int)iSQLtypes.Numeric,false,(int)22));
+                            ret.Add("DISP_LINE_NO",new FieldObjectDefinition("DISP_LINE_NO",typeof(System.Decimal),(int)iSQLtypes.Numeric,true, 22));
+                            ret.Add("DISPATCH_QTY",new FieldObjectDefinition("DISPATCH_QTY",typeof(System.Decimal),(int)iSQLtypes.Numeric,false, 22));
                             // The length 7 is the fixed byte size of an Oracle DATE.
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)iSQLtypes.DateTime,false,(int)7));
+                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)iSQLtypes.DateTime,false, 7));
                             // This is set only after every column is added, so no caller gets back
                             // a partly filled list.
                             retInit = true;

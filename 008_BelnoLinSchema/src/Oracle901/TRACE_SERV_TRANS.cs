@@ -27,13 +27,13 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)30));
-                            ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)30));
+                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 30));
+                            ret.Add("TRACE_ID",new FieldObjectDefinition("TRACE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 30));
                             // The transaction number is held as Decimal because the column is an
                             // Oracle NUMBER.
-                            ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),(int)iSQLtypes.Numeric,true,(int)22));
-                            ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),(int)iSQLtypes.Numeric,false,(int)22));
-                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)iSQLtypes.DateTime,false,(int)7));
+                            ret.Add("TRANSACTION_ID",new FieldObjectDefinition("TRANSACTION_ID",typeof(System.Decimal),(int)iSQLtypes.Numeric,true, 22));
+                            ret.Add("QTY",new FieldObjectDefinition("QTY",typeof(System.Decimal),(int)iSQLtypes.Numeric,false, 22));
+                            ret.Add("CREATE_DATE",new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)iSQLtypes.DateTime,false, 7));
                             retInit = true;
                         }
                 return ret;

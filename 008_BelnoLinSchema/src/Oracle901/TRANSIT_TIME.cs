@@ -26,11 +26,11 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("FROM_WAREHOUSE_ID",new FieldObjectDefinition("FROM_WAREHOUSE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("TO_WAREHOUSE_ID",new FieldObjectDefinition("TO_WAREHOUSE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
+                            ret.Add("FROM_WAREHOUSE_ID",new FieldObjectDefinition("FROM_WAREHOUSE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("TO_WAREHOUSE_ID",new FieldObjectDefinition("TO_WAREHOUSE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
                             // Held as Decimal, so DAYS is not limited to whole numbers by this
                             // definition.
-                            ret.Add("DAYS",new FieldObjectDefinition("DAYS",typeof(System.Decimal),(int)iSQLtypes.Numeric,false,(int)22));
+                            ret.Add("DAYS",new FieldObjectDefinition("DAYS",typeof(System.Decimal),(int)iSQLtypes.Numeric,false, 22));
                             retInit = true;
                         }
                 return ret;

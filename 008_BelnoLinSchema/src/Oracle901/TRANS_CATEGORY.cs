@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("ID",new FieldObjectDefinition("ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
+                            ret.Add("ID",new FieldObjectDefinition("ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
                             // Not a key column. It holds at most 80 characters.
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)80));
+                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)iSQLtypes.VarChar,false, 80));
                             retInit = true;
                         }
                 return ret;

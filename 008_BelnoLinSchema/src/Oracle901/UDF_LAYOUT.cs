@@ -25,9 +25,9 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("ID",new FieldObjectDefinition("ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
+                            ret.Add("ID",new FieldObjectDefinition("ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
                             // All labels share one column capped at 250 characters.
-                            ret.Add("UDF_LABELS",new FieldObjectDefinition("UDF_LABELS",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)250));
+                            ret.Add("UDF_LABELS",new FieldObjectDefinition("UDF_LABELS",typeof(System.String),(int)iSQLtypes.VarChar,false, 250));
                             retInit = true;
                         }
                 return ret;

@@ -25,14 +25,14 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("UNIT_OF_MEASURE",new FieldObjectDefinition("UNIT_OF_MEASURE",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)40));
-                            ret.Add("SCALE",new FieldObjectDefinition("SCALE",typeof(System.Decimal),(int)iSQLtypes.Numeric,false,(int)22));
+                            ret.Add("UNIT_OF_MEASURE",new FieldObjectDefinition("UNIT_OF_MEASURE",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)iSQLtypes.VarChar,false, 40));
+                            ret.Add("SCALE",new FieldObjectDefinition("SCALE",typeof(System.Decimal),(int)iSQLtypes.Numeric,false, 22));
                             // The 64-character length matches UOM_CATEGORY.CODE.
-                            ret.Add("CATEGORY",new FieldObjectDefinition("CATEGORY",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)64));
+                            ret.Add("CATEGORY",new FieldObjectDefinition("CATEGORY",typeof(System.String),(int)iSQLtypes.VarChar,false, 64));
                             // A fixed-width CHAR(1), unlike the VarChar flags used in other
                             // tables.
-                            ret.Add("USER_DEFINED_UOM",new FieldObjectDefinition("USER_DEFINED_UOM",typeof(System.String),(int)iSQLtypes.Char,false,(int)1));
+                            ret.Add("USER_DEFINED_UOM",new FieldObjectDefinition("USER_DEFINED_UOM",typeof(System.String),(int)iSQLtypes.Char,false, 1));
                             retInit = true;
                         }
                 return ret;

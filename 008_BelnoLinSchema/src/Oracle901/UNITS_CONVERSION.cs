@@ -25,11 +25,11 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("FROM_UM",new FieldObjectDefinition("FROM_UM",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("TO_UM",new FieldObjectDefinition("TO_UM",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
+                            ret.Add("FROM_UM",new FieldObjectDefinition("FROM_UM",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("TO_UM",new FieldObjectDefinition("TO_UM",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
                             // Held as Decimal. For example, a factor of 12 stored from one unit to
                             // another is a separate row from its reverse.
-                            ret.Add("CONVERSION_FACTOR",new FieldObjectDefinition("CONVERSION_FACTOR",typeof(System.Decimal),(int)iSQLtypes.Numeric,false,(int)22));
+                            ret.Add("CONVERSION_FACTOR",new FieldObjectDefinition("CONVERSION_FACTOR",typeof(System.Decimal),(int)iSQLtypes.Numeric,false, 22));
                             retInit = true;
                         }
                 return ret;

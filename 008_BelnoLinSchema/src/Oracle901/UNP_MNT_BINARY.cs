@@ -25,12 +25,12 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("CALL_ID",new FieldObjectDefinition("CALL_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),(int)iSQLtypes.Char,true,(int)1));
+                            ret.Add("CALL_ID",new FieldObjectDefinition("CALL_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("TYPE",new FieldObjectDefinition("TYPE",typeof(System.String),(int)iSQLtypes.Char,true, 1));
                             // The length 0 is given because a long binary column has no fixed
                             // size. The byte count is kept separately in BITS_LENGTH.
-                            ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(System.Byte[]),(int)iSQLtypes.LongVarBinary,false,(int)0));
-                            ret.Add("BITS_LENGTH",new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),(int)iSQLtypes.Numeric,false,(int)22));
+                            ret.Add("BITS",new FieldObjectDefinition("BITS",typeof(System.Byte[]),(int)iSQLtypes.LongVarBinary,false, 0));
+                            ret.Add("BITS_LENGTH",new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),(int)iSQLtypes.Numeric,false, 22));
                             retInit = true;
                         }
                 return ret;

@@ -26,13 +26,13 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("RESOURCE_ID",new FieldObjectDefinition("RESOURCE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("ALL_FLAG",new FieldObjectDefinition("ALL_FLAG",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)1));
-                            ret.Add("KEY1_ID",new FieldObjectDefinition("KEY1_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("KEY2_ID",new FieldObjectDefinition("KEY2_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
+                            ret.Add("RESOURCE_ID",new FieldObjectDefinition("RESOURCE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("ALL_FLAG",new FieldObjectDefinition("ALL_FLAG",typeof(System.String),(int)iSQLtypes.VarChar,false, 1));
+                            ret.Add("KEY1_ID",new FieldObjectDefinition("KEY1_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("KEY2_ID",new FieldObjectDefinition("KEY2_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
                             // A one-character part of the key, so rows that differ only in
                             // KEY_TYPE are distinct.
-                            ret.Add("KEY_TYPE",new FieldObjectDefinition("KEY_TYPE",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)1));
+                            ret.Add("KEY_TYPE",new FieldObjectDefinition("KEY_TYPE",typeof(System.String),(int)iSQLtypes.VarChar,true, 1));
                             retInit = true;
                         }
                 return ret;

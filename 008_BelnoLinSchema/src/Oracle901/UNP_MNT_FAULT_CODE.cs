@@ -25,10 +25,10 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("ID",new FieldObjectDefinition("ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
+                            ret.Add("ID",new FieldObjectDefinition("ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
                             // The 15-character length matches the ID in UNP_MNT_FAULT_TYPE.
-                            ret.Add("TYPE_ID",new FieldObjectDefinition("TYPE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)40));
+                            ret.Add("TYPE_ID",new FieldObjectDefinition("TYPE_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("DESCRIPTION",new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)iSQLtypes.VarChar,false, 40));
                             retInit = true;
                         }
                 return ret;

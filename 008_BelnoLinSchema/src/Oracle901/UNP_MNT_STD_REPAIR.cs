@@ -26,16 +26,16 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("EQUIPMENT_TYPE",new FieldObjectDefinition("EQUIPMENT_TYPE",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("EQUIPMENT_MODEL",new FieldObjectDefinition("EQUIPMENT_MODEL",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("FAULT_TYPE",new FieldObjectDefinition("FAULT_TYPE",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("FAULT_CODE",new FieldObjectDefinition("FAULT_CODE",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)15));
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)30));
+                            ret.Add("EQUIPMENT_TYPE",new FieldObjectDefinition("EQUIPMENT_TYPE",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("EQUIPMENT_MODEL",new FieldObjectDefinition("EQUIPMENT_MODEL",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("FAULT_TYPE",new FieldObjectDefinition("FAULT_TYPE",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("FAULT_CODE",new FieldObjectDefinition("FAULT_CODE",typeof(System.String),(int)iSQLtypes.VarChar,true, 15));
+                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 30));
                             // Part of the key, with a cap of 3 characters.
-                            ret.Add("ENGINEER_MASTER",new FieldObjectDefinition("ENGINEER_MASTER",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)3));
+                            ret.Add("ENGINEER_MASTER",new FieldObjectDefinition("ENGINEER_MASTER",typeof(System.String),(int)iSQLtypes.VarChar,true, 3));
                             // The only column outside the key, so rows that differ only by site
                             // cannot coexist.
-                            ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)15));
+                            ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)iSQLtypes.VarChar,false, 15));
                             retInit = true;
                         }
                 return ret;

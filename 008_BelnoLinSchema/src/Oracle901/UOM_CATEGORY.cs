@@ -25,7 +25,7 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)64));
+                            ret.Add("CODE",new FieldObjectDefinition("CODE",typeof(System.String),(int)iSQLtypes.VarChar,true, 64));
                             retInit = true;
                         }
                 return ret;

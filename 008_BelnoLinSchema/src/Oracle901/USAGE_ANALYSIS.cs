@@ -25,10 +25,10 @@ namespace BelnoLin.Schema.Oracle901
                     lock (ret)
                         if (!retInit)
                         {
-                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true,(int)30));
+                            ret.Add("PART_ID",new FieldObjectDefinition("PART_ID",typeof(System.String),(int)iSQLtypes.VarChar,true, 30));
                             // Held as Decimal with Oracle's NUMBER byte length of 22.
-                            ret.Add("CALC_VALUE",new FieldObjectDefinition("CALC_VALUE",typeof(System.Decimal),(int)iSQLtypes.Numeric,false,(int)22));
-                            ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)iSQLtypes.VarChar,false,(int)15));
+                            ret.Add("CALC_VALUE",new FieldObjectDefinition("CALC_VALUE",typeof(System.Decimal),(int)iSQLtypes.Numeric,false, 22));
+                            ret.Add("SITE_ID",new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)iSQLtypes.VarChar,false, 15));
                             retInit = true;
                         }
                 return ret;

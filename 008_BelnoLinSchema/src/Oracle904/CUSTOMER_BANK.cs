@@ -57,26 +57,26 @@ namespace BelnoLin.Schema.Oracle904
 		                    // The arguments are column name, CLR type, OracleType cast to Int32,
 		                    // key flag, then size. CUSTOMER_ID and BANK_ID are the only columns
 		                    // flagged true, so together they identify a row.
-		                    ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true,(Int32)15 ));
-		                    ret.Add("BANK_ID", new FieldObjectDefinition("BANK_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true,(Int32)30 ));
-		                    ret.Add("NAME", new FieldObjectDefinition("NAME",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)50 ));
-		                    ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)80 ));
-		                    ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)50 ));
-		                    ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)50 ));
-		                    ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)50 ));
-		                    ret.Add("CITY", new FieldObjectDefinition("CITY",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)30 ));
-		                    ret.Add("STATE", new FieldObjectDefinition("STATE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)10 ));
-		                    ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)10 ));
-		                    ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)50 ));
-		                    ret.Add("COUNTRY_ID", new FieldObjectDefinition("COUNTRY_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)15 ));
-		                    ret.Add("CUST_BANK_COUNTRY_ID", new FieldObjectDefinition("CUST_BANK_COUNTRY_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)15 ));
-		                    ret.Add("IBAN", new FieldObjectDefinition("IBAN",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)40 ));
-		                    ret.Add("SWIFT", new FieldObjectDefinition("SWIFT",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)30 ));
-		                    ret.Add("ACCOUNT_NO", new FieldObjectDefinition("ACCOUNT_NO",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)30 ));
-		                    ret.Add("BRANCH_ID", new FieldObjectDefinition("BRANCH_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)15 ));
+		                    ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true, 15));
+		                    ret.Add("BANK_ID", new FieldObjectDefinition("BANK_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true, 30));
+		                    ret.Add("NAME", new FieldObjectDefinition("NAME",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 50));
+		                    ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 80));
+		                    ret.Add("ADDR_1", new FieldObjectDefinition("ADDR_1",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 50));
+		                    ret.Add("ADDR_2", new FieldObjectDefinition("ADDR_2",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 50));
+		                    ret.Add("ADDR_3", new FieldObjectDefinition("ADDR_3",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 50));
+		                    ret.Add("CITY", new FieldObjectDefinition("CITY",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 30));
+		                    ret.Add("STATE", new FieldObjectDefinition("STATE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 10));
+		                    ret.Add("ZIPCODE", new FieldObjectDefinition("ZIPCODE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 10));
+		                    ret.Add("COUNTRY", new FieldObjectDefinition("COUNTRY",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 50));
+		                    ret.Add("COUNTRY_ID", new FieldObjectDefinition("COUNTRY_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 15));
+		                    ret.Add("CUST_BANK_COUNTRY_ID", new FieldObjectDefinition("CUST_BANK_COUNTRY_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 15));
+		                    ret.Add("IBAN", new FieldObjectDefinition("IBAN",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 40));
+		                    ret.Add("SWIFT", new FieldObjectDefinition("SWIFT",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 30));
+		                    ret.Add("ACCOUNT_NO", new FieldObjectDefinition("ACCOUNT_NO",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 30));
+		                    ret.Add("BRANCH_ID", new FieldObjectDefinition("BRANCH_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 15));
 		                    // IS_DEFAULT is a NUMBER exposed as Decimal, not bool. Size 22 is the
 		                    // byte length Oracle reports for NUMBER, not a digit count.
-		                    ret.Add("IS_DEFAULT", new FieldObjectDefinition("IS_DEFAULT",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
+		                    ret.Add("IS_DEFAULT", new FieldObjectDefinition("IS_DEFAULT",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
 		                    #endregion
 		                    // Flipped last, inside the lock, after the final Add has succeeded. If
 		                    // an Add throws, the flag stays false and a later call starts again on

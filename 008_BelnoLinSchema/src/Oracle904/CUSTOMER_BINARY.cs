@@ -38,14 +38,14 @@ namespace BelnoLin.Schema.Oracle904
                         if (!retInit)
                         {
 		                    #region Fields
-		                    ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true,(Int32)15 ));
+		                    ret.Add("CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true, 15));
 		                    // TYPE is a one-character NChar and is part of the key together with
 		                    // CUSTOMER_ID, so a customer has at most one row per type letter.
-		                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NChar,true,(Int32)1 ));
+		                    ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NChar,true, 1));
 		                    // BLOB maps to Byte[]. Size 0 means the definition gives no length
 		                    // limit. The stored length is kept in BITS_LENGTH.
-		                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(Byte[]),(Int32)System.Data.OracleClient.OracleType.Blob,false,(Int32)0 ));
-		                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
+		                    ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(Byte[]),(Int32)System.Data.OracleClient.OracleType.Blob,false, 0));
+		                    ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
 		                    #endregion
 		                    // Set only after all four columns are in, so a later call returns the
 		                    // finished list without locking.

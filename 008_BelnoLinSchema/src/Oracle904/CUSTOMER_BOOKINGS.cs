@@ -42,29 +42,29 @@ namespace BelnoLin.Schema.Oracle904
 		                    #region Fields
 		                    // The key is CUST_ORDER_ID plus BOOK_DATE, so one order can have
 		                    // several bookings, told apart by date.
-		                    ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true,(Int32)15 ));
+		                    ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true, 15));
 		                    // Oracle DATE maps to DateTime with size 7, the fixed byte length of
 		                    // DATE. The key uses its full value down to the second, so two
 		                    // bookings of one order in the same second would collide.
-		                    ret.Add("BOOK_DATE", new FieldObjectDefinition("BOOK_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,true,(Int32)7 ));
-		                    ret.Add("ORDER_DATE", new FieldObjectDefinition("ORDER_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false,(Int32)7 ));
-		                    ret.Add("DESIRED_SHIP_DATE", new FieldObjectDefinition("DESIRED_SHIP_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false,(Int32)7 ));
-		                    ret.Add("EDI_RELEASE_NO", new FieldObjectDefinition("EDI_RELEASE_NO",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)30 ));
+		                    ret.Add("BOOK_DATE", new FieldObjectDefinition("BOOK_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,true, 7));
+		                    ret.Add("ORDER_DATE", new FieldObjectDefinition("ORDER_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false, 7));
+		                    ret.Add("DESIRED_SHIP_DATE", new FieldObjectDefinition("DESIRED_SHIP_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false, 7));
+		                    ret.Add("EDI_RELEASE_NO", new FieldObjectDefinition("EDI_RELEASE_NO",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 30));
 		                    // The EDI accumulated quantities and adjustments are NUMBER columns
 		                    // read as Decimal. Size 22 is the storage byte length, not precision
 		                    // or scale.
-		                    ret.Add("EDI_ACCUM_SHIP_QTY", new FieldObjectDefinition("EDI_ACCUM_SHIP_QTY",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
-		                    ret.Add("EDI_ACCUM_AUTH_QTY", new FieldObjectDefinition("EDI_ACCUM_AUTH_QTY",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
-		                    ret.Add("EDI_ACCUM_BUY_QTY", new FieldObjectDefinition("EDI_ACCUM_BUY_QTY",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
-		                    ret.Add("EDI_ACCUM_SHIP_ADJ", new FieldObjectDefinition("EDI_ACCUM_SHIP_ADJ",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
-		                    ret.Add("EDI_ACCUM_ORD_ADJ", new FieldObjectDefinition("EDI_ACCUM_ORD_ADJ",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
-		                    ret.Add("EDI_LAST_SHIPDATE", new FieldObjectDefinition("EDI_LAST_SHIPDATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false,(Int32)7 ));
-		                    ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false,(Int32)7 ));
-		                    ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)20 ));
+		                    ret.Add("EDI_ACCUM_SHIP_QTY", new FieldObjectDefinition("EDI_ACCUM_SHIP_QTY",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
+		                    ret.Add("EDI_ACCUM_AUTH_QTY", new FieldObjectDefinition("EDI_ACCUM_AUTH_QTY",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
+		                    ret.Add("EDI_ACCUM_BUY_QTY", new FieldObjectDefinition("EDI_ACCUM_BUY_QTY",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
+		                    ret.Add("EDI_ACCUM_SHIP_ADJ", new FieldObjectDefinition("EDI_ACCUM_SHIP_ADJ",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
+		                    ret.Add("EDI_ACCUM_ORD_ADJ", new FieldObjectDefinition("EDI_ACCUM_ORD_ADJ",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
+		                    ret.Add("EDI_LAST_SHIPDATE", new FieldObjectDefinition("EDI_LAST_SHIPDATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false, 7));
+		                    ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(DateTime),(Int32)System.Data.OracleClient.OracleType.DateTime,false, 7));
+		                    ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 20));
 		                    // REVISION_ID allows only 8 characters, fewer than the other id
 		                    // columns, so longer values will not fit the column.
-		                    ret.Add("REVISION_ID", new FieldObjectDefinition("REVISION_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)8 ));
-		                    ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)15 ));
+		                    ret.Add("REVISION_ID", new FieldObjectDefinition("REVISION_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 8));
+		                    ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 15));
 		                    #endregion
 		                    // Written once all columns are added. From then on Fields returns the
 		                    // same shared list to every caller.

@@ -39,11 +39,11 @@ namespace BelnoLin.Schema.Oracle904
                         {
 		                    #region Fields
 		                    // DISCOUNT_CODE is the only key column.
-		                    ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true,(Int32)15 ));
-		                    ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false,(Int32)80 ));
+		                    ret.Add("DISCOUNT_CODE", new FieldObjectDefinition("DISCOUNT_CODE",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,true, 15));
+		                    ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(String),(Int32)System.Data.OracleClient.OracleType.NVarChar,false, 80));
 		                    // DISCOUNT_PERCENT is a plain NUMBER read as Decimal. Its scale, such
 		                    // as 5 or 0.05 for five percent, is not set by this definition.
-		                    ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false,(Int32)22 ));
+		                    ret.Add("DISCOUNT_PERCENT", new FieldObjectDefinition("DISCOUNT_PERCENT",typeof(Decimal),(Int32)System.Data.OracleClient.OracleType.Number,false, 22));
 		                    #endregion
 		                    // Marks the list complete so later calls skip the lock.
 		                    retInit = true;

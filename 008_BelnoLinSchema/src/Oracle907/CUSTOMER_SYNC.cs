@@ -38,12 +38,12 @@ namespace BelnoLin.Schema.Oracle907
 						{
 							// EVENT_ID maps to Decimal, not an integer type, because Oracle NUMBER
 							// values can exceed the range of Int64.
-							ret.Add( "EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), MetaDataTypeEnum.uNumber, (bool)true, (int)22 ) );
-							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), MetaDataTypeEnum.Char, (bool)false, (int)1 ) );
-							ret.Add( "CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), MetaDataTypeEnum.Date, (bool)false, (int)7 ) );
-							ret.Add( "CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)false, (int)15 ) );
-							ret.Add( "EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), MetaDataTypeEnum.Char, (bool)false, (int)1 ) );
-							ret.Add( "SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), MetaDataTypeEnum.uNumber, (bool)false, (int)22 ) );
+							ret.Add( "EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(System.Decimal), MetaDataTypeEnum.uNumber, true, 22) );
+							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), MetaDataTypeEnum.Char, false, 1) );
+							ret.Add( "CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(System.DateTime), MetaDataTypeEnum.Date, false, 7) );
+							ret.Add( "CUSTOMER_ID", new FieldObjectDefinition("CUSTOMER_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, false, 15) );
+							ret.Add( "EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(System.String), MetaDataTypeEnum.Char, false, 1) );
+							ret.Add( "SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(System.Decimal), MetaDataTypeEnum.uNumber, false, 22) );
 							// The flag is set last so no reader skips the lock while the list is
 							// still only partly filled.
 							retInit = true;

@@ -38,15 +38,15 @@ namespace BelnoLin.Schema.Oracle907
 						{
 							// The key length of 20 matches CUSTOMER_SITE_VIEW.CUSTOMER_TYPE, so a
 							// value taken from that column fits this key.
-							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)true, (int)20 ) );
-							ret.Add( "DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)false, (int)40 ) );
+							ret.Add( "TYPE", new FieldObjectDefinition("TYPE", typeof(System.String), MetaDataTypeEnum.VarChar2, true, 20) );
+							ret.Add( "DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(System.String), MetaDataTypeEnum.VarChar2, false, 40) );
 							// The allocation columns below repeat the names and types used in
 							// CUSTOMER_SITE_VIEW. Keep them in step if one side changes.
-							ret.Add( "PRIORITY", new FieldObjectDefinition("PRIORITY", typeof(System.Decimal), MetaDataTypeEnum.uNumber, (bool)false, (int)22 ) );
-							ret.Add( "ALLOCATION_FENCE", new FieldObjectDefinition("ALLOCATION_FENCE", typeof(System.Decimal), MetaDataTypeEnum.uNumber, (bool)false, (int)22 ) );
-							ret.Add( "REALLOCATE", new FieldObjectDefinition("REALLOCATE", typeof(System.String), MetaDataTypeEnum.Char, (bool)false, (int)1 ) );
-							ret.Add( "AUTO_ALLOCATE", new FieldObjectDefinition("AUTO_ALLOCATE", typeof(System.String), MetaDataTypeEnum.Char, (bool)false, (int)1 ) );
-							ret.Add( "CO_ALLOC_LEVEL", new FieldObjectDefinition("CO_ALLOC_LEVEL", typeof(System.String), MetaDataTypeEnum.Char, (bool)false, (int)1 ) );
+							ret.Add( "PRIORITY", new FieldObjectDefinition("PRIORITY", typeof(System.Decimal), MetaDataTypeEnum.uNumber, false, 22) );
+							ret.Add( "ALLOCATION_FENCE", new FieldObjectDefinition("ALLOCATION_FENCE", typeof(System.Decimal), MetaDataTypeEnum.uNumber, false, 22) );
+							ret.Add( "REALLOCATE", new FieldObjectDefinition("REALLOCATE", typeof(System.String), MetaDataTypeEnum.Char, false, 1) );
+							ret.Add( "AUTO_ALLOCATE", new FieldObjectDefinition("AUTO_ALLOCATE", typeof(System.String), MetaDataTypeEnum.Char, false, 1) );
+							ret.Add( "CO_ALLOC_LEVEL", new FieldObjectDefinition("CO_ALLOC_LEVEL", typeof(System.String), MetaDataTypeEnum.Char, false, 1) );
 							// The flag is set only after all seven columns are added.
 							retInit = true;
 						}

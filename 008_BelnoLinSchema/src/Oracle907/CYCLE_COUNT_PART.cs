@@ -38,10 +38,10 @@ namespace BelnoLin.Schema.Oracle907
 						{
 							// Both key columns must be supplied to identify a row. A caller that
 							// has only PART_ID matches one row per warehouse.
-							ret.Add( "PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)true, (int)30 ) );
-							ret.Add( "WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)true, (int)15 ) );
-							ret.Add( "COUNT_FREQ", new FieldObjectDefinition("COUNT_FREQ", typeof(System.Decimal), MetaDataTypeEnum.uNumber, (bool)false, (int)22 ) );
-							ret.Add( "LAST_COUNT_DATE", new FieldObjectDefinition("LAST_COUNT_DATE", typeof(System.DateTime), MetaDataTypeEnum.Date, (bool)false, (int)7 ) );
+							ret.Add( "PART_ID", new FieldObjectDefinition("PART_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, true, 30) );
+							ret.Add( "WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, true, 15) );
+							ret.Add( "COUNT_FREQ", new FieldObjectDefinition("COUNT_FREQ", typeof(System.Decimal), MetaDataTypeEnum.uNumber, false, 22) );
+							ret.Add( "LAST_COUNT_DATE", new FieldObjectDefinition("LAST_COUNT_DATE", typeof(System.DateTime), MetaDataTypeEnum.Date, false, 7) );
 							// Setting the flag last keeps the check done without the lock from
 							// returning a list that is only half built.
 							retInit = true;

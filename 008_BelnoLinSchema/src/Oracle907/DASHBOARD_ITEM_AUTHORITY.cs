@@ -36,12 +36,12 @@ namespace BelnoLin.Schema.Oracle907
 						// add the key columns twice.
 						if(!retInit)
 						{
-							ret.Add( "USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)true, (int)20 ) );
-							ret.Add( "ITEM_TYPE", new FieldObjectDefinition("ITEM_TYPE", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)true, (int)8 ) );
+							ret.Add( "USER_ID", new FieldObjectDefinition("USER_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, true, 20) );
+							ret.Add( "ITEM_TYPE", new FieldObjectDefinition("ITEM_TYPE", typeof(System.String), MetaDataTypeEnum.VarChar2, true, 8) );
 							// ITEM_ID allows up to 80 characters, much wider than the other key
 							// parts.
-							ret.Add( "ITEM_ID", new FieldObjectDefinition("ITEM_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, (bool)true, (int)80 ) );
-							ret.Add( "PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(System.String), MetaDataTypeEnum.Char, (bool)false, (int)1 ) );
+							ret.Add( "ITEM_ID", new FieldObjectDefinition("ITEM_ID", typeof(System.String), MetaDataTypeEnum.VarChar2, true, 80) );
+							ret.Add( "PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(System.String), MetaDataTypeEnum.Char, false, 1) );
 							// The flag is set after the last Add, so the list is complete whenever
 							// the check outside the lock sees true.
 							retInit = true;

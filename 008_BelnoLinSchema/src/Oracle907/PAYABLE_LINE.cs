@@ -10,7 +10,7 @@ namespace BelnoLin.Schema.Oracle907
         /// A new ObjectVersion is built on every read, always 9.0.7 on the Oracle engine. Every
         /// table in this namespace reports the same value.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return (new ObjectVersion((short)9, (short)0, (short)7, EngineTypeEnum.Oracle)); } }
+        public ObjectVersion ObjectVersion { get { return (new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle)); } }
     
         public string TableName { get { return "PAYABLE_LINE"; } }
 

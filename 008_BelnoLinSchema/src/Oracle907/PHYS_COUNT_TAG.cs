@@ -5,7 +5,7 @@ namespace BelnoLin.Schema.Oracle907
    /// </summary>
    public class PHYS_COUNT_TAG: iTableObjectSchema
    {
-        public ObjectVersion ObjectVersion { get { return (new ObjectVersion((short)9, (short)0, (short)7, EngineTypeEnum.Oracle)); } }
+        public ObjectVersion ObjectVersion { get { return (new ObjectVersion(9, 0, 7, EngineTypeEnum.Oracle)); } }
     
         public string TableName { get { return "PHYS_COUNT_TAG"; } }
 

@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle908
         {
             // A new ObjectVersion is built on every read, so callers get no shared instance. The
             // numbers 9, 0, 8 match the Oracle908 namespace.
-            get { return new ObjectVersion((int)9, (int)0, (int)8, EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 8, EngineTypeEnum.Oracle); }
         }
 
         public string TableName

@@ -13,7 +13,7 @@ namespace BelnoLin.Schema.Oracle908
 
         public ObjectVersion ObjectVersion
         {
-            get { return new ObjectVersion((int)9, (int)0, (int)8, EngineTypeEnum.Oracle); }
+            get { return new ObjectVersion(9, 0, 8, EngineTypeEnum.Oracle); }
         }
 
         public string TableName

@@ -29,13 +29,13 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // COLUMN_ID is not part of the key. A row is identified by
                             // LABEL_FORMAT_ID together with LABEL_FIELD.
-                            ret.Add("COLUMN_ID", new FieldObjectDefinition("COLUMN_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)70L));
-                            ret.Add("LABEL_FIELD", new FieldObjectDefinition("LABEL_FIELD", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)50L));
+                            ret.Add("COLUMN_ID", new FieldObjectDefinition("COLUMN_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)70L));
+                            ret.Add("LABEL_FIELD", new FieldObjectDefinition("LABEL_FIELD", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)50L));
                             // The list is sorted by name, so Fields lists COLUMN_ID, LABEL_FIELD,
                             // LABEL_FORMAT_ID, SITE_ID in that order, whatever order the Add calls
                             // use.
-                            ret.Add("LABEL_FORMAT_ID", new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)15L));
+                            ret.Add("LABEL_FORMAT_ID", new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)15L));
                             retInit = true;
                         }
                     }

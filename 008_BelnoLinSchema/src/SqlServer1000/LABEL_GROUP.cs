@@ -25,10 +25,10 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // ID is the only key field. LABEL_TYPE_ID and SITE_ID are ordinary
                             // columns and need not be unique.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)40L));
-                            ret.Add("LABEL_TYPE_ID", new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)30L));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)15L));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)40L));
+                            ret.Add("LABEL_TYPE_ID", new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)30L));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)15L));
                             retInit = true;
                         }
                     }

@@ -25,10 +25,10 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // Both columns are key fields, so a pair of group and format can
                             // appear only once. The table holds nothing but this link.
-                            ret.Add("LABEL_GROUP_ID", new FieldObjectDefinition("LABEL_GROUP_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
+                            ret.Add("LABEL_GROUP_ID", new FieldObjectDefinition("LABEL_GROUP_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
                             // This key shares the 30-character NVarChar size of LABEL_FORMAT.ID,
                             // which it holds.
-                            ret.Add("LABEL_FORMAT_ID", new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
+                            ret.Add("LABEL_FORMAT_ID", new FieldObjectDefinition("LABEL_FORMAT_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
                             retInit = true;
                         }
                     }

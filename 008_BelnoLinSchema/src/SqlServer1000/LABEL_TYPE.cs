@@ -28,7 +28,7 @@ namespace BelnoLin.Schema.SqlServer1000
                         if (!retInit)
                         {
                             // ID is the only column and the whole key.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
                             retInit = true;
                         }
                     }

@@ -25,11 +25,11 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // The key spans three columns: ID, LABEL_TYPE_ID and ID_ALIAS. The
                             // same ID may repeat under another label type or another alias.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
-                            ret.Add("LABEL_TYPE_ID", new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
+                            ret.Add("LABEL_TYPE_ID", new FieldObjectDefinition("LABEL_TYPE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
                             // TABLE_LINKS is limited to 250 characters and is not part of the key.
-                            ret.Add("TABLE_LINKS", new FieldObjectDefinition("TABLE_LINKS", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)250L));
-                            ret.Add("ID_ALIAS", new FieldObjectDefinition("ID_ALIAS", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)10L));
+                            ret.Add("TABLE_LINKS", new FieldObjectDefinition("TABLE_LINKS", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)250L));
+                            ret.Add("ID_ALIAS", new FieldObjectDefinition("ID_ALIAS", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)10L));
                             retInit = true;
                         }
                     }

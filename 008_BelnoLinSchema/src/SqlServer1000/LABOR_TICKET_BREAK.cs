@@ -25,11 +25,11 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // The key is TRANSACTION_ID plus CLOCK_IN, so a ticket can have many
                             // breaks, each with a different start time.
-                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)System.Data.SqlDbType.Int, (bool)true, (int)10L));
-                            ret.Add("CLOCK_IN", new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, (bool)true, (int)8L));
+                            ret.Add("TRANSACTION_ID", new FieldObjectDefinition("TRANSACTION_ID", typeof(decimal), (int)System.Data.SqlDbType.Int, true, (int)10L));
+                            ret.Add("CLOCK_IN", new FieldObjectDefinition("CLOCK_IN", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, true, (int)8L));
                             // CLOCK_OUT is not part of the key, so the end of a break can change
                             // without changing the row's key.
-                            ret.Add("CLOCK_OUT", new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, (bool)false, (int)8L));
+                            ret.Add("CLOCK_OUT", new FieldObjectDefinition("CLOCK_OUT", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, false, (int)8L));
                             retInit = true;
                         }
                     }

@@ -24,9 +24,9 @@ namespace BelnoLin.Schema.SqlServer1000
                         if (!retInit)
                         {
                             // ID is a 2-character key.
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)2L));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)2L));
                             // The description is limited to 20 characters.
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)20L));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)20L));
                             retInit = true;
                         }
                     }

@@ -25,10 +25,10 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // The key is PART_ID plus LANGUAGE_ID, giving one description for each
                             // part and language.
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)30L));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)30L));
                             // LANGUAGE_ID is 2 characters, the same size as LANGUAGE.ID.
-                            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)2L));
-                            ret.Add("PART_DESCRIPTION", new FieldObjectDefinition("PART_DESCRIPTION", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)120L));
+                            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)2L));
+                            ret.Add("PART_DESCRIPTION", new FieldObjectDefinition("PART_DESCRIPTION", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)120L));
                             retInit = true;
                         }
                     }

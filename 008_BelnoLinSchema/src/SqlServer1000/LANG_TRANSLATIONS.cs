@@ -25,17 +25,17 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // None of these fields is a key field. LANGUAGE_ID here is 15
                             // characters, not the 2 of LANGUAGE.ID.
-                            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)15L));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)20L));
-                            ret.Add("LANGUAGE_DESCR", new FieldObjectDefinition("LANGUAGE_DESCR", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)255L));
-                            ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(string), (int)System.Data.SqlDbType.NChar, (bool)false, (int)1L));
-                            ret.Add("GATHER_MODE", new FieldObjectDefinition("GATHER_MODE", typeof(string), (int)System.Data.SqlDbType.NChar, (bool)false, (int)1L));
+                            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)15L));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)20L));
+                            ret.Add("LANGUAGE_DESCR", new FieldObjectDefinition("LANGUAGE_DESCR", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)255L));
+                            ret.Add("ACTIVE", new FieldObjectDefinition("ACTIVE", typeof(string), (int)System.Data.SqlDbType.NChar, false, (int)1L));
+                            ret.Add("GATHER_MODE", new FieldObjectDefinition("GATHER_MODE", typeof(string), (int)System.Data.SqlDbType.NChar, false, (int)1L));
                             // BITS_LENGTH is stored in its own Int column next to BITS.
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), (int)System.Data.SqlDbType.Int, (bool)false, (int)10L));
+                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), (int)System.Data.SqlDbType.Int, false, (int)10L));
                             // The Image column is described as byte[] with a size of int.MaxValue,
                             // so it has no size limit here.
-                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), (int)System.Data.SqlDbType.Image, (bool)false, (int)int.MaxValue));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)System.Data.SqlDbType.NChar, (bool)false, (int)1L));
+                            ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), (int)System.Data.SqlDbType.Image, false, int.MaxValue));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)System.Data.SqlDbType.NChar, false, (int)1L));
                             retInit = true;
                         }
                     }

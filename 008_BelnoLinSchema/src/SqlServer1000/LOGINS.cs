@@ -25,15 +25,15 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // None of the fields in this table is a key field, so the schema gives
                             // no unique row identity for LOGINS.
-                            ret.Add("MACHINE_ID", new FieldObjectDefinition("MACHINE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)40L));
-                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)30L));
+                            ret.Add("MACHINE_ID", new FieldObjectDefinition("MACHINE_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)40L));
+                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)30L));
                             // Both times are DateTime columns with the 8-byte size.
-                            ret.Add("LOGIN_TIME", new FieldObjectDefinition("LOGIN_TIME", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, (bool)false, (int)8L));
-                            ret.Add("LAST_ACTIVITY", new FieldObjectDefinition("LAST_ACTIVITY", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, (bool)false, (int)8L));
+                            ret.Add("LOGIN_TIME", new FieldObjectDefinition("LOGIN_TIME", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, false, (int)8L));
+                            ret.Add("LAST_ACTIVITY", new FieldObjectDefinition("LAST_ACTIVITY", typeof(System.DateTime), (int)System.Data.SqlDbType.DateTime, false, (int)8L));
                             // LICENSE_NUMBER holds up to 50 characters and CHECKSUM up to 80.
-                            ret.Add("LICENSE_NUMBER", new FieldObjectDefinition("LICENSE_NUMBER", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)50L));
-                            ret.Add("CHECKSUM", new FieldObjectDefinition("CHECKSUM", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)80L));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)false, (int)20L));
+                            ret.Add("LICENSE_NUMBER", new FieldObjectDefinition("LICENSE_NUMBER", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)50L));
+                            ret.Add("CHECKSUM", new FieldObjectDefinition("CHECKSUM", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)80L));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, false, (int)20L));
                             retInit = true;
                         }
                     }

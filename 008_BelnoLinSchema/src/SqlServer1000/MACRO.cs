@@ -25,11 +25,11 @@ namespace BelnoLin.Schema.SqlServer1000
                         {
                             // The key is USER_ID, PROGRAM_ID and NAME together. PROGRAM_ID is only
                             // 8 characters here, while LOGINS allows 30.
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)20L));
-                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)8L));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)System.Data.SqlDbType.NVarChar, (bool)true, (int)100L));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)20L));
+                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)8L));
+                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)System.Data.SqlDbType.NVarChar, true, (int)100L));
                             // The MACRO column is Image, described as byte[] with no size limit.
-                            ret.Add("MACRO", new FieldObjectDefinition("MACRO", typeof(byte[]), (int)System.Data.SqlDbType.Image, (bool)false, (int)int.MaxValue));
+                            ret.Add("MACRO", new FieldObjectDefinition("MACRO", typeof(byte[]), (int)System.Data.SqlDbType.Image, false, int.MaxValue));
                             retInit = true;
                         }
                     }

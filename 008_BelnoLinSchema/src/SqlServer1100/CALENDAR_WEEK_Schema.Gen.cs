@@ -62,23 +62,23 @@ namespace BelnoLin.Schema.SqlServer1100
 						{
 						// The fourth argument is the key flag and the fifth is the size. For
 						// example, SCHEDULE_ID is a key column of size 15.
-						ret.Add("SCHEDULE_ID", new FieldObjectDefinition("SCHEDULE_ID", typeof(string), (int)12, true, 15));
-						ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), (int)12, true, 15));
-						ret.Add("DAY_OF_WEEK", new FieldObjectDefinition("DAY_OF_WEEK", typeof(decimal), (int)16, true, 5));
-						ret.Add("START_OF_DAY", new FieldObjectDefinition("START_OF_DAY", typeof(DateTime), (int)4, false, 8));
-						ret.Add("SHIFT_1", new FieldObjectDefinition("SHIFT_1", typeof(decimal), (int)5, false, 5));
-						ret.Add("SHIFT_2", new FieldObjectDefinition("SHIFT_2", typeof(decimal), (int)5, false, 5));
-						ret.Add("SHIFT_3", new FieldObjectDefinition("SHIFT_3", typeof(decimal), (int)5, false, 5));
-						ret.Add("SHIFT_1_CAPACITY", new FieldObjectDefinition("SHIFT_1_CAPACITY", typeof(decimal), (int)16, false, 5));
-						ret.Add("SHIFT_2_CAPACITY", new FieldObjectDefinition("SHIFT_2_CAPACITY", typeof(decimal), (int)16, false, 5));
-						ret.Add("SHIFT_3_CAPACITY", new FieldObjectDefinition("SHIFT_3_CAPACITY", typeof(decimal), (int)16, false, 5));
-						ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)12, false, 15));
+						ret.Add("SCHEDULE_ID", new FieldObjectDefinition("SCHEDULE_ID", typeof(string), 12, true, 15));
+						ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), 12, true, 15));
+						ret.Add("DAY_OF_WEEK", new FieldObjectDefinition("DAY_OF_WEEK", typeof(decimal), 16, true, 5));
+						ret.Add("START_OF_DAY", new FieldObjectDefinition("START_OF_DAY", typeof(DateTime), 4, false, 8));
+						ret.Add("SHIFT_1", new FieldObjectDefinition("SHIFT_1", typeof(decimal), 5, false, 5));
+						ret.Add("SHIFT_2", new FieldObjectDefinition("SHIFT_2", typeof(decimal), 5, false, 5));
+						ret.Add("SHIFT_3", new FieldObjectDefinition("SHIFT_3", typeof(decimal), 5, false, 5));
+						ret.Add("SHIFT_1_CAPACITY", new FieldObjectDefinition("SHIFT_1_CAPACITY", typeof(decimal), 16, false, 5));
+						ret.Add("SHIFT_2_CAPACITY", new FieldObjectDefinition("SHIFT_2_CAPACITY", typeof(decimal), 16, false, 5));
+						ret.Add("SHIFT_3_CAPACITY", new FieldObjectDefinition("SHIFT_3_CAPACITY", typeof(decimal), 16, false, 5));
+						ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 12, false, 15));
 						// The ORIGINAL_ columns repeat the types and sizes of START_OF_DAY and
 						// SHIFT_1 to SHIFT_3.
-						ret.Add("ORIGINAL_START_OF_DAY", new FieldObjectDefinition("ORIGINAL_START_OF_DAY", typeof(DateTime), (int)4, false, 8));
-						ret.Add("ORIGINAL_SHIFT_1", new FieldObjectDefinition("ORIGINAL_SHIFT_1", typeof(decimal), (int)5, false, 5));
-						ret.Add("ORIGINAL_SHIFT_2", new FieldObjectDefinition("ORIGINAL_SHIFT_2", typeof(decimal), (int)5, false, 5));
-						ret.Add("ORIGINAL_SHIFT_3", new FieldObjectDefinition("ORIGINAL_SHIFT_3", typeof(decimal), (int)5, false, 5));
+						ret.Add("ORIGINAL_START_OF_DAY", new FieldObjectDefinition("ORIGINAL_START_OF_DAY", typeof(DateTime), 4, false, 8));
+						ret.Add("ORIGINAL_SHIFT_1", new FieldObjectDefinition("ORIGINAL_SHIFT_1", typeof(decimal), 5, false, 5));
+						ret.Add("ORIGINAL_SHIFT_2", new FieldObjectDefinition("ORIGINAL_SHIFT_2", typeof(decimal), 5, false, 5));
+						ret.Add("ORIGINAL_SHIFT_3", new FieldObjectDefinition("ORIGINAL_SHIFT_3", typeof(decimal), 5, false, 5));
 						// Set only after every column is added, so the outer check lets a reader
 						// through only once the list is complete.
 						retInit = true;

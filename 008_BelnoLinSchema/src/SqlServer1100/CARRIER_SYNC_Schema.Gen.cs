@@ -54,13 +54,13 @@ namespace BelnoLin.Schema.SqlServer1100
 						if (!retInit)
 						{
 						// EVENT_ID and SUBSCRIPTIONS share the type code 8 and size 10.
-						ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), (int)8, true, 10));
-						ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)10, false, 1));
-						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (int)4, false, 8));
-						ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), (int)12, false, 15));
+						ret.Add("EVENT_ID", new FieldObjectDefinition("EVENT_ID", typeof(decimal), 8, true, 10));
+						ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), 10, false, 1));
+						ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+						ret.Add("CARRIER_ID", new FieldObjectDefinition("CARRIER_ID", typeof(string), 12, false, 15));
 						// Single-character column with the same definition as TYPE.
-						ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), (int)10, false, 1));
-						ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), (int)8, false, 10));
+						ret.Add("EXCEPTION", new FieldObjectDefinition("EXCEPTION", typeof(string), 10, false, 1));
+						ret.Add("SUBSCRIPTIONS", new FieldObjectDefinition("SUBSCRIPTIONS", typeof(decimal), 8, false, 10));
 						// Set after the last Add so that later reads skip the lock.
 						retInit = true;
 						}

@@ -54,12 +54,12 @@ namespace BelnoLin.Schema.SqlServer1100
 						if (!retInit)
 						{
 						// CARTON_ID has the same size, 30, as CARTON.ID.
-						ret.Add("CARTON_ID", new FieldObjectDefinition("CARTON_ID", typeof(string), (int)12, true, 30));
-						ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), (int)16, true, 5));
-						ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)12, false, 30));
+						ret.Add("CARTON_ID", new FieldObjectDefinition("CARTON_ID", typeof(string), 12, true, 30));
+						ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO", typeof(decimal), 16, true, 5));
+						ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 12, false, 30));
 						// QTY has a size of 20, which is wider than the 14 used for the weight
 						// columns in CARTON.
-						ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), (int)5, false, 20));
+						ret.Add("QTY", new FieldObjectDefinition("QTY", typeof(decimal), 5, false, 20));
 						// The last step of the fill.
 						retInit = true;
 						}

@@ -55,15 +55,15 @@ namespace BelnoLin.Schema.SqlServer1100
 						// duplicate keys.
 						if (!retInit)
 						{
-						ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), (int)12, true, 15));
+						ret.Add("BANK_ACCOUNT_ID", new FieldObjectDefinition("BANK_ACCOUNT_ID", typeof(string), 12, true, 15));
 						// CONTROL_NO has the same definition as in CASH_DISBURSEMENT,
 						// CASH_DISBURSE_LINE and CASH_DISBURSE_DIST.
-						ret.Add("CONTROL_NO", new FieldObjectDefinition("CONTROL_NO", typeof(decimal), (int)8, true, 10));
-						ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)12, true, 15));
-						ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), (int)5, false, 23));
+						ret.Add("CONTROL_NO", new FieldObjectDefinition("CONTROL_NO", typeof(decimal), 8, true, 10));
+						ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 12, true, 15));
+						ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT", typeof(decimal), 5, false, 23));
 						// The rate columns use size 15, and amounts use 23.
-						ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), (int)5, false, 15));
-						ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), (int)5, false, 15));
+						ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE", typeof(decimal), 5, false, 15));
+						ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE", typeof(decimal), 5, false, 15));
 						// Marks the list ready.
 						retInit = true;
 						}

@@ -39,20 +39,20 @@ namespace BelnoLin.Schema.SqlServer1100
             {
               // ID is the only key column here, so one ID string of up to 15 characters picks out
               // a row.
-              ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (Int32)12, true, 15));
-              ret.Add("CUSTOMER_QUOTE_ID", new FieldObjectDefinition("CUSTOMER_QUOTE_ID", typeof(string), (Int32)12, false, 15));
+              ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 15));
+              ret.Add("CUSTOMER_QUOTE_ID", new FieldObjectDefinition("CUSTOMER_QUOTE_ID", typeof(string), 12, false, 15));
               // Date columns use type code 4 and size 8 throughout; string columns use code 12 or,
               // when one character wide, code 10.
-              ret.Add("REQUEST_DATE", new FieldObjectDefinition("REQUEST_DATE", typeof(DateTime), (Int32)4, false, 8));
-              ret.Add("BUYER", new FieldObjectDefinition("BUYER", typeof(string), (Int32)12, false, 20));
-              ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), (Int32)12, false, 40));
-              ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), (Int32)12, false, 25));
-              ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), (Int32)12, false, 20));
-              ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (Int32)12, false, 15));
-              ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), (Int32)10, false, 1));
-              ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), (Int32)4, false, 8));
-              ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (Int32)12, false, 15));
-              ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), (Int32)4, false, 8));
+              ret.Add("REQUEST_DATE", new FieldObjectDefinition("REQUEST_DATE", typeof(DateTime), 4, false, 8));
+              ret.Add("BUYER", new FieldObjectDefinition("BUYER", typeof(string), 12, false, 20));
+              ret.Add("SHIP_VIA", new FieldObjectDefinition("SHIP_VIA", typeof(string), 12, false, 40));
+              ret.Add("FREE_ON_BOARD", new FieldObjectDefinition("FREE_ON_BOARD", typeof(string), 12, false, 25));
+              ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, false, 20));
+              ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 12, false, 15));
+              ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 10, false, 1));
+              ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+              ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 12, false, 15));
+              ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE", typeof(DateTime), 4, false, 8));
               retInit = true;
             }
           }

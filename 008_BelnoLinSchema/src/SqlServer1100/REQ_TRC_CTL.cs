@@ -35,14 +35,14 @@ namespace BelnoLin.Schema.SqlServer1100
           {
             if (!retInit)
             {
-              ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), (Int32)10, true, 1));
-              ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), (Int32)12, true, 30));
-              ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), (Int32)12, true, 3));
-              ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), (Int32)12, true, 3));
-              ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), (Int32)12, true, 3));
-              ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(Decimal), (Int32)16, true, 5));
-              ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO", typeof(Decimal), (Int32)16, true, 5));
-              ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), (Int32)12, false, 15));
+              ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE", typeof(string), 10, true, 1));
+              ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID", typeof(string), 12, true, 30));
+              ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID", typeof(string), 12, true, 3));
+              ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID", typeof(string), 12, true, 3));
+              ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID", typeof(string), 12, true, 3));
+              ret.Add("OPERATION_SEQ_NO", new FieldObjectDefinition("OPERATION_SEQ_NO", typeof(Decimal), 16, true, 5));
+              ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO", typeof(Decimal), 16, true, 5));
+              ret.Add("OWNER_ID", new FieldObjectDefinition("OWNER_ID", typeof(string), 12, false, 15));
               // The flag is set only after every column is added, but it is not volatile, so the
               // unlocked read above leans on the runtime's memory ordering.
               retInit = true;

@@ -39,7 +39,7 @@ namespace BelnoLin.Schema.SqlServer1100
         {
             get
             {
-                return (new ObjectVersion(11, (short)0, (short)0, EngineTypeEnum.SqlServer));
+                return (new ObjectVersion(11, 0, 0, EngineTypeEnum.SqlServer));
             }
         }
         public string TableName

@@ -24,12 +24,12 @@ namespace BelnoLin.Schema.SqlServer712
 				    {
 					    if (retInit==false)
 					    {
-                            ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof(Decimal), (int)16,true,(int)5));
-                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(Decimal), (int)5,false,(int)15));
-                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE",typeof(Decimal), (int)5,false,(int)15));
-                            ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE",typeof(Decimal), (int)5,false,(int)15));
+                            ret.Add("VOUCHER_ID", new FieldObjectDefinition("VOUCHER_ID", typeof(string), 22, true, 15));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof(Decimal), 16, true, 5));
+                            ret.Add("CURRENCY_ID", new FieldObjectDefinition("CURRENCY_ID", typeof(string), 22, true, 15));
+                            ret.Add("AMOUNT", new FieldObjectDefinition("AMOUNT",typeof(Decimal), 5, false, 15));
+                            ret.Add("SELL_RATE", new FieldObjectDefinition("SELL_RATE",typeof(Decimal), 5, false, 15));
+                            ret.Add("BUY_RATE", new FieldObjectDefinition("BUY_RATE",typeof(Decimal), 5, false, 15));
                             // Set last so that a failed fill is retried on the next call.
                             retInit = true;
                         }

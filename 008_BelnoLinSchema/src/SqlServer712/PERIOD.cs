@@ -22,16 +22,16 @@ namespace BelnoLin.Schema.SqlServer712
 					    // add the columns a second time.
 					    if (retInit==false)
 					    {
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), (int)22,false,(int)80));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 22, true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 22, false, 80));
                             // Date columns use their own type code, with a last value of 8.
-                            ret.Add("START_DATE", new FieldObjectDefinition("START_DATE",typeof(System.DateTime), (int)4,false,(int)8));
-                            ret.Add("END_DATE", new FieldObjectDefinition("END_DATE",typeof(System.DateTime), (int)4,false,(int)8));
-                            ret.Add("USE_TRANS_RATES", new FieldObjectDefinition("USE_TRANS_RATES", typeof(string), (int)3,false,(int)1));
-                            ret.Add("ACT_RATE_ID", new FieldObjectDefinition("ACT_RATE_ID", typeof(string), (int)22,false,(int)15));
+                            ret.Add("START_DATE", new FieldObjectDefinition("START_DATE",typeof(System.DateTime), 4, false, 8));
+                            ret.Add("END_DATE", new FieldObjectDefinition("END_DATE",typeof(System.DateTime), 4, false, 8));
+                            ret.Add("USE_TRANS_RATES", new FieldObjectDefinition("USE_TRANS_RATES", typeof(string), 3, false, 1));
+                            ret.Add("ACT_RATE_ID", new FieldObjectDefinition("ACT_RATE_ID", typeof(string), 22, false, 15));
                             // SITE_ID is added last but still belongs to the key. Key membership
                             // comes from the flag, not from position.
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)22,true,(int)15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 22, true, 15));
                             retInit = true;
                         }
 				    }

@@ -21,14 +21,14 @@ namespace BelnoLin.Schema.SqlServer712
 					    // repeat the Adds.
 					    if (retInit==false)
 					    {
-                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), (int)22,true,(int)20));
-                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), (int)22,false,(int)50));
+                            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 22, true, 20));
+                            ret.Add("NAME", new FieldObjectDefinition("NAME", typeof(string), 22, false, 50));
                             // Each IS_ column is a separate one-character flag, so one person can
                             // hold several roles at once.
-                            ret.Add("IS_APPROVER", new FieldObjectDefinition("IS_APPROVER", typeof(string), (int)3,false,(int)1));
-                            ret.Add("IS_BUYER", new FieldObjectDefinition("IS_BUYER", typeof(string), (int)3,false,(int)1));
-                            ret.Add("IS_PLANNER", new FieldObjectDefinition("IS_PLANNER", typeof(string), (int)3,false,(int)1));
-                            ret.Add("IS_REQUESTER", new FieldObjectDefinition("IS_REQUESTER", typeof(string), (int)3,false,(int)1));
+                            ret.Add("IS_APPROVER", new FieldObjectDefinition("IS_APPROVER", typeof(string), 3, false, 1));
+                            ret.Add("IS_BUYER", new FieldObjectDefinition("IS_BUYER", typeof(string), 3, false, 1));
+                            ret.Add("IS_PLANNER", new FieldObjectDefinition("IS_PLANNER", typeof(string), 3, false, 1));
+                            ret.Add("IS_REQUESTER", new FieldObjectDefinition("IS_REQUESTER", typeof(string), 3, false, 1));
                             retInit = true;
                         }
 				    }

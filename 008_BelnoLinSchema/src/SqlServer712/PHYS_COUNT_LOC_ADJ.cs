@@ -24,15 +24,15 @@ namespace BelnoLin.Schema.SqlServer712
 					    // shared list.
 					    if (retInit==false)
 					    {
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)22,true,(int)30));
+                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), 22, true, 15));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 22, true, 15));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), 22, true, 15));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 22, true, 30));
                             // LOCATION_QTY and ADJUST_QTY are not keys. Only the four ID columns
                             // identify the row.
-                            ret.Add("LOCATION_QTY", new FieldObjectDefinition("LOCATION_QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime), (int)4,false,(int)8));
+                            ret.Add("LOCATION_QTY", new FieldObjectDefinition("LOCATION_QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime), 4, false, 8));
                             retInit = true;
                         }
 				    }

@@ -24,32 +24,32 @@ namespace BelnoLin.Schema.SqlServer712
 					    // list and skips the Adds.
 					    if (retInit==false)
 					    {
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), (int)22,true,(int)15));
+                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), 22, true, 15));
                             // Tag and group numbers use a different numeric type code from line
                             // numbers, with a last value of 10 instead of 5.
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO",typeof(Decimal), (int)8,true,(int)10));
-                            ret.Add("GROUP_NO", new FieldObjectDefinition("GROUP_NO",typeof(Decimal), (int)8,false,(int)10));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)22,false,(int)30));
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), (int)22,false,(int)15));
-                            ret.Add("COUNT_QTY", new FieldObjectDefinition("COUNT_QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("COUNT_USER_ID", new FieldObjectDefinition("COUNT_USER_ID", typeof(string), (int)22,false,(int)20));
+                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO",typeof(Decimal), 8, true, 10));
+                            ret.Add("GROUP_NO", new FieldObjectDefinition("GROUP_NO",typeof(Decimal), 8, false, 10));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 22, false, 30));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), 22, false, 15));
+                            ret.Add("COUNT_QTY", new FieldObjectDefinition("COUNT_QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("COUNT_USER_ID", new FieldObjectDefinition("COUNT_USER_ID", typeof(string), 22, false, 20));
                             // Count and recount each carry their own quantity and user columns, so
                             // a recount keeps the first count's values.
-                            ret.Add("RECOUNT_QTY", new FieldObjectDefinition("RECOUNT_QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("RECOUNT_USER_ID", new FieldObjectDefinition("RECOUNT_USER_ID", typeof(string), (int)22,false,(int)20));
-                            ret.Add("COUNT_DATE", new FieldObjectDefinition("COUNT_DATE",typeof(System.DateTime), (int)4,false,(int)8));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), (int)3,false,(int)1));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), (int)22,false,(int)30));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)22,false,(int)15));
-                            ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(string), (int)22,false,(int)30));
-                            ret.Add("PROJ_REF_SEQ_NO", new FieldObjectDefinition("PROJ_REF_SEQ_NO",typeof(Decimal), (int)16,false,(int)5));
-                            ret.Add("PROJ_REF_SUB_ID", new FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(string), (int)22,false,(int)3));
-                            ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), (int)22,false,(int)15));
-                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE",typeof(System.DateTime), (int)4,false,(int)8));
-                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(string), (int)22,false,(int)15));
-                            ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(string), (int)22,false,(int)15));
-                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), (int)22,false,(int)15));
+                            ret.Add("RECOUNT_QTY", new FieldObjectDefinition("RECOUNT_QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("RECOUNT_USER_ID", new FieldObjectDefinition("RECOUNT_USER_ID", typeof(string), 22, false, 20));
+                            ret.Add("COUNT_DATE", new FieldObjectDefinition("COUNT_DATE",typeof(System.DateTime), 4, false, 8));
+                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
+                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 22, false, 30));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 22, false, 15));
+                            ret.Add("WBS_CODE", new FieldObjectDefinition("WBS_CODE", typeof(string), 22, false, 30));
+                            ret.Add("PROJ_REF_SEQ_NO", new FieldObjectDefinition("PROJ_REF_SEQ_NO",typeof(Decimal), 16, false, 5));
+                            ret.Add("PROJ_REF_SUB_ID", new FieldObjectDefinition("PROJ_REF_SUB_ID", typeof(string), 22, false, 3));
+                            ret.Add("DEPARTMENT_ID", new FieldObjectDefinition("DEPARTMENT_ID", typeof(string), 22, false, 15));
+                            ret.Add("STATUS_EFF_DATE", new FieldObjectDefinition("STATUS_EFF_DATE",typeof(System.DateTime), 4, false, 8));
+                            ret.Add("ADJUST_QTY", new FieldObjectDefinition("ADJUST_QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("USER_DIMENSION_1", new FieldObjectDefinition("USER_DIMENSION_1", typeof(string), 22, false, 15));
+                            ret.Add("USER_DIMENSION_2", new FieldObjectDefinition("USER_DIMENSION_2", typeof(string), 22, false, 15));
+                            ret.Add("CUST_ORDER_ID", new FieldObjectDefinition("CUST_ORDER_ID", typeof(string), 22, false, 15));
                             // Set after all 22 Adds.
                             retInit = true;
                         }

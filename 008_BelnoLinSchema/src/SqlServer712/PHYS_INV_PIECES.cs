@@ -25,20 +25,20 @@ namespace BelnoLin.Schema.SqlServer712
 					    // Add throw.
 					    if (retInit==false)
 					    {
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO",typeof(Decimal), (int)8,true,(int)10));
-                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), (int)22,true,(int)30));
-                            ret.Add("QTY", new FieldObjectDefinition("QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH",typeof(Decimal), (int)5,true,(int)14));
-                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH",typeof(Decimal), (int)5,true,(int)14));
-                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT",typeof(Decimal), (int)5,true,(int)14));
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), (int)22,true,(int)15));
-                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), (int)3,false,(int)1));
+                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), 22, true, 15));
+                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO",typeof(Decimal), 8, true, 10));
+                            ret.Add("PART_ID", new FieldObjectDefinition("PART_ID", typeof(string), 22, true, 30));
+                            ret.Add("QTY", new FieldObjectDefinition("QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("LENGTH", new FieldObjectDefinition("LENGTH",typeof(Decimal), 5, true, 14));
+                            ret.Add("WIDTH", new FieldObjectDefinition("WIDTH",typeof(Decimal), 5, true, 14));
+                            ret.Add("HEIGHT", new FieldObjectDefinition("HEIGHT",typeof(Decimal), 5, true, 14));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 22, true, 15));
+                            ret.Add("LOCATION_ID", new FieldObjectDefinition("LOCATION_ID", typeof(string), 22, true, 15));
+                            ret.Add("DIMENSIONS_UM", new FieldObjectDefinition("DIMENSIONS_UM", typeof(string), 22, true, 15));
+                            ret.Add("STATUS", new FieldObjectDefinition("STATUS", typeof(string), 3, false, 1));
                             // SUB_TAG_NO is added last, but the list is sorted by name, so it does
                             // not appear last when enumerated.
-                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO",typeof(Decimal), (int)8,true,(int)10));
+                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO",typeof(Decimal), 8, true, 10));
                             retInit = true;
                         }
 				    }

@@ -24,20 +24,20 @@ namespace BelnoLin.Schema.SqlServer712
 					    // the same columns twice.
 					    if (retInit==false)
 					    {
-                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO",typeof(Decimal), (int)8,true,(int)10));
-                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO",typeof(Decimal), (int)8,true,(int)10));
-                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), (int)22,false,(int)30));
+                            ret.Add("PHYS_COUNT_ID", new FieldObjectDefinition("PHYS_COUNT_ID", typeof(string), 22, true, 15));
+                            ret.Add("TAG_NO", new FieldObjectDefinition("TAG_NO",typeof(Decimal), 8, true, 10));
+                            ret.Add("SUB_TAG_NO", new FieldObjectDefinition("SUB_TAG_NO",typeof(Decimal), 8, true, 10));
+                            ret.Add("TRACE_ID", new FieldObjectDefinition("TRACE_ID", typeof(string), 22, false, 30));
                             // SUB_TAG_TOTAL_NO shares the type code and last value of the tag
                             // number columns.
-                            ret.Add("SUB_TAG_TOTAL_NO", new FieldObjectDefinition("SUB_TAG_TOTAL_NO",typeof(Decimal), (int)8,false,(int)10));
-                            ret.Add("SUB_COUNT_QTY", new FieldObjectDefinition("SUB_COUNT_QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("SUB_COUNT_USER", new FieldObjectDefinition("SUB_COUNT_USER", typeof(string), (int)22,false,(int)20));
+                            ret.Add("SUB_TAG_TOTAL_NO", new FieldObjectDefinition("SUB_TAG_TOTAL_NO",typeof(Decimal), 8, false, 10));
+                            ret.Add("SUB_COUNT_QTY", new FieldObjectDefinition("SUB_COUNT_QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("SUB_COUNT_USER", new FieldObjectDefinition("SUB_COUNT_USER", typeof(string), 22, false, 20));
                             // The sub-tag recount keeps its own quantity and user columns next to
                             // the first count's.
-                            ret.Add("SUB_RECOUNT_QTY", new FieldObjectDefinition("SUB_RECOUNT_QTY",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("SUB_RECOUNT_USER", new FieldObjectDefinition("SUB_RECOUNT_USER", typeof(string), (int)22,false,(int)20));
-                            ret.Add("SUB_COUNT_DATE", new FieldObjectDefinition("SUB_COUNT_DATE",typeof(System.DateTime), (int)4,false,(int)8));
+                            ret.Add("SUB_RECOUNT_QTY", new FieldObjectDefinition("SUB_RECOUNT_QTY",typeof(Decimal), 5, false, 14));
+                            ret.Add("SUB_RECOUNT_USER", new FieldObjectDefinition("SUB_RECOUNT_USER", typeof(string), 22, false, 20));
+                            ret.Add("SUB_COUNT_DATE", new FieldObjectDefinition("SUB_COUNT_DATE",typeof(System.DateTime), 4, false, 8));
                             retInit = true;
                         }
 				    }

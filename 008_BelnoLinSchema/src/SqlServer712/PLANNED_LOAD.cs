@@ -23,22 +23,22 @@ namespace BelnoLin.Schema.SqlServer712
 					    // Checked again under the lock so that only one thread adds the columns.
 					    if (retInit==false)
 					    {
-                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), (int)22,true,(int)15));
+                            ret.Add("RESOURCE_ID", new FieldObjectDefinition("RESOURCE_ID", typeof(string), 22, true, 15));
                             // A date column flagged as key, so the stored date value takes part in
                             // row identity.
-                            ret.Add("CALC_DATE", new FieldObjectDefinition("CALC_DATE",typeof(System.DateTime), (int)4,true,(int)8));
-                            ret.Add("HORIZON", new FieldObjectDefinition("HORIZON",typeof(Decimal), (int)8,true,(int)10));
+                            ret.Add("CALC_DATE", new FieldObjectDefinition("CALC_DATE",typeof(System.DateTime), 4, true, 8));
+                            ret.Add("HORIZON", new FieldObjectDefinition("HORIZON",typeof(Decimal), 8, true, 10));
                             // Load and available-load columns share the same type code and last
                             // value of 14, so they can be compared column for column.
-                            ret.Add("SETUP_LOAD", new FieldObjectDefinition("SETUP_LOAD",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("RUN_LOAD", new FieldObjectDefinition("RUN_LOAD",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("AVAIL_SETUP_LOAD", new FieldObjectDefinition("AVAIL_SETUP_LOAD",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("AVAIL_RUN_LOAD", new FieldObjectDefinition("AVAIL_RUN_LOAD",typeof(Decimal), (int)5,false,(int)14));
-                            ret.Add("WORKING_HOURS", new FieldObjectDefinition("WORKING_HOURS",typeof(Decimal), (int)5,false,(int)14));
+                            ret.Add("SETUP_LOAD", new FieldObjectDefinition("SETUP_LOAD",typeof(Decimal), 5, false, 14));
+                            ret.Add("RUN_LOAD", new FieldObjectDefinition("RUN_LOAD",typeof(Decimal), 5, false, 14));
+                            ret.Add("AVAIL_SETUP_LOAD", new FieldObjectDefinition("AVAIL_SETUP_LOAD",typeof(Decimal), 5, false, 14));
+                            ret.Add("AVAIL_RUN_LOAD", new FieldObjectDefinition("AVAIL_RUN_LOAD",typeof(Decimal), 5, false, 14));
+                            ret.Add("WORKING_HOURS", new FieldObjectDefinition("WORKING_HOURS",typeof(Decimal), 5, false, 14));
                             // AVAILABLE_UNITS uses the whole-number-style type code from HORIZON,
                             // not the load type code.
-                            ret.Add("AVAILABLE_UNITS", new FieldObjectDefinition("AVAILABLE_UNITS",typeof(Decimal), (int)8,false,(int)10));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)22,false,(int)15));
+                            ret.Add("AVAILABLE_UNITS", new FieldObjectDefinition("AVAILABLE_UNITS",typeof(Decimal), 8, false, 10));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 22, false, 15));
                             retInit = true;
                         }
 				    }

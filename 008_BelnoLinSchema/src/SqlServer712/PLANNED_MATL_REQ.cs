@@ -24,16 +24,16 @@ namespace BelnoLin.Schema.SqlServer712
 					    // every instance.
 					    if (retInit==false)
 					    {
-                            ret.Add("PARENT_PART_ID", new FieldObjectDefinition("PARENT_PART_ID", typeof(string), (int)22,true,(int)30));
-                            ret.Add("PARENT_SEQ_NO", new FieldObjectDefinition("PARENT_SEQ_NO",typeof(Decimal), (int)16,true,(int)5));
-                            ret.Add("REQ_NO", new FieldObjectDefinition("REQ_NO",typeof(Decimal), (int)16,true,(int)5));
-                            ret.Add("REQUIRED_PART_ID", new FieldObjectDefinition("REQUIRED_PART_ID", typeof(string), (int)22,false,(int)30));
-                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE",typeof(System.DateTime), (int)4,false,(int)8));
-                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY",typeof(Decimal), (int)5,false,(int)14));
+                            ret.Add("PARENT_PART_ID", new FieldObjectDefinition("PARENT_PART_ID", typeof(string), 22, true, 30));
+                            ret.Add("PARENT_SEQ_NO", new FieldObjectDefinition("PARENT_SEQ_NO",typeof(Decimal), 16, true, 5));
+                            ret.Add("REQ_NO", new FieldObjectDefinition("REQ_NO",typeof(Decimal), 16, true, 5));
+                            ret.Add("REQUIRED_PART_ID", new FieldObjectDefinition("REQUIRED_PART_ID", typeof(string), 22, false, 30));
+                            ret.Add("REQUIRED_DATE", new FieldObjectDefinition("REQUIRED_DATE",typeof(System.DateTime), 4, false, 8));
+                            ret.Add("REQUIRED_QTY", new FieldObjectDefinition("REQUIRED_QTY",typeof(Decimal), 5, false, 14));
                             // WAREHOUSE_ID is flagged as key even though it is added after non-key
                             // columns. SITE_ID is not a key here.
-                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), (int)22,true,(int)15));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), (int)22,false,(int)15));
+                            ret.Add("WAREHOUSE_ID", new FieldObjectDefinition("WAREHOUSE_ID", typeof(string), 22, true, 15));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 22, false, 15));
                             // Set after the final Add.
                             retInit = true;
                         }

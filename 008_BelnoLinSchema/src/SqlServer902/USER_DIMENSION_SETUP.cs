@@ -38,8 +38,8 @@ namespace BelnoLin.Schema.SqlServer902
 			        {
 			            if (!retInit)
 			            {
-				            ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 16, true, (Int32) 5));
-				            ret.Add("DIMENSION_LABEL", new FieldObjectDefinition("DIMENSION_LABEL", typeof(string), 12, false, (Int32) 25));
+				            ret.Add("DIMENSION", new FieldObjectDefinition("DIMENSION", typeof(decimal), 16, true, 5));
+				            ret.Add("DIMENSION_LABEL", new FieldObjectDefinition("DIMENSION_LABEL", typeof(string), 12, false, 25));
 				            // This is set only after every column is added, so no reader gets a
 				            // partly filled list through the fast path.
 				            retInit = true;

@@ -38,10 +38,10 @@ namespace BelnoLin.Schema.SqlServer902
 			            {
 				            // The key is USER_ID, PROGRAM_ID and PROGRAM_FIELD together.
 				            // PROGRAM_ID here is 80 long, against 8 in USER_PGM_AUTHORITY.
-				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, (Int32) 20));
-				            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 12, true, (Int32) 80));
-				            ret.Add("PROGRAM_FIELD", new FieldObjectDefinition("PROGRAM_FIELD", typeof(string), 12, true, (Int32) 30));
-				            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 10, false, (Int32) 1));
+				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, 20));
+				            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 12, true, 80));
+				            ret.Add("PROGRAM_FIELD", new FieldObjectDefinition("PROGRAM_FIELD", typeof(string), 12, true, 30));
+				            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 10, false, 1));
 				            retInit = true;
 				        }
 				    }

@@ -38,10 +38,10 @@ namespace BelnoLin.Schema.SqlServer902
 			            {
 				            // The composite key is USER_ID, GROUP_ID and LANGUAGE_ID. PERMISSION
 				            // is the only column that is not part of the key.
-				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, (Int32) 20));
-				            ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 12, true, (Int32) 20));
-				            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 12, true, (Int32) 3));
-				            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 10, false, (Int32) 1));
+				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, 20));
+				            ret.Add("GROUP_ID", new FieldObjectDefinition("GROUP_ID", typeof(string), 12, true, 20));
+				            ret.Add("LANGUAGE_ID", new FieldObjectDefinition("LANGUAGE_ID", typeof(string), 12, true, 3));
+				            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 10, false, 1));
 				            retInit = true;
 				        }
 				    }

@@ -39,11 +39,11 @@ namespace BelnoLin.Schema.SqlServer902
 				            // The key has three parts: USER_ID, PROGRAM_ID and PROGRAM_COMPONENT.
 				            // The last two are 8 long. PERMISSION is 1 long and PROFILE_STRING is
 				            // 80.
-				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, (Int32) 20));
-				            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 12, true, (Int32) 8));
-				            ret.Add("PROGRAM_COMPONENT", new FieldObjectDefinition("PROGRAM_COMPONENT", typeof(string), 12, true, (Int32) 8));
-				            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 10, false, (Int32) 1));
-				            ret.Add("PROFILE_STRING", new FieldObjectDefinition("PROFILE_STRING", typeof(string), 12, false, (Int32) 80));
+				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, 20));
+				            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID", typeof(string), 12, true, 8));
+				            ret.Add("PROGRAM_COMPONENT", new FieldObjectDefinition("PROGRAM_COMPONENT", typeof(string), 12, true, 8));
+				            ret.Add("PERMISSION", new FieldObjectDefinition("PERMISSION", typeof(string), 10, false, 1));
+				            ret.Add("PROFILE_STRING", new FieldObjectDefinition("PROFILE_STRING", typeof(string), 12, false, 80));
 				            retInit = true;
 				        }
 				    }

@@ -36,8 +36,8 @@ namespace BelnoLin.Schema.SqlServer902
 			            if (!retInit)
 			            {
 				            // Both columns form the key, so a user can have several profile rows.
-				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, (Int32) 20));
-				            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(string), 12, true, (Int32) 15));
+				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, 20));
+				            ret.Add("PROFILE_ID", new FieldObjectDefinition("PROFILE_ID", typeof(string), 12, true, 15));
 				            retInit = true;
 				        }
 				    }

@@ -38,10 +38,10 @@ namespace BelnoLin.Schema.SqlServer902
 			            {
 				            // The key is SITE_ID plus USER_ID. VIEWABLE_SITES and DEFAULT_SITE are
 				            // 1-character flags with data type code 10.
-				            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 12, true, (Int32) 15));
-				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, (Int32) 20));
-				            ret.Add("VIEWABLE_SITES", new FieldObjectDefinition("VIEWABLE_SITES", typeof(string), 10, false, (Int32) 1));
-				            ret.Add("DEFAULT_SITE", new FieldObjectDefinition("DEFAULT_SITE", typeof(string), 10, false, (Int32) 1));
+				            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID", typeof(string), 12, true, 15));
+				            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID", typeof(string), 12, true, 20));
+				            ret.Add("VIEWABLE_SITES", new FieldObjectDefinition("VIEWABLE_SITES", typeof(string), 10, false, 1));
+				            ret.Add("DEFAULT_SITE", new FieldObjectDefinition("DEFAULT_SITE", typeof(string), 10, false, 1));
 				            retInit = true;
 				        }
 				    }

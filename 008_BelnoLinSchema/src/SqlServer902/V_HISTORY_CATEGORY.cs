@@ -38,11 +38,11 @@ namespace BelnoLin.Schema.SqlServer902
 			            {
 				            // ID is the sole key. DESCRIPTION holds up to 50 characters and
 				            // KEYWORD_ID up to 15.
-				            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, (Int32) 15));
-				            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, (Int32) 50));
-				            ret.Add("KEYWORD_ID", new FieldObjectDefinition("KEYWORD_ID", typeof(string), 12, false, (Int32) 15));
-				            ret.Add("LAST_MODIFIED", new FieldObjectDefinition("LAST_MODIFIED", typeof(DateTime), 4, false, (Int32) 8));
-				            ret.Add("LAST_USER", new FieldObjectDefinition("LAST_USER", typeof(string), 12, false, (Int32) 20));
+				            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 15));
+				            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 50));
+				            ret.Add("KEYWORD_ID", new FieldObjectDefinition("KEYWORD_ID", typeof(string), 12, false, 15));
+				            ret.Add("LAST_MODIFIED", new FieldObjectDefinition("LAST_MODIFIED", typeof(DateTime), 4, false, 8));
+				            ret.Add("LAST_USER", new FieldObjectDefinition("LAST_USER", typeof(string), 12, false, 20));
 				            retInit = true;
 				        }
 				    }

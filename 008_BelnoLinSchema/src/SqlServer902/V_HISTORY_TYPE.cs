@@ -38,12 +38,12 @@ namespace BelnoLin.Schema.SqlServer902
 			            {
 				            // ID is the only key. This table also has CREATE_DATE and CREATOR,
 				            // which V_HISTORY_CATEGORY does not.
-				            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, (Int32) 15));
-				            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, (Int32) 50));
-				            ret.Add("LAST_MODIFIED", new FieldObjectDefinition("LAST_MODIFIED", typeof(DateTime), 4, false, (Int32) 8));
-				            ret.Add("LAST_USER", new FieldObjectDefinition("LAST_USER", typeof(string), 12, false, (Int32) 20));
-				            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, (Int32) 8));
-				            ret.Add("CREATOR", new FieldObjectDefinition("CREATOR", typeof(string), 12, false, (Int32) 20));
+				            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 15));
+				            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 50));
+				            ret.Add("LAST_MODIFIED", new FieldObjectDefinition("LAST_MODIFIED", typeof(DateTime), 4, false, 8));
+				            ret.Add("LAST_USER", new FieldObjectDefinition("LAST_USER", typeof(string), 12, false, 20));
+				            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
+				            ret.Add("CREATOR", new FieldObjectDefinition("CREATOR", typeof(string), 12, false, 20));
 				            retInit = true;
 				        }
 				    }

@@ -38,9 +38,9 @@ namespace BelnoLin.Schema.SqlServer902
 			            {
 				            // ID is the only key. Unlike the other lookup tables, this one has no
 				            // LAST_MODIFIED or LAST_USER column.
-				            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, (Int32) 15));
-				            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, (Int32) 50));
-				            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, (Int32) 8));
+				            ret.Add("ID", new FieldObjectDefinition("ID", typeof(string), 12, true, 15));
+				            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION", typeof(string), 12, false, 50));
+				            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE", typeof(DateTime), 4, false, 8));
 				            retInit = true;
 				        }
 				    }

@@ -50,15 +50,15 @@ namespace BelnoLin.Schema.SqlServer903
                         // adding the columns again. SortedList.Add throws on a duplicate key.
                         if(!retInit)
                         {
-                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)128));
-                            ret.Add("DOC_FILE_PATH", new FieldObjectDefinition("DOC_FILE_PATH",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)255));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 128));
+                            ret.Add("DOC_FILE_PATH", new FieldObjectDefinition("DOC_FILE_PATH",typeof(System.String),(int)SqlDbType.NVarChar,false, 255));
                             // This is the widest column in the table, at 2000 characters.
-                            ret.Add("RECIPIENT_LIST", new FieldObjectDefinition("RECIPIENT_LIST",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)2000));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)20));
-                            ret.Add("EMAIL_DATE", new FieldObjectDefinition("EMAIL_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)15));
-                            ret.Add("REL_TYPE", new FieldObjectDefinition("REL_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)15));
-                            ret.Add("REL_ID", new FieldObjectDefinition("REL_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)15));
+                            ret.Add("RECIPIENT_LIST", new FieldObjectDefinition("RECIPIENT_LIST",typeof(System.String),(int)SqlDbType.NVarChar,false, 2000));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 20));
+                            ret.Add("EMAIL_DATE", new FieldObjectDefinition("EMAIL_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 15));
+                            ret.Add("REL_TYPE", new FieldObjectDefinition("REL_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,false, 15));
+                            ret.Add("REL_ID", new FieldObjectDefinition("REL_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 15));
                             // Set only after every column is added, so the outer check cannot pass
                             // while the list is still partly filled.
                             retInit = true;

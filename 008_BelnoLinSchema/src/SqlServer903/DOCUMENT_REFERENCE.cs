@@ -46,13 +46,13 @@ namespace BelnoLin.Schema.SqlServer903
                         // Rechecked inside the lock so that the columns are added exactly once.
                         if(!retInit)
                         {
-                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)30));
-                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)80));
+                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 30));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 80));
                             // LINE_NO is a SmallInt key column, read as Decimal, with 5 digits.
-                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof(System.Decimal),(int)SqlDbType.SmallInt,true,(int)5));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
-                            ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE",typeof(System.String),(int)SqlDbType.NChar,true,(int)1));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)15));
+                            ret.Add("LINE_NO", new FieldObjectDefinition("LINE_NO",typeof(System.Decimal),(int)SqlDbType.SmallInt,true, 5));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
+                            ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE",typeof(System.String),(int)SqlDbType.NChar,true, 1));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 15));
                             retInit = true;
                         }
                     }

@@ -47,12 +47,12 @@ namespace BelnoLin.Schema.SqlServer903
                         // throw on the first duplicate name.
                         if(!retInit)
                         {
-                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
-                            ret.Add("EAC_VERSION", new FieldObjectDefinition("EAC_VERSION",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
+                            ret.Add("PROJECT_ID", new FieldObjectDefinition("PROJECT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
+                            ret.Add("EAC_VERSION", new FieldObjectDefinition("EAC_VERSION",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
                             // DOCUMENT_ID holds up to 128 characters here.
-                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)128));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)15));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 128));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 15));
                             retInit = true;
                         }
                     }

@@ -46,14 +46,14 @@ namespace BelnoLin.Schema.SqlServer903
                         // Rechecked inside the lock so that only one thread adds the columns.
                         if(!retInit)
                         {
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
-                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)30));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
+                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 30));
                             // REFERENCE_TYPE holds at most 5 characters.
-                            ret.Add("REFERENCE_TYPE", new FieldObjectDefinition("REFERENCE_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)5));
+                            ret.Add("REFERENCE_TYPE", new FieldObjectDefinition("REFERENCE_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,false, 5));
                             // The 255 here is a character count for an NVarChar column, not a byte
                             // count.
-                            ret.Add("DOC_FILE_PATH", new FieldObjectDefinition("DOC_FILE_PATH",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)255));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
+                            ret.Add("DOC_FILE_PATH", new FieldObjectDefinition("DOC_FILE_PATH",typeof(System.String),(int)SqlDbType.NVarChar,false, 255));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
                             retInit = true;
                         }
                     }

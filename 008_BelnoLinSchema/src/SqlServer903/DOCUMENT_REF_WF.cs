@@ -47,21 +47,21 @@ namespace BelnoLin.Schema.SqlServer903
                         // which would throw.
                         if(!retInit)
                         {
-                            ret.Add("WORKFLOW_TYPE", new FieldObjectDefinition("WORKFLOW_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)30));
-                            ret.Add("APPLICATION_AREA", new FieldObjectDefinition("APPLICATION_AREA",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)30));
-                            ret.Add("TEMPLATE_NAME", new FieldObjectDefinition("TEMPLATE_NAME",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)30));
-                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)100));
-                            ret.Add("WORKFLOW_BOX_LABEL", new FieldObjectDefinition("WORKFLOW_BOX_LABEL",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)30));
+                            ret.Add("WORKFLOW_TYPE", new FieldObjectDefinition("WORKFLOW_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,true, 30));
+                            ret.Add("APPLICATION_AREA", new FieldObjectDefinition("APPLICATION_AREA",typeof(System.String),(int)SqlDbType.NVarChar,true, 30));
+                            ret.Add("TEMPLATE_NAME", new FieldObjectDefinition("TEMPLATE_NAME",typeof(System.String),(int)SqlDbType.NVarChar,true, 30));
+                            ret.Add("REFERENCE", new FieldObjectDefinition("REFERENCE",typeof(System.String),(int)SqlDbType.NVarChar,true, 100));
+                            ret.Add("WORKFLOW_BOX_LABEL", new FieldObjectDefinition("WORKFLOW_BOX_LABEL",typeof(System.String),(int)SqlDbType.NVarChar,true, 30));
                             // DOCUMENT_ID is 80 characters here, against 128 in DOCUMENT_EML_AUDIT
                             // and DOCUMENT_REF_EAC.
-                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)80));
-                            ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE",typeof(System.String),(int)SqlDbType.NChar,false,(int)1));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 80));
+                            ret.Add("SOURCE_TYPE", new FieldObjectDefinition("SOURCE_TYPE",typeof(System.String),(int)SqlDbType.NChar,false, 1));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
                             // DOC_NUM is declared last yet is part of the key. The list sorts by
                             // name, so declaration order does not decide column order. The Int
                             // column maps to the CLR type Decimal, and the size 10 is its digit
                             // count.
-                            ret.Add("DOC_NUM", new FieldObjectDefinition("DOC_NUM",typeof(System.Decimal),(int)SqlDbType.Int,true,(int)10));
+                            ret.Add("DOC_NUM", new FieldObjectDefinition("DOC_NUM",typeof(System.Decimal),(int)SqlDbType.Int,true, 10));
                             retInit = true;
                         }
                     }

@@ -48,19 +48,19 @@ namespace BelnoLin.Schema.SqlServer903
                         if(!retInit)
                         {
                             // WORKORDER_TYPE is a fixed single character.
-                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof(System.String),(int)SqlDbType.NChar,true,(int)1));
-                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)30));
+                            ret.Add("WORKORDER_TYPE", new FieldObjectDefinition("WORKORDER_TYPE",typeof(System.String),(int)SqlDbType.NChar,true, 1));
+                            ret.Add("WORKORDER_BASE_ID", new FieldObjectDefinition("WORKORDER_BASE_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 30));
                             // The lot, split and sub IDs are each at most 3 characters.
-                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)3));
-                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)3));
-                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)3));
+                            ret.Add("WORKORDER_LOT_ID", new FieldObjectDefinition("WORKORDER_LOT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 3));
+                            ret.Add("WORKORDER_SPLIT_ID", new FieldObjectDefinition("WORKORDER_SPLIT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 3));
+                            ret.Add("WORKORDER_SUB_ID", new FieldObjectDefinition("WORKORDER_SUB_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 3));
                             // SmallInt maps to the CLR type Decimal, and the size 5 is its digit
                             // count. Values outside the SmallInt range cannot be stored.
-                            ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO",typeof(System.Decimal),(int)SqlDbType.SmallInt,true,(int)5));
-                            ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO",typeof(System.Decimal),(int)SqlDbType.SmallInt,true,(int)5));
-                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)80));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
-                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)15));
+                            ret.Add("SEQUENCE_NO", new FieldObjectDefinition("SEQUENCE_NO",typeof(System.Decimal),(int)SqlDbType.SmallInt,true, 5));
+                            ret.Add("PIECE_NO", new FieldObjectDefinition("PIECE_NO",typeof(System.Decimal),(int)SqlDbType.SmallInt,true, 5));
+                            ret.Add("DOCUMENT_ID", new FieldObjectDefinition("DOCUMENT_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 80));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
+                            ret.Add("SITE_ID", new FieldObjectDefinition("SITE_ID",typeof(System.String),(int)SqlDbType.NVarChar,false, 15));
                             retInit = true;
                         }
                     }

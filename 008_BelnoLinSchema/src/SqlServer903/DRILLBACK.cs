@@ -47,9 +47,9 @@ namespace BelnoLin.Schema.SqlServer903
                         // key.
                         if(!retInit)
                         {
-                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)50));
-                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)80));
-                            ret.Add("PROGRAM_NAME", new FieldObjectDefinition("PROGRAM_NAME",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)80));
+                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 50));
+                            ret.Add("PROGRAM_ID", new FieldObjectDefinition("PROGRAM_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 80));
+                            ret.Add("PROGRAM_NAME", new FieldObjectDefinition("PROGRAM_NAME",typeof(System.String),(int)SqlDbType.NVarChar,false, 80));
                             retInit = true;
                         }
                     }

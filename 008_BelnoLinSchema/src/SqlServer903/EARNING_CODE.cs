@@ -45,8 +45,8 @@ namespace BelnoLin.Schema.SqlServer903
                         // The second check stops a waiting thread from adding the columns again.
                         if(!retInit)
                         {
-                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)40));
+                            ret.Add("ID", new FieldObjectDefinition("ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)SqlDbType.NVarChar,false, 40));
                             retInit = true;
                         }
                     }

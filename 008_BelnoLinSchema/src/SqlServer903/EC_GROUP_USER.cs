@@ -46,14 +46,14 @@ namespace BelnoLin.Schema.SqlServer903
                         // The inner check stops a second fill, which would throw.
                         if(!retInit)
                         {
-                            ret.Add("EC_ID", new FieldObjectDefinition("EC_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
+                            ret.Add("EC_ID", new FieldObjectDefinition("EC_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
                             // GROUP_TYPE holds at most 2 characters.
-                            ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)2));
-                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)20));
+                            ret.Add("GROUP_TYPE", new FieldObjectDefinition("GROUP_TYPE",typeof(System.String),(int)SqlDbType.NVarChar,true, 2));
+                            ret.Add("USER_ID", new FieldObjectDefinition("USER_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 20));
                             // IS_LEADER and USER_SIGNOFF are single-character flags.
-                            ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER",typeof(System.String),(int)SqlDbType.NChar,false,(int)1));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
-                            ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF",typeof(System.String),(int)SqlDbType.NChar,false,(int)1));
+                            ret.Add("IS_LEADER", new FieldObjectDefinition("IS_LEADER",typeof(System.String),(int)SqlDbType.NChar,false, 1));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
+                            ret.Add("USER_SIGNOFF", new FieldObjectDefinition("USER_SIGNOFF",typeof(System.String),(int)SqlDbType.NChar,false, 1));
                             retInit = true;
                         }
                     }

@@ -46,12 +46,12 @@ namespace BelnoLin.Schema.SqlServer903
                         // Rechecked inside the lock so the columns are added only once.
                         if(!retInit)
                         {
-                            ret.Add("EC_ID", new FieldObjectDefinition("EC_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(System.String),(int)SqlDbType.NChar,true,(int)1));
+                            ret.Add("EC_ID", new FieldObjectDefinition("EC_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(System.String),(int)SqlDbType.NChar,true, 1));
                             // int.MaxValue is the size given for the unbounded Image column.
                             // BITS_LENGTH is a separate Int column.
                             ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(System.Byte[]),(int)SqlDbType.Image,false,int.MaxValue));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),(int)SqlDbType.Int,false,(int)10));
+                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),(int)SqlDbType.Int,false, 10));
                             retInit = true;
                         }
                     }

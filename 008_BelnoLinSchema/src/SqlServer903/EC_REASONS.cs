@@ -46,10 +46,10 @@ namespace BelnoLin.Schema.SqlServer903
                         // Rechecked under the lock so that only one thread adds the columns.
                         if(!retInit)
                         {
-                            ret.Add("CODE", new FieldObjectDefinition("CODE",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
+                            ret.Add("CODE", new FieldObjectDefinition("CODE",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
                             // DESCRIPTION is 80 characters here, against 40 in EARNING_CODE.
-                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)SqlDbType.NVarChar,false,(int)80));
-                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false,(int)8));
+                            ret.Add("DESCRIPTION", new FieldObjectDefinition("DESCRIPTION",typeof(System.String),(int)SqlDbType.NVarChar,false, 80));
+                            ret.Add("CREATE_DATE", new FieldObjectDefinition("CREATE_DATE",typeof(System.DateTime),(int)SqlDbType.DateTime,false, 8));
                             retInit = true;
                         }
                     }

@@ -47,11 +47,11 @@ namespace BelnoLin.Schema.SqlServer903
                         // which would throw.
                         if(!retInit)
                         {
-                            ret.Add("EC_ID", new FieldObjectDefinition("EC_ID",typeof(System.String),(int)SqlDbType.NVarChar,true,(int)15));
-                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(System.String),(int)SqlDbType.NChar,true,(int)1));
+                            ret.Add("EC_ID", new FieldObjectDefinition("EC_ID",typeof(System.String),(int)SqlDbType.NVarChar,true, 15));
+                            ret.Add("TYPE", new FieldObjectDefinition("TYPE",typeof(System.String),(int)SqlDbType.NChar,true, 1));
                             // The Image column is unbounded, so int.MaxValue is given as its size.
                             ret.Add("BITS", new FieldObjectDefinition("BITS",typeof(System.Byte[]),(int)SqlDbType.Image,false,int.MaxValue));
-                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),(int)SqlDbType.Int,false,(int)10));
+                            ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH",typeof(System.Decimal),(int)SqlDbType.Int,false, 10));
                             retInit = true;
                         }
                     }

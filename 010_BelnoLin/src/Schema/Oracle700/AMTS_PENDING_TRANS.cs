@@ -21,7 +21,7 @@ namespace BelnoLin.Schema.Oracle700
         /// A new ObjectVersion is returned on each read. Any match against it has to compare its
         /// values, not its reference.
         /// </summary>
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, (int)0, (int)0, EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "AMTS_PENDING_TRANS"; } }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace BelnoLin.Schema.Oracle700
         /// Shared by every instance and filled once, on the first read of Fields.
         /// </summary>
         static SortedList<string, FieldObjectDefinition> ret;
-        public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, (int)0, (int)0, EngineTypeEnum.Oracle); } }
+        public ObjectVersion ObjectVersion { get { return new ObjectVersion(7, 0, 0, EngineTypeEnum.Oracle); } }
         public string TableName { get { return "APPLICATION"; } }
 
         public SortedList<string, FieldObjectDefinition> Fields

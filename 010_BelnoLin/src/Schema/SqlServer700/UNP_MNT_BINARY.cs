@@ -41,7 +41,7 @@ namespace BelnoLin.Schema.SqlServer700
 					ret.Add("TYPE", new FieldObjectDefinition("TYPE", typeof(string), (int)System.Data.SqlDbType.Char, true, 1));
 					// Image holds large binary data. Int32.MaxValue is used as its size because
 					// the column has no fixed length.
-					ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), (int)System.Data.SqlDbType.Image, false, (int)System.Int32.MaxValue));
+					ret.Add("BITS", new FieldObjectDefinition("BITS", typeof(byte[]), (int)System.Data.SqlDbType.Image, false, int.MaxValue));
 					// BITS_LENGTH is stored separately from BITS. The two can disagree unless they
 					// are written together.
 					ret.Add("BITS_LENGTH", new FieldObjectDefinition("BITS_LENGTH", typeof(decimal), (int)System.Data.SqlDbType.Int, false, 10));
