@@ -326,7 +326,7 @@ namespace SqlServerStandIn
                     w.ColumnMetadata(columns);
                     foreach (var row in rows) w.Row(columns, row);
                     rowCount = rows.Count;
-                    w.WriteDone(done, (ushort)(TokenWriter.DoneMore | TokenWriter.DoneCount), 0xC1, rows.Count);
+                    w.WriteDone(done, TokenWriter.DoneMore | TokenWriter.DoneCount, 0xC1, rows.Count);
                 } while (reader.NextResult());
                 if (!results)
                 {
@@ -360,7 +360,7 @@ namespace SqlServerStandIn
                 w.ColumnMetadata(columns);
                 foreach (var row in rows) w.Row(columns, row);
                 rowCount = rows.Count;
-                w.WriteDone(done, (ushort)(TokenWriter.DoneMore | TokenWriter.DoneCount), 0xC1, rows.Count);
+                w.WriteDone(done, TokenWriter.DoneMore | TokenWriter.DoneCount, 0xC1, rows.Count);
             }
         }
 

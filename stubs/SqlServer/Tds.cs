@@ -157,7 +157,7 @@ namespace SqlServerStandIn
                         {
                             case IntN:
                                 type = len == 1 ? typeof(byte) : len == 2 ? typeof(short) : len == 4 ? typeof(int) : typeof(long);
-                                return len == 1 ? r.Byte() : len == 2 ? (object)(short)r.UShort() : len == 4 ? (object)r.Int() : (long)r.ULong();
+                                return len == 1 ? r.Byte() : len == 2 ? (short)r.UShort() : len == 4 ? (object)r.Int() : (long)r.ULong();
                             case BitN: return r.Byte() != 0;
                             case FltN: return len == 4 ? (object)BitConverter.ToSingle(r.Bytes(4), 0) : BitConverter.ToDouble(r.Bytes(8), 0);
                             case MoneyN: return len == 4 ? r.Int() / 10000m : Money8(r);
@@ -180,7 +180,7 @@ namespace SqlServerStandIn
                     {
                         type = typeof(DateTime);
                         int len = r.Byte();
-                        return len == 0 ? (object)DBNull.Value : System.DateTime.MinValue.AddDays(Int24(r));
+                        return len == 0 ? DBNull.Value : System.DateTime.MinValue.AddDays(Int24(r));
                     }
                 case TimeN: case DateTime2N: case DateTimeOffsetN:
                     {
@@ -213,7 +213,7 @@ namespace SqlServerStandIn
                             bytes = len == 0xFFFF ? null : r.Bytes(len);
                         }
                         if (bytes == null) return DBNull.Value;
-                        return binary ? (object)bytes : encoding.GetString(bytes);
+                        return binary ? bytes : encoding.GetString(bytes);
                     }
                 case Image: case Text: case NText:
                     {
@@ -225,14 +225,14 @@ namespace SqlServerStandIn
                         int len = r.Int();
                         if (len == -1) return DBNull.Value;
                         var bytes = r.Bytes(len);
-                        return t == Image ? (object)bytes : encoding.GetString(bytes);
+                        return t == Image ? bytes : encoding.GetString(bytes);
                     }
                 case Xml:
                     {
                         type = typeof(string);
                         if (r.Byte() != 0) { r.BVarChar(); r.BVarChar(); r.Unicode(r.UShort()); }
                         var bytes = ReadPlp(r);
-                        return bytes == null ? (object)DBNull.Value : Encoding.Unicode.GetString(bytes);
+                        return bytes == null ? DBNull.Value : Encoding.Unicode.GetString(bytes);
                     }
                 default:
                     throw new NotSupportedException($"Parameter type 0x{t:X2} is not supported by the stand-in.");

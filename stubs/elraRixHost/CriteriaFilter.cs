@@ -79,10 +79,10 @@ namespace elraRix.Api.ApiCore
                 return boolean.BooleanEquals == null || boolean.BooleanEquals == ((bool?)value ?? false);
             IntegerCriteria integer = condition as IntegerCriteria;
             if (integer != null)
-                return HoldsNumber(value == null ? (double?)null : Convert.ToDouble(value), integer.NumberEquals, integer.NumberLessThan, integer.NumberLessThanOrEquals, integer.NumberGreaterThan, integer.NumberGreaterThanOrEquals, integer.NumberNotEquals, integer.NumberIsNull);
+                return HoldsNumber(value == null ? null : Convert.ToDouble(value), integer.NumberEquals, integer.NumberLessThan, integer.NumberLessThanOrEquals, integer.NumberGreaterThan, integer.NumberGreaterThanOrEquals, integer.NumberNotEquals, integer.NumberIsNull);
             DoubleCriteria number = condition as DoubleCriteria;
             if (number != null)
-                return HoldsNumber(value == null ? (double?)null : Convert.ToDouble(value), number.NumberEquals, number.NumberLessThan, number.NumberLessThanOrEquals, number.NumberGreaterThan, number.NumberGreaterThanOrEquals, number.NumberNotEquals, number.NumberIsNull);
+                return HoldsNumber(value == null ? null : Convert.ToDouble(value), number.NumberEquals, number.NumberLessThan, number.NumberLessThanOrEquals, number.NumberGreaterThan, number.NumberGreaterThanOrEquals, number.NumberNotEquals, number.NumberIsNull);
             // Conditions of other kinds (records given as examples) are not filtered on.
             return true;
         }

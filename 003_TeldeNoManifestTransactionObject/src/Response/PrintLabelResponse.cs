@@ -36,12 +36,12 @@ namespace TeldeNo.Manifest.TransactionObjects.Response {
 		public PrintLabelResponse(Request.PrintLabel PrintLabelBasis)
 		{
 			// A shallow copy: reference members of the label stay shared with the request.
-			Label = PrintLabelBasis.Label.MemberwiseClone() as Label;
+			Label = PrintLabelBasis.Label.MemberwiseClone();
 			ID = PrintLabelBasis.ID;
 			LabelType = PrintLabelBasis.LabelType;
 			// Carrier is a shallow copy of the request's carrier, replacing the default new
 			// instance.
-			Carrier = PrintLabelBasis.Carrier.MemberwiseClone() as Carrier;
+			Carrier = PrintLabelBasis.Carrier.MemberwiseClone();
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace TeldeNo.Manifest.TransactionObjects.Response {
         {
             // MemberwiseClone is a shallow copy: reference members stay shared with the rate
             // response's carrier.
-            Carrier = RateBasis.Carrier.MemberwiseClone() as Carrier;
+            Carrier = RateBasis.Carrier.MemberwiseClone();
 
             // Only the first rated service is carried over; with no services, Service stays null.
             if (RateBasis.Services.Count > 0)

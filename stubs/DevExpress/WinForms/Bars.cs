@@ -87,7 +87,7 @@ namespace DevExpress.XtraBars
 
         internal virtual ToolStripItem CreateStripItem(LinkPersistInfo link, bool inMenu)
         {
-            ToolStripItem item = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
+            ToolStripItem item = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
             item.Click += (s, e) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
             Track(item);
             return item;

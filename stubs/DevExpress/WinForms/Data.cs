@@ -370,7 +370,7 @@ namespace DevExpress.Data.Filtering
                 if (_pos < _text.Length && "mMdDfFlL".IndexOf(_text[_pos]) >= 0) _pos++;
                 if (number.Contains(".")) return new OperandValue(decimal.Parse(number, CultureInfo.InvariantCulture));
                 return new OperandValue(long.TryParse(number, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out long l)
-                    ? (object)(l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : l)
+                    ? l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : l
                     : decimal.Parse(number, CultureInfo.InvariantCulture));
             }
             if (TakeWord("True")) return new OperandValue(true);

@@ -834,7 +834,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     case SummaryItemType.Sum: total = numbers.Sum(); break;
                     case SummaryItemType.Count: total = group.DataHandles.Count; break;
-                    case SummaryItemType.Average: total = numbers.Count == 0 ? (object)null : numbers.Average(); break;
+                    case SummaryItemType.Average: total = numbers.Count == 0 ? null : numbers.Average(); break;
                     case SummaryItemType.Min: total = values.Where(v => v != null && v != DBNull.Value).OrderBy(v => v, Comparer<object>.Create(CompareValues)).FirstOrDefault(); break;
                     case SummaryItemType.Max: total = values.Where(v => v != null && v != DBNull.Value).OrderBy(v => v, Comparer<object>.Create(CompareValues)).LastOrDefault(); break;
                     case SummaryItemType.Custom: total = CustomSummary(group, item); break;
@@ -929,7 +929,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     foreach (GridColumn column in shown)
                     {
                         DataGridViewColumn gridColumn = IsCheckColumn(column)
-                            ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
+                            ? new DataGridViewCheckBoxColumn()
                             : new DataGridViewTextBoxColumn();
                         gridColumn.Tag = column;
                         gridColumn.SortMode = DataGridViewColumnSortMode.Programmatic;

@@ -184,7 +184,7 @@ ORDER BY col.CUST_ORDER_ID, col.LINE_NO, COALESCE(cdl.DEL_SCHED_LINE_NO, 0)
                             CarrierId = r["CARRIER_ID"] == DBNull.Value ? null : Convert.ToString(r["CARRIER_ID"]),
                             ShipVia = Convert.ToString(r["SHIP_VIA"]),
                             AddressNumber = Convert.ToInt32(r["ADDR_NO"]),
-                            DesiredShipDate = r["DESIRED_SHIP_DATE"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(r["DESIRED_SHIP_DATE"]),
+                            DesiredShipDate = r["DESIRED_SHIP_DATE"] == DBNull.Value ? null : Convert.ToDateTime(r["DESIRED_SHIP_DATE"]),
                             ShipToId = Convert.ToString(r["SHIPTO_ID"]),
                             ShipToAddress1 = Convert.ToString(r["SHIPTO_ADDR_1"]),
                             ShipToAddress2 = Convert.ToString(r["SHIPTO_ADDR_2"]),
@@ -328,7 +328,7 @@ ORDER BY pl.PART_ID, pl.WAREHOUSE_ID, pl.LOCATION_ID
                             {
                                 CustOrderID = row.CustomerOrderId,
                                 CustOrderLineNo = row.LineNo,
-                                CustOrderLineDelNo = row.DelLineNo > 0 ? row.DelLineNo : (decimal?)null,
+                                CustOrderLineDelNo = row.DelLineNo > 0 ? row.DelLineNo : null,
                                 Quantity = row.UnboundShipQty.Value,
                                 Warehouse = string.IsNullOrWhiteSpace(row.Warehouse) ? null : row.Warehouse,
                                 Location = string.IsNullOrWhiteSpace(row.Location) ? null : row.Location
