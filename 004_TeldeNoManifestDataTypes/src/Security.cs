@@ -44,7 +44,8 @@ namespace TeldeNo.Manifest.DataTypes
 
                             case TeldeNo.Common.Standard.Security.SecurityLevels.Add:
                                 {
-                                    returnValue = true;
+                                    if (RS.get_Field("AddFg").ToString() == "Y")
+                                        returnValue = true;
                                     break;
                                 }
 

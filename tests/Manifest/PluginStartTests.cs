@@ -89,5 +89,23 @@ namespace Manifest.Tests
             Assert.False(host.Plugin.onProcessLogin(noRight, ManifestHost.UserID, ManifestHost.Password, ManifestHost.BranchID, "Ship Manager", ref userName, ref branch));
             Assert.Contains("You do not have access to right Ship Manager.", noRight.Errors);
         }
+
+        [Fact]
+        public void CheckLevelGrantsOnlyTheLevelsTheProfileHas()
+        {
+            ManifestHost host = ManifestHost.Start("manifest_check_level");
+            host.Execute("ALTER TABLE AccessRight ADD AddFg varchar(1) NOT NULL DEFAULT 'N'");
+            host.Execute("INSERT INTO MenuList (NameEN) VALUES ('Ship Manager')");
+            host.Execute("INSERT INTO AccessRight (AccessRightID, MenuListUID, ViewFg, AddFg) SELECT 'PACKERS', MenuListUID, 'Y', 'N' FROM MenuList WHERE NameEN = 'Ship Manager'");
+            Connection connection = host.Plugin.ApplicationMain.DataConnection;
+            string message = "";
+
+            Assert.True(Security.CheckLevel(connection, "PACKERS", false, "Ship Manager", TeldeNo.Common.Standard.Security.SecurityLevels.View, ref message));
+            Assert.False(Security.CheckLevel(connection, "PACKERS", false, "Ship Manager", TeldeNo.Common.Standard.Security.SecurityLevels.Add, ref message));
+            Assert.Equal("NOT ALLOWED.  Your access right profile, PACKERS, does not allow Add access to security key 'Ship Manager'.", message);
+
+            host.Execute("UPDATE AccessRight SET AddFg = 'Y' WHERE AccessRightID = 'PACKERS'");
+            Assert.True(Security.CheckLevel(connection, "PACKERS", false, "Ship Manager", TeldeNo.Common.Standard.Security.SecurityLevels.Add, ref message));
+        }
     }
 }
