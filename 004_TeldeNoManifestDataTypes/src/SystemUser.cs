@@ -66,7 +66,6 @@ namespace TeldeNo.Manifest.DataTypes
                         }
 
                         bool UserValid = false;
-                        string ExtraPasswordStuff = "KJHDLFKJDLJFLJDLLJFDLJDLFJD";
                         if (this.Password == TeldeNo.Common.Data.Encryption.Decrypt(""))
                         {
                             UserValid = true;
@@ -76,7 +75,7 @@ namespace TeldeNo.Manifest.DataTypes
                         {
                             UserValid = Common.Standard.TestActiveDirectoryLogin("", RS.get_Field("UserID").ToString(), this.Password);
                         }
-                        else if ((this.Password == RS.get_Field("Password").ToString()) | (ExtraPasswordStuff == RS.get_Field("Password").ToString()))
+                        else if (this.Password == RS.get_Field("Password").ToString())
                         {
                             UserValid = true;
                         }

@@ -91,6 +91,22 @@ namespace Manifest.Tests
         }
 
         [Fact]
+        public void LoginRefusesAWrongPasswordWhateverPasswordIsStored()
+        {
+            ManifestHost host = ManifestHost.Start("manifest_login_stored");
+            host.Execute("INSERT INTO SystemUsers (UserID, UserName, Password) VALUES ('PACKER', 'Pat Packer', 'KJHDLFKJDLJFLJDLLJFDLJDLFJD')");
+            string userName = "";
+            string branch = "";
+
+            DocumentStatus wrongPassword = new DocumentStatus();
+            Assert.False(host.Plugin.onProcessLogin(wrongPassword, "PACKER", "guess", ManifestHost.BranchID, "", ref userName, ref branch));
+            Assert.Contains("Invalid User ID or Password.", wrongPassword.Errors);
+
+            DocumentStatus rightPassword = new DocumentStatus();
+            Assert.True(host.Plugin.onProcessLogin(rightPassword, "PACKER", "KJHDLFKJDLJFLJDLLJFDLJDLFJD", ManifestHost.BranchID, "", ref userName, ref branch), rightPassword.FormatError());
+        }
+
+        [Fact]
         public void CheckLevelGrantsOnlyTheLevelsTheProfileHas()
         {
             ManifestHost host = ManifestHost.Start("manifest_check_level");
