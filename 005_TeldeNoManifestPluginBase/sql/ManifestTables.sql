@@ -45,6 +45,7 @@ CREATE TABLE AccessRight (
     AccessRightID varchar(50) NOT NULL,
     MenuListUID int NOT NULL,
     ViewFg varchar(1) NOT NULL DEFAULT 'N',
+    AddFg varchar(1) NOT NULL DEFAULT 'N',
     ChangeFg varchar(1) NOT NULL DEFAULT 'N',
     DeleteFg varchar(1) NOT NULL DEFAULT 'N'
 )

@@ -200,7 +200,7 @@ namespace TeldeNo.Manifest.Plugin.Base
             {
                 SystemUser systemUser = new SystemUser(ApplicationMain.DataConnection, ApplicationMain.Company, UserID, Password);
 
-                if (systemUser.IsValid == false)
+                if (systemUser.IsValid == false || string.IsNullOrEmpty(Password))
                 {
                     Status.AddError("Invalid User ID or Password.");
                     return false;

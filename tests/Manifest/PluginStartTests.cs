@@ -79,6 +79,10 @@ namespace Manifest.Tests
             Assert.False(host.Plugin.onProcessLogin(wrongPassword, ManifestHost.UserID, "guess", ManifestHost.BranchID, "", ref userName, ref branch));
             Assert.Contains("Invalid User ID or Password.", wrongPassword.Errors);
 
+            DocumentStatus noPassword = new DocumentStatus();
+            Assert.False(host.Plugin.onProcessLogin(noPassword, ManifestHost.UserID, "", ManifestHost.BranchID, "", ref userName, ref branch));
+            Assert.Contains("Invalid User ID or Password.", noPassword.Errors);
+
             DocumentStatus unknownBranch = new DocumentStatus();
             Assert.False(host.Plugin.onProcessLogin(unknownBranch, ManifestHost.UserID, ManifestHost.Password, "EAST", "", ref userName, ref branch));
             Assert.Contains("Invalid Branch ID.", unknownBranch.Errors);
@@ -110,7 +114,6 @@ namespace Manifest.Tests
         public void CheckLevelGrantsOnlyTheLevelsTheProfileHas()
         {
             ManifestHost host = ManifestHost.Start("manifest_check_level");
-            host.Execute("ALTER TABLE AccessRight ADD AddFg varchar(1) NOT NULL DEFAULT 'N'");
             host.Execute("INSERT INTO MenuList (NameEN) VALUES ('Ship Manager')");
             host.Execute("INSERT INTO AccessRight (AccessRightID, MenuListUID, ViewFg, AddFg) SELECT 'PACKERS', MenuListUID, 'Y', 'N' FROM MenuList WHERE NameEN = 'Ship Manager'");
             Connection connection = host.Plugin.ApplicationMain.DataConnection;
