@@ -79,6 +79,10 @@ namespace Manifest.Tests
             Assert.False(host.Plugin.onProcessLogin(wrongPassword, ManifestHost.UserID, "guess", ManifestHost.BranchID, "", ref userName, ref branch));
             Assert.Contains("Invalid User ID or Password.", wrongPassword.Errors);
 
+            DocumentStatus noPassword = new DocumentStatus();
+            Assert.False(host.Plugin.onProcessLogin(noPassword, ManifestHost.UserID, "", ManifestHost.BranchID, "", ref userName, ref branch));
+            Assert.Contains("Invalid User ID or Password.", noPassword.Errors);
+
             DocumentStatus unknownBranch = new DocumentStatus();
             Assert.False(host.Plugin.onProcessLogin(unknownBranch, ManifestHost.UserID, ManifestHost.Password, "EAST", "", ref userName, ref branch));
             Assert.Contains("Invalid Branch ID.", unknownBranch.Errors);
@@ -88,6 +92,39 @@ namespace Manifest.Tests
             DocumentStatus noRight = new DocumentStatus();
             Assert.False(host.Plugin.onProcessLogin(noRight, ManifestHost.UserID, ManifestHost.Password, ManifestHost.BranchID, "Ship Manager", ref userName, ref branch));
             Assert.Contains("You do not have access to right Ship Manager.", noRight.Errors);
+        }
+
+        [Fact]
+        public void LoginRefusesAWrongPasswordWhateverPasswordIsStored()
+        {
+            ManifestHost host = ManifestHost.Start("manifest_login_stored");
+            host.Execute("INSERT INTO SystemUsers (UserID, UserName, Password) VALUES ('PACKER', 'Pat Packer', 'KJHDLFKJDLJFLJDLLJFDLJDLFJD')");
+            string userName = "";
+            string branch = "";
+
+            DocumentStatus wrongPassword = new DocumentStatus();
+            Assert.False(host.Plugin.onProcessLogin(wrongPassword, "PACKER", "guess", ManifestHost.BranchID, "", ref userName, ref branch));
+            Assert.Contains("Invalid User ID or Password.", wrongPassword.Errors);
+
+            DocumentStatus rightPassword = new DocumentStatus();
+            Assert.True(host.Plugin.onProcessLogin(rightPassword, "PACKER", "KJHDLFKJDLJFLJDLLJFDLJDLFJD", ManifestHost.BranchID, "", ref userName, ref branch), rightPassword.FormatError());
+        }
+
+        [Fact]
+        public void CheckLevelGrantsOnlyTheLevelsTheProfileHas()
+        {
+            ManifestHost host = ManifestHost.Start("manifest_check_level");
+            host.Execute("INSERT INTO MenuList (NameEN) VALUES ('Ship Manager')");
+            host.Execute("INSERT INTO AccessRight (AccessRightID, MenuListUID, ViewFg, AddFg) SELECT 'PACKERS', MenuListUID, 'Y', 'N' FROM MenuList WHERE NameEN = 'Ship Manager'");
+            Connection connection = host.Plugin.ApplicationMain.DataConnection;
+            string message = "";
+
+            Assert.True(Security.CheckLevel(connection, "PACKERS", false, "Ship Manager", TeldeNo.Common.Standard.Security.SecurityLevels.View, ref message));
+            Assert.False(Security.CheckLevel(connection, "PACKERS", false, "Ship Manager", TeldeNo.Common.Standard.Security.SecurityLevels.Add, ref message));
+            Assert.Equal("NOT ALLOWED.  Your access right profile, PACKERS, does not allow Add access to security key 'Ship Manager'.", message);
+
+            host.Execute("UPDATE AccessRight SET AddFg = 'Y' WHERE AccessRightID = 'PACKERS'");
+            Assert.True(Security.CheckLevel(connection, "PACKERS", false, "Ship Manager", TeldeNo.Common.Standard.Security.SecurityLevels.Add, ref message));
         }
     }
 }
