@@ -59,6 +59,22 @@ namespace Manifest.Tests
         }
 
         [Fact]
+        public void MonthlyJobOnADayNumberRunsNextMonthOnceItsDayHasPassed()
+        {
+            ManifestHost host = ManifestHost.Start("manifest_schedule_monthly");
+            DateTime monthStart = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            // Every month at midnight on today's day number and on the 1st: both runs this month
+            // are past.
+            int today = AddJob(host, (int)SystemScheduleCode_Frequency.MONTHLY, 1, "NNNNNNN", monthStart.AddMonths(-3));
+            int first = AddJob(host, (int)SystemScheduleCode_Frequency.MONTHLY, 1, "NNNNNNN", monthStart.AddMonths(-3));
+            host.Execute("UPDATE SystemScheduleJob SET FrequencyMonthlyPositionUID = @p0 WHERE ScheduleJobUID = @p1", (int)SystemScheduleCode_MonthlyPosition.POSITION_1 + DateTime.Today.Day - 1, today);
+            host.Execute("UPDATE SystemScheduleJob SET FrequencyMonthlyPositionUID = @p0 WHERE ScheduleJobUID = @p1", (int)SystemScheduleCode_MonthlyPosition.POSITION_1, first);
+
+            Assert.Equal(DateTime.Today.AddMonths(1), NextRun(host, today));
+            Assert.Equal(monthStart.AddMonths(1), NextRun(host, first));
+        }
+
+        [Fact]
         public void DisabledJobIsParked()
         {
             ManifestHost host = ManifestHost.Start("manifest_schedule_disabled");

@@ -727,6 +727,13 @@ namespace TeldeNo.Manifest.TransactionObjects.SystemScheduleJob
                             }
                         }
 
+                        // A day before StartDate (today's run time passed, or earlier this month)
+                        // moves the search on to the first of the next scheduled month.
+                        if (ReturnValue < StartDate)
+                        {
+                            return GetNextSchedule_Monthly(new DateTime(ReturnValue.Year, ReturnValue.Month, 1).AddMonths(_ScheduleJobInfo.FrequencyMonthlyEvery));
+                        }
+
                         break;
                 }
 
