@@ -194,9 +194,7 @@ namespace TeldeNo.Manifest.TransactionObjects
             PreShipmentNotification = 86,
             Healthcare = 87,
             /// <summary>
-            /// Members from here on jump past 88 and 89, and 91 (PromptForTrackingNumber) is given
-            /// no entry in the constructor, so the lookup methods return their fallback answers for
-            /// it.
+            /// Members from here on jump past 88 and 89.
             /// </summary>
             ProtectFromFreezing = 90,
             PromptForTrackingNumber = 91,
@@ -340,9 +338,9 @@ namespace TeldeNo.Manifest.TransactionObjects
 
             _Accessorial.Add(Accessorial.Healthcare, new AccessorialDetail("Healthcare", AccessorialsType.Group.Properties, false));
 
-            // ProtectFromFreezing is added after Healthcare with no entry for
-            // PromptForTrackingNumber between them, so that member gets the fallback answers.
             _Accessorial.Add(Accessorial.ProtectFromFreezing, new AccessorialDetail("Protect From Freezing", AccessorialsType.Group.Services, false));
+
+            _Accessorial.Add(Accessorial.PromptForTrackingNumber, new AccessorialDetail("Prompt For Tracking Number", AccessorialsType.Group.Properties, false));
 
             _Accessorial.Add(Accessorial.DangerousGoodsLabeling, new AccessorialDetail("Dangerous Goods Labeling", AccessorialsType.Group.Services, true));
 

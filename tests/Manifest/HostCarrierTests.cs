@@ -1,3 +1,4 @@
+using TeldeNo.Manifest.TransactionObjects;
 using TeldeNo.Manifest.TransactionObjects.Core;
 using TeldeNo.Manifest.TransactionObjects.Envelope;
 using Xunit;
@@ -5,8 +6,8 @@ using Xunit;
 namespace Manifest.Tests
 {
     /// <summary>
-    /// The host carriers the plug-in lists and edits, the carriers they name, and the carrier
-    /// mapping kept per branch.
+    /// The host carriers the plug-in lists and edits, the carriers they name, the carrier
+    /// mapping kept per branch, and the carrier services.
     /// </summary>
     [Collection("Manifest")]
     public class HostCarrierTests
@@ -61,6 +62,14 @@ namespace Manifest.Tests
 
             host.Plugin.BranchID = ManifestHost.BranchID;
             Assert.Equal("UPS-GROUND", host.Plugin.onMappedCarriersGet(status, "UPSGND"));
+        }
+
+        [Fact]
+        public void PromptForTrackingNumberIsAListedService()
+        {
+            AccessorialsType services = new AccessorialsType();
+            Assert.Contains(AccessorialsType.Accessorial.PromptForTrackingNumber, services.Accessorials);
+            Assert.Equal("Prompt For Tracking Number", services.AccessorialText(AccessorialsType.Accessorial.PromptForTrackingNumber));
         }
     }
 }
