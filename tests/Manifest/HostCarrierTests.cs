@@ -7,7 +7,7 @@ namespace Manifest.Tests
 {
     /// <summary>
     /// The host carriers the plug-in lists and edits, the carriers they name, the carrier
-    /// mapping kept per branch, and the carrier services.
+    /// mapping kept per branch, and the carrier services and locations.
     /// </summary>
     [Collection("Manifest")]
     public class HostCarrierTests
@@ -70,6 +70,13 @@ namespace Manifest.Tests
             AccessorialsType services = new AccessorialsType();
             Assert.Contains(AccessorialsType.Accessorial.PromptForTrackingNumber, services.Accessorials);
             Assert.Equal("Prompt For Tracking Number", services.AccessorialText(AccessorialsType.Accessorial.PromptForTrackingNumber));
+        }
+
+        [Fact]
+        public void CarrierLocationCopiesAsACarrierLocation()
+        {
+            object copy = new CarrierLocation { LocationID = "LOC1" }.MemberwiseClone();
+            Assert.Equal("LOC1", Assert.IsType<CarrierLocation>(copy).LocationID);
         }
     }
 }

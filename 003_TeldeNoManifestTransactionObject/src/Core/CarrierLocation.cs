@@ -22,9 +22,9 @@ namespace TeldeNo.Manifest.TransactionObjects.Core
         [DataMember()][XmlElement("Distance")][DefaultValue("")] public string Distance { get; set; } = "";
         [DataMember()][XmlElement("Notes")][DefaultValue("")] public string Notes { get; set; } = "";
 
-        public new Service MemberwiseClone()
+        public new CarrierLocation MemberwiseClone()
         {
-            return (Service)base.MemberwiseClone();
+            return (CarrierLocation)base.MemberwiseClone();
         }
     }
 }
