@@ -1,3 +1,6 @@
+using System;
+using System.Net;
+using TeldeNo.Manifest.DataTypes.REST.Helpers;
 using TeldeNo.Manifest.TransactionObjects;
 using TeldeNo.Manifest.TransactionObjects.Core;
 using TeldeNo.Manifest.TransactionObjects.Envelope;
@@ -7,7 +10,7 @@ namespace Manifest.Tests
 {
     /// <summary>
     /// The host carriers the plug-in lists and edits, the carriers they name, the carrier
-    /// mapping kept per branch, and the carrier services and locations.
+    /// mapping kept per branch, and the carrier services, locations and REST calls.
     /// </summary>
     [Collection("Manifest")]
     public class HostCarrierTests
@@ -77,6 +80,15 @@ namespace Manifest.Tests
         {
             object copy = new CarrierLocation { LocationID = "LOC1" }.MemberwiseClone();
             Assert.Equal("LOC1", Assert.IsType<CarrierLocation>(copy).LocationID);
+        }
+
+        [Fact]
+        public void UnreachableCarrierServerGivesItsNetworkError()
+        {
+            // Nothing listens on port 1, so the connection is refused and no response comes back.
+            Uri uri = new Uri("http://127.0.0.1:1/rates");
+            Assert.Throws<WebException>(() => RESTClient.GetGSOResponse<string, string>(uri, "GET", "", ""));
+            Assert.Throws<WebException>(() => RESTClient.GetBasicAuthResponse<string, string>(uri, "GET", "", "user", "pass", ""));
         }
     }
 }

@@ -91,11 +91,11 @@ namespace TeldeNo.Manifest.DataTypes.REST.Helpers
                     }
                 }
             }
-            catch (WebException we)
+            catch (WebException we) when (we.Response != null)
             {
                 // An error status's body is read and deserialized as TResponse. we.Response is
-                // null for connection or timeout failures, so those surface as a
-                // NullReferenceException instead.
+                // null for connection or timeout failures, so those pass on to the caller as they
+                // are.
                 using (WebResponse webResponse = we.Response)
                 {
                     using (Stream str = webResponse.GetResponseStream())
@@ -274,7 +274,7 @@ namespace TeldeNo.Manifest.DataTypes.REST.Helpers
                     }
                 }
             }
-            catch (WebException we)
+            catch (WebException we) when (we.Response != null)
             {
                 using (WebResponse webResponse = we.Response)
                 {
