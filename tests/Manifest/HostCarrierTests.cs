@@ -1,3 +1,7 @@
+using System;
+using System.Net;
+using TeldeNo.Manifest.DataTypes.REST.Helpers;
+using TeldeNo.Manifest.TransactionObjects;
 using TeldeNo.Manifest.TransactionObjects.Core;
 using TeldeNo.Manifest.TransactionObjects.Envelope;
 using Xunit;
@@ -5,8 +9,8 @@ using Xunit;
 namespace Manifest.Tests
 {
     /// <summary>
-    /// The host carriers the plug-in lists and edits, the carriers they name, and the carrier
-    /// mapping kept per branch.
+    /// The host carriers the plug-in lists and edits, the carriers they name, the carrier
+    /// mapping kept per branch, and the carrier services, locations and REST calls.
     /// </summary>
     [Collection("Manifest")]
     public class HostCarrierTests
@@ -61,6 +65,30 @@ namespace Manifest.Tests
 
             host.Plugin.BranchID = ManifestHost.BranchID;
             Assert.Equal("UPS-GROUND", host.Plugin.onMappedCarriersGet(status, "UPSGND"));
+        }
+
+        [Fact]
+        public void PromptForTrackingNumberIsAListedService()
+        {
+            AccessorialsType services = new AccessorialsType();
+            Assert.Contains(AccessorialsType.Accessorial.PromptForTrackingNumber, services.Accessorials);
+            Assert.Equal("Prompt For Tracking Number", services.AccessorialText(AccessorialsType.Accessorial.PromptForTrackingNumber));
+        }
+
+        [Fact]
+        public void CarrierLocationCopiesAsACarrierLocation()
+        {
+            object copy = new CarrierLocation { LocationID = "LOC1" }.MemberwiseClone();
+            Assert.Equal("LOC1", Assert.IsType<CarrierLocation>(copy).LocationID);
+        }
+
+        [Fact]
+        public void UnreachableCarrierServerGivesItsNetworkError()
+        {
+            // Nothing listens on port 1, so the connection is refused and no response comes back.
+            Uri uri = new Uri("http://127.0.0.1:1/rates");
+            Assert.Throws<WebException>(() => RESTClient.GetGSOResponse<string, string>(uri, "GET", "", ""));
+            Assert.Throws<WebException>(() => RESTClient.GetBasicAuthResponse<string, string>(uri, "GET", "", "user", "pass", ""));
         }
     }
 }
