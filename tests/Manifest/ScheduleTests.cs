@@ -72,6 +72,11 @@ namespace Manifest.Tests
 
             Assert.Equal(DateTime.Today.AddMonths(1), NextRun(host, today));
             Assert.Equal(monthStart.AddMonths(1), NextRun(host, first));
+
+            // Starting on the 20th of next month, the 10th comes first the month after.
+            int later = AddJob(host, (int)SystemScheduleCode_Frequency.MONTHLY, 1, "NNNNNNN", monthStart.AddMonths(1).AddDays(19));
+            host.Execute("UPDATE SystemScheduleJob SET FrequencyMonthlyPositionUID = @p0 WHERE ScheduleJobUID = @p1", (int)SystemScheduleCode_MonthlyPosition.POSITION_1 + 9, later);
+            Assert.Equal(monthStart.AddMonths(2).AddDays(9), NextRun(host, later));
         }
 
         [Fact]

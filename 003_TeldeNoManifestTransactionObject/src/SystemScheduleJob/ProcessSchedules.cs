@@ -661,7 +661,9 @@ namespace TeldeNo.Manifest.TransactionObjects.SystemScheduleJob
 
                 if (StartDate <= _ScheduleJobInfo.DurationStart)
                 {
+                    // Before the schedule starts, no run day may fall before its start day.
                     ReturnValue = _ScheduleJobInfo.DurationStart;
+                    StartDate = _ScheduleJobInfo.DurationStart.Date;
                 }
                 else
                 {
