@@ -356,6 +356,18 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 		}
 
 		[Fact]
+		public void UpdatedPartSiteHasItsModifyDateRefreshed()
+		{
+			DatabaseConnection db = StockDatabase("belnolin_ve_modify_date", "A");
+			Execute(db, "UPDATE PART_SITE SET MODIFY_DATE = '2020-01-01'");
+			PART_SITE partSite = new PART_SITE(db).Load("S1", "P1");
+			partSite.PLANNER_USER_ID = "PLANNER";
+			partSite.Save();
+
+			Assert.True(new PART_SITE(db).Load("S1", "P1").MODIFY_DATE >= DateTime.Today);
+		}
+
+		[Fact]
 		public void AverageCostedAdjustmentOutOfTheWholeStockIsSaved()
 		{
 			DatabaseConnection db = StockDatabase("belnolin_ve_average", "V");

@@ -923,9 +923,9 @@ namespace BelnoLin.VE
         protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, DatabaseEventArgs args)
         {
             BeforeDatabaseInsertUpdate();
-            // MODIFY_DATE is filled only when empty, so a value already present is kept;
-            // STATUS_EFF_DATE is refreshed on every update regardless of whether STATUS changed.
-            if (MODIFY_DATE == null) MODIFY_DATE = System.DateTime.Now;
+            // MODIFY_DATE and STATUS_EFF_DATE are refreshed on every update, the latter regardless
+            // of whether STATUS changed.
+            MODIFY_DATE = System.DateTime.Now;
             STATUS_EFF_DATE = System.DateTime.Now;
         }
 

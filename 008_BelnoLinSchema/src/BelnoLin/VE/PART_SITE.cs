@@ -513,9 +513,8 @@ namespace BelnoLin.VE
         protected override void BaseDomainObject_BeforeDatabaseUpdate(object sender, DatabaseEventArgs args)
         {
             BeforeDatabaseInsertUpdate();
-            // MODIFY_DATE is set only when empty, so after the first update it keeps its first
-            // value unless the caller clears it.
-            if (MODIFY_DATE == null) MODIFY_DATE = DateTime.Now;
+            // MODIFY_DATE is refreshed on every update.
+            MODIFY_DATE = DateTime.Now;
         }
         /// <summary>
         /// After a save, makes sure a part-warehouse row exists for each warehouse used, and a
