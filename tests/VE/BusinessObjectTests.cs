@@ -501,5 +501,28 @@ INSERT INTO NEXT_NUMBER_GEN (TABLE_NAME, COLUMN_NAME, NEXT_NUMBER) VALUES ('PALL
 
 			Assert.Equal(new decimal?[] { 40, 60 }, new INSTALLMENT(db).Load("PLAN", "B").Lines.Select(l => l.INST_PERCENT).OrderBy(p => p));
 		}
+
+		/// <summary>A sync event during whose insert another connection queues an event first, once.</summary>
+		class RacedSync : SOA_DOC_SYNC
+		{
+			DatabaseConnection other;
+			public RacedSync(DatabaseConnection db, DatabaseConnection other) : base(db) { this.other = other; }
+			protected override void BaseDomainObject_BeforeDatabaseInsert(object sender, BelnoLin.AllObjects.DatabaseEventArgs args)
+			{
+				base.BaseDomainObject_BeforeDatabaseInsert(sender, args);
+				// The other event reads the same maximum and takes the ID this one drew.
+				if (other != null) new SOA_DOC_SYNC(other) { TABLE_NAME = "PART", KEY_VALUES = "P2" }.Save();
+				other = null;
+			}
+		}
+
+		[Fact]
+		public void SyncEventWhoseIdIsTakenMeanwhileIsSavedUnderTheNextId()
+		{
+			DatabaseConnection db = BelnoLinTestDatabase.Open(Database);
+			RacedSync sync = new RacedSync(db, BelnoLinTestDatabase.Open(Database)) { TABLE_NAME = "PART", KEY_VALUES = "P1" };
+			sync.Save();
+			Assert.Equal("P1", new SOA_DOC_SYNC(db).Load(sync.EVENT_ID).KEY_VALUES);
+		}
 	}
 }

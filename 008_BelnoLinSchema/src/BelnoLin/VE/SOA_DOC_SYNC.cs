@@ -52,6 +52,22 @@ namespace BelnoLin.VE
     {
         //Overloaded constructor SOA_DOC_SYNC()
         public SOA_DOC_SYNC(DatabaseConnection db) : base(db, null) { }
+        public void Save()
+        {
+            try
+            {
+                base.Save();
+            }
+            catch (Exception ex)
+            {
+                // A duplicate key on insert means another writer took this EVENT_ID first. Saving
+                // again makes the insert hook draw MAX + 1 anew; any other failure is rethrown.
+                if (ex is ApplicationException && (ex.InnerException is System.Data.SqlClient.SqlException && ex.InnerException.Message.Contains("PRIMARY KEY") || ex.InnerException is System.Data.OracleClient.OracleException && ex.InnerException.Message.Contains("unique constraint")) || (ex is System.Data.SqlClient.SqlException && ex.Message.Contains("PRIMARY KEY") || ex is System.Data.OracleClient.OracleException && ex.Message.Contains("unique constraint")))
+                    Save();
+                else
+                    throw;
+            }
+        }
         protected override void BaseDomainObject_BeforeDatabaseInsert(object sender, DatabaseEventArgs args)
         {
             if(string.IsNullOrWhiteSpace(TABLE_NAME))
@@ -66,7 +82,7 @@ namespace BelnoLin.VE
             using (System.Data.IDbCommand cmd = CreateNewCommand)
             {
                 // The next EVENT_ID is the maximum plus 1, or 1 for an empty table. Concurrent
-                // inserts can pick the same ID.
+                // inserts can pick the same ID; Save then retries the loser with a fresh one.
                 cmd.CommandText = "SELECT COALESCE(MAX(EVENT_ID), 0) FROM SOA_DOC_SYNC";
                 EVENT_ID = Convert.ToDecimal(cmd.ExecuteScalar()) + 1;
             }
