@@ -83,6 +83,14 @@ namespace Manifest.Tests
             Assert.False(host.Plugin.onProcessLogin(noPassword, ManifestHost.UserID, "", ManifestHost.BranchID, "", ref userName, ref branch));
             Assert.Contains("Invalid User ID or Password.", noPassword.Errors);
 
+            // A stored password accepts only itself, whatever it is.
+            host.Execute("INSERT INTO SystemUsers (UserID, UserName, Password) VALUES ('PACKER', 'Pat Packer', 'KJHDLFKJDLJFLJDLLJFDLJDLFJD')");
+            DocumentStatus storedWrongPassword = new DocumentStatus();
+            Assert.False(host.Plugin.onProcessLogin(storedWrongPassword, "PACKER", "guess", ManifestHost.BranchID, "", ref userName, ref branch));
+            Assert.Contains("Invalid User ID or Password.", storedWrongPassword.Errors);
+            DocumentStatus storedRightPassword = new DocumentStatus();
+            Assert.True(host.Plugin.onProcessLogin(storedRightPassword, "PACKER", "KJHDLFKJDLJFLJDLLJFDLJDLFJD", ManifestHost.BranchID, "", ref userName, ref branch), storedRightPassword.FormatError());
+
             DocumentStatus unknownBranch = new DocumentStatus();
             Assert.False(host.Plugin.onProcessLogin(unknownBranch, ManifestHost.UserID, ManifestHost.Password, "EAST", "", ref userName, ref branch));
             Assert.Contains("Invalid Branch ID.", unknownBranch.Errors);
@@ -92,22 +100,6 @@ namespace Manifest.Tests
             DocumentStatus noRight = new DocumentStatus();
             Assert.False(host.Plugin.onProcessLogin(noRight, ManifestHost.UserID, ManifestHost.Password, ManifestHost.BranchID, "Ship Manager", ref userName, ref branch));
             Assert.Contains("You do not have access to right Ship Manager.", noRight.Errors);
-        }
-
-        [Fact]
-        public void LoginRefusesAWrongPasswordWhateverPasswordIsStored()
-        {
-            ManifestHost host = ManifestHost.Start("manifest_login_stored");
-            host.Execute("INSERT INTO SystemUsers (UserID, UserName, Password) VALUES ('PACKER', 'Pat Packer', 'KJHDLFKJDLJFLJDLLJFDLJDLFJD')");
-            string userName = "";
-            string branch = "";
-
-            DocumentStatus wrongPassword = new DocumentStatus();
-            Assert.False(host.Plugin.onProcessLogin(wrongPassword, "PACKER", "guess", ManifestHost.BranchID, "", ref userName, ref branch));
-            Assert.Contains("Invalid User ID or Password.", wrongPassword.Errors);
-
-            DocumentStatus rightPassword = new DocumentStatus();
-            Assert.True(host.Plugin.onProcessLogin(rightPassword, "PACKER", "KJHDLFKJDLJFLJDLLJFDLJDLFJD", ManifestHost.BranchID, "", ref userName, ref branch), rightPassword.FormatError());
         }
 
         [Fact]
